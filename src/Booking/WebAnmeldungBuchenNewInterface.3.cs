@@ -1,0 +1,328 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace MITETOR.Booking
+{
+	public partial class WebAnmeldungBuchenNewInterface : XtraUserControl
+	{
+		private void btnBuchen_Click(object sender, EventArgs e)
+		{
+			if ((chkDokumentOderFamilienpass.Checked || chk2Document.Checked) && !string.IsNullOrEmpty(MITETOR.classes.publicProperties.Instance().PropertiesClass.NameDesKunden) && !MITETOR.classes.publicProperties.Instance().PropertiesClass.NameDesKunden.ToLower().Contains("ulm"))
+			{
+				useRabatt = true;
+				XtraMessageBox.Show(this, TLS_Rabattkarteeintragen);
+			}
+			else
+			{
+				useRabatt = false;
+			}
+			if (webanmeldungenList.Count == 1)
+			{
+				Anmeldung.Datensatz.anmeldungVerarbeitet = true;
+				Anmeldung.Datensatz.AnmeldungverarbeitetAm = DateTime.Now;
+				Anmeldung.Datensatz.AnmeldungverarbeitetVon = Datenbank.Login.frm_login.Instance().User;
+			}
+			Anmeldung.Datensatz.Save();
+			bookingAllowed = true;
+			DoVerarbeitet();
+			selectedIndexChange = true;
+			webanmeldungenList.Remove(Anmeldung);
+			lstWebAnmeldungsliste.DataSource = webanmeldungenList;
+			if (webanmeldungenList.Count == 0)
+			{
+				labelControl1.Text = "Bitte wählen Sie die nächste Anmeldung aus der Hauptliste!";
+				layoutControlGroupDatenFeld.Enabled = false;
+				btnBuchen.Enabled = false;
+				btnAbbrechen.Enabled = false;
+			}
+			else if (webanmeldungenList.Count == 1)
+			{
+				loadForm(webanmeldungenList[0]);
+				layoutControlGroupTeilnehmerDaten.Enabled = true;
+				labelControl1.Text = "<b>Anweisung:</b></br></br>Bitte bearbeiten Sie die Adressbuchdaten.</br>Wählen Sie bei Bedarf eine Doublette aus und klicken Sie auf:</br><b>Daten übernehmen | anlegen</b>";
+			}
+			else if (webanmeldungenList.Count > 1)
+			{
+				loadForm(webanmeldungenList[0]);
+				layoutControlGroupTeilnehmerDaten.Enabled = true;
+				labelControl1.Text = "<b>Anweisung:</b></br></br>Bitte bearbeiten Sie die Adressbuchdaten.</br>Wählen Sie bei Bedarf eine Doublette aus und klicken Sie auf:</br><b>Daten übernehmen | anlegen</b>";
+			}
+			selectedIndexChange = false;
+		}
+
+		private void resetTextMask()
+		{
+			txtKurs.ResetText();
+			txtNachname.ResetText();
+			txtVorname.ResetText();
+			dateBirthday.EditValue = DateTime.MinValue;
+			dGVDoublettenTeilnehmer.DataSource = null;
+			memoAdresseUndKontakt.ResetText();
+			memoEdit1.ResetText();
+			base.Parent.Text = "Webanmeldungen";
+		}
+
+		private void TNSpeichern(mitDoublettenAuswahl mitDoublette)
+		{
+			if ((Anmeldung.anmeldungVerarbeitet || doubles.Count != 0) && (doubles.Count <= 0 || XtraMessageBox.Show(this, "Es liegen Doublettendaten vor. Möchten Sie diese nutzen?", K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.OKCancel) != DialogResult.Cancel))
+			{
+				if (ausgewaehlteDoublette == null)
+				{
+					XtraMessageBox.Show(this, TLS_EintragausDoublettenliste);
+					return;
+				}
+				zuVerarbeitendePerson = ausgewaehlteDoublette;
+				Anmeldung.Datensatz.anmeldungVerarbeitet = true;
+				Anmeldung.Datensatz.AnmeldungverarbeitetAm = DateTime.Now;
+				Anmeldung.Datensatz.AnmeldungverarbeitetVon = Datenbank.Login.frm_login.Instance().User;
+				Anmeldung.Datensatz.Save();
+				DoVerarbeitet();
+			}
+			else
+			{
+				DoVerarbeitet();
+				if (doubletteNutzen == mitDoublettenAuswahl.fortfahren)
+				{
+					ausgewaehlteDoublette = zuVerarbeitendePerson;
+				}
+			}
+		}
+
+		private void gridView1_DoubleClick(object sender, EventArgs e)
+		{
+			K3Daten.tblTeilnehmer tblTeilnehmer = (K3Daten.tblTeilnehmer)gridViewTeilnehmerDoubletten.GetRow(gridViewTeilnehmerDoubletten.FocusedRowHandle);
+			if (tblTeilnehmer == null)
+			{
+				return;
+			}
+			ausgewaehlteDoublette = tblTeilnehmer;
+			writeAdressAndContact(tblTeilnehmer);
+			loadAdditionalInformationFromDoublette(tblTeilnehmer);
+			if (tblTeilnehmer.isFirmenEintrag)
+			{
+				chkSammelrechnung.Checked = false;
+				chkSammelrechnung.Enabled = false;
+			}
+			else
+			{
+				chkSammelrechnung.Checked = true;
+				chkSammelrechnung.Enabled = true;
+			}
+			if (MITETOR.classes.publicProperties.Instance().PropertiesClass.deaktiviereSammelrechungInWebanmeldungenKomplett)
+			{
+				chkSammelrechnung.Checked = false;
+				chkSammelrechnung.Enabled = false;
+			}
+			if (K3Daten.Data.CashLoaders.Instance().xpNotizen.Where((K3Daten.tblNotizen c) => c.datensatzID == tblTeilnehmer.TNID && c.notizQuelle == K3Daten.tblNotizen.notizGrund.WebanmeldungenTeilnehmerDubletten && !c.notizErledigt).Count() > 0)
+			{
+				btnShowNotizenDerDoublette.Appearance.Image = MITETOR.Properties.Resources.ActiveStar;
+			}
+			else
+			{
+				btnShowNotizenDerDoublette.Appearance.Image = MITETOR.Properties.Resources.InActiveStar;
+			}
+		}
+
+		public void writeAdressAndContact(K3Daten.tblTeilnehmer t)
+		{
+			string text = string.Empty;
+			t.TeilnehmerAdresse.Reload();
+			if (t.TeilnehmerAdresse.Count > 0)
+			{
+				K3Daten.tblAdresse tblAdresse = t.TeilnehmerAdresse[0];
+				text = text + tblAdresse.Strasse + " " + tblAdresse.Hausnummer + "\r\n";
+				text = text + tblAdresse.PLZ + " " + tblAdresse.Ort + "\r\n";
+			}
+			else
+			{
+				text += "keine Strasse bekannt\r\n";
+				text += "keine Adresse bekannt\r\n";
+			}
+			DevExpress.Xpo.XPQuery<K3Daten.tblContactDetails> xPQuery = new DevExpress.Xpo.XPQuery<K3Daten.tblContactDetails>(DevExpress.Xpo.XpoDefault.Session);
+			System.Linq.IQueryable<K3Daten.tblContactDetails> queryable = xPQuery.Where((K3Daten.tblContactDetails c) => c.RefTotblTeilnehmerCD.TNID == t.TNID);
+			if (queryable.Count() > 0)
+			{
+				text += "Kontaktdetails:\r\n";
+				System.Linq.IQueryable<K3Daten.tblContactDetails> queryable2 = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListenTelefon.Contains(cc.methodName));
+				if (queryable2.Count() > 0)
+				{
+					text = text + "Telefon: " + queryable2.FirstOrDefault().itemContent + "\r\n ";
+				}
+				else
+				{
+					text += "Telefon: nicht bekannt \r\n";
+				}
+				queryable2 = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListeEmails.Contains(cc.methodName));
+				if (queryable2.Count() > 0)
+				{
+					text = text + "eMail: " + queryable2.FirstOrDefault().itemContent + "\r\n ";
+				}
+				else
+				{
+					text += "eMail: nicht bekannt \r\n";
+				}
+				queryable2 = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListenMobilTelefon.Contains(cc.methodName));
+				if (queryable2.Count() > 0)
+				{
+					text = text + "Mobil: " + queryable2.FirstOrDefault().itemContent + "\r\n ";
+				}
+				else
+				{
+					text += "Mobil: nicht bekannt \r\n";
+				}
+			}
+			else
+			{
+				text += "Kontaktdetails:\r\n";
+				text += "Telefon: keine Daten \r\n ";
+				text += "eMail:   keine Daten \r\n";
+				text += "Mobil:   keine Daten \r\n";
+			}
+			memoEdit1.Text = text;
+		}
+
+		private void simpleButtonAblehnen_Click(object sender, EventArgs e)
+		{
+			if (XtraMessageBox.Show(this, TLS_Buchungablehnen, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.OKCancel) != DialogResult.OK)
+			{
+				return;
+			}
+			K3Daten.tblAnmeldeformular tblAnmeldeformular = (K3Daten.tblAnmeldeformular)gridAnmeldungen.GetRow(gridAnmeldungen.FocusedRowHandle);
+			if (tblAnmeldeformular != null)
+			{
+				tblAnmeldeformular.anmeldungVerarbeitet = true;
+				tblAnmeldeformular.AnmeldungverarbeitetAm = DateTime.Now;
+				tblAnmeldeformular.AnmeldungverarbeitetVon = Datenbank.Login.frm_login.Instance().User + " MANUELLE ABLEHNUNG";
+				tblAnmeldeformular.Save();
+				bookingAllowed = false;
+				DoVerarbeitet();
+				bookingAllowed = true;
+				try
+				{
+					if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.JaMehrereVeranstalterAdressen && MITETOR.classes.webConnectionStore.webConnetionDictWithSession.Count > 1 && MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLVeranstalterWebprofileNutzen)
+					{
+						MITETOR.classes.webConnectionStore.webConnetionDictWithSession.TryGetValue(tblAnmeldeformular.mainTimelineEntry.VeranstalterAdresse, out var value);
+						if (!K3Daten.languageChoise.useMultiLanguageSupport)
+						{
+							K3Daten.tblKursDetailsProc webKursByGuid = K3Daten.dbLookUp.getWebKursByGuid(tblAnmeldeformular.GuidKurs, value);
+							value.Reload(webKursByGuid);
+							webKursByGuid.TeilnehmerAnzahl--;
+							webKursByGuid.Save();
+						}
+						else
+						{
+							K3Daten.dbLookUp.updateMultiLingualWebKursGuids(tblAnmeldeformular.GuidKurs, value, authPkw: false);
+						}
+					}
+					else if (K3Daten.languageChoise.useMultiLanguageSupport)
+					{
+						K3Daten.tblKursDetailsProc webKursByGuid2 = K3Daten.dbLookUp.getWebKursByGuid(tblAnmeldeformular.GuidKurs, WebSession);
+						WebSession.Reload(webKursByGuid2);
+						webKursByGuid2.TeilnehmerAnzahl--;
+						webKursByGuid2.Save();
+					}
+					else
+					{
+						K3Daten.dbLookUp.updateMultiLingualWebKursGuids(tblAnmeldeformular.GuidKurs, WebSession, authPkw: false);
+					}
+				}
+				catch
+				{
+				}
+			}
+		}
+
+		private void btnShowDoc_Click(object sender, EventArgs e)
+		{
+			if (Anmeldung == null || string.IsNullOrEmpty(Anmeldung.Dateiformat))
+			{
+				return;
+			}
+			if (Anmeldung.Dateiformat.ToLower().Contains("pdf"))
+			{
+				System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+				binaryFormatter.Binder = new MemoryStreamOnlyBinder();
+				using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(Anmeldung.Datei))
+				{
+					using (System.IO.MemoryStream memoryStream2 = (System.IO.MemoryStream)binaryFormatter.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(memoryStream))))
+					{
+						string text = GetDocumentPath(Anmeldung.Dateiname + Anmeldung.Dateiformat);
+						if (text == null)
+						{
+							return;
+						}
+						K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream(memoryStream2, text);
+						System.Diagnostics.Process process = new System.Diagnostics.Process();
+						process.StartInfo.FileName = text;
+						process.Start();
+						if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(text.ToString()))
+						{
+							K3Daten.globaleWerte.Instance().tempSavedFiles.Add(text.ToString());
+						}
+						memoryStream2.Close();
+						memoryStream2.Dispose();
+					}
+					memoryStream.Close();
+					memoryStream.Dispose();
+					return;
+				}
+			}
+			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			binaryFormatter2.Binder = new MemoryStreamOnlyBinder();
+			using (System.IO.MemoryStream memoryStream3 = new System.IO.MemoryStream(Anmeldung.Datei))
+			{
+				using (System.IO.MemoryStream memoryStream4 = (System.IO.MemoryStream)binaryFormatter2.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(memoryStream3))))
+				{
+					string text2 = GetDocumentPath(Anmeldung.Dateiname + Anmeldung.Dateiformat);
+					if (text2 == null)
+					{
+						return;
+					}
+					K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream(memoryStream4, text2);
+					System.Diagnostics.Process process2 = new System.Diagnostics.Process();
+					process2.StartInfo.FileName = text2;
+					process2.Start();
+					if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(text2.ToString()))
+					{
+						K3Daten.globaleWerte.Instance().tempSavedFiles.Add(text2.ToString());
+					}
+					memoryStream4.Close();
+					memoryStream4.Dispose();
+				}
+				memoryStream3.Close();
+				memoryStream3.Dispose();
+			}
+		}
+
+		private static string GetDocumentPath(string fileName)
+		{
+			string baseDir = System.IO.Path.GetFullPath(System.IO.Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "documents"));
+			string fullPath = System.IO.Path.GetFullPath(System.IO.Path.Combine(baseDir, fileName));
+			string basePrefix = baseDir.TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
+			if (!fullPath.StartsWith(basePrefix, StringComparison.OrdinalIgnoreCase))
+			{
+				return null;
+			}
+			return fullPath;
+		}
+
+		private sealed class MemoryStreamOnlyBinder : System.Runtime.Serialization.SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				if (typeName == typeof(System.IO.MemoryStream).FullName)
+				{
+					return typeof(System.IO.MemoryStream);
+				}
+				throw new System.Runtime.Serialization.SerializationException(typeName);
+			}
+		}
+	}
+}

@@ -1,0 +1,673 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using K3Daten;
+using MITETOR.classes;
+using Datenbank.DBAL;
+using MITETOR.classes.Kunde;
+using MITETOR.ParticipantsExtensions;
+using KursOrganizer;
+using K3.Office.Tools;
+using ExtraDatabaseToolsLibrary;
+using K3.Printing.Library;
+using K3.Dialogs;
+using K3.Controls.Grid;
+using DevExpress.XtraEditors.Controls;
+using MITETOR.classes.Kontakt;
+using MITETOR.classes.Mitgliedschaften;
+using MITETOR.classes.Mails;
+using K3.Grid.Exports;
+using K3.globalLanguage;
+using K3.DBAccess.K3;
+using K3.DBAccess.K3.CashTermine;
+using K3.Controls;
+using K3.Controls.CheckedListPages;
+using DevExpress.Xpo;
+using MITETOR.ParticipantsExtensions.BankDetails;
+using K3.LemonXML;
+using System.Linq;
+using K3.DBAccess.K3.CashTermine.Model;
+using K3.DBAccess.K3.Teilnehmer;
+using K3.DBAccess.K3.Belege;
+using K3.PaymentProviders.Zempler;
+using K3.PaymentProviders.Stripe;
+using K3.PaymentProviders.Pickpay;
+using static K3Daten.tblMitgliedschaft;
+
+namespace MITETOR.Booking
+{
+    public partial class frmBookingTarifSpecs : XtraForm
+    {
+        private void fillForm(DateTime start, string zahlArt)
+        {
+            dtEinzelpreise = new K3Daten.AdditionalPricesPerProducts();
+            chkEinzelpreise.Items.Clear();
+            dtUmsatzsteuer.Rows.Clear();
+            dtUmsatzsteuer = HelperClassStreamHelper.createdtUmsatzsteuer().Clone();
+
+            // The orderer defaults to the participant unless an external orderer is enabled. A
+            // null external orderer also falls back to the participant.
+            if (!this.boolNutzeExterneBestellerID) BestellerID = teil;
+            if(BestellerID == null) BestellerID = teil;
+
+            // How extra charges start out depends on a global option. Always and never override
+            // each item's Selected flag. The parameter mode keeps the stored flag.
+            if (mit.usePreisDetails)
+            {
+                dtEinzelpreise = mit.GetAdditionalPricesPerProduct();
+                chkEinzelpreise.Enabled = true;
+                foreach (K3Daten.PreisDetailsOnTarifsAndProducts pn in dtEinzelpreise.PricesList)
+                {
+                    if (PropertiesKO.TarifBuchungBuchungsmaskeExtraKostenVorauswahl ==
+                        CProperties.tarifBuchungsDetailsOptionsAuswahl.AlwaysSelectedByDefault)
+                    {
+                        pn.Selected = true;
+                        chkEinzelpreise.Items.Add(pn,
+                            $"{pn.Description} - {getCurVal(pn.PreisBrutto)}",
+                            CheckState.Checked, true);
+
+                    }
+
+                    if (PropertiesKO.TarifBuchungBuchungsmaskeExtraKostenVorauswahl == CProperties.tarifBuchungsDetailsOptionsAuswahl.NeverSelectedbyDefault)
+                    {
+                        pn.Selected = false;
+                        chkEinzelpreise.Items.Add(pn,
+                            $"{pn.Description} - {getCurVal(pn.PreisBrutto)}", CheckState.Unchecked, true);
+                    }
+                    if (PropertiesKO.TarifBuchungBuchungsmaskeExtraKostenVorauswahl == CProperties.tarifBuchungsDetailsOptionsAuswahl.hatDefaultAlsParameter)
+                    {
+                        chkEinzelpreise.Items.Add(pn, $"{pn.Description} - {getCurVal(pn.PreisBrutto)}", pn.Selected ? CheckState.Checked : CheckState.Unchecked, true);
+                    }
+                }
+            }
+
+
+            UmsatzSteuerSatz = mit.UmsatzsteuerWert;
+            UmsatzSteuerSatzReduzierterHauptBetrag = mit.UmsatzsteuerWertReduzierterHauptBetrag;
+            UmsatzSteuerSatzSonderBeitrag = mit.UmsatzsteuerWertSonderbeitrag;
+
+            PreisNetto = mit.BasePrice;
+            PreisNettoReduzierterBetrag = mit.BasePriceReduziert;
+
+            PreisSockelBetrag = mit.EinmalBetragNetto;
+            PreisSockelBetragBeschreibung = mit.EinmalBetragText;
+
+            chkNutzeEinmalBetrag.Checked = mit.nutzeSonderBeitrag;
+            chkReduzierterSonderpreis.Checked = false;
+            chkNutzeEinmalBetrag.Text = "Einmal- | Sonderbetrag";
+
+            if (mit.nutzeSonderBeitrag)
+            {
+                chkNutzeEinmalBetrag.Enabled = true;
+                try
+                {
+                    // If the participant already holds valid bookings of this tariff, the one-off
+                    // fee is unchecked by default. Any lookup failure leaves the tariff's own
+                    // default.
+                    int retVal = procHelper.countgetValideTarifeDesTeilnehmers(teil.TNID, mit.AutoIDMitgliedschaft);
+
+                    if (retVal > 0)
+                    {
+                        chkNutzeEinmalBetrag.Checked = false;
+                        chkNutzeEinmalBetrag.Text = retVal.ToString() + " x benutzter Einmal- | Sonderbetrag (" + mit.EinmalBetragText + ", von: " + getCurVal(PreisSockelBetragBrutto) + ")";
+                    }
+                    else
+                    {
+                        chkNutzeEinmalBetrag.Checked = true;
+                        chkNutzeEinmalBetrag.Text = "Nutze Einmal- | Sonderbetrag (" + mit.EinmalBetragText + ", von: " + getCurVal(PreisSockelBetragBrutto) + ")";
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message);
+                }
+            }
+            else
+            {
+                chkNutzeEinmalBetrag.Enabled = false;
+                chkNutzeEinmalBetrag.Checked = false;
+            }
+
+            bool boolBankenvorhanden = false;
+
+            if (BestellerID.TeilnehmerBank.Count > 0)
+            {
+                boolBankenvorhanden = true;
+            }
+
+            // The stored start date is used when given; otherwise today. A tariff with a defined
+            // start date always wins over both.
+            if (start.Date != DateTime.Today) dateEdit1.DateTime = start;
+            else dateEdit1.DateTime = DateTime.Today;
+
+            if (this.mit != null)
+                if (this.mit.DefienedStartDate.HasValue)
+                    dateEdit1.DateTime = this.mit.DefienedStartDate.HasValue ? Convert.ToDateTime(this.mit.DefienedStartDate) : start;
+
+            dateEdit1.Enabled = true;
+
+            this.Text = mit.Description + " buchen für: " + teil.DisplayName;
+
+            dtZahlart = mit.getPaymentMethodsSheetFromString().Copy();
+
+            cboZahlart.Properties.Items.Clear();
+
+            // A preset booking method restricts the combo to that single entry.
+            if (!string.IsNullOrEmpty(BookingMethods.Zahlungsmethode))
+            {
+                cboZahlart.Properties.Items.Add(BookingMethods.Zahlungsmethode);
+            }
+            else
+            {
+                pList = mit.getPaymentMethods(mit.paymentMethods);
+
+                foreach (paymentItem pi in pList.ClientConfiguration)
+                {
+                    // For web bookings, only the method that matches the web request is processed.
+                    // The combo is still empty at this point, so the index loop finds nothing.
+                    if (globaleWerte.Instance().setPaymentStatusFromWebBooking) // Custom setting from WEB - Request
+                    {
+                        if (globaleWerte.Instance().paymentItemFromWebBooking == pi)
+                        {
+                            for (int i = 0; i < cboZahlart.Properties.Items.Count; i++)
+                            {
+                                string elem = cboZahlart.Properties.Items[i].ToString();
+                                if (elem == globaleWerte.Instance().paymentItemFromWebBooking.NameDesZahlverfahrens)
+                                {
+                                    cboZahlart.SelectedIndex = i;
+                                }
+                            }
+                            selectedZahlart = pi;
+                            if (pi.TerminGroup.ToString() != "" & pi.anzahlZahlungen > 1)
+                            {
+                                createZahlungstermine();
+                                MultipleBuchungen = true;
+                            }
+                            else
+                            {
+                                MultipleBuchungen = false;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        // Without bank details, only methods that need no account are offered.
+                        // With bank details, only SEPA-based methods are listed.
+                        if (!boolBankenvorhanden)
+                        {
+                            try
+                            {
+                                if (!string.IsNullOrEmpty(pi.NameDesZahlverfahrens))
+                                {
+                                    if (!pi.KontoRequired) cboZahlart.Properties.Items.Add(pi.NameDesZahlverfahrens);
+
+                                }
+                            }
+                            catch
+                            {
+                            }
+                        }
+                        else
+                        {
+                            try
+                            {
+                                if (!string.IsNullOrEmpty(pi.NameDesZahlverfahrens))
+                                {
+                                    if (pi.isSEPABased) cboZahlart.Properties.Items.Add(pi.NameDesZahlverfahrens);
+
+                                }
+                            }
+                            catch
+                            {
+                            }
+                        }
+                    }
+                }
+            }
+
+            if (cboZahlart.Properties.Items.Count == 0)
+            {
+                cboZahlart.Enabled = false;
+
+                cboZahlart.Properties.Items.Add("Bitte hinterlegen Sie Kontodaten!");
+            }
+            else
+            {
+                if (string.IsNullOrEmpty(BookingMethods.Zahlungsmethode)) cboZahlart.Text = zahlArt;
+            }
+            // Index 0 is selected after the text assignment, so the first item always ends up
+            // selected.
+            cboZahlart.SelectedIndex = 0;
+            fillRabatt();
+            calculatePreis();
+        }
+
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            // The placeholder text is added to the combo by fillForm or btnBankData_Click when no
+            // payment method qualifies. Booking is blocked until bank details exist.
+            if (cboZahlart.Text.Contains("Bitte hinterlegen Sie Kontodaten"))
+            {
+                XtraMessageBox.Show(this, TLS_Kontodatenhinterlegen);
+                return;
+            }
+            if (mit == null)
+            {
+                XtraMessageBox.Show(this, TLS_Produktwaehlen);
+                DialogResult = DialogResult.None;
+                return;
+            }
+
+            if (layoutControlItemBildungsgutscheinCode.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
+            {
+                if (!string.IsNullOrEmpty(txtBildungsgutschein.Text))
+                {
+                    // A voucher code is rejected if any stored invoice's voucher text contains it.
+                    // The test is a substring match, so a short code can collide with part of a
+                    // longer stored one. The check only runs while the voucher field is visible.
+                    var tDB = new XPQuery<tblCashTermine>(DevExpress.Xpo.XpoDefault.Session);
+                    var samePost = (from k in tDB where k.VoucherCodeUsedForThatInvoice.Contains(txtBildungsgutschein.Text) select k).FirstOrDefault();
+
+                    if (samePost != null)
+                    {
+                        XtraMessageBox.Show("Der Code wurde im System bereits genutzt und wird daher strikt abgelehnt.");
+                        return;
+                    }
+                }
+            }
+
+            Buchungstext = memoEdit1.Text;
+            getStartDate = dateEdit1.DateTime;
+            Rabatt = Math.Round(Convert.ToDecimal(spinEditRabattProzent.EditValue), 1);
+            bool boolKontoZuGebrauchen = false;
+
+            if (cboZahlart.Text == "")
+            {
+                XtraMessageBox.Show(this, TLS_Zahlungsmethodeangeben);
+                return;
+            }
+            else
+            {
+                // Every configured method is matched by display name against the combo text.
+                // Duplicate names would apply the settings of each match in turn, and the last
+                // match wins for MultipleBuchungen.
+                foreach (paymentItem pi in pList.ClientConfiguration)
+                {
+                    try
+                    {
+                        if (cboZahlart.Text == pi.NameDesZahlverfahrens)
+                        {
+                            // Only methods with a date group and more than one payment get an
+                            // instalment schedule. If the schedule cannot be built, the booking
+                            // stops before anything is saved. The non-short-circuit & evaluates
+                            // both operands.
+                            if (pi.TerminGroup.ToString() != "" & pi.anzahlZahlungen > 1)
+                            {
+                                if (!createZahlungstermine()) return;
+                                MultipleBuchungen = true;
+                            }
+                            else
+                            {
+                                MultipleBuchungen = false;
+                            }
+                            if (pi.KontoRequired) boolKontoZuGebrauchen = true;
+                        }
+                    }
+                    catch
+                    {
+                    }
+                }
+                if (boolKontoZuGebrauchen)
+                {
+                    // Amounts must exceed roughly one hundredth to count. Zero or sub-cent totals
+                    // record no payment stream. An account-based method never sets Bareinnahme,
+                    // whatever the amount.
+                    if (EndBetragBrutto > System.Convert.ToDecimal(0.009999)) zahlungsstromBuchen = true; else zahlungsstromBuchen = false;
+                    Bareinnahme = false;
+                }
+                else
+                {
+                    Bareinnahme = true;
+                    // Cash-style methods also record a payment when this booking references a
+                    // cancelled tariff and PreisBrutto is positive, even if EndBetragBrutto is
+                    // zero. && binds tighter than ||, so the cancellation test and the price test
+                    // are evaluated together.
+                    if ((EndBetragBrutto > System.Convert.ToDecimal(0.009999)) || this.stornoTarifReference != null && PreisBrutto > System.Convert.ToDecimal(0.009999)) zahlungsstromBuchen = true; else zahlungsstromBuchen = false;
+                }
+
+                // Auszahlungsmechanismen
+
+                if (mit.tarifDefinition == tarifArt.Auszahlungswert && publicProperties.Instance().PropertiesClass.nutzeTarifIDAuszahlungsmechanismus)
+                {
+                    // For payout-type tariffs with the payout option enabled, any positive custom
+                    // credit value forces a payment record, even when the total is zero.
+                    if (Convert.ToDecimal(txtCustomGutschriftsvalue.EditValue) > 0.0M)
+                        zahlungsstromBuchen = true;
+                }
+            }
+            // Prüfung, ob das Startdatum in der Zukunft liegt.
+            bool isDefined = mit.DefienedStartDate.HasValue;
+            DateTime defDate = mit.DefienedStartDate.HasValue ? Convert.ToDateTime(mit.DefienedStartDate) : DateTime.MaxValue;
+
+            // A fixed start date today or later, with this option on, never records a payment at
+            // booking time. This overrides every earlier decision about zahlungsstromBuchen,
+            // including the payout case.
+            if (isDefined && defDate >= DateTime.Today && publicProperties.Instance().PropertiesClass.TarifBuchungMitZukünftigemStartdatumOhneRechnungslegungBuchen) // Bei Zukünftigem Termin und der Option TarifBuchungMitZukünftigemStartdatumOhneRechnungslegungBuchen wird keine Buchung direkt durchgeführt
+                zahlungsstromBuchen = false;
+
+            this.Zahlungsmethode = cboZahlart.Text;
+            this.Buchungsart = cboBuchungsart.Text;
+
+            // Mass bookings always use the participant as orderer. The virtual booking is built
+            // first and then applied to all targets.
+            if (!massBookingWithSameValues)
+                bookPersonMembership(mit, teil);
+            else
+            {
+                this.boolNutzeExterneBestellerID = false;
+                K3Daten.tblTarifeTeilnehmer objVirtualJoining = bookPersonMembershipVirtual(mit, teil);
+                bookMassMemberShip(objVirtualJoining);
+            }
+
+            // Discount cards are consumed only after the booking has been made. Their index i must
+            // line up with xpRabattKarte. Failures per card are swallowed, so the booking still
+            // completes.
+            for (int i = 0; i < chkLstRabattkarten.Items.Count; i++)
+            {
+                if (chkLstRabattkarten.Items[i].CheckState == CheckState.Checked)
+                {
+                    bool tarifSkipsEventManager = false;
+                    try
+                    {
+                        K3Daten.tblTarifeTeilnehmer xpTarife = xpRabattKarte[i];
+
+                        if (xpTarife != null)
+                        {
+                            xpTarife.Buchungsvermerk = string.Concat(xpTarife.Buchungsvermerk, " genutzt bei Tarifbuchung am: ", DateTime.Now.ToString());
+
+                            // Only duration tariffs with a zero base price count down remaining
+                            // dates. A card reaching zero or below expires. A "familienpass" card
+                            // is marked used without decrementing and never expires here.
+                            if (xpTarife.RefIDToTarif.PaymentForDuration && xpTarife.RefIDToTarif.BasePrice == decimal.Zero)
+                            {
+                                if (xpTarife.RefIDToTarif.Description.ToLower().Contains("familienpass"))
+                                {
+                                    xpTarife.ZurVerrechnungGenutzt = true;
+                                    tarifSkipsEventManager = true; //Ausnahmeregelung
+                                }
+                                else
+                                {
+                                    xpTarife.CountDatesLeft = xpTarife.CountDatesLeft - 1;
+                                    xpTarife.ZurVerrechnungGenutzt = true;
+                                    tarifSkipsEventManager = true;
+                                }
+                                if (xpTarife.CountDatesLeft <= 0 && !xpTarife.RefIDToTarif.Description.ToLower().Contains("familienpass"))
+                                {
+                                    xpTarife.Expired = true;
+                                    xpTarife.ZurVerrechnungGenutzt = true;
+                                    tarifSkipsEventManager = true;
+
+                                }
+                                if (globaleWerte.Instance().nutzeReplikation)
+                                {
+                                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.KursTarifBuchungen, replikationsStatus.repStatus.updated, xpTarife.repGuid);
+                                }
+
+                                xpTarife.Save();
+                            }
+
+                        }
+                        // All other cards are simply marked as used, with no count change.
+                        if (!tarifSkipsEventManager)
+                        {
+                            xpTarife.ZurVerrechnungGenutzt = true;
+                            if (globaleWerte.Instance().nutzeReplikation)
+                            {
+                                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.KursTarifBuchungen, replikationsStatus.repStatus.updated, xpTarife.repGuid);
+                            }
+                            xpTarife.Save();
+                        }
+                    }
+                    catch
+                    {
+
+                    }
+                }
+            }
+
+            DialogResult = DialogResult.OK;
+        }
+
+        private void labelControl1_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Builds the instalment dates for the method selected in the combo. Returns false after
+        /// showing the error, so callers can abort.
+        /// </summary>
+        private bool createZahlungstermine()
+        {
+            try
+            {
+                DataTable dt = globaleWerte.Instance().dsLegacy.Tables["Zahlungstermine"].Copy();
+                DataTable dtNew = globaleWerte.Instance().dsLegacy.Tables["Zahlungstermine"].Clone();
+
+                // An empty method list is filled from the global payment items, so a matching name
+                // can still be found.
+                if (pList.ClientConfiguration.Count == 0)
+                {
+                    foreach (paymentItem pi in HelperClassStreamHelper.GetPaymentItems(null, null, null))
+                    {
+                        pList.ClientConfiguration.Add(pi);
+                    }
+                }
+                foreach (paymentItem pi in pList.ClientConfiguration)
+                {
+                    if (pi.NameDesZahlverfahrens == cboZahlart.Text)
+                    {
+                        selectedZahlart = pi;
+                        foreach (DataRow dr in dt.Rows)
+                        {
+                            // Only due dates whose group matches the method's date group are
+                            // passed on.
+                            if (pi.TerminGroup.ToString() == dr["Gruppe"].ToString()) dtNew.ImportRow(dr);
+                        }
+                    }
+                }
+
+                // The schedule is based on the current month, not the booking start date.
+                int month = DateTime.Today.Month;
+                int anzahl = selectedZahlart.anzahlZahlungen;
+                string gruppe = selectedZahlart.TerminGroup.ToString();
+                Teminliste = tarifHandling.createDate(month, anzahl, gruppe, dtNew).Copy();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, string.Format(TLS_Vorgangabgebrochen, ex.Message));
+                return false;
+            }
+        }
+
+        private void spinEdit1_EditValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cboBuchungsart_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.Buchungsart = cboBuchungsart.Text;
+        }
+
+        private void simpleButton2_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+        }
+
+        private void btnBankData_Click(object sender, EventArgs e)
+        {
+            // With no account on file, a new one is created, owned by the orderer and saved before
+            // being linked. Otherwise the first stored account is edited.
+            if (BestellerID.TeilnehmerBank.Count == 0)
+            {
+                K3Daten.tblKonto tbl = new K3Daten.tblKonto();
+                tbl.KontoInhaber = BestellerID.DisplayName;
+                bankAccount banks = new bankAccount();
+                // The country code comes from the first address, if there is one.
+                if (BestellerID.TeilnehmerAdresse.Count > 0)
+                    banks.LaenderCode = BestellerID.TeilnehmerAdresse[0].Landeskennzeichen;
+                banks.initForm(tbl, dbconnect);
+                if (banks.ShowDialog(this) == DialogResult.OK)
+                {
+                    tbl = banks.getKonto;
+                    tbl.RefTotblTeilnehmerKTO = BestellerID;
+                    if (globaleWerte.Instance().nutzeReplikation)
+                    {
+                        tbl.repGuid = streamHelper.getGuid();
+                        streamHelper.setReplikationsEintraege(replikationsStatus.propClass.Konto, replikationsStatus.repStatus.New, tbl.repGuid);
+                    }
+                    tbl.Save();
+                    BestellerID.TeilnehmerBank.Add(tbl);
+                    BestellerID.Save();
+                }
+            }
+            else
+            {
+                K3Daten.tblKonto konto = BestellerID.TeilnehmerBank[0];
+
+                bankAccount banks = new bankAccount();
+                if (BestellerID.TeilnehmerAdresse.Count > 0)
+                    banks.LaenderCode = BestellerID.TeilnehmerAdresse[0].Landeskennzeichen;
+                banks.initForm(konto, dbconnect);
+                if (banks.ShowDialog(this) == DialogResult.OK)
+                {
+                    konto = banks.getKonto;
+                    if (globaleWerte.Instance().nutzeReplikation)
+                    {
+                        streamHelper.setReplikationsEintraege(replikationsStatus.propClass.Konto, replikationsStatus.repStatus.updated, konto.repGuid);
+                    }
+                    konto.Save();
+                }
+            }
+            // After editing bank details, the method list is rebuilt. With an account, every
+            // method is offered, not just SEPA-based ones.
+            bool boolKontoZuGebrauchen = false;
+            if (BestellerID != null)
+            {
+                if (BestellerID.TeilnehmerBank.Count > 0)
+                    boolKontoZuGebrauchen = true;
+            }
+            else
+            {
+                if (teil.TeilnehmerBank.Count > 0)
+                {
+                    boolKontoZuGebrauchen = true;
+                }
+            }
+
+            cboZahlart.Properties.Items.Clear();
+
+            if (this.mit == null) { }
+            else
+            {
+                pList = mit.getPaymentMethods(mit.paymentMethods);
+                foreach (paymentItem pi in pList.ClientConfiguration)
+                {
+                    if (globaleWerte.Instance().setPaymentStatusFromWebBooking) // Custom setting from WEB - Request
+                    {
+                        if (globaleWerte.Instance().paymentItemFromWebBooking == pi)
+                        {
+                            for (int i = 0; i < cboZahlart.Properties.Items.Count; i++)
+                            {
+                                string elem = cboZahlart.Properties.Items[i].ToString();
+                                if (elem == globaleWerte.Instance().paymentItemFromWebBooking.NameDesZahlverfahrens)
+                                {
+                                    cboZahlart.SelectedIndex = i;
+                                }
+                            }
+                            selectedZahlart = pi;
+                            if (pi.TerminGroup.ToString() != "" & pi.anzahlZahlungen > 1)
+                            {
+                                if (!createZahlungstermine()) return;
+                                MultipleBuchungen = true;
+                            }
+                            else
+                            {
+                                MultipleBuchungen = false;
+                            }
+
+                        }
+
+                    }
+                    else
+                    if (!boolKontoZuGebrauchen)
+                    {
+                        try
+                        {
+                            if (!pi.KontoRequired) cboZahlart.Properties.Items.Add(pi.NameDesZahlverfahrens);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                    else
+                    {
+                        try
+                        {
+                            cboZahlart.Properties.Items.Add(pi.NameDesZahlverfahrens);
+                        }
+                        catch
+                        {
+                        }
+                    }
+
+                }
+            }
+            if (cboZahlart.Properties.Items.Count == 0)
+            {
+                cboZahlart.Enabled = false;
+                cboZahlart.Properties.Items.Add("Bitte hinterlegen Sie Kontodaten! Oder wählen Sie die Vertragsart nochmals aus.");
+            }
+        }
+
+        private void spinRabattFix_Validating(object sender, CancelEventArgs e)
+        {
+            // A negative fixed discount is turned positive, so the discount always lowers the
+            // price. Example: -5 becomes 5, and a price of 100 becomes 95.
+            if (Convert.ToDecimal(spinRabattFix.EditValue) < 0m)
+            {
+                decimal mul = Convert.ToDecimal(spinRabattFix.EditValue);
+                mul *= -1;
+                spinRabattFix.EditValue = mul;
+            }
+            gewaehlterPreis = OriginalPreis - Convert.ToDecimal(spinRabattFix.EditValue);
+            // The default label is only set when no discount text exists yet.
+            if (addRabattText == string.Empty) addRabattText = "Rabatt frei";
+
+            try
+            {
+                Rabatt = Convert.ToDecimal(spinRabattFix.EditValue);
+            }
+            catch
+            {
+                Rabatt = 0.0M;
+            }
+
+            if (Rabatt < 0.0M) Rabatt *= -1;
+
+            calculatePreis();
+        }
+
+        private void chkReduzierterSonderpreis_CheckedChanged(object sender, EventArgs e)
+        {
+            calculatePreis();
+        }
+
+        private void chkNutzeEinmalBetrag_CheckedChanged(object sender, EventArgs e)
+        {
+            calculatePreis();
+        }
+    }
+}

@@ -1,0 +1,1056 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data;
+using System.IO;
+using System.ComponentModel;
+using System.Security.Cryptography;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using DevExpress.LookAndFeel;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo.DB.Exceptions;
+using DevExpress.XtraRichEdit;
+using Datenbank.DBAL;
+using DevExpress.XtraSplashScreen;
+
+
+namespace MITETOR
+{
+    namespace classes
+    {
+        public partial class CHelperClasses
+        {
+            /// <summary>
+            /// Runs the one-time upgrade steps in the order written. A step runs only while no
+            /// centralStorageEngine row with its DocName exists. Most steps save that row only
+            /// after their loop has finished, so a step that throws part way writes no marker and
+            /// runs again in full at the next start. Changes saved through uow reach the database
+            /// only at a later uow.CommitChanges, and disposing the UnitOfWork at the end of the
+            /// using block does not commit anything still pending.
+            /// </summary>
+            public static void CommonUpdates(CDBAL _dbconnect, SplashScreenManager sp, IWin32Window window)
+            {
+                using (UnitOfWork uow = _dbconnect.GetNewUnitOfWork())
+                {
+                    K3Daten.centralStorageEngine storageCheck;
+
+                    // Every marker check below filters this collection in memory with LINQ to
+                    // Objects instead of issuing its own database query.
+                    XPCollection<K3Daten.centralStorageEngine> storageOnlineCol = new XPCollection<K3Daten.centralStorageEngine>(uow);
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "RelationNamesOnNewColumns1").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungOeffnungszeiten);
+
+                        // No session is passed, so this collection and the Save calls on its
+                        // participants use the default session instead of uow.
+                        XPCollection<K3Daten.tblTeilnehmer> tnCol = new XPCollection<K3Daten.tblTeilnehmer>();
+                        foreach (K3Daten.tblTeilnehmer tn in tnCol)
+                        {
+                            // Participants with IsMystified set are left as they are.
+                            if (!tn.IsMystified)
+                            {
+                                K3Daten.ParticipantsExtensions.SetRelationTextToTblTeilnehmer(tn);
+                                tn.Save();
+                            }
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "RelationNamesOnNewColumns1";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "loginClassOhneBinary").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription("BinaryFormatter Logins UPGRADE");
+                        XPCollection<K3Daten.tbl_login> loginCol = new XPCollection<K3Daten.tbl_login>();
+                        foreach (K3Daten.tbl_login login in loginCol)
+                        {
+                            KursOrganizer.UserProperties userProp = null;
+
+                            // A login with no stored PropertiesFile still gets JSON settings,
+                            // built from a fresh UserProperties, so every login leaves this step
+                            // with JSON settings.
+                            if (login.PropertiesFile != null)
+                            {
+                                MemoryStream ms = new MemoryStream(login.PropertiesFile);
+                                ms.Position = 0;
+                                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                                // The blob must hold a serialized KursOrganizer.UserProperties.
+                                // Any other content throws in Deserialize or on the cast, which
+                                // ends the step before its marker is saved, and the step is
+                                // retried at the next start.
+                                userProp = (KursOrganizer.UserProperties)formatter.Deserialize(ms);
+                                ms.Close();
+                            }
+                            else
+                            {
+                                userProp = new KursOrganizer.UserProperties();
+                            }
+                            login.SetUserPropertiesJson(userProp);
+                            login.Save();
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "loginClassOhneBinary";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "KursUndVertragsTerminKorrekturen1").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription("Einmalige Kurs Und Vertrags Termin Korrekturen");
+
+                        XPCollection<K3Daten.tblKursTimelineMainEntry> mainTimelineSource = new XPCollection<K3Daten.tblKursTimelineMainEntry>();
+
+                        foreach (K3Daten.tblKursTimelineMainEntry main in mainTimelineSource)
+                        {
+                            // Courses without timeline entries are skipped, because Min and Max
+                            // throw on an empty sequence of DateTime.
+                            if (main.KursTimeLine.Count > 0)
+                            {
+                                // The course span runs from the earliest entry start to the latest
+                                // entry end. For example, entries 10.03 18:00–19:30 and 17.03
+                                // 18:00–19:30 give a span from 10.03 18:00 to 17.03 19:30.
+                                var newMin = main.KursTimeLine.Min(x => x.StartTime);
+                                var newMax = main.KursTimeLine.Max(x => x.EndTime);
+
+                                // Only a course whose stored span differs is rewritten. Afterwards
+                                // StartTimePersistent and EndTimePersistent equal newMin and
+                                // newMax, which the booking loop below copies.
+                                if (newMin != main.StartTimePersistent || newMax != main.EndTimePersistent)
+                                {
+                                    //global TimeLine Korrektur
+                                    main.StartTimePersistent = main.KursTimeLine.Min(x => x.StartTime);
+                                    main.EndTimePersistent = main.KursTimeLine.Max(x => x.EndTime);
+                                    main.Save();
+
+                                    Console.WriteLine(main.Kursnummer);
+                                }
+
+                                //alle zugehörigen Verträge, Veranstaltungsbuchungen, Abos, Online-Teilzahlungen
+
+                                var queryTarifeTeilnehmer = new XPQuery<K3Daten.tblTarifeTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
+
+                                // Bookings are read through the default session, not uow, and
+                                // matched to this course by GuidKursID.
+                                var fullTarifTnBuisiness = from c in queryTarifeTeilnehmer
+                                                           where c.GuidIDFromCourse.GuidKursID == main.GuidKursID
+                                                           select c;
+
+                                // Bookings whose tariff is an oeffnungszeiten membership are never
+                                // touched. The others are compared by calendar date only, so a
+                                // booking that differs from the course span only in time of day
+                                // stays as it is.
+                                foreach (K3Daten.tblTarifeTeilnehmer ttn in fullTarifTnBuisiness)
+                                {
+                                    //Korrektur für Mitgliedschaften!
+
+                                    if (ttn.RefIDToTarif.tarifDefinition == K3Daten.tblMitgliedschaft.tarifArt.oeffnungszeiten)
+                                    {
+                                        //tue nichts
+                                    }
+                                    else if (newMin.Date != ttn.FromDate.Date || newMax.Date != ttn.ToDate.Date)
+                                    {
+                                        // Webinar bookings take the course end including its time.
+                                        // Other bookings end at midnight of the last course day,
+                                        // so a course ending 17.03 19:30 gives ToDate 17.03 00:00.
+                                        // FromDate keeps the time of day in both cases.
+                                        if (main.IsWebinar)
+                                        {
+                                            ttn.FromDate = main.StartTimePersistent;
+                                            ttn.ToDate = main.EndTimePersistent;
+                                            ttn.Save();
+                                        }
+                                        else
+                                        {
+                                            ttn.FromDate = main.StartTimePersistent;
+                                            ttn.ToDate = main.EndTimePersistent.Date;
+                                            ttn.Save();
+                                        }
+
+                                        Console.WriteLine(ttn.RefToTeilnehmer.DisplayName + " " + main.Kursnummer);
+
+                                    }
+                                }
+
+                            }
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag11 = new K3Daten.centralStorageEngine();
+                        neuerEintrag11.DocName = "KursUndVertragsTerminKorrekturen1";
+                        neuerEintrag11.VersionsID = 0;
+                        neuerEintrag11.Save();
+                    }
+
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "BinaryFormatterKurspool1").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription("BinaryFormatterKurspool UPGRADE");
+                        XPCollection<K3Daten.tblKursPool> kursPoolCol = new XPCollection<K3Daten.tblKursPool>();
+
+                        foreach (K3Daten.tblKursPool kursPool in kursPoolCol)
+                        {
+                            // Each legacy field is read with its getter and written back through
+                            // the matching JSON setter. The four conversions are independent of
+                            // each other and share the single Save below.
+                            var priceDetails = kursPool.getAdditionalPrices(kursPool.additionalPriceInformation);
+
+                            kursPool.SetPriceJsonSettings(priceDetails);
+
+                            K3Daten.toDoList itemList = kursPool.getToDoListInformation(kursPool.ToDoListInformation);
+
+                            kursPool.SetToDoListJson(itemList);
+
+                            K3Daten.CreditPointDetailsList creditPointsList = kursPool.getCreditPointInformationPerLesson(kursPool.CreditPointInformationPerLesson);
+
+                            kursPool.SetCreditPointDetailsListJson(creditPointsList);
+
+                            K3Daten.UnitLengthDetailsList unitsLengthList = kursPool.getUnitsLengthListPerLesson(kursPool.UnitLengthPerLessonField);
+
+                            kursPool.SetUnitLengthDetailsListJson(unitsLengthList);
+
+
+                            kursPool.Save();
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag = new K3Daten.centralStorageEngine();
+                        neuerEintrag.DocName = "BinaryFormatterKurspool1";
+                        neuerEintrag.VersionsID = 0;
+                        neuerEintrag.Save();
+                    }
+
+
+
+                    // This block saves no marker itself, so the step repeats at every start until
+                    // a row named reOrganizeTimeSheetTable exists. The same holds for every step
+                    // below that only calls a method.
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "reOrganizeTimeSheetTable").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungOeffnungszeiten);
+                        reOrganizeTimeSheetTable(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "NachholerUpgrade").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        // The wait form is opened only if it is not already showing.
+                        if (!sp.IsSplashFormVisible)
+                            sp.ShowWaitForm();
+
+                        // The Save calls in this loop go to uow and are not committed here. They
+                        // reach the database with the next uow.CommitChanges that runs further
+                        // down.
+                        XPQuery<K3Daten.tblNMKurseTeilnehmer> tn3 = new XPQuery<K3Daten.tblNMKurseTeilnehmer>(uow);
+
+                        foreach (K3Daten.tblNMKurseTeilnehmer tnb in tn3)
+                        {
+                            sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_ReorganisierenTeilnehmertermine + tnb.AutoIDNMKursTeilnehmer.ToString());
+                            // Only rows that read false are saved, with the value they already
+                            // had. Rows with Nachholer set stay untouched.
+                            if (!tnb.Nachholer)
+                            {
+                                tnb.Nachholer = false;
+                                tnb.Save();
+                            }
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "NachholerUpgrade";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "MaxParticipantUpgrade").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        if (!sp.IsSplashFormVisible)
+                            sp.ShowWaitForm();
+
+                        XPQuery<K3Daten.tblKursTimelineMainEntry> kursme = new XPQuery<K3Daten.tblKursTimelineMainEntry>(uow);
+
+                        // Every course entry is saved without changes and committed one at a time.
+                        // Whatever the entity does when saved therefore runs for each row, and
+                        // rows committed before a failure stay written.
+                        foreach (K3Daten.tblKursTimelineMainEntry tne in kursme)
+                        {
+                            sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_ReorganisierenTeilnehmertermine);
+                            tne.Save();
+                            uow.CommitChanges();
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "MaxParticipantUpgrade";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "RepGuidsGrouIndexAndReferences").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        if (!sp.IsSplashFormVisible)
+                            sp.ShowWaitForm();
+
+                        XPQuery<K3Daten.tblTeilnehmer> tn = new XPQuery<K3Daten.tblTeilnehmer>(uow);
+
+                        foreach (K3Daten.tblTeilnehmer tne in tn)
+                        {
+                            sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_ReorganisierenAdressbuch + tne.TNID.ToString());
+
+                            // Only participants in a group are handled. A payer points its group
+                            // at its own repGuid. Any other member takes the payer found by
+                            // Reference for both ReferenceRepGuid and GroupIndexRepGuid.
+                            if (tne.GroupIndex > 0)
+                            {
+                                if (tne.Payer == true)
+                                {
+                                    tne.GroupIndexRepGuid = tne.repGuid;
+                                    tne.Save();
+
+                                    // Each handled participant writes a line to references.txt in
+                                    // the assembly directory.
+                                    WriteFile(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "references.txt"), tne.DisplayName + "new parent repgroup = " + tne.GroupIndexRepGuid);
+
+                                }
+                                else
+                                {
+                                    K3Daten.tblTeilnehmer tnPayer = K3Daten.dbLookUp.getTeilnehmerByID(tne.Reference);
+                                    if (tnPayer != null)
+                                    {
+                                        tne.ReferenceRepGuid = tnPayer.repGuid;
+                                        tne.GroupIndexRepGuid = tnPayer.repGuid;
+                                        tne.Save();
+
+                                        WriteFile(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "references.txt"), tne.DisplayName + "new child repgroup = " + tne.GroupIndexRepGuid);
+                                    }
+                                    else
+                                    {
+                                        // No payer was found for Reference, so only the name is
+                                        // logged and the participant keeps its current values.
+                                        WriteFile(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "references.txt"), tne.DisplayName);
+                                    }
+
+                                }
+                                // Committed once per grouped participant.
+                                uow.CommitChanges();
+                            }
+
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "RepGuidsGrouIndexAndReferences";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "KurspoolDocsRepGuid").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        if (!sp.IsSplashFormVisible)
+                            sp.ShowWaitForm();
+
+                        XPQuery<K3Daten.centralGeneratedDocuments> docCol = new XPQuery<K3Daten.centralGeneratedDocuments>(uow);
+
+                        // Documents with an empty boundToCourse are skipped. The rest hold the
+                        // course pool ID as text.
+                        foreach (K3Daten.centralGeneratedDocuments doc in docCol.Where(x => !string.IsNullOrEmpty(x.boundToCourse)))
+                        {
+                            sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_ReorganisierenKursdokumente);
+
+                            string crseID = doc.boundToCourse;
+
+                            // A boundToCourse that is not a valid int, or a failed lookup or
+                            // commit, lands in the empty catch. That document keeps its old value
+                            // and the loop moves on to the next one.
+                            try
+                            {
+                                K3Daten.tblKursPool pool = K3Daten.dbLookUp.getKursPoolByID(Convert.ToInt32(crseID));
+                                // If no pool has that ID, the document stays unchanged.
+                                if (pool != null)
+                                {
+                                    doc.BoundToCourseRepGuid = pool.repGuid;
+                                    doc.Save();
+                                }
+                                uow.CommitChanges();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "KurspoolDocsRepGuid";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+                    }
+
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "Fortschreibungen aktivieren2").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        if (!sp.IsSplashFormVisible)
+                            sp.ShowWaitForm();
+
+                        // Read through the default session. Each participant is passed with its
+                        // own session and today's date.
+                        XPQuery<K3Daten.tblTeilnehmer> tn2 = new XPQuery<K3Daten.tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
+
+                        foreach (K3Daten.tblTeilnehmer tnm in tn2)
+                        {
+                            setMitgliedschaftFortschreibung(tnm, tnm.Session, DateTime.Today);
+                        }
+
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "Fortschreibungen aktivieren2";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "ShadowCopyUpgrade").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        if (!sp.IsSplashFormVisible)
+                            sp.ShowWaitForm();
+
+                        XPQuery<K3Daten.tblKursPool> pool = new XPQuery<K3Daten.tblKursPool>(uow);
+
+                        foreach (K3Daten.tblKursPool kp in pool)
+                        {
+                            sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_ReorganisierenSchattenkopie + kp.IDKursPool.ToString());
+
+                            // Pools that read false are saved again with false. Pools marked as
+                            // shadow items stay as they are.
+                            if (!kp.isShadowItem)
+                            {
+                                kp.isShadowItem = false;
+                                kp.Save();
+                            }
+                        }
+                        // One commit covers all pools.
+                        uow.CommitChanges();
+
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "ShadowCopyUpgrade";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "MultiLingualDictionary").FirstOrDefault();
+                    // Runs only while the marker is missing and multi-language support is switched
+                    // on.
+                    if (storageCheck == null && K3Daten.languageChoise.useMultiLanguageSupport)
+                    {
+                        setMultiLinugualDict();
+                    }
+
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "ceGUIDMISSINGS").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+
+                        if (!sp.IsSplashFormVisible)
+                            sp.ShowWaitForm();
+
+                        XPQuery<K3Daten.tblNMKurseTeilnehmer> trq = new XPQuery<K3Daten.tblNMKurseTeilnehmer>(uow);
+
+                        // Only bookings with an empty course GUID are filled, taking the GUID from
+                        // the course of their timeline entry. A booking without a timeline entry
+                        // throws here, which ends the step before its marker is saved. Rows
+                        // committed before that stay written.
+                        foreach (K3Daten.tblNMKurseTeilnehmer tnx in trq.Where(x => x.GuidIDKurs == Guid.Empty))
+                        {
+                            sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_ReorganisierenTeilnehmertermine + tnx.AutoIDNMKursTeilnehmer.ToString());
+
+                            tnx.GuidIDKurs = tnx.RefIDtblKursTimeline.GuidKursID.GuidKursID;
+                            tnx.Save();
+                            uow.CommitChanges();
+                        }
+                        K3Daten.centralStorageEngine neuerEintrag1 = new K3Daten.centralStorageEngine();
+                        neuerEintrag1.DocName = "ceGUIDMISSINGS";
+                        neuerEintrag1.VersionsID = 0;
+                        neuerEintrag1.Save();
+                    }
+
+
+
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "ceGUIDMISSINGS").FirstOrDefault();
+                    //Inbetriebnahme der Umsatzberechnung von Aktiv nach inaktiv!
+                    if (storageCheck == null)
+                    {
+                        checkUmsatzsteuer(uow);
+                    }
+
+                    //Inbetriebnahme der Umsatzberechnung von Aktiv nach inaktiv!
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "UmsatzSteuerAngepasst1").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        checkUmsatzsteuer(uow);
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "ReplikationsUpdate").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        checkReplikationsUpdate(uow, sp);
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "AktivAngepasst").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        checkUmsatzsteuer3(uow);
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "checkRGOffenStatus3").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungTeilnehmerbuchungen);
+                        checkRGOffenStatus(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "addInitialValues").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungVerrechnungsstunden);
+                        setaddInitialValues(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "NeueSpontanBuchung").FirstOrDefault();
+                    if (storageCheck == null)
+                        spontanBuchungAngepeasst(uow);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "spontanBuchungKursPool").FirstOrDefault();
+                    if (storageCheck == null)
+                        spontanBuchungKursPool(uow);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "coTrainer").FirstOrDefault();
+                    if (storageCheck == null)
+                        CoTrainer(uow);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "KursOrtListeSortieren").FirstOrDefault();
+                    if (storageCheck == null)
+                        KursOrtListeSortieren(uow);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "UpdgradePersonalAbrechnung").FirstOrDefault();
+                    if (storageCheck == null)
+                        checkPersonalAbrechungsBool(uow);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "PLZUpgrade").FirstOrDefault();
+                    if (storageCheck == null)
+                        checkPostleizahlenUpgrade(uow);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "GKVPraevention").FirstOrDefault();
+                    if (storageCheck == null)
+                        checkGKVPraevention(uow);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "KursgruppenImWebAktiv").FirstOrDefault();
+                    if (storageCheck == null)
+                        checkKursgruppenImWebAktiv(uow);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "fixedExtrakostenInMultilingualEnviroment").FirstOrDefault();
+                    if (storageCheck == null)
+                        checkMultiLanuageExtraKosten(uow, window);
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "NULLValuesContactDetails").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungKontaktdeteils);
+                        checkContactNullValues(uow);
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "StornoTarifAnpassungen").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungMitgliedschaften);
+                        checkStornoTarif(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "StartEntwertungsMurcks").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungfalschgecancelteBuchungen);
+                        redoAnnulierungen(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "ReorganizeAccountingStructure").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungDebitoren);
+                        redoKreditorenDebitorenSetup(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "IsInvoiceCapable").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungMitgliedschaften);
+                        setTarifOptionsToInvoiceTarifsettings(uow);
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "setKursVerlängerungsWartelistenKandidaten").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungWarteliste);
+                        setKursVerlängerungsWartelistenKandidaten(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "paymentRedone").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungBezahlverfahren);
+                        setNewPaymentmethods(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "ScholarCourses").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungKursgrundlagen);
+
+                        XPQuery<K3Daten.tblKursPool> km = new XPQuery<K3Daten.tblKursPool>(uow);
+
+                        foreach (K3Daten.tblKursPool kp in km)
+                        {
+                            // Courses that read false are saved again with false. Courses already
+                            // marked stay as they are.
+                            if (!kp.IsScholarCourse)
+                            {
+                                kp.IsScholarCourse = false;
+                                kp.Save();
+                            }
+                        }
+                        uow.CommitChanges();
+
+                        // The marker is created in uow here, so it is written by the CommitChanges
+                        // that follows.
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "ScholarCourses";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "ProjectTranslations1").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_ProjektUebersetzungen);
+                        Google.Apis.Translate.v2.TranslateService service;
+
+                        var initializer = new Google.Apis.Services.BaseClientService.Initializer
+                        {
+                            ApiKey = "YOUR_GOOGLE_API_KEY"
+                        };
+
+                        service = new Google.Apis.Translate.v2.TranslateService(initializer);
+                        // One client serves every translation and detection call in this step, and
+                        // each call goes to the Google service. A failed call throws out of this
+                        // method before the marker is saved, so the step reruns from the start and
+                        // translates rows it already handled.
+                        Google.Cloud.Translation.V2.TranslationClient client = new Google.Cloud.Translation.V2.TranslationClientImpl(service, Google.Cloud.Translation.V2.TranslationModel.ServiceDefault);
+                        XPQuery<K3Daten.ProjectBaseTemplate> projectBaseTemplateCol = new XPQuery<K3Daten.ProjectBaseTemplate>(DevExpress.Xpo.XpoDefault.Session);
+                        foreach (K3Daten.ProjectBaseTemplate pp in projectBaseTemplateCol)
+                        {
+                            // Empty headlines and descriptions are not sent. A filled one
+                            // overwrites any existing English text.
+                            if (!string.IsNullOrEmpty(pp.Headline))
+                            {
+                                // Translate text into English
+                                Google.Cloud.Translation.V2.TranslationResult result = client.TranslateText(pp.Headline, Google.Cloud.Translation.V2.LanguageCodes.English);
+                                pp.HeadlineEN = result.TranslatedText;
+                            }
+
+                            if (!string.IsNullOrEmpty(pp.Description))
+                            {
+                                // Translate text into English
+                                Google.Cloud.Translation.V2.TranslationResult result = client.TranslateText(pp.Description, Google.Cloud.Translation.V2.LanguageCodes.English);
+                                pp.DescriptionEN = result.TranslatedText;
+                            }
+
+                            // Saved through the default session, so translated rows stay written
+                            // even if a later call fails.
+                            pp.Save();
+                        }
+
+                        XPQuery<K3Daten.ProjectsTimeSpendings> projectsTimeSpendingsCol = new XPQuery<K3Daten.ProjectsTimeSpendings>(DevExpress.Xpo.XpoDefault.Session);
+                        foreach (K3Daten.ProjectsTimeSpendings pp in projectsTimeSpendingsCol)
+                        {
+                            // Empty notes are skipped and not saved.
+                            if (!string.IsNullOrEmpty(pp.Note))
+                            {
+                                //check language
+                                Google.Cloud.Translation.V2.Detection detectResult = client.DetectLanguage(pp.Note);
+                                // A note detected as English moves to NoteEN, and Note receives
+                                // the German translation. Any other note stays in Note and its
+                                // English translation goes to NoteEN. The English text is copied
+                                // before Note is overwritten, so a Note of "Call client" ends up
+                                // in NoteEN as "Call client" while Note holds the German text.
+                                if (detectResult.Language == Google.Cloud.Translation.V2.LanguageCodes.English)
+                                {
+                                    //schreibe deutsches in Note
+                                    string noteEn = pp.Note;
+
+                                    // Translate text into German
+                                    Google.Cloud.Translation.V2.TranslationResult result = client.TranslateText(pp.Note, Google.Cloud.Translation.V2.LanguageCodes.German);
+                                    pp.Note = result.TranslatedText;
+                                    pp.NoteEN = noteEn;
+                                }
+                                else
+                                {
+                                    // Translate text into English
+                                    Google.Cloud.Translation.V2.TranslationResult result = client.TranslateText(pp.Note, Google.Cloud.Translation.V2.LanguageCodes.English);
+                                    pp.NoteEN = result.TranslatedText;
+                                }
+
+
+                                pp.Save();
+                            }
+                        }
+
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "ProjectTranslations1";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+                    }
+
+
+                    //gibt es schon eien gutscheincode-Platzhalter ?
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "Mr. Gutscheincode").FirstOrDefault();
+                    // Runs only while the marker is missing and the voucher module setting is ja.
+                    if (storageCheck == null && publicProperties.Instance().PropertiesClass.nutzeGutscheinModul == KursOrganizer.CProperties.boolVal.ja)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_AnlegendesGutscheinmoduls);
+                        checkMrGutscheinCode(uow);
+                    }
+
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "MainSync").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_KurstimelineMaintable);
+                        //Reset MainTimeLine
+
+                        XPQuery<K3Daten.tblKursTimelineMainEntry> mainTimelineQuery = new XPQuery<K3Daten.tblKursTimelineMainEntry>(uow);
+                        // Every course entry is saved unchanged and committed one at a time.
+                        foreach (K3Daten.tblKursTimelineMainEntry main in mainTimelineQuery)
+                        {
+                            main.Save();
+                            uow.CommitChanges();
+                        }
+
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "MainSync";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+
+
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "checkTarifeTeilnehmer").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription("checkTarifeTeilnehmer");
+                        checkTarifeTeilnehmer(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "KursleiterUpgrade").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungKursleiterzuordnung);
+                        upgradeMainTimelineWithCourseLeaders(uow);
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "DebitorenKreditorenUpgrade").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenbereinigungKreditorenmanagement);
+
+                        XPQuery<K3Daten.tblDebitorenKreditorenManagement> accountingQuery = new XPQuery<K3Daten.tblDebitorenKreditorenManagement>(uow);
+
+                        foreach (K3Daten.tblDebitorenKreditorenManagement dm in accountingQuery)
+                        {
+                            // With both numbers set, the second assignment wins and the entry
+                            // becomes kreditor. With neither set, KindoFRelation keeps its value,
+                            // though the entry is still saved.
+                            if (!string.IsNullOrEmpty(dm.Debitorennummer1))
+                            {
+                                dm.KindoFRelation = K3Daten.tblDebitorenKreditorenManagement.typeOfAccountingRelation.debitor;
+                            }
+
+                            if (!string.IsNullOrEmpty(dm.Kreditorennummer1))
+                                dm.KindoFRelation = K3Daten.tblDebitorenKreditorenManagement.typeOfAccountingRelation.kreditor;
+
+                            dm.Save();
+                            uow.CommitChanges();
+                        }
+
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "DebitorenKreditorenUpgrade";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+
+
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "TitelsUpgrade").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenaufbereitungNamenstitel);
+
+                        XPQuery<K3Daten.tblTeilnehmer> tm = new XPQuery<K3Daten.tblTeilnehmer>(uow);
+
+                        foreach (K3Daten.tblTeilnehmer tn in tm)
+                        {
+                            // A participant whose update throws is skipped by the empty catch and
+                            // the loop goes on.
+                            try
+                            {
+                                string title = string.Empty;
+
+                                // The title is rebuilt from Anrede without regard to case. For
+                                // example, "Herr Prof. Dr." gives "Prof. Dr. " and "Frau Dr."
+                                // gives "Dr. ". Titels is always overwritten, with an empty string
+                                // when neither part is found.
+                                if (tn.Anrede != null && tn.Anrede.ToLower().Contains("prof"))
+                                    title = "Prof.";
+
+                                if (tn.Anrede != null && tn.Anrede.ToLower().Contains("dr"))
+                                {
+                                    if (title == string.Empty)
+                                        title = "Dr. ";
+                                    else
+                                        title += " Dr. ";
+                                }
+
+                                tn.Titels = title;
+                                tn.Save();
+                                uow.CommitChanges();
+                            }
+                            catch
+                            {
+                            }
+                        }
+
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "TitelsUpgrade";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+
+
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "MissingInvoiceDate3").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        XPQuery<K3Daten.tblCashTermine> icoll = new XPQuery<K3Daten.tblCashTermine>(DevExpress.Xpo.XpoDefault.Session);
+                        // Only processed cash entries that carry a document ID and whose entwertet
+                        // flag is false are candidates.
+                        List<K3Daten.tblCashTermine> cash = icoll.Where(c => c.processedSpecialESR == true && c.docID > 0 && c.entwertet == false).ToList();
+
+                        XPQuery<K3Daten.centralGeneratedDocuments> fcoll = new XPQuery<K3Daten.centralGeneratedDocuments>(DevExpress.Xpo.XpoDefault.Session);
+                        var fccoll = from c in fcoll
+                                     select new { docid = c.centralStorageID, date = c.docDate, topic = c.DocName };
+                        // All document IDs and dates are loaded into memory once, so the per-entry
+                        // lookup below does not query the database.
+                        var fasdad = fccoll.ToList();
+
+                        // Day and month in the cutoff are both 01, so it means 1 January 1901
+                        // under either day-month order. Entries created before it get a date.
+                        foreach (K3Daten.tblCashTermine t in cash.Where(x => x.dokErstelltAm < DateTime.Parse("01.01.1901")))
+                        {
+                            int feb = t.docID;
+                            var collxsa = fasdad.Where(c => c.docid == feb);
+                            // Max throws on an empty sequence, so entries without a matching
+                            // document keep their date. With several matches the latest docDate is
+                            // used.
+                            if (collxsa.Count() > 0)
+                            {
+                                t.dokErstelltAm = collxsa.Max(x => x.date);
+                                t.Save();
+                            }
+                        }
+
+
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "MissingInvoiceDate3";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "Semikolons1").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_DatenaufbereitungCharakteristika);
+
+                        XPQuery<K3Daten.tblTeilnehmer> tm = new XPQuery<K3Daten.tblTeilnehmer>(uow);
+
+                        foreach (K3Daten.tblTeilnehmer tn in tm)
+                        {
+                            try
+                            {
+                                // A null MultiplikatorBeschreibung throws and is skipped by the
+                                // empty catch. Replace makes one pass over non-overlapping pairs,
+                                // so ";;" becomes ";" and ";;;" becomes ";;".
+                                if (tn.MultiplikatorBeschreibung.Contains(";;"))
+                                {
+                                    tn.MultiplikatorBeschreibung = tn.MultiplikatorBeschreibung.Replace(";;", ";");
+                                    tn.Save();
+                                    uow.CommitChanges();
+                                }
+                            }
+                            catch
+                            {
+                            }
+                        }
+
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "Semikolons1";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+                    }
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "docUpdate").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription("Einmalige Bereinigung im Dokumentenmanagement");
+
+                        XPQuery<K3Daten.centralGeneratedDocuments> docQuery = new XPQuery<K3Daten.centralGeneratedDocuments>(uow);
+
+                        foreach (K3Daten.centralGeneratedDocuments doc in docQuery)
+                        {
+                            // Every document gets isAttachment false, whatever it held before. One
+                            // commit covers all of them.
+                            doc.isAttachment = false;
+                            doc.Save();
+                        }
+                        uow.CommitChanges();
+
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "docUpdate";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+                    }
+
+
+                    storageCheck = storageOnlineCol.Where(x => x.DocName == "kursPoolShadowCopy").FirstOrDefault();
+                    if (storageCheck == null)
+                    {
+                        sp.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_BereinigungKursgrundlagen);
+
+                        XPQuery<K3Daten.tblKursPool> kpQuery = new XPQuery<K3Daten.tblKursPool>(uow);
+
+                        foreach (K3Daten.tblKursPool kp in kpQuery)
+                        {
+                            // Every pool is reset to false here, whatever its flag held.
+                            kp.isShadowItem = false;
+                            kp.Save();
+                        }
+                        uow.CommitChanges();
+
+                        K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                        neu.DocName = "kursPoolShadowCopy";
+                        neu.VersionsID = 0;
+                        neu.Save();
+                        uow.CommitChanges();
+                    }
+
+                    // Any exception in this step is swallowed and the method returns normally. The
+                    // marker is saved only when the loop completes.
+                    try
+                    {
+                        // DateTime.Today is already midnight, so courses ending at any time today
+                        // count as still running.
+                        DateTime dttt1 = DateTime.Today.Date;
+                        storageCheck = storageOnlineCol.Where(x => x.DocName == "csFalschEntwertungen").FirstOrDefault();
+                        if (storageCheck == null)
+                        {
+                            // Read through the default session, and the saves below are written
+                            // there too.
+                            var qu = new XPQuery<K3Daten.tblKursTimelineMainEntry>(DevExpress.Xpo.XpoDefault.Session);
+
+                            var la = from c in qu
+                                     where c.EndTime >= dttt1 && c.Status == K3Daten.buchungsStatus.abgeschlossen
+                                     select c;
+
+                            // Only entries with status abgeschlossen that end today or later are
+                            // recalculated.
+                            foreach (K3Daten.tblKursTimelineMainEntry m in la)
+                            {
+                                // A course becomes ausgebucht when MinPlaetze reaches
+                                // maxParticipantsInCourseFromTodayOn, otherwise angemeldet. For
+                                // example, values of 8 and 8 give ausgebucht, and 8 and 10 give
+                                // angemeldet. Timeline entries marked storniert keep their status.
+                                if (m.MinPlaetze >= m.maxParticipantsInCourseFromTodayOn)
+                                {
+                                    m.Status = K3Daten.buchungsStatus.ausgebucht;
+                                    m.Save();
+
+                                    foreach (K3Daten.tblKursTimeline tl in m.KursTimeLine)
+                                    {
+                                        if (tl.Status != K3Daten.buchungsStatus.storniert)
+                                        {
+                                            tl.Status = K3Daten.buchungsStatus.ausgebucht;
+                                            tl.Save();
+                                        }
+                                    }
+                                }
+                                else
+                                {
+                                    m.Status = K3Daten.buchungsStatus.angemeldet;
+                                    m.Save();
+
+                                    foreach (K3Daten.tblKursTimeline tl in m.KursTimeLine)
+                                    {
+                                        if (tl.Status != K3Daten.buchungsStatus.storniert)
+                                        {
+                                            tl.Status = K3Daten.buchungsStatus.angemeldet;
+                                            tl.Save();
+                                        }
+                                    }
+                                }
+                            }
+
+                            K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine();
+                            neu.DocName = "csFalschEntwertungen";
+                            neu.VersionsID = 0;
+                            neu.Save();
+                        }
+                    }
+                    catch
+                    {
+
+                    }
+                }
+
+            }
+        }
+    }
+}

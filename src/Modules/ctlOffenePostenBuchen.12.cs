@@ -1,0 +1,491 @@
+using DevExpress.Data.Filtering;
+using DevExpress.Metro.Navigation;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraSplashScreen;
+using MITETOR.classes;
+using MITETOR.helperForms;
+using MITETOR.userControls;
+using K3.Word;
+using K3.Word.documentsProcessorInterchange;
+using K3.Word.ZUGFeRD;
+using K3Daten;
+using K3Daten.Data;
+using K3Daten.PriceClasses;
+using KursOrganizer;
+using System;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Windows.Forms;
+
+namespace MITETOR.Modules
+{
+  public partial class ctlOffenePostenBuchen : XtraUserControl, IUpdateBuchhaltungLexware
+  {
+    /// <summary>
+    /// Builds or reopens the invoice for the focused grid row. Dunned items and credit notes get a
+    /// message instead of a document. With checkBuchhaltung false, an item already transferred to
+    /// accounting still offers the reprint/new choice instead of only reopening its document.
+    /// </summary>
+    private void createRechnung(Rechnungsformular formular, bool checkBuchhaltung = true)
+    {
+      // Clears the tariff cache used by the booking form before a new document is built.
+      CashLoaders.Instance().tarifeDerKundenVonBuchungsForm.Clear();
+      globaleWerteTextEditor id = globaleWerteTextEditor.Instance();
+      cashTermineWrapper row = (cashTermineWrapper) this.gridOP.GetRow(this.gridOP.FocusedRowHandle);
+      InvoiceRePrintOrNew.printAuswahl printAuswahl = InvoiceRePrintOrNew.printAuswahl.New;
+      tblCashTermine cash = dbLookUp.getCashTerminByID(row.AutoIDCashTermin);
+      // Reloads the record so the dunning level, docID and accounting flag checked below are
+      // current from the database.
+      procHelper.reloadCashtermin(cash);
+      // Dunned items must use the dunning form; no invoice is created here.
+      if (cash.Mahnstufe > 0)
+      {
+        int num = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_Mahnungsformularnutzen);
+      }
+      else
+      {
+        if (cash.docID > 0)
+        {
+          bool flag = false;
+          bool noNewPrint = false;
+          // An item already in accounting skips the dialog and always reopens its existing
+          // document, unless the caller passed checkBuchhaltung false.
+          if (cash.inBuchhaltungUebertragen)
+            flag = true;
+          if (!checkBuchhaltung)
+            flag = false;
+          if (!flag)
+          {
+            using (InvoiceRePrintOrNew prepareToPrint = new InvoiceRePrintOrNew())
+            {
+              if (prepareToPrint.ShowDialog((IWin32Window) this) == DialogResult.Cancel)
+                return;
+              if (prepareToPrint.Selection == InvoiceRePrintOrNew.printAuswahl.Reprint)
+                noNewPrint = true;
+              if (prepareToPrint.Selection == InvoiceRePrintOrNew.printAuswahl.New)
+                printAuswahl = InvoiceRePrintOrNew.printAuswahl.New;
+              // Deletes the old document but leaves printAuswahl at New, so execution falls
+              // through to build a replacement. cash.docID still holds the deleted id until the
+              // new save overwrites it.
+              if (prepareToPrint.Selection == InvoiceRePrintOrNew.printAuswahl.NewAndDeleteOldOne)
+              {
+                XpoDefault.Session.Delete((object) dbLookUp.getDocumentByID(cash.docID));
+              }
+            }
+          }
+          // Non-short-circuit OR of two bools. Either a transferred item (when checked) or a
+          // chosen reprint opens the stored document and ends here; nothing new is generated.
+          if (flag | noNewPrint)
+          {
+            if (!this.splashScreenManager1.IsSplashFormVisible)
+              this.splashScreenManager1.ShowWaitForm();
+            this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Dokumentwirdgeladen);
+            // Resets the shared editor state so the editor loads the stored document by id instead
+            // of building one from the cash record.
+            this.globText.CashRecord = (tblCashTermine) null;
+            this.globText.ladeDokumentenID = true;
+            this.globText.CashTermineIDListe.Clear();
+            this.globText.docIDZumLaden = cash.docID;
+            this.globText.formCaller = globaleWerteTextEditor.FormCaller.History;
+            this.globText.guidKurs = Guid.Empty;
+            this.globText.interneKommunikationAbbruch = false;
+            this.globText.MainTimelineRecord = (tblKursTimelineMainEntry) null;
+            this.globText.nutzeCashRecord = false;
+            this.globText.nutzeTarifRecord = true;
+            this.globText.TarifRecord = (tblTarifeTeilnehmer) null;
+            this.globText.teilnehmerIDListe.Clear();
+            // The editor gets only this item's participant.
+            this.globText.teilnehmerIDListe.Add(cash.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
+            this.globText.TeilnehmerRecord = cash.ReferenzTeilnehmerTarif.RefToTeilnehmer;
+            this.globText.InhouseOfferData = (InhouseOffer) null;
+            this.globText.BestellerRecordImAngebotsWesen = (tblTeilnehmer) null;
+            this.globText.AnsprechpartnerRecordImAngebotswesen = (tblTeilnehmer) null;
+            K3WordEdit.Instance().loadFormForKonfigurationFromOffenePosten();
+            K3WordEdit.Instance().loadDocID(cash.docID);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>((Control) this);
+            this.splashScreenManager1.CloseWaitForm();
+            return;
+          }
+        }
+        // Checked only after the reopen branch, so documents of cancelled items can still be
+        // opened, but no new one is generated.
+        if (row.entwertet)
+        {
+          int num = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_EintragentwertetKursannulierung);
+          return;
+        }
+        if (printAuswahl != InvoiceRePrintOrNew.printAuswahl.New)
+          return;
+        // Credit notes are not generated from this screen.
+        if (cash.IsGutschrift)
+        {
+          int num = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_Gutschriftseparaterstellen);
+        }
+        else
+        {
+          tblTarifeTeilnehmer objectByKey = cash.Session.GetObjectByKey<tblTarifeTeilnehmer>((object) cash.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife);
+          tblTeilnehmer teilnehmerByID = dbLookUp.getTeilnehmerByID(objectByKey.RefToTeilnehmer.TNID);
+          tblKursTimelineMainEntry kursTimelineMainEntry = objectByKey.GuidIDFromCourse;
+          // For non-seminar tariffs, another tariff of the same participant that is bound to a
+          // course and settles against this one supplies the course for the invoice.
+          if (objectByKey.RefIDToTarif.tarifDefinition != tblMitgliedschaft.tarifArt.Seminar)
+          {
+            tblTarifeTeilnehmer toLook = dbLookUp.getTarifByID(objectByKey.AutoIDNMTeilnehmerTarife.ToString(), XpoDefault.Session);
+            XPQuery<tblTarifeTeilnehmer> xpQuery = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
+            Expression<Func<tblTarifeTeilnehmer, bool>> predicate = (Expression<Func<tblTarifeTeilnehmer, bool>>) (c => c.RefToTeilnehmer.TNID == toLook.RefToTeilnehmer.TNID && c.GuidIDFromCourse != null && c.VerrechnungsID == toLook);
+            tblTarifeTeilnehmer tblTarifeTeilnehmer = xpQuery.Where<tblTarifeTeilnehmer>(predicate).FirstOrDefault<tblTarifeTeilnehmer>();
+            if (tblTarifeTeilnehmer != null && tblTarifeTeilnehmer.GuidIDFromCourse != null)
+              kursTimelineMainEntry = tblTarifeTeilnehmer.GuidIDFromCourse;
+          }
+          // Failing to show the wait form is ignored so document creation continues without it.
+          try
+          {
+            if (!this.splashScreenManager1.IsSplashFormVisible)
+              this.splashScreenManager1.ShowWaitForm();
+          }
+          catch
+          {
+          }
+          this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Dokumentwirderzeugt);
+          K3WordProcessor.Instance();
+          this.globText.CashRecord = cash;
+          Guid? nullable1;
+          if (kursTimelineMainEntry == null)
+          {
+            nullable1 = new Guid?();
+          }
+          else
+          {
+            Guid guidKursId = kursTimelineMainEntry.GuidKursID;
+            nullable1 = new Guid?(guidKursId);
+          }
+          Guid guid = nullable1 ?? Guid.Empty;
+          this.globText.guidKurs = guid;
+          this.globText.nutzeCashRecord = true;
+          this.globText.TarifRecord = objectByKey;
+          // Falls back to the backing field when the property setter left TarifRecord null.
+          if (objectByKey != null && (this.globText.TarifRecord == null))
+            this.globText._TarifRecord = objectByKey;
+          globaleWerteTextEditor globText1 = this.globText;
+          tblKursTimelineMainEntry kursTimelineMainEntry1;
+          if (kursTimelineMainEntry == null)
+          {
+            kursTimelineMainEntry1 = (tblKursTimelineMainEntry) null;
+          }
+          else
+          {
+            kursTimelineMainEntry1 = TimeLineExtensions.UpdateTimelineComplete(kursTimelineMainEntry);
+          }
+          globText1.MainTimelineRecord = kursTimelineMainEntry1;
+          this.globText.isGutschrift = false;
+          this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Dokumentwirdgeladen);
+          this.globText.CashRecord = cash;
+          this.globText.ladeDokumentenID = false;
+          this.globText.InhouseOfferData = (InhouseOffer) null;
+          this.globText.BestellerRecordImAngebotsWesen = (tblTeilnehmer) null;
+          this.globText.AnsprechpartnerRecordImAngebotswesen = (tblTeilnehmer) null;
+          this.globText.formCaller = globaleWerteTextEditor.FormCaller.History;
+          if (kursTimelineMainEntry != null)
+            this.globText.guidKurs = kursTimelineMainEntry.GuidKursID;
+          this.globText.interneKommunikationAbbruch = false;
+          globaleWerteTextEditor globText2 = this.globText;
+          tblKursTimelineMainEntry kursTimelineMainEntry2;
+          if (kursTimelineMainEntry == null)
+          {
+            kursTimelineMainEntry2 = (tblKursTimelineMainEntry) null;
+          }
+          else
+          {
+            kursTimelineMainEntry2 = TimeLineExtensions.UpdateTimelineComplete(kursTimelineMainEntry);
+          }
+          globText2.MainTimelineRecord = kursTimelineMainEntry2;
+          this.globText.nutzeTarifRecord = true;
+          this.globText.TarifRecord = objectByKey;
+          if (objectByKey != null && (this.globText.TarifRecord == null))
+            this.globText._TarifRecord = objectByKey;
+          id.teilnehmerIDListe.Clear();
+          id.teilnehmerIDListe.Add(cash.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
+          id.TeilnehmerRecord = cash.ReferenzTeilnehmerTarif.RefToTeilnehmer;
+          K3WordEdit.Instance().loadFormForKonfigurationFromOffenePosten();
+          bool flag1 = false;
+          centralGeneratedDocuments.documentType documentType = centralGeneratedDocuments.documentType.Rechnung;
+          // Without the multilingual interface, the template is loaded once in the default
+          // language. The form type selects which configured template is used; Gutschrift maps to
+          // RechnungsFormularNormal. An empty setting leaves flag1 false and ends with a message.
+          if (publicProperties.Instance().PropertiesClass.nutzeMultilingualInterface == CProperties.boolVal.nein)
+          {
+            if (formular == Rechnungsformular.Rechnung && !string.IsNullOrEmpty(this.globText.RechnungsvorlageKursBuchung))
+            {
+              K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsvorlageKursBuchung);
+              flag1 = true;
+              documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsvorlageKursBuchung);
+            }
+            if (formular == Rechnungsformular.Gutschrift && !string.IsNullOrEmpty(this.globText.RechnungsFormularNormal))
+            {
+              K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsFormularNormal);
+              flag1 = true;
+              documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsFormularNormal);
+            }
+            if (formular == Rechnungsformular.Tarif && !string.IsNullOrEmpty(this.globText.RechnungsvorlageTarifBuchung))
+            {
+              K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsvorlageTarifBuchung);
+              flag1 = true;
+              documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsvorlageTarifBuchung);
+            }
+            if (formular == Rechnungsformular.ESR && !string.IsNullOrEmpty(this.globText.ESRRechnungsvorlage))
+            {
+              K3WordEdit.Instance().VorlagenLaden(this.globText.ESRRechnungsvorlage);
+              flag1 = true;
+              documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRRechnungsvorlage);
+            }
+            if (formular == Rechnungsformular.TarifMitESR && !string.IsNullOrEmpty(this.globText.ESRREchnungsVorlageTarife))
+            {
+              K3WordEdit.Instance().VorlagenLaden(this.globText.ESRREchnungsVorlageTarife);
+              flag1 = true;
+              documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRREchnungsVorlageTarife);
+            }
+            if (formular == Rechnungsformular.TarifMitESRSondervorlage && !string.IsNullOrEmpty(this.globText.ESRRechnungsvorlageTarifSondervorlage))
+            {
+              K3WordEdit.Instance().VorlagenLaden(this.globText.ESRRechnungsvorlageTarifSondervorlage);
+              flag1 = true;
+              documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRRechnungsvorlageTarifSondervorlage);
+            }
+            if (!flag1)
+            {
+              int num2 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+              return;
+            }
+            K3WordEdit.Instance().platzhalterErsetzen(false, false);
+            K3WordEdit.Instance().saveRechnung(documentType);
+            // Set when generation was cancelled; no document is loaded or printed then.
+            if (this.globText.interneKommunikationAbbruch)
+              return;
+          }
+          else
+          {
+            RichEditControl richEditControl;
+            languageChoise.languages languages;
+            // Repeats loading the template until the editor reports text. The editor is fetched
+            // again on every pass, and an exception while reading RtfText just starts another
+            // pass. A missing template leaves through the !flag1 message instead.
+            while (true)
+            {
+              richEditControl = K3WordEdit.Instance().TextEditor;
+              // The language comes from the participant or from the tariff booking, depending on
+              // the NutzeKundenSprachQuelle setting.
+              languages = publicProperties.Instance().PropertiesClass.NutzeKundenSprachQuelle == CProperties.customerLanguageChooseFrom.Teilnehmer ? cash.ReferenzTeilnehmerTarif.RefToTeilnehmer.CustomerLanguage : cash.ReferenzTeilnehmerTarif.CustomerLanguage;
+              if (formular == Rechnungsformular.Rechnung && !string.IsNullOrEmpty(this.globText.RechnungsvorlageKursBuchung))
+              {
+                K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsvorlageKursBuchung, richEditControl, languages);
+                flag1 = true;
+                documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsvorlageKursBuchung);
+              }
+              if (formular == Rechnungsformular.Gutschrift && !string.IsNullOrEmpty(this.globText.RechnungsFormularNormal))
+              {
+                K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsFormularNormal, richEditControl, languages);
+                flag1 = true;
+                documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsFormularNormal);
+              }
+              if (formular == Rechnungsformular.Tarif && !string.IsNullOrEmpty(this.globText.RechnungsvorlageTarifBuchung))
+              {
+                K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsvorlageTarifBuchung, richEditControl, languages);
+                flag1 = true;
+                documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsvorlageTarifBuchung);
+              }
+              if (formular == Rechnungsformular.ESR && !string.IsNullOrEmpty(this.globText.ESRRechnungsvorlage))
+              {
+                K3WordEdit.Instance().VorlagenLaden(this.globText.ESRRechnungsvorlage, richEditControl, languages);
+                flag1 = true;
+                documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRRechnungsvorlage);
+              }
+              if (formular == Rechnungsformular.TarifMitESR && !string.IsNullOrEmpty(this.globText.ESRREchnungsVorlageTarife))
+              {
+                K3WordEdit.Instance().VorlagenLaden(this.globText.ESRREchnungsVorlageTarife, richEditControl, languages);
+                flag1 = true;
+                documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRREchnungsVorlageTarife);
+              }
+              if (formular == Rechnungsformular.TarifMitESRSondervorlage && !string.IsNullOrEmpty(this.globText.ESRRechnungsvorlageTarifSondervorlage))
+              {
+                K3WordEdit.Instance().VorlagenLaden(this.globText.ESRRechnungsvorlageTarifSondervorlage, richEditControl, languages);
+                flag1 = true;
+                documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRRechnungsvorlageTarifSondervorlage);
+              }
+              if (!flag1)
+              {
+                int num2 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+                return;
+              }
+              try
+              {
+                string rtfText = richEditControl.RtfText;
+                if (!string.IsNullOrEmpty(richEditControl.Text))
+                  break;
+              }
+              catch
+              {
+                richEditControl = (RichEditControl) null;
+              }
+            }
+            // Placeholders are filled in the customer's language. Language items are reset to
+            // German right after saving, so later output is not left in that language.
+            languageChoise.setAllLanguageItems(languages);
+            K3WordEdit.Instance().platzhalterErsetzen(false, true);
+            K3WordEdit.Instance().saveRechnung(documentType);
+            languageChoise.setAllLanguageItems(languageChoise.languages.Deutsch);
+          }
+          if (!flag1)
+          {
+            int num2 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+            this.splashScreenManager1.CloseWaitForm();
+          }
+          else if (this.globText.interneKommunikationAbbruch)
+          {
+            if (!this.splashScreenManager1.IsSplashFormVisible)
+              return;
+            this.splashScreenManager1.CloseWaitForm();
+          }
+          else
+          {
+            K3WordEdit.Instance().loadDocID(this.globText.docIDZumLaden);
+            K3WordEdit.Instance().reloadDocList(row.TNID);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>((Control) this);
+            this.splashScreenManager1.CloseWaitForm();
+            if (XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DirektdruckenFrage, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+              K3WordEdit.Instance().printLoadedDocumentDirect();
+            // The document type is stamped and the creation time recorded only after the print
+            // question.
+            centralGeneratedDocuments documentByID = dbLookUp.getDocumentByID(cash.docID);
+            documentByID.DocumentType = documentType;
+            cash.dokErstelltAm = DateTime.Now;
+            ((XPBaseObject) cash).Save();
+            ((XPBaseObject) documentByID).Save();
+            // The PDF copy is optional. An e-invoice attachment is added only when the item yields
+            // a ZUGFeRD document; otherwise the PDF is stored without attachments.
+            if (this.PropertiesClass.NutzePDFWandlungBeiRechnungserstellung == CProperties.boolVal.ja)
+            {
+              try
+              {
+                ZUGFeRDDocument zugferdDocument = cash.getZugferdDocument();
+                ZUGFeRDGenerator zugFeRdGenerator = new ZUGFeRDGenerator();
+                PdfAttachment[] pdfAttachmentArray = (PdfAttachment[]) null;
+                if (zugferdDocument != null)
+                  pdfAttachmentArray = new PdfAttachment[1]
+                  {
+                    zugFeRdGenerator.GetPdfAttachment(zugferdDocument)
+                  };
+                this.savePdfCopy(documentByID, pdfAttachmentArray);
+              }
+              catch
+              {
+                // A PDF or e-invoice failure only shows a message; group handling and the ESR flag
+                // below still run.
+                int num2 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_FehlerinVerarbeitungaufgetreten);
+              }
+            }
+            // Reloaded so the group number and the values written while saving are current before
+            // the group is processed.
+            XpoDefault.Session.Reload((object) cash);
+            // Items sharing a summary group and the same dunning level all point to this one
+            // document. The query also returns the current item, which only gets its docID
+            // rewritten. Items of other participants additionally get their own copy.
+            if (cash.GroupForSummaryInt > 0)
+            {
+              using (UnitOfWork newUnitOfWork = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
+              {
+                XPQuery<tblCashTermine> xpQuery = new XPQuery<tblCashTermine>(XpoDefault.Session);
+                Expression<Func<tblCashTermine, bool>> predicate = (Expression<Func<tblCashTermine, bool>>) (c => c.GroupForSummaryInt == cash.GroupForSummaryInt && c.Mahnstufe == cash.Mahnstufe);
+                IQueryable<tblCashTermine> source = xpQuery.Where<tblCashTermine>(predicate);
+                // The source document is read through the unit of work so its field values can be
+                // assigned to copies created in that same unit of work.
+                centralGeneratedDocuments byKey1 = newUnitOfWork.FindObject<centralGeneratedDocuments>((CriteriaOperator) new BinaryOperator("centralStorageID", (object) this.globText.docIDZumLaden));
+                if (!this.splashScreenManager1.IsSplashFormVisible)
+                  this.splashScreenManager1.ShowWaitForm();
+                this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Rechnungenschreiben);
+                foreach (tblCashTermine ct in source)
+                {
+                  procHelper.reloadCashtermin(ct);
+                  ct.docID = this.globText.docIDZumLaden;
+                  if (globaleWerte.Instance().nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, ct.repGuid, (UnitOfWork) null);
+                  ((XPBaseObject) ct).Save();
+                  if (teilnehmerByID.TNID != ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID)
+                  {
+                    centralGeneratedDocuments generatedDocuments = new centralGeneratedDocuments((Session) newUnitOfWork);
+                    generatedDocuments.boundToCourse = byKey1.boundToCourse;
+                    generatedDocuments.boundToSingleCourseGuid = byKey1.boundToSingleCourseGuid;
+                    generatedDocuments.Creator = byKey1.Creator;
+                    generatedDocuments.doc = byKey1.doc;
+                    generatedDocuments.docDate = byKey1.docDate;
+                    generatedDocuments.docExt = byKey1.docExt;
+                    // Naming example: "Rechnung 12.docx" becomes "Rechnung 12.docx Kopie für Anna
+                    // Muster", then loses every ".docx" and gets one appended: "Rechnung 12 Kopie
+                    // für Anna Muster.docx".
+                    generatedDocuments.DocName = byKey1.DocName + " Kopie für " + ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.DisplayName;
+                    generatedDocuments.DocName = generatedDocuments.DocName.Replace(".docx", "");
+                    generatedDocuments.DocName = generatedDocuments.DocName + ".docx";
+                    generatedDocuments.isBoundToCourse = byKey1.isBoundToCourse;
+                    tblTeilnehmer byKey2 = newUnitOfWork.GetObjectByKey<tblTeilnehmer>((object) ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
+                    generatedDocuments.RefTotblTeilnehmerGD = byKey2;
+                    generatedDocuments.topic = byKey1.topic;
+                    generatedDocuments.DocumentType = byKey1.DocumentType;
+                    ((XPBaseObject) generatedDocuments).Save();
+                    if (globaleWerte.Instance().nutzeReplikation)
+                    {
+                      // The replication guid is assigned only after the first save, so the copy is
+                      // saved a second time with it.
+                      generatedDocuments.repGuid = streamHelper.getGuid();
+                      streamHelper.setReplikationsEintraege(replikationsStatus.propClass.centralGeneratedDocuments, replikationsStatus.repStatus.neu, generatedDocuments.repGuid, (UnitOfWork) null);
+                      ((XPBaseObject) generatedDocuments).Save();
+                    }
+                    if (cash.GroupForSummaryInt == ct.GroupForSummaryInt)
+                    {
+                      // Copies the ESR coding lines to the group member. processedSpecialESR is
+                      // copied before line 411 sets it on this item, so members receive the value
+                      // from before that.
+                      ct.processedSpecialESR = cash.processedSpecialESR;
+                      ct.ESRCodierZeileKurz = cash.ESRCodierZeileKurz;
+                      ct.ESRCodierZeileLang = cash.ESRCodierZeileLang;
+                      if (globaleWerte.Instance().nutzeReplikation)
+                        streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, ct.repGuid, (UnitOfWork) null);
+                      ((XPBaseObject) ct).Save();
+                    }
+                    // Commits after each copy, so copies already written stay if a later group
+                    // member fails.
+                    newUnitOfWork.CommitChanges();
+                    // SingleOrDefault throws if the cached wrapper list holds more than one entry
+                    // with this id.
+                    cashTermineWrapper cashTermineWrapper = CashLoaders.Instance().cashWrapperList.Where<cashTermineWrapper>((Func<cashTermineWrapper, bool>) (c11 => ct.AutoIDCashTermin == c11.AutoIDCashTermin)).SingleOrDefault<cashTermineWrapper>();
+                    CashLoaders.copyCashTerminToWrapper(cashTermineWrapper, ct);
+                  }
+                }
+                if (this.splashScreenManager1.IsSplashFormVisible)
+                  this.splashScreenManager1.CloseWaitForm();
+              }
+            }
+            // Marked on this item only after the group members have been updated.
+            cash.processedSpecialESR = true;
+            if (globaleWerte.Instance().nutzeReplikation)
+              streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, cash.repGuid, (UnitOfWork) null);
+            ((XPBaseObject) cash).Save();
+            // Pushes the saved values into the grid wrapper and repaints the row so the list shows
+            // the new document.
+            CashLoaders.copyCashTerminToWrapper(row, cash);
+            this.gridOP.RefreshRow(this.gridOP.FocusedRowHandle);
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// Forwards with the third argument set to true.
+    /// </summary>
+    private void createRechnungen(Rechnungsformular formular, tblCashTermine cash)
+    {
+      this.createRechnungen(formular, cash, true);
+    }
+  }
+}

@@ -1,0 +1,553 @@
+using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using K3Daten;
+using K3Daten.Data;
+using KursOrganizer;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.Xpo;
+
+namespace MITETOR.Modules
+{
+    public partial class ctlOffenePostenBuchen : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateBuchhaltungLexware
+    {
+        globaleWerteTextEditor globText = globaleWerteTextEditor.Instance();
+
+        public ctlOffenePostenBuchen()
+        {
+            InitializeComponent();
+            LocalizeExtension.LocalizeNow(this);
+        }
+
+        /// <summary>
+        /// Every caller shares one instance, created on the first call.
+        /// </summary>
+        public static ctlOffenePostenBuchen Instance()
+        {
+            if (_instance == null)
+            {
+                _instance = new ctlOffenePostenBuchen();
+            }
+            return _instance;
+        }
+
+        CProperties PropertiesClass = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+
+        /// <summary>
+        /// One mask string is applied to every amount editor so that all amount columns show the
+        /// same number of places.
+        /// </summary>
+        public void changeCurrencyLength(string lengthString)
+        {
+            repositoryItemCalcEditNetto19OP.EditMask = lengthString;
+            repositoryItemCalcEditNetto7OP.EditMask = lengthString;
+            repositoryItemCalcEditUST19OP.EditMask = lengthString;
+            repositoryItemTextEditCashBetragOP.Mask.EditMask = lengthString;
+            repositoryItemTextEditUstOP.Mask.EditMask = lengthString;
+            repositoryItemCalcEditNetto0Ent.EditMask = lengthString;
+            repositoryItemCalcEditNetto0GU.EditMask = lengthString;
+            repositoryItemCalcEditNetto0OP.EditMask = lengthString;
+            repositoryItemCalcEditNetto19GU.EditMask = lengthString;
+            repositoryItemCalcEditNetto19OP.EditMask = lengthString;
+            repositoryItemCalcEditNetto7GU.EditMask = lengthString;
+            repositoryItemCalcEditNetto7OP.EditMask = lengthString;
+            repositoryItemCalcEditUst19Ent.EditMask = lengthString;
+            repositoryItemCalcEditUST19GU.EditMask = lengthString;
+            repositoryItemCalcEditUST19OP.EditMask = lengthString;
+            repositoryItemCalcEditust7ENt.EditMask = lengthString;
+            repositoryItemCalcEditUST7Gu.EditMask = lengthString;
+            repositoryItemCalcEditUst7OP.EditMask = lengthString;
+            repositoryItemCalcEditUST8GU.EditMask = lengthString;
+            repositoryItemTextEditBetragENT.Mask.EditMask = lengthString;
+            repositoryItemTextEditBetragGU.Mask.EditMask = lengthString;
+            repositoryItemTextEditCashBetragOP.Mask.EditMask = lengthString;
+            repositoryItemTextEditCashUSTGU.Mask.EditMask = lengthString;
+            repositoryItemTextEditUSTEnt.Mask.EditMask = lengthString;
+            repositoryItemTextEditUSTEntwertet.Mask.EditMask = lengthString;
+            repositoryItemTextEditUSTGU.Mask.EditMask = lengthString;
+            repositoryItemTextEditUstOP.Mask.EditMask = lengthString;
+            repositoryItemTextEditUSTOpGesamt.Mask.EditMask = lengthString;
+        }
+
+        centralTempDataStore data = centralTempDataStore.Instance();
+        bool allreadyLoaded = false;
+
+        public List<cashTermineWrapper> cashREList = new List<cashTermineWrapper>();
+        public List<cashTermineWrapper> cashGutList = new List<cashTermineWrapper>();
+        public List<cashTermineWrapper> cashMahnungen = new List<cashTermineWrapper>();
+        public List<cashTermineWrapper> cashEntwertet = new List<cashTermineWrapper>();
+        List<cashTermineWrapper> alreadyProcessedMahnungen = new List<cashTermineWrapper>();
+        globaleWerte globalWerte = globaleWerte.Instance();
+        BindingList<massenVersandDatensaetze> MassenVersandList = new BindingList<massenVersandDatensaetze>();
+        Dictionary<int, string> dictPdfDocs = new Dictionary<int, string>();
+        Dictionary<string, string> barDict = new Dictionary<string, string>();
+        Dictionary<string, string> barDict1 = new Dictionary<string, string>();
+        Dictionary<string, string> barDictTL = new Dictionary<string, string>();
+        Dictionary<string, string> barKurslisteDict = new Dictionary<string, string>();
+        Dictionary<int, string> dictAttachmentsFromCourseBasics = new Dictionary<int, string>();
+        bool valDecryptRechte = classes.Benutzerrechte.Instance().UserPropertiesFile.SonderrechtBuchhaltungMitUeberschriebDesRechtAufVergessens;
+        DataTable dtVeranstalter = new DataTable();
+        List<int> RabattkartenInUse = new List<int>();
+        bool gutschriftstarifeAlreadyAdded = false;
+        int MahnStufe = 0;
+        string VAName = string.Empty;
+        private System.ComponentModel.IContainer components = null;
+
+        void b_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            // The tag is matched as a substring of DocName, and the first matching stored layout
+            // wins.
+            string g = e.Link.Item.Tag.ToString();
+            foreach (centralStorageEngine cc in cent)
+            {
+                if (cc.DocName.Contains(g))
+                {
+                    using (MemoryStream ms = new MemoryStream(cc.doc))
+                    {
+                        this.gridOP.RestoreLayoutFromStream(ms);
+                        ms.Close();
+                        ms.Dispose();
+                    }
+                    break;
+                }
+            }
+            // This runs after the restore so a stored layout cannot bring the dunning-level column
+            // back.
+            colMahnstufe.Visible = false;
+        }
+
+        void b1_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            string fi = e.Link.Item.Tag.ToString();
+            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            // The link tag must hold an integer. The toolbar button passes 0 instead.
+            dtaErstellen(Convert.ToInt32(fi));
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+        }
+
+        DateTime startDateToFilter = DateTime.MinValue;
+        DateTime endDateToFilter = DateTime.MaxValue;
+        bool itemCheck = true;
+
+        public void loadForm()
+        {
+            // The unit of work is created on the first call only and reused afterwards.
+            if (uow == null) uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
+            setRights();
+            gridOP.OptionsView.AllowCellMerge = false;
+            gridOP.OptionsSelection.MultiSelectMode = GridMultiSelectMode.RowSelect;
+            gridOP.OptionsSelection.MultiSelect = true;
+
+            string workingdir = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents");
+
+            string path = workingdir;
+
+            XPQuery<tblTarifeTeilnehmer> db = new XPQuery<tblTarifeTeilnehmer>(uow);
+
+            // Collects the participant IDs of non-expired tariffs whose tariff repGuid equals the
+            // configured discount-card setting. Nothing is added when the setting is empty.
+            if (!string.IsNullOrEmpty(MITETOR.classes.publicProperties.Instance().PropertiesClass.SpecialDiscountCardInFinancialData))
+            {
+                var selResult = (from c in db
+                                 where c.RefIDToTarif.repGuid == MITETOR.classes.publicProperties.Instance().PropertiesClass.SpecialDiscountCardInFinancialData && c.Expired == false
+                                 select c.RefToTeilnehmer.TNID).ToList();
+                RabattkartenInUse.AddRange(selResult);
+            }
+
+            if (!System.IO.Directory.Exists(path))
+            {
+                System.IO.Directory.CreateDirectory(path);
+            }
+
+            dbconnect = globaleWerte.Instance().dbConnect;
+            gridOP.OptionsView.GroupFooterShowMode = GroupFooterShowMode.VisibleIfExpanded;
+            gridViewGutschriften.OptionsView.GroupFooterShowMode = GroupFooterShowMode.VisibleIfExpanded;
+
+            refreshListView();
+
+            // The ESR group, and with it the payment-slip import, is shown only when nutzeESR is
+            // set.
+            if (PropertiesClass.nutzeESR)
+            {
+                navBarGroupESR.Visible = true;
+            }
+            else
+            {
+                navBarGroupESR.Visible = false;
+            }
+
+            // The item is enabled only when this right reads Not_allowed.
+            if (classes.Benutzerrechte.Instance().UserPropertiesFile.KassenBankAbgleichUeberschreiben == UserProperties.RechteInvers.Not_allowed) navBarItemKassenBankagbleichUeberschreiben.Enabled = true; else navBarItemKassenBankagbleichUeberschreiben.Enabled = false;
+
+            // itemCheck stays false only while the year items are filled and checked in code
+            // below. It is set back to true once the pre-filter block ends.
+            itemCheck = false;
+            DateTime start = DateTime.Today;
+
+            DateTime ende = DateTime.Today;
+
+            try
+            {
+                // Only execution dates after 01.01.1753 count toward the year range, and the parse
+                // needs a culture that reads day.month.year. If no entry qualifies, Min throws;
+                // the empty catch then leaves start and ende at today, so the year list holds only
+                // the current year.
+                start = CashLoaders.Instance()._xpCashTermine.Where(c => c.Ausfuehrungstermin > DateTime.Parse("01.01.1753")).Min(x => x.Ausfuehrungstermin);
+                ende = CashLoaders.Instance()._xpCashTermine.Where(c => c.Ausfuehrungstermin > DateTime.Parse("01.01.1753")).Max(x => x.Ausfuehrungstermin);
+            }
+            catch { }
+
+            int startJahr = start.Year;
+            int endeJahr = ende.Year;
+            int aktuellesJahr = DateTime.Today.Year;
+
+            lstJahreszahlen.Items.Clear();
+            // One entry per calendar year from the first to the last year with data, both
+            // included.
+            for (int i = startJahr; i <= endeJahr; i++) lstJahreszahlen.Items.Add(i.ToString());
+            if (PropertiesClass.FinanzdatenPerJahrAlsStandardLaden == CProperties.finanzdatenLadenMitJahresverhalten.nurAktuellesJahr)
+            {
+                navBarGroupFinanzdatenPreFilter.Visible = true;
+                foreach (CheckedListBoxItem item in lstJahreszahlen.Items)
+                {
+                    // Checks the last year that has data and the current year, but the filter
+                    // range spans every year between them. Example: current year Y with data up to
+                    // Y+2 checks Y and Y+2, yet filters from 01.01.Y to 31.12.(Y+2) 23:00.
+                    if (item.ToString() == endeJahr.ToString() || aktuellesJahr.ToString() == item.ToString())
+                    {
+                        item.CheckState = CheckState.Checked;
+                        startDateToFilter = DateTime.Parse("01.01." + aktuellesJahr.ToString());
+                        DateTime da1 = DateTime.Parse("31.12." + endeJahr.ToString());
+                        endDateToFilter = da1.AddHours(23);
+                    }
+                    else
+                        item.CheckState = CheckState.Unchecked;
+                }
+            }
+            else if (PropertiesClass.FinanzdatenPerJahrAlsStandardLaden == CProperties.finanzdatenLadenMitJahresverhalten.plusminus2Jahre)
+            {
+                // The window runs from two years back to one year ahead. jahrMinus1 holds the
+                // previous year, and jahrPlus1 holds the current year.
+                startJahr = DateTime.Parse("01.01." + DateTime.Today.AddYears(-2).Year.ToString()).Year;
+                endeJahr = DateTime.Parse("31.12." + DateTime.Today.AddYears(1).Year.ToString()).Year;
+                int jahrMinus1 = DateTime.Parse("31.12." + DateTime.Today.AddYears(-1).Year.ToString()).Year;
+                int jahrPlus1 = DateTime.Parse("31.12." + DateTime.Today.AddYears(0).Year.ToString()).Year;
+                // Example for current year Y: the filter runs from 01.01.(Y-2) to 31.12.(Y+1)
+                // 23:00. Years Y-2, Y-1 and Y are checked, but Y+1 is not, although it lies inside
+                // the range.
+                startDateToFilter = DateTime.Parse("01.01." + startJahr.ToString());
+                DateTime da1 = DateTime.Parse("31.12." + endeJahr.ToString());
+                endDateToFilter = da1.AddHours(23);
+
+
+                navBarGroupFinanzdatenPreFilter.Visible = true;
+                foreach (CheckedListBoxItem item in lstJahreszahlen.Items)
+                {
+                    // Only years that are already in the list can be checked. A year outside the
+                    // data range stays absent even if it is in the window.
+                    if (item.ToString() == startJahr.ToString() || aktuellesJahr.ToString() == item.ToString() || item.ToString() == jahrMinus1.ToString() || item.ToString() == jahrPlus1.ToString())
+                    {
+                        item.CheckState = CheckState.Checked;
+                    }
+                    else
+                        item.CheckState = CheckState.Unchecked;
+                }
+            }
+            else
+            {
+                navBarGroupFinanzdatenPreFilter.Visible = false;
+            }
+
+            itemCheck = true;
+
+            #region Gutschriftstarife inkludieren
+            // The flag keeps repeated loadForm calls from adding the same credit-tariff menu items
+            // again.
+            if (MITETOR.classes.publicProperties.Instance().PropertiesClass.nutzeTarifIDAuszahlungsmechanismus && !gutschriftstarifeAlreadyAdded)
+            {
+                List<string> TarifIDAuszahlungslisten = HelperClassStreamHelper.convertToList(MITETOR.classes.publicProperties.Instance().PropertiesClass.TarifIDsAuszahlungsmechanismus);
+
+                List<tblMitgliedschaft> loopListTarif = new List<tblMitgliedschaft>();
+                foreach (string loopstr in TarifIDAuszahlungslisten)
+                {
+                    // Each configured entry must be numeric, or Convert.ToInt32 throws. IDs with
+                    // no matching membership are skipped.
+                    int tarifID = Convert.ToInt32(loopstr);
+                    tblMitgliedschaft LoopTarif = dbLookUp.getMitgliedschaftByID(tarifID);
+                    if (LoopTarif != null) loopListTarif.Add(LoopTarif);
+                }
+
+                foreach (tblMitgliedschaft tarif in loopListTarif)
+                {
+                    ToolStripMenuItem menuitem1 = new ToolStripMenuItem();
+                    menuitem1.Name = "Gutschriftstarif: " + tarif.Description;
+                    menuitem1.Size = new System.Drawing.Size(280, 22);
+                    menuitem1.Text = "Gutschriftstarif: " + tarif.Description;
+                    menuitem1.Click += new EventHandler(Item_Click1);
+                    menuitem1.Tag = tarif;
+                    this.contextMenuStripRechnungen.Items.Add(menuitem1);
+                }
+                gutschriftstarifeAlreadyAdded = true;
+            }
+            #endregion
+        }
+
+        private bool boolnoReload = false;
+
+        public void loadForm(Datenbank.DBAL.CDBAL _dbconnect, tblTeilnehmer teil)
+        {
+            string workingdir = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents");
+
+            string path = workingdir;
+            if (!System.IO.Directory.Exists(path))
+            {
+                System.IO.Directory.CreateDirectory(path);
+            }
+
+            handleDataSource();
+            dbconnect = _dbconnect;
+            // The standard layout is applied first, so it stays in effect when no start view is
+            // stored.
+            RestoreStandardLayout();
+
+            refreshListView();
+
+            // The start view is the first stored layout flagged isStartAnsicht. The options below
+            // are set after the restore so they override the saved layout. Cell selection is
+            // applied here only when a start view exists; the other loadForm sets row selection.
+            centralStorageEngine cen = cent.Where(c => c.isStartAnsicht == true).FirstOrDefault();
+            if (cen != null)
+            {
+                using (MemoryStream ms = new MemoryStream(cen.doc))
+                {
+                    this.gridOP.RestoreLayoutFromStream(ms);
+                    ms.Close();
+                    ms.Dispose();
+                    gridOP.OptionsBehavior.AllowFixedGroups = DevExpress.Utils.DefaultBoolean.True;
+                    gridOP.OptionsClipboard.AllowCopy = DevExpress.Utils.DefaultBoolean.True;
+                    gridOP.OptionsClipboard.AllowExcelFormat = DevExpress.Utils.DefaultBoolean.True;
+                    gridOP.OptionsClipboard.ClipboardMode = DevExpress.Export.ClipboardMode.Formatted;
+                    gridOP.OptionsClipboard.CopyCollapsedData = DevExpress.Utils.DefaultBoolean.True;
+                    gridOP.OptionsClipboard.CopyColumnHeaders = DevExpress.Utils.DefaultBoolean.True;
+                    gridOP.OptionsMenu.ShowAddNewSummaryItem = DevExpress.Utils.DefaultBoolean.True;
+                    gridOP.OptionsMenu.ShowConditionalFormattingItem = true;
+                    gridOP.OptionsMenu.ShowGroupSummaryEditorItem = true;
+                    gridOP.OptionsPrint.PrintPreview = true;
+                    gridOP.OptionsSelection.MultiSelect = true;
+                    gridOP.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CellSelect;
+                    gridOP.OptionsView.EnableAppearanceEvenRow = true;
+                    gridOP.OptionsView.RowAutoHeight = true;
+                    gridOP.OptionsView.ShowAutoFilterRow = true;
+                    gridOP.OptionsView.ShowDetailButtons = false;
+                    gridOP.OptionsView.ShowFooter = true;
+                }
+            }
+        }
+
+        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            dtaErstellen(0);
+        }
+
+        private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            using (SaveFileDialog sfd = new SaveFileDialog())
+            {
+                // Dots are stripped from the short date so it can be part of the file name.
+                string heute = DateTime.Today.Date.ToShortDateString();
+                heute = heute.Replace(".", "");
+                sfd.FileName = "AktuelleOPAnsicht" + heute + ".pdf";
+                sfd.InitialDirectory = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents");
+                if (sfd.ShowDialog(this) == DialogResult.OK) genewr.ExportToPdf(sfd.FileName);
+            }
+        }
+
+        private void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            using (SaveFileDialog sfd = new SaveFileDialog())
+            {
+                string heute = DateTime.Today.Date.ToShortDateString();
+                heute = heute.Replace(".", "");
+                sfd.FileName = "AktuelleOPAnsicht" + heute + ".xls";
+                sfd.InitialDirectory = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents");
+                if (sfd.ShowDialog(this) == DialogResult.OK) genewr.ExportToXls(sfd.FileName);
+            }
+        }
+
+        private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            genewr.ShowPrintPreview();
+        }
+
+        private void barButtonItem5_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            using (SaveFileDialog sfd = new SaveFileDialog())
+            {
+                sfd.InitialDirectory = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml");
+                sfd.Filter = globaleWerte.Instance().Produktname + " GridTemplate (*.kogtl)|*.kogtl";
+                if (sfd.ShowDialog(this) == DialogResult.OK)
+                {
+                    // The layout is written to the chosen file only to take its name and
+                    // extension. The grid is buffered into the database, and the file is deleted
+                    // before commit, so the stored record holds the only copy.
+                    this.gridOP.SaveLayoutToXml(sfd.FileName);
+                    centralStorageEngine ce = new centralStorageEngine(uow);
+                    System.IO.FileInfo fi = new System.IO.FileInfo(sfd.FileName);
+                    // The file name including its extension becomes DocName, which the layout
+                    // links match by substring.
+                    ce.topic = fi.Name;
+                    ce.DocName = fi.Name;
+                    ce.docExt = fi.Extension;
+                    ce.doc = HelperClassStreamHelper.GetBuffer(gridOP);
+                    ce.Save();
+                    fi.Delete();
+                    uow.CommitChanges();
+                }
+                sfd.Dispose();
+            }
+            refreshListView();
+        }
+
+        private void barButtonItem6_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
+
+        private void barButtonItemEintragLoeschen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            cashTermineWrapper ctw = (cashTermineWrapper)gridOP.GetRow(gridOP.FocusedRowHandle);
+            tblCashTermine ti = dbLookUp.getCashTerminByID(ctw.AutoIDCashTermin);
+
+            if (ti == null)
+            {
+                XtraMessageBox.Show(this, TLS_Eintragwaehlen);
+            }
+            else
+            {
+                // The entry is reloaded and copied into its wrapper so that the dunning and
+                // cancellation checks below use the current database state.
+                XpoDefault.Session.Reload(ti);
+                CashLoaders.updateCashTerminToWrapper(ctw, ti);
+
+                try
+                {
+                    MahnStufe = ti.Mahnstufe;
+                }
+                catch { MahnStufe = 0; }
+
+                // An entry with a dunning level cannot be voided here. The user is pointed to the
+                // dunning command instead.
+                if (MahnStufe != 0)
+                {
+                    XtraMessageBox.Show(this, TLS_MahnungenloeschenmitBefehl);
+                }
+                else if (ti.forDeletion)
+                {
+                    if (DialogResult.Yes == XtraMessageBox.Show(this, TLS_Eintragwirklichunwiederbringlichloeschen, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo))
+                    {
+                        // The replication entry is recorded before the save, and only when
+                        // replication is on.
+                        if (globaleWerte.Instance().nutzeReplikation) streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, ti.repGuid, null);
+                        ti.entwertet = true;
+                        ti.Save();
+                    }
+                    else XtraMessageBox.Show(this, TLS_AuswahlnochmalueberpruefenFehler);
+                    // The refresh and the removal of the wrapper from the shared list run whether
+                    // or not the user confirmed.
+                    refreshGridData();
+                    CashLoaders.Instance().cashWrapperList.Remove(ctw);
+                }
+                else
+                {
+                    XtraMessageBox.Show(this, TLS_EsliegtkeineStornierungvor);
+
+                }
+            }
+        }
+
+        private void barButtonItemESRDateiVerarbeiten_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            List<string> dateiInhalt = new List<string>();
+            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_ESRDateneinlesen);
+
+            string zeile;
+            using (OpenFileDialog ofd = new OpenFileDialog())
+            {
+                ofd.InitialDirectory = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents");
+                ofd.Filter = "ESR (*.V11)|*.V11";
+                // If the dialog is cancelled, no lines are read and no entry can match, but the
+                // database pass below still runs.
+                if (ofd.ShowDialog(this) == DialogResult.OK)
+                {
+                    string textCurrenttextstring = System.IO.Path.GetFileName(ofd.FileName);
+                    System.IO.StreamReader esrReader = new System.IO.StreamReader(ofd.FileName);
+                    while ((zeile = esrReader.ReadLine()) != null)
+                    {
+                        dateiInhalt.Add(zeile);
+                    }
+                }
+
+                // This uses its own unit of work, which hides the field uow inside the block. All
+                // matches are committed together at the end.
+                using (UnitOfWork uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
+                {
+                    XPQuery<tblCashTermine> tt = new XPQuery<tblCashTermine>(uow);
+                    IQueryable<tblCashTermine> queryTest = from c in tt where c.isProcessedCashTermine == false select c;
+                    foreach (tblCashTermine testCash in queryTest)
+                    {
+                        // Each unpaid entry is reloaded before matching so that changes made
+                        // elsewhere are seen.
+                        procHelper.reloadCashtermin(testCash);
+                        string Empfangsschein = testCash.ESRCodierZeileKurz != null ? testCash.ESRCodierZeileKurz : string.Empty;
+                        // Spaces are removed from the stored code line before it is searched for
+                        // as a substring of each file line.
+                        Empfangsschein = Empfangsschein.Replace(" ", "");
+                        foreach (string loopString in dateiInhalt)
+                        {
+                            if (loopString.Contains(Empfangsschein))
+                            {
+                                // A match marks the entry as paid today through the ESR import and
+                                // not as manually documented.
+                                testCash.processedSpecialESR = true;
+                                testCash.isProcessedCashTermine = true;
+                                testCash.bezahltAm = System.DateTime.Today;
+                                testCash.ProcessIDCashTermine = "ESR Datei eingelesen";
+                                testCash.paymentManuallyDocumented = false;
+                                if (globaleWerte.Instance().nutzeReplikation) streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, testCash.repGuid, null);
+                                testCash.Save();
+
+                                // Single throws unless the shared wrapper list holds this entry
+                                // exactly once.
+                                cashTermineWrapper cw = CashLoaders.Instance().cashWrapperList.Where(c1 => c1.AutoIDCashTermin == testCash.AutoIDCashTermin).Single();
+                                CashLoaders.copyCashTerminToWrapper(cw, testCash);
+
+                                // Single likewise requires exactly one matching entry in
+                                // cashREList.
+                                cashTermineWrapper wp = cashREList.Where(c11 => c11.AutoIDCashTermin == cw.AutoIDCashTermin).Single();
+                                wp = cw;
+
+                                // The search stops at the first matching line, so each entry is
+                                // booked once per file.
+                                break;
+                            }
+                        }
+                    }
+                    uow.CommitChanges();
+                }
+            }
+            refreshGridData();
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using K3Daten;
+using DevExpress.XtraEditors;
+using KursOrganizer;
+using MITETOR.classes;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.Controls;
+using K3Words;
+using DevExpress.XtraRichEdit.API.Native;
+using IndependentClassLibrary.internalExtensions;
+using k3Projects.k3MailBee;
+using DevExpress.Utils;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB.Helpers;
+using K3KnockOutViewForms;
+using System.Diagnostics.Eventing.Reader;
+using MailBee.Mime;
+using K3Datacontrols;
+using k3Webmodule.Modelle;
+using k3Webmodule;
+using IndependentClassLibrary.m;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraCharts;
+using DevExpress.XtraGrid.Columns;
+using Subsembly.Sepa;
+using System.Linq.Expressions;
+using CLokalisierung;
+using K3_Kommunikation.Moodle;
+using IndependentClassLibrary.Internet;
+using MailBee;
+using K4MailExtensions;
+using KontactInterface;
+using PdfSharp.Pdf.Filters;
+using K3DataTables;
+using IndependentClassLibrary;
+using K3Bll;
+using System.Media;
+using IndependentClassLibrary.Excel;
+using DevExpress.Docs.API;
+using MoreLinq;
+using System.Windows;
+using DocumentServerConverter;
+using DocumentFormat.OpenXml;
+using DevExpress.Persistent.Base;
+using DevExpress.Entity.Model;
+using DevExpress.Data.ExpressionEditor;
+using MITETOR.Modules;
+using K3_Kommunikation.Micosoft;
+using K3Control;
+using DevExpress.DataAccess.Native.Excel;
+using DevExpress.XtraSpellChecker.ToolPanel;
+using static DevExpress.Entity.Model.Metadata.ConceptualModelProviderBase;
+using K3_Kommunikation;
+using DevExpress.XtraPrinting;
+using XmlFiles;
+using k3Projects;
+using System.Xml.XPath;
+using System.Linq.Dynamic;
+using MiDaS.Win32.Tasks.Headset;
+using DevExpress.XtraPdfViewer;
+using DevExpress.Office;
+using K3DataControlsLibrary;
+using ClosedXML;
+using XtraRichEditServerDocumentConverter;
+using DevExpress.XtraDiagramExport;
+using K3DataControlsLibrary.Control;
+using System.Collections.Concurrent;
+using DevExpress.Xpo.Helpers;
+using K3PayPanelControl;
+using DevExpress.XtraSplashScreen;
+using CWorkflowModul;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraBars.Docking;
+using System.Text.Json;
+using c = DevExpress.Xpo;
+using TransactionScope = System.Transactions.TransactionScope;
+using DevExpress.XtraEditors.DXErrorProvider.Localization;
+using System.ServiceModel.Configuration;
+using DevExpress.Metro.Navigation;
+using k3Projects.tasks.Error;
+using DevExpress.Metro.UI.Internal;
+using DevExpress.XtraWaitForm;
+using System.ServiceModel;
+
+namespace MITETOR.Modules
+{
+    public partial class ctlOffenePostenBuchen : DevExpress.XtraEditors.XtraUserControl, IUpdateBuchhaltungLexware
+    {
+        /// <summary>
+        /// Enrols the participant in the selected course. It stops with a message when no course is
+        /// selected or the course is closed to other customers.
+        /// </summary>
+        private void addPersonToCourse(tblTeilnehmer teil, tblKursTimelineMainEntry main)
+        {
+            if (main == null)
+            {
+                XtraMessageBox.Show(this, TLS_Kurswaehlen);
+                this.Cursor = Cursors.Default;
+                return;
+            }
+
+            if (main.IsNotBookableForOtherCustomers)
+            {
+                XtraMessageBox.Show(this, TLS_GeschlossenerKurs);
+                return;
+            }
+
+            this.Parent.Text = "Buchungen vornehmen für: " + main.Kursnummer +
+                          " - " + main.DisplayedKursName;
+            // Collects the timeline entries this participant already has in the same course and
+            // hands them to the booking helper. The query runs only at ToList.
+            var tbls = from c in new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session)
+                       where c.RefIDtblTeilnehmer.TNID == teil.TNID &&
+                             c.RefIDtblKursTimeline.GuidKursID.GuidKursID == main.GuidKursID
+                       select c.RefIDtblKursTimeline;
+
+            XPCollection<tblKursTimeline> xpCol = new XPCollection<tblKursTimeline>();
+            // With loading off, the collection holds only the entries added below and does not
+            // fetch every tblKursTimeline row from the data store.
+            xpCol.LoadingEnabled = false;
+            xpCol.AddRange(tbls.ToList());
+
+            abschlussDerBuchung abschluss = MITETOR.classes.CHelperClasses.addPersonToCourse(xpCol, teil, main,
+                MITETOR.classes.publicProperties.Instance().PropertiesClass, false, false, -1, Guid.Empty,
+                        null, splashScreenManager1, this, false);
+
+
+            // A booking with an invoice or voucher returns here. Deferred-invoicing flags stay
+            // untouched and no wait form is shown, but both global flags are still reset.
+            if (abschluss == abschlussDerBuchung.gebuchtMitRechnungOderGutschein)
+            {
+                this.globalWerte.setPaymentStatusFromWebBooking = false;
+                CHelperClasses.ForceMaximizeWindow = false;
+                BringToFront();
+                return;
+            }
+
+            CHelperClasses.ForceMaximizeWindow = false;
+
+            // Only when the booking form set a tariff are this participant's deferred-invoicing
+            // flags in this course cleared.
+            if (BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract != null)
+            {
+                var nvVe = from c in new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session)
+                           where c.RefIDtblKursTimeline.GuidKursID == main &&
+                                 c.RefIDtblTeilnehmer.TNID == teil.TNID &&
+                                 c.NachtraeglicheRechnungslegung
+                           select c;
+                foreach (tblNMKurseTeilnehmer tk in nvVe)
+                {
+                    tk.NachtraeglicheRechnungslegung = false;
+                    tk.Save();
+                    // Each saved row gets its own replication entry under its repGuid, so the
+                    // cleared flag also reaches replicas.
+                    if (globaleWerte.Instance().nutzeReplikation)
+                    {
+                        streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblNMKurseTeilnehmer, replikationsStatus.repStatus.Updated, tk.repGuid);
+                    }
+                }
+            }
+
+            this.globalWerte.setPaymentStatusFromWebBooking = false;
+
+            // The helper received splashScreenManager1 and may have left the wait form open, so it
+            // is shown only if it is not already visible.
+            if (!this.splashScreenManager1.IsSplashFormVisible) this.splashScreenManager1.ShowWaitForm();
+            this.splashScreenManager1.SetWaitFormDescription(TLS_UpdatederKursdaten);
+
+            this.splashScreenManager1.CloseWaitForm();
+            this.Cursor = Cursors.Default;
+        }
+    }
+}

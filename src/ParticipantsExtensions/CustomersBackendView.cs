@@ -1,0 +1,359 @@
+using DevExpress.Data;
+using DevExpress.Data.Filtering;
+using DevExpress.Office.Utils;
+using DevExpress.Utils;
+using DevExpress.Utils.Extensions;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using K3Daten;
+using K3DatenFenster;
+using KursOrganizer;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using static K3Daten.tblKurs;
+
+namespace MITETOR.ParticipantsExtensions
+{
+    public partial class CustomersBackendView : XtraForm
+    {
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControl layoutControl2;
+        private DevExpress.XtraVerticalGrid.PropertyGridControl propertyGridControlRightsManagement;
+        private DevExpress.XtraGrid.GridControl gridControlDocs;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDocs;
+        private DevExpress.XtraGrid.GridControl gridControl1REsources;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewResources;
+        private DevExpress.XtraEditors.SimpleButton btnSave;
+        private DevExpress.XtraEditors.LabelControl lblStatus;
+        private DevExpress.XtraEditors.TextEdit txtFirmenname;
+        private DevExpress.XtraEditors.TextEdit txtVorname;
+        private DevExpress.XtraEditors.TextEdit txtNAchname;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditPerson;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private DevExpress.XtraLayout.LayoutControlItem lcilookUpEditPerson;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupMyPersonalData;
+        private DevExpress.XtraLayout.LayoutControlItem lcitxtNAchname;
+        private DevExpress.XtraLayout.LayoutControlItem lcitxtVorname;
+        private DevExpress.XtraLayout.LayoutControlItem lcitxtFirmenname;
+        private DevExpress.XtraLayout.LayoutControlItem lcibtnSave;
+        private DevExpress.XtraLayout.LayoutControlItem lciRights;
+        private DevExpress.XtraLayout.LayoutControlItem lcilblStatus;
+        private DevExpress.XtraLayout.LayoutControlItem lcigridControlDocs;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupResourcen;
+        private DevExpress.XtraLayout.LayoutControlItem lcigridControl1REsources;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupRightsManagement;
+        private System.Windows.Forms.BindingSource channelSetsDataBindingSource;
+        private DevExpress.XtraGrid.Columns.GridColumn colProduct;
+        private DevExpress.XtraGrid.Columns.GridColumn colURL;
+        private DevExpress.XtraGrid.Columns.GridColumn colURLWithAuthParameter;
+        private DevExpress.XtraGrid.Columns.GridColumn colProductType;
+        private DevExpress.XtraGrid.Columns.GridColumn colType;
+        private DevExpress.XtraGrid.Columns.GridColumn colTitel;
+        private DevExpress.XtraGrid.Columns.GridColumn colDescription;
+        private DevExpress.XtraGrid.Columns.GridColumn colLength;
+        private DevExpress.Xpo.XPCollection xpCollectionPersons;
+        private DevExpress.Xpo.XPCollection xpCollectionDocs;
+        private DevExpress.XtraGrid.Columns.GridColumn coltopic;
+        private DevExpress.XtraGrid.Columns.GridColumn colDocName;
+        private DevExpress.XtraGrid.Columns.GridColumn coldocExt;
+        private DevExpress.XtraGrid.Columns.GridColumn coldocDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colDocumentType;
+        private DevExpress.XtraGrid.GridControl dGVKursHistorie;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridKursHistorie;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnBeschreibung;
+        private DevExpress.XtraGrid.Columns.GridColumn colTarif;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn colJahr;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnEx;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit7;
+        private DevExpress.XtraGrid.Columns.GridColumn colStorno;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnBestaetigung;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnREVorhanden;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit13;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnLastUnpaidInvocie;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnLastPaidInvoice;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupBookingHistorie;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraEditors.Repository.RepositoryItemHypertextLabel repositoryItemHypertextLabel1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupDocs;
+        private DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit repositoryItemHyperLinkEdit1;
+        private DevExpress.XtraLayout.SplitterItem splitterItem1;
+        private DevExpress.XtraLayout.SplitterItem splitterItem2;
+        private DevExpress.XtraLayout.SplitterItem splitterItem3;
+        private DevExpress.XtraEditors.TextEdit txtEMail;
+        private DevExpress.XtraEditors.TextEdit txtPassword;
+        private DevExpress.XtraEditors.TextEdit txtUserName;
+        private DevExpress.XtraEditors.SimpleButton btnSaveLogin;
+        private DevExpress.XtraLayout.LayoutControlItem lciEMail;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupAccountDaten;
+        private DevExpress.XtraLayout.LayoutControlItem lcibtnSaveLogin;
+        private DevExpress.XtraLayout.LayoutControlItem lcitxtUserName;
+        private DevExpress.XtraLayout.LayoutControlItem lcitxtPassword;
+        private DevExpress.XtraLayout.SplitterItem splitterItem4;
+        private DevExpress.XtraEditors.SimpleButton btnSaveRights;
+        private DevExpress.XtraLayout.LayoutControlItem lcibtnSaveRights;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupGesamtübersicht;
+        private DevExpress.XtraLayout.LayoutControlItem lcigridControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupEinzelübersicht;
+        private DevExpress.XtraLayout.LayoutControlItem lcilayoutControl2;
+        private System.Windows.Forms.BindingSource bindingSource1;
+        private DevExpress.XtraGrid.Columns.GridColumn colTextbaustein1;
+        private DevExpress.XtraGrid.Columns.GridColumn colDescriptionTextFromCourseBasics;
+        private DevExpress.XtraGrid.Columns.GridColumn colInternalNote;
+        private DevExpress.XtraGrid.Columns.GridColumn colUnpaidInvoice;
+        private DevExpress.XtraGrid.Columns.GridColumn colDescription1;
+        private DevExpress.XtraGrid.Columns.GridColumn colFromDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colToDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colExpired;
+        private DevExpress.XtraGrid.Columns.GridColumn colRefToTeilnehmer;
+        private DevExpress.XtraGrid.Columns.GridColumn colAutoIDNMTeilnehmerTarife;
+        private DevExpress.XtraGrid.Columns.GridColumn colAsDefinedByCourse;
+        private DevExpress.XtraGrid.Columns.GridColumn colKursnummer;
+        private DevExpress.XtraGrid.Columns.GridColumn colDisplayedKursName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDurchMitgliedschaftAbgerechnet;
+        private DevExpress.XtraGrid.Columns.GridColumn colBeschriftung;
+        private DevExpress.XtraGrid.Columns.GridColumn colabgelaufen;
+        private DevExpress.XtraGrid.Columns.GridColumn colBeschriftung_neu;
+        private DevExpress.XtraGrid.Columns.GridColumn colletzterVerkaufspreis;
+        private DevExpress.XtraGrid.Columns.GridColumn colStorno1;
+        private DevExpress.XtraGrid.Columns.GridColumn colbestanden;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerLanguage;
+        private DevExpress.XtraGrid.Columns.GridColumn colContract;
+        private DevExpress.XtraGrid.Columns.GridColumn colBestaetigungBrief1;
+        private DevExpress.XtraGrid.Columns.GridColumn colInvoiceGenerated;
+        private DevExpress.XtraGrid.Columns.GridColumn colLastPaidInvoice;
+        private DevExpress.XtraGrid.Columns.GridColumn colLastUnpaidInvoice;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colID;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsFromChannelSet;
+        private DevExpress.XtraGrid.Columns.GridColumn colProduct1;
+        private DevExpress.XtraGrid.Columns.GridColumn colURL1;
+        private DevExpress.XtraGrid.Columns.GridColumn colURLWithAuthParameter1;
+        private DevExpress.XtraGrid.Columns.GridColumn colProductType1;
+        private DevExpress.XtraGrid.Columns.GridColumn colProductIDInitialShortCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colType1;
+        private DevExpress.XtraGrid.Columns.GridColumn colTitel1;
+        private DevExpress.XtraGrid.Columns.GridColumn colDescriptionLong;
+        private DevExpress.XtraGrid.Columns.GridColumn colLength1;
+        private System.ComponentModel.IContainer components = null;
+
+        private static String TLS_Usernamebereitsvergeben = "Dieser Username ist bereits vergeben.";
+        private List<tblTeilnehmer> internalList = new List<tblTeilnehmer>();
+        private tblTeilnehmer internalTeilnehmerFromLoad = null;
+        private tblTeilnehmer internalSelectedTeilnehmer = null;
+        private RightsManagementForCustomers RightsFromLoad = null;
+        private RightsManagementForCustomers rightsLoaded = null;
+        public CustomersBackendView()
+        {
+            InitializeComponent();
+            LocalizeExtension.LocalizeNow(this);
+        }
+        public CustomersBackendView(tblTeilnehmer teilnehmer)
+        {
+            InitializeComponent();
+            LocalizeExtension.LocalizeNow(this);
+            internalSelectedTeilnehmer = teilnehmer;
+
+
+            this.internalTeilnehmerFromLoad = teilnehmer;
+            this.RightsFromLoad = teilnehmer.getRightsManagement();
+            this.rightsLoaded = teilnehmer.getRightsManagement();
+            if (RightsFromLoad.HasModificationRights || RightsFromLoad.AddPersons || RightsFromLoad.AddOnlineAccounts)
+            {
+                this.internalList.AddRange(teilnehmer.GetAllParticipantsOfAGroup());
+
+                lookUpEditPerson.Properties.DataSource = internalList;
+            }
+            else
+            {
+                this.internalList.Add(internalSelectedTeilnehmer);
+            }
+            lookUpEditPerson.Properties.DataSource = internalList;
+
+            this.fillNameData(internalSelectedTeilnehmer);
+
+
+            this.fillCustomersDocs(internalSelectedTeilnehmer);
+            this.fillCustomersResources(internalSelectedTeilnehmer);
+            this.fillCourseHistory(internalSelectedTeilnehmer);
+            this.fillRightsManamgent(internalSelectedTeilnehmer);
+            this.lookUpEditPerson.EditValue = this.internalSelectedTeilnehmer.TNID;
+
+
+            this.internalSelectedTeilnehmer = teilnehmer;
+            this.validateRights();
+            fillAllCompanyResources(this.internalList);
+        }
+        public void fillCourseHistory(tblTeilnehmer teilnehmer)
+        {
+            List<BookingHistory> bookingHistoryList = null;
+            bookingHistoryList = procHelper.dtMapTarifHistory(Convert.ToInt32(teilnehmer.TNID.ToString()), false, this.ToString());
+
+            this.dGVKursHistorie.DataSource = bookingHistoryList.Where(x => x.Contract != null && x.Contract.GuidIDFromCourse != null);
+        }
+        public void fillNameData(tblTeilnehmer teilnehmer)
+        {
+            if (teilnehmer.isFirmenEintrag | teilnehmer.Payer)
+            {
+                txtFirmenname.Text = teilnehmer.DisplayName;
+                txtVorname.Enabled = false;
+                txtVorname.ResetText();
+                txtNAchname.Enabled = false;
+                txtNAchname.ResetText();
+            }
+            else
+            {
+                txtNAchname.Enabled = true;
+                txtVorname.Enabled = true;
+                txtNAchname.Text = teilnehmer.Nachname;
+                txtVorname.Text = teilnehmer.Vorname;
+                txtFirmenname.Enabled = false;
+                txtFirmenname.ResetText();
+            }
+            txtEMail.Text = teilnehmer.getEMail;
+            txtUserName.Text = teilnehmer.UserName;
+            try
+            {
+                txtPassword.Text = Crypto.DecryptStringAES(teilnehmer.Pwd, tblTeilnehmer.cryptPWD);
+            }
+            catch
+            {
+                txtPassword.Text = teilnehmer.Pwd;
+            }
+        }
+        public void fillCustomersDocs(tblTeilnehmer teilnehmer)
+        {
+            List<centralGeneratedDocuments.documentType> types = new List<centralGeneratedDocuments.documentType>();
+            types.Add(centralGeneratedDocuments.documentType.TrainingDocument);
+
+
+            this.gridControlDocs.DataSource = teilnehmer.TeilnehmerGeneratedDocuments.Where(z => types.Contains(z.DocumentType) && (z.docExt == ".pdf" || z.docExt == "pdf")).ToList<centralGeneratedDocuments>();
+        }
+        public void fillAllCompanyResources(List<tblTeilnehmer> teilnehmers)
+        {
+            List<BookingHistoryForWeb> bookingHistoryForTeilnehmer = new List<BookingHistoryForWeb>();
+
+            List<tblTeilnehmer> workingList = new List<tblTeilnehmer>();
+            List<string> workingGuids = new List<string>();
+            if (this.rightsLoaded.HasModificationRights && rightsLoaded.AddPersons || (rightsLoaded.HasModificationRights && rightsLoaded.AddOnlineAccounts))
+            {
+                workingList.AddRange(teilnehmers);
+                workingGuids.AddRange(workingList.Select(x => x.repGuid));
+            }
+            else
+            {
+                workingList.Add(teilnehmers.FirstOrDefault());
+                workingGuids.Add(teilnehmers.FirstOrDefault().repGuid);
+            }
+
+            XPQuery<tblProducts> PDuery = new XPQuery<tblProducts>(DevExpress.Xpo.XpoDefault.Session);
+            procHelper.internalProductList = PDuery.ToList<tblProducts>();
+
+            bookingHistoryForTeilnehmer = new List<BookingHistoryForWeb>();
+
+            bookingHistoryForTeilnehmer.AddRange(procHelper.dtMapTarifHistoryForweb(workingList.Select(x => x.TNID).ToList(), false, DevExpress.Xpo.XpoDefault.Session, null, workingGuids));
+
+            bookingHistoryForTeilnehmer.AddRange(HelperClassStreamHelper.GetAllVideosForHistory(workingList, DevExpress.Xpo.XpoDefault.Session));
+
+            this.gridControl1.DataSource =  bookingHistoryForTeilnehmer;
+        }
+        public void fillCustomersResources(tblTeilnehmer teilnehmer)
+        {
+            this.gridControl1REsources.DataSource = HelperClassStreamHelper.GetAllVideos(teilnehmer, DevExpress.Xpo.XpoDefault.Session);
+
+            var resultResources = procHelper.dtMapTarifHistoryForweb(teilnehmer.TNID, false);
+
+            var resultsOfDocs = HelperClassStreamHelper.getAllDocsFromReferenceParticipant(teilnehmer);
+
+            List<tblTeilnehmer> teilnehmerFromResults = new List<tblTeilnehmer>();
+            teilnehmerFromResults.Add(teilnehmer);
+
+            var resultOfVideos = HelperClassStreamHelper.GetAllVideosForHistory(teilnehmerFromResults, teilnehmer.Session);
+        }
+        public void fillRightsManamgent(tblTeilnehmer teilnehmer)
+        {
+            this.rightsLoaded = teilnehmer.getRightsManagement();
+            this.propertyGridControlRightsManagement.AutoGenerateRows = true;
+            this.propertyGridControlRightsManagement.SelectedObject = this.rightsLoaded;
+            this.propertyGridControlRightsManagement.RetrieveFields();
+            propertyGridControlRightsManagement.Refresh();
+        }
+        public void validateRights()
+        {
+            btnSave.Enabled = true;
+            propertyGridControlRightsManagement.Enabled = true;
+            layoutControlGroupAccountDaten.Enabled = true;
+            if (RightsFromLoad.HasModificationRights == false)
+            {
+                btnSave.Enabled = false;
+                propertyGridControlRightsManagement.Enabled = false;
+            }
+            if (RightsFromLoad.AddOnlineAccounts == false)
+            {
+                layoutControlGroupAccountDaten.Enabled = false;
+            }
+            if (RightsFromLoad.OnlyLogin)
+            {
+                btnSave.Enabled = false;
+                propertyGridControlRightsManagement.Enabled = false;
+                layoutControlGroupAccountDaten.Enabled = false;
+            }
+        }
+        private void LookUpEditPerson_EditValueChanged(object sender, EventArgs e)
+        {
+            this.internalSelectedTeilnehmer = (tblTeilnehmer)this.lookUpEditPerson.Properties.GetDataSourceRowByKeyValue(lookUpEditPerson.EditValue);
+            if (internalSelectedTeilnehmer == null) return;
+
+            this.fillNameData(internalSelectedTeilnehmer);
+            this.fillCustomersDocs(internalSelectedTeilnehmer);
+            this.fillCustomersResources(internalSelectedTeilnehmer);
+            this.fillCourseHistory(internalSelectedTeilnehmer);
+            this.fillRightsManamgent(internalSelectedTeilnehmer);
+            this.validateRights();
+        }
+
+        private void BtnSaveLogin_Click(object sender, EventArgs e)
+        {
+            var selectedId = this.internalSelectedTeilnehmer.TNID;
+            XPQuery<tblTeilnehmer> personQuery = new XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
+            var teilnehmerMitDiesemUserNamen = personQuery.Where(d => d.UserName == txtUserName.Text && d.TNID != selectedId);
+            if (teilnehmerMitDiesemUserNamen.Count() > 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Usernamebereitsvergeben);
+                return;
+            }
+
+            this.internalSelectedTeilnehmer.UserName = txtUserName.Text;
+            this.internalSelectedTeilnehmer.Pwd = Crypto.EncryptStringAES(txtPassword.Text, tblTeilnehmer.cryptPWD);
+            this.internalSelectedTeilnehmer.Save();
+
+        }
+
+        private void BtnSaveRights_Click(object sender, EventArgs e)
+        {
+            this.internalSelectedTeilnehmer.SerializeRightsManagement(rightsLoaded);
+
+            this.internalSelectedTeilnehmer.Save();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace dorraRex {
+    /// <summary>
+    /// Subscribers receive the raising object and a DataSourceChangedEventArgs.
+    /// </summary>
+    public delegate void DataSourceChangedEventHandler( object sender, DataSourceChangedEventArgs e );
+}

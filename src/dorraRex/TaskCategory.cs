@@ -1,0 +1,10 @@
+namespace dorraRex {
+    /// <summary>
+    /// HouseChores is zero, the default for an unset category.
+    /// </summary>
+    public enum TaskCategory {
+        HouseChores,
+        Shopping,
+        Office
+    }
+}

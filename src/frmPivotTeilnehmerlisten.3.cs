@@ -1,0 +1,44 @@
+using DevExpress.PivotGrid;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Customization;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraPivotGrid;
+using DevExpress.XtraPivotGrid.Data;
+using DevExpress.XtraSpreadsheet;
+using MITETOR;
+using K3.CLokalisierung;
+using K3.Data;
+using K3.Export.K3HyperNotes;
+using K3.Linq;
+using K3.Mitglied;
+using K3.Projektmanagement;
+using K3.Spreadsheet;
+using K3.Surveys;
+using K3.UI;
+using K3DataControls;
+using K3DBAL;
+using K3Excel;
+using K3Projects.Mitglied;
+using K3Word;
+using Subsembly.Sepa;
+using System.Windows.Forms;
+namespace MITETOR
+{
+    public partial class frmPivotTeilnehmerlisten : XtraForm
+    {
+        /// <summary>
+        /// Static, not const, so these texts can be reassigned at runtime, which is what lets the
+        /// K3.CLokalisierung namespace swap in translations; a const would be inlined at compile
+        /// time and always stay German.
+        /// </summary>
+        private static string TLS_PivotGrid = "Pivot Grid - Daten setzen";
+        private static string TLS_Datenwerdenaufbereitet = "Daten werden aufbereitet";
+        private static string TLS_DatenwerdenaufbereitetKarte = "Daten werden aufbereitet - Die Karte wird virtualisiert";
+        /// <summary>
+        /// Prompt shown after an export, asking whether the exported document should be opened now.
+        /// </summary>
+        private static string TLS_Dokumentoeffnen = "Möchten Sie das Dokument jetzt öffnen?";
+    }
+}

@@ -1,0 +1,464 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Datenbank;
+using DevExpress.Xpo;
+using DevExpress.Data;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.Metro.Navigation;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.Spreadsheet;
+using DevExpress.XtraRichEdit.Layout.Engine;
+using DevExpress.XtraRichEdit.Model;
+using DevExpress.RichEdit.Export.Rtf;
+using DevExpress.RichEdit.Model;
+using HelperClasses;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraEditors.Filtering.Templates;
+using DevExpress.XtraGrid.Filter;
+using BibliothekVomChef;
+using K3.Translation;
+using System.Linq;
+using MITETOR.classes;
+using K3Daten;
+using MITETOR.helperForms;
+using K3.DLK;
+using MITETOR.helperForms.rf;
+using KursOrganizer;
+using KursOrganizer.classes;
+
+namespace MITETOR
+{
+    public partial class verlaengerungsCheck : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateVertragsverwaltung
+    {
+        private void navBarItemBeendeteTarifeMitRestTerminen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            if (globalW.VertragsMaskenFunktion == globaleWerte.vertragsMaskenDarstellung.neueMaske)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionstehtnichtzurVerfuegung);
+                return;
+            }
+
+            if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupBeendet)
+            {
+                if (splashScreenManager1.IsSplashFormVisible == false)
+                    splashScreenManager1.ShowWaitForm();
+                splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenaufbereitet);
+
+                // One query object is reused for both filters below; XPQuery builds a new database
+                // query on every Where, so reusing it is harmless.
+                XPQuery<tblTarifeTeilnehmer> query = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
+
+                List<int> Ergebnisse = new List<int>();
+                foreach (tblTarifeTeilnehmer look in getDataExpiredList)
+                {
+                    // A Where on an XPQuery never returns null, so this check is always true;
+                    // empty results just skip the inner loop.
+                    var x = query.Where(template => template.VerrechnungsID == look);
+                    if (x != null)
+                    {
+                        foreach (tblTarifeTeilnehmer tLook in x)
+                        {
+                            XPQuery<tblNMKurseTeilnehmer> timeLineQuery = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session);
+                            IQueryable<tblNMKurseTeilnehmer> timeLine = timeLineQuery.Where(x1 =>
+                                x1.RefIDtblKursTimeline.GuidKursID == tLook.GuidIDFromCourse && x1.RefIDtblTeilnehmer.TNID == tLook.RefToTeilnehmer.TNID && string.IsNullOrEmpty(x1.AbrechnungsIDRechnung) && x1.RefIDtblKursTimeline.StartTime > look.ToDate.AddDays(1));
+                            // Leftover dates only count if the participant holds no other active
+                            // contract for the same course; otherwise those appointments belong to
+                            // that contract.
+                            IQueryable<tblTarifeTeilnehmer> Tarife = query.Where(template => template.RefToTeilnehmer.TNID == look.RefToTeilnehmer.TNID && template.GuidIDFromCourse == tLook.GuidIDFromCourse && template.Expired == false && template.AutoIDNMTeilnehmerTarife != tLook.AutoIDNMTeilnehmerTarife);
+                            if (timeLine.Count() > 0 && Tarife.Count() == 0)
+                            {
+                                // Several linked records can hit the same contract, so the ID is
+                                // added only once.
+                                if (Ergebnisse.Contains(look.AutoIDNMTeilnehmerTarife) == false) Ergebnisse.Add(look.AutoIDNMTeilnehmerTarife);
+                            }
+                        }
+                    }
+                }
+                // An empty list gives an InOperator that matches no rows, so the grid then shows
+                // nothing rather than all contracts.
+                gridViewBeendet.ActiveFilterCriteria = new InOperator("AutoIDNMTeilnehmerTarife", Ergebnisse);
+                splashScreenManager1.CloseWaitForm();
+            }
+            else
+                XtraMessageBox.Show(this, TLS_FunktionstehtnurinaktuelleTarife);
+        }
+
+        private void terminhistorieDesKundenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer t1 = (tblTarifeTeilnehmer)gridViewBeendet.GetRow(gridViewBeendet.FocusedRowHandle);
+            if (t1 == null)
+                return;
+            tblTeilnehmer Teilnehmer = data.xpTeilnehmerIntern.Lookup(t1.RefToTeilnehmer.TNID);
+            if (Teilnehmer == null)
+                XtraMessageBox.Show(this, TLS_EintragausAdressbuchwaehlen);
+            else
+            {
+                if (splashScreenManager1.IsSplashFormVisible == false)
+                    splashScreenManager1.ShowWaitForm();
+                splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenaufbereitet);
+
+                // die Termine vom Teilnehmer anzeigen
+                globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
+                Navigation.GoTo<AnwesenheitsListe>(this);
+                globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
+                splashScreenManager1.CloseWaitForm();
+            }
+        }
+
+        private void terminhistorieDesKundenToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer t1 = (tblTarifeTeilnehmer)gridVerlaengerung.GetFocusedRow();
+            if (t1 == null)
+                return;
+            tblTeilnehmer Teilnehmer = data.xpTeilnehmerIntern.Lookup(t1.RefToTeilnehmer.TNID);
+            if (Teilnehmer == null)
+                XtraMessageBox.Show(this, TLS_EintragausAdressbuchwaehlen);
+            else
+            {
+                if (splashScreenManager1.IsSplashFormVisible == false)
+                    splashScreenManager1.ShowWaitForm();
+                splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenaufbereitet);
+
+                // die Termine vom Teilnehmer anzeigen
+                globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
+                Navigation.GoTo<AnwesenheitsListe>(this);
+                globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
+                splashScreenManager1.CloseWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Reactivates the chosen ended contracts
+        /// </summary>
+        private void toolStripMenuItemVertragReaktivieren_Click(object sender, EventArgs e)
+        {
+            if (globalW.VertragsMaskenFunktion != globaleWerte.vertragsMaskenDarstellung.alteMaske)
+            {
+                XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar2);
+                return;
+            }
+
+            if (tabbedControlGroup1.SelectedTabPage != layoutControlGroupBeendet)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionstehtnurfuerbeendeteVertraege);
+                return;
+            }
+
+            //Frage: wenn es Mitgliedschaftstarife sind soll der vertrag verlängert werden, wenn Kurstarife sind sollen alle terminzuordnungen nach Rechnungsdatum +1 Tag wiederhergestellt werden.
+            if (XtraMessageBox.Show(this, TLS_Kurszuordnungenwiederherstellen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                kursreaktivierungBeiAnzahlTarifen = true;
+
+            checkChangedBankAccounts();
+
+            int[] selectedRows = gridViewBeendet.GetSelectedRows();
+            string erneutAnzahlTage = XtraInputBox.Show(this, TLS_Tage, TLS_AnzahlTageeintragen, "Default");
+            // Convert.ToInt32 throws on any text that is not a whole number, including the
+            // prefilled value; the exception happens before the wait form opens, so nothing has
+            // been changed yet. A null result (dialog cancelled) becomes 0.
+            int anzahlTage = Convert.ToInt32(erneutAnzahlTage);
+            if (splashScreenManager1.IsSplashFormVisible == false)
+                splashScreenManager1.ShowWaitForm();
+            for (int i = 0; i < selectedRows.Length; i++)
+            {
+                tblTarifeTeilnehmer t1 = (tblTarifeTeilnehmer)gridViewBeendet.GetRow(selectedRows[i]);
+                if (splashScreenManager1.IsSplashFormVisible == false)
+                    splashScreenManager1.ShowWaitForm();
+                splashScreenManager1.SetWaitFormDescription(string.Format(TLS_Datensatzwirdverarbeitet2, t1.RefToTeilnehmer.DisplayName));
+
+                int VertragsverlaengerungDurchfuehrenBeiAnzahlTarifenAbFolgenderAnzahlResteinheiten = MITETOR.classes.publicProperties.Instance().PropertiesClass.VertragsverlaengerungDurchfuehrenBeiAnzahlTarifenAbFolgenderAnzahlResteinheiten;
+                bool tarifBeachten = false;
+                if (t1.RefIDToTarif.PaymentForDuration == false)
+                {
+                    // Count-based tariffs (not paid by duration) are also extended when the
+                    // remaining dates drop to the configured threshold or below, e.g. threshold 2
+                    // and CountDatesLeft 1 or 2.
+                    if (VertragsverlaengerungDurchfuehrenBeiAnzahlTarifenAbFolgenderAnzahlResteinheiten >= t1.CountDatesLeft)
+                        tarifBeachten = true;
+                }
+
+                // A reactivation entry is appended to the contract history before the contract
+                // fields change, so vertragStart and vertragEnde record the term as it was when it
+                // ended.
+                var history = t1.getContractHistory(t1.ContractHistory);
+
+                Contracthistory NeuerEintrag = null;
+                NeuerEintrag = new Contracthistory();
+                NeuerEintrag.vertragStart = t1.FromDate;
+                NeuerEintrag.vertragEnde = t1.ToDate;
+                NeuerEintrag.isKuendigung = false;
+                NeuerEintrag.letzteKuendigungDurch = string.Empty;
+                NeuerEintrag.letzteWiederaufnahmeDurch = Datenbank.Login.frm_login.Instance().User + " + " + DateTime.Now.ToString();
+                history.Data.Add(NeuerEintrag);
+                t1.setContractHistory(history);
+
+                if (t1.RefIDToTarif.tarifDefinition == tblMitgliedschaft.tarifArt.jahresTarif)
+                {
+                    // Annual tariffs: the end date moves forward by the entered days from the old
+                    // end date, not from today, and the record is saved directly.
+                    t1.ToDate = t1.ToDate.AddDays(anzahlTage);
+                    t1.Expired = false;
+                    t1.QuitByCustomer = false;
+                    t1.ContractQuitReason = string.Empty;
+                    t1.ContractQuitDocumentedBy = string.Empty;
+                    t1.dateQuitedOutOfConract = DateTime.MinValue;
+                    t1.Save();
+                }
+                else if (t1.RefIDToTarif.tarifDefinition == tblMitgliedschaft.tarifArt.RatenTarif)
+                {
+                    XtraMessageBox.Show(this, TLS_Vertragjetztwiederaktiviert);
+                    // Instalment tariffs always restart with an end date on the last day of the
+                    // current month, whatever number of days was entered.
+                    t1.ToDate = HelperClassStreamHelper.GetTheLastDayOfMonth(DateTime.Today);
+                    t1.Expired = false;
+                    t1.QuitByCustomer = false;
+                    t1.ContractQuitReason = string.Empty;
+                    t1.ContractQuitDocumentedBy = string.Empty;
+                    t1.dateQuitedOutOfConract = DateTime.MinValue;
+                    verlaengernMitGrundlagenDaten(t1, true);
+                }
+                else
+                {
+                    // The wait form is closed so the question dialog is not hidden behind it, and
+                    // opened again afterwards.
+                    splashScreenManager1.CloseWaitForm();
+                    //Frage: wenn es Mitgliedschaftstarife sind soll der vertrag verlängert werden, wenn Kurstarife sind sollen alle terminzuordnungen nach Rechnungsdatum +1 Tag wiederhergestellt werden.
+                    if (XtraMessageBox.Show(this, TLS_Kurszuordnungenwiederherstellen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                        kursreaktivierungBeiAnzahlTarifen = true;
+                    if (splashScreenManager1.IsSplashFormVisible == false)
+                        splashScreenManager1.ShowWaitForm();
+
+                    // A contract is extended only if its end date falls within the entered number
+                    // of days from today, or if a count-based tariff has no more dates left than
+                    // the configured threshold; otherwise only the history entry is written and
+                    // the contract stays ended.
+                    if (t1.ToDate <= DateTime.Today.AddDays(anzahlTage) || tarifBeachten == true)
+                    {
+                        t1.QuitByCustomer = false;
+                        t1.ContractQuitReason = string.Empty;
+                        t1.ContractQuitDocumentedBy = string.Empty;
+                        t1.dateQuitedOutOfConract = DateTime.MinValue;
+                        verlaengernMitGrundlagenDaten(t1);
+                    }
+                }
+                // Reset so one contract's answer about restoring course assignments never carries
+                // over to the next selected contract.
+                kursreaktivierungBeiAnzahlTarifen = false;
+            }
+            // Rebinding both grids refreshes the lists, because reactivated contracts move from
+            // the ended tab to the running one.
+            dGVVerlaengerung.DataSource = getDataList;
+            dGV_Beendet.DataSource = getDataExpiredList;
+            splashScreenManager1.CloseWaitForm();
+        }
+
+        private void vertragWiederaufnehmenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            toolStripMenuItemVertragReaktivieren_Click(this, EventArgs.Empty);
+        }
+
+        private void finanzenAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            finanzdatenAnzeigen();
+        }
+        
+        private void detailsAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer t1 = (tblTarifeTeilnehmer)gridViewBeendet.GetFocusedRow();
+            if (t1 == null)
+                return;
+            
+            frmVerrechnungsHistorie frm = new frmVerrechnungsHistorie();
+            frm.loadForm(t1.AutoIDNMTeilnehmerTarife, XpoDefault.Session);
+            frm.ShowDialog(this);
+        }
+
+        private void termineBereinigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer look = (tblTarifeTeilnehmer)gridViewBeendet.GetRow(gridViewBeendet.FocusedRowHandle);
+            if (look == null)
+                return;
+            XPQuery<tblTarifeTeilnehmer> query = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
+            // Picks every contract record whose billing reference points at the focused ended
+            // contract, including courses billed through it.
+            var x = query.Where(template => template.VerrechnungsID == look);
+            foreach (tblTarifeTeilnehmer tLook in x)
+            {
+                if (tLook.GuidIDFromCourse != null)
+                {
+                    XPQuery<tblNMKurseTeilnehmer> timeLineQuery = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session);
+                    // Only appointments not yet entered for billing and starting after the end
+                    // date are removed. This differs from the filter in the navbar search, which
+                    // uses an invoice ID and adds one day.
+                    IQueryable<tblNMKurseTeilnehmer> timeLine = timeLineQuery.Where(x1 => x1.RefIDtblKursTimeline.GuidKursID == tLook.GuidIDFromCourse && x1.InAbrechnungEingetragen == false && x1.RefIDtblTeilnehmer.TNID == tLook.RefToTeilnehmer.TNID && x1.RefIDtblKursTimeline.StartTime > look.ToDate);
+                    foreach (tblNMKurseTeilnehmer list in timeLine)
+                    {
+                        Console.WriteLine(list.RefIDtblKursTimeline.StartTime);
+                    }
+                    XPCollection<tblNMKurseTeilnehmer> toDelete = new XPCollection<tblNMKurseTeilnehmer>(XpoDefault.Session);
+                    // Loading is disabled so the collection holds only the added objects and does
+                    // not load the whole table from the database before deleting.
+                    toDelete.LoadingEnabled = false;
+                    toDelete.AddRange(timeLine);
+                    XpoDefault.Session.Delete(toDelete);
+                }
+            }
+        }
+
+        private void vertragReaktivierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            toolStripMenuItemVertragReaktivieren_Click(this, EventArgs.Empty);
+        }
+
+        private void terminhistorieToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer t1 = (tblTarifeTeilnehmer)gridViewBeendet.GetRow(gridViewBeendet.FocusedRowHandle);
+            if (t1 == null)
+                return;
+
+            tblTeilnehmer Teilnehmer = data.xpTeilnehmerIntern.Lookup(t1.RefToTeilnehmer.TNID);
+            if (Teilnehmer == null)
+                XtraMessageBox.Show(this, TLS_EintragausAdressbuchwaehlen);
+            else
+            {
+                if (splashScreenManager1.IsSplashFormVisible == false)
+                    splashScreenManager1.ShowWaitForm();
+                splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenaufbereitet);
+
+                // die Termine vom Teilnehmer anzeigen
+                globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
+                Navigation.GoTo<AnwesenheitsListe>(this);
+                globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
+                splashScreenManager1.CloseWaitForm();
+            }
+        }
+
+        private void lblReactivate_Click(object sender, EventArgs e)
+        {
+            toolStripMenuItemVertragReaktivieren_Click(this, EventArgs.Empty);
+        }
+        
+        private void navBarItemZahlungsartAnpassen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            tblTarifeTeilnehmer look = null;
+            // The row is taken from the grid of whichever tab is active; if none of the three tabs
+            // is selected, look stays null and the method returns.
+            if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupLaufendeVertraege)
+            {
+                look = (tblTarifeTeilnehmer)gridVerlaengerung.GetRow(gridVerlaengerung.FocusedRowHandle);
+            }
+            if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupKuendigung)
+            {
+                look = (tblTarifeTeilnehmer)gridViewKuendigung.GetRow(gridViewKuendigung.FocusedRowHandle);
+            }
+            if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupBeendet)
+            {
+                look = (tblTarifeTeilnehmer)gridViewBeendet.GetRow(gridViewBeendet.FocusedRowHandle);
+            }
+
+            if (globalW.VertragsMaskenFunktion != globaleWerte.vertragsMaskenDarstellung.alteMaske)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionstehthiernichtzurVerfuegung);
+                return;
+            }
+            if (look == null)
+                return;
+
+            XPQuery<tblKonto> queryKonto = new XPQuery<tblKonto>(XpoDefault.Session);
+            // A payment method that needs a bank account is offered only when the ordering
+            // customer has at least one account record.
+            var toBeChanged = queryKonto.FirstOrDefault(c => c.RefTotblTeilnehmerKTO == look.Besteller);
+            bool bankverbindungErlaubt = false;
+            if (toBeChanged != null)
+                bankverbindungErlaubt = true;
+
+            string oldValue = look.paymentMethod;
+            using (DropDownDecision frm = new DropDownDecision())
+            {
+                PaymentMethodList x = look.RefIDToTarif.getPaymentMethods(look.RefIDToTarif.paymentMethods);
+                foreach (paymentItem i in x.ClientConfiguration)
+                {
+                    if (bankverbindungErlaubt == true)
+                    {
+                        frm.comboList.Add(i.NameDesZahlverfahrens);
+                    }
+                    else
+                    {
+                        if (i.KontoRequired == false)
+                            frm.comboList.Add(i.NameDesZahlverfahrens);
+                    }
+                }
+                frm.selectedIndex = 0;
+                frm.loadForm(0);
+                frm.Text = "Zahlungsmethode wählen";
+                if (frm.ShowDialog(this) != DialogResult.OK)
+                    return;
+
+                string auswahl = frm.selectedValue;
+
+                AdditionalPricesPerProducts info = look.GetAdditionalPricesPerProduct();
+                // Any surcharge line from the old payment method is removed before the new one is
+                // added, so switching methods never stacks fees. The line is matched by its
+                // description, which is the name of the payment method.
+                PreisDetailsOnTarifsAndProducts PreisList = info.PricesList.Where(p => p.Description == oldValue).FirstOrDefault();
+                if (PreisList != null)
+                    info.PricesList.Remove(PreisList);
+                // The dialog only lists names from ClientConfiguration, so a matching entry is
+                // expected; if names repeat, the first match wins.
+                var selected = x.ClientConfiguration.Where(c => c.NameDesZahlverfahrens == auswahl).FirstOrDefault();
+                if (selected.BearbeitungskostenZahlungsmethode > 0)
+                {
+                    PreisDetailsOnTarifsAndProducts pdotpap = new PreisDetailsOnTarifsAndProducts();
+                    pdotpap.VAT = selected.UmsatzsteuerBearbeitungskosten;
+                    pdotpap.Selected = true;
+                    // The configured fee is treated as gross and turned into a net price with its
+                    // own VAT rate before it is stored.
+                    pdotpap.PreisNetto = BruttoNetto.getCalculatedNettoValue(selected.BearbeitungskostenZahlungsmethode, selected.UmsatzsteuerBearbeitungskosten, MITETOR.classes.publicProperties.Instance().PropertiesClass);
+                    pdotpap.Description = selected.NameDesZahlverfahrens;
+                    info.PricesList.Add(pdotpap);
+                }
+                // The price list is written back into the contract before saving;
+                // reloadGebuchteTarifExtras then rebuilds the booked extras from the saved data.
+                look.SerializeAdditionalPricesPerProduct(info);
+                look.paymentMethod = auswahl;
+                look.Save();
+                look.reloadGebuchteTarifExtras();
+
+                if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupLaufendeVertraege)
+                {
+                    gridVerlaengerung.RefreshRow(gridVerlaengerung.FocusedRowHandle);
+                }
+                if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupKuendigung)
+                {
+                    gridViewKuendigung.RefreshRow(gridViewKuendigung.FocusedRowHandle);
+                }
+                if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupBeendet)
+                {
+                    gridViewBeendet.RefreshRow(gridViewBeendet.FocusedRowHandle);
+                }
+
+                // Finds other running contracts with the same invoice receiver name that still use
+                // a different payment method, so staff can align them by hand. The match is on the
+                // display name, not on an ID.
+                var x1 = (from c in getDataList where c.invoiceReceiver == look.Besteller.DisplayName && c.paymentMethod != auswahl select c);
+                if (x1.Count() > 0)
+                {
+                    string toShow = string.Empty;
+                    foreach (tblTarifeTeilnehmer i in x1)
+                    {
+                        toShow = toShow + Environment.NewLine + "Vertrag: " + i.AutoIDNMTeilnehmerTarife + " - " + i.participantName;
+                    }
+                    XtraMessageBox.Show(this, "Bitte überprüfen Sie die folgenden Verträge auf Zahlungsarten:" + Environment.NewLine + toShow);
+                }
+            }
+        }
+
+        private void lblNotizenVorhanden_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
