@@ -8,14 +8,8 @@ namespace MITETOR.classes
     {
 
         /// <summary>
-        /// Keyed by the high byte of a UTF-16 char; each section array is indexed by the low byte,
-        /// so it needs 256 entries.
-        /// </summary>
-        private static readonly Dictionary<int, string[]> characters;
-
-        /// <summary>
-        /// Returns an empty string for null or empty input; chars whose section is absent are
-        /// dropped from the output.
+        /// Returns an empty string for null or empty input; chars without a mapping are dropped
+        /// from the output.
         /// </summary>
         public static string Unidecode(this string input, int? tempStringBuilderCapacity = null)
         {
@@ -39,35 +33,25 @@ namespace MITETOR.classes
                     continue;
                 }
 
-                // The first byte of the character is effectively a "section reference"
-                // This is so we don't end up with a massive array of 65,536 characters
-                int position = c >> 8;
-
-                // Example: U+00E9 gives section 0x00 and index 0xE9 within it.
                 string[] val;
-                // The second byte of our character is then used to select within the section
-                if (characters.TryGetValue(position, out val))
-                    sb.Append(val[c & 0xff]);
+                if (characters.TryGetValue(c, out val))
+                    sb.Append(string.Concat(val));
             }
 
             return sb.ToString();
         }
 
         /// <summary>
-        /// Returns an empty string when the char's section is absent.
+        /// Returns an empty string when the char has no mapping.
         /// </summary>
         public static string Unidecode(this char c)
         {
             if (c < 128)
                 return new string(c, 1);
 
-            // See comment when using .Unidecode() on strings for an explanation of the bitwise
-            int position = c >> 8;
-
             string[] val;
-            // The second byte of our character is then used to select within the section
-            if (characters.TryGetValue(position, out val))
-                return val[c & 0xff];
+            if (characters.TryGetValue(c, out val))
+                return string.Concat(val);
             return "";
         }
     }

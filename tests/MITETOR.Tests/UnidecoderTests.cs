@@ -1,0 +1,23 @@
+using MITETOR.classes;
+using Xunit;
+
+namespace MITETOR.Tests
+{
+    public class UnidecoderTests
+    {
+        [Fact]
+        public void FoldsMappedCharsJoinsTheirPiecesAndDropsUnmappedOnes()
+        {
+            Assert.Equal("a - b <= c [] x Mller", "a \u2013 b \u2264 c \u2610 \u00d7 M\u00fcller".Unidecode());
+        }
+
+        [Fact]
+        public void LeavesAsciiAndEmptyInputAlone()
+        {
+            Assert.Equal("Kurs 12", "Kurs 12".Unidecode());
+            Assert.Equal("", ((string)null).Unidecode());
+            Assert.Equal("*", '\u25a0'.Unidecode());
+            Assert.Equal("", '\u00fc'.Unidecode());
+        }
+    }
+}
