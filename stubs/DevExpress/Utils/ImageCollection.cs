@@ -1,0 +1,89 @@
+// Stand-in for DevExpress WinForms (DevExpress.Utils), written from the program's calls: a
+// component holding a list of images with optional key names.
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace DevExpress.Utils
+{
+    public class ImageCollection : Component, ISupportInitialize
+    {
+        public ImageCollection()
+        {
+        }
+
+        public ImageCollection(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public Images Images { get; } = new Images();
+        public Size ImageSize { get; set; } = new Size(16, 16);
+
+        /// <summary>The designer's stored images; a stream holding no images leaves the list as it is.</summary>
+        public ImageCollectionStreamer ImageStream
+        {
+            get => new ImageCollectionStreamer(Images);
+            set
+            {
+                if (value == null)
+                    return;
+                foreach (var image in value.Images)
+                    Images.Add(image);
+            }
+        }
+
+        public void AddImage(Image image)
+        {
+            Images.Add(image);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    public class Images : List<Image>
+    {
+        readonly List<string> keys = new List<string>();
+
+        public Image this[string key]
+        {
+            get
+            {
+                int i = keys.IndexOf(key);
+                return i >= 0 && i < Count ? this[i] : null;
+            }
+        }
+
+        public void Add(Image image, string key)
+        {
+            Add(image);
+            SetKeyName(Count - 1, key);
+        }
+
+        public void SetKeyName(int index, string name)
+        {
+            while (keys.Count <= index)
+                keys.Add(null);
+            keys[index] = name;
+        }
+
+        public IList<string> Keys => keys;
+    }
+
+    /// <summary>The images of an image collection as the designer stores them in a resource.</summary>
+    public class ImageCollectionStreamer
+    {
+        public ImageCollectionStreamer(IEnumerable<Image> images)
+        {
+            Images = new List<Image>(images);
+        }
+
+        public List<Image> Images { get; }
+    }
+}
