@@ -3,7 +3,6 @@ using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Controls;
 using DevExpress.XtraEditors;
 using K3.Properties;
 using CrashReporterDotNET;

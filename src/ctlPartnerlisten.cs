@@ -10,7 +10,6 @@ using K3Daten;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Runtime.InteropServices;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraEditors.Repository;
 using System.Security.Cryptography;

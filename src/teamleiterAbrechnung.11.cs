@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors.Repository;
 using K3Daten;
 using K3Daten.Data;

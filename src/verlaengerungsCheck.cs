@@ -38,7 +38,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraExport;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraNavBar.Customization;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.ViewInfo;
 using DevExpress.XtraPrinting.Drawing;

@@ -42,7 +42,6 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.DynamicItemsProvider;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;

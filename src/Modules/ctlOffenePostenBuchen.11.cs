@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraLayout;
 using DevExpress.Utils.Menu;

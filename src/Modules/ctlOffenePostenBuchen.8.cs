@@ -17,7 +17,6 @@ using DevExpress.Utils.ToolTip;
 using DevExpress.Utils.VisualEffects;
 using DevExpress.Utils.WXPaint;
 using DevExpress.XtraBars.FluentDesignSystem;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;

@@ -13,7 +13,6 @@ using DevExpress.XtraLayout.Resizing;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.ButtonsPanelControl;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraTab;
 using DevExpress.XtraLayout.Localization;
 using DevExpress.XtraLayout.HitInfo;

@@ -25,7 +25,6 @@ using System.Data;
 using K3.newsWindow;
 using KursOrganizer;
 using KursOrganizer.KursOrganizerRoot;
-using DevExpress.XtraBars.ViewInfo;
 using DevExpress.XtraExport.Helpers;
 using K3Daten.XtraDataAdapter;
 using System.Configuration;

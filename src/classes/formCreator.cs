@@ -28,9 +28,7 @@ using DevExpress.Data.ODataLinq;
 
 using DevExpress.XtraTreeList;
 
-using DevExpress.XtraBars.Alerter;
 
-using DevExpress.XtraBars.Frames;
 using DevExpress.XtraBars.Ribbon;
 
 

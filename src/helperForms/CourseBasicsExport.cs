@@ -13,7 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.Xpo;
 using MITETOR.classes;
 using MITETOR;

@@ -6,7 +6,6 @@ using DevExpress.Xpo;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Linq;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors.Controls;
 using KursOrganizer;
 using System.Threading;

@@ -1,0 +1,276 @@
+// Stand-in for DevExpress WinForms (DevExpress.XtraBars), written from the program's calls:
+// bar items. Each place an item is linked to (bar, sub menu, popup menu, ribbon group) shows it
+// as a WinForms ToolStripItem; clicking that raises the item's ItemClick.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarItemVisibility
+    {
+        Always,
+        Never,
+        OnlyInCustomizing,
+        OnlyInRuntime
+    }
+
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    public class ItemClickEventArgs : EventArgs
+    {
+        public ItemClickEventArgs(BarItem item, BarItemLink link)
+        {
+            Item = item;
+            Link = link;
+        }
+
+        public BarItem Item { get; }
+        public BarItemLink Link { get; }
+    }
+
+    public class BarShortcut
+    {
+        public BarShortcut(Keys key)
+        {
+            Key = key;
+        }
+
+        public Keys Key { get; }
+    }
+
+    public class BarItemImageOptions
+    {
+        private Image image;
+        internal BarItem Owner;
+
+        public Image Image
+        {
+            get { return image; }
+            set { image = value; Owner?.UpdateLinks(); }
+        }
+
+        public int ImageIndex { get; set; } = -1;
+        public int LargeImageIndex { get; set; } = -1;
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+        public ImageUri ImageUri { get; } = new ImageUri();
+    }
+
+    public class ImageUri
+    {
+        public string Uri { get; set; }
+    }
+
+    public class BarItem : Component
+    {
+        private string caption;
+        private bool enabled = true;
+        private BarItemVisibility visibility;
+        private string hint;
+        internal readonly List<BarItemLink> links = new List<BarItemLink>();
+
+        public BarItem()
+        {
+            ImageOptions = new BarItemImageOptions { Owner = this };
+        }
+
+        public event ItemClickEventHandler ItemClick;
+
+        public string Name { get; set; }
+        public int Id { get; set; }
+        public object Tag { get; set; }
+        public BarManager Manager { get; set; }
+        public BarItemImageOptions ImageOptions { get; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public BarShortcut ItemShortcut { get; set; }
+        public Guid CategoryGuid { get; set; }
+        public string SearchTags { get; set; }
+
+        public virtual string Caption
+        {
+            get { return caption; }
+            set { caption = value; UpdateLinks(); }
+        }
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; UpdateLinks(); }
+        }
+
+        public BarItemVisibility Visibility
+        {
+            get { return visibility; }
+            set { visibility = value; UpdateLinks(); }
+        }
+
+        public string Hint
+        {
+            get { return hint; }
+            set { hint = value; UpdateLinks(); }
+        }
+
+        protected internal virtual void OnClick(BarItemLink link)
+        {
+            var e = new ItemClickEventArgs(this, link);
+            ItemClick?.Invoke(this, e);
+        }
+
+        /// <summary>The WinForms item shown for one link; inMenu is true inside a drop-down.</summary>
+        internal virtual ToolStripItem CreateStripItem(BarItemLink link, bool inMenu)
+        {
+            ToolStripItem strip = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
+            strip.Click += (s, e) => OnClick(link);
+            return strip;
+        }
+
+        internal void UpdateLinks()
+        {
+            foreach (var link in links)
+            {
+                UpdateStripItem(link);
+            }
+        }
+
+        internal virtual void UpdateStripItem(BarItemLink link)
+        {
+            var strip = link.StripItem;
+            if (strip == null)
+            {
+                return;
+            }
+
+            strip.Text = link.Caption;
+            strip.Enabled = enabled;
+            strip.Visible = link.Visible && (visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime);
+            strip.ToolTipText = hint;
+            strip.Image = ImageOptions.Image;
+            if (link.Separator != null)
+            {
+                link.Separator.Visible = strip.Visible;
+            }
+
+            var menuItem = strip as ToolStripMenuItem;
+            if (menuItem != null && ItemShortcut != null && ToolStripManager.IsValidShortcut(ItemShortcut.Key))
+            {
+                menuItem.ShortcutKeys = ItemShortcut.Key;
+            }
+        }
+    }
+
+    public class BarButtonItem : BarItem
+    {
+        private bool down;
+
+        public BarButtonItem()
+        {
+        }
+
+        public BarButtonItem(BarManager manager, string caption)
+        {
+            Caption = caption;
+            manager?.Items.Add(this);
+        }
+
+        /// <summary>Shown as the pressed state of the button.</summary>
+        public bool Down
+        {
+            get { return down; }
+            set { down = value; UpdateLinks(); }
+        }
+
+        internal override void UpdateStripItem(BarItemLink link)
+        {
+            base.UpdateStripItem(link);
+            BarCheckItem.SetChecked(link.StripItem, down);
+        }
+    }
+
+    public class BarCheckItem : BarItem
+    {
+        private bool isChecked;
+
+        public event ItemClickEventHandler CheckedChanged;
+
+        public bool Checked
+        {
+            get { return isChecked; }
+            set
+            {
+                if (isChecked == value)
+                {
+                    return;
+                }
+
+                isChecked = value;
+                UpdateLinks();
+                CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, links.Count > 0 ? links[0] : null));
+            }
+        }
+
+        public bool Down
+        {
+            get { return Checked; }
+            set { Checked = value; }
+        }
+
+        public CheckState CheckState
+        {
+            get { return isChecked ? CheckState.Checked : CheckState.Unchecked; }
+            set { Checked = value != CheckState.Unchecked; }
+        }
+
+        protected internal override void OnClick(BarItemLink link)
+        {
+            Checked = !Checked;
+            base.OnClick(link);
+        }
+
+        internal override void UpdateStripItem(BarItemLink link)
+        {
+            base.UpdateStripItem(link);
+            SetChecked(link.StripItem, isChecked);
+        }
+
+        internal static void SetChecked(ToolStripItem strip, bool value)
+        {
+            if (strip is ToolStripMenuItem menuItem)
+            {
+                menuItem.Checked = value;
+            }
+            else if (strip is ToolStripButton button)
+            {
+                button.Checked = value;
+            }
+        }
+    }
+
+    /// <summary>An item that drops down its own links.</summary>
+    public class BarSubItem : BarItem
+    {
+        private readonly ToolStripDropDownMenu dropDown = new ToolStripDropDownMenu();
+
+        public BarSubItem()
+        {
+            ItemLinks = new BarItemLinkCollection(() => dropDown.Items, true);
+            LinksPersistInfo = new LinksInfo(ItemLinks);
+        }
+
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; }
+        public string MenuCaption { get; set; }
+        public bool ShowMenuCaption { get; set; }
+
+        internal override ToolStripItem CreateStripItem(BarItemLink link, bool inMenu)
+        {
+            ToolStripDropDownItem strip = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            strip.DropDown = dropDown;
+            strip.Click += (s, e) => OnClick(link);
+            return strip;
+        }
+    }
+}
