@@ -132,12 +132,6 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; }
         internal ToolStrip Strip { get; }
 
-        public bool Visible
-        {
-            get { return Strip.Visible; }
-            set { Strip.Visible = value; }
-        }
-
         public BarDockStyle DockStyle
         {
             get { return dockStyle; }

@@ -130,7 +130,7 @@ namespace DevExpress.XtraBars
     {
     }
 
-    /// <summary>Lists the open windows of an MDI form; each entry activates its window.</summary>
+    /// <summary>The window list of a docking form; the stand-in docks no windows, so it stays empty.</summary>
     public class BarDockingMenuItem : BarSubItem
     {
     }

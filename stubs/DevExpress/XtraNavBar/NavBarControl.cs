@@ -121,7 +121,7 @@ namespace DevExpress.XtraNavBar
 
                 foreach (var link in group.ItemLinks.Where(l => l.Item.Visible))
                 {
-                    var label = new LinkLabel { Text = link.Caption, Height = 22, Enabled = link.Item.Enabled, Padding = new Padding(12, 0, 0, 0) };
+                    var label = new LinkLabel { Text = link.Caption, Height = 22, Enabled = link.Item.Enabled };
                     var clicked = link;
                     label.LinkClicked += (s, e) => clicked.Item.OnLinkClicked(clicked);
                     AddGenerated(label);
@@ -178,7 +178,7 @@ namespace DevExpress.XtraNavBar
 
                 foreach (var link in group.ItemLinks.Where(l => l.Item.Visible))
                 {
-                    generated[next].SetBounds(0, y, width, generated[next].Height);
+                    generated[next].SetBounds(12, y, width - 12, generated[next].Height);
                     y += generated[next++].Height;
                 }
             }

@@ -63,9 +63,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonControl : Control, ISupportInitialize, IDXMenuManager
     {
         private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
-        private readonly ToolStrip toolbarStrip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
         private ShowPageHeadersMode showPageHeadersMode;
-        private RibbonQuickAccessToolbarLocation toolbarLocation;
         private int initCount;
         private bool selecting;
         private bool minimized;
@@ -88,14 +86,11 @@ namespace DevExpress.XtraBars.Ribbon
 
                 RefreshPages();
             });
-            Toolbar = new RibbonQuickAccessToolbar(new BarItemLinkCollection(() => toolbarStrip.Items, false));
-            Toolbar.ItemLinks.Changed += (s, e) => UpdateToolbar();
             ExpandCollapseItem = new BarButtonItem { Caption = "Expand / Collapse" };
             ExpandCollapseItem.ItemClick += (s, e) => Minimized = !Minimized;
             SearchEditItem = new BarEditItem();
             Dock = DockStyle.Top;
             Controls.Add(tabs);
-            Controls.Add(toolbarStrip);
             tabs.SelectedIndexChanged += (s, e) =>
             {
                 if (!selecting)
@@ -112,7 +107,7 @@ namespace DevExpress.XtraBars.Ribbon
         public OwnedCollection<BarItem> Items => Manager.Items;
         public OwnedCollection<RibbonPage> Pages { get; }
         public OwnedCollection<RibbonPageCategory> PageCategories { get; }
-        public RibbonQuickAccessToolbar Toolbar { get; }
+        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
         public BarButtonItem ExpandCollapseItem { get; }
         public BarEditItem SearchEditItem { get; }
         public List<RibbonMiniToolbar> MiniToolbars { get; } = new List<RibbonMiniToolbar>();
@@ -157,11 +152,7 @@ namespace DevExpress.XtraBars.Ribbon
             set { showPageHeadersMode = value; RefreshPages(); }
         }
 
-        public RibbonQuickAccessToolbarLocation ToolbarLocation
-        {
-            get { return toolbarLocation; }
-            set { toolbarLocation = value; UpdateToolbar(); }
-        }
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
 
         public RibbonPage SelectedPage
         {
@@ -225,18 +216,11 @@ namespace DevExpress.XtraBars.Ribbon
             Height = PreferredRibbonHeight;
         }
 
-        private void UpdateToolbar()
-        {
-            toolbarStrip.Visible = toolbarLocation != RibbonQuickAccessToolbarLocation.Hidden && Toolbar.ItemLinks.Count > 0;
-            Height = PreferredRibbonHeight;
-        }
-
         private int PreferredRibbonHeight
         {
             get
             {
-                int height = toolbarLocation != RibbonQuickAccessToolbarLocation.Hidden && Toolbar?.ItemLinks.Count > 0 ? toolbarStrip.Height : 0;
-                height += Math.Max(tabs.ItemSize.Height, 20) + 8;
+                int height = Math.Max(tabs.ItemSize.Height, 20) + 8;
                 if (!minimized && Pages != null)
                 {
                     height += ShownPages.Select(p => p.GroupsHeight).DefaultIfEmpty(0).Max();
@@ -254,12 +238,6 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonQuickAccessToolbar
     {
-        internal RibbonQuickAccessToolbar(BarItemLinkCollection links)
-        {
-            ItemLinks = links;
-        }
-
-        public BarItemLinkCollection ItemLinks { get; }
         public bool ShowCustomizeItem { get; set; }
     }
 
@@ -345,6 +323,8 @@ namespace DevExpress.XtraBars.Ribbon
             CanOverflow = false
         };
 
+        private bool visible = true;
+
         public RibbonPageGroup()
         {
             Box = new GroupBox { Padding = new Padding(3) };
@@ -370,8 +350,8 @@ namespace DevExpress.XtraBars.Ribbon
 
         public bool Visible
         {
-            get { return Box.Visible; }
-            set { Box.Visible = value; }
+            get { return visible; }
+            set { visible = value; Box.Visible = value; }
         }
 
         private void FitBox()
@@ -381,15 +361,9 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    /// <summary>The status bar under a ribbon form, a StatusStrip holding its item links.</summary>
+    /// <summary>The status bar under a ribbon form.</summary>
     public class RibbonStatusBar : StatusStrip
     {
-        public RibbonStatusBar()
-        {
-            ItemLinks = new BarItemLinkCollection(() => Items, false);
-        }
-
-        public BarItemLinkCollection ItemLinks { get; }
         public RibbonControl Ribbon { get; set; }
     }
 
