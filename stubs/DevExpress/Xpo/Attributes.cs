@@ -53,4 +53,17 @@ namespace DevExpress.Xpo
 
         public string Name { get; }
     }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class SizeAttribute : Attribute
+    {
+        public const int Unlimited = -1;
+
+        public SizeAttribute(int size)
+        {
+            Size = size;
+        }
+
+        public int Size { get; }
+    }
 }

@@ -1,19 +1,70 @@
 // Stand-in for DevExpress XPO (DevExpress.Xpo), written from the program's calls: the persistent
-// base classes. The XPO issue fills in their behaviour.
+// base classes. The program's classes keep their values in plain auto-properties; the session
+// finds changes by comparing them with the values last read or written.
+using System.Collections.Generic;
+
 namespace DevExpress.Xpo
 {
     public abstract class PersistentBase
     {
+        /// <summary>Takes the session that is loading the object, else XpoDefault.Session.</summary>
+        protected PersistentBase() : this(null)
+        {
+        }
+
         protected PersistentBase(Session session)
         {
-            Session = session;
+            var loading = Session.Materializing;
+            Session.Materializing = null;
+            Session = loading ?? session ?? XpoDefault.Session;
+            if (loading == null)
+                Session.AddNew(this);
         }
 
         public Session Session { get; }
+
+        public bool IsDeleted { get; internal set; }
+
+        /// <summary>Not yet written to the store.</summary>
+        internal bool IsNew = true;
+
+        /// <summary>The values of the persistent properties as last read or written.</summary>
+        internal object[] Snapshot;
+
+        internal bool Inserting;
+
+        readonly Dictionary<string, XPBaseCollection> collections = new Dictionary<string, XPBaseCollection>();
+
+        public virtual void Save()
+        {
+            Session.Save(this);
+        }
+
+        public virtual void Delete()
+        {
+            Session.Delete(this);
+        }
+
+        public void Reload()
+        {
+            Session.Reload(this);
+        }
+
+        /// <summary>The objects of T whose [Association] reference of the same name points at this one.</summary>
+        protected XPCollection<T> GetCollection<T>(string propertyName)
+        {
+            if (!collections.TryGetValue(propertyName, out var c))
+                collections[propertyName] = c = new XPCollection<T>(Session, this, GetType().GetProperty(propertyName));
+            return (XPCollection<T>)c;
+        }
     }
 
     public abstract class XPBaseObject : PersistentBase
     {
+        protected XPBaseObject()
+        {
+        }
+
         protected XPBaseObject(Session session) : base(session)
         {
         }
@@ -21,6 +72,10 @@ namespace DevExpress.Xpo
 
     public abstract class XPLiteObject : XPBaseObject
     {
+        protected XPLiteObject()
+        {
+        }
+
         protected XPLiteObject(Session session) : base(session)
         {
         }
@@ -28,6 +83,10 @@ namespace DevExpress.Xpo
 
     public abstract class XPCustomObject : XPBaseObject
     {
+        protected XPCustomObject()
+        {
+        }
+
         protected XPCustomObject(Session session) : base(session)
         {
         }
@@ -35,6 +94,10 @@ namespace DevExpress.Xpo
 
     public abstract class XPObject : XPCustomObject
     {
+        protected XPObject()
+        {
+        }
+
         protected XPObject(Session session) : base(session)
         {
         }
