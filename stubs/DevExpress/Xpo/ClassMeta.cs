@@ -49,18 +49,18 @@ namespace DevExpress.Xpo
             Type = type;
             var map = type.GetCustomAttribute<PersistentAttribute>(true);
             Table = map?.MapTo ?? type.Name;
-            var stub = typeof(PersistentBase).Assembly;
+            var bases = new[] { typeof(PersistentBase), typeof(XPBaseObject), typeof(XPLiteObject), typeof(XPCustomObject), typeof(XPObject) };
             var props = type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.GetSetMethod(true) != null)
                 .Where(p => !p.IsDefined(typeof(NonPersistentAttribute), true) && IsStorable(p.PropertyType))
                 .OrderBy(p => Depth(p.DeclaringType)).ThenBy(p => p.MetadataToken).ToList();
             // A key declared by the program's class wins over the Oid of XPObject.
-            var keyProp = props.Where(p => p.IsDefined(typeof(KeyAttribute), true)).OrderBy(p => p.DeclaringType.Assembly == stub ? 1 : 0).FirstOrDefault();
+            var keyProp = props.Where(p => p.IsDefined(typeof(KeyAttribute), true)).OrderBy(p => bases.Contains(p.DeclaringType) ? 1 : 0).FirstOrDefault();
             if (keyProp == null)
                 throw new InvalidOperationException("The persistent class " + type.FullName + " has no [Key] property");
             foreach (var p in props)
             {
-                if ((p.DeclaringType.Assembly == stub && p != keyProp) || Members.Any(m => m.Property.Name == p.Name))
+                if ((bases.Contains(p.DeclaringType) && p != keyProp) || Members.Any(m => m.Property.Name == p.Name))
                     continue;
                 var member = new MemberMeta
                 {

@@ -10,6 +10,8 @@ using System.Linq;
 using System.Reflection;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
+using DevExpress.Persistent.BaseImpl;
+using DevExpress.Persistent.BaseImpl.AuditTrail.Services;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Metadata;
 
@@ -110,6 +112,13 @@ namespace DevExpress.Xpo
         /// <summary>Changes are always found by comparing values; nothing has to be started.</summary>
         public void BeginTrackingChanges()
         {
+        }
+
+        /// <summary>Creates or extends the tables of the classes in the dictionary.</summary>
+        public void CreateObjectTypeRecords()
+        {
+            foreach (var t in Dictionary.Classes)
+                Store.EnsureTable(ClassMeta.Get(t));
         }
 
         internal void AddNew(PersistentBase obj)
@@ -363,6 +372,7 @@ namespace DevExpress.Xpo
                 obj.IsNew = false;
                 newObjects.Remove(obj);
                 Cache(meta).Objects[key] = obj;
+                Audit(meta, obj, "ObjectCreated", null, null, null);
             }
             finally
             {
@@ -382,6 +392,8 @@ namespace DevExpress.Xpo
             var written = (object[])obj.Snapshot.Clone();
             var row = Row(meta, obj, changed, written);
             Track(meta, () => Store.Update(meta, meta.Key.GetValue(obj), row));
+            foreach (var m in changed)
+                Audit(meta, obj, "ObjectChanged", m, obj.Snapshot[meta.Members.IndexOf(m)], m.GetValue(obj));
             obj.Snapshot = written;
         }
 
@@ -391,7 +403,36 @@ namespace DevExpress.Xpo
             var key = meta.Key.GetValue(obj);
             Track(meta, () => Store.Delete(meta, key));
             Cache(meta).Objects.Remove(key);
+            Audit(meta, obj, "ObjectDeleted", null, null, null);
         }
+
+        Session auditSession;
+
+        /// <summary>Records a written change when the audit trail service audits this session.</summary>
+        void Audit(ClassMeta meta, PersistentBase obj, string operation, MemberMeta member, object oldValue, object newValue)
+        {
+            var service = AuditTrailService.Instance;
+            if (!service.IsAudited(this) || obj is AuditDataItemPersistent || obj is AuditedObjectWeakReference)
+                return;
+            var s = auditSession ?? (auditSession = new Session(DataLayer));
+            string type = meta.Type.FullName, key = Text(meta.Key.GetValue(obj));
+            var target = s.Objects<AuditedObjectWeakReference>().FirstOrDefault(r => r.TargetType == type && r.TargetKey == key)
+                ?? new AuditedObjectWeakReference(s) { TargetType = type, TargetKey = key, DisplayName = obj.ToString() };
+            var item = new AuditDataItemPersistent(s)
+            {
+                ModifiedOn = DateTime.Now,
+                UserName = service.CurrentUserName(),
+                OperationType = operation,
+                PropertyName = member?.Property.Name,
+                OldValue = Text(oldValue),
+                NewValue = Text(newValue),
+                AuditedObject = target,
+            };
+            s.Save(item);
+        }
+
+        static string Text(object value) =>
+            value == PendingReference ? null : Convert.ToString(ClassMeta.KeyOf(value), System.Globalization.CultureInfo.InvariantCulture);
 
         /// <summary>The new objects, and the stored ones of every loaded class.</summary>
         internal List<PersistentBase> NewObjects => newObjects.ToList();

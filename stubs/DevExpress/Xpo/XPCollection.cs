@@ -49,7 +49,7 @@ namespace DevExpress.Xpo
         }
     }
 
-    public abstract class XPBaseCollection : Component, IList, ITypedList
+    public abstract class XPBaseCollection : Component, IList, ITypedList, ISupportInitialize
     {
         Session session;
         CriteriaOperator criteria;
@@ -258,6 +258,14 @@ namespace DevExpress.Xpo
 
         void ICollection.CopyTo(Array array, int index) => ((ICollection)Items).CopyTo(array, index);
 
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] listAccessors) =>
             ObjectType == null ? PropertyDescriptorCollection.Empty : TypeDescriptor.GetProperties(ObjectType);
 
@@ -323,6 +331,8 @@ namespace DevExpress.Xpo
             get => (T)base[index];
             set => base[index] = value;
         }
+
+        public new T Lookup(object key) => (T)base.Lookup(key);
 
         public void Add(T newObject) => base.Add(newObject);
 

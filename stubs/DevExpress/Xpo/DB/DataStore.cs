@@ -51,6 +51,9 @@ namespace DevExpress.Xpo.DB
                 versions[meta.Table] = Version(meta) + 1;
         }
 
+        /// <summary>Creates or extends the class's table where the store has tables.</summary>
+        public abstract void EnsureTable(ClassMeta meta);
+
         public abstract List<Dictionary<string, object>> LoadRows(ClassMeta meta);
 
         public abstract Dictionary<string, object> LoadRow(ClassMeta meta, object key);
@@ -85,6 +88,10 @@ namespace DevExpress.Xpo.DB
         }
 
         static Dictionary<string, object> Copy(Dictionary<string, object> row) => new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
+
+        public override void EnsureTable(ClassMeta meta)
+        {
+        }
 
         public override List<Dictionary<string, object>> LoadRows(ClassMeta meta)
         {

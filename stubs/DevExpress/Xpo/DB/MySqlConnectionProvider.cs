@@ -159,7 +159,7 @@ namespace DevExpress.Xpo.DB
         }
 
         /// <summary>Creates the class's table, or adds the columns it lacks, once per store.</summary>
-        void EnsureTable(ClassMeta meta)
+        public override void EnsureTable(ClassMeta meta)
         {
             lock (gate)
             {
