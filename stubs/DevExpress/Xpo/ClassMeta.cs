@@ -3,6 +3,9 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 
@@ -91,7 +94,19 @@ namespace DevExpress.Xpo
         {
             t = Nullable.GetUnderlyingType(t) ?? t;
             return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime)
-                || t == typeof(TimeSpan) || t == typeof(Guid) || t == typeof(byte[]) || typeof(PersistentBase).IsAssignableFrom(t);
+                || t == typeof(TimeSpan) || t == typeof(Guid) || t == typeof(byte[]) || t == typeof(Image) || typeof(PersistentBase).IsAssignableFrom(t);
+        }
+
+        /// <summary>The value as a store keeps it: a picture as PNG bytes.</summary>
+        public static object ToStored(object value)
+        {
+            if (!(value is Image image))
+                return value;
+            using (var ms = new MemoryStream())
+            {
+                image.Save(ms, ImageFormat.Png);
+                return ms.ToArray();
+            }
         }
 
         /// <summary>The key of a persistent object, or the value itself for anything else.</summary>
@@ -105,6 +120,8 @@ namespace DevExpress.Xpo
             var t = Nullable.GetUnderlyingType(type) ?? type;
             if (t.IsInstanceOfType(value))
                 return value;
+            if (t == typeof(Image) && value is byte[] bytes)
+                return Image.FromStream(new MemoryStream(bytes));
             if (t.IsEnum)
                 return Enum.ToObject(t, System.Convert.ChangeType(value is string s ? Enum.Parse(t, s) : value, Enum.GetUnderlyingType(t)));
             if (t == typeof(Guid))

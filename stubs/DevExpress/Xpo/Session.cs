@@ -345,7 +345,7 @@ namespace DevExpress.Xpo
                     else
                         v = ClassMeta.KeyOf(target);
                 }
-                row[m.Column] = v;
+                row[m.Column] = ClassMeta.ToStored(v);
             }
             return row;
         }

@@ -29,7 +29,7 @@ namespace DevExpress.Xpo.DB
     /// <summary>What every store of this stand-in does; the in-memory store and the MySQL store derive from it.</summary>
     internal abstract class RowStore : IDataStore
     {
-        readonly Dictionary<string, int> versions = new Dictionary<string, int>();
+        static readonly Dictionary<string, int> versions = new Dictionary<string, int>();
 
         protected RowStore(AutoCreateOption option)
         {
@@ -38,17 +38,20 @@ namespace DevExpress.Xpo.DB
 
         public AutoCreateOption AutoCreateOption { get; }
 
-        /// <summary>Counts the writes to a class's table made through this store, so that sessions know when to look again.</summary>
+        /// <summary>Names the database, so that stores on one database share their write counts.</summary>
+        protected abstract string Scope { get; }
+
+        /// <summary>Counts the writes to a class's table made in this process, so that sessions know when to look again.</summary>
         public int Version(ClassMeta meta)
         {
             lock (versions)
-                return versions.TryGetValue(meta.Table, out var v) ? v : 0;
+                return versions.TryGetValue(Scope + "\n" + meta.Table, out var v) ? v : 0;
         }
 
         protected void Bump(ClassMeta meta)
         {
             lock (versions)
-                versions[meta.Table] = Version(meta) + 1;
+                versions[Scope + "\n" + meta.Table] = Version(meta) + 1;
         }
 
         /// <summary>Creates or extends the class's table where the store has tables.</summary>
@@ -76,9 +79,13 @@ namespace DevExpress.Xpo.DB
     {
         readonly Dictionary<string, Dictionary<object, Dictionary<string, object>>> tables = new Dictionary<string, Dictionary<object, Dictionary<string, object>>>();
 
+        readonly string scope = Guid.NewGuid().ToString();
+
         public MemoryStore() : base(AutoCreateOption.DatabaseAndSchema)
         {
         }
+
+        protected override string Scope => scope;
 
         Dictionary<object, Dictionary<string, object>> Table(ClassMeta meta)
         {

@@ -49,7 +49,10 @@ namespace DevExpress.Xpo.DB
             if (!b.ContainsKey("Convert Zero Datetime"))
                 b.ConvertZeroDateTime = true;
             this.connectionString = b.ConnectionString;
+            Scope = $"{b.Server}:{b.Port}/{b.Database}".ToLowerInvariant();
         }
+
+        protected override string Scope { get; }
 
         static string Q(string name) => "`" + name.Replace("`", "``") + "`";
 
@@ -146,7 +149,7 @@ namespace DevExpress.Xpo.DB
             if (t == typeof(DateTime)) return "DATETIME(6)";
             if (t == typeof(Guid)) return "CHAR(36)";
             if (t == typeof(char)) return "CHAR(1)";
-            if (t == typeof(byte[])) return "LONGBLOB";
+            if (t == typeof(byte[]) || t == typeof(System.Drawing.Image)) return "LONGBLOB";
             throw new NotSupportedException("No column type for " + t);
         }
 
