@@ -11,7 +11,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.LookAndFeel;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo.DB.Exceptions;
 using DevExpress.XtraRichEdit;
 using Datenbank.DBAL;
 using DevExpress.XtraSplashScreen;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
-using DevExpress.Persistent.BaseImpl.Xpo;
 using DevExpress.Xpo;
 using K3Daten;
 using DevExpress.XtraRichEdit.Services;

@@ -6,7 +6,6 @@ using Subsembly.Sepa;
 using MailBee.SmimeObjects;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting.Drawing;
-using DevExpress.Data.Mask;
 using System.Data.SqlTypes;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraRichEdit.Layout;

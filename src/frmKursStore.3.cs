@@ -32,7 +32,6 @@ using DevExpress.XtraRichEdit.Model;
 using DevExpress.DocumentModel.MailMerge;
 using DevExpress.XtraRichEdit.API.Native.Implementation;
 using DevExpress.Compatibility.System.Web;
-using DevExpress.Xpo.DB.Helpers;
 using KontactInterface;
 using MITETOR.ParticipantsExtensions;
 

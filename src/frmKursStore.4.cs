@@ -1,11 +1,7 @@
 using CrashReporter.NET;
 using DevExpress.Accessibility;
-using DevExpress.Data.Browsing;
-using DevExpress.Data.Browsing.Design;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
-using DevExpress.Persistent.Base;
-using DevExpress.Persistent.Validation;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;

@@ -1,6 +1,5 @@
 using DevExpress.CodeParser;
 using DevExpress.Data;
-using DevExpress.Data.Async;
 using DevExpress.Office.Utils;
 using DevExpress.Office.Utils.Themes;
 using DevExpress.Printing.Core;

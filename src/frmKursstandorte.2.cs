@@ -1,6 +1,5 @@
 using DevExpress.DataAccess.Native.Json;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Logger;
 using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -47,7 +47,6 @@ using DevExpress.XtraDialogs.Designer;
 using DevExpress.XtraPrinting;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using DevExpress.XtraRichEdit.Utils;
-using static DevExpress.Xpo.DB.DataStoreLongrunnersWatch;
 using Contact;
 using K3.Module.PasswordEditor;
 using static MITETOR.classes.K3String.emptyColors;

@@ -21,7 +21,6 @@ using DevExpress.CodeRush.Common;
 using DevExpress.XtraDiagram.Scripts;
 using MITETOR.Properties;
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB.Helpers;
 using VertragsMaster = MITETOR.Vertragsverwaltung.VertragsMaster;
 using K3Daten.Data;
 using DevExpress.Metro.Navigation;

@@ -30,7 +30,6 @@ using System.Security.Cryptography.X509Certificates;
 using K3.Handlers.Booking;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
 using DevExpress.DataAccess.Native.Xpo;
 using DevExpress.Utils.MVVM.Services;
 using DevExpress.Utils.Text.Internal;

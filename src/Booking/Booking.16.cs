@@ -1,6 +1,5 @@
 using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts.Designer.Native;
 using DevExpress.XtraEditors;
@@ -30,7 +29,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static DevExpress.Xpo.DB.TableSchemaFilterInfo;
 using static MITETOR.UI.CommonControls.CommonDialogs;
 using static K3Daten.procHelper;
 using static K3Daten.Migrations.m202312DatenbankStrukturkorrekturen;

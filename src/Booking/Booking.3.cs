@@ -51,7 +51,6 @@ namespace MITETOR.Booking
     using K3Excel;
 
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.Xpo.DB.Helpers;
 
     public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten
     {

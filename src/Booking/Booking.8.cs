@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using K3Daten;
 using DevExpress.Docs.DataTypeInformation;
-using DevExpress.Data.Linq;
 using helpers;
 using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.Xpo.DB;

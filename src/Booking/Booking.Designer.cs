@@ -39,7 +39,6 @@ namespace MITETOR.Booking {
     using K3.Word.documentCollectionControlForm;
     using K3.Mifare;
     using DevExpress.Xpo;
-    using DevExpress.Data.ChartDataSources;
     using DevExpress.XtraRichEdit.Fields.Expression;
     using K3.UI.CommonControls;
 

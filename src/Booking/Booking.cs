@@ -1,8 +1,6 @@
 using DevExpress.CodeParser;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.Metro.Navigation;
 using DevExpress.Office.Utils;
 using DevExpress.Utils;

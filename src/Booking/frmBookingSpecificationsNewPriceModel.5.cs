@@ -4,21 +4,14 @@ using System.Windows.Forms;
 using K3Daten;
 using K3CommonHelper;
 
-using DevExpress.Xpo.DB.Helpers;
-using DevExpress.Xpo.Exceptions;
-using DevExpress.Xpo.Metadata.Helpers;
 
 using DevExpress.Xpo.DB;
-using DevExpress.Xpo.DB.Exceptions;
-using DevExpress.Xpo.DB.Helpers;
-using DevExpress.Xpo.Exceptions;
 using static Datenbank.Login;
 using System.IO;
 
 using DevExpress.XtraEditors;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Exceptions;
 using FCB = FastCodeBuilder;
 
 using MoodleHelperNamespace.HelperClass;

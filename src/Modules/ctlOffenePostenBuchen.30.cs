@@ -1,6 +1,5 @@
 using BankingTools;
 using DevExpress.Docs;
-using DevExpress.Persistent.Base;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;

@@ -12,7 +12,6 @@ using DevExpress.Data.PivotGrid.CriteriaExpression;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB.Exceptions;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -13,7 +13,6 @@ using System.Linq;
 using MITETOR.userControls;
 using DevExpress.Xpo;
 using DevExpress.Persistent.BaseImpl;
-using DevExpress.Persistent.Base;
 using MITETOR.classes;
 using DevExpress.XtraRichEdit.ImageConverters;
 using MITETOR.icalendar;

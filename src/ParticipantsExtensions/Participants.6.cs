@@ -15,7 +15,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Data;
 using DevExpress.Export;
-using DevExpress.Persistent.Base;
 using K3Daten;
 using K3Daten.Data;
 using MITETOR.classes;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraPrinting;
 using K3Daten;
-using DevExpress.Xpo.DB.Helpers;
 using DevExpress.Xpo;
 
 namespace MITETOR.classes

@@ -12,10 +12,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Access;
-using DevExpress.Data.ODataLinq;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 
 
 using DevExpress.XtraRichEdit;

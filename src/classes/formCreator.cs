@@ -19,10 +19,6 @@ using DevExpress.XtraRichEdit.Export;
 
 
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Access;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.Data.ODataLinq;
 
 
 

@@ -40,13 +40,10 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraPrinting;
 using DevExpress.Xpo.DB;
 
-using DevExpress.Xpo.DB.Exceptions;
 
-using DevExpress.Xpo.DB.Helpers;
 
 using DevExpress.Data.Filtering;
 
-using DevExpress.Data.Access;
 
 using DevExpress.XtraGrid;
 

@@ -19,7 +19,6 @@ using DevExpress.XtraScheduler;
 using SchoolsDataExchangeScheme1;
 using DevExpress.XtraExport;
 using CLokalisierung;
-using DevExpress.Xpo.Helpers;
 using System.Net.Mail;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraScheduler.Native;

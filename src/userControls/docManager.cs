@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo.DB.Exceptions;
 using K3Daten;
 using K3.Word;
 using Datenbank.Login;
