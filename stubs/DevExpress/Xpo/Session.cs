@@ -134,9 +134,11 @@ namespace DevExpress.Xpo
         }
 
         /// <summary>The stored objects of a class (deleted ones left out), read again when the store has changed.</summary>
-        internal List<PersistentBase> Objects(Type type)
+        internal List<PersistentBase> Objects(Type type) =>
+            Ensure(ClassMeta.Get(type)).Objects.Values.Where(o => !o.IsDeleted && type.IsInstanceOfType(o)).ToList();
+
+        ClassCache Ensure(ClassMeta meta)
         {
-            var meta = ClassMeta.Get(type);
             var c = Cache(meta);
             int version = Store.Version(meta);
             if (!c.Loaded || c.Version != version)
@@ -171,7 +173,7 @@ namespace DevExpress.Xpo
                     IsObjectsLoading = loading;
                 }
             }
-            return c.Objects.Values.Where(o => !o.IsDeleted && type.IsInstanceOfType(o)).ToList();
+            return c;
         }
 
         internal IEnumerable<T> Objects<T>() => Objects(typeof(T)).Cast<T>();
@@ -223,8 +225,7 @@ namespace DevExpress.Xpo
         {
             var meta = ClassMeta.Get(classType);
             var key = ClassMeta.Convert(ClassMeta.KeyOf(id), meta.Key.Property.PropertyType);
-            Objects(classType);
-            return Cache(meta).Objects.TryGetValue(key, out var obj) && !obj.IsDeleted && classType.IsInstanceOfType(obj) ? obj : null;
+            return Ensure(meta).Objects.TryGetValue(key, out var obj) && !obj.IsDeleted && classType.IsInstanceOfType(obj) ? obj : null;
         }
 
         public T GetObjectByKey<T>(object id) => (T)GetObjectByKey(typeof(T), id);
