@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class AgendaEditorKursTimeline : XPLiteObject
+    {
+        public AgendaEditorKursTimeline()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public AgendaEditorKursTimeline(Session session)
+            : base(session)
+        {
+        }
+    }
+}

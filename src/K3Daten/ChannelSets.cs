@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class ChannelSets : XPLiteObject
+    {
+        public ChannelSets()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public ChannelSets(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class ModificationInfo : XPLiteObject
+    {
+        public ModificationInfo()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public ModificationInfo(Session session)
+            : base(session)
+        {
+        }
+    }
+}

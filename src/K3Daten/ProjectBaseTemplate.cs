@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class ProjectBaseTemplate : XPLiteObject
+    {
+        public ProjectBaseTemplate()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public ProjectBaseTemplate(Session session)
+            : base(session)
+        {
+        }
+    }
+}

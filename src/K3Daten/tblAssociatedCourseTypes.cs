@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblAssociatedCourseTypes : XPLiteObject
+    {
+        public tblAssociatedCourseTypes()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblAssociatedCourseTypes(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblCMS : XPLiteObject
+    {
+        public tblCMS()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblCMS(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblCommonStorages : XPLiteObject
+    {
+        public tblCommonStorages()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblCommonStorages(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblCourseBookingGroups : XPLiteObject
+    {
+        public tblCourseBookingGroups()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblCourseBookingGroups(Session session)
+            : base(session)
+        {
+        }
+    }
+}

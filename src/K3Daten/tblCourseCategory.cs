@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblCourseCategory : XPLiteObject
+    {
+        public tblCourseCategory()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblCourseCategory(Session session)
+            : base(session)
+        {
+        }
+    }
+}

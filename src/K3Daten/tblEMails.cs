@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblEMails : XPLiteObject
+    {
+        public tblEMails()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblEMails(Session session)
+            : base(session)
+        {
+        }
+    }
+}

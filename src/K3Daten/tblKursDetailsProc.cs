@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblKursDetailsProc : XPLiteObject
+    {
+        public tblKursDetailsProc()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblKursDetailsProc(Session session)
+            : base(session)
+        {
+        }
+    }
+}

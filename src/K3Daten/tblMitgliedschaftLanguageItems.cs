@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblMitgliedschaftLanguageItems : XPLiteObject
+    {
+        public tblMitgliedschaftLanguageItems()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblMitgliedschaftLanguageItems(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblNMKurseTarife : XPLiteObject
+    {
+        public tblNMKurseTarife()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblNMKurseTarife(Session session)
+            : base(session)
+        {
+        }
+    }
+}

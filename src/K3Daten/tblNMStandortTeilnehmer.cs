@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblNMStandortTeilnehmer : XPLiteObject
+    {
+        public tblNMStandortTeilnehmer()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblNMStandortTeilnehmer(Session session)
+            : base(session)
+        {
+        }
+    }
+}

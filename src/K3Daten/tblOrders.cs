@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblOrders : XPLiteObject
+    {
+        public tblOrders()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblOrders(Session session)
+            : base(session)
+        {
+        }
+    }
+}

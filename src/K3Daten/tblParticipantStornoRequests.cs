@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblParticipantStornoRequests : XPLiteObject
+    {
+        public tblParticipantStornoRequests()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblParticipantStornoRequests(Session session)
+            : base(session)
+        {
+        }
+    }
+}

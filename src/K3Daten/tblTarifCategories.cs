@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblTarifCategories : XPLiteObject
+    {
+        public tblTarifCategories()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblTarifCategories(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblTeilnehmerCommonStorages : XPLiteObject
+    {
+        public tblTeilnehmerCommonStorages()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblTeilnehmerCommonStorages(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tbl_login : XPLiteObject
+    {
+        public tbl_login()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tbl_login(Session session)
+            : base(session)
+        {
+        }
+    }
+}

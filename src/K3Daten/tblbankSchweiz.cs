@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblbankSchweiz : XPLiteObject
+    {
+        public tblbankSchweiz()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblbankSchweiz(Session session)
+            : base(session)
+        {
+        }
+    }
+}

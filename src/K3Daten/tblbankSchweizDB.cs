@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblbankSchweizDB : XPLiteObject
+    {
+        public tblbankSchweizDB()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblbankSchweizDB(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3NewSerialService
+{
+    public class AntiMystiFyCodes : XPLiteObject
+    {
+        public AntiMystiFyCodes()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public AntiMystiFyCodes(Session session)
+            : base(session)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.Xpo;
+
+namespace K3NewSerialService
+{
+    public class UnMystifyUserDocumentation : XPLiteObject
+    {
+        public UnMystifyUserDocumentation()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public UnMystifyUserDocumentation(Session session)
+            : base(session)
+        {
+        }
+    }
+}
