@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,11 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public DateTime EndTimeAgenda { get; set; }
+
+        public tblKursPool PoolReference { get; set; }
+
+        public DateTime StartTimeAgenda { get; set; }
     }
 }

@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string OldValue { get; set; }
+
+        public string PropertyName { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,13 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public bool ClosedProject { get; set; }
+
+        public string Description { get; set; }
+
+        public string Headline { get; set; }
+
+        public Guid ProjectID { get; set; }
     }
 }

@@ -13,5 +13,11 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string Note { get; set; }
+
+        public string NoteEN { get; set; }
+
+        public bool ProcessedBilling { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,39 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string boundToCourse { get; set; }
+
+        public string BoundToCourseRepGuid { get; set; }
+
+        public string boundToSingleCourseGuid { get; set; }
+
+        public int centralStorageID { get; set; }
+
+        public DateTime docDate { get; set; }
+
+        public string docExt { get; set; }
+
+        public string DocName { get; set; }
+
+        public int isAttachedToDocId { get; set; }
+
+        public bool isAttachment { get; set; }
+
+        public bool isBoundToCourse { get; set; }
+
+        public bool isBoundToLocation { get; set; }
+
+        public int LocationID { get; set; }
+
+        public tblTeilnehmer RefTotblTeilnehmerGD { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string RtfText { get; set; }
+
+        public string topic { get; set; }
+
+        public bool useScriptAsEMailAttachement { get; set; }
     }
 }

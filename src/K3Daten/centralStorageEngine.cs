@@ -13,5 +13,23 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public byte[] doc { get; set; }
+
+        public byte[] docBytes { get; set; }
+
+        public string docExt { get; set; }
+
+        public string DocName { get; set; }
+
+        public bool isStartAnsicht { get; set; }
+
+        public string JsonValuesFromClasses { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string topic { get; set; }
+
+        public int VersionsID { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,15 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public DateTime LoginTime { get; set; }
+
+        public DateTime LogOffTime { get; set; }
+
+        public DateTime TimeStamp { get; set; }
+
+        public string TouchedTNID { get; set; }
+
+        public Guid UserSession { get; set; }
     }
 }

@@ -13,5 +13,29 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string Adressart { get; set; }
+
+        public int dblgeoLatitude { get; set; }
+
+        public string geoLongitude { get; set; }
+
+        public string Hausnummer { get; set; }
+
+        public string htmlAdress { get; set; }
+
+        public string htmlAdressReduced1 { get; set; }
+
+        public string Landeskennzeichen { get; set; }
+
+        public string Ort { get; set; }
+
+        public string PLZ { get; set; }
+
+        public tblTeilnehmer RefToTblTeilnehmerAd { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string Strasse { get; set; }
     }
 }

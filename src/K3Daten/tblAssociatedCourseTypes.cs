@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public tblTeilnehmer RefTotblAssociatedTeilnehmer { get; set; }
+
+        public string RepGuidFromtblKursPool { get; set; }
     }
 }

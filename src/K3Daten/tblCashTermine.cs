@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,138 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        [Key(true)]
+        public int AutoIDCashTermin { get; set; }
+
+        public int AnzahlZahlungen { get; set; }
+
+        public string AnzeigeString { get; set; }
+
+        public DateTime Ausfuehrungstermin { get; set; }
+
+        public bool Auszahlung { get; set; }
+
+        public bool Barzahlung { get; set; }
+
+        public tblTeilnehmer Besteller { get; set; }
+
+        public DateTime bezahltAm { get; set; }
+
+        public string BICKunde { get; set; }
+
+        public string Blz { get; set; }
+
+        public string Buchungsvermerk1 { get; set; }
+
+        public string Buchungsvermerk2 { get; set; }
+
+        public string Buchungsvermerk3 { get; set; }
+
+        public string BuchungsvermerkLong { get; set; }
+
+        public DateTime calculatedPaymentDay { get; set; }
+
+        public decimal CashBetrag { get; set; }
+
+        public DateTime dateCreateCashTermine { get; set; }
+
+        public int docID { get; set; }
+
+        public DateTime dokErstelltAm { get; set; }
+
+        public bool entwertet { get; set; }
+
+        public string ExtraKostenTabelle { get; set; }
+
+        public bool forDeletion { get; set; }
+
+        public int GroupForGutschrift { get; set; }
+
+        public int GroupForSummaryInt { get; set; }
+
+        public int GutschriftsVorgaenger { get; set; }
+
+        public string IBANKunde { get; set; }
+
+        public bool inBuchhaltungUebertragen { get; set; }
+
+        public bool inBuchhaltungUebertragenKasse { get; set; }
+
+        public bool IsGutschrift { get; set; }
+
+        public bool isProcessedCashTermine { get; set; }
+
+        public bool isReceiptCreated { get; set; }
+
+        public bool isRestAbrechnungProcessed { get; set; }
+
+        public bool isSEPAProcessed { get; set; }
+
+        public string Konto { get; set; }
+
+        public string KontoInhaber { get; set; }
+
+        public string KontonummerBankabgleich { get; set; }
+
+        public DateTime lastCreatedReceiptDate { get; set; }
+
+        public decimal MahngebuerGesamt { get; set; }
+
+        public int Mahnstufe { get; set; }
+
+        public decimal OriginalNetto { get; set; }
+
+        public bool paymentManuallyDocumented { get; set; }
+
+        public string PaymentMethodChoosenByUser { get; set; }
+
+        public bool processedSpecialESR { get; set; }
+
+        public string ProcessIDCashTermine { get; set; }
+
+        public decimal Rabatt { get; set; }
+
+        public string RabattkartenSpeicher { get; set; }
+
+        public string RabattText { get; set; }
+
+        public int receiptDocID { get; set; }
+
+        public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
+
+        public string repGuid { get; set; }
+
+        public bool RuecklastschriftVerbuchen { get; set; }
+
+        public string SEPAUsedEndToEndReference { get; set; }
+
+        public decimal SockelBetragNetto { get; set; }
+
+        public string SockelBetragText { get; set; }
+
+        public decimal UmsatzSteuerHauptbetrag { get; set; }
+
+        public decimal UmsatzSteuerSockelBetrag { get; set; }
+
+        public decimal UmsatzsteuerWertWaehrung { get; set; }
+
+        public string UrsprungsIDMahnung { get; set; }
+
+        public int UrsprungsrechungsID { get; set; }
+
+        public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        public int VeranstalterAdresseID { get; set; }
+
+        public string VoucherCodeUsedForThatInvoice { get; set; }
+
+        public string Waehrung { get; set; }
+
+        public string Zahlart { get; set; }
+
+        public int zahlungsNummerTeilzahlung { get; set; }
+
+        public string ZugFerdInformations { get; set; }
     }
 }

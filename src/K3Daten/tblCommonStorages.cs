@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public DateTime DateCreated { get; set; }
+
+        public string repGuid { get; set; }
     }
 }

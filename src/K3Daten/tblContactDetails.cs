@@ -13,5 +13,18 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        [Key(true)]
+        public int AutoIDCD { get; set; }
+
+        public string itemContent { get; set; }
+
+        public string methodName { get; set; }
+
+        public int Order { get; set; }
+
+        public tblTeilnehmer RefTotblTeilnehmerCD { get; set; }
+
+        public string repGuid { get; set; }
     }
 }

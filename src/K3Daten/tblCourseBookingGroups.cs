@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string groupGuidCollection { get; set; }
+
+        public string repGuid { get; set; }
     }
 }

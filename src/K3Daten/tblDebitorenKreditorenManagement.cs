@@ -13,5 +13,43 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public decimal AssistentenHonorarJeStunde { get; set; }
+
+        public bool Debitor { get; set; }
+
+        public string Debitorennummer1 { get; set; }
+
+        public string Debitorennummer2 { get; set; }
+
+        public decimal HonorarKalkulation { get; set; }
+
+        public decimal KrankenkasseMaxZuzahlungshöhe { get; set; }
+
+        public decimal KrankenkassenProzentsatzVerrechnung { get; set; }
+
+        public string Kreditorennummer1 { get; set; }
+
+        public string Kreditorennummer2 { get; set; }
+
+        public decimal KursleiterHonorarInProzent { get; set; }
+
+        public decimal KursleiterverwaltungInProzent { get; set; }
+
+        public bool nutzeReduziertenHonorarbetragAusKursPool { get; set; }
+
+        public tblTeilnehmer RefTotblTeilnehmerDeKr { get; set; }
+
+        public string repGuid { get; set; }
+
+        public decimal TeamleaderHonorarJeStunde { get; set; }
+
+        public string Umsatzsteuernummer { get; set; }
+
+        public bool UseOverrideRuleCourseLeaderPament { get; set; }
+
+        public decimal VATCourseleader { get; set; }
+
+        public bool Vorsteuerabzug { get; set; }
     }
 }

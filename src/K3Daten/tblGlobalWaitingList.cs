@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,33 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public bool Erledigt { get; set; }
+
+        public DateTime ErledigtAm { get; set; }
+
+        public Guid GuidIDKurs { get; set; }
+
+        public Guid GuidSpeziellerKurs { get; set; }
+
+        public string Headline { get; set; }
+
+        public int ID { get; set; }
+
+        public int idKursart { get; set; }
+
+        public int idLocation { get; set; }
+
+        public int idTeilnehmer { get; set; }
+
+        public int IDWebBooking { get; set; }
+
+        public string Notiz { get; set; }
+
+        public DateTime notizZeit { get; set; }
+
+        public string paymentMethodPreDefiend { get; set; }
+
+        public string repGuid { get; set; }
     }
 }

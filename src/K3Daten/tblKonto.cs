@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,25 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string BICCode { get; set; }
+
+        public string Blz { get; set; }
+
+        public string IBANCode { get; set; }
+
+        public bool isSEPAChecked { get; set; }
+
+        public string Konto { get; set; }
+
+        public string KontoInhaber { get; set; }
+
+        public tblTeilnehmer RefTotblTeilnehmerKTO { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string SEPAMandatsReferenz { get; set; }
+
+        public DateTime SEPAMandatsReferenzCreatedOn { get; set; }
     }
 }

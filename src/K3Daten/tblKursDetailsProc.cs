@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public int TeilnehmerAnzahl { get; set; }
+
+        public int unscheduledCourseIDFromKursPool { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,70 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        [Key(true)]
+        public int AutoIDKursDates { get; set; }
+
+        public bool allDay { get; set; }
+
+        public int AppType { get; set; }
+
+        public int countParticipants { get; set; }
+
+        public int countTotalParticipants { get; set; }
+
+        public bool DateIsFull { get; set; }
+
+        public bool DateIsFullInclNachholer { get; set; }
+
+        public string DisplayedKursName { get; set; }
+
+        public double Duration { get; set; }
+
+        public DateTime EndTime { get; set; }
+
+        public string GebietsZuordnung { get; set; }
+
+        public tblKursTimelineMainEntry GuidKursID { get; set; }
+
+        public bool isFull { get; set; }
+
+        public tblKursPool KursIDReftblKursPool { get; set; }
+
+        public string Kurskurz { get; set; }
+
+        public string Kursname { get; set; }
+
+        public string Kursnummer { get; set; }
+
+        public tblKursstandorte KursOrtID { get; set; }
+
+        public tblKursortDetails KursRaumID { get; set; }
+
+        public int Label { get; set; }
+
+        public bool notContinued { get; set; }
+
+        public string OnlineLinkPerLesson { get; set; }
+
+        public string ReminderStore { get; set; }
+
+        public string ResourceIDs { get; set; }
+
+        public string SchedulerMemo { get; set; }
+
+        public string SchedulerMemoPlainText { get; set; }
+
+        public DateTime StartTime { get; set; }
+
+        public int Status { get; set; }
+
+        public int StatusInternalAppointments { get; set; }
+
+        public bool useEinmalkostenBeiBuchung { get; set; }
+
+        public bool useExtrakostenTabelleBeiBuchung { get; set; }
+
+        public tblTeilnehmer VeranstalterAdresse { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,89 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public bool allDay { get; set; }
+
+        public int AppType { get; set; }
+
+        public tblTeilnehmer AttachedCustomer { get; set; }
+
+        public int AutoIDKursDates { get; set; }
+
+        public string DisplayedKursName { get; set; }
+
+        public string DisplayedKursNameLong { get; set; }
+
+        public string DisplayedKursNameLongWithStartDate { get; set; }
+
+        public DateTime EndTime { get; set; }
+
+        public DateTime EndTimePersistent { get; set; }
+
+        public string ExcelDocID { get; set; }
+
+        public string ExtraKostenTabelle { get; set; }
+
+        public tblKurstimeLineMainEntryLanguages getLanguages { get; set; }
+
+        public DateTime getRealFirstDate { get; set; }
+
+        public DateTime getRealLastDate { get; set; }
+
+        public Guid GuidKursID { get; set; }
+
+        public bool isFull { get; set; }
+
+        public bool IsNotBookableForOtherCustomers { get; set; }
+
+        public bool isSpontanBuchung { get; set; }
+
+        public bool IsWebinar { get; set; }
+
+        public tblKursPool KursIDReftblKursPool { get; set; }
+
+        public string Kurskurz { get; set; }
+
+        public string Kursname { get; set; }
+
+        public string Kursnummer { get; set; }
+
+        public tblKursortDetails KursRaumID { get; set; }
+
+        public int Label { get; set; }
+
+        public int MaxParticipantPersistent { get; set; }
+
+        public int maxParticipantsInCourse { get; set; }
+
+        public int maxParticipantsInCourseFromTodayOn { get; set; }
+
+        public int maxWaitingListCandidatesInCourse { get; set; }
+
+        public int MinParticipantPersistent { get; set; }
+
+        public int MinPlaetze { get; set; }
+
+        public bool notContinued { get; set; }
+
+        public bool OverrideModeParticipants { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string repGuidIDFromOffer { get; set; }
+
+        public string SchedulerMemo { get; set; }
+
+        public DateTime StartTime { get; set; }
+
+        public DateTime StartTimePersistent { get; set; }
+
+        public int Status { get; set; }
+
+        public bool useEinmalkostenBeiBuchung { get; set; }
+
+        public bool useExtrakostenTabelleBeiBuchung { get; set; }
+
+        public tblTeilnehmer VeranstalterAdresse { get; set; }
     }
 }

@@ -13,5 +13,32 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        [Key(true)]
+        public int IDtblStandortDetails { get; set; }
+
+        public decimal admissionFeePerUsage { get; set; }
+
+        public bool Aktiv { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public decimal Mietpreis { get; set; }
+
+        public string Nutzungszeiten { get; set; }
+
+        public string Raum { get; set; }
+
+        public tblKursstandorte refTotblKurstandorte { get; set; }
+
+        public int Reihenfolge { get; set; }
+
+        public string repGuid { get; set; }
+
+        public tblKursstandorte tblKursstandorte { get; set; }
+
+        public int TeilnehmerLimit { get; set; }
+
+        public string URLRaum { get; set; }
     }
 }

@@ -13,5 +13,11 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string DisplayedKursName { get; set; }
+
+        public string ExtraKostenTabelle { get; set; }
+
+        public string Kursname { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,104 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        [Key(true)]
+        public int AutoIDMitgliedschaft { get; set; }
+
+        public bool AsDefinedByCourse { get; set; }
+
+        public string AutomaticCreationTarifesAfterBookingThis { get; set; }
+
+        public bool AutomaticProlongue { get; set; }
+
+        public decimal BasePrice { get; set; }
+
+        public decimal BasePriceReduziert { get; set; }
+
+        public string ChannelSet { get; set; }
+
+        public int CountSingleEvents { get; set; }
+
+        public double daysUntilExpires { get; set; }
+
+        public DateTime DefienedStartDate { get; set; }
+
+        public string Description { get; set; }
+
+        public decimal EinmalBetragNetto { get; set; }
+
+        public string EinmalBetragText { get; set; }
+
+        public bool HasPredifinedProducts { get; set; }
+
+        public bool IsInvoiceCapable { get; set; }
+
+        public bool isMehrfachBuchbar { get; set; }
+
+        public bool isPersonalabrechnung { get; set; }
+
+        public bool isProcentualStornoTarif { get; set; }
+
+        public bool isRueckwirkendeKursAbrechnung { get; set; }
+
+        public bool isStornoTarif { get; set; }
+
+        public bool isUsedAsGutscheinTarif { get; set; }
+
+        public bool IsVorrausschauendeAbrechnung { get; set; }
+
+        public decimal MaxAmountForThirdPartyAmountOnRabattcard { get; set; }
+
+        public bool nutze3rdParty { get; set; }
+
+        public bool nutzeSonderBeitrag { get; set; }
+
+        public bool OnAutomaticTarifCreationUseThisPricing { get; set; }
+
+        public int PaymentDuration { get; set; }
+
+        public bool PaymentForDuration { get; set; }
+
+        public bool PaymentForSingleEvents { get; set; }
+
+        public string PredefinedProductListFromrepGuid { get; set; }
+
+        public bool Rabattierbar { get; set; }
+
+        public decimal RabattInProzent { get; set; }
+
+        public decimal RabattInWaehrung { get; set; }
+
+        public bool Rabattkarte { get; set; }
+
+        public bool RabattkarteFreieBetragsEingabe { get; set; }
+
+        public bool RabattkarteGet { get; set; }
+
+        public bool RabattkarteProzent { get; set; }
+
+        public string repGuid { get; set; }
+
+        public bool StrikteEinmalNutzung { get; set; }
+
+        public string TarifGruppe { get; set; }
+
+        public decimal UmsatzsteuerWert { get; set; }
+
+        public decimal UmsatzsteuerWert3rdParty { get; set; }
+
+        public decimal UmsatzsteuerWertReduzierterHauptBetrag { get; set; }
+
+        public decimal UmsatzsteuerWertSonderbeitrag { get; set; }
+
+        public bool useGeneralCourseUnitCredits { get; set; }
+
+        public bool usePreisDetails { get; set; }
+
+        public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        public DateTime VoucherValidFrom { get; set; }
+
+        public DateTime VoucherValidTill { get; set; }
     }
 }

@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string Description { get; set; }
+
+        public string TarifGruppe { get; set; }
     }
 }

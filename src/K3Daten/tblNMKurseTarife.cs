@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public tblMitgliedschaft RefIDToTarif { get; set; }
+
+        public tblKursPool RefToKursPool { get; set; }
     }
 }

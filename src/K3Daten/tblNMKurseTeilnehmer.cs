@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,81 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public DateTime abgerechnetAm { get; set; }
+
+        public string abgerechnetDurch { get; set; }
+
+        public decimal AbrechnungsbetragKursleiter { get; set; }
+
+        public decimal AbrechnungsBetragKursleiterZuschlag { get; set; }
+
+        public int AbrechnungsID { get; set; }
+
+        public int AbrechnungsIDBroker { get; set; }
+
+        public string AbrechnungsIDRechnung { get; set; }
+
+        public string AbwesenheitsGrund { get; set; }
+
+        public bool Anwesend { get; set; }
+
+        public string ApplicantRepGuid { get; set; }
+
+        public bool Assistent { get; set; }
+
+        public int AutoIDNMKursTeilnehmer { get; set; }
+
+        public int billedParticipants { get; set; }
+
+        public DateTime BookingDate { get; set; }
+
+        public bool ClosedCase { get; set; }
+
+        public string CustomDataExtensionStorage { get; set; }
+
+        public int docID { get; set; }
+
+        public Guid GuidIDKurs { get; set; }
+
+        public bool InAbrechnungEingetragen { get; set; }
+
+        public bool isProcessedCourseLeaderPayment { get; set; }
+
+        public bool isProcessedWithBroker { get; set; }
+
+        public bool KursGestrichen { get; set; }
+
+        public int KursGruppenBildung { get; set; }
+
+        public bool mitTarifVerrechnet { get; set; }
+
+        public bool mitZertifikatAbgerechnet { get; set; }
+
+        public bool Nachholer { get; set; }
+
+        public bool NachtraeglicheRechnungslegung { get; set; }
+
+        public string Note { get; set; }
+
+        public tblKursTimeline RefIDtblKursTimeline { get; set; }
+
+        public tblTeilnehmer RefIDtblTeilnehmer { get; set; }
+
+        public string repGuid { get; set; }
+
+        public bool Teamleiter { get; set; }
+
+        public bool Teilnehmer { get; set; }
+
+        public bool Unentschlossen { get; set; }
+
+        public tblTarifeTeilnehmer VerrechnungsID { get; set; }
+
+        public tblMitgliedschaft VerrechnungstarifTeilnahme { get; set; }
+
+        public bool WarteListe { get; set; }
+
+        public bool WarteListeProcessed { get; set; }
     }
 }

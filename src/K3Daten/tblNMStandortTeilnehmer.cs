@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public tblKursstandorte RefIDtblStandort { get; set; }
+
+        public int RefIDtblTeilnehmer { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,21 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string datensatzGuid { get; set; }
+
+        public int datensatzID { get; set; }
+
+        public string Headline { get; set; }
+
+        public bool notizErledigt { get; set; }
+
+        public DateTime notizErledigtAm { get; set; }
+
+        public string notizErledigtVon { get; set; }
+
+        public string repGuid { get; set; }
+
+        public int wichtigkeit { get; set; }
     }
 }

@@ -13,5 +13,11 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public bool DiscountIsSetInCurrency { get; set; }
+
+        public decimal UnitPrice { get; set; }
+
+        public decimal VAT { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,13 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public int IDNMTeilnehmerTarife { get; set; }
+
+        public bool IsProcessed { get; set; }
+
+        public string ParticipantRepguid { get; set; }
+
+        public DateTime TimeStamp { get; set; }
     }
 }

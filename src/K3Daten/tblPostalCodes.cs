@@ -13,5 +13,13 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string city { get; set; }
+
+        public string countryCode { get; set; }
+
+        public string oldPostalCodes { get; set; }
+
+        public string postalCode { get; set; }
     }
 }

@@ -13,5 +13,13 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public bool Available { get; set; }
+
+        public string InternalShortCode { get; set; }
+
+        public string ProductName { get; set; }
+
+        public decimal VAT { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,17 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public DateTime datatypes { get; set; }
+
+        public string Description { get; set; }
+
+        public bool isMutliSelectable { get; set; }
+
+        public string repGuid { get; set; }
+
+        public int UsageContext { get; set; }
+
+        public bool visible { get; set; }
     }
 }

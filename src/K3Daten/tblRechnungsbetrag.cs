@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,51 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public DateTime Abrechnungstag { get; set; }
+
+        public bool Bareinnahme { get; set; }
+
+        public tblTeilnehmer Besteller { get; set; }
+
+        public string Buchungstextbasal { get; set; }
+
+        public DateTime dateCreateRE { get; set; }
+
+        public decimal Einheiten { get; set; }
+
+        public int FortlaufendeRENumb { get; set; }
+
+        public string GuidDesKurses { get; set; }
+
+        public decimal NettoBetrag { get; set; }
+
+        public bool Processed { get; set; }
+
+        public string ProcessID { get; set; }
+
+        public decimal Rabatt { get; set; }
+
+        public decimal RabattBetrag { get; set; }
+
+        public string RabattkartenSpeicher { get; set; }
+
+        public bool Rechnung { get; set; }
+
+        public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
+
+        public decimal SockelBetragNetto { get; set; }
+
+        public string SockelBetragText { get; set; }
+
+        public decimal Steuer { get; set; }
+
+        public decimal UmsatzSteuerHauptbetrag { get; set; }
+
+        public decimal UmsatzSteuerSockelBetrag { get; set; }
+
+        public decimal UmsatzsteuerWertWaehrung { get; set; }
+
+        public string Zahlungsart { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,31 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public bool AGBAccepted { get; set; }
+
+        public bool AlreadyLoaded { get; set; }
+
+        public string AlreadyLoadedBy { get; set; }
+
+        public bool ApprovalDone { get; set; }
+
+        public string ApprovalTo { get; set; }
+
+        public bool isProcessed { get; set; }
+
+        public bool IsProcessedByBooking { get; set; }
+
+        public bool IsRegisterData { get; set; }
+
+        public string KnownUserID { get; set; }
+
+        public DateTime OrderDate { get; set; }
+
+        public string OrderNote { get; set; }
+
+        public string PatchedToExistingMemberRepGuid { get; set; }
+
+        public string TempUserID { get; set; }
     }
 }

@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public bool IsProcessedByBooking { get; set; }
+
+        public string OrderNote { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -13,5 +14,110 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        [Key(true)]
+        public int AutoIDNMTeilnehmerTarife { get; set; }
+
+        public decimal abweichenderRabattkartenwert { get; set; }
+
+        public string Anmeldeart { get; set; }
+
+        public bool anmeldungGenerated { get; set; }
+
+        public tblTeilnehmer Applicant { get; set; }
+
+        public Projects AttachedProject { get; set; }
+
+        public tblTeilnehmer Besteller { get; set; }
+
+        public string Buchungsvermerk { get; set; }
+
+        public string BuchungsvermerkHistorisch { get; set; }
+
+        public int CertificateDocID { get; set; }
+
+        public DateTime contractAndSepaConfirmedDate { get; set; }
+
+        public string ContractQuitDocumentedBy { get; set; }
+
+        public string ContractQuitReason { get; set; }
+
+        public int CountDatesLeft { get; set; }
+
+        public string Creator { get; set; }
+
+        public DateTime dateCreate { get; set; }
+
+        public DateTime dateQuitedOutOfConract { get; set; }
+
+        public DateTime DateToCancelTheContract { get; set; }
+
+        public string Description { get; set; }
+
+        public int docIDBooking { get; set; }
+
+        public int docIDStornoDoc { get; set; }
+
+        public bool documentGenerated { get; set; }
+
+        public bool DurchMitgliedschaftAbgerechnet { get; set; }
+
+        public bool Expired { get; set; }
+
+        public string ExtraKostenTabelle { get; set; }
+
+        public DateTime FromDate { get; set; }
+
+        public int GroupIndex { get; set; }
+
+        public tblKursTimelineMainEntry GuidIDFromCourse { get; set; }
+
+        public string GutscheinCode { get; set; }
+
+        public bool hasConfirmedContract { get; set; }
+
+        public string InternalNote { get; set; }
+
+        public bool isFinalAccounted { get; set; }
+
+        public int KursGruppenBildung { get; set; }
+
+        public string Kursnummer { get; set; }
+
+        public string participantName { get; set; }
+
+        public string paymentMethod { get; set; }
+
+        public string PreDocumentedVoucherCodes { get; set; }
+
+        public string PriceCategory { get; set; }
+
+        public bool QuitByCustomer { get; set; }
+
+        public bool RabattCard { get; set; }
+
+        public string RabattKartentext { get; set; }
+
+        public string RabattText { get; set; }
+
+        public tblMitgliedschaft RefIDToTarif { get; set; }
+
+        public tblTeilnehmer RefToTeilnehmer { get; set; }
+
+        public string repGuid { get; set; }
+
+        public bool Selected { get; set; }
+
+        public string SEPAAlteMandatsReferences { get; set; }
+
+        public string SEPAMandatsReference { get; set; }
+
+        public DateTime ToDate { get; set; }
+
+        public bool verguenstigterPreis { get; set; }
+
+        public tblTarifeTeilnehmer VerrechnungsID { get; set; }
+
+        public bool ZurVerrechnungGenutzt { get; set; }
     }
 }

@@ -13,5 +13,13 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string AnmelderAnrede { get; set; }
+
+        public string AnmelderNachname { get; set; }
+
+        public string AnmelderVorname { get; set; }
+
+        public string Beziehungsfeld { get; set; }
     }
 }

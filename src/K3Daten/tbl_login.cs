@@ -13,5 +13,13 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string Loginname { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string SkinName { get; set; }
+
+        public string SVGPalette { get; set; }
     }
 }

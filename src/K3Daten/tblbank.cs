@@ -13,5 +13,11 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string Bank { get; set; }
+
+        public string bicCode { get; set; }
+
+        public string BLZ { get; set; }
     }
 }

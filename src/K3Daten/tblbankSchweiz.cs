@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string Bank { get; set; }
+
+        public string BLZ { get; set; }
     }
 }

@@ -13,5 +13,7 @@ namespace K3NewSerialService
             : base(session)
         {
         }
+
+        public string KundenSerial { get; set; }
     }
 }
