@@ -15,7 +15,11 @@ namespace K3Daten
         {
         }
 
+        public string Content { get; set; }
+
         public DateTime EndTimeAgenda { get; set; }
+
+        public bool IsPauseTime { get; set; }
 
         public DateTime StartTimeAgenda { get; set; }
     }

@@ -37,5 +37,7 @@ namespace K3Daten
         public string repGuid { get; set; }
 
         public string Strasse { get; set; }
+
+        public string ZusatzInfo { get; set; }
     }
 }

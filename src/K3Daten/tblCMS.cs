@@ -13,5 +13,7 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string Text { get; set; }
     }
 }

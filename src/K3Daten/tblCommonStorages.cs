@@ -17,6 +17,8 @@ namespace K3Daten
 
         public DateTime DateCreated { get; set; }
 
+        public string Description { get; set; }
+
         public string repGuid { get; set; }
     }
 }

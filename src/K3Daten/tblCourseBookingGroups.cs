@@ -14,6 +14,8 @@ namespace K3Daten
         {
         }
 
+        public string GroupDescription { get; set; }
+
         public string groupGuidCollection { get; set; }
 
         public string repGuid { get; set; }

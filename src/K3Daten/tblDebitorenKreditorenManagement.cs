@@ -24,6 +24,8 @@ namespace K3Daten
 
         public decimal HonorarKalkulation { get; set; }
 
+        public int KindoFRelation { get; set; }
+
         public decimal KrankenkasseMaxZuzahlungshöhe { get; set; }
 
         public decimal KrankenkassenProzentsatzVerrechnung { get; set; }
@@ -36,11 +38,15 @@ namespace K3Daten
 
         public decimal KursleiterverwaltungInProzent { get; set; }
 
+        public bool nutzeKeineHonorarAbrechnung { get; set; }
+
         public bool nutzeReduziertenHonorarbetragAusKursPool { get; set; }
 
         public tblTeilnehmer RefTotblTeilnehmerDeKr { get; set; }
 
         public string repGuid { get; set; }
+
+        public string Steuernummer { get; set; }
 
         public decimal TeamleaderHonorarJeStunde { get; set; }
 

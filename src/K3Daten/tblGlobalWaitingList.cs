@@ -42,5 +42,7 @@ namespace K3Daten
         public string paymentMethodPreDefiend { get; set; }
 
         public string repGuid { get; set; }
+
+        public DateTime TerminFindenZum { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -21,6 +22,10 @@ namespace K3Daten
         public int addParticipantsForStatistics { get; set; }
 
         public bool Aktiv { get; set; }
+
+        public string Alternativelink { get; set; }
+
+        public string alternativePriceInformation { get; set; }
 
         public bool AnmeldungErfoderlich { get; set; }
 
@@ -50,13 +55,27 @@ namespace K3Daten
 
         public bool createDetailedData { get; set; }
 
+        public string creditPoints { get; set; }
+
         public int DauerDerEinheit { get; set; }
+
+        public string DifferentCourseUnits { get; set; }
 
         public decimal EinmalBetragNetto { get; set; }
 
+        public string EinmalBetragText { get; set; }
+
+        public bool erlaubePsychologischePreise { get; set; }
+
+        public string ErloeskontoEinmalbetrag { get; set; }
+
         public string ErloeskontoGrundumsatz { get; set; }
 
+        public string EWVAlternateProductID { get; set; }
+
         public string ExcelDocID { get; set; }
+
+        public string ExternalLinkForBooking { get; set; }
 
         public string ExtraKostenTabelle { get; set; }
 
@@ -66,7 +85,21 @@ namespace K3Daten
 
         public int getMaxTeilnehmer { get; set; }
 
+        public bool hasExtendetTemplateBase { get; set; }
+
+        public bool HasInnerSeparator { get; set; }
+
+        public bool hasMultiTicketCapabilities { get; set; }
+
+        public bool hasParentChildInternetRegistration { get; set; }
+
+        public bool hasTeammodus { get; set; }
+
+        public string HiddenField1 { get; set; }
+
         public string IcasClassSchoolSelectionDetails { get; set; }
+
+        public string InnerSeperator { get; set; }
 
         public bool isGroupable { get; set; }
 
@@ -76,15 +109,29 @@ namespace K3Daten
 
         public bool IsSpecialOneDayEvent { get; set; }
 
+        public bool IsSpeziellerKurstyp { get; set; }
+
+        public bool isSpontanNutzbar { get; set; }
+
         public bool isUsedForFinalAccount { get; set; }
 
         public bool isVerlaengerbar { get; set; }
+
+        public bool IsWebinar { get; set; }
+
+        public string Keywords { get; set; }
+
+        public string KostenstelleEinmalbetrag { get; set; }
 
         public string KostenstelleGrundumsatz { get; set; }
 
         public string KursBezeichung { get; set; }
 
         public string Kursgruppe { get; set; }
+
+        public Image KursIcon { get; set; }
+
+        public Image KursIconForHeader { get; set; }
 
         public string KursShort { get; set; }
 
@@ -94,11 +141,19 @@ namespace K3Daten
 
         public int LowerAgeRestriction { get; set; }
 
+        public string MasterWebinarLink { get; set; }
+
         public int MaxCourseLeaderPerLesson { get; set; }
+
+        public string MetaDescription { get; set; }
+
+        public bool MonitorTeilnahmeAnzahl { get; set; }
 
         public int MultiTicketPostTicketTime { get; set; }
 
         public int MultiTicketPreEntryTime { get; set; }
+
+        public string MultiTicketProductID { get; set; }
 
         public bool nutzePauschalierteMWST { get; set; }
 
@@ -106,13 +161,19 @@ namespace K3Daten
 
         public int OnCourseFilled { get; set; }
 
+        public bool OverwriteLoanFromPersonalData { get; set; }
+
         public bool PartialBooking { get; set; }
+
+        public string ParticipantQualificationOverrideText { get; set; }
 
         public decimal pauseTimeOneDay { get; set; }
 
         public decimal PercentualTotalAmountValue { get; set; }
 
         public bool PreisBasiertAufEinzelstunden { get; set; }
+
+        public string PreviewVideoLink { get; set; }
 
         public bool Rabatt { get; set; }
 
@@ -122,13 +183,23 @@ namespace K3Daten
 
         public string repGuid { get; set; }
 
+        public string ReportTextBaustein { get; set; }
+
+        public bool roulierendeUnterrichtseinheiten { get; set; }
+
         public string semigatorDescription { get; set; }
 
+        public string shadowDescription { get; set; }
+
         public tblKursPool ShadowParent { get; set; }
+
+        public string ShortURLName { get; set; }
 
         public int sortierung { get; set; }
 
         public string SpaltenUeberschriftenTestate { get; set; }
+
+        public bool tblKursPoolSelected { get; set; }
 
         public decimal TeamleaderHonorarJeStunde { get; set; }
 
@@ -144,6 +215,14 @@ namespace K3Daten
 
         public bool TeilnehmerUnlimited { get; set; }
 
+        public string TextBaustein1 { get; set; }
+
+        public string TextBaustein2 { get; set; }
+
+        public string TextBaustein3 { get; set; }
+
+        public string TextBaustein4 { get; set; }
+
         public int TimingBookingPossibleInDaysBeforeCourseStart { get; set; }
 
         public int TimingBookingPossibleInMinutesBeforeCoursestart { get; set; }
@@ -154,9 +233,23 @@ namespace K3Daten
 
         public decimal UmsatzsteuerWertSonderbeitrag { get; set; }
 
+        public string underTitel { get; set; }
+
         public int UpperAgeRestriction { get; set; }
 
+        public bool useAlternativePriceInformation { get; set; }
+
+        public bool UseAsUnScheduled { get; set; }
+
         public bool UseDetailCreditPointsList { get; set; }
+
+        public bool useEducationsHelpVoucher { get; set; }
+
+        public bool UseExternalLinkForBooking { get; set; }
+
+        public bool UseParticpantQualificationOverride { get; set; }
+
+        public bool UseTimings { get; set; }
 
         public bool UseUnitLengthPerLesson { get; set; }
 
@@ -164,6 +257,12 @@ namespace K3Daten
 
         public DateTime validToDate { get; set; }
 
+        public string videoHeadline { get; set; }
+
+        public string videoLink { get; set; }
+
         public string WebResourcesAdvices { get; set; }
+
+        public string Zulassungsvoraussetzung { get; set; }
     }
 }

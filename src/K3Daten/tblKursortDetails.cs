@@ -1,3 +1,4 @@
+using System.Drawing;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -17,17 +18,29 @@ namespace K3Daten
         [Key(true)]
         public int IDtblStandortDetails { get; set; }
 
+        public bool additionalWebInformation { get; set; }
+
+        public string additionalWebText { get; set; }
+
         public decimal admissionFeePerUsage { get; set; }
 
         public bool Aktiv { get; set; }
 
+        public string CostCentre { get; set; }
+
         public string DisplayName { get; set; }
+
+        public string KurzNotiz { get; set; }
+
+        public string Merkmal3 { get; set; }
 
         public decimal Mietpreis { get; set; }
 
         public string Nutzungszeiten { get; set; }
 
         public string Raum { get; set; }
+
+        public Image RaumIcon { get; set; }
 
         public tblKursstandorte refTotblKurstandorte { get; set; }
 
@@ -40,5 +53,7 @@ namespace K3Daten
         public int TeilnehmerLimit { get; set; }
 
         public string URLRaum { get; set; }
+
+        public bool UseAsExtraMarkedLocation { get; set; }
     }
 }

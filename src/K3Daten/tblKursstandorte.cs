@@ -1,3 +1,4 @@
+using System.Drawing;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -19,9 +20,19 @@ namespace K3Daten
 
         public bool Aktiv { get; set; }
 
+        public Image allgemeinesBild { get; set; }
+
+        public string eMailStandort { get; set; }
+
         public string FaxZentrale { get; set; }
 
+        public bool hasFoodService { get; set; }
+
         public bool ImWebAktiv { get; set; }
+
+        public string Infos { get; set; }
+
+        public bool isAccomodation { get; set; }
 
         public string Landeskennzeichen { get; set; }
 
@@ -29,9 +40,19 @@ namespace K3Daten
 
         public double longitude { get; set; }
 
+        public string NotizMemo { get; set; }
+
+        public string NotizMemoEN { get; set; }
+
+        public string NotizMemoFR { get; set; }
+
+        public string NotizMemoIT { get; set; }
+
         public string PLZ { get; set; }
 
         public string repGuid { get; set; }
+
+        public string RTFBeschreibung { get; set; }
 
         public string Standort { get; set; }
 
@@ -45,8 +66,30 @@ namespace K3Daten
 
         public string Strasse { get; set; }
 
+        public string TelefonZentrale { get; set; }
+
+        public string Textbaustein2 { get; set; }
+
+        public string Textbaustein2EN { get; set; }
+
+        public string Textbaustein2FR { get; set; }
+
+        public string Textbaustein2IT { get; set; }
+
         public tblTeilnehmer VeranstalterAdresse { get; set; }
 
+        public string webPage { get; set; }
+
         public string xpStandortDetails { get; set; }
+
+        public string Zusatzbeschreibung { get; set; }
+
+        public string ZusatzbeschreibungEN { get; set; }
+
+        public string ZusatzbeschreibungFR { get; set; }
+
+        public string ZusatzbeschreibungIT { get; set; }
+
+        public string ZusatzInfo { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -18,6 +19,8 @@ namespace K3Daten
         [Key(true)]
         public int AutoIDMitgliedschaft { get; set; }
 
+        public bool aktiv { get; set; }
+
         public bool AsDefinedByCourse { get; set; }
 
         public string AutomaticCreationTarifesAfterBookingThis { get; set; }
@@ -27,6 +30,12 @@ namespace K3Daten
         public decimal BasePrice { get; set; }
 
         public decimal BasePriceReduziert { get; set; }
+
+        public string Bemerkung { get; set; }
+
+        public string Buchhaltungssondernummer { get; set; }
+
+        public bool canPause { get; set; }
 
         public string ChannelSet { get; set; }
 
@@ -38,11 +47,27 @@ namespace K3Daten
 
         public string Description { get; set; }
 
+        public string Details { get; set; }
+
         public decimal EinmalBetragNetto { get; set; }
 
         public string EinmalBetragText { get; set; }
 
+        public string ErloeskontoEinmalbetrag { get; set; }
+
+        public string ErloeskontoGrundumsatz { get; set; }
+
+        public bool ExkludiereVonBuchhaltungsschnittstelle { get; set; }
+
+        public string ExternalPageForProductLinking { get; set; }
+
+        public string ExternalProductID { get; set; }
+
         public bool HasPredifinedProducts { get; set; }
+
+        public string InternalShortCode { get; set; }
+
+        public bool isBoundToSpecificGutscheinProduct { get; set; }
 
         public bool IsInvoiceCapable { get; set; }
 
@@ -58,9 +83,23 @@ namespace K3Daten
 
         public bool isUsedAsGutscheinTarif { get; set; }
 
+        public bool isVisibleOnWebSelection { get; set; }
+
         public bool IsVorrausschauendeAbrechnung { get; set; }
 
+        public string Keywords { get; set; }
+
+        public string KostenstelleEinmalbetrag { get; set; }
+
+        public string KostenstelleGrundumsatz { get; set; }
+
+        public bool LimitProductsOnShoppingBasket { get; set; }
+
         public decimal MaxAmountForThirdPartyAmountOnRabattcard { get; set; }
+
+        public string MetaDescription { get; set; }
+
+        public bool MonitorTeilnahmeAnzahl { get; set; }
 
         public bool nutze3rdParty { get; set; }
 
@@ -92,9 +131,23 @@ namespace K3Daten
 
         public string repGuid { get; set; }
 
+        public string ShortURLName { get; set; }
+
         public bool StrikteEinmalNutzung { get; set; }
 
         public string TarifGruppe { get; set; }
+
+        public Image TarifIcon { get; set; }
+
+        public Image TarifIconForHeader { get; set; }
+
+        public string TextBaustein1 { get; set; }
+
+        public string TextBaustein2 { get; set; }
+
+        public string TextBaustein3 { get; set; }
+
+        public string TextBaustein4 { get; set; }
 
         public decimal UmsatzsteuerWert { get; set; }
 
@@ -104,11 +157,19 @@ namespace K3Daten
 
         public decimal UmsatzsteuerWertSonderbeitrag { get; set; }
 
+        public bool useCustomValueOnGutschriftstarif { get; set; }
+
+        public bool UseExternalPageForProductLinking { get; set; }
+
         public bool useGeneralCourseUnitCredits { get; set; }
+
+        public bool usePercentageForThirdPartyAmountOnRabattCard { get; set; }
 
         public bool usePreisDetails { get; set; }
 
         public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        public string VoucherCode { get; set; }
 
         public DateTime VoucherValidFrom { get; set; }
 

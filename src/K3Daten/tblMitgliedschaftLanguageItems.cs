@@ -14,8 +14,22 @@ namespace K3Daten
         {
         }
 
+        public string Bemerkung { get; set; }
+
         public string Description { get; set; }
 
+        public string Keywords { get; set; }
+
+        public string MetaDescription { get; set; }
+
         public string TarifGruppe { get; set; }
+
+        public string Textbaustein1 { get; set; }
+
+        public string Textbaustein2 { get; set; }
+
+        public string Textbaustein3 { get; set; }
+
+        public string Textbaustein4 { get; set; }
     }
 }

@@ -17,6 +17,8 @@ namespace K3Daten
 
         public DateTime Abrechnungstag { get; set; }
 
+        public string AnzeigeString { get; set; }
+
         public bool Bareinnahme { get; set; }
 
         public tblTeilnehmer Besteller { get; set; }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -43,6 +44,8 @@ namespace K3Daten
         public string DisplayName { get; set; }
 
         public string DisplayNameFullTitels { get; set; }
+
+        public string DisplayNameFullTitelsReverse { get; set; }
 
         public string DisplayNameReverse { get; set; }
 
@@ -103,6 +106,8 @@ namespace K3Daten
         public string ParentNameIfSet { get; set; }
 
         public bool Participant { get; set; }
+
+        public Image Passbild { get; set; }
 
         public bool Payer { get; set; }
 
