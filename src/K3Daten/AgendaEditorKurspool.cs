@@ -21,7 +21,15 @@ namespace K3Daten
 
         public bool IsPauseTime { get; set; }
 
+        public string languagesInformation { get; set; }
+
+        public int LessonNumber { get; set; }
+
+        public string Overview { get; set; }
+
         public tblKursPool PoolReference { get; set; }
+
+        public string Prerequisits { get; set; }
 
         public DateTime StartTimeAgenda { get; set; }
     }

@@ -16,6 +16,15 @@ namespace K3Daten
 
         public string Description { get; set; }
 
+        public string DescriptionEN { get; set; }
+
         public string Headline { get; set; }
+
+        public string HeadlineEN { get; set; }
+
+        public enum baseTemplateType
+        {
+            internalTask
+        }
     }
 }

@@ -14,6 +14,8 @@ namespace K3Daten
         {
         }
 
+        public int InvoiceNumber { get; set; }
+
         public string Note { get; set; }
 
         public string NoteEN { get; set; }

@@ -23,11 +23,17 @@ namespace K3Daten
 
         public int centralStorageID { get; set; }
 
+        public string Creator { get; set; }
+
+        public byte[] doc { get; set; }
+
         public DateTime docDate { get; set; }
 
         public string docExt { get; set; }
 
         public string DocName { get; set; }
+
+        public centralGeneratedDocuments.documentType DocumentType { get; set; }
 
         public int isAttachedToDocId { get; set; }
 
@@ -48,5 +54,36 @@ namespace K3Daten
         public string topic { get; set; }
 
         public bool useScriptAsEMailAttachement { get; set; }
+
+        public enum documentType
+        {
+            none,
+            other,
+            worddokument,
+            tblTeilnehmer,
+            AllgemeineDokumente,
+            Analyse,
+            Angebot,
+            Booking,
+            ConfirmationOfEnrollment,
+            ConfirmationOfEnrollmentEMail,
+            CancellationOfEnrollment,
+            WaitingListConfirmation,
+            bestaetigungAnmeldung,
+            gdGenerateAnmeldebestaetigungT10MailAttachment,
+            Email,
+            hilfsDokumenteMail,
+            RECHNUNG,
+            Rechnung,
+            GUTSCHRIFT,
+            GUTSCHRIFT_ANDERE,
+            virtGutschriftBrutto,
+            MAHNUNG,
+            PERSONALABRECHNUNG,
+            E_RECHNUNGSVERSAND,
+            DRUCKSACHEN_ANDERE,
+            TrainingDocument,
+            GeneratedFromModel
+        }
     }
 }

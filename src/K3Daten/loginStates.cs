@@ -15,6 +15,8 @@ namespace K3Daten
         {
         }
 
+        public string LoginName { get; set; }
+
         public DateTime LoginTime { get; set; }
 
         public DateTime LogOffTime { get; set; }

@@ -18,6 +18,8 @@ namespace K3Daten
 
         public int dblgeoLatitude { get; set; }
 
+        public string geoLatitude { get; set; }
+
         public string geoLongitude { get; set; }
 
         public string Hausnummer { get; set; }

@@ -14,8 +14,17 @@ namespace K3Daten
         {
         }
 
+        public string ConnectionForAssociation { get; set; }
+
         public tblTeilnehmer RefTotblAssociatedTeilnehmer { get; set; }
 
+        public string repGuid { get; set; }
+
         public string RepGuidFromtblKursPool { get; set; }
+
+        public enum connectionSource
+        {
+            CourseManagementImport
+        }
     }
 }

@@ -14,6 +14,26 @@ namespace K3Daten
         {
         }
 
+        public string FormatierterText { get; set; }
+
+        public string FormatierterTextDE { get; set; }
+
+        public string FormatierterTextEN { get; set; }
+
+        public string FormatierterTextFR { get; set; }
+
+        public string FormatierterTextIT { get; set; }
+
+        public string Keywords { get; set; }
+
+        public string languagesInformation { get; set; }
+
+        public string MetaDescription { get; set; }
+
+        public string specialFilterParameter { get; set; }
+
         public string Text { get; set; }
+
+        public string Ueberschrift { get; set; }
     }
 }

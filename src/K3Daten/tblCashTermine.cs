@@ -26,6 +26,8 @@ namespace K3Daten
 
         public bool Auszahlung { get; set; }
 
+        public string Bank { get; set; }
+
         public bool Barzahlung { get; set; }
 
         public tblTeilnehmer Besteller { get; set; }
@@ -48,13 +50,23 @@ namespace K3Daten
 
         public decimal CashBetrag { get; set; }
 
+        public string CreatorCashTermin { get; set; }
+
         public DateTime dateCreateCashTermine { get; set; }
+
+        public DateTime docErstelltAm { get; set; }
 
         public int docID { get; set; }
 
         public DateTime dokErstelltAm { get; set; }
 
         public bool entwertet { get; set; }
+
+        public string ESRCodierZeileKurz { get; set; }
+
+        public string ESRCodierZeileLang { get; set; }
+
+        public string ESRKontoInformation { get; set; }
 
         public string ExtraKostenTabelle { get; set; }
 
@@ -96,6 +108,10 @@ namespace K3Daten
 
         public decimal OriginalNetto { get; set; }
 
+        public string Ort { get; set; }
+
+        public string paymentAmountStatus { get; set; }
+
         public bool paymentManuallyDocumented { get; set; }
 
         public string PaymentMethodChoosenByUser { get; set; }
@@ -118,11 +134,19 @@ namespace K3Daten
 
         public bool RuecklastschriftVerbuchen { get; set; }
 
+        public tblCashTermine.sepaStateAbbuchung SEPAStateAbbuchungAbfolge { get; set; }
+
         public string SEPAUsedEndToEndReference { get; set; }
+
+        public decimal SockeBetragBrutto { get; set; }
 
         public decimal SockelBetragNetto { get; set; }
 
         public string SockelBetragText { get; set; }
+
+        public int StornoReferenceToTblTarifeTeilnehmerID { get; set; }
+
+        public string UmsatzsteuerDetailBetraege { get; set; }
 
         public decimal UmsatzSteuerHauptbetrag { get; set; }
 
@@ -133,6 +157,8 @@ namespace K3Daten
         public string UrsprungsIDMahnung { get; set; }
 
         public int UrsprungsrechungsID { get; set; }
+
+        public tblCashTermine.sepaCore usedSEPACore { get; set; }
 
         public tblTeilnehmer VeranstalterAdresse { get; set; }
 
@@ -147,5 +173,19 @@ namespace K3Daten
         public int zahlungsNummerTeilzahlung { get; set; }
 
         public string ZugFerdInformations { get; set; }
+
+        public enum sepaCore
+        {
+            Core,
+            B2B
+        }
+
+        public enum sepaStateAbbuchung
+        {
+            First,
+            Recurring,
+            Final,
+            OneTime
+        }
     }
 }

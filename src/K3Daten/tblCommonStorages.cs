@@ -15,9 +15,15 @@ namespace K3Daten
         {
         }
 
+        public string ClassStorage { get; set; }
+
+        public string createdBy { get; set; }
+
         public DateTime DateCreated { get; set; }
 
         public string Description { get; set; }
+
+        public string JsonClassString { get; set; }
 
         public string repGuid { get; set; }
     }

@@ -14,6 +14,20 @@ namespace K3Daten
         {
         }
 
+        public string additionalInformation { get; set; }
+
+        public string Beschreibung { get; set; }
+
+        public string BeschreibungsTextFormatiert { get; set; }
+
+        public string Keywords { get; set; }
+
+        public string languagesInformation { get; set; }
+
+        public string MetaDescription { get; set; }
+
         public string repGuid { get; set; }
+
+        public string videoHeadline { get; set; }
     }
 }

@@ -24,6 +24,8 @@ namespace K3Daten
 
         public decimal HonorarKalkulation { get; set; }
 
+        public string IDFibu { get; set; }
+
         public int KindoFRelation { get; set; }
 
         public decimal KrankenkasseMaxZuzahlungshöhe { get; set; }
@@ -57,5 +59,13 @@ namespace K3Daten
         public decimal VATCourseleader { get; set; }
 
         public bool Vorsteuerabzug { get; set; }
+
+        public enum typeOfAccountingRelation
+        {
+            debitor,
+            kreditor,
+            Debitor,
+            Customer
+        }
     }
 }

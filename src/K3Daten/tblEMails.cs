@@ -13,5 +13,9 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public int internID { get; set; }
+
+        public string mailMessage { get; set; }
     }
 }

@@ -15,9 +15,13 @@ namespace K3Daten
         {
         }
 
+        public string AufgenommenVon { get; set; }
+
         public bool Erledigt { get; set; }
 
         public DateTime ErledigtAm { get; set; }
+
+        public string ErledigtVon { get; set; }
 
         public Guid GuidIDKurs { get; set; }
 
@@ -37,6 +41,8 @@ namespace K3Daten
 
         public string Notiz { get; set; }
 
+        public tblGlobalWaitingList.warteListenGrund notizQuelle { get; set; }
+
         public DateTime notizZeit { get; set; }
 
         public string paymentMethodPreDefiend { get; set; }
@@ -44,5 +50,10 @@ namespace K3Daten
         public string repGuid { get; set; }
 
         public DateTime TerminFindenZum { get; set; }
+
+        public enum warteListenGrund
+        {
+            keine
+        }
     }
 }

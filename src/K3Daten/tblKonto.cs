@@ -15,6 +15,8 @@ namespace K3Daten
         {
         }
 
+        public string Bank { get; set; }
+
         public string BICCode { get; set; }
 
         public string Blz { get; set; }
@@ -26,6 +28,8 @@ namespace K3Daten
         public string Konto { get; set; }
 
         public string KontoInhaber { get; set; }
+
+        public string Ort { get; set; }
 
         public tblTeilnehmer RefTotblTeilnehmerKTO { get; set; }
 

@@ -17,5 +17,7 @@ namespace K3Daten
         public int TeilnehmerAnzahl { get; set; }
 
         public int unscheduledCourseIDFromKursPool { get; set; }
+
+        public string unscheduledCourseRepGuidFromKursPool { get; set; }
     }
 }

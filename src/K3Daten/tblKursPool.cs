@@ -19,6 +19,12 @@ namespace K3Daten
         [Key(true)]
         public int IDKursPool { get; set; }
 
+        public string AbweichendeHonorareJeLocation { get; set; }
+
+        public string AbweichendeMaxTeilnehmer { get; set; }
+
+        public string additionalPriceInformation { get; set; }
+
         public int addParticipantsForStatistics { get; set; }
 
         public bool Aktiv { get; set; }
@@ -35,6 +41,10 @@ namespace K3Daten
 
         public string AutomaticProductBookings { get; set; }
 
+        public tblKursPool.bamfIntegrationskursabschnitt bamfIntegrationKursabschnitt { get; set; }
+
+        public tblKursPool.bamfIntegrationskurseKursart bamfIntegrationKursart { get; set; }
+
         public decimal BasispreisBrutto { get; set; }
 
         public decimal BasispreisEinheit { get; set; }
@@ -43,7 +53,15 @@ namespace K3Daten
 
         public string BemerkungCertificate { get; set; }
 
+        public string BemerkungLang { get; set; }
+
         public int BenoetigteZertifikatsTage { get; set; }
+
+        public tblKursPool.bookingFrmType bookingFormType { get; set; }
+
+        public string ChannelSet { get; set; }
+
+        public tblKursPool.webSchnittstelleBuchungsmechanismus courseBookingOptionsGeneral { get; set; }
 
         public string CourseCategory { get; set; }
 
@@ -54,6 +72,8 @@ namespace K3Daten
         public string CourseProductsAdvices { get; set; }
 
         public bool createDetailedData { get; set; }
+
+        public string CreditPointInformationPerLesson { get; set; }
 
         public string creditPoints { get; set; }
 
@@ -127,6 +147,8 @@ namespace K3Daten
 
         public string KursBezeichung { get; set; }
 
+        public int KursFarbe { get; set; }
+
         public string Kursgruppe { get; set; }
 
         public Image KursIcon { get; set; }
@@ -149,6 +171,14 @@ namespace K3Daten
 
         public bool MonitorTeilnahmeAnzahl { get; set; }
 
+        public string multiSelectableItemsPrimary { get; set; }
+
+        public string multiSelectableItemsQuaternary { get; set; }
+
+        public string multiSelectableItemsSecondary { get; set; }
+
+        public string multiSelectableItemsTertiary { get; set; }
+
         public int MultiTicketPostTicketTime { get; set; }
 
         public int MultiTicketPreEntryTime { get; set; }
@@ -169,7 +199,11 @@ namespace K3Daten
 
         public decimal pauseTimeOneDay { get; set; }
 
+        public string paymentMethods { get; set; }
+
         public decimal PercentualTotalAmountValue { get; set; }
+
+        public tblKursPool.gkvPraeventionsListe PraeventionNachGKV { get; set; }
 
         public bool PreisBasiertAufEinzelstunden { get; set; }
 
@@ -187,6 +221,8 @@ namespace K3Daten
 
         public bool roulierendeUnterrichtseinheiten { get; set; }
 
+        public tblKursPool SameProductGroup { get; set; }
+
         public string semigatorDescription { get; set; }
 
         public string shadowDescription { get; set; }
@@ -198,6 +234,10 @@ namespace K3Daten
         public int sortierung { get; set; }
 
         public string SpaltenUeberschriftenTestate { get; set; }
+
+        public string StundenEinzelbeschreibungen { get; set; }
+
+        public string StundenZuordnungFachgebiete { get; set; }
 
         public bool tblKursPoolSelected { get; set; }
 
@@ -229,11 +269,15 @@ namespace K3Daten
 
         public int TimingPublishBeforeCourseStartInDays { get; set; }
 
+        public string ToDoListInformation { get; set; }
+
         public decimal UmsatzsteuerWert { get; set; }
 
         public decimal UmsatzsteuerWertSonderbeitrag { get; set; }
 
         public string underTitel { get; set; }
+
+        public string UnitLengthPerLessonField { get; set; }
 
         public int UpperAgeRestriction { get; set; }
 
@@ -257,12 +301,66 @@ namespace K3Daten
 
         public DateTime validToDate { get; set; }
 
+        public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        public int VeranstalterAdresseID { get; set; }
+
+        public string videoDescription { get; set; }
+
         public string videoHeadline { get; set; }
 
         public string videoLink { get; set; }
 
+        public tblKursPool.webSchnittstelleMultiBookingOption webMultiBookingMechanism { get; set; }
+
         public string WebResourcesAdvices { get; set; }
 
+        public string Zielgruppen { get; set; }
+
         public string Zulassungsvoraussetzung { get; set; }
+
+        public enum gkvPraeventionsListe
+        {
+            NichtDefiniert,
+            ohne,
+            Preaventionsprinzip
+        }
+
+        public enum bookingFrmType
+        {
+            bfFormDefault
+        }
+
+        public enum webSchnittstelleBuchungsmechanismus
+        {
+            AllowBookingOfPersonStandard,
+            AllowBookingOfPersonWaitingList
+        }
+
+        public enum webSchnittstelleMultiBookingOption
+        {
+            Standard
+        }
+
+        public enum bamfIntegrationskurseKursart
+        {
+            keine,
+            Allgemein,
+            Alphabetisierung,
+            Jugend,
+            Eltern,
+            Frauen,
+            Foerderkurs,
+            Intensivkurs,
+            Zweitschriftlerner
+        }
+
+        public enum bamfIntegrationskursabschnitt
+        {
+            keiner,
+            Basissprachkurs,
+            Aufbausprachkurs,
+            Orientierungskurs
+        }
     }
 }

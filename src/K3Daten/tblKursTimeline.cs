@@ -20,6 +20,10 @@ namespace K3Daten
 
         public bool allDay { get; set; }
 
+        public bool Anwesend { get; set; }
+
+        public string AppointmentLocation { get; set; }
+
         public int AppType { get; set; }
 
         public int countParticipants { get; set; }
@@ -30,6 +34,10 @@ namespace K3Daten
 
         public bool DateIsFullInclNachholer { get; set; }
 
+        public DateTime DateKursstreichung { get; set; }
+
+        public string DetaillierteInfos { get; set; }
+
         public string DisplayedKursName { get; set; }
 
         public double Duration { get; set; }
@@ -38,9 +46,17 @@ namespace K3Daten
 
         public string GebietsZuordnung { get; set; }
 
+        public tblKursstandorte GuidIDFromLocation { get; set; }
+
         public tblKursTimelineMainEntry GuidKursID { get; set; }
 
         public bool isFull { get; set; }
+
+        public bool isSpontanBuchung { get; set; }
+
+        public int KursFarbe { get; set; }
+
+        public bool KursGestrichen { get; set; }
 
         public tblKursPool KursIDReftblKursPool { get; set; }
 
@@ -60,7 +76,13 @@ namespace K3Daten
 
         public string OnlineLinkPerLesson { get; set; }
 
+        public string PriceInformation { get; set; }
+
+        public string RecurrenceStore { get; set; }
+
         public string ReminderStore { get; set; }
+
+        public string repGuid { get; set; }
 
         public string ResourceIDs { get; set; }
 
@@ -73,6 +95,8 @@ namespace K3Daten
         public int Status { get; set; }
 
         public int StatusInternalAppointments { get; set; }
+
+        public string StreichungsGrund { get; set; }
 
         public bool useEinmalkostenBeiBuchung { get; set; }
 

@@ -23,6 +23,10 @@ namespace K3Daten
 
         public int AutoIDKursDates { get; set; }
 
+        public decimal BruttoPreis { get; set; }
+
+        public string CourseGrouping { get; set; }
+
         public string DisplayedKursName { get; set; }
 
         public string DisplayedKursNameLong { get; set; }
@@ -65,11 +69,15 @@ namespace K3Daten
 
         public int Label { get; set; }
 
+        public string languagesInformation { get; set; }
+
         public int MaxParticipantPersistent { get; set; }
 
         public int maxParticipantsInCourse { get; set; }
 
         public int maxParticipantsInCourseFromTodayOn { get; set; }
+
+        public int MaxPlaetze { get; set; }
 
         public int maxWaitingListCandidatesInCourse { get; set; }
 
@@ -81,11 +89,15 @@ namespace K3Daten
 
         public bool OverrideModeParticipants { get; set; }
 
+        public string RecurrenceStore { get; set; }
+
         public string repGuid { get; set; }
 
         public string repGuidIDFromOffer { get; set; }
 
         public string SchedulerMemo { get; set; }
+
+        public string spezielleWebBemerkung { get; set; }
 
         public DateTime StartTime { get; set; }
 
@@ -98,5 +110,13 @@ namespace K3Daten
         public bool useExtrakostenTabelleBeiBuchung { get; set; }
 
         public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        public int VeranstalterAdresseID { get; set; }
+
+        public enum state
+        {
+            ACTIVE,
+            DELETED
+        }
     }
 }

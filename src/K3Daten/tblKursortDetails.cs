@@ -30,6 +30,11 @@ namespace K3Daten
 
         public string DisplayName { get; set; }
 
+        [NonPersistent]
+        public string DisplayNameMitOrtsname { get; set; }
+
+        public int KursOrtID { get; set; }
+
         public string KurzNotiz { get; set; }
 
         public string Merkmal3 { get; set; }
@@ -39,6 +44,8 @@ namespace K3Daten
         public string Nutzungszeiten { get; set; }
 
         public string Raum { get; set; }
+
+        public int RaumFarbe { get; set; }
 
         public Image RaumIcon { get; set; }
 

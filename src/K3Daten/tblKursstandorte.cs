@@ -26,6 +26,8 @@ namespace K3Daten
 
         public string FaxZentrale { get; set; }
 
+        public string GebietsInformation { get; set; }
+
         public bool hasFoodService { get; set; }
 
         public bool ImWebAktiv { get; set; }
@@ -37,6 +39,8 @@ namespace K3Daten
         public string Landeskennzeichen { get; set; }
 
         public double latitude { get; set; }
+
+        public tblKursstandorte.kindOfLocation LocationsType { get; set; }
 
         public double longitude { get; set; }
 
@@ -78,6 +82,8 @@ namespace K3Daten
 
         public tblTeilnehmer VeranstalterAdresse { get; set; }
 
+        public int VeranstalterTNID { get; set; }
+
         public string webPage { get; set; }
 
         public string xpStandortDetails { get; set; }
@@ -91,5 +97,10 @@ namespace K3Daten
         public string ZusatzbeschreibungIT { get; set; }
 
         public string ZusatzInfo { get; set; }
+
+        public enum kindOfLocation
+        {
+            undefiniert
+        }
     }
 }

@@ -19,5 +19,7 @@ namespace K3Daten
         public string ExtraKostenTabelle { get; set; }
 
         public string Kursname { get; set; }
+
+        public string spezielleWebBemerkung { get; set; }
     }
 }

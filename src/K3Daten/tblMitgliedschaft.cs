@@ -19,6 +19,8 @@ namespace K3Daten
         [Key(true)]
         public int AutoIDMitgliedschaft { get; set; }
 
+        public string additionalPriceInformation { get; set; }
+
         public bool aktiv { get; set; }
 
         public bool AsDefinedByCourse { get; set; }
@@ -33,6 +35,10 @@ namespace K3Daten
 
         public string Bemerkung { get; set; }
 
+        public int BenoetigteZertifikatsTage { get; set; }
+
+        public decimal Betrag3rdPartyNetto { get; set; }
+
         public string Buchhaltungssondernummer { get; set; }
 
         public bool canPause { get; set; }
@@ -40,6 +46,12 @@ namespace K3Daten
         public string ChannelSet { get; set; }
 
         public int CountSingleEvents { get; set; }
+
+        public string courseUnitCreditMeasurement { get; set; }
+
+        public decimal courseUnitCredits { get; set; }
+
+        public tblMitgliedschaft.prolongueOnDateInMonth DateInMonthToSetForProlongue { get; set; }
 
         public double daysUntilExpires { get; set; }
 
@@ -95,11 +107,23 @@ namespace K3Daten
 
         public bool LimitProductsOnShoppingBasket { get; set; }
 
+        public int LimitProductsToThisAmountOfProducts { get; set; }
+
         public decimal MaxAmountForThirdPartyAmountOnRabattcard { get; set; }
 
         public string MetaDescription { get; set; }
 
+        public int MindestLaufzeitInTagen { get; set; }
+
         public bool MonitorTeilnahmeAnzahl { get; set; }
+
+        public string multiSelectableItemsPrimary { get; set; }
+
+        public string multiSelectableItemsQuaternary { get; set; }
+
+        public string multiSelectableItemsSecondary { get; set; }
+
+        public string multiSelectableItemsTertiary { get; set; }
 
         public bool nutze3rdParty { get; set; }
 
@@ -113,7 +137,15 @@ namespace K3Daten
 
         public bool PaymentForSingleEvents { get; set; }
 
+        public string paymentMethods { get; set; }
+
+        public decimal PercentageForThirdPartyAmountOnRabattcard { get; set; }
+
+        public string PredefinedCourses { get; set; }
+
         public string PredefinedProductListFromrepGuid { get; set; }
+
+        public string preisDetails { get; set; }
 
         public bool Rabattierbar { get; set; }
 
@@ -131,9 +163,17 @@ namespace K3Daten
 
         public string repGuid { get; set; }
 
+        public string ReportTextBaustein { get; set; }
+
         public string ShortURLName { get; set; }
 
+        public decimal StornoAmountInPercent { get; set; }
+
         public bool StrikteEinmalNutzung { get; set; }
+
+        public string TarifCategory { get; set; }
+
+        public tblMitgliedschaft.tarifArt tarifDefinition { get; set; }
 
         public string TarifGruppe { get; set; }
 
@@ -169,10 +209,66 @@ namespace K3Daten
 
         public tblTeilnehmer VeranstalterAdresse { get; set; }
 
+        public int VeranstalterAdresseID { get; set; }
+
         public string VoucherCode { get; set; }
+
+        public string VoucherValidation { get; set; }
 
         public DateTime VoucherValidFrom { get; set; }
 
         public DateTime VoucherValidTill { get; set; }
+
+        public enum tarifArt
+        {
+            none,
+            normal,
+            Tarif,
+            KursTarif,
+            MemberShipTarif,
+            Mitgliedschaft,
+            DauerMitgliedschaft,
+            MonatlichUnbegrenzt,
+            jahresTarif,
+            RatenTarif,
+            zeitBlock,
+            Seminar,
+            Rabattkarte,
+            Gutschein,
+            Gutschein_genau_definierter_Kursbesuch,
+            Sondereintrittspreis,
+            Storno,
+            Rechnung,
+            Produkt,
+            ProduktVerkauf,
+            Personalabrechnung,
+            KursleiterHonorar,
+            Auszahlungstarif,
+            Auszahlungswert,
+            AbJahrcodeAnAbsolut,
+            RueckwirkendeKursabrechnung,
+            definierterKursausfall,
+            KursDefiniert,
+            Kursdokument,
+            TarifMitBENode,
+            SepaCsvAustausch,
+            Fitwaagensystem_EMS_Training,
+            oeffnungszeiten,
+            tarif_Einrichtung,
+            allgemeineBelegung,
+            erlaubteInDerKategorie,
+            nichtErlaubt,
+            nurBeiKursbuchung,
+            nurFuerDiesenKurs,
+            festenStichtagWählen
+        }
+
+        public enum prolongueOnDateInMonth
+        {
+            None,
+            first_Day_of_month,
+            The_15_th,
+            prolongueDateInMonthInMonth
+        }
     }
 }

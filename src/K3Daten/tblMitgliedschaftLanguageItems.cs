@@ -22,6 +22,18 @@ namespace K3Daten
 
         public string MetaDescription { get; set; }
 
+        public string multiSelectableItemsPrimary { get; set; }
+
+        public string multiSelectableItemsQuaternary { get; set; }
+
+        public string multiSelectableItemsSecondary { get; set; }
+
+        public string multiSelectableItemsTertiary { get; set; }
+
+        public string ReportTextBaustein { get; set; }
+
+        public string TarifCategory { get; set; }
+
         public string TarifGruppe { get; set; }
 
         public string Textbaustein1 { get; set; }

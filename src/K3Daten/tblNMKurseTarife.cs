@@ -14,8 +14,12 @@ namespace K3Daten
         {
         }
 
+        public int idPure { get; set; }
+
         public tblMitgliedschaft RefIDToTarif { get; set; }
 
         public tblKursPool RefToKursPool { get; set; }
+
+        public string repGuid { get; set; }
     }
 }

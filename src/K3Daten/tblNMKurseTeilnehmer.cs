@@ -45,15 +45,27 @@ namespace K3Daten
 
         public bool ClosedCase { get; set; }
 
+        public string CostCentre { get; set; }
+
         public string CustomDataExtensionStorage { get; set; }
+
+        public DateTime DateKursstreichung { get; set; }
 
         public int docID { get; set; }
 
+        public DateTime DokumentationAm { get; set; }
+
+        public string DokumetationDurch { get; set; }
+
         public Guid GuidIDKurs { get; set; }
+
+        public bool HatGruppenbildung { get; set; }
 
         public bool InAbrechnungEingetragen { get; set; }
 
         public bool isProcessedCourseLeaderPayment { get; set; }
+
+        public bool isProcessedTicketInterface { get; set; }
 
         public bool isProcessedWithBroker { get; set; }
 
@@ -71,17 +83,29 @@ namespace K3Daten
 
         public string Note { get; set; }
 
+        public string PriceInformation { get; set; }
+
+        public decimal ProvisionsGebuehr { get; set; }
+
         public tblKursTimeline RefIDtblKursTimeline { get; set; }
 
         public tblTeilnehmer RefIDtblTeilnehmer { get; set; }
 
         public string repGuid { get; set; }
 
+        public string StreichungsGrund { get; set; }
+
         public bool Teamleiter { get; set; }
 
         public bool Teilnehmer { get; set; }
 
+        public string termineTrainerAbrechnung { get; set; }
+
         public bool Unentschlossen { get; set; }
+
+        public string UniqueNoteFromBooking { get; set; }
+
+        public byte[] Unterschrift { get; set; }
 
         public tblTarifeTeilnehmer VerrechnungsID { get; set; }
 

@@ -17,5 +17,7 @@ namespace K3Daten
         public tblKursstandorte RefIDtblStandort { get; set; }
 
         public int RefIDtblTeilnehmer { get; set; }
+
+        public string repGuid { get; set; }
     }
 }

@@ -14,6 +14,8 @@ namespace K3Daten
         {
         }
 
+        public decimal DiscountInCurrency { get; set; }
+
         public bool DiscountIsSetInCurrency { get; set; }
 
         public decimal UnitPrice { get; set; }

@@ -16,6 +16,8 @@ namespace K3Daten
 
         public bool Available { get; set; }
 
+        public int ID { get; set; }
+
         public string InternalShortCode { get; set; }
 
         public string ProductName { get; set; }

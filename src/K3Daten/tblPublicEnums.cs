@@ -15,16 +15,49 @@ namespace K3Daten
         {
         }
 
-        public DateTime datatypes { get; set; }
-
         public string Description { get; set; }
 
         public bool isMutliSelectable { get; set; }
 
+        public string listItems { get; set; }
+
         public string repGuid { get; set; }
 
-        public int UsageContext { get; set; }
+        public tblPublicEnums.formAndControlUsage UsageContext { get; set; }
+
+        public tblPublicEnums.datatypes valueType { get; set; }
 
         public bool visible { get; set; }
+
+        public enum datatypes
+        {
+            Text,
+            text,
+            Bemerkung,
+            KonfigurierbaresFeldSimpleText,
+            multi_text,
+            Boolean,
+            true_false,
+            Date,
+            date,
+            DateTime,
+            Decimal,
+            some_number,
+            List,
+            list,
+            RatingControl,
+            rating
+        }
+
+        public enum formAndControlUsage
+        {
+            generalFields,
+            BookingForUser,
+            BookingParticipantslistOrContactDetails,
+            Tarifeteilnehmer,
+            TeilnehmerlisteHistorie,
+            CYCLIC,
+            DIFFERENTIAL
+        }
     }
 }

@@ -25,6 +25,8 @@ namespace K3Daten
 
         public string Buchungstextbasal { get; set; }
 
+        public string CreatorRE { get; set; }
+
         public DateTime dateCreateRE { get; set; }
 
         public decimal Einheiten { get; set; }
@@ -48,6 +50,8 @@ namespace K3Daten
         public bool Rechnung { get; set; }
 
         public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
+
+        public string repGuid { get; set; }
 
         public decimal SockelBetragNetto { get; set; }
 

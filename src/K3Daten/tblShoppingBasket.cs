@@ -31,14 +31,29 @@ namespace K3Daten
 
         public bool IsRegisterData { get; set; }
 
+        public tblShoppingBasket.processKind KindOfChoosenProcess { get; set; }
+
         public string KnownUserID { get; set; }
 
         public DateTime OrderDate { get; set; }
 
+        public int OrderID { get; set; }
+
         public string OrderNote { get; set; }
+
+        public string OrderXML { get; set; }
 
         public string PatchedToExistingMemberRepGuid { get; set; }
 
+        public string ProcessedBy { get; set; }
+
         public string TempUserID { get; set; }
+
+        public enum processKind
+        {
+            new_proccess,
+            change_existing_proccess,
+            declined_proccess
+        }
     }
 }

@@ -16,6 +16,12 @@ namespace K3Daten
 
         public bool IsProcessedByBooking { get; set; }
 
+        public string KnownUserID { get; set; }
+
+        public int OrderID { get; set; }
+
         public string OrderNote { get; set; }
+
+        public string OrderXML { get; set; }
     }
 }

@@ -13,5 +13,11 @@ namespace K3Daten
             : base(session)
         {
         }
+
+        public string ClassStorage { get; set; }
+
+        public tblKursTimelineMainEntry CourseGuid { get; set; }
+
+        public string ParticipantGuid { get; set; }
     }
 }

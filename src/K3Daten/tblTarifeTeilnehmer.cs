@@ -20,6 +20,8 @@ namespace K3Daten
 
         public decimal abweichenderRabattkartenwert { get; set; }
 
+        public string AdditionalPricesPerProduct { get; set; }
+
         public string Anmeldeart { get; set; }
 
         public bool anmeldungGenerated { get; set; }
@@ -34,9 +36,15 @@ namespace K3Daten
 
         public string BuchungsvermerkHistorisch { get; set; }
 
+        public string CardID { get; set; }
+
         public int CertificateDocID { get; set; }
 
+        public string ClassStorage { get; set; }
+
         public DateTime contractAndSepaConfirmedDate { get; set; }
+
+        public string ContractHistory { get; set; }
 
         public string ContractQuitDocumentedBy { get; set; }
 
@@ -54,6 +62,8 @@ namespace K3Daten
 
         public string Description { get; set; }
 
+        public string DisplayedKursName { get; set; }
+
         public int docIDBooking { get; set; }
 
         public int docIDStornoDoc { get; set; }
@@ -62,9 +72,15 @@ namespace K3Daten
 
         public bool DurchMitgliedschaftAbgerechnet { get; set; }
 
+        public string EWVInformation { get; set; }
+
         public bool Expired { get; set; }
 
+        public string ExtendedEWVTickets { get; set; }
+
         public string ExtraKostenTabelle { get; set; }
+
+        public string fieldExtensions { get; set; }
 
         public DateTime FromDate { get; set; }
 
@@ -73,6 +89,10 @@ namespace K3Daten
         public tblKursTimelineMainEntry GuidIDFromCourse { get; set; }
 
         public string GutscheinCode { get; set; }
+
+        public string GutscheinCodeUsedInOutputMedium { get; set; }
+
+        public string gutscheinSendTo { get; set; }
 
         public bool hasConfirmedContract { get; set; }
 
@@ -83,6 +103,8 @@ namespace K3Daten
         public int KursGruppenBildung { get; set; }
 
         public string Kursnummer { get; set; }
+
+        public string MiFareCardUID { get; set; }
 
         public string participantName { get; set; }
 
@@ -95,6 +117,8 @@ namespace K3Daten
         public bool QuitByCustomer { get; set; }
 
         public bool RabattCard { get; set; }
+
+        public string RabattCardUsedWithCourseTarif { get; set; }
 
         public string RabattKartentext { get; set; }
 
@@ -117,6 +141,8 @@ namespace K3Daten
         public bool verguenstigterPreis { get; set; }
 
         public tblTarifeTeilnehmer VerrechnungsID { get; set; }
+
+        public string vorGemerkteVerbrauchteEinheiten { get; set; }
 
         public bool ZurVerrechnungGenutzt { get; set; }
     }

@@ -21,7 +21,11 @@ namespace K3Daten
 
         public string Anrede { get; set; }
 
+        public tblTeilnehmer AnsprechpartnerFirma { get; set; }
+
         public bool Assistent { get; set; }
+
+        public tblTeilnehmer.authenticationType AuthMethod { get; set; }
 
         public DateTime Birthday { get; set; }
 
@@ -50,6 +54,8 @@ namespace K3Daten
         public string DisplayNameReverse { get; set; }
 
         public DateTime ErsterKontakt { get; set; }
+
+        public string extendedRelationshipMapping { get; set; }
 
         public string FirmenzusatzText { get; set; }
 
@@ -84,6 +90,12 @@ namespace K3Daten
         public bool isVeranstalter { get; set; }
 
         public bool isVisibleOnWebSelection { get; set; }
+
+        public tblTeilnehmer KrankenkassenAdresse { get; set; }
+
+        public string languagesInformation { get; set; }
+
+        public string MoodleUserName { get; set; }
 
         public bool Multiplikator { get; set; }
 
@@ -147,6 +159,14 @@ namespace K3Daten
 
         public string Vorname { get; set; }
 
+        public byte[] webSiteConnectionForDifferentOrganisations { get; set; }
+
         public string ZusatzID { get; set; }
+
+        public enum authenticationType
+        {
+            notUsed,
+            password_pcExtern
+        }
     }
 }

@@ -14,7 +14,28 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public int id_user { get; set; }
+
+        public string BuchhaltungsSchnittstelle { get; set; }
+
+        public byte[] DBVerbindung { get; set; }
+
+        public bool Gebietsleiter { get; set; }
+
+        public string GroupAssociation { get; set; }
+
+        public string InstitutKuerzel { get; set; }
+
+        public bool isKursleiter { get; set; }
+
+        public tblTeilnehmer LinkToAdresses { get; set; }
+
         public string Loginname { get; set; }
+
+        public string Passwort { get; set; }
+
+        public string PropertiesFile { get; set; }
 
         public string repGuid { get; set; }
 

@@ -14,6 +14,8 @@ namespace K3NewSerialService
         {
         }
 
+        public string Key { get; set; }
+
         public string KundenSerial { get; set; }
     }
 }
