@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class AgendaEditorKursTimeline : XPLiteObject
+    public class AgendaEditorKursTimeline : XPObject
     {
         public AgendaEditorKursTimeline()
             : base(XpoDefault.Session)

@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class AgendaEditorKurspool : XPLiteObject
+    public class AgendaEditorKurspool : XPObject
     {
         public AgendaEditorKurspool()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class ChannelSets : XPLiteObject
+    public class ChannelSets : XPObject
     {
         public ChannelSets()
             : base(XpoDefault.Session)

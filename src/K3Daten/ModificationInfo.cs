@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class ModificationInfo : XPLiteObject
+    public class ModificationInfo : XPObject
     {
         public ModificationInfo()
             : base(XpoDefault.Session)

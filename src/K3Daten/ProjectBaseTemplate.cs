@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class ProjectBaseTemplate : XPLiteObject
+    public class ProjectBaseTemplate : XPObject
     {
         public ProjectBaseTemplate()
             : base(XpoDefault.Session)

@@ -15,12 +15,13 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public Guid ProjectID { get; set; }
+
         public bool ClosedProject { get; set; }
 
         public string Description { get; set; }
 
         public string Headline { get; set; }
-
-        public Guid ProjectID { get; set; }
     }
 }

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class ProjectsTimeSpendings : XPLiteObject
+    public class ProjectsTimeSpendings : XPObject
     {
         public ProjectsTimeSpendings()
             : base(XpoDefault.Session)

@@ -15,13 +15,14 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public int centralStorageID { get; set; }
+
         public string boundToCourse { get; set; }
 
         public string BoundToCourseRepGuid { get; set; }
 
         public string boundToSingleCourseGuid { get; set; }
-
-        public int centralStorageID { get; set; }
 
         public string Creator { get; set; }
 

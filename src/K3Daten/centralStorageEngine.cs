@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class centralStorageEngine : XPLiteObject
+    public class centralStorageEngine : XPObject
     {
         public centralStorageEngine()
             : base(XpoDefault.Session)

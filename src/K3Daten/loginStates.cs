@@ -15,6 +15,9 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public Guid UserSession { get; set; }
+
         public string LoginName { get; set; }
 
         public DateTime LoginTime { get; set; }
@@ -24,7 +27,5 @@ namespace K3Daten
         public DateTime TimeStamp { get; set; }
 
         public string TouchedTNID { get; set; }
-
-        public Guid UserSession { get; set; }
     }
 }

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblAdresse : XPLiteObject
+    public class tblAdresse : XPObject
     {
         public tblAdresse()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblAssociatedCourseTypes : XPLiteObject
+    public class tblAssociatedCourseTypes : XPObject
     {
         public tblAssociatedCourseTypes()
             : base(XpoDefault.Session)
@@ -14,7 +14,7 @@ namespace K3Daten
         {
         }
 
-        public string ConnectionForAssociation { get; set; }
+        public tblAssociatedCourseTypes.SourceOfConnection ConnectionForAssociation { get; set; }
 
         public tblTeilnehmer RefTotblAssociatedTeilnehmer { get; set; }
 
@@ -22,7 +22,7 @@ namespace K3Daten
 
         public string RepGuidFromtblKursPool { get; set; }
 
-        public enum connectionSource
+        public enum SourceOfConnection
         {
             CourseManagementImport
         }

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblCMS : XPLiteObject
+    public class tblCMS : XPObject
     {
         public tblCMS()
             : base(XpoDefault.Session)

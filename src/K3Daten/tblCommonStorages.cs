@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblCommonStorages : XPLiteObject
+    public class tblCommonStorages : XPObject
     {
         public tblCommonStorages()
             : base(XpoDefault.Session)

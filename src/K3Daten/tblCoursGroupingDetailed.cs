@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblCoursGroupingDetailed : XPLiteObject
+    public class tblCoursGroupingDetailed : XPObject
     {
         public tblCoursGroupingDetailed()
             : base(XpoDefault.Session)

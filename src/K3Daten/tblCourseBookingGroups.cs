@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblCourseBookingGroups : XPLiteObject
+    public class tblCourseBookingGroups : XPObject
     {
         public tblCourseBookingGroups()
             : base(XpoDefault.Session)

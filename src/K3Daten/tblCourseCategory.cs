@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblCourseCategory : XPLiteObject
+    public class tblCourseCategory : XPObject
     {
         public tblCourseCategory()
             : base(XpoDefault.Session)

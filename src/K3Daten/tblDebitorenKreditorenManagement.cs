@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblDebitorenKreditorenManagement : XPLiteObject
+    public class tblDebitorenKreditorenManagement : XPObject
     {
         public tblDebitorenKreditorenManagement()
             : base(XpoDefault.Session)

@@ -14,6 +14,7 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
         public int internID { get; set; }
 
         public string mailMessage { get; set; }

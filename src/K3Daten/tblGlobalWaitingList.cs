@@ -15,6 +15,9 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public int ID { get; set; }
+
         public string AufgenommenVon { get; set; }
 
         public bool Erledigt { get; set; }
@@ -28,8 +31,6 @@ namespace K3Daten
         public Guid GuidSpeziellerKurs { get; set; }
 
         public string Headline { get; set; }
-
-        public int ID { get; set; }
 
         public int idKursart { get; set; }
 

@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblKonto : XPLiteObject
+    public class tblKonto : XPObject
     {
         public tblKonto()
             : base(XpoDefault.Session)

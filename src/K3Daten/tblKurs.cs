@@ -1,17 +1,6 @@
-using DevExpress.Xpo;
-
 namespace K3Daten
 {
-    public class tblKurs : XPLiteObject
+    public class tblKurs
     {
-        public tblKurs()
-            : base(XpoDefault.Session)
-        {
-        }
-
-        public tblKurs(Session session)
-            : base(session)
-        {
-        }
     }
 }

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblKursDetailsProc : XPLiteObject
+    public class tblKursDetailsProc : XPObject
     {
         public tblKursDetailsProc()
             : base(XpoDefault.Session)

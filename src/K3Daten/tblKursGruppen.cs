@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblKursGruppen : XPLiteObject
+    public class tblKursGruppen : XPObject
     {
         public tblKursGruppen()
             : base(XpoDefault.Session)

@@ -15,6 +15,9 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public Guid GuidKursID { get; set; }
+
         public bool allDay { get; set; }
 
         public int AppType { get; set; }
@@ -46,8 +49,6 @@ namespace K3Daten
         public DateTime getRealFirstDate { get; set; }
 
         public DateTime getRealLastDate { get; set; }
-
-        public Guid GuidKursID { get; set; }
 
         public bool isFull { get; set; }
 

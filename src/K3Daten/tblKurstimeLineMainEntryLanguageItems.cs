@@ -1,19 +1,7 @@
-using DevExpress.Xpo;
-
 namespace K3Daten
 {
-    public class tblKurstimeLineMainEntryLanguageItems : XPLiteObject
+    public class tblKurstimeLineMainEntryLanguageItems
     {
-        public tblKurstimeLineMainEntryLanguageItems()
-            : base(XpoDefault.Session)
-        {
-        }
-
-        public tblKurstimeLineMainEntryLanguageItems(Session session)
-            : base(session)
-        {
-        }
-
         public string DisplayedKursName { get; set; }
 
         public string ExtraKostenTabelle { get; set; }

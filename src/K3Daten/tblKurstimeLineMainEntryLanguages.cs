@@ -1,17 +1,10 @@
-using DevExpress.Xpo;
+using System.Collections.Generic;
 
 namespace K3Daten
 {
-    public class tblKurstimeLineMainEntryLanguages : XPLiteObject
+    public class tblKurstimeLineMainEntryLanguages
     {
-        public tblKurstimeLineMainEntryLanguages()
-            : base(XpoDefault.Session)
-        {
-        }
 
-        public tblKurstimeLineMainEntryLanguages(Session session)
-            : base(session)
-        {
-        }
+        public List<tblKurstimeLineMainEntryLanguageItems> data { get; set; } = new List<tblKurstimeLineMainEntryLanguageItems>();
     }
 }

@@ -1,19 +1,7 @@
-using DevExpress.Xpo;
-
 namespace K3Daten
 {
-    public class tblMitgliedschaftLanguageItems : XPLiteObject
+    public class tblMitgliedschaftLanguageItems
     {
-        public tblMitgliedschaftLanguageItems()
-            : base(XpoDefault.Session)
-        {
-        }
-
-        public tblMitgliedschaftLanguageItems(Session session)
-            : base(session)
-        {
-        }
-
         public string Bemerkung { get; set; }
 
         public string Description { get; set; }

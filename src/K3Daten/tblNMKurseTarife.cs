@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblNMKurseTarife : XPLiteObject
+    public class tblNMKurseTarife : XPObject
     {
         public tblNMKurseTarife()
             : base(XpoDefault.Session)

@@ -15,6 +15,9 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public int AutoIDNMKursTeilnehmer { get; set; }
+
         public DateTime abgerechnetAm { get; set; }
 
         public string abgerechnetDurch { get; set; }
@@ -36,8 +39,6 @@ namespace K3Daten
         public string ApplicantRepGuid { get; set; }
 
         public bool Assistent { get; set; }
-
-        public int AutoIDNMKursTeilnehmer { get; set; }
 
         public int billedParticipants { get; set; }
 

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblNMStandortTeilnehmer : XPLiteObject
+    public class tblNMStandortTeilnehmer : XPObject
     {
         public tblNMStandortTeilnehmer()
             : base(XpoDefault.Session)

@@ -15,13 +15,14 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public int ID { get; set; }
+
         public string datensatzGuid { get; set; }
 
         public int datensatzID { get; set; }
 
         public string Headline { get; set; }
-
-        public int ID { get; set; }
 
         public string Notiz { get; set; }
 

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblOrders : XPLiteObject
+    public class tblOrders : XPObject
     {
         public tblOrders()
             : base(XpoDefault.Session)

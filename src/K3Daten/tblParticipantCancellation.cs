@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblParticipantCancellation : XPLiteObject
+    public class tblParticipantCancellation : XPObject
     {
         public tblParticipantCancellation()
             : base(XpoDefault.Session)

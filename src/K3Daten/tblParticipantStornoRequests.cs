@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblParticipantStornoRequests : XPLiteObject
+    public class tblParticipantStornoRequests : XPObject
     {
         public tblParticipantStornoRequests()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblPostalCodes : XPLiteObject
+    public class tblPostalCodes : XPObject
     {
         public tblPostalCodes()
             : base(XpoDefault.Session)

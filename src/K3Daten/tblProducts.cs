@@ -14,9 +14,10 @@ namespace K3Daten
         {
         }
 
-        public bool Available { get; set; }
-
+        [Key(true)]
         public int ID { get; set; }
+
+        public bool Available { get; set; }
 
         public string InternalShortCode { get; set; }
 

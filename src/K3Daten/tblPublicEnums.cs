@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblPublicEnums : XPLiteObject
+    public class tblPublicEnums : XPObject
     {
         public tblPublicEnums()
             : base(XpoDefault.Session)

@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblRechnungsbetrag : XPLiteObject
+    public class tblRechnungsbetrag : XPObject
     {
         public tblRechnungsbetrag()
             : base(XpoDefault.Session)

@@ -15,6 +15,9 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public int OrderID { get; set; }
+
         public bool AGBAccepted { get; set; }
 
         public bool AlreadyLoaded { get; set; }
@@ -36,8 +39,6 @@ namespace K3Daten
         public string KnownUserID { get; set; }
 
         public DateTime OrderDate { get; set; }
-
-        public int OrderID { get; set; }
 
         public string OrderNote { get; set; }
 

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblShoppingBasketReservations : XPLiteObject
+    public class tblShoppingBasketReservations : XPObject
     {
         public tblShoppingBasketReservations()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblSurveyData : XPLiteObject
+    public class tblSurveyData : XPObject
     {
         public tblSurveyData()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblTarifCategories : XPLiteObject
+    public class tblTarifCategories : XPObject
     {
         public tblTarifCategories()
             : base(XpoDefault.Session)

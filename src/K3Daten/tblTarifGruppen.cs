@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblTarifGruppen : XPLiteObject
+    public class tblTarifGruppen : XPObject
     {
         public tblTarifGruppen()
             : base(XpoDefault.Session)

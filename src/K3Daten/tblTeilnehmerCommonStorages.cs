@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblTeilnehmerCommonStorages : XPLiteObject
+    public class tblTeilnehmerCommonStorages : XPObject
     {
         public tblTeilnehmerCommonStorages()
             : base(XpoDefault.Session)

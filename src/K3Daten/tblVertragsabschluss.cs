@@ -15,6 +15,9 @@ namespace K3Daten
         {
         }
 
+        [Key(true)]
+        public int AutoID { get; set; }
+
         public bool AGB { get; set; }
 
         public bool AnderesDokument { get; set; }
@@ -28,8 +31,6 @@ namespace K3Daten
         public string AnmelderVorname { get; set; }
 
         public string Anrede { get; set; }
-
-        public int AutoID { get; set; }
 
         public string Bank { get; set; }
 

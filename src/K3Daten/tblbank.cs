@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblbank : XPLiteObject
+    public class tblbank : XPObject
     {
         public tblbank()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblbankSchweiz : XPLiteObject
+    public class tblbankSchweiz : XPObject
     {
         public tblbankSchweiz()
             : base(XpoDefault.Session)

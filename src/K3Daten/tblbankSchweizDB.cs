@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3Daten
 {
-    public class tblbankSchweizDB : XPLiteObject
+    public class tblbankSchweizDB : XPObject
     {
         public tblbankSchweizDB()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3NewSerialService
 {
-    public class AntiMystiFyCodes : XPLiteObject
+    public class AntiMystiFyCodes : XPObject
     {
         public AntiMystiFyCodes()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3NewSerialService
 {
-    public class Serials : XPLiteObject
+    public class Serials : XPObject
     {
         public Serials()
             : base(XpoDefault.Session)

@@ -2,7 +2,7 @@ using DevExpress.Xpo;
 
 namespace K3NewSerialService
 {
-    public class UnMystifyUserDocumentation : XPLiteObject
+    public class UnMystifyUserDocumentation : XPObject
     {
         public UnMystifyUserDocumentation()
             : base(XpoDefault.Session)
