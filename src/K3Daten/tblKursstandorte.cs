@@ -40,6 +40,8 @@ namespace K3Daten
 
         public double latitude { get; set; }
 
+        public string LocationsGuid { get; set; }
+
         public tblKursstandorte.kindOfLocation LocationsType { get; set; }
 
         public double longitude { get; set; }
