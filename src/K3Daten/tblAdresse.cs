@@ -1,0 +1,45 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblAdresse : XPObject
+    {
+        public tblAdresse()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblAdresse(Session session)
+            : base(session)
+        {
+        }
+
+        public string Adressart { get; set; }
+
+        public int dblgeoLatitude { get; set; }
+
+        public string geoLatitude { get; set; }
+
+        public string geoLongitude { get; set; }
+
+        public string Hausnummer { get; set; }
+
+        public string htmlAdress { get; set; }
+
+        public string htmlAdressReduced1 { get; set; }
+
+        public string Landeskennzeichen { get; set; }
+
+        public string Ort { get; set; }
+
+        public string PLZ { get; set; }
+
+        public tblTeilnehmer RefToTblTeilnehmerAd { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string Strasse { get; set; }
+
+        public string ZusatzInfo { get; set; }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblPublicEnums : XPObject
+    {
+        public tblPublicEnums()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblPublicEnums(Session session)
+            : base(session)
+        {
+        }
+
+        public string Description { get; set; }
+
+        public bool isMutliSelectable { get; set; }
+
+        public string listItems { get; set; }
+
+        public string repGuid { get; set; }
+
+        public tblPublicEnums.formAndControlUsage UsageContext { get; set; }
+
+        public tblPublicEnums.datatypes valueType { get; set; }
+
+        public bool visible { get; set; }
+
+        public enum datatypes
+        {
+            Text,
+            text,
+            Bemerkung,
+            KonfigurierbaresFeldSimpleText,
+            multi_text,
+            Boolean,
+            true_false,
+            Date,
+            date,
+            DateTime,
+            Decimal,
+            some_number,
+            List,
+            list,
+            RatingControl,
+            rating
+        }
+
+        public enum formAndControlUsage
+        {
+            generalFields,
+            BookingForUser,
+            BookingParticipantslistOrContactDetails,
+            Tarifeteilnehmer,
+            TeilnehmerlisteHistorie,
+            CYCLIC,
+            DIFFERENTIAL
+        }
+    }
+}
