@@ -1,0 +1,9 @@
+namespace K3Daten
+{
+    public enum KundenKursleiterAbrechnung
+    {
+        StandardAbrechnung,
+        ueberRechnungsHonorare,
+        ueberkursleiterZahlung
+    }
+}

@@ -1,0 +1,10 @@
+namespace K3Daten
+{
+    public enum courseStatus
+    {
+        Angefordert,
+        InPlanung,
+        Storniert,
+        approved
+    }
+}

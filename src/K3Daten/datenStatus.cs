@@ -1,0 +1,10 @@
+namespace K3Daten
+{
+    public enum datenStatus
+    {
+        canceled,
+        isWrong,
+        notChecked,
+        unknown
+    }
+}

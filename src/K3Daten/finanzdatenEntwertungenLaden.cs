@@ -1,0 +1,12 @@
+namespace K3Daten
+{
+    public enum finanzdatenEntwertungenLaden
+    {
+        EntwertungenLaden,
+        EntwertungenNichtLaden,
+        ja,
+        mit,
+        nein,
+        ohne
+    }
+}

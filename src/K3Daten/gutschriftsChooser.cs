@@ -1,0 +1,13 @@
+namespace K3Daten
+{
+    public enum gutschriftsChooser
+    {
+        Cash,
+        KasseGutschrift,
+        Personalabrechung,
+        gutschriftNummer,
+        normal,
+        nurEineGutschriftBeliebigerKursePaarProKundePerJahr,
+        teilnehmerGutschriften
+    }
+}
