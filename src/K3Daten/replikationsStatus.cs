@@ -1,3 +1,5 @@
+using System;
+
 namespace K3Daten
 {
     /// <summary>
@@ -6,6 +8,28 @@ namespace K3Daten
     /// </summary>
     public class replikationsStatus
     {
+        /// <summary>
+        /// One recorded change of a replicated record.
+        /// </summary>
+        public class Eintrag
+        {
+            public Eintrag(propClass tabelle, repStatus status, string repGuid, DateTime zeitpunkt)
+            {
+                Tabelle = tabelle;
+                Status = status;
+                RepGuid = repGuid;
+                Zeitpunkt = zeitpunkt;
+            }
+
+            public propClass Tabelle { get; }
+
+            public repStatus Status { get; }
+
+            public string RepGuid { get; }
+
+            public DateTime Zeitpunkt { get; }
+        }
+
         public enum propClass
         {
             Abbuchung,
