@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    /// <summary>
+    /// The values of the running session that the screens share: settings read at start,
+    /// which screen called which, and records handed from one screen to the next.
+    /// </summary>
+    public class globaleWerte
+    {
+        private static globaleWerte instance;
+
+        private static readonly object sperre = new object();
+
+        public static globaleWerte Instance()
+        {
+            lock (sperre)
+            {
+                if (instance == null) instance = new globaleWerte();
+                return instance;
+            }
+        }
+
+        public static void EnsureInstance()
+        {
+            Instance();
+        }
+
+        public enum vertrieb
+        {
+            CALRETEC,
+            K3,
+            K3Data,
+            Ongo,
+            OngoStore,
+            OngoTrainer,
+            Onlineshop,
+            Shoperweiterung,
+            Software48
+        }
+
+        public enum vertragsMaskenDarstellung
+        {
+            Klasisch,
+            Kursvertraege,
+            Mitgliedschaften,
+            Neu,
+            NurVertragsProdukte,
+            Rabattkarten,
+            alteMaske,
+            kursVertrag,
+            neueMaske,
+            rabattCardVertrag,
+            tarifVertrag,
+            uebersichtNeu
+        }
+
+        public enum ParticipamtsCallerEnum
+        {
+            Buchung,
+            DiplomUebersicht,
+            Nein,
+            OfferWesen,
+            adressbuch,
+            byDefault,
+            coursedetails,
+            fromContractList,
+            hauptAnsichtFelder,
+            neuanlageStammaten,
+            normal,
+            schulungsorte,
+            standard,
+            startseite
+        }
+
+        public enum cashTermineCaller
+        {
+            CashCenter,
+            fromOP,
+            fromOther,
+            kursorganizerUebersicht,
+            showinTeilnehmerDetail
+        }
+
+        public enum KursplanungsCaller
+        {
+            Erweitert,
+            Fixdatum,
+            fromKE,
+            fromOther
+        }
+
+        public enum zertifikatsCaller
+        {
+            Kursplanung
+        }
+
+        public enum WebConnection
+        {
+            lokal,
+            useWeb
+        }
+
+        /// <summary>
+        /// Whether the personal file of a person is read locally or from the web store; reset to
+        /// lokal whenever the participants screen is shown again.
+        /// </summary>
+        public static WebConnection PersonalakteLokalOderVomWeb;
+
+        public string Produktname { get; set; } = "MITETOR";
+
+        public vertrieb VertriebDurch { get; set; }
+
+        public int anzahlLizenzen { get; set; }
+
+        public bool hatKursleiterModul { get; set; }
+
+        public string SerialKeyK3Internal { get; set; }
+
+        public string loggedInUser { get; set; }
+
+        public eMailAccount MailAccount { get; set; } = new eMailAccount();
+
+        public bool nutzeSSLBeiEmail { get; set; }
+
+        public bool SuperMailerIsActive { get; set; }
+
+        public bool nutzeReplikation { get; set; }
+
+        public bool NutzeWebShop { get; set; }
+
+        public Session webSession { get; set; }
+
+        public string yahooCode { get; set; }
+
+        /// <summary>
+        /// The legacy tables (payment dates, professional groups, newsletters, ...) read from
+        /// Legacy.xml.
+        /// </summary>
+        public DataSet dsLegacy
+        {
+            get
+            {
+                if (_dsLegacy == null)
+                {
+                    _dsLegacy = new DataSet();
+                    string datei = System.IO.Path.Combine(System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml"), "Legacy.xml");
+                    if (System.IO.File.Exists(datei)) _dsLegacy.ReadXml(datei);
+                }
+                return _dsLegacy;
+            }
+            set
+            {
+                _dsLegacy = value;
+            }
+        }
+
+        private DataSet _dsLegacy;
+
+        /// <summary>
+        /// Files written to the temp folder during the session, deleted when the program ends.
+        /// </summary>
+        public List<string> tempSavedFiles { get; set; } = new List<string>();
+
+        public List<string> vergleichsListeEmails { get; set; } = new List<string>();
+
+        public List<string> vergleichsListenTelefon { get; set; } = new List<string>();
+
+        public List<string> vergleichsListenMobilTelefon { get; set; } = new List<string>();
+
+        public int rueckblickendeTageTermine { get; set; }
+
+        public int ZahlungseingangInTagenErwartetNachAusfuehrungstermin { get; set; }
+
+        public bool LoeschrechteEinzelTermine { get; set; }
+
+        public bool boolNAchTraeglichesVeraendernVonTerminen { get; set; }
+
+        public bool echteKursbuchung { get; set; }
+
+        public bool umbuchungsMarkerIstUrsprungskurs { get; set; }
+
+        public ParticipamtsCallerEnum ParticipantsCaller { get; set; }
+
+        public int ParticipantsTNID { get; set; }
+
+        public bool ParticipantsNeuerTeilnehmer { get; set; }
+
+        public cashTermineCaller CallerCashTermine { get; set; }
+
+        public KursplanungsCaller KursPlanungsmaskenCaller { get; set; }
+
+        public Guid KursPlanungsCallerGuid { get; set; }
+
+        public zertifikatsCaller ZertifikatsCaller { get; set; }
+
+        public vertragsMaskenDarstellung VertragsMaskenFunktion { get; set; }
+
+        public bool vertragsMaskenLaden { get; set; }
+
+        public int vertragsMaskenID { get; set; }
+
+        public bool blnIncudeOwnData { get; set; }
+
+        public bool blnIndludeContractNotAutomated { get; set; }
+
+        public int DatensatzZwischenSpeicher { get; set; }
+
+        public Guid DatensatzZwischenSpeicherKursDesTeilnehmers { get; set; }
+
+        public Guid kursGuidID { get; set; }
+
+        public Guid GuidForToDoList { get; set; }
+
+        public int lastSelectedGlobalWaitinglistID { get; set; }
+
+        public int WebAnmeldungsID { get; set; }
+
+        public bool setPaymentStatusFromWebBooking { get; set; }
+
+        public string paymentStatusFromWebBooking { get; set; }
+    }
+}
