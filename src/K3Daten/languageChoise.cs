@@ -1,0 +1,76 @@
+namespace K3Daten
+{
+    /// <summary>
+    /// The languages of multilingual data (course texts, locations, memberships) and the
+    /// language that is edited or put out at the moment.
+    /// </summary>
+    public class languageChoise
+    {
+        public enum languages
+        {
+            original,
+            AllLanguages,
+            Automatic,
+            DE,
+            DE_DE,
+            DE_FA,
+            DE_PL,
+            Deutsch,
+            Dutch,
+            EN,
+            English,
+            German,
+            PL_IN,
+            Portuguies,
+            Spanisch,
+            Spanish,
+            Undefined,
+            danish,
+            de,
+            deDE,
+            deutsch,
+            dutch,
+            en,
+            english,
+            fr,
+            français,
+            french,
+            german,
+            it,
+            italian,
+            italiano,
+            unknown
+        }
+
+        /// <summary>
+        /// Whether texts are kept in several languages at all.
+        /// </summary>
+        public static bool useMultiLanguageSupport;
+
+        /// <summary>
+        /// While set, multilingual items give their original texts instead of the chosen
+        /// language's.
+        /// </summary>
+        public static bool loadOriginalValues;
+
+        public static languages ChoosenLanguageDefault = languages.original;
+
+        public static languages ChoosenLanguageForEditingKursPool = languages.original;
+
+        public static languages ChoosenLanguageForEditingLocations = languages.original;
+
+        public static languages ChoosenLanguageForEditingMitgliedschaften = languages.original;
+
+        /// <summary>
+        /// Switches every multilingual item to the language, e.g. while a document is filled in
+        /// the customer's language.
+        /// </summary>
+        public static void setAllLanguageItems(languages language)
+        {
+            ChoosenLanguageDefault = language;
+            ChoosenLanguageForEditingKursPool = language;
+            ChoosenLanguageForEditingLocations = language;
+            ChoosenLanguageForEditingMitgliedschaften = language;
+        }
+    }
+}
