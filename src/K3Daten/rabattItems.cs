@@ -1,0 +1,48 @@
+using System.Globalization;
+
+namespace K3Daten
+{
+    /// <summary>
+    /// A discount offered in the booking forms: a fixed amount, a percentage of the course
+    /// price, or a discount card used per course unit.
+    /// </summary>
+    public class rabattItems
+    {
+        public enum discountCalculationBase
+        {
+            fixAmount,
+            fixedDiscount,
+            percentDiscount,
+            usageBased
+        }
+
+        public string Description { get; set; }
+
+        public bool Selected { get; set; }
+
+        public discountCalculationBase discountType { get; set; }
+
+        public decimal fixedDiscount { get; set; }
+
+        public decimal percentDiscount { get; set; }
+
+        public decimal basePriceCourse { get; set; }
+
+        public int courseUnits { get; set; }
+
+        public int courseUnitsForDiscount { get; set; }
+
+        /// <summary>
+        /// The discount as the lists show it: description and amount or percentage.
+        /// </summary>
+        public string Outputstring
+        {
+            get
+            {
+                if (discountType == discountCalculationBase.percentDiscount)
+                    return string.Format(CultureInfo.CurrentCulture, "{0} ({1:N2} %)", Description, percentDiscount);
+                return string.Format(CultureInfo.CurrentCulture, "{0} ({1:C})", Description, fixedDiscount);
+            }
+        }
+    }
+}
