@@ -32,7 +32,6 @@ using k3Projects.Loading;
 using KIBL.Classes;
 using DevExpress.XtraSplashScreen;
 using MyColours;
-using Datenbank.DAL;
 using DevExpress.XtraSpreadsheet.Localization;
 using K3Utilities;
 using K3ParamEditor;

@@ -47,10 +47,8 @@ using System.Web.Script.Serialization;
 using System.Net.Http;
 using System.Text;
 using KursOrganizer.Interface;
-using Datenbank.CheckNewProgrammVersion;
 using DevExpress.XtraBars.Navigation;
 using System.Threading.Tasks;
-using Datenbank.StayLoggedIn;
 
 namespace MITETOR
 {

@@ -11,7 +11,6 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraEditors.Repository;
-using Datenbank.SQL;
 using Datenbank.DBAL;
 using DevExpress.Xpo;
 using DevExpress.Office.Import.Html;

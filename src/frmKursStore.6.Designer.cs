@@ -32,7 +32,6 @@ using K3.Settings;
 
 using KursOrganizer_Global;
 
-using Login.DB_Ambos;
 
 using static KursOrganizer_Global.modConstants.konstanten;
 using static KursOrganizer_Global.MainModule;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Login.DB_Main;
 
 namespace MITETOR
 {

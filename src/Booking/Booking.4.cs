@@ -55,7 +55,6 @@ using KursOrganizer.DAL;
 using MifareExtension;
 using Subsembly.Sepa;
 using XmlFiles;
-using XmlFiles.KompakteXML;
 using static DevExpress.Printing.Native.LightClasses.BorderSideInfoContainer;
 using static K3Daten.K3MessageBox;
 using static K3Daten.replikationsStatus;

@@ -57,7 +57,6 @@ using K3ReportManager.RepClasses;
 using System.IO.Compression;
 using K3Daten.helper;
 using System.ServiceModel;
-using Datenbank.SEPA3;
 using DevExpress.XtraReports.Serialization;
 using KursOrganizer.forms.K3GlodbdFrm;
 using DevExpress.XtraGrid.Views.Grid;

@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using MITETOR.CAMTclasses;
 using MITETOR.classes;
-using MITETOR.Datenbank.Login;
+using Datenbank.Login;
 using K3Daten;
 using K3Daten.Data;
 using Subsembly.Sepa;

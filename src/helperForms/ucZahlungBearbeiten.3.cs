@@ -13,7 +13,6 @@ using System.Runtime.Remoting.Messaging;
 using DevExpress.Xpo;
 using IndependentClassLibrary;
 using KursAnmeldungXMLAnalyser;
-using XmlFiles.zakZahlungsdienstleister;
 using Subsembly.Sepa;
 using DevExpress.XtraScheduler;
 using SchoolsDataExchangeScheme1;

@@ -15,7 +15,6 @@ using KursOrganizer;
 using DevExpress.XtraSpellChecker;
 using MITETOR.classes;
 using KursOrganizer.classes;
-using k3CLokalisierung;
 
 namespace MITETOR.helperForms
 {

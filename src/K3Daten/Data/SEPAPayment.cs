@@ -1,6 +1,5 @@
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using Login.DBHelper;
 using Subsembly.Sepa;
 using System;
 using System.Collections.Generic;
