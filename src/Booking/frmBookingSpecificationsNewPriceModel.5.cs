@@ -12,7 +12,7 @@ using DevExpress.Xpo.DB;
 using DevExpress.Xpo.DB.Exceptions;
 using DevExpress.Xpo.DB.Helpers;
 using DevExpress.Xpo.Exceptions;
-using static Datenbank.Login;
+using Datenbank.Login;
 using System.IO;
 
 using DevExpress.XtraEditors;

@@ -10,7 +10,6 @@ using DevExpress.Xpo;
 using KursOrganizer;
 using DevExpress.XtraGrid;
 using MITETOR;
-using Login = K3Daten.Login;
 
 namespace MITETOR.ParticipantsExtensions {
 	public partial class DebitorenKreditorenManagement : DevExpress.XtraEditors.XtraForm {
