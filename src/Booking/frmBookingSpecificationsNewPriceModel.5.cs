@@ -6,7 +6,7 @@ using K3CommonHelper;
 
 
 using DevExpress.Xpo.DB;
-using static Datenbank.Login;
+using Datenbank.Login;
 using System.IO;
 
 using DevExpress.XtraEditors;
