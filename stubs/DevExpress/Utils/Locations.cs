@@ -1,0 +1,14 @@
+// Stand-in for DevExpress WinForms (DevExpress.Utils), written from the program's calls: a bare
+// declaration added by the grid issue for the layout items' text location; the editors issue owns
+// and may fill it.
+namespace DevExpress.Utils
+{
+    public enum Locations
+    {
+        Default,
+        Top,
+        Left,
+        Right,
+        Bottom
+    }
+}

@@ -1,0 +1,341 @@
+// Stand-in for DevExpress WinForms (DevExpress.XtraGrid.Columns), written from the program's calls:
+// a column picks a field (or unbound values) of the rows and tells how the view shows it.
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumn : Component
+    {
+        private string fieldName = "";
+        private string caption;
+        private bool visible;
+        private int visibleIndex = -1;
+        private int width = 75;
+        private ColumnSortOrder sortOrder;
+        private UnboundColumnType unboundType;
+        private ColumnFilterInfo filterInfo = new ColumnFilterInfo();
+
+        public GridColumn()
+        {
+            OptionsColumn = new OptionsColumn();
+            OptionsFilter = new OptionsColumnFilter();
+            AppearanceCell = new AppearanceObject();
+            AppearanceHeader = new AppearanceObject();
+            Summary = new GridColumnSummaryItemCollection();
+        }
+
+        public string Name { get; set; }
+
+        /// <summary>The view whose Columns hold this column.</summary>
+        public ColumnView View { get; internal set; }
+
+        public string FieldName
+        {
+            get { return fieldName; }
+            set
+            {
+                fieldName = value ?? "";
+                Changed();
+            }
+        }
+
+        public string Caption
+        {
+            get { return caption; }
+            set
+            {
+                caption = value;
+                Changed();
+            }
+        }
+
+        /// <summary>The caption, or the field name where no caption is set.</summary>
+        public string GetCaption()
+        {
+            return string.IsNullOrEmpty(caption) ? fieldName : caption;
+        }
+
+        public string CustomizationCaption { get; set; }
+
+        public string ToolTip { get; set; }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                if (visible == value)
+                {
+                    return;
+                }
+                visible = value;
+                if (value && visibleIndex < 0)
+                {
+                    visibleIndex = View == null ? 0 : View.VisibleColumns.Count - 1;
+                }
+                if (!value)
+                {
+                    visibleIndex = -1;
+                }
+                Changed();
+            }
+        }
+
+        public int VisibleIndex
+        {
+            get { return visibleIndex; }
+            set
+            {
+                visibleIndex = value < 0 ? -1 : value;
+                visible = value >= 0;
+                Changed();
+            }
+        }
+
+        public int Width
+        {
+            get { return width; }
+            set
+            {
+                width = value;
+                Changed();
+            }
+        }
+
+        public int MinWidth { get; set; }
+
+        public int MaxWidth { get; set; }
+
+        public UnboundColumnType UnboundType
+        {
+            get { return unboundType; }
+            set
+            {
+                unboundType = value;
+                Changed();
+            }
+        }
+
+        public string UnboundExpression { get; set; }
+
+        public ColumnSortOrder SortOrder
+        {
+            get { return sortOrder; }
+            set
+            {
+                sortOrder = value;
+                View?.RefreshData();
+            }
+        }
+
+        public int SortIndex { get; set; } = -1;
+
+        public int GroupIndex { get; set; } = -1;
+
+        public ColumnSortMode SortMode { get; set; }
+
+        public ColumnGroupInterval GroupInterval { get; set; }
+
+        public RepositoryItem ColumnEdit { get; set; }
+
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+
+        public FormatInfo GroupFormat { get; } = new FormatInfo();
+
+        public OptionsColumn OptionsColumn { get; }
+
+        public OptionsColumnFilter OptionsFilter { get; }
+
+        public AppearanceObject AppearanceCell { get; }
+
+        public AppearanceObject AppearanceHeader { get; }
+
+        public GridColumnSummaryItemCollection Summary { get; }
+
+        public ColumnFilterInfo FilterInfo
+        {
+            get { return filterInfo; }
+            set
+            {
+                filterInfo = value ?? new ColumnFilterInfo();
+                View?.RefreshData();
+            }
+        }
+
+        internal void ClearFilter()
+        {
+            filterInfo = new ColumnFilterInfo();
+        }
+
+        internal void SetSortOrder(ColumnSortOrder order)
+        {
+            sortOrder = order;
+        }
+
+        internal void SetWidth(int value)
+        {
+            width = value;
+        }
+
+        public object Tag { get; set; }
+
+        public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
+
+        public void BestFit()
+        {
+        }
+
+        private void Changed()
+        {
+            View?.OnColumnChanged();
+        }
+
+        public override string ToString()
+        {
+            return GetCaption();
+        }
+    }
+
+    public class GridColumnCollection : RangeCollection<GridColumn>
+    {
+        private readonly ColumnView view;
+
+        public GridColumnCollection(ColumnView view)
+        {
+            this.view = view;
+        }
+
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
+
+        public GridColumn ColumnByFieldName(string fieldName)
+        {
+            foreach (GridColumn column in this)
+            {
+                if (column.FieldName == fieldName)
+                {
+                    return column;
+                }
+            }
+            return null;
+        }
+
+        public GridColumn ColumnByName(string name)
+        {
+            foreach (GridColumn column in this)
+            {
+                if (column.Name == name)
+                {
+                    return column;
+                }
+            }
+            return null;
+        }
+
+
+        public GridColumn AddField(string fieldName)
+        {
+            GridColumn column = view.CreateColumn();
+            column.FieldName = fieldName;
+            Add(column);
+            return column;
+        }
+
+        public GridColumn AddVisible(string fieldName)
+        {
+            return AddVisible(fieldName, null);
+        }
+
+        public GridColumn AddVisible(string fieldName, string caption)
+        {
+            GridColumn column = AddField(fieldName);
+            column.Caption = caption;
+            column.Visible = true;
+            return column;
+        }
+
+        protected override void InsertItem(int index, GridColumn item)
+        {
+            base.InsertItem(index, item);
+            item.View = view;
+            view.OnColumnChanged();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].View = null;
+            base.RemoveItem(index);
+            view.OnColumnChanged();
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (GridColumn column in this)
+            {
+                column.View = null;
+            }
+            base.ClearItems();
+            view.OnColumnChanged();
+        }
+    }
+
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowGroup { get; set; }
+        public bool AllowMove { get; set; } = true;
+        public bool AllowShowHide { get; set; } = true;
+        public bool FixedWidth { get; set; }
+        public DefaultBoolean Printable { get; set; } = DefaultBoolean.Default;
+        public bool ShowCaption { get; set; } = true;
+        public DefaultBoolean AllowMerge { get; set; }
+    }
+
+    public class OptionsColumnFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowAutoFilter { get; set; } = true;
+        public ColumnFilterPopupMode FilterPopupMode { get; set; }
+    }
+
+    public enum ColumnFilterPopupMode
+    {
+        Default,
+        Excel
+    }
+
+    /// <summary>A column's own filter, kept as a filter string.</summary>
+    public class ColumnFilterInfo
+    {
+        public ColumnFilterInfo()
+        {
+        }
+
+        public ColumnFilterInfo(string filterString)
+        {
+            FilterString = filterString;
+        }
+
+        public string FilterString { get; }
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; }
+
+        public ColumnSortOrder SortOrder { get; }
+    }
+}

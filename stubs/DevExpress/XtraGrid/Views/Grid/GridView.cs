@@ -1,0 +1,262 @@
+// Stand-in for DevExpress WinForms (DevExpress.XtraGrid.Views.Grid), written from the program's
+// calls: the table view. Rows show flat (no group rows); grouping settings are kept.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.Data;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridView : ColumnView
+    {
+        public GridView()
+        {
+            GroupSummary = new RangeCollection<GridSummaryItem>();
+        }
+
+        public GridView(GridControl grid) : this()
+        {
+            GridControl = grid;
+        }
+
+        public virtual GridOptionsView OptionsView { get; } = new GridOptionsView();
+
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
+        public GridOptionsClipboard OptionsClipboard { get; } = new GridOptionsClipboard();
+
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+
+        public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
+
+        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+
+        public RangeCollection<GridSummaryItem> GroupSummary { get; }
+
+        public int GroupCount { get; set; }
+
+        public int RowHeight { get; set; } = -1;
+
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
+        public Rectangle CustomizationFormBounds { get; set; }
+
+        public string NewItemRowText { get; set; }
+
+        public string PreviewFieldName { get; set; }
+
+        public string ChildGridLevelName { get; set; }
+
+        public string PaintStyleName { get; set; }
+
+        public DevExpress.XtraTab.TabHeaderLocation DetailTabHeaderLocation { get; set; }
+
+        public event RowClickEventHandler RowClick;
+        public event RowCellClickEventHandler RowCellClick;
+        public event InitNewRowEventHandler InitNewRow;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler EndGrouping;
+        public event RowAllowEventHandler GroupRowCollapsing;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+
+        internal override bool MultiSelect => OptionsSelection.MultiSelect;
+
+        internal override void ApplyOptions(DataGridView grid)
+        {
+            base.ApplyOptions(grid);
+            grid.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect
+                ? DataGridViewSelectionMode.CellSelect
+                : DataGridViewSelectionMode.FullRowSelect;
+            grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
+            grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            grid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+        }
+
+        internal override void OnInitNewRow(int rowHandle)
+        {
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
+        }
+
+        internal override void OnRowCellClick(MouseEventArgs e, int rowHandle, GridColumn column)
+        {
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column)));
+            RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle));
+        }
+
+        internal override string FooterText()
+        {
+            if (!OptionsView.ShowFooter)
+            {
+                return null;
+            }
+            string text = string.Join("    ", VisibleColumns.SelectMany(c => c.Summary.Select(item =>
+                c.GetCaption() + ": " + item.Format(item.Compute(ShownValues(string.IsNullOrEmpty(item.FieldName) ? c.FieldName : item.FieldName))))));
+            return text;
+        }
+
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            GridHitInfo info = new GridHitInfo();
+            if (GridControl == null || GridControl.MainView != this)
+            {
+                return info;
+            }
+            DataGridView grid = GridControl.Grid;
+            DataGridView.HitTestInfo hit = grid.HitTest(point.X, point.Y);
+            GridColumn column = hit.ColumnIndex >= 0 && hit.ColumnIndex < grid.ColumnCount ? grid.Columns[hit.ColumnIndex].Tag as GridColumn : null;
+            switch (hit.Type)
+            {
+                case DataGridViewHitTestType.Cell:
+                    info.Set(GridHitTest.RowCell, hit.RowIndex, column);
+                    break;
+                case DataGridViewHitTestType.RowHeader:
+                    info.Set(GridHitTest.RowIndicator, hit.RowIndex, null);
+                    break;
+                case DataGridViewHitTestType.ColumnHeader:
+                    info.Set(GridHitTest.Column, GridControl.InvalidRowHandle, column);
+                    break;
+                default:
+                    info.Set(grid.ClientRectangle.Contains(point) ? GridHitTest.EmptyRow : GridHitTest.None, GridControl.InvalidRowHandle, null);
+                    break;
+            }
+            return info;
+        }
+
+        public GridHitInfo CalcHitInfo(int x, int y)
+        {
+            return CalcHitInfo(new Point(x, y));
+        }
+
+        public void ExpandAllGroups()
+        {
+        }
+
+        public void CollapseAllGroups()
+        {
+        }
+
+        public bool GetRowExpanded(int rowHandle)
+        {
+            return false;
+        }
+
+        public void SetRowExpanded(int rowHandle, bool expanded)
+        {
+        }
+
+        public void SetRowExpanded(int rowHandle, bool expanded, bool recursive)
+        {
+        }
+
+        public bool GetMasterRowExpanded(int rowHandle)
+        {
+            return false;
+        }
+
+        public void SetMasterRowExpanded(int rowHandle, bool expanded)
+        {
+        }
+
+        public void BestFitColumns()
+        {
+            if (Shown)
+            {
+                GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            }
+        }
+
+        public override void ShowPrintPreview()
+        {
+            GridPrinting.Preview(this);
+        }
+
+        public override void Print()
+        {
+            GridPrinting.Print(this);
+        }
+    }
+
+    public enum NewItemRowPosition
+    {
+        None,
+        Top,
+        Bottom
+    }
+
+    public enum GridMultiSelectMode
+    {
+        RowSelect,
+        CellSelect,
+        CheckBoxRowSelect
+    }
+
+    public enum DrawFocusRectStyle
+    {
+        None,
+        CellFocus,
+        RowFocus,
+        RowFullFocus
+    }
+
+    public enum GroupFooterShowMode
+    {
+        Hidden,
+        VisibleIfExpanded,
+        VisibleAlways
+    }
+
+    public enum GridBestFitMode
+    {
+        Default,
+        Fast,
+        Full
+    }
+
+    public enum GroupDrawMode
+    {
+        Default,
+        Standard,
+        Office
+    }
+
+    public enum GridFindPanelLocation
+    {
+        Default,
+        Panel,
+        GroupPanel
+    }
+
+    public enum GridEditingMode
+    {
+        Default,
+        Inplace,
+        EditForm,
+        EditFormInplace,
+        EditFormInplaceHideCurrentRow
+    }
+
+    public enum DetailExpandButtonMode
+    {
+        Default,
+        AlwaysEnabled,
+        CheckDefaultDetail,
+        CheckAllDetails
+    }
+}

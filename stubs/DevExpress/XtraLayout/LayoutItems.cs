@@ -1,0 +1,516 @@
+// Stand-in for DevExpress WinForms (DevExpress.XtraLayout), written from the program's calls: layout
+// items and groups carry the designer's properties; an item's Visibility (and its group's, the
+// selected tab page, a collapsed group) shows or hides its control and caption.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
+using Padding = DevExpress.XtraLayout.Utils.Padding;
+using DevExpress.Data;
+
+namespace DevExpress.XtraLayout
+{
+    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    {
+        private LayoutVisibility visibility;
+        private string text;
+        private bool textVisible = true;
+
+        public string Name { get; set; }
+
+        public string Text
+        {
+            get { return text; }
+            set
+            {
+                text = value;
+                Changed();
+            }
+        }
+
+        public bool TextVisible
+        {
+            get { return textVisible; }
+            set
+            {
+                textVisible = value;
+                Changed();
+            }
+        }
+
+        public string CustomizationFormText { get; set; }
+
+        public Point Location { get; set; }
+
+        public Size Size { get; set; }
+
+        public Size TextSize { get; set; }
+
+        public Size MinSize { get; set; }
+
+        public Size MaxSize { get; set; }
+
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+
+        public Locations TextLocation { get; set; }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
+
+        public int TextToControlDistance { get; set; } = 5;
+
+        public Padding Padding { get; set; }
+
+        public Padding Spacing { get; set; }
+
+        public bool AllowHotTrack { get; set; }
+
+        public bool AllowHtmlStringInCaption { get; set; }
+
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+
+        public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
+
+        public object Tag { get; set; }
+
+        public LayoutVisibility Visibility
+        {
+            get { return visibility; }
+            set
+            {
+                visibility = value;
+                Owner?.UpdateVisibility();
+            }
+        }
+
+        public bool Visible => visibility == LayoutVisibility.Always || visibility == LayoutVisibility.OnlyInRuntime;
+
+        /// <summary>The group or tabbed group holding the item.</summary>
+        internal BaseLayoutItem Container { get; set; }
+
+        public LayoutGroup Parent => Container as LayoutGroup ?? Container?.Container as LayoutGroup;
+
+        /// <summary>The layout control the item belongs to, through its groups.</summary>
+        public LayoutControl Owner
+        {
+            get
+            {
+                BaseLayoutItem item = this;
+                while (item.Container != null)
+                {
+                    item = item.Container;
+                }
+                return item.OwnerControl;
+            }
+        }
+
+        internal LayoutControl OwnerControl { get; set; }
+
+        public virtual bool Enabled { get; set; } = true;
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        internal void Changed()
+        {
+            Owner?.UpdateItem(this);
+        }
+
+        /// <summary>Shows or hides what the item puts on the layout control.</summary>
+        internal virtual void Show(bool visible)
+        {
+        }
+    }
+
+    public class LayoutControlItem : BaseLayoutItem
+    {
+        private Control control;
+        private bool enabled = true;
+
+        public Control Control
+        {
+            get { return control; }
+            set
+            {
+                control = value;
+                Changed();
+            }
+        }
+
+        public ContentAlignment ControlAlignment { get; set; }
+
+        public bool ContentVisible { get; set; } = true;
+
+        public bool FillControlToClientArea { get; set; } = true;
+
+        public bool TrimClientAreaToControl { get; set; } = true;
+
+        public int BestFitWeight { get; set; } = 100;
+
+        public override bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                if (control != null)
+                {
+                    control.Enabled = value;
+                }
+            }
+        }
+
+        /// <summary>The item's caption on the layout control, left of (or above) its control.</summary>
+        internal Label Caption { get; set; }
+
+        internal override void Show(bool visible)
+        {
+            if (control != null)
+            {
+                control.Visible = visible && ContentVisible;
+            }
+            if (Caption != null)
+            {
+                Caption.Visible = visible && TextVisible && !string.IsNullOrEmpty(Text);
+            }
+        }
+    }
+
+    public class EmptySpaceItem : BaseLayoutItem
+    {
+    }
+
+    public class SplitterItem : BaseLayoutItem
+    {
+    }
+
+    public class SimpleSeparator : BaseLayoutItem
+    {
+    }
+
+    public class SimpleLabelItem : BaseLayoutItem
+    {
+        public event EventHandler Click;
+    }
+
+    public class BaseLayoutItemOptionsToolTip
+    {
+        public string ToolTip { get; set; }
+
+        public string ToolTipTitle { get; set; }
+    }
+
+    public class LayoutGroup : BaseLayoutItem
+    {
+        private bool expanded = true;
+
+        public LayoutGroup()
+        {
+            Items = new BaseItemCollection(this);
+        }
+
+        public BaseItemCollection Items { get; }
+
+        public bool Expanded
+        {
+            get { return expanded; }
+            set
+            {
+                if (expanded == value)
+                {
+                    return;
+                }
+                expanded = value;
+                Owner?.OnGroupExpandChanged(this);
+            }
+        }
+
+        public bool ExpandButtonVisible { get; set; }
+
+        public bool ExpandOnDoubleClick { get; set; }
+
+        public bool GroupBordersVisible { get; set; } = true;
+
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+
+        public bool AllowDrawBackground { get; set; } = true;
+
+        public LayoutType DefaultLayoutType { get; set; }
+
+        public LayoutMode LayoutMode { get; set; }
+
+        public bool ShowTabPageCloseButton { get; set; }
+
+        public GroupElementLocation HeaderButtonsLocation { get; set; }
+
+        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+
+        public LayoutGroupOptionsItemText OptionsItemText { get; } = new LayoutGroupOptionsItemText();
+
+        public event EventHandler DoubleClick;
+
+        public void BeginUpdate()
+        {
+            Owner?.BeginUpdate();
+        }
+
+        public void EndUpdate()
+        {
+            Owner?.EndUpdate();
+        }
+
+        public LayoutControlItem AddItem(string text, Control control)
+        {
+            LayoutControlItem item = new LayoutControlItem { Text = text, Control = control };
+            Items.Add(item);
+            return item;
+        }
+
+        public LayoutControlItem AddItem()
+        {
+            LayoutControlItem item = new LayoutControlItem();
+            Items.Add(item);
+            return item;
+        }
+
+        public LayoutControlGroup AddGroup(string text)
+        {
+            LayoutControlGroup group = new LayoutControlGroup { Text = text };
+            Items.Add(group);
+            return group;
+        }
+    }
+
+    public class LayoutControlGroup : LayoutGroup
+    {
+    }
+
+    public class LayoutGroupOptionsItemText
+    {
+        public int TextToControlDistance { get; set; } = 5;
+    }
+
+    public class TabbedGroup : BaseLayoutItem
+    {
+        private LayoutGroup selectedTabPage;
+
+        public TabbedGroup()
+        {
+            TabPages = new TabPageCollection(this);
+        }
+
+        public TabPageCollection TabPages { get; }
+
+        public LayoutGroup SelectedTabPage
+        {
+            get { return selectedTabPage ?? (TabPages.Count > 0 ? TabPages[0] : null); }
+            set
+            {
+                LayoutGroup previous = SelectedTabPage;
+                selectedTabPage = value;
+                if (previous != SelectedTabPage)
+                {
+                    Owner?.OnTabPageChanged(this);
+                    SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(SelectedTabPage, previous));
+                }
+            }
+        }
+
+        public int SelectedTabPageIndex
+        {
+            get { return TabPages.IndexOf(SelectedTabPage); }
+            set
+            {
+                if (value >= 0 && value < TabPages.Count)
+                {
+                    SelectedTabPage = TabPages[value];
+                }
+            }
+        }
+
+        public bool MultiLine { get; set; }
+
+        public event LayoutTabPageChangedEventHandler SelectedPageChanged;
+
+        /// <summary>The page buttons the layout control shows for this group.</summary>
+        internal FlowLayoutPanel Header { get; set; }
+
+        internal override void Show(bool visible)
+        {
+            if (Header != null)
+            {
+                Header.Visible = visible;
+            }
+        }
+    }
+
+    public class TabbedControlGroup : TabbedGroup
+    {
+    }
+
+    public class TabPageCollection : Collection<LayoutGroup>
+    {
+        private readonly TabbedGroup owner;
+
+        internal TabPageCollection(TabbedGroup owner)
+        {
+            this.owner = owner;
+        }
+
+        public void AddRange(BaseLayoutItem[] pages)
+        {
+            foreach (BaseLayoutItem page in pages)
+            {
+                Add((LayoutGroup)page);
+            }
+        }
+
+        protected override void InsertItem(int index, LayoutGroup item)
+        {
+            base.InsertItem(index, item);
+            item.Container = owner;
+            owner.Owner?.UpdateItem(item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            LayoutGroup page = this[index];
+            base.RemoveItem(index);
+            page.Container = null;
+            LayoutControl.Hide(page);
+            owner.Owner?.UpdateVisibility();
+        }
+    }
+
+    public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
+
+    public class LayoutTabPageChangedEventArgs : EventArgs
+    {
+        public LayoutTabPageChangedEventArgs(LayoutGroup page, LayoutGroup prevPage)
+        {
+            Page = page;
+            PrevPage = prevPage;
+        }
+
+        public LayoutGroup Page { get; }
+
+        public LayoutGroup PrevPage { get; }
+    }
+
+    public enum SizeConstraintsType
+    {
+        Default,
+        Custom,
+        SupportHorzAlignment,
+        SupportVertAlignment
+    }
+
+    public enum TextAlignModeItem
+    {
+        UseParentOptions,
+        AutoSize,
+        CustomSize
+    }
+}
+
+namespace DevExpress.XtraLayout.Utils
+{
+    public enum LayoutVisibility
+    {
+        Always,
+        Never,
+        OnlyInCustomization,
+        OnlyInRuntime
+    }
+
+    public enum LayoutType
+    {
+        Vertical,
+        Horizontal
+    }
+
+    public enum LayoutMode
+    {
+        Regular,
+        Flow,
+        Table
+    }
+
+    public struct Padding
+    {
+        public Padding(int all) : this(all, all, all, all)
+        {
+        }
+
+        public Padding(int left, int right, int top, int bottom)
+        {
+            Left = left;
+            Right = right;
+            Top = top;
+            Bottom = bottom;
+        }
+
+        public int Left { get; set; }
+
+        public int Right { get; set; }
+
+        public int Top { get; set; }
+
+        public int Bottom { get; set; }
+    }
+
+    public class BaseItemCollection : RangeCollection<BaseLayoutItem>
+    {
+        private readonly LayoutGroup owner;
+
+        internal BaseItemCollection(LayoutGroup owner)
+        {
+            this.owner = owner;
+        }
+
+
+        protected override void InsertItem(int index, BaseLayoutItem item)
+        {
+            base.InsertItem(index, item);
+            item.Container = owner;
+            owner.Owner?.UpdateItem(item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            BaseLayoutItem item = this[index];
+            base.RemoveItem(index);
+            item.Container = null;
+            LayoutControl.Hide(item);
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (BaseLayoutItem item in this)
+            {
+                item.Container = null;
+                LayoutControl.Hide(item);
+            }
+            base.ClearItems();
+        }
+    }
+
+    public delegate void LayoutGroupEventHandler(object sender, LayoutGroupEventArgs e);
+
+    public class LayoutGroupEventArgs : EventArgs
+    {
+        public LayoutGroupEventArgs(LayoutGroup group)
+        {
+            Group = group;
+        }
+
+        public LayoutGroup Group { get; }
+    }
+}
