@@ -49,8 +49,6 @@ namespace DevExpress.XtraLayout
 
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
-        public OptionsPrintControl OptionsPrint { get; } = new OptionsPrintControl();
-
         public bool AllowCustomization { get; set; }
 
         public event LayoutGroupEventHandler GroupExpandChanged;
@@ -304,10 +302,5 @@ namespace DevExpress.XtraLayout
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-    }
-
-    public class OptionsPrintControl
-    {
-        public bool AllowPrint { get; set; } = true;
     }
 }

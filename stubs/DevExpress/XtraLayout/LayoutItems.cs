@@ -73,6 +73,10 @@ namespace DevExpress.XtraLayout
 
         public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
 
+        public LayoutItemOptionsPrint OptionsPrint { get; } = new LayoutItemOptionsPrint();
+
+        public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
+
         public object Tag { get; set; }
 
         public LayoutVisibility Visibility
@@ -200,11 +204,25 @@ namespace DevExpress.XtraLayout
         public event EventHandler Click;
     }
 
+    public class LayoutItemOptionsPrint
+    {
+        public bool AllowPrint { get; set; } = true;
+
+        public bool AllowPrintGroupCaption { get; set; } = true;
+    }
+
+    public class OptionsTableLayoutItem
+    {
+        public int RowIndex { get; set; }
+
+        public int ColumnIndex { get; set; }
+    }
+
     public class BaseLayoutItemOptionsToolTip
     {
         public string ToolTip { get; set; }
 
-        public string ToolTipTitle { get; set; }
+        public string IconToolTipTitle { get; set; }
     }
 
     public class LayoutGroup : BaseLayoutItem
@@ -252,6 +270,21 @@ namespace DevExpress.XtraLayout
 
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
 
+        public TabPageAppearances AppearanceTabPage { get; } = new TabPageAppearances();
+
+        /// <summary>True while the group is the selected page of its tabbed group; setting it selects it.</summary>
+        public bool Selected
+        {
+            get { return Container is TabbedGroup tabbed && tabbed.SelectedTabPage == this; }
+            set
+            {
+                if (value && Container is TabbedGroup tabbed)
+                {
+                    tabbed.SelectedTabPage = this;
+                }
+            }
+        }
+
         public LayoutGroupOptionsItemText OptionsItemText { get; } = new LayoutGroupOptionsItemText();
 
         public event EventHandler DoubleClick;
@@ -290,6 +323,19 @@ namespace DevExpress.XtraLayout
 
     public class LayoutControlGroup : LayoutGroup
     {
+    }
+
+    public class TabPageAppearances
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+    }
+
+    /// <summary>The page change animation settings; the stand-in changes pages at once.</summary>
+    public class TabbedGroupTransition
+    {
+        public DefaultBoolean AllowTransition { get; set; }
+
+        public DevExpress.Data.Utils.EasingMode EasingMode { get; set; }
     }
 
     public class LayoutGroupOptionsItemText
@@ -336,6 +382,8 @@ namespace DevExpress.XtraLayout
         }
 
         public bool MultiLine { get; set; }
+
+        public TabbedGroupTransition Transition { get; } = new TabbedGroupTransition();
 
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
 

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress WinForms (DevExpress.XtraGrid.Columns), written from the program's calls:
 // a column picks a field (or unbound values) of the rows and tells how the view shows it.
-using System.Collections.ObjectModel;
+using System;
+using System.Linq;
 using System.ComponentModel;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -123,6 +124,17 @@ namespace DevExpress.XtraGrid.Columns
 
         public string UnboundExpression { get; set; }
 
+        /// <summary>The type of an unbound column's values.</summary>
+        public Type UnboundDataType { get; set; }
+
+        public bool ShowUnboundExpressionMenu { get; set; }
+
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+
+        public ColumnFilterMode FilterMode { get; set; }
+
+        public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
+
         public ColumnSortOrder SortOrder
         {
             get { return sortOrder; }
@@ -185,6 +197,12 @@ namespace DevExpress.XtraGrid.Columns
         public object Tag { get; set; }
 
         public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
+
+        /// <summary>Groups the view by this column (kept as its GroupIndex; the stand-in shows rows flat).</summary>
+        public void Group()
+        {
+            GroupIndex = View == null ? 0 : View.Columns.Max(c => c.GroupIndex) + 1;
+        }
 
         public void BestFit()
         {
@@ -298,10 +316,16 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowMerge { get; set; }
     }
 
+    public class OptionsColumnEditForm
+    {
+        public DefaultBoolean Visible { get; set; } = DefaultBoolean.Default;
+    }
+
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
+        public DefaultBoolean AllowFilterModeChanging { get; set; } = DefaultBoolean.Default;
         public ColumnFilterPopupMode FilterPopupMode { get; set; }
     }
 

@@ -54,6 +54,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler Click;
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyUp;
+        public event MouseEventHandler MouseMove;
 
         protected virtual void OnGridControlChanged()
         {
@@ -116,6 +117,17 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseDoubleClick(EventArgs e)
         {
             DoubleClick?.Invoke(this, e);
+        }
+
+        internal void RaiseMouseMove(MouseEventArgs e)
+        {
+            MouseMove?.Invoke(this, e);
+        }
+
+        /// <summary>Repaints the view's rows.</summary>
+        public void Refresh()
+        {
+            gridControl?.Grid.Refresh();
         }
 
         internal void RaiseKeyUp(KeyEventArgs e)
@@ -798,6 +810,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.RowValidating += OnRowValidating;
             grid.ColumnWidthChanged += OnColumnWidthChanged;
             grid.KeyUp += OnKeyUp;
+            grid.MouseMove += OnMouseMove;
         }
 
         internal override void Detach()
@@ -818,6 +831,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.RowValidating -= OnRowValidating;
             grid.ColumnWidthChanged -= OnColumnWidthChanged;
             grid.KeyUp -= OnKeyUp;
+            grid.MouseMove -= OnMouseMove;
             columnsDirty = true;
         }
 
@@ -867,7 +881,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private DataGridViewColumn CreateGridColumn(GridColumn column)
         {
-            Type type = column.UnboundType == UnboundColumnType.Boolean ? typeof(bool) : FieldAccess.GetFieldType(list, column.FieldName);
+            Type type = column.UnboundType == UnboundColumnType.Bound ? FieldAccess.GetFieldType(list, column.FieldName)
+                : column.UnboundType == UnboundColumnType.Boolean ? typeof(bool) : column.UnboundDataType;
             DataGridViewColumn result = type == typeof(bool) || type == typeof(bool?)
                 ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { ThreeState = type == typeof(bool?) }
                 : new DataGridViewTextBoxColumn();
@@ -1049,6 +1064,11 @@ namespace DevExpress.XtraGrid.Views.Base
             RaiseKeyUp(e);
         }
 
+        private void OnMouseMove(object sender, MouseEventArgs e)
+        {
+            RaiseMouseMove(e);
+        }
+
         // ----- layout and export -----
 
         public void SaveLayoutToXml(string xmlFile)
@@ -1160,6 +1180,13 @@ namespace DevExpress.XtraGrid.Views.Base
         internal GridColumnSortInfoCollection(ColumnView view)
         {
             this.view = view;
+        }
+
+        /// <summary>Replaces the sorting with the given columns.</summary>
+        public void ClearAndAddRange(GridColumnSortInfo[] infos)
+        {
+            Clear();
+            AddRange(infos);
         }
 
         protected override void InsertItem(int index, GridColumnSortInfo item)

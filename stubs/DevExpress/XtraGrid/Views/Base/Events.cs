@@ -132,6 +132,9 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public int RowHandle { get; }
 
+        /// <summary>The drawing data of the row (a group row's GridGroupRowInfo).</summary>
+        public object Info { get; }
+
         public Rectangle Bounds { get; }
 
         public bool Handled { get; set; }

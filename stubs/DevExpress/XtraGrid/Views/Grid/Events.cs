@@ -135,8 +135,11 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
         public bool IsValid => HitTest != GridHitTest.None;
 
-        internal void Set(GridHitTest hitTest, int rowHandle, GridColumn column)
+        public Point HitPoint { get; private set; }
+
+        internal void Set(Point hitPoint, GridHitTest hitTest, int rowHandle, GridColumn column)
         {
+            HitPoint = hitPoint;
             HitTest = hitTest;
             RowHandle = rowHandle;
             Column = column;

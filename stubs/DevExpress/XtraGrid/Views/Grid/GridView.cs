@@ -124,16 +124,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             switch (hit.Type)
             {
                 case DataGridViewHitTestType.Cell:
-                    info.Set(GridHitTest.RowCell, hit.RowIndex, column);
+                    info.Set(point, GridHitTest.RowCell, hit.RowIndex, column);
                     break;
                 case DataGridViewHitTestType.RowHeader:
-                    info.Set(GridHitTest.RowIndicator, hit.RowIndex, null);
+                    info.Set(point, GridHitTest.RowIndicator, hit.RowIndex, null);
                     break;
                 case DataGridViewHitTestType.ColumnHeader:
-                    info.Set(GridHitTest.Column, GridControl.InvalidRowHandle, column);
+                    info.Set(point, GridHitTest.Column, GridControl.InvalidRowHandle, column);
                     break;
                 default:
-                    info.Set(grid.ClientRectangle.Contains(point) ? GridHitTest.EmptyRow : GridHitTest.None, GridControl.InvalidRowHandle, null);
+                    info.Set(point, grid.ClientRectangle.Contains(point) ? GridHitTest.EmptyRow : GridHitTest.None, GridControl.InvalidRowHandle, null);
                     break;
             }
             return info;
