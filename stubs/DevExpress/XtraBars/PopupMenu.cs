@@ -130,6 +130,11 @@ namespace DevExpress.XtraBars
     {
     }
 
+    /// <summary>Lists the palettes of the skin; like the skin gallery it shows its caption only.</summary>
+    public class SkinPaletteDropDownButtonItem : BarItem
+    {
+    }
+
     /// <summary>The window list of a docking form; the stand-in docks no windows, so it stays empty.</summary>
     public class BarDockingMenuItem : BarSubItem
     {
