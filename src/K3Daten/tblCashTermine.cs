@@ -1,0 +1,191 @@
+using System;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblCashTermine : XPLiteObject
+    {
+        public tblCashTermine()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblCashTermine(Session session)
+            : base(session)
+        {
+        }
+
+        [Key(true)]
+        public int AutoIDCashTermin { get; set; }
+
+        public int AnzahlZahlungen { get; set; }
+
+        public string AnzeigeString { get; set; }
+
+        public DateTime Ausfuehrungstermin { get; set; }
+
+        public bool Auszahlung { get; set; }
+
+        public string Bank { get; set; }
+
+        public bool Barzahlung { get; set; }
+
+        public tblTeilnehmer Besteller { get; set; }
+
+        public DateTime bezahltAm { get; set; }
+
+        public string BICKunde { get; set; }
+
+        public string Blz { get; set; }
+
+        public string Buchungsvermerk1 { get; set; }
+
+        public string Buchungsvermerk2 { get; set; }
+
+        public string Buchungsvermerk3 { get; set; }
+
+        public string BuchungsvermerkLong { get; set; }
+
+        public DateTime calculatedPaymentDay { get; set; }
+
+        public decimal CashBetrag { get; set; }
+
+        public string CreatorCashTermin { get; set; }
+
+        public DateTime dateCreateCashTermine { get; set; }
+
+        public DateTime docErstelltAm { get; set; }
+
+        public int docID { get; set; }
+
+        public DateTime dokErstelltAm { get; set; }
+
+        public bool entwertet { get; set; }
+
+        public string ESRCodierZeileKurz { get; set; }
+
+        public string ESRCodierZeileLang { get; set; }
+
+        public string ESRKontoInformation { get; set; }
+
+        public string ExtraKostenTabelle { get; set; }
+
+        public bool forDeletion { get; set; }
+
+        public int GroupForGutschrift { get; set; }
+
+        public int GroupForSummaryInt { get; set; }
+
+        public int GutschriftsVorgaenger { get; set; }
+
+        public string IBANKunde { get; set; }
+
+        public bool inBuchhaltungUebertragen { get; set; }
+
+        public bool inBuchhaltungUebertragenKasse { get; set; }
+
+        public bool IsGutschrift { get; set; }
+
+        public bool isProcessedCashTermine { get; set; }
+
+        public bool isReceiptCreated { get; set; }
+
+        public bool isRestAbrechnungProcessed { get; set; }
+
+        public bool isSEPAProcessed { get; set; }
+
+        public string Konto { get; set; }
+
+        public string KontoInhaber { get; set; }
+
+        public string KontonummerBankabgleich { get; set; }
+
+        public DateTime lastCreatedReceiptDate { get; set; }
+
+        public decimal MahngebuerGesamt { get; set; }
+
+        public int Mahnstufe { get; set; }
+
+        public decimal OriginalNetto { get; set; }
+
+        public string Ort { get; set; }
+
+        public string paymentAmountStatus { get; set; }
+
+        public bool paymentManuallyDocumented { get; set; }
+
+        public string PaymentMethodChoosenByUser { get; set; }
+
+        public bool processedSpecialESR { get; set; }
+
+        public string ProcessIDCashTermine { get; set; }
+
+        public decimal Rabatt { get; set; }
+
+        public string RabattkartenSpeicher { get; set; }
+
+        public string RabattText { get; set; }
+
+        public int receiptDocID { get; set; }
+
+        public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
+
+        public string repGuid { get; set; }
+
+        public bool RuecklastschriftVerbuchen { get; set; }
+
+        public tblCashTermine.sepaStateAbbuchung SEPAStateAbbuchungAbfolge { get; set; }
+
+        public string SEPAUsedEndToEndReference { get; set; }
+
+        public decimal SockeBetragBrutto { get; set; }
+
+        public decimal SockelBetragNetto { get; set; }
+
+        public string SockelBetragText { get; set; }
+
+        public int StornoReferenceToTblTarifeTeilnehmerID { get; set; }
+
+        public string UmsatzsteuerDetailBetraege { get; set; }
+
+        public decimal UmsatzSteuerHauptbetrag { get; set; }
+
+        public decimal UmsatzSteuerSockelBetrag { get; set; }
+
+        public decimal UmsatzsteuerWertWaehrung { get; set; }
+
+        public string UrsprungsIDMahnung { get; set; }
+
+        public int UrsprungsrechungsID { get; set; }
+
+        public tblCashTermine.sepaCore usedSEPACore { get; set; }
+
+        public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        public int VeranstalterAdresseID { get; set; }
+
+        public string VoucherCodeUsedForThatInvoice { get; set; }
+
+        public string Waehrung { get; set; }
+
+        public string Zahlart { get; set; }
+
+        public int zahlungsNummerTeilzahlung { get; set; }
+
+        public string ZugFerdInformations { get; set; }
+
+        public enum sepaCore
+        {
+            Core,
+            B2B
+        }
+
+        public enum sepaStateAbbuchung
+        {
+            First,
+            Recurring,
+            Final,
+            OneTime
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace K3Daten
+{
+    public class tblKurs
+    {
+    }
+}

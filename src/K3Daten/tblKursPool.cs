@@ -1,0 +1,366 @@
+using System;
+using System.Drawing;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblKursPool : XPLiteObject
+    {
+        public tblKursPool()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblKursPool(Session session)
+            : base(session)
+        {
+        }
+
+        [Key(true)]
+        public int IDKursPool { get; set; }
+
+        public string AbweichendeHonorareJeLocation { get; set; }
+
+        public string AbweichendeMaxTeilnehmer { get; set; }
+
+        public string additionalPriceInformation { get; set; }
+
+        public int addParticipantsForStatistics { get; set; }
+
+        public bool Aktiv { get; set; }
+
+        public string Alternativelink { get; set; }
+
+        public string alternativePriceInformation { get; set; }
+
+        public bool AnmeldungErfoderlich { get; set; }
+
+        public int AnzahlEinheiten { get; set; }
+
+        public decimal AssistentenHonorarJeStunde { get; set; }
+
+        public string AutomaticProductBookings { get; set; }
+
+        public tblKursPool.bamfIntegrationskursabschnitt bamfIntegrationKursabschnitt { get; set; }
+
+        public tblKursPool.bamfIntegrationskurseKursart bamfIntegrationKursart { get; set; }
+
+        public decimal BasispreisBrutto { get; set; }
+
+        public decimal BasispreisEinheit { get; set; }
+
+        public string Bemerkung { get; set; }
+
+        public string BemerkungCertificate { get; set; }
+
+        public string BemerkungLang { get; set; }
+
+        public int BenoetigteZertifikatsTage { get; set; }
+
+        public tblKursPool.bookingFrmType bookingFormType { get; set; }
+
+        public string ChannelSet { get; set; }
+
+        public tblKursPool.webSchnittstelleBuchungsmechanismus courseBookingOptionsGeneral { get; set; }
+
+        public string CourseCategory { get; set; }
+
+        public string CourseGroupingDetail { get; set; }
+
+        public string CoursePredecessors { get; set; }
+
+        public string CourseProductsAdvices { get; set; }
+
+        public bool createDetailedData { get; set; }
+
+        public string CreditPointInformationPerLesson { get; set; }
+
+        public string creditPoints { get; set; }
+
+        public int DauerDerEinheit { get; set; }
+
+        public string DifferentCourseUnits { get; set; }
+
+        public decimal EinmalBetragNetto { get; set; }
+
+        public string EinmalBetragText { get; set; }
+
+        public bool erlaubePsychologischePreise { get; set; }
+
+        public string ErloeskontoEinmalbetrag { get; set; }
+
+        public string ErloeskontoGrundumsatz { get; set; }
+
+        public string EWVAlternateProductID { get; set; }
+
+        public string ExcelDocID { get; set; }
+
+        public string ExternalLinkForBooking { get; set; }
+
+        public string ExtraKostenTabelle { get; set; }
+
+        public decimal GesamtPreis { get; set; }
+
+        public decimal getEinmalBetragBrutto { get; set; }
+
+        public int getMaxTeilnehmer { get; set; }
+
+        public bool hasExtendetTemplateBase { get; set; }
+
+        public bool HasInnerSeparator { get; set; }
+
+        public bool hasMultiTicketCapabilities { get; set; }
+
+        public bool hasParentChildInternetRegistration { get; set; }
+
+        public bool hasTeammodus { get; set; }
+
+        public string HiddenField1 { get; set; }
+
+        public string IcasClassSchoolSelectionDetails { get; set; }
+
+        public string InnerSeperator { get; set; }
+
+        public bool isGroupable { get; set; }
+
+        public bool IsScholarCourse { get; set; }
+
+        public bool isShadowItem { get; set; }
+
+        public bool IsSpecialOneDayEvent { get; set; }
+
+        public bool IsSpeziellerKurstyp { get; set; }
+
+        public bool isSpontanNutzbar { get; set; }
+
+        public bool isUsedForFinalAccount { get; set; }
+
+        public bool isVerlaengerbar { get; set; }
+
+        public bool IsWebinar { get; set; }
+
+        public string Keywords { get; set; }
+
+        public string KostenstelleEinmalbetrag { get; set; }
+
+        public string KostenstelleGrundumsatz { get; set; }
+
+        public string KursBezeichung { get; set; }
+
+        public int KursFarbe { get; set; }
+
+        public string Kursgruppe { get; set; }
+
+        public Image KursIcon { get; set; }
+
+        public Image KursIconForHeader { get; set; }
+
+        public string KursShort { get; set; }
+
+        public int lastBookingDateCalculationHelper { get; set; }
+
+        public int LessonDurationForOneUnit { get; set; }
+
+        public int LowerAgeRestriction { get; set; }
+
+        public string MasterWebinarLink { get; set; }
+
+        public int MaxCourseLeaderPerLesson { get; set; }
+
+        public string MetaDescription { get; set; }
+
+        public bool MonitorTeilnahmeAnzahl { get; set; }
+
+        public string multiSelectableItemsPrimary { get; set; }
+
+        public string multiSelectableItemsQuaternary { get; set; }
+
+        public string multiSelectableItemsSecondary { get; set; }
+
+        public string multiSelectableItemsTertiary { get; set; }
+
+        public int MultiTicketPostTicketTime { get; set; }
+
+        public int MultiTicketPreEntryTime { get; set; }
+
+        public string MultiTicketProductID { get; set; }
+
+        public bool nutzePauschalierteMWST { get; set; }
+
+        public bool nutzeZusatzbeitrag { get; set; }
+
+        public int OnCourseFilled { get; set; }
+
+        public bool OverwriteLoanFromPersonalData { get; set; }
+
+        public bool PartialBooking { get; set; }
+
+        public string ParticipantQualificationOverrideText { get; set; }
+
+        public decimal pauseTimeOneDay { get; set; }
+
+        public string paymentMethods { get; set; }
+
+        public decimal PercentualTotalAmountValue { get; set; }
+
+        public tblKursPool.gkvPraeventionsListe PraeventionNachGKV { get; set; }
+
+        public bool PreisBasiertAufEinzelstunden { get; set; }
+
+        public string PreviewVideoLink { get; set; }
+
+        public bool Rabatt { get; set; }
+
+        public decimal ReduzierterBetragEinzelstunden { get; set; }
+
+        public decimal ReduzierterBetragNetto { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string ReportTextBaustein { get; set; }
+
+        public bool roulierendeUnterrichtseinheiten { get; set; }
+
+        public tblKursPool SameProductGroup { get; set; }
+
+        public string semigatorDescription { get; set; }
+
+        public string shadowDescription { get; set; }
+
+        public tblKursPool ShadowParent { get; set; }
+
+        public string ShortURLName { get; set; }
+
+        public int sortierung { get; set; }
+
+        public string SpaltenUeberschriftenTestate { get; set; }
+
+        public string StundenEinzelbeschreibungen { get; set; }
+
+        public string StundenZuordnungFachgebiete { get; set; }
+
+        public bool tblKursPoolSelected { get; set; }
+
+        public decimal TeamleaderHonorarJeStunde { get; set; }
+
+        public decimal TeamleiterHonorarJeStundeReduziert { get; set; }
+
+        public int teamMaxParticipants { get; set; }
+
+        public int teamMinParticipants { get; set; }
+
+        public int TeilnehmerLimit { get; set; }
+
+        public int TeilnehmerMin { get; set; }
+
+        public bool TeilnehmerUnlimited { get; set; }
+
+        public string TextBaustein1 { get; set; }
+
+        public string TextBaustein2 { get; set; }
+
+        public string TextBaustein3 { get; set; }
+
+        public string TextBaustein4 { get; set; }
+
+        public int TimingBookingPossibleInDaysBeforeCourseStart { get; set; }
+
+        public int TimingBookingPossibleInMinutesBeforeCoursestart { get; set; }
+
+        public int TimingPublishBeforeCourseStartInDays { get; set; }
+
+        public string ToDoListInformation { get; set; }
+
+        public decimal UmsatzsteuerWert { get; set; }
+
+        public decimal UmsatzsteuerWertSonderbeitrag { get; set; }
+
+        public string underTitel { get; set; }
+
+        public string UnitLengthPerLessonField { get; set; }
+
+        public int UpperAgeRestriction { get; set; }
+
+        public bool useAlternativePriceInformation { get; set; }
+
+        public bool UseAsUnScheduled { get; set; }
+
+        public bool UseDetailCreditPointsList { get; set; }
+
+        public bool useEducationsHelpVoucher { get; set; }
+
+        public bool UseExternalLinkForBooking { get; set; }
+
+        public bool UseParticpantQualificationOverride { get; set; }
+
+        public bool UseTimings { get; set; }
+
+        public bool UseUnitLengthPerLesson { get; set; }
+
+        public DateTime validFromDate { get; set; }
+
+        public DateTime validToDate { get; set; }
+
+        public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        public int VeranstalterAdresseID { get; set; }
+
+        public string videoDescription { get; set; }
+
+        public string videoHeadline { get; set; }
+
+        public string videoLink { get; set; }
+
+        public tblKursPool.webSchnittstelleMultiBookingOption webMultiBookingMechanism { get; set; }
+
+        public string WebResourcesAdvices { get; set; }
+
+        public string Zielgruppen { get; set; }
+
+        public string Zulassungsvoraussetzung { get; set; }
+
+        public enum gkvPraeventionsListe
+        {
+            NichtDefiniert,
+            ohne,
+            Preaventionsprinzip
+        }
+
+        public enum bookingFrmType
+        {
+            bfFormDefault
+        }
+
+        public enum webSchnittstelleBuchungsmechanismus
+        {
+            AllowBookingOfPersonStandard,
+            AllowBookingOfPersonWaitingList
+        }
+
+        public enum webSchnittstelleMultiBookingOption
+        {
+            Standard
+        }
+
+        public enum bamfIntegrationskurseKursart
+        {
+            keine,
+            Allgemein,
+            Alphabetisierung,
+            Jugend,
+            Eltern,
+            Frauen,
+            Foerderkurs,
+            Intensivkurs,
+            Zweitschriftlerner
+        }
+
+        public enum bamfIntegrationskursabschnitt
+        {
+            keiner,
+            Basissprachkurs,
+            Aufbausprachkurs,
+            Orientierungskurs
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblOrders : XPObject
+    {
+        public tblOrders()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblOrders(Session session)
+            : base(session)
+        {
+        }
+
+        public decimal DiscountInCurrency { get; set; }
+
+        public bool DiscountIsSetInCurrency { get; set; }
+
+        public decimal UnitPrice { get; set; }
+
+        public decimal VAT { get; set; }
+    }
+}
