@@ -147,7 +147,7 @@ namespace DevExpress.XtraBars
             strip.Text = link.Caption;
             strip.Enabled = enabled;
             strip.Visible = link.Visible && (visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime);
-            strip.ToolTipText = hint;
+            strip.ToolTipText = hint ?? SuperTip?.ToString();
             strip.Image = ImageOptions.Image;
             if (link.Separator != null)
             {

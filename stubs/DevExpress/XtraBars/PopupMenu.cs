@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
@@ -48,8 +49,8 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A panel on the form that is shown in place when popped up.</summary>
-    public class PopupControlContainer : Panel
+    /// <summary>A panel on the form, shown where the designer placed it when popped up.</summary>
+    public class PopupControlContainer : Panel, IDXDropDownControl
     {
         public PopupControlContainer()
         {
@@ -69,6 +70,11 @@ namespace DevExpress.XtraBars
         {
             Visible = true;
             BringToFront();
+        }
+
+        void IDXDropDownControl.Show(IDXMenuManager manager, Control control, Point pos)
+        {
+            ShowPopup(control.PointToScreen(pos));
         }
     }
 

@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors
         public object SelectedValue => SelectedIndex >= 0 ? Items[SelectedIndex].Value : null;
         public override ContextMenuStrip ContextMenuStrip { get => list.ContextMenuStrip; set => list.ContextMenuStrip = value; }
 
-        public event ItemCheckEventHandler ItemCheck;
+        public event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
         public event ItemCheckingEventHandler ItemChecking;
         public event EventHandler SelectedIndexChanged;
 
@@ -137,7 +137,7 @@ namespace DevExpress.XtraEditors
                 return;
             }
             item.SetState(e.NewValue);
-            BeginInvokeOrNow(() => ItemCheck?.Invoke(this, new ItemCheckEventArgs(e.Index, item.CheckState)));
+            BeginInvokeOrNow(() => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, item.CheckState)));
         }
 
         /// <summary>The box's own check state is set only after its ItemCheck; the handlers see it set.</summary>

@@ -173,6 +173,12 @@ namespace DevExpress.XtraEditors
     public class TileItem : Component
     {
         private bool visible = true;
+        private Button button;
+
+        public TileItem()
+        {
+            AppearanceItem.Normal.Changed += ApplyAppearance;
+        }
 
         public event TileItemClickEventHandler ItemClick;
 
@@ -208,9 +214,27 @@ namespace DevExpress.XtraEditors
         {
             int width = ItemSize == TileItemSize.Wide || ItemSize == TileItemSize.Large ? size * 2 + 8 : size;
             int height = ItemSize == TileItemSize.Large ? size * 2 + 8 : size;
-            var button = new Button { Text = Text, Size = new Size(width, height), Margin = new Padding(4) };
+            button = new Button { Text = Text, Size = new Size(width, height), Margin = new Padding(4) };
             button.Click += (s, e) => PerformItemClick();
+            ApplyAppearance();
             return button;
+        }
+
+        /// <summary>Shows the tile's normal colours and font on its button, also when a handler changes them.</summary>
+        private void ApplyAppearance()
+        {
+            var look = AppearanceItem.Normal;
+            if (button == null || button.IsDisposed)
+            {
+                return;
+            }
+
+            button.BackColor = look.Options.UseBackColor && look.BackColor.A == 255 ? look.BackColor : SystemColors.Control;
+            button.ForeColor = look.Options.UseForeColor ? look.ForeColor : SystemColors.ControlText;
+            if (look.Options.UseFont)
+            {
+                button.Font = look.Font;
+            }
         }
     }
 }
