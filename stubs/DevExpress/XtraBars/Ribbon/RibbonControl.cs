@@ -65,8 +65,8 @@ namespace DevExpress.XtraBars.Ribbon
         private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
         private ShowPageHeadersMode showPageHeadersMode;
         private int initCount;
-        private bool selecting;
         private bool minimized;
+        private bool headersHidden;
 
         public RibbonControl()
         {
@@ -91,17 +91,8 @@ namespace DevExpress.XtraBars.Ribbon
             SearchEditItem = new BarEditItem();
             Dock = DockStyle.Top;
             Controls.Add(tabs);
-            tabs.SelectedIndexChanged += (s, e) =>
-            {
-                if (!selecting)
-                {
-                    SelectedPageChanged?.Invoke(this, EventArgs.Empty);
-                }
-            };
             Height = PreferredRibbonHeight;
         }
-
-        public event EventHandler SelectedPageChanged;
 
         public RibbonBarManager Manager { get; }
         public OwnedCollection<BarItem> Items => Manager.Items;
@@ -198,21 +189,20 @@ namespace DevExpress.XtraBars.Ribbon
             if (!shown.SequenceEqual(tabs.TabPages.Cast<TabPage>()))
             {
                 var selected = tabs.SelectedTab;
-                selecting = true;
                 tabs.TabPages.Clear();
                 tabs.TabPages.AddRange(shown);
                 if (selected != null && shown.Contains(selected))
                 {
                     tabs.SelectedTab = selected;
                 }
-
-                selecting = false;
-                if (tabs.SelectedTab != selected)
-                {
-                    SelectedPageChanged?.Invoke(this, EventArgs.Empty);
-                }
             }
 
+            // Hidden headers: flat tabs one pixel high, so the selected page fills the ribbon.
+            headersHidden = showPageHeadersMode == ShowPageHeadersMode.Hide
+                || (showPageHeadersMode == ShowPageHeadersMode.ShowOnMultiplePages && shown.Length < 2);
+            tabs.Appearance = headersHidden ? TabAppearance.FlatButtons : TabAppearance.Normal;
+            tabs.SizeMode = headersHidden ? TabSizeMode.Fixed : TabSizeMode.Normal;
+            tabs.ItemSize = headersHidden ? new Size(1, 1) : Size.Empty;
             Height = PreferredRibbonHeight;
         }
 
@@ -220,7 +210,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             get
             {
-                int height = Math.Max(tabs.ItemSize.Height, 20) + 8;
+                int height = headersHidden ? 8 : Math.Max(tabs.ItemSize.Height, 20) + 8;
                 if (!minimized && Pages != null)
                 {
                     height += ShownPages.Select(p => p.GroupsHeight).DefaultIfEmpty(0).Max();
