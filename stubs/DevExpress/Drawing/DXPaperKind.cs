@@ -1,5 +1,10 @@
 // Stand-in for DevExpress (DevExpress.Drawing.Printing), written from the program's calls.
 namespace DevExpress.Drawing.Printing
 {
-    public enum DXPaperKind { }
+    public enum DXPaperKind
+    {
+        Custom,
+        Letter,
+        A4
+    }
 }

@@ -1,5 +1,11 @@
 // Stand-in for DevExpress (DevExpress.Export), written from the program's calls.
 namespace DevExpress.Export
 {
-    public enum ClipboardMode { }
+    public enum ClipboardMode
+    {
+        Default,
+        Formatted,
+        PlainText,
+        Text
+    }
 }

@@ -31,6 +31,9 @@ namespace DevExpress.Office.Utils
             this.image = image;
         }
 
+        /// <summary>Where the image came from; null for an image held in the document.</summary>
+        public string Uri { get; internal set; }
+
         public byte[] GetImageBytes(OfficeImageFormat format)
         {
             using (var ms = new MemoryStream())

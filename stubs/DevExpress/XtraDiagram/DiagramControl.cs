@@ -1,30 +1,110 @@
-// Stand-in for DevExpress WinForms (DevExpress.XtraDiagram), written from the program's calls.
+// Stand-in for DevExpress WinForms (DevExpress.XtraDiagram), written from the program's calls:
+// a diagram keeps its items and lists them; an org chart controller makes one item per object of
+// its data source.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Diagram.Core;
 
 namespace DevExpress.XtraDiagram
 {
-    public class DiagramControl : Control
-    {
-    }
-
-    public class DiagramPanAndZoomControl : Control
-    {
-    }
-
     public class DiagramItem
     {
+        public object DataContext { get; set; }
+
+        public override string ToString()
+        {
+            return DataContext?.ToString() ?? string.Empty;
+        }
     }
 
     public class DiagramContainer : DiagramItem
     {
     }
 
-    public class DiagramSelectionChangedEventArgs : System.EventArgs
+    public class DiagramControl : Control
+    {
+        private readonly ListBox list = new ListBox { Dock = DockStyle.Fill };
+        private bool selecting;
+
+        public DiagramControl()
+        {
+            Controls.Add(list);
+            list.SelectedIndexChanged += (s, e) =>
+            {
+                if (!selecting)
+                    SelectionChanged?.Invoke(this, new DiagramSelectionChangedEventArgs());
+            };
+        }
+
+        public List<DiagramItem> Items { get; } = new List<DiagramItem>();
+
+        public IEnumerable<DiagramItem> SelectedItems => list.SelectedItems.Cast<DiagramItem>();
+
+        public event EventHandler<DiagramSelectionChangedEventArgs> SelectionChanged;
+
+        public void SelectItem(DiagramItem item, ModifySelectionMode mode)
+        {
+            selecting = true;
+            list.SelectedItem = item;
+            selecting = false;
+            SelectionChanged?.Invoke(this, new DiagramSelectionChangedEventArgs());
+        }
+
+        internal void ShowItems()
+        {
+            list.Items.Clear();
+            list.Items.AddRange(Items.Cast<object>().ToArray());
+        }
+    }
+
+    public class DiagramOrgChartController : Component
+    {
+        private DiagramControl diagram;
+
+        public object DataSource { get; set; }
+
+        public DiagramControl Diagram
+        {
+            get { return diagram; }
+            set
+            {
+                diagram = value;
+                Refresh();
+            }
+        }
+
+        public void Refresh()
+        {
+            if (diagram == null)
+                return;
+            diagram.Items.Clear();
+            object source = DataSource is IListSource ls ? ls.GetList() : DataSource;
+            foreach (object o in source as IEnumerable ?? new object[0])
+                diagram.Items.Add(new DiagramContainer { DataContext = o });
+            diagram.ShowItems();
+        }
+    }
+
+    public class DiagramPanAndZoomControl : Control
+    {
+        public bool CanUpdateView { get; set; } = true;
+        public object BorderStyle { get; set; }
+    }
+
+    public class DiagramSelectionChangedEventArgs : EventArgs
     {
     }
 }
 
 namespace DevExpress.Diagram.Core
 {
-    public enum ModifySelectionMode { }
+    public enum ModifySelectionMode
+    {
+        ReplaceSelection,
+        AddToSelection
+    }
 }

@@ -1,20 +1,140 @@
 // Stand-in for DevExpress WinForms (DevExpress.XtraPrinting), written from the program's calls:
-// printing without a drawing engine.
+// printing without a drawing engine. A link prints the text of its component: the text of a rich
+// text document, or the rows of the grid a control shows.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Drawing.Printing;
+using DevExpress.XtraRichEdit;
 
 namespace DevExpress.XtraPrinting
 {
     public class PrintingSystem : Component
     {
+        public Margins PageMargins { get; set; } = new Margins(100, 100, 100, 100);
+        public bool ShowMarginsWarning { get; set; } = true;
     }
 
     public class PrintableComponentLink : IDisposable
     {
+        private List<string> lines;
+
+        public PrintableComponentLink(PrintingSystem printingSystem)
+        {
+            PrintingSystem = printingSystem;
+        }
+
+        public PrintingSystem PrintingSystem { get; }
+        public object Component { get; set; }
+        public DXPaperKind PaperKind { get; set; } = DXPaperKind.A4;
+        public bool Landscape { get; set; }
+        public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
+        public Margins MinMargins { get; set; } = new Margins(0, 0, 0, 0);
+
+        public void CreateDocument()
+        {
+            lines = TextOutput.LinesOf(Component);
+        }
+
+        public void Print(string printerName)
+        {
+            TextOutput.Print(lines ?? TextOutput.LinesOf(Component), printerName, Landscape, Margins);
+        }
+
+        public void ShowPreviewDialog()
+        {
+            ShowPreviewDialog(null);
+        }
+
+        public void ShowPreviewDialog(IWin32Window owner)
+        {
+            List<string> shown = lines ?? TextOutput.LinesOf(Component);
+            TextOutput.ShowPreview(owner, shown, () => TextOutput.Print(shown, null, Landscape, Margins));
+        }
+
         public void Dispose()
         {
         }
+    }
+
+    /// <summary>The text output that printing, previews and reports share.</summary>
+    internal static class TextOutput
+    {
+        public static List<string> LinesOf(object component)
+        {
+            if (component is RichEditDocumentServer server)
+                return server.Text.Replace("\r\n", "\n").Split('\n').ToList();
+            DataGridView grid = component as DataGridView ?? Descendants(component as Control).OfType<DataGridView>().FirstOrDefault();
+            if (grid == null)
+                return new List<string> { (component as Control)?.Text ?? component?.ToString() ?? string.Empty };
+            List<DataGridViewColumn> columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            var result = new List<string> { string.Join("\t", columns.Select(c => c.HeaderText)) };
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (!row.IsNewRow && row.Visible)
+                    result.Add(string.Join("\t", columns.Select(c => row.Cells[c.Index].FormattedValue?.ToString() ?? string.Empty)));
+            }
+            return result;
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            if (control == null)
+                yield break;
+            foreach (Control c in control.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c))
+                    yield return d;
+            }
+        }
+
+        public static void Print(IList<string> lines, string printerName, bool landscape, Margins margins)
+        {
+            var queue = new Queue<string>(lines);
+            using (var pd = new PrintDocument())
+            using (var font = new System.Drawing.Font("Arial", 10f))
+            {
+                if (!string.IsNullOrEmpty(printerName))
+                    pd.PrinterSettings.PrinterName = printerName;
+                pd.DefaultPageSettings.Landscape = landscape;
+                if (margins != null)
+                    pd.DefaultPageSettings.Margins = margins;
+                pd.PrintPage += (s, e) =>
+                {
+                    float y = e.MarginBounds.Top;
+                    while (queue.Count > 0)
+                    {
+                        string line = queue.Peek();
+                        System.Drawing.SizeF size = e.Graphics.MeasureString(line.Length == 0 ? " " : line, font, e.MarginBounds.Width);
+                        if (y + size.Height > e.MarginBounds.Bottom && y > e.MarginBounds.Top)
+                            break;
+                        e.Graphics.DrawString(queue.Dequeue(), font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, size.Height));
+                        y += size.Height;
+                    }
+                    e.HasMorePages = queue.Count > 0;
+                };
+                pd.Print();
+            }
+        }
+
+        public static void ShowPreview(IWin32Window owner, IList<string> lines, Action print)
+        {
+            using (var form = new Form { Text = "Vorschau", Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent })
+            {
+                var text = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new System.Drawing.Font(FontFamilyName, 9f), Text = string.Join(Environment.NewLine, lines) };
+                var button = new Button { Text = "Drucken", Dock = DockStyle.Bottom };
+                button.Click += (s, e) => print();
+                form.Controls.Add(text);
+                form.Controls.Add(button);
+                form.ShowDialog(owner);
+            }
+        }
+
+        private const string FontFamilyName = "Courier New";
     }
 
     /// <summary>A file embedded in an exported PDF.</summary>

@@ -466,6 +466,7 @@ namespace DevExpress.XtraScheduler
     public class ResourceMappingInfo
     {
         public string Caption { get; set; }
+        public string Color { get; set; }
         public string Id { get; set; }
         public string Image { get; set; }
     }

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.IO;
 using System.Text;
 using DevExpress.Office.Services;
@@ -274,25 +273,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         /// <summary>Prints the text line by line on the default printer.</summary>
         internal void Print()
         {
-            var lines = new Queue<string>(Store.Text.Split('\n'));
-            using (var pd = new PrintDocument())
-            using (var font = new Font("Arial", 11f))
-            {
-                pd.PrintPage += (s, e) =>
-                {
-                    float y = e.MarginBounds.Top;
-                    while (lines.Count > 0)
-                    {
-                        SizeF size = e.Graphics.MeasureString(lines.Peek().Length == 0 ? " " : lines.Peek(), font, e.MarginBounds.Width);
-                        if (y + size.Height > e.MarginBounds.Bottom && y > e.MarginBounds.Top)
-                            break;
-                        e.Graphics.DrawString(lines.Dequeue(), font, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, size.Height));
-                        y += size.Height;
-                    }
-                    e.HasMorePages = lines.Count > 0;
-                };
-                pd.Print();
-            }
+            TextOutput.Print(Store.Text.Split('\n'), null, false, null);
         }
     }
 
