@@ -71,6 +71,7 @@ namespace DevExpress.XtraBars
         private bool enabled = true;
         private BarItemVisibility visibility;
         private string hint;
+        private BarShortcut itemShortcut;
         internal readonly List<BarItemLink> links = new List<BarItemLink>();
 
         public BarItem()
@@ -86,7 +87,19 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
         public BarItemImageOptions ImageOptions { get; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
+
+        /// <summary>The key that clicks the item when pressed on a form showing one of its links.</summary>
+        public BarShortcut ItemShortcut
+        {
+            get { return itemShortcut; }
+            set
+            {
+                itemShortcut = value;
+                ShortcutFilter.Register(this);
+                UpdateLinks();
+            }
+        }
+
         public Guid CategoryGuid { get; set; }
         public string SearchTags { get; set; }
 
@@ -154,11 +167,87 @@ namespace DevExpress.XtraBars
                 link.Separator.Visible = strip.Visible;
             }
 
-            var menuItem = strip as ToolStripMenuItem;
-            if (menuItem != null && ItemShortcut != null && ToolStripManager.IsValidShortcut(ItemShortcut.Key))
+            if (strip is ToolStripMenuItem menuItem && itemShortcut != null)
             {
-                menuItem.ShortcutKeys = ItemShortcut.Key;
+                menuItem.ShortcutKeyDisplayString = new KeysConverter().ConvertToString(itemShortcut.Key);
             }
+        }
+
+        /// <summary>The link to click for the shortcut: one shown and enabled on the form getting the key.</summary>
+        internal BarItemLink ShortcutLink(Form keyForm)
+        {
+            foreach (var link in links)
+            {
+                var strip = link.StripItem;
+                var owner = strip?.Owner;
+                var form = owner?.FindForm() ?? (owner as ToolStripDropDown)?.OwnerItem?.Owner?.FindForm() ?? Manager?.Form?.FindForm();
+                if (enabled && strip != null && strip.Available && form != null && form == keyForm)
+                {
+                    return link;
+                }
+            }
+
+            return null;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ShortcutFilter.Unregister(this);
+            }
+
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>Turns the key presses of the application into clicks of the items having them as shortcut.</summary>
+    internal class ShortcutFilter : IMessageFilter
+    {
+        private const int WmKeyDown = 0x100;
+        private const int WmSysKeyDown = 0x104;
+        private static readonly List<BarItem> items = new List<BarItem>();
+        private static ShortcutFilter filter;
+
+        internal static void Register(BarItem item)
+        {
+            if (!items.Contains(item))
+            {
+                items.Add(item);
+            }
+
+            if (filter == null)
+            {
+                filter = new ShortcutFilter();
+                Application.AddMessageFilter(filter);
+            }
+        }
+
+        internal static void Unregister(BarItem item)
+        {
+            items.Remove(item);
+        }
+
+        public bool PreFilterMessage(ref Message m)
+        {
+            if (m.Msg != WmKeyDown && m.Msg != WmSysKeyDown)
+            {
+                return false;
+            }
+
+            var keys = (Keys)(m.WParam.ToInt64() & 0xFFFF) | Control.ModifierKeys;
+            var form = Control.FromChildHandle(m.HWnd)?.FindForm() ?? Form.ActiveForm;
+            foreach (var item in items.ToArray())
+            {
+                var link = item.ItemShortcut?.Key == keys ? item.ShortcutLink(form) : null;
+                if (link != null)
+                {
+                    item.OnClick(link);
+                    return true;
+                }
+            }
+
+            return false;
         }
     }
 
