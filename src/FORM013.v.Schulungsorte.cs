@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSplashScreen;
 using MITETOR;
 using MITETOR.ParticipantsExtensions;

@@ -11,7 +11,6 @@ using DevExpress.XtraScheduler;
 using MITETOR.classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraScheduler.Localization.NativeMessages;
 using K3ToPortals;
 using K3ReportManager;
 using DevExpress.Xpo;

@@ -13,15 +13,12 @@ using DevExpress.LookAndFeel;
 using DevExpress.Persistent.BaseImpl.Xpo;
 using DevExpress.Xpo;
 using K3Daten;
-using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraNavBar;
 using XmlFiles;
 using CrashReporterDotNET;
 using MITETOR.helperForms;
-using DevExpress.XtraExport.Helpers.Xlsx;
 using System.Text.Json;
 using K3Daten.Properties;
-using DevExpress.XtraDialogs;
 using K3Reportmanager;
 
 namespace MITETOR

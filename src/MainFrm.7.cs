@@ -9,7 +9,6 @@ using DevExpress.Xpo.Helpers;
 using DevExpress.XtraEditors;
 using System.Reflection;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Printing.ReportServer;
 using System.Linq;
 using DevExpress.Xpo.DB.Helpers;
 using System.IO;

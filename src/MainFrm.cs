@@ -35,7 +35,6 @@ using System.Drawing;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Linq.Expressions;
-using DevExpress.AccessibilityUtils;
 using DevExpress.XtraEditors.Drawing;
 using System.Threading;
 using DevExpress.Utils.VisualEffects;

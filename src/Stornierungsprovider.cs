@@ -10,19 +10,13 @@ using Subsembly.Sepa.Sdd.Schema;
 using DevExpress.XtraEditors;
 using MITETOR.classes;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Localization;
 using DevExpress.Data.Utils;
-using DevExpress.XtraReports.UserDesigner;
-using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Sql;
 using K3Reporting;
 using Datenbank;
 using DevExpress.Xpo;
 using System.Data;
-using DevExpress.XtraSpellChecker;
 using K3Daten;
 using K3Daten.Data;
-using DevExpress.PivotGrid;
 
 
 

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo;
 using KommunikationInKontaktverwaltung;
-using DevExpress.XtraRichEdit.Layout;
 
 namespace MITETOR
 {

@@ -11,7 +11,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Runtime.InteropServices;
 using DevExpress.XtraBars.Helpers;
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraEditors.Repository;
 using System.Security.Cryptography;
 using Subsembly.Sepa.output.Pain00800302;

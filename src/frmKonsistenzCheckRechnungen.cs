@@ -17,12 +17,10 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraScheduler;
 using K3Daten.XpoObjectLoaders;
 using DevExpress.XtraScheduler.Xml;
-using DevExpress.XtraSpreadsheet.Commands;
 using K3Daten.Data;
 
 namespace MITETOR

@@ -5,11 +5,9 @@ using KontactInterface;
 using Subsembly.Sepa;
 using MailBee.SmimeObjects;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraPrinting.Drawing;
 using DevExpress.Data.Mask;
 using System.Data.SqlTypes;
 using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraRichEdit.Layout;
 using DataSet = System.Data.DataSet;
 using DateTime = System.DateTime;
 using DevExpress.Data;
@@ -24,9 +22,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraScheduler;
 using MITETOR.UtilityClasses;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit.Model;
 using System.Security.Policy;
 
 namespace MITETOR

@@ -24,7 +24,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Services;
 using K3Daten;
 using K3Daten.shared;
 using MITETOR.classes;

@@ -21,7 +21,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using MITETOR;

@@ -1,9 +1,6 @@
-using DevExpress.CodeParser;
 using DevExpress.Data;
 using DevExpress.Data.Async;
 using DevExpress.Office.Utils;
-using DevExpress.Office.Utils.Themes;
-using DevExpress.Printing.Core;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Xpo;
@@ -21,13 +18,7 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Layout;
-using DevExpress.XtraRichEdit.Fields;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraRichEdit.Model.History;
-using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils.Editors;
@@ -60,8 +51,6 @@ using MoodleWrapper;
 using System.Text.Json.Nodes;
 using System.Text.Json;
 using K3ToPortals;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraSpreadsheet.Menu;
 
 namespace MITETOR
 {

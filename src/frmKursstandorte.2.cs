@@ -1,15 +1,10 @@
-using DevExpress.DataAccess.Native.Json;
 using DevExpress.Xpo;
 using DevExpress.Xpo.Logger;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraExport.Implementation;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraSpellChecker;
 using MITETOR;
 using MITETOR.classes;
 using MITETOR.userControls;

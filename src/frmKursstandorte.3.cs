@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Linq;
 using DevExpress.Xpo;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler;
 using DevExpress.Xpo.DB;

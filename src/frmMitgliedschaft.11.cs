@@ -6,7 +6,6 @@ using System.Net.Mime;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using DevExpress.DataAccess.Native.Collections;
 using MITETOR.MitgliedTableAdapters;
 using DevExpress.XtraPivotGrid;
 using System.Linq.Expressions;
@@ -15,9 +14,7 @@ using MITETOR.FasenDataSetTableAdapters;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraCharts;
 using MITETOR.PersonalDataSetTableAdapters;
-using DevExpress.Spreadsheet.Model.DrawingObjects;
 using FreigabenEinstellungen = MITETOR.Properties.Settings;
-using DevExpress.XtraRichEdit.Fields;
 using DevExpress.XtraEditors.Filtering;
 
 namespace MITETOR

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraReports.Serialization;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Data;
 using DevExpress.Xpo;

@@ -12,7 +12,6 @@ using System.Data;
 using KursOrganizer.classes;
 using SepaNamespace;
 using DBProvider;
-using DevExpress.Export.Xl;
 using Subsembly.SepaWrapper;
 using K3Planer;
 using KursOrganizer;

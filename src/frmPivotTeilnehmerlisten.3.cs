@@ -1,4 +1,3 @@
-using DevExpress.PivotGrid;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
@@ -6,7 +5,6 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Data;
-using DevExpress.XtraSpreadsheet;
 using MITETOR;
 using K3.CLokalisierung;
 using K3.Data;

@@ -13,17 +13,13 @@ using HelperClassStreamHelper = K3Daten.HelperClassStreamHelper;
 
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Calendar;
 using MITETOR;
 
 using DevExpress.Xpo;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Model;
 
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Model;
 
 using K3.UserControls;
 using MITETOR.classes;
@@ -49,7 +45,6 @@ using DevExpress.Xpo.Metadata.Helpers;
 using Dranolor.Celera.CRM;
 using DevExpress.Data.Filtering;
 using K3.KPI;
-using DevExpress.XtraDialogs;
 using static DevExpress.Utils.Helpers.WindowsCompositionHelper;
 
 namespace MITETOR

@@ -4,7 +4,6 @@ using CLokalisierung;
 using DevExpress.Data.Filtering;
 using DevExpress.DataAccess.Excel;
 using DevExpress.DataAccess.Native.Excel;
-using DevExpress.Spreadsheet.Export;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;

@@ -10,8 +10,6 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.Xpo;
 using K3Daten;

@@ -1,4 +1,3 @@
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 namespace MITETOR
 {
     using DevExpress.Metro.Navigation;
-    using DevExpress.Printing.ExportHelpers;
     using DevExpress.Xpo;
     using DevExpress.XtraEditors;
     using MITETOR;

@@ -36,16 +36,11 @@ using CrashReporter.NET.DataCollectors;
 using System.Data.OleDb;
 using KontactInterface;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraReports.Templates;
 using DevExpress.XtraNavBar;
 using System.Media;
 using K3.mifare;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpellChecker;
 using K3.devEx;
-using DevExpress.XtraRichEdit.Services;
-using DevExpress.XtraRichEdit.XtraPrinting;
 
 namespace MITETOR
 {

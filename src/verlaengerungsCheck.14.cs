@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraSpellChecker;
 using K3Daten;
 using K3ReportManager;
 using K3ReportManager.KursManager;

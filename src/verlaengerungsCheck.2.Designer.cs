@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraSpellChecker;
 
 namespace MITETOR
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
-using DevExpress.Schedule.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Metro.Navigation;

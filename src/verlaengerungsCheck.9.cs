@@ -11,7 +11,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using MITETOR.kontaktbuch;
 using DevExpress.Metro.Navigation;
-using DevExpress.XtraSpreadsheet.FormulaParserLite;
 using static DevExpress.Utils.Drawing.Helpers.NativeMethods;
 using static MITETOR.vertragsVerwaltung;
 

@@ -2,7 +2,6 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB.Helpers;
 using DevExpress.XtraBars;
-using DevExpress.XtraCharts.Designer.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Repository;

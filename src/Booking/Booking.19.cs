@@ -29,7 +29,6 @@ using K3Daten.Data;
 using K3Daten.Data.ContactAddressSelection;
 using kw3 = K3Daten.KursOhneWarteliste;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraRichEdit.Fields;
 
 namespace MITETOR.Booking
 {

@@ -28,7 +28,6 @@ using Datenbank.DBAL;
 using System.Web.Services;
 using MITETOR.classes;
 using K3.booking.Datenklassen.Session_Management;
-using DevExpress.Drawing.Internal.Animation;
 using DevExpress.XtraEditors.DXErrorProvider;
 using K3.Basisklassen.Surveyklassen;
 using static K3Daten.procHelper;
@@ -39,7 +38,6 @@ using K3.User.Interface.Authentication;
 using CLokalisierung;
 using System.Runtime.InteropServices;
 using K3.booking.BuchungshistorieLogik;
-using DevExpress.XtraRichEdit.Export.OpenXml;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TreeView;
 
 namespace MITETOR.Booking

@@ -15,7 +15,6 @@ namespace MITETOR.Booking
     using DevExpress.XtraLayout;
     using DevExpress.XtraNavBar;
     using DevExpress.XtraScheduler;
-    using DevExpress.XtraSpellChecker;
     using DevExpress.XtraSplashScreen;
     using DevExpress.Utils;
     using DevExpress.XtraTreeList;

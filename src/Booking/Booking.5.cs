@@ -31,7 +31,6 @@ using MITETOR.Replication;
 using System.IO;
 using System.Text.Json.Serialization;
 using MITETOR.UI.Commands;
-using DevExpress.XtraSpellChecker;
 using MITETOR.CRM.Controls;
 using MITETOR.DataControlsLibrary;
 using MITETOR.Properties;

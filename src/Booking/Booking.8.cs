@@ -4,15 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 
 using K3Daten;
-using DevExpress.Docs.DataTypeInformation;
 using DevExpress.Data.Linq;
 using helpers;
-using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.Xpo.DB;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.DataAccess.Native.Sql;
 using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
@@ -29,7 +26,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices.WindowsRuntime;
 using KursOrganizer;
 using libKurse;
-using DevExpress.XtraShapes;
 using DevExpress.Utils.DragDrop;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Xpo;
@@ -44,8 +40,6 @@ using Microsoft.SqlServer.Server;
 using DevExpress.XtraRichEdit;
 
 
-using DevExpress.Spreadsheet.Export;
-using DevExpress.Xml.Dom;
 using DevExpress.XtraPrinting;
 using MITETOR.BillingCollection;
 using MITETOR.Modules.KontaktFavoriten;

@@ -17,7 +17,6 @@ namespace MITETOR.Booking {
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Customization;
     using DevExpress.XtraEditors;
-    using DevExpress.Spreadsheet.Functions;
     using K3Daten;
     using MITETOR.helperForms;
     using K3.Word.documentsProcessorInterchange;
@@ -26,21 +25,18 @@ namespace MITETOR.Booking {
     using DevExpress.XtraEditors.Repository;
     using MITETOR.classes;
     using Kontakt.Properties;
-    using DevExpress.XtraButtonsPanelControl;
     using DevExpress.XtraCharts;
     using MITETOR.ParticipantsExtensions;
     using K3.Word;
     using MITETOR.Modules;
     using Subsembly.Sepa;
     using System.Drawing.Printing;
-    using DevExpress.DataAccess.Native.Gantt;
     using MITETOR.Booking.Properties;
     using K3.Word.documentCollectionControl;
     using K3.Word.documentCollectionControlForm;
     using K3.Mifare;
     using DevExpress.Xpo;
     using DevExpress.Data.ChartDataSources;
-    using DevExpress.XtraRichEdit.Fields.Expression;
     using K3.UI.CommonControls;
 
     public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten {

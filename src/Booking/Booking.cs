@@ -1,4 +1,3 @@
-using DevExpress.CodeParser;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Linq;

@@ -11,8 +11,6 @@ using DevExpress.XtraGrid.Views.BandedGrid.Handler;
 using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraSpellChecker;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using K3Daten;

@@ -32,7 +32,6 @@ using Login;
 using DevExpress.XtraBars.Docking2010.Customization;
 using K3MifareExtension;
 using DevExpress.XtraBars.Alerter;
-using DevExpress.Pdf.Native;
 using k3.Base.SyncService.Services;
 using DevExpress.Utils.Drawing.Helpers;
 using System.Drawing.Printing;

@@ -18,7 +18,6 @@ using K3Controls;
 using K3WordProcessing;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraEditors.Repository;
 using System.Runtime.InteropServices;
 using DevExpress.Spreadsheet;

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
 using MITETOR;
 using MITETOR.classes;

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo;
-using DevExpress.XtraPrinting.Native;
 using K3Daten;
 using K3Daten.Data;
 using System;

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraPrinting;
-using DevExpress.Spreadsheet.Export;
 
 using K3Daten;
 using MITETOR.Data;

@@ -6,8 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Customization.Controls;
-using DevExpress.XtraScheduler.Commands;
-using DevExpress.XtraScheduler.Forms;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.helperForms;

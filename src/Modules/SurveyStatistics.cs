@@ -11,16 +11,13 @@ using System.Windows.Forms;
 using MITETOR.classes;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Xpo;
 
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.Spreadsheet;
-using DevExpress.XtraRichEdit.Commands;
 
 
 namespace MITETOR.Modules

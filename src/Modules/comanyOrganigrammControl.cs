@@ -1,4 +1,3 @@
-using DevExpress.Diagram.Core.Layout;
 using DevExpress.XtraDiagram;
 using K3Daten;
 using System;

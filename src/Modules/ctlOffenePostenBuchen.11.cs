@@ -21,7 +21,6 @@ using DevExpress.XtraLayout;
 using DevExpress.Utils.Menu;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraScheduler.Localization;
 
 using DevExpress.XtraPrinting;

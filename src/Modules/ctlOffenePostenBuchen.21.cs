@@ -23,7 +23,6 @@ using K3Daten.Logger;
 using K3.Word;
 using DevExpress.XtraEditors;
 using MITETOR.helperForms;
-using DevExpress.XtraRichEdit.Layout.Engine;
 using MITETOR.classes;
 
 #pragma warning disable CS1591

@@ -2,7 +2,6 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSpellChecker.Native;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;

@@ -15,7 +15,6 @@ using MITETOR.classes;
 using MITETOR.helperForms;
 using Datenbank.Login;
 using K3AdressenHelper;
-using DevExpress.Docs.Model;
 using Datenbank;
 using MITETOR.Helper.Excel;
 using DevExpress.Spreadsheet;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpellChecker;
 using K3.Classes;
 using K3.Forms;
 using K3.Tools;
@@ -17,7 +16,6 @@ using K3.Interfaces;
 using DevExpress.XtraEditors.Repository;
 using Belege_Forms;
 using DBAL;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using K3.Report.Templates;
 

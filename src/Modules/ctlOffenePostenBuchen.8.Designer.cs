@@ -1,5 +1,4 @@
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System;
@@ -12,7 +11,6 @@ using System.Data.SqlClient;
 using WordHelpers;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
 
@@ -24,9 +22,7 @@ using DevExpress.XtraBars;
 using KursOrganizer.Module;
 using K3ReportManager;
 using K3ReportManager.classObjects;
-using DevExpress.XtraReports.UserDesigner;
 using K3ToPortals;
-using DevExpress.PdfViewer.Commands;
 using K3ReportManager.com.b2b.webservice;
 using static K3ReportManager.com.b2b.webservice.WebService;
 using K3Daten.Resources.GIT.UObjects;
@@ -36,7 +32,6 @@ using MITETOR.classes;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using K3Daten.Module;
 using K3Daten.Resources;
-using DevExpress.Pdf.Native;
 using DevExpress.Utils;
 using K3.Classes;
 using DevExpress.Xpo;

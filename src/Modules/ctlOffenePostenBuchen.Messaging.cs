@@ -27,7 +27,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.ViewInfo;

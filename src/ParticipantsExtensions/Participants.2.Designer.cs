@@ -17,8 +17,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraSpellChecker;
-using DevExpress.XtraSpreadsheet.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraBars;
@@ -28,7 +26,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraRichEdit.Model;
 
 #endregion
 

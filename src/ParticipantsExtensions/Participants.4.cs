@@ -10,7 +10,6 @@ using MITETOR.Modules;
 using DevExpress.Xpo;
 using MITETOR.classes;
 using MITETOR.KOSepa;
-using DevExpress.Mvvm;
 using MITETOR.Data;
 using MITETOR.Data.Rule;
 using MITETOR.UI.CommonControls;

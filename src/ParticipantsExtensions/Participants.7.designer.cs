@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

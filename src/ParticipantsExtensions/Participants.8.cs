@@ -22,8 +22,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraLayout.Customization;
 using System.Drawing;
 using static xmlFiles.T_Krankenkassenliste_XML;
-using DevExpress.PivotGrid.PLinqServer;
-using DevExpress.XtraReports.Native.Chart;
 using System.Diagnostics.Eventing.Reader;
 using K3_MarketingSoftware.products.KursOrganizer.ExtendedKursOrganizer;
 using MITETOR.Daten.ParticipantManager;

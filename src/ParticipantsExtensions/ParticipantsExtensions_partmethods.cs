@@ -26,7 +26,6 @@ using K3.newsWindow;
 using KursOrganizer;
 using KursOrganizer.KursOrganizerRoot;
 using DevExpress.XtraBars.ViewInfo;
-using DevExpress.XtraExport.Helpers;
 using K3Daten.XtraDataAdapter;
 using System.Configuration;
 using System.Web;

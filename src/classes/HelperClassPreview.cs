@@ -15,12 +15,9 @@ using System.Xml.Serialization;
 using System.Text.Json;
 
 using DevExpress.Office;
-using DevExpress.Office.API.Internal;
-using DevExpress.Office.PInvoke;
 using DevExpress.Office.Utils;
 using DevExpress.Office.Services;
 using DevExpress.Office.Services.Implementation;
-using DevExpress.Services.Implementation;
 
 namespace MITETOR.classes
 {

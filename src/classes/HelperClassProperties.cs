@@ -6,7 +6,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
 
-using DevExpress.Services.Implementation;
 
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;

@@ -1,9 +1,7 @@
-using DevExpress.Printing;
 using DevExpress.Xpo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSplashScreen;
 using Datenbank.Login;
 using MITETOR.userControls;
@@ -29,7 +27,6 @@ using DevExpress.XtraEditors;
 using System.Resources;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using DevExpress.XtraPrinting.InternalTable;
 
 namespace MITETOR.classes
 {

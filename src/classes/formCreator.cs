@@ -11,11 +11,9 @@ using System.Net.Mail;
 using System.Xml.Serialization;
 
 using DevExpress.Office.Utils;
-using DevExpress.Services.Implementation;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
-using DevExpress.XtraRichEdit.Export;
 
 
 using DevExpress.Data.Filtering;
@@ -38,25 +36,17 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Layout;
 
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Native;
 
 using DevExpress.Office;
-using DevExpress.Office.PInvoke;
-using DevExpress.Office.Components;
 
 
 
 
 using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.API;
-using DevExpress.XtraSpreadsheet.Export;
-using DevExpress.XtraSpreadsheet.Import;
 
-using DevExpress.Internal;
 
 
 

@@ -29,12 +29,7 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API;
 using DevExpress.XtraRichEdit.API.Native;
 
-using DevExpress.XtraRichEdit.Import.OpenXml;
 using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Export;
-using DevExpress.XtraSpreadsheet.Import;
-using DevExpress.XtraSpreadsheet.API;
 using DevExpress.XtraScheduler;
 
 using DevExpress.XtraPrinting;
@@ -56,7 +51,6 @@ using KursOrganizer.TeilnehmerContract.TellnehmerContractServiceReference;
 using KursOrganizer.TeilnehmerContract;
 using K3Daten.Data;
 using K3.Classes;
-using DevExpress.Services.Implementation;
 
 namespace MITETOR.classes
 {

@@ -12,7 +12,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraGrid.Columns;
 using System.Security.Cryptography.X509Certificates;
-using DevExpress.XtraRichEdit.Services.Implementation;
 
 namespace MITETOR.helperForms
 {

@@ -6,7 +6,6 @@ namespace MITETOR.helperForms
   using System.Drawing;
   using System.Windows.Forms;
   using DevExpress.XtraEditors;
-  using DevExpress.XtraSpellChecker;
 
   /// <summary>
   /// Dialog that builds the long and short ESR codes. The caller reads the properties after the

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using KursOrganizer;
 using System.Threading;
 using DevExpress.Spreadsheet;
-using SpreadsheetColumn = DevExpress.Spreadsheet.Column;
 using System.Data;
 using side.sockets;
 using IndependentClassLibrary;

@@ -17,7 +17,6 @@ using XmlFiles.zakZahlungsdienstleister;
 using Subsembly.Sepa;
 using DevExpress.XtraScheduler;
 using SchoolsDataExchangeScheme1;
-using DevExpress.XtraExport;
 using CLokalisierung;
 using DevExpress.Xpo.Helpers;
 using System.Net.Mail;

@@ -12,7 +12,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Globalization;
 using K3Daten;
 using KursOrganizer;
-using DevExpress.XtraSpellChecker;
 using MITETOR.classes;
 using KursOrganizer.classes;
 using k3CLokalisierung;

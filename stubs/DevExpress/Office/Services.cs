@@ -44,3 +44,23 @@ namespace DevExpress.Office.Utils
         }
     }
 }
+
+namespace DevExpress.Office.Services.Implementation
+{
+    using System;
+    using DevExpress.Office.Utils;
+
+    /// <summary>Puts images into HTML as data URIs.</summary>
+    public class DataStringUriProvider : IUriProvider
+    {
+        public string CreateCssUri(string rootUri, string styleText, string relativeUri)
+        {
+            return "data:text/css;base64," + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(styleText ?? string.Empty));
+        }
+
+        public string CreateImageUri(string rootUri, OfficeImage image, string relativeUri)
+        {
+            return "data:image/png;base64," + Convert.ToBase64String(image.GetImageBytes(OfficeImageFormat.Png));
+        }
+    }
+}

@@ -40,16 +40,6 @@ namespace DevExpress.XtraRichEdit
             Document.Load(stream, format);
         }
 
-        public void LoadDocument(string fileName, DocumentFormat format)
-        {
-            Document.Load(fileName, format);
-        }
-
-        public void SaveDocument(Stream stream, DocumentFormat format)
-        {
-            Document.Save(stream, format);
-        }
-
         public void SaveDocument(string fileName, DocumentFormat format)
         {
             Document.Save(fileName, format);

@@ -235,12 +235,6 @@ namespace DevExpress.XtraRichEdit.API.Native
             }
         }
 
-        internal void Load(string fileName, DocumentFormat format)
-        {
-            using (FileStream fs = File.OpenRead(fileName))
-                Load(fs, format);
-        }
-
         internal void Save(Stream stream, DocumentFormat format)
         {
             if (format == DocumentFormat.OpenXml)
