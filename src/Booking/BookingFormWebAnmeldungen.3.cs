@@ -30,7 +30,6 @@ using KursOrganizer;
 using DBAL;
 using Login;
 using K3MifareExtension;
-using DevExpress.Pdf.Native;
 using k3.Base.SyncService.Services;
 using DevExpress.Utils.Drawing.Helpers;
 using System.Drawing.Printing;

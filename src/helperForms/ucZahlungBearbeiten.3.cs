@@ -16,7 +16,6 @@ using KursAnmeldungXMLAnalyser;
 using Subsembly.Sepa;
 using DevExpress.XtraScheduler;
 using SchoolsDataExchangeScheme1;
-using DevExpress.XtraExport;
 using CLokalisierung;
 using System.Net.Mail;
 using DevExpress.Xpo.DB;
