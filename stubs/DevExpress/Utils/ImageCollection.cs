@@ -1,5 +1,6 @@
 // Stand-in for DevExpress WinForms (DevExpress.Utils), written from the program's calls: a
 // component holding a list of images with optional key names.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -38,6 +39,12 @@ namespace DevExpress.Utils
             Images.Add(image);
         }
 
+        /// <summary>Puts the image at the index under the name (the resource type only tells where it came from).</summary>
+        public void InsertImage(Image image, string name, System.Type resourceType, int index)
+        {
+            Images.Insert(Math.Min(index, Images.Count), image, name);
+        }
+
         public void BeginInit()
         {
         }
@@ -64,6 +71,14 @@ namespace DevExpress.Utils
         {
             Add(image);
             SetKeyName(Count - 1, key);
+        }
+
+        internal void Insert(int index, Image image, string key)
+        {
+            Insert(index, image);
+            while (keys.Count < index)
+                keys.Add(null);
+            keys.Insert(index, key);
         }
 
         public void SetKeyName(int index, string name)

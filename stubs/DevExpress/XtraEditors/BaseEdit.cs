@@ -63,7 +63,7 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
-        public bool AllowHtmlTextInToolTip { get; set; }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
 
@@ -225,6 +225,18 @@ namespace DevExpress.XtraEditors
         {
             EditValueChanged?.Invoke(this, e);
             properties.RaiseEditValueChanged(this, e);
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            properties.RaiseClick(this, e);
+        }
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            properties.RaiseDoubleClick(this, e);
         }
 
         protected override void OnValidating(CancelEventArgs e)

@@ -26,6 +26,9 @@ namespace DevExpress.XtraEditors
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
 
+        /// <summary>Whether a layout control sizes the editor to its caption.</summary>
+        public bool AutoSizeInLayoutControl { get; set; }
+
         public bool Checked
         {
             get => Box.CheckState == CheckState.Checked;

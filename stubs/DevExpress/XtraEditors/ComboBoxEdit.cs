@@ -495,6 +495,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
     {
+        public GridLookUpViewType ViewType { get; set; }
     }
 
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase

@@ -87,7 +87,7 @@ namespace DevExpress.XtraEditors
                 foreach (var row in rows)
                 {
                     object value = Member(row, valueMember);
-                    Items.Add(new CheckedListBoxItem(value, Convert.ToString(Member(row, string.IsNullOrEmpty(displayMember) ? valueMember : displayMember))));
+                    Items.Add(new CheckedListBoxItem(value, Convert.ToString(Member(row, string.IsNullOrEmpty(displayMember) ? valueMember : displayMember))) { Row = row });
                 }
             Items.EndUpdate();
         }
@@ -172,6 +172,12 @@ namespace DevExpress.XtraEditors
         public object GetItemValue(int index)
         {
             return Items[index].Value;
+        }
+
+        /// <summary>The item at the index: its data source row when bound, else the item.</summary>
+        public object GetItem(int index)
+        {
+            return Items[index].Row ?? Items[index];
         }
 
         public string GetItemText(int index)
@@ -451,7 +457,22 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class CheckedListBoxItem
+    public class ListBoxItem
+    {
+        public ListBoxItem()
+        {
+        }
+
+        public ListBoxItem(object value)
+        {
+            Value = value;
+        }
+
+        public object Value { get; set; }
+        public object Tag { get; set; }
+    }
+
+    public class CheckedListBoxItem : ListBoxItem
     {
         CheckState checkState;
 
@@ -459,9 +480,8 @@ namespace DevExpress.XtraEditors.Controls
         {
         }
 
-        public CheckedListBoxItem(object value)
+        public CheckedListBoxItem(object value) : base(value)
         {
-            Value = value;
         }
 
         public CheckedListBoxItem(object value, string description) : this(value)
@@ -482,10 +502,11 @@ namespace DevExpress.XtraEditors.Controls
 
         internal event Action<CheckedListBoxItem> StateChanged;
 
-        public object Value { get; set; }
         public string Description { get; set; }
         public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
+
+        /// <summary>The data source row the item was made from, if any.</summary>
+        internal object Row { get; set; }
 
         public CheckState CheckState
         {

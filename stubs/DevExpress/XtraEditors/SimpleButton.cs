@@ -115,7 +115,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public IStyleController StyleController { get; set; }
-        public bool AllowHtmlTextInToolTip { get; set; }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public LineLocation LineLocation { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }

@@ -219,6 +219,7 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public MaskSettings MaskSettings { get; }
         public bool UseMaskAsDisplayFormat { get => Mask.UseMaskAsDisplayFormat; set => Mask.UseMaskAsDisplayFormat = value; }
+        public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
         public bool ValidateOnEnterKey { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
         public string NullValuePrompt { get; set; }

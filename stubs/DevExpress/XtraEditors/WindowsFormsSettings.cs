@@ -40,3 +40,10 @@ namespace DevExpress.XtraEditors.Popup
         public static bool ForceRemotingCompatibilityMode { get; set; }
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    public enum FindMode { Default, Always, FindClick }
+
+    public enum WaitAnimationOptions { Default, Indicator, Panel }
+}

@@ -41,6 +41,8 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public event EventHandler EditValueChanged;
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
         public event CancelEventHandler Validating;
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event ConvertEditValueEventHandler FormatEditValue;
@@ -75,6 +77,16 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseEditValueChanged(object sender, EventArgs e)
         {
             EditValueChanged?.Invoke(sender, e);
+        }
+
+        internal void RaiseClick(object sender, EventArgs e)
+        {
+            Click?.Invoke(sender, e);
+        }
+
+        internal void RaiseDoubleClick(object sender, EventArgs e)
+        {
+            DoubleClick?.Invoke(sender, e);
         }
 
         internal void RaiseValidating(object sender, CancelEventArgs e)
