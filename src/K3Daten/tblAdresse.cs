@@ -16,7 +16,7 @@ namespace K3Daten
 
         public string Adressart { get; set; }
 
-        public int dblgeoLatitude { get; set; }
+        public double dblgeoLatitude { get; set; }
 
         public string geoLatitude { get; set; }
 

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Xml.Serialization;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -43,8 +45,6 @@ namespace K3Daten
         public string ExcelDocID { get; set; }
 
         public string ExtraKostenTabelle { get; set; }
-
-        public tblKurstimeLineMainEntryLanguages getLanguages { get; set; }
 
         public DateTime getRealFirstDate { get; set; }
 
@@ -118,6 +118,33 @@ namespace K3Daten
         {
             ACTIVE,
             DELETED
+        }
+
+        /// <summary>The texts of the course per language, kept as XML in languagesInformation.</summary>
+        [NonPersistent]
+        public tblKurstimeLineMainEntryLanguages getLanguages
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(languagesInformation))
+                {
+                    return new tblKurstimeLineMainEntryLanguages();
+                }
+                using (var reader = new StringReader(languagesInformation))
+                {
+                    return (tblKurstimeLineMainEntryLanguages)new XmlSerializer(typeof(tblKurstimeLineMainEntryLanguages)).Deserialize(reader);
+                }
+            }
+        }
+
+        /// <summary>Stores the texts of the course per language in languagesInformation.</summary>
+        public void setINITLanguage(tblKurstimeLineMainEntryLanguages languages)
+        {
+            using (var writer = new StringWriter())
+            {
+                new XmlSerializer(typeof(tblKurstimeLineMainEntryLanguages)).Serialize(writer, languages);
+                languagesInformation = writer.ToString();
+            }
         }
     }
 }

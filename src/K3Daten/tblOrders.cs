@@ -18,6 +18,8 @@ namespace K3Daten
 
         public bool DiscountIsSetInCurrency { get; set; }
 
+        public decimal Quantity { get; set; }
+
         public decimal UnitPrice { get; set; }
 
         public decimal VAT { get; set; }

@@ -108,6 +108,8 @@ namespace K3Daten
 
         public string participantName { get; set; }
 
+        public bool passFailTest { get; set; }
+
         public string paymentMethod { get; set; }
 
         public string PreDocumentedVoucherCodes { get; set; }
