@@ -27,6 +27,7 @@ namespace K3Daten
 
         public string Overview { get; set; }
 
+        [Association("AgendaEditorKurspoolReferences")]
         public tblKursPool PoolReference { get; set; }
 
         public string Prerequisits { get; set; }

@@ -46,6 +46,7 @@ namespace K3Daten
 
         public int LocationID { get; set; }
 
+        [Association("TeilnehmerGeneratedDocuments")]
         public tblTeilnehmer RefTotblTeilnehmerGD { get; set; }
 
         public string repGuid { get; set; }

@@ -34,6 +34,7 @@ namespace K3Daten
 
         public string PLZ { get; set; }
 
+        [Association("TeilnehmerAdresse")]
         public tblTeilnehmer RefToTblTeilnehmerAd { get; set; }
 
         public string repGuid { get; set; }

@@ -128,6 +128,7 @@ namespace K3Daten
 
         public int receiptDocID { get; set; }
 
+        [Association("TarifCashTermine")]
         public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
 
         public string repGuid { get; set; }

@@ -23,6 +23,7 @@ namespace K3Daten
 
         public int Order { get; set; }
 
+        [Association("TeilnehmerKontaktDetails")]
         public tblTeilnehmer RefTotblTeilnehmerCD { get; set; }
 
         public string repGuid { get; set; }

@@ -44,6 +44,7 @@ namespace K3Daten
 
         public bool nutzeReduziertenHonorarbetragAusKursPool { get; set; }
 
+        [Association("DebitorenKreditoren")]
         public tblTeilnehmer RefTotblTeilnehmerDeKr { get; set; }
 
         public string repGuid { get; set; }

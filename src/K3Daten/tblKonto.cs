@@ -31,6 +31,7 @@ namespace K3Daten
 
         public string Ort { get; set; }
 
+        [Association("TeilnehmerBank")]
         public tblTeilnehmer RefTotblTeilnehmerKTO { get; set; }
 
         public string repGuid { get; set; }

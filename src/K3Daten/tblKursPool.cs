@@ -27,6 +27,12 @@ namespace K3Daten
 
         public int addParticipantsForStatistics { get; set; }
 
+        [Association("AgendaEditorKurspoolReferences")]
+        public XPCollection<AgendaEditorKurspool> AgendaEditorKurspoolReferences
+        {
+            get { return GetCollection<AgendaEditorKurspool>(nameof(AgendaEditorKurspoolReferences)); }
+        }
+
         public bool Aktiv { get; set; }
 
         public string Alternativelink { get; set; }

@@ -48,6 +48,7 @@ namespace K3Daten
 
         public tblKursstandorte GuidIDFromLocation { get; set; }
 
+        [Association("KursTimeLine")]
         public tblKursTimelineMainEntry GuidKursID { get; set; }
 
         public bool isFull { get; set; }
@@ -92,11 +93,17 @@ namespace K3Daten
 
         public DateTime StartTime { get; set; }
 
-        public int Status { get; set; }
+        public buchungsStatus Status { get; set; }
 
         public int StatusInternalAppointments { get; set; }
 
         public string StreichungsGrund { get; set; }
+
+        [Association("TeilnehmerDesKurses")]
+        public XPCollection<tblNMKurseTeilnehmer> TeilnehmerDesKurses
+        {
+            get { return GetCollection<tblNMKurseTeilnehmer>(nameof(TeilnehmerDesKurses)); }
+        }
 
         public bool useEinmalkostenBeiBuchung { get; set; }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 
@@ -21,6 +22,8 @@ namespace K3Daten
         public Guid GuidKursID { get; set; }
 
         public bool allDay { get; set; }
+
+        public courseStatus ApprovalStatusByAdmin { get; set; }
 
         public int AppType { get; set; }
 
@@ -46,10 +49,6 @@ namespace K3Daten
 
         public string ExtraKostenTabelle { get; set; }
 
-        public DateTime getRealFirstDate { get; set; }
-
-        public DateTime getRealLastDate { get; set; }
-
         public bool isFull { get; set; }
 
         public bool IsNotBookableForOtherCustomers { get; set; }
@@ -67,6 +66,12 @@ namespace K3Daten
         public string Kursnummer { get; set; }
 
         public tblKursortDetails KursRaumID { get; set; }
+
+        [Association("KursTimeLine")]
+        public XPCollection<tblKursTimeline> KursTimeLine
+        {
+            get { return GetCollection<tblKursTimeline>(nameof(KursTimeLine)); }
+        }
 
         public int Label { get; set; }
 
@@ -104,7 +109,7 @@ namespace K3Daten
 
         public DateTime StartTimePersistent { get; set; }
 
-        public int Status { get; set; }
+        public buchungsStatus Status { get; set; }
 
         public bool useEinmalkostenBeiBuchung { get; set; }
 
@@ -145,6 +150,20 @@ namespace K3Daten
                 new XmlSerializer(typeof(tblKurstimeLineMainEntryLanguages)).Serialize(writer, languages);
                 languagesInformation = writer.ToString();
             }
+        }
+
+        /// <summary>The start of the earliest date of the course, else StartTime.</summary>
+        [NonPersistent]
+        public DateTime getRealFirstDate
+        {
+            get { return KursTimeLine.Count == 0 ? StartTime : KursTimeLine.Min(c => c.StartTime); }
+        }
+
+        /// <summary>The end of the latest date of the course, else EndTime.</summary>
+        [NonPersistent]
+        public DateTime getRealLastDate
+        {
+            get { return KursTimeLine.Count == 0 ? EndTime : KursTimeLine.Max(c => c.EndTime); }
         }
     }
 }

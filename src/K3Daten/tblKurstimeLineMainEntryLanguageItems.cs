@@ -8,6 +8,8 @@ namespace K3Daten
 
         public string Kursname { get; set; }
 
+        public languageChoise.languages language { get; set; }
+
         public string spezielleWebBemerkung { get; set; }
     }
 }

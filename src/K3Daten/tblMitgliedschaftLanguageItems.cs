@@ -8,6 +8,8 @@ namespace K3Daten
 
         public string Keywords { get; set; }
 
+        public languageChoise.languages language { get; set; }
+
         public string MetaDescription { get; set; }
 
         public string multiSelectableItemsPrimary { get; set; }

@@ -88,6 +88,7 @@ namespace K3Daten
 
         public decimal ProvisionsGebuehr { get; set; }
 
+        [Association("TeilnehmerDesKurses")]
         public tblKursTimeline RefIDtblKursTimeline { get; set; }
 
         public tblTeilnehmer RefIDtblTeilnehmer { get; set; }

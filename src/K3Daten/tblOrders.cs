@@ -20,6 +20,9 @@ namespace K3Daten
 
         public decimal Quantity { get; set; }
 
+        [Association("ReferenceOrderToTarif")]
+        public tblTarifeTeilnehmer ReferenceToTarif { get; set; }
+
         public decimal UnitPrice { get; set; }
 
         public decimal VAT { get; set; }

@@ -49,6 +49,7 @@ namespace K3Daten
 
         public bool Rechnung { get; set; }
 
+        [Association("TarifRechnung")]
         public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
 
         public string repGuid { get; set; }

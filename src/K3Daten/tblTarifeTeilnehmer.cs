@@ -54,6 +54,8 @@ namespace K3Daten
 
         public string Creator { get; set; }
 
+        public languageChoise.languages CustomerLanguage { get; set; }
+
         public DateTime dateCreate { get; set; }
 
         public DateTime dateQuitedOutOfConract { get; set; }
@@ -83,6 +85,18 @@ namespace K3Daten
         public string fieldExtensions { get; set; }
 
         public DateTime FromDate { get; set; }
+
+        [Association("TarifCashTermine")]
+        public XPCollection<tblCashTermine> gebuchteTarifeDesTeilnehmerCashTermine
+        {
+            get { return GetCollection<tblCashTermine>(nameof(gebuchteTarifeDesTeilnehmerCashTermine)); }
+        }
+
+        [Association("TarifRechnung")]
+        public XPCollection<tblRechnungsbetrag> gebuchteTarifeDesTeilnehmerRechnung
+        {
+            get { return GetCollection<tblRechnungsbetrag>(nameof(gebuchteTarifeDesTeilnehmerRechnung)); }
+        }
 
         public int GroupIndex { get; set; }
 
@@ -126,8 +140,15 @@ namespace K3Daten
 
         public string RabattText { get; set; }
 
+        [Association("ReferenceOrderToTarif")]
+        public XPCollection<tblOrders> ReferenceOrderToTarif
+        {
+            get { return GetCollection<tblOrders>(nameof(ReferenceOrderToTarif)); }
+        }
+
         public tblMitgliedschaft RefIDToTarif { get; set; }
 
+        [Association("TeilnehmerTarife")]
         public tblTeilnehmer RefToTeilnehmer { get; set; }
 
         public string repGuid { get; set; }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -41,7 +43,15 @@ namespace K3Daten
 
         public string Creator { get; set; }
 
+        public languageChoise.languages CustomerLanguage { get; set; }
+
         public long CustomerNumber { get; set; }
+
+        [Association("DebitorenKreditoren")]
+        public XPCollection<tblDebitorenKreditorenManagement> DebitorenKreditoren
+        {
+            get { return GetCollection<tblDebitorenKreditorenManagement>(nameof(DebitorenKreditoren)); }
+        }
 
         public string DebitorenNummer1 { get; set; }
 
@@ -60,16 +70,6 @@ namespace K3Daten
         public string FirmenzusatzText { get; set; }
 
         public string Gender { get; set; }
-
-        public string getCity { get; set; }
-
-        public string getCountryCode { get; set; }
-
-        public string getEMail { get; set; }
-
-        public string getMobil { get; set; }
-
-        public string getPhone { get; set; }
 
         public int GroupIndex { get; set; }
 
@@ -141,7 +141,35 @@ namespace K3Daten
 
         public string StatusVersicherung { get; set; }
 
-        public string TeilnehmerGeneratedDocuments { get; set; }
+        [Association("TeilnehmerTarife")]
+        public XPCollection<tblTarifeTeilnehmer> TarifeTeilnehmer
+        {
+            get { return GetCollection<tblTarifeTeilnehmer>(nameof(TarifeTeilnehmer)); }
+        }
+
+        [Association("TeilnehmerAdresse")]
+        public XPCollection<tblAdresse> TeilnehmerAdresse
+        {
+            get { return GetCollection<tblAdresse>(nameof(TeilnehmerAdresse)); }
+        }
+
+        [Association("TeilnehmerBank")]
+        public XPCollection<tblKonto> TeilnehmerBank
+        {
+            get { return GetCollection<tblKonto>(nameof(TeilnehmerBank)); }
+        }
+
+        [Association("TeilnehmerGeneratedDocuments")]
+        public XPCollection<centralGeneratedDocuments> TeilnehmerGeneratedDocuments
+        {
+            get { return GetCollection<centralGeneratedDocuments>(nameof(TeilnehmerGeneratedDocuments)); }
+        }
+
+        [Association("TeilnehmerKontaktDetails")]
+        public XPCollection<tblContactDetails> TeilnehmerKontaktDetails
+        {
+            get { return GetCollection<tblContactDetails>(nameof(TeilnehmerKontaktDetails)); }
+        }
 
         public string Titels { get; set; }
 
@@ -167,6 +195,109 @@ namespace K3Daten
         {
             notUsed,
             password_pcExtern
+        }
+
+        [NonPersistent]
+        public string getPLZ
+        {
+            get { return ersteAdresse()?.PLZ ?? string.Empty; }
+        }
+
+        [NonPersistent]
+        public string getCity
+        {
+            get { return ersteAdresse()?.Ort ?? string.Empty; }
+        }
+
+        [NonPersistent]
+        public string getCountryCode
+        {
+            get { return ersteAdresse()?.Landeskennzeichen ?? string.Empty; }
+        }
+
+        [NonPersistent]
+        public string getEMail
+        {
+            get { return kontaktMitArt("mail"); }
+        }
+
+        [NonPersistent]
+        public string getMobil
+        {
+            get { return kontaktMitArt("mobil"); }
+        }
+
+        [NonPersistent]
+        public string getPhone
+        {
+            get { return kontaktMitArt("telefon"); }
+        }
+
+        [NonPersistent]
+        public string getFirstCustomerContactDetails
+        {
+            get { return kontaktAnStelle(0); }
+        }
+
+        [NonPersistent]
+        public string getSecondCustomerContactDetails
+        {
+            get { return kontaktAnStelle(1); }
+        }
+
+        [NonPersistent]
+        public string getThirdCustomerContactDetails
+        {
+            get { return kontaktAnStelle(2); }
+        }
+
+        [NonPersistent]
+        public string getFourthCustomerContactDetails
+        {
+            get { return kontaktAnStelle(3); }
+        }
+
+        /// <summary>The content of the first contact detail whose kind is named so (any case), else "".</summary>
+        public string GetContactMethodByNameOfGivenTeilnehmer(string methodName)
+        {
+            var detail = TeilnehmerKontaktDetails.FirstOrDefault(c => string.Equals(c.methodName, methodName, StringComparison.OrdinalIgnoreCase));
+            return detail?.itemContent ?? string.Empty;
+        }
+
+        /// <summary>The contact this one refers to (Reference holds its TNID), else null.</summary>
+        public tblTeilnehmer GetSuperiorOrParent()
+        {
+            return Reference == 0 ? null : Session.GetObjectByKey<tblTeilnehmer>(Reference);
+        }
+
+        /// <summary>The e-mail address of the contact this one refers to, else "".</summary>
+        public string GetSuperiorEMailByNMRelationsTable()
+        {
+            return GetSuperiorOrParent()?.getEMail ?? string.Empty;
+        }
+
+        /// <summary>The contacts whose group (GroupIndex) is headed by this one.</summary>
+        public IEnumerable<tblTeilnehmer> GetAllParticipantsOfAGroup()
+        {
+            return new XPQuery<tblTeilnehmer>(Session).Where(c => c.GroupIndex == TNID && c.TNID != TNID).ToList();
+        }
+
+        tblAdresse ersteAdresse()
+        {
+            return TeilnehmerAdresse.FirstOrDefault();
+        }
+
+        string kontaktMitArt(string art)
+        {
+            var detail = TeilnehmerKontaktDetails.OrderBy(c => c.Order)
+                .FirstOrDefault(c => c.methodName != null && c.methodName.IndexOf(art, StringComparison.OrdinalIgnoreCase) >= 0);
+            return detail?.itemContent ?? string.Empty;
+        }
+
+        string kontaktAnStelle(int stelle)
+        {
+            var detail = TeilnehmerKontaktDetails.OrderBy(c => c.Order).Skip(stelle).FirstOrDefault();
+            return detail?.itemContent ?? string.Empty;
         }
     }
 }
