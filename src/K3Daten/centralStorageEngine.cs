@@ -1,3 +1,4 @@
+using System.IO;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -31,5 +32,11 @@ namespace K3Daten
         public string topic { get; set; }
 
         public int VersionsID { get; set; }
+
+        /// <summary>Fills docBytes with the unpacked content of doc.</summary>
+        public void ConvertDocToDocBytes()
+        {
+            docBytes = doc == null ? null : HelperClassStreamHelper.Decompress(new MemoryStream(doc));
+        }
     }
 }

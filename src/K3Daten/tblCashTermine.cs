@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -187,6 +188,17 @@ namespace K3Daten
             Recurring,
             Final,
             OneTime
+        }
+
+        public DataTable getExtraKostenTabelleFromString()
+        {
+            return HelperClassStreamHelper.getExtraKostenTabelleFromString(ExtraKostenTabelle);
+        }
+
+        /// <summary>The VAT amounts of the entry, kept as table text in UmsatzsteuerDetailBetraege.</summary>
+        public DataTable getUmsatzsteuerDetailBetraegeFromString()
+        {
+            return HelperClassStreamHelper.getDataTableFromString(UmsatzsteuerDetailBetraege);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using DevExpress.Xpo;
 
@@ -367,6 +369,48 @@ namespace K3Daten
             Basissprachkurs,
             Aufbausprachkurs,
             Orientierungskurs
+        }
+
+        public DataTable getExtraKostenTabelleFromString()
+        {
+            return HelperClassStreamHelper.getExtraKostenTabelleFromString(ExtraKostenTabelle);
+        }
+
+        public static string getStringFromExtraKostenTabelle(DataTable dt)
+        {
+            return HelperClassStreamHelper.getStringFromExtraKostenTabelle(dt);
+        }
+
+        /// <summary>The descriptions of the single lessons, kept as table text in StundenEinzelbeschreibungen.</summary>
+        public DataTable getStundenbeschreibungenFromString()
+        {
+            return HelperClassStreamHelper.getDataTableFromString(StundenEinzelbeschreibungen);
+        }
+
+        public static string getStringFromStundenbeschreibungen(DataTable dt)
+        {
+            return HelperClassStreamHelper.getStringFromTabelle(dt);
+        }
+
+        public List<string> getZielgruppenList()
+        {
+            return HelperClassStreamHelper.convertToList(Zielgruppen);
+        }
+
+        /// <summary>The credit points per lesson kept as XML text (CreditPointInformationPerLesson); empty when none.</summary>
+        public CreditPointDetailsList getCreditPointInformationPerLesson(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new CreditPointDetailsList() : HelperClassStreamHelper.Deserialize<CreditPointDetailsList>(text);
+        }
+
+        public void setCreditPointInformationPerLesson(CreditPointDetailsList list)
+        {
+            CreditPointInformationPerLesson = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        public void SetCreditPointDetailsListJson(CreditPointDetailsList list)
+        {
+            setCreditPointInformationPerLesson(list);
         }
     }
 }

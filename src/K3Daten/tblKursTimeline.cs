@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -110,5 +111,16 @@ namespace K3Daten
         public bool useExtrakostenTabelleBeiBuchung { get; set; }
 
         public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        /// <summary>The descriptions of the lessons of this date, kept as table text in DetaillierteInfos.</summary>
+        public DataTable getStundenbeschreibungenFromString()
+        {
+            return HelperClassStreamHelper.getDataTableFromString(DetaillierteInfos);
+        }
+
+        public static string getStringFromStundenbeschreibungen(DataTable dt)
+        {
+            return HelperClassStreamHelper.getStringFromTabelle(dt);
+        }
     }
 }

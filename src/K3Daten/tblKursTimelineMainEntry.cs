@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
@@ -150,6 +151,16 @@ namespace K3Daten
                 new XmlSerializer(typeof(tblKurstimeLineMainEntryLanguages)).Serialize(writer, languages);
                 languagesInformation = writer.ToString();
             }
+        }
+
+        public DataTable getExtraKostenTabelleFromString()
+        {
+            return HelperClassStreamHelper.getExtraKostenTabelleFromString(ExtraKostenTabelle);
+        }
+
+        public static string getStringFromExtraKostenTabelle(DataTable dt)
+        {
+            return HelperClassStreamHelper.getStringFromExtraKostenTabelle(dt);
         }
 
         /// <summary>The start of the earliest date of the course, else StartTime.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -58,6 +59,13 @@ namespace K3Daten
             TeilnehmerlisteHistorie,
             CYCLIC,
             DIFFERENTIAL
+        }
+
+        /// <summary>The entries of listItems (separated by semicolons).</summary>
+        [NonPersistent]
+        public List<string> getListValues
+        {
+            get { return HelperClassStreamHelper.convertToList(listItems); }
         }
     }
 }

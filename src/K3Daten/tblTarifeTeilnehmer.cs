@@ -168,5 +168,27 @@ namespace K3Daten
         public string vorGemerkteVerbrauchteEinheiten { get; set; }
 
         public bool ZurVerrechnungGenutzt { get; set; }
+
+        /// <summary>The history of the contract kept as XML text (ContractHistory); empty when none.</summary>
+        public ContracthistoryList getContractHistory(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new ContracthistoryList() : HelperClassStreamHelper.Deserialize<ContracthistoryList>(text);
+        }
+
+        public void setContractHistory(ContracthistoryList list)
+        {
+            ContractHistory = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        /// <summary>The single prices of the booked products kept as XML text (AdditionalPricesPerProduct); empty when none.</summary>
+        public AdditionalPricesPerProducts GetAdditionalPricesPerProduct()
+        {
+            return string.IsNullOrEmpty(AdditionalPricesPerProduct) ? new AdditionalPricesPerProducts() : HelperClassStreamHelper.Deserialize<AdditionalPricesPerProducts>(AdditionalPricesPerProduct);
+        }
+
+        public void SerializeAdditionalPricesPerProduct(AdditionalPricesPerProducts prices)
+        {
+            AdditionalPricesPerProduct = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+        }
     }
 }
