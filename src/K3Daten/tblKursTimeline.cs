@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -48,6 +49,7 @@ namespace K3Daten
 
         public tblKursstandorte GuidIDFromLocation { get; set; }
 
+        [Association("KursTimeLine")]
         public tblKursTimelineMainEntry GuidKursID { get; set; }
 
         public bool isFull { get; set; }
@@ -92,16 +94,33 @@ namespace K3Daten
 
         public DateTime StartTime { get; set; }
 
-        public int Status { get; set; }
+        public buchungsStatus Status { get; set; }
 
         public int StatusInternalAppointments { get; set; }
 
         public string StreichungsGrund { get; set; }
+
+        [Association("TeilnehmerDesKurses")]
+        public XPCollection<tblNMKurseTeilnehmer> TeilnehmerDesKurses
+        {
+            get { return GetCollection<tblNMKurseTeilnehmer>(nameof(TeilnehmerDesKurses)); }
+        }
 
         public bool useEinmalkostenBeiBuchung { get; set; }
 
         public bool useExtrakostenTabelleBeiBuchung { get; set; }
 
         public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        /// <summary>The descriptions of the lessons of this date, kept as table text in DetaillierteInfos.</summary>
+        public DataTable getStundenbeschreibungenFromString()
+        {
+            return HelperClassStreamHelper.getDataTableFromString(DetaillierteInfos);
+        }
+
+        public static string getStringFromStundenbeschreibungen(DataTable dt)
+        {
+            return HelperClassStreamHelper.getStringFromTabelle(dt);
+        }
     }
 }
