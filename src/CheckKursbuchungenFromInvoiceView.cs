@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils.MVVM;
 using DevExpress.XtraEditors;
 using K3Daten;
 

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using System.Text.RegularExpressions;
 using k3Projects;
 using Subsembly.Sepa;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo;
 using KommunikationInKontaktverwaltung;

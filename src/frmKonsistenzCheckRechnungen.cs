@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Grid;

@@ -18,7 +18,6 @@ using System.Web.Services.Description;
 using Zennonix.Classes;
 using DevExpress.XtraScheduler.Drawing;
 using KursOrganizer.Classes;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraScheduler;
 using MITETOR.UtilityClasses;

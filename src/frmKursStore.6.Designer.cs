@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DevExpress.Utils;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Card;

@@ -25,7 +25,6 @@ using DevExpress.XtraEditors.Repository;
 using MITETOR.classes.Firma.Einstellungen;
 using DevExpress.Utils.Menu;
 using KontactInterface;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Threading;
 using Datenbank.Login;
 using MITETOR.Language;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using K3Daten;
 using DevExpress.Data.Filtering;
 using KursOrganizer;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO.Compression;

@@ -12,7 +12,6 @@ using DevExpress.XtraPivotGrid;
 using System.Linq.Expressions;
 using configuration = MITETOR.Properties.Settings;
 using MITETOR.FasenDataSetTableAdapters;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraCharts;
 using MITETOR.PersonalDataSetTableAdapters;
 using DevExpress.Spreadsheet.Model.DrawingObjects;

@@ -11,7 +11,6 @@ using K3Control;
 using K3Enums;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Linq.Expressions;
 
 namespace MITETOR

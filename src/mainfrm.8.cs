@@ -15,7 +15,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Calendar;
 using MITETOR;
 
 using DevExpress.Xpo;
@@ -47,7 +46,6 @@ using Dranolor.Celera.CRM;
 using DevExpress.Data.Filtering;
 using K3.KPI;
 using DevExpress.XtraDialogs;
-using static DevExpress.Utils.Helpers.WindowsCompositionHelper;
 
 namespace MITETOR
 {

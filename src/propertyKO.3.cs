@@ -6,7 +6,6 @@ using DevExpress.DataAccess.Excel;
 using DevExpress.DataAccess.Native.Excel;
 using DevExpress.Spreadsheet.Export;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -17,7 +17,6 @@ using DevExpress.RichEdit.Model;
 using HelperClasses;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraGrid.Filter;
 using BibliothekVomChef;
 using K3.Translation;

@@ -17,7 +17,6 @@ using System.Security.Cryptography;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList;
 using System.Linq.Expressions;
-using static DevExpress.Utils.Svg.CommonSvgImages;
 using static DevExpress.XtraPrinting.Export.Pdf.PdfImageCache;
 using static DevExpress.XtraPivotGrid.ConditionFormatting.FormatConditionRules;
 using DevExpress.XtraEditors.Repository;

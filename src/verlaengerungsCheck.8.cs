@@ -1,6 +1,5 @@
 using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
-using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

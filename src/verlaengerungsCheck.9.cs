@@ -12,7 +12,6 @@ using DevExpress.XtraBars;
 using MITETOR.kontaktbuch;
 using DevExpress.Metro.Navigation;
 using DevExpress.XtraSpreadsheet.FormulaParserLite;
-using static DevExpress.Utils.Drawing.Helpers.NativeMethods;
 using static MITETOR.vertragsVerwaltung;
 
 namespace MITETOR

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.Metro.Navigation;
 using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

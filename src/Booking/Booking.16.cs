@@ -3,7 +3,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts.Designer.Native;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Scrolling;

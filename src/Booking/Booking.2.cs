@@ -29,7 +29,6 @@ using System.Web.Services;
 using MITETOR.classes;
 using K3.booking.Datenklassen.Session_Management;
 using DevExpress.Drawing.Internal.Animation;
-using DevExpress.XtraEditors.DXErrorProvider;
 using K3.Basisklassen.Surveyklassen;
 using static K3Daten.procHelper;
 using DevExpress.Xpo;

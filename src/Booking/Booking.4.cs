@@ -1,10 +1,6 @@
 using DevExpress.Docs.Presenter;
 using DevExpress.Drawing.Helpers.NativeMethods;
 using DevExpress.Pdf.Native;
-using DevExpress.Utils.Extensions;
-using DevExpress.Utils.Gesture;
-using DevExpress.Utils.Serializing.Helpers;
-using DevExpress.Utils.Text.Internal;
 using DevExpress.XtraSpellChecker.Parser;
 using MITETOR;
 using MITETOR.Booking;

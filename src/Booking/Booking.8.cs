@@ -29,7 +29,6 @@ using System.Runtime.InteropServices.WindowsRuntime;
 using KursOrganizer;
 using libKurse;
 using DevExpress.XtraShapes;
-using DevExpress.Utils.DragDrop;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Xpo;
 using MITETOR.WEB.Models.Student;

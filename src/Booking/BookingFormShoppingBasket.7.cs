@@ -1,7 +1,6 @@
 #pragma warning disable CA1031, CA1062, CA1303, CA1307, CA1707, CA1819, CA1822, CA2000, CA5379, CS8602, CS8618
 #pragma warning disable IDE0019, IDE0027, IDE0028, IDE0037, IDE0042, IDE0044, IDE0052, IDE0060, IDE0063, IDE0071, IDE0079, IDE1006, RCS1072
 
-using DevExpress.Utils.Extensions;
 using MITETOR.classes;
 using K3Daten;
 using K3Datei;

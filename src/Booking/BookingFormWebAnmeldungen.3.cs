@@ -32,7 +32,6 @@ using Login;
 using K3MifareExtension;
 using DevExpress.Pdf.Native;
 using k3.Base.SyncService.Services;
-using DevExpress.Utils.Drawing.Helpers;
 using System.Drawing.Printing;
 using KontactInterface;
 using DevExpress.XtraReports.UI;
@@ -40,7 +39,6 @@ using MITETOR.classes.abo;
 using MITETOR.classes.Interfaces;
 using MITETOR.classes.suchen;
 using DevExpress.Metro.Navigation;
-using DevExpress.Utils.Frames;
 using K3ToPortals;
 
 namespace MITETOR.Booking

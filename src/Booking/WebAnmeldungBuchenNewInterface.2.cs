@@ -21,7 +21,6 @@ using KursOrganizer;
 using Datenbank.Login;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraEditors.Preferences;
 using System.Data;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraEditors.Filtering;

@@ -3,7 +3,6 @@ using DevExpress.Utils;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Customization.Controls;
 using DevExpress.XtraScheduler.Commands;

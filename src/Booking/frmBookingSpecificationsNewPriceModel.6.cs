@@ -20,7 +20,6 @@ using CLokalisierung;
 using KursOrganizer.classes;
 
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.Buttons;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraGrid.Views.Grid;
 

@@ -39,7 +39,6 @@ using System.Web;
 using System.Web.Services.Protocols;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Office;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Datenbank;
 using DevExpress.DataProcessing;
 using K3Daten.Data;

@@ -11,7 +11,6 @@ using DevExpress.XtraSpellChecker;
 using K3.Classes;
 using K3.Forms;
 using K3.Tools;
-using DevExpress.Utils.About;
 using DevExpress.XtraReports.UI;
 using K3.Interfaces;
 using DevExpress.XtraEditors.Repository;

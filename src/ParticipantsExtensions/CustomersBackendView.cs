@@ -2,7 +2,6 @@ using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Office.Utils;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

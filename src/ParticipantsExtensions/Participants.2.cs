@@ -26,7 +26,6 @@ using DevExpress.Xpo;
 using System.Data.Linq;
 using K3Daten;
 using DevExpress.XtraGrid.EditForm.Helpers;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.ServiceModel.Description;
 using DevExpress.XtraSpreadsheet.Commands;
 using K3Projects;
@@ -37,7 +36,6 @@ using System.Xml.Linq;
 using DevExpress.XtraTreeList.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns.Implementation;
-using DevExpress.Utils.Win.Hook;
 
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
@@ -61,12 +59,8 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
-using DevExpress.Skins.XtraForm;
 using DevExpress.Utils;
-using DevExpress.Utils.Networking.EncriptHelp;
-using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using MITETOR.classes;
 using K3.DocEdit;
@@ -86,7 +80,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using K3DataControlsLibrary;
 using System.Data.Entity;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace MITETOR.ParticipantsExtensions
 {

@@ -16,7 +16,6 @@ using DevExpress.Persistent.BaseImpl;
 using MITETOR.classes;
 using DevExpress.XtraRichEdit.ImageConverters;
 using MITETOR.icalendar;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraCharts.UI;
 using DevExpress.XtraRichEdit.Import.Doc;
 using DevExpress.XtraGrid.Views.Grid;

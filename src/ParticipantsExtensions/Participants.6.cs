@@ -12,7 +12,6 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Data;
 using DevExpress.Export;
 using K3Daten;

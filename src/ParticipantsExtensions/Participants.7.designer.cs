@@ -1,4 +1,3 @@
-using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;

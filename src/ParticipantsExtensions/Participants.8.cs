@@ -8,7 +8,6 @@ using K3Daten;
 using DevExpress.Metro.Navigation;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraLayout;
 using MITETOR.extensions.K3_MessageBox;

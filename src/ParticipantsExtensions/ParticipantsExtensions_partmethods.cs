@@ -17,7 +17,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using K3.inputValidation;
 using K3.monitoringClasses;
 using K3.baseDataHandlingClasses;

@@ -1,7 +1,6 @@
 using DevExpress.Metro.Navigation;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

@@ -19,7 +19,6 @@ using XtraScheduler = DevExpress.XtraScheduler;
 using DevExpress.XtraEditors;
 using MITETOR.helperForms;
 using MITETOR.helperForms.dataInputs;
-using static DevExpress.Utils.Svg.CommonSvgImages;
 using static K3Daten.replikationsStatus;
 using KursOrganizer;
 using K3Daten.Data;

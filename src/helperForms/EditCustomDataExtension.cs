@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Helpers;
 using K3Daten;
 using MITETOR;
 using DevExpress.XtraEditors.Controls;

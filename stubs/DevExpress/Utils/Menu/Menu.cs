@@ -16,3 +16,11 @@ namespace DevExpress.Utils.Menu
         void Show(IDXMenuManager manager, Control control, Point pos);
     }
 }
+
+namespace DevExpress.Utils.Menu
+{
+    /// <summary>A context menu of the controls; the program only keeps one in a field.</summary>
+    public class DXPopupMenu : System.Windows.Forms.ContextMenuStrip
+    {
+    }
+}
