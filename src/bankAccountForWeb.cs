@@ -12,7 +12,6 @@ using Subsembly.Sepa;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo;
 using KommunikationInKontaktverwaltung;
-using DevExpress.XtraRichEdit.Layout;
 
 namespace MITETOR
 {

@@ -6,7 +6,6 @@ using System.Net.Mime;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using DevExpress.DataAccess.Native.Collections;
 using MITETOR.MitgliedTableAdapters;
 using DevExpress.XtraPivotGrid;
 using System.Linq.Expressions;
@@ -14,9 +13,7 @@ using configuration = MITETOR.Properties.Settings;
 using MITETOR.FasenDataSetTableAdapters;
 using DevExpress.XtraCharts;
 using MITETOR.PersonalDataSetTableAdapters;
-using DevExpress.Spreadsheet.Model.DrawingObjects;
 using FreigabenEinstellungen = MITETOR.Properties.Settings;
-using DevExpress.XtraRichEdit.Fields;
 using DevExpress.XtraEditors.Filtering;
 
 namespace MITETOR

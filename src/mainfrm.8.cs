@@ -13,16 +13,12 @@ using HelperClassStreamHelper = K3Daten.HelperClassStreamHelper;
 
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraEditors;
 using MITETOR;
 
 using DevExpress.Xpo;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Model;
 
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Model;
 
 using K3.UserControls;
 using MITETOR.classes;
@@ -45,7 +41,6 @@ using DevExpress.LookAndFeel;
 using Dranolor.Celera.CRM;
 using DevExpress.Data.Filtering;
 using K3.KPI;
-using DevExpress.XtraDialogs;
 
 namespace MITETOR
 {

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Customization.Controls;
-using DevExpress.XtraScheduler.Commands;
-using DevExpress.XtraScheduler.Forms;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.helperForms;

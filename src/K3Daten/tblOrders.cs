@@ -18,6 +18,11 @@ namespace K3Daten
 
         public bool DiscountIsSetInCurrency { get; set; }
 
+        public decimal Quantity { get; set; }
+
+        [Association("ReferenceOrderToTarif")]
+        public tblTarifeTeilnehmer ReferenceToTarif { get; set; }
+
         public decimal UnitPrice { get; set; }
 
         public decimal VAT { get; set; }

@@ -54,6 +54,8 @@ namespace K3Daten
 
         public string Creator { get; set; }
 
+        public languageChoise.languages CustomerLanguage { get; set; }
+
         public DateTime dateCreate { get; set; }
 
         public DateTime dateQuitedOutOfConract { get; set; }
@@ -84,6 +86,18 @@ namespace K3Daten
 
         public DateTime FromDate { get; set; }
 
+        [Association("TarifCashTermine")]
+        public XPCollection<tblCashTermine> gebuchteTarifeDesTeilnehmerCashTermine
+        {
+            get { return GetCollection<tblCashTermine>(nameof(gebuchteTarifeDesTeilnehmerCashTermine)); }
+        }
+
+        [Association("TarifRechnung")]
+        public XPCollection<tblRechnungsbetrag> gebuchteTarifeDesTeilnehmerRechnung
+        {
+            get { return GetCollection<tblRechnungsbetrag>(nameof(gebuchteTarifeDesTeilnehmerRechnung)); }
+        }
+
         public int GroupIndex { get; set; }
 
         public tblKursTimelineMainEntry GuidIDFromCourse { get; set; }
@@ -108,6 +122,8 @@ namespace K3Daten
 
         public string participantName { get; set; }
 
+        public bool passFailTest { get; set; }
+
         public string paymentMethod { get; set; }
 
         public string PreDocumentedVoucherCodes { get; set; }
@@ -124,8 +140,15 @@ namespace K3Daten
 
         public string RabattText { get; set; }
 
+        [Association("ReferenceOrderToTarif")]
+        public XPCollection<tblOrders> ReferenceOrderToTarif
+        {
+            get { return GetCollection<tblOrders>(nameof(ReferenceOrderToTarif)); }
+        }
+
         public tblMitgliedschaft RefIDToTarif { get; set; }
 
+        [Association("TeilnehmerTarife")]
         public tblTeilnehmer RefToTeilnehmer { get; set; }
 
         public string repGuid { get; set; }
@@ -145,5 +168,27 @@ namespace K3Daten
         public string vorGemerkteVerbrauchteEinheiten { get; set; }
 
         public bool ZurVerrechnungGenutzt { get; set; }
+
+        /// <summary>The history of the contract kept as XML text (ContractHistory); empty when none.</summary>
+        public ContracthistoryList getContractHistory(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new ContracthistoryList() : HelperClassStreamHelper.Deserialize<ContracthistoryList>(text);
+        }
+
+        public void setContractHistory(ContracthistoryList list)
+        {
+            ContractHistory = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        /// <summary>The single prices of the booked products kept as XML text (AdditionalPricesPerProduct); empty when none.</summary>
+        public AdditionalPricesPerProducts GetAdditionalPricesPerProduct()
+        {
+            return string.IsNullOrEmpty(AdditionalPricesPerProduct) ? new AdditionalPricesPerProducts() : HelperClassStreamHelper.Deserialize<AdditionalPricesPerProducts>(AdditionalPricesPerProduct);
+        }
+
+        public void SerializeAdditionalPricesPerProduct(AdditionalPricesPerProducts prices)
+        {
+            AdditionalPricesPerProduct = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+        }
     }
 }

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpellChecker;
 using K3.Classes;
 using K3.Forms;
 using K3.Tools;
@@ -16,7 +15,6 @@ using K3.Interfaces;
 using DevExpress.XtraEditors.Repository;
 using Belege_Forms;
 using DBAL;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using K3.Report.Templates;
 

@@ -24,7 +24,6 @@ using System.Data;
 using K3.newsWindow;
 using KursOrganizer;
 using KursOrganizer.KursOrganizerRoot;
-using DevExpress.XtraExport.Helpers;
 using K3Daten.XtraDataAdapter;
 using System.Configuration;
 using System.Web;
