@@ -491,6 +491,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
+        /// <summary>The view of the drop-down list (its columns are the rows' members).</summary>
+        public DevExpress.XtraGrid.Views.Base.ColumnView PopupView { get; set; }
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
@@ -567,6 +569,17 @@ namespace DevExpress.XtraEditors.Controls
             Width = width;
         }
 
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible,
+            HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort) : this(fieldName, caption, width)
+        {
+            FormatType = formatType;
+            FormatString = formatString;
+            Visible = visible;
+            Alignment = alignment;
+            SortOrder = sortOrder;
+            AllowSort = allowSort;
+        }
+
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; } = 20;
@@ -574,6 +587,8 @@ namespace DevExpress.XtraEditors.Controls
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
         public HorzAlignment Alignment { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public DefaultBoolean AllowSort { get; set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>

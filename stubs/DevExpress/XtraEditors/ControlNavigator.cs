@@ -86,7 +86,11 @@ namespace DevExpress.XtraEditors
         }
 
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
-        public INavigatableControl NavigatableControl { get; set; }
+        /// <summary>
+        /// What the buttons move through: an INavigatableControl does the action itself; for any
+        /// other control the action works on the currency manager of its DataSource.
+        /// </summary>
+        public object NavigatableControl { get; set; }
         public NavigatorButtonsTextLocation TextLocation { get; set; }
 
         public event NavigatorButtonClickEventHandler ButtonClick;
@@ -109,8 +113,39 @@ namespace DevExpress.XtraEditors
         {
             var e = new NavigatorButtonClickEventArgs(button);
             ButtonClick?.Invoke(this, e);
-            if (!e.Handled)
-                NavigatableControl?.DoAction(button.ButtonType);
+            if (e.Handled)
+                return;
+            if (NavigatableControl is INavigatableControl navigatable)
+                navigatable.DoAction(button.ButtonType);
+            else if (NavigatableControl is Control control)
+                DoAction(control, button.ButtonType);
+        }
+
+        static void DoAction(Control control, NavigatorButtonType type)
+        {
+            var properties = System.ComponentModel.TypeDescriptor.GetProperties(control);
+            object dataSource = properties["DataSource"]?.GetValue(control);
+            if (dataSource == null || control.BindingContext == null)
+                return;
+            string dataMember = properties["DataMember"]?.GetValue(control) as string ?? "";
+            if (!(control.BindingContext[dataSource, dataMember] is CurrencyManager manager))
+                return;
+            switch (type)
+            {
+                case NavigatorButtonType.First: manager.Position = 0; break;
+                case NavigatorButtonType.Prev: manager.Position--; break;
+                case NavigatorButtonType.PrevPage: manager.Position -= 10; break;
+                case NavigatorButtonType.Next: manager.Position++; break;
+                case NavigatorButtonType.NextPage: manager.Position += 10; break;
+                case NavigatorButtonType.Last: manager.Position = manager.Count - 1; break;
+                case NavigatorButtonType.Append: manager.AddNew(); break;
+                case NavigatorButtonType.Remove:
+                    if (manager.Position >= 0 && manager.Count > 0)
+                        manager.RemoveAt(manager.Position);
+                    break;
+                case NavigatorButtonType.EndEdit: manager.EndCurrentEdit(); break;
+                case NavigatorButtonType.CancelEdit: manager.CancelCurrentEdit(); break;
+            }
         }
     }
 }

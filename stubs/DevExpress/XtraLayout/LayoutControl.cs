@@ -15,7 +15,7 @@ using DevExpress.Data;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : Panel, ISupportInitialize
+    public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         private LayoutControlGroup root;
         private bool applied;
