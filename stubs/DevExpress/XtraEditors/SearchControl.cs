@@ -66,32 +66,4 @@ namespace DevExpress.XtraEditors.Repository
         {
         }
     }
-
-    public enum GridLookUpViewType { Default, GridView, BandedView, AdvBandedView, LayoutView, CardView, TileView, WinExplorerView }
-
-    public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
-    {
-    }
-
-    public class RepositoryItemRichTextEdit : RepositoryItem
-    {
-        public DevExpress.XtraRichEdit.DocumentFormat DocumentFormat { get; set; }
-        public bool ShowCaretInReadOnly { get; set; }
-        public int CustomHeight { get; set; }
-        public int MaxHeight { get; set; }
-    }
-
-    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
-    {
-        public bool SingleClick { get; set; }
-    }
-
-    public class RepositoryItemHypertextLabel : RepositoryItem
-    {
-    }
-
-    public class RepositoryItemRatingControl : RepositoryItem
-    {
-        public int ItemCount { get; set; } = 5;
-    }
 }
