@@ -22,7 +22,8 @@ namespace DevExpress.XtraEditors
     /// <summary>An editor whose hosted control is a ComboBox; the drop-down button is the box's own.</summary>
     public class PopupBaseEdit : ButtonEdit
     {
-        protected ComboBox Combo => (ComboBox)Inner;
+        /// <summary>The hosted box; null in the popup editors that host another control (date, spin).</summary>
+        protected ComboBox Combo => Inner as ComboBox;
 
         protected override Control CreateInner()
         {
@@ -40,6 +41,8 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
+            if (Combo == null)
+                return;
             var style = TextEditable && Properties.TextEditStyle == TextEditStyles.Standard && !Properties.ReadOnly ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             if (Combo.DropDownStyle != style)
                 Combo.DropDownStyle = style;
@@ -48,12 +51,14 @@ namespace DevExpress.XtraEditors
 
         public void ShowPopup()
         {
-            Combo.DroppedDown = true;
+            if (Combo != null)
+                Combo.DroppedDown = true;
         }
 
         public void ClosePopup()
         {
-            Combo.DroppedDown = false;
+            if (Combo != null)
+                Combo.DroppedDown = false;
         }
     }
 
@@ -210,13 +215,7 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            var newRows = Properties.GetRows();
-            if (newRows.SequenceEqual(rows) && Combo.Items.Count == rows.Count)
-            {
-                ShowValue();
-                return;
-            }
-            rows = newRows;
+            rows = Properties.GetRows();
             Combo.BeginUpdate();
             Combo.Items.Clear();
             foreach (var row in rows)

@@ -540,7 +540,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public void Add(object value)
         {
-            Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+            base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
         }
 
         public void Add(object value, string description)
