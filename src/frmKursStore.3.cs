@@ -11,7 +11,6 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraEditors.Repository;
-using Datenbank.SQL;
 using Datenbank.DBAL;
 using DevExpress.Xpo;
 using DevExpress.Office.Import.Html;
@@ -32,7 +31,6 @@ using DevExpress.XtraRichEdit.Model;
 using DevExpress.DocumentModel.MailMerge;
 using DevExpress.XtraRichEdit.API.Native.Implementation;
 using DevExpress.Compatibility.System.Web;
-using DevExpress.Xpo.DB.Helpers;
 using KontactInterface;
 using MITETOR.ParticipantsExtensions;
 

@@ -128,6 +128,10 @@ namespace DevExpress.XtraGrid
 
         public bool UseEmbeddedNavigator { get; set; }
 
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         internal bool Initializing => initCount > 0;

@@ -155,6 +155,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public RepositoryItem ColumnEdit { get; set; }
 
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
 
         public FormatInfo GroupFormat { get; } = new FormatInfo();

@@ -1,0 +1,33 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblKursGruppen : XPObject
+    {
+        public tblKursGruppen()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblKursGruppen(Session session)
+            : base(session)
+        {
+        }
+
+        public string additionalInformation { get; set; }
+
+        public string Beschreibung { get; set; }
+
+        public string BeschreibungsTextFormatiert { get; set; }
+
+        public string Keywords { get; set; }
+
+        public string languagesInformation { get; set; }
+
+        public string MetaDescription { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string videoHeadline { get; set; }
+    }
+}

@@ -1,0 +1,66 @@
+using System.Drawing;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblKursortDetails : XPLiteObject
+    {
+        public tblKursortDetails()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblKursortDetails(Session session)
+            : base(session)
+        {
+        }
+
+        [Key(true)]
+        public int IDtblStandortDetails { get; set; }
+
+        public bool additionalWebInformation { get; set; }
+
+        public string additionalWebText { get; set; }
+
+        public decimal admissionFeePerUsage { get; set; }
+
+        public bool Aktiv { get; set; }
+
+        public string CostCentre { get; set; }
+
+        public string DisplayName { get; set; }
+
+        [NonPersistent]
+        public string DisplayNameMitOrtsname { get; set; }
+
+        public int KursOrtID { get; set; }
+
+        public string KurzNotiz { get; set; }
+
+        public string Merkmal3 { get; set; }
+
+        public decimal Mietpreis { get; set; }
+
+        public string Nutzungszeiten { get; set; }
+
+        public string Raum { get; set; }
+
+        public int RaumFarbe { get; set; }
+
+        public Image RaumIcon { get; set; }
+
+        public tblKursstandorte refTotblKurstandorte { get; set; }
+
+        public int Reihenfolge { get; set; }
+
+        public string repGuid { get; set; }
+
+        public tblKursstandorte tblKursstandorte { get; set; }
+
+        public int TeilnehmerLimit { get; set; }
+
+        public string URLRaum { get; set; }
+
+        public bool UseAsExtraMarkedLocation { get; set; }
+    }
+}

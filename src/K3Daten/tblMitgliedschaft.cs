@@ -1,0 +1,274 @@
+using System;
+using System.Drawing;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblMitgliedschaft : XPLiteObject
+    {
+        public tblMitgliedschaft()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblMitgliedschaft(Session session)
+            : base(session)
+        {
+        }
+
+        [Key(true)]
+        public int AutoIDMitgliedschaft { get; set; }
+
+        public string additionalPriceInformation { get; set; }
+
+        public bool aktiv { get; set; }
+
+        public bool AsDefinedByCourse { get; set; }
+
+        public string AutomaticCreationTarifesAfterBookingThis { get; set; }
+
+        public bool AutomaticProlongue { get; set; }
+
+        public decimal BasePrice { get; set; }
+
+        public decimal BasePriceReduziert { get; set; }
+
+        public string Bemerkung { get; set; }
+
+        public int BenoetigteZertifikatsTage { get; set; }
+
+        public decimal Betrag3rdPartyNetto { get; set; }
+
+        public string Buchhaltungssondernummer { get; set; }
+
+        public bool canPause { get; set; }
+
+        public string ChannelSet { get; set; }
+
+        public int CountSingleEvents { get; set; }
+
+        public string courseUnitCreditMeasurement { get; set; }
+
+        public decimal courseUnitCredits { get; set; }
+
+        public tblMitgliedschaft.prolongueOnDateInMonth DateInMonthToSetForProlongue { get; set; }
+
+        public double daysUntilExpires { get; set; }
+
+        public DateTime DefienedStartDate { get; set; }
+
+        public string Description { get; set; }
+
+        public string Details { get; set; }
+
+        public decimal EinmalBetragNetto { get; set; }
+
+        public string EinmalBetragText { get; set; }
+
+        public string ErloeskontoEinmalbetrag { get; set; }
+
+        public string ErloeskontoGrundumsatz { get; set; }
+
+        public bool ExkludiereVonBuchhaltungsschnittstelle { get; set; }
+
+        public string ExternalPageForProductLinking { get; set; }
+
+        public string ExternalProductID { get; set; }
+
+        public bool HasPredifinedProducts { get; set; }
+
+        public string InternalShortCode { get; set; }
+
+        public bool isBoundToSpecificGutscheinProduct { get; set; }
+
+        public bool IsInvoiceCapable { get; set; }
+
+        public bool isMehrfachBuchbar { get; set; }
+
+        public bool isPersonalabrechnung { get; set; }
+
+        public bool isProcentualStornoTarif { get; set; }
+
+        public bool isRueckwirkendeKursAbrechnung { get; set; }
+
+        public bool isStornoTarif { get; set; }
+
+        public bool isUsedAsGutscheinTarif { get; set; }
+
+        public bool isVisibleOnWebSelection { get; set; }
+
+        public bool IsVorrausschauendeAbrechnung { get; set; }
+
+        public string Keywords { get; set; }
+
+        public string KostenstelleEinmalbetrag { get; set; }
+
+        public string KostenstelleGrundumsatz { get; set; }
+
+        public bool LimitProductsOnShoppingBasket { get; set; }
+
+        public int LimitProductsToThisAmountOfProducts { get; set; }
+
+        public decimal MaxAmountForThirdPartyAmountOnRabattcard { get; set; }
+
+        public string MetaDescription { get; set; }
+
+        public int MindestLaufzeitInTagen { get; set; }
+
+        public bool MonitorTeilnahmeAnzahl { get; set; }
+
+        public string multiSelectableItemsPrimary { get; set; }
+
+        public string multiSelectableItemsQuaternary { get; set; }
+
+        public string multiSelectableItemsSecondary { get; set; }
+
+        public string multiSelectableItemsTertiary { get; set; }
+
+        public bool nutze3rdParty { get; set; }
+
+        public bool nutzeSonderBeitrag { get; set; }
+
+        public bool OnAutomaticTarifCreationUseThisPricing { get; set; }
+
+        public int PaymentDuration { get; set; }
+
+        public bool PaymentForDuration { get; set; }
+
+        public bool PaymentForSingleEvents { get; set; }
+
+        public string paymentMethods { get; set; }
+
+        public decimal PercentageForThirdPartyAmountOnRabattcard { get; set; }
+
+        public string PredefinedCourses { get; set; }
+
+        public string PredefinedProductListFromrepGuid { get; set; }
+
+        public string preisDetails { get; set; }
+
+        public bool Rabattierbar { get; set; }
+
+        public decimal RabattInProzent { get; set; }
+
+        public decimal RabattInWaehrung { get; set; }
+
+        public bool Rabattkarte { get; set; }
+
+        public bool RabattkarteFreieBetragsEingabe { get; set; }
+
+        public bool RabattkarteGet { get; set; }
+
+        public bool RabattkarteProzent { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string ReportTextBaustein { get; set; }
+
+        public string ShortURLName { get; set; }
+
+        public decimal StornoAmountInPercent { get; set; }
+
+        public bool StrikteEinmalNutzung { get; set; }
+
+        public string TarifCategory { get; set; }
+
+        public tblMitgliedschaft.tarifArt tarifDefinition { get; set; }
+
+        public string TarifGruppe { get; set; }
+
+        public Image TarifIcon { get; set; }
+
+        public Image TarifIconForHeader { get; set; }
+
+        public string TextBaustein1 { get; set; }
+
+        public string TextBaustein2 { get; set; }
+
+        public string TextBaustein3 { get; set; }
+
+        public string TextBaustein4 { get; set; }
+
+        public decimal UmsatzsteuerWert { get; set; }
+
+        public decimal UmsatzsteuerWert3rdParty { get; set; }
+
+        public decimal UmsatzsteuerWertReduzierterHauptBetrag { get; set; }
+
+        public decimal UmsatzsteuerWertSonderbeitrag { get; set; }
+
+        public bool useCustomValueOnGutschriftstarif { get; set; }
+
+        public bool UseExternalPageForProductLinking { get; set; }
+
+        public bool useGeneralCourseUnitCredits { get; set; }
+
+        public bool usePercentageForThirdPartyAmountOnRabattCard { get; set; }
+
+        public bool usePreisDetails { get; set; }
+
+        public tblTeilnehmer VeranstalterAdresse { get; set; }
+
+        public int VeranstalterAdresseID { get; set; }
+
+        public string VoucherCode { get; set; }
+
+        public string VoucherValidation { get; set; }
+
+        public DateTime VoucherValidFrom { get; set; }
+
+        public DateTime VoucherValidTill { get; set; }
+
+        public enum tarifArt
+        {
+            none,
+            normal,
+            Tarif,
+            KursTarif,
+            MemberShipTarif,
+            Mitgliedschaft,
+            DauerMitgliedschaft,
+            MonatlichUnbegrenzt,
+            jahresTarif,
+            RatenTarif,
+            zeitBlock,
+            Seminar,
+            Rabattkarte,
+            Gutschein,
+            Gutschein_genau_definierter_Kursbesuch,
+            Sondereintrittspreis,
+            Storno,
+            Rechnung,
+            Produkt,
+            ProduktVerkauf,
+            Personalabrechnung,
+            KursleiterHonorar,
+            Auszahlungstarif,
+            Auszahlungswert,
+            AbJahrcodeAnAbsolut,
+            RueckwirkendeKursabrechnung,
+            definierterKursausfall,
+            KursDefiniert,
+            Kursdokument,
+            TarifMitBENode,
+            SepaCsvAustausch,
+            Fitwaagensystem_EMS_Training,
+            oeffnungszeiten,
+            tarif_Einrichtung,
+            allgemeineBelegung,
+            erlaubteInDerKategorie,
+            nichtErlaubt,
+            nurBeiKursbuchung,
+            nurFuerDiesenKurs,
+            festenStichtagWählen
+        }
+
+        public enum prolongueOnDateInMonth
+        {
+            None,
+            first_Day_of_month,
+            The_15_th,
+            prolongueDateInMonthInMonth
+        }
+    }
+}
