@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using System.ComponentModel;
 using DevExpress.Data;
+using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
@@ -337,19 +338,19 @@ namespace DevExpress.XtraGrid.Columns
         Excel
     }
 
-    /// <summary>A column's own filter, kept as a filter string.</summary>
+    /// <summary>A column's own filter: rows it does not fit are not shown.</summary>
     public class ColumnFilterInfo
     {
         public ColumnFilterInfo()
         {
         }
 
-        public ColumnFilterInfo(string filterString)
+        public ColumnFilterInfo(CriteriaOperator filterCriteria)
         {
-            FilterString = filterString;
+            FilterCriteria = filterCriteria;
         }
 
-        public string FilterString { get; }
+        public CriteriaOperator FilterCriteria { get; }
     }
 
     public class GridColumnSortInfo

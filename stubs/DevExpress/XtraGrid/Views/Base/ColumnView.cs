@@ -13,6 +13,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Data;
+using DevExpress.Data.Filtering;
+using DevExpress.Data.Filtering.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 
@@ -138,13 +140,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public abstract class ColumnView : BaseView
     {
-        /// <summary>Evaluates a filter string on a row; null keeps every row. Set by the criteria stand-in.</summary>
-        internal static Func<string, object, bool> FilterEvaluator;
-
         private IList list;
         private List<int> shown = new List<int>();
         private int focusedRowHandle = GridControl.InvalidRowHandle;
-        private string activeFilterString = "";
+        private CriteriaOperator activeFilter;
         private string findText = "";
         private bool rowEdited;
         private bool columnsDirty = true;
@@ -228,20 +227,34 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object DataSource => list;
 
-        public string ActiveFilterString
+        /// <summary>The view's filter (besides the columns' own filters); rows it does not fit are not shown.</summary>
+        public CriteriaOperator ActiveFilterCriteria
         {
-            get { return activeFilterString; }
+            get { return activeFilter; }
             set
             {
-                activeFilterString = value ?? "";
+                activeFilter = value;
                 RefreshData();
                 ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
+        public string ActiveFilterString
+        {
+            get { return CriteriaOperator.ToString(activeFilter); }
+            set { ActiveFilterCriteria = CriteriaOperator.Parse(value ?? ""); }
+        }
+
+        public ViewFilter ActiveFilter => new ViewFilter(this);
+
         public bool ActiveFilterEnabled { get; set; } = true;
 
-        public string FindFilterText => findText;
+        /// <summary>The find text; rows showing it in no visible column are not shown.</summary>
+        public string FindFilterText
+        {
+            get { return findText; }
+            set { ApplyFindFilter(value); }
+        }
 
         public void ApplyFindFilter(string text)
         {
@@ -251,7 +264,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ClearColumnsFilter()
         {
-            activeFilterString = "";
+            activeFilter = null;
             foreach (GridColumn column in Columns)
             {
                 column.ClearFilter();
@@ -529,16 +542,16 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool Fits(int listIndex)
         {
             object row = list[listIndex];
-            if (ActiveFilterEnabled && FilterEvaluator != null)
+            if (ActiveFilterEnabled)
             {
-                if (activeFilterString.Length > 0 && !FilterEvaluator(activeFilterString, row))
+                if (!ReferenceEquals(activeFilter, null) && !new ExpressionEvaluator(activeFilter).Fit(row))
                 {
                     return false;
                 }
                 foreach (GridColumn column in Columns)
                 {
-                    string filter = column.FilterInfo?.FilterString;
-                    if (!string.IsNullOrEmpty(filter) && !FilterEvaluator(filter, row))
+                    CriteriaOperator filter = column.FilterInfo.FilterCriteria;
+                    if (!ReferenceEquals(filter, null) && !new ExpressionEvaluator(filter).Fit(row))
                     {
                         return false;
                     }
@@ -1170,6 +1183,22 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToPdf(string filePath)
         {
             GridExport.ToPdf(this, filePath);
+        }
+    }
+
+    /// <summary>The view's filter; its text is the filter string.</summary>
+    public class ViewFilter
+    {
+        private readonly ColumnView view;
+
+        internal ViewFilter(ColumnView view)
+        {
+            this.view = view;
+        }
+
+        public override string ToString()
+        {
+            return view.ActiveFilterString;
         }
     }
 
