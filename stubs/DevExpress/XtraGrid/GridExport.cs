@@ -1,6 +1,7 @@
 // Stand-in for DevExpress WinForms (DevExpress.XtraGrid), written from the program's calls: the
-// view exports write real files: xlsx through ClosedXML, csv as text, pdf through PdfPig; printing
-// goes through a PrintDocument. Each writes the visible columns of the shown rows.
+// view exports write real files: xlsx through ClosedXML, csv as text, pdf through the documents
+// stand-in's PDF writer; printing goes through a PrintDocument. Each writes the visible columns of
+// the shown rows.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -13,10 +14,7 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using UglyToad.PdfPig.Content;
-using UglyToad.PdfPig.Core;
-using UglyToad.PdfPig.Fonts.Standard14Fonts;
-using UglyToad.PdfPig.Writer;
+using DevExpress.XtraRichEdit.Internal;
 
 namespace DevExpress.XtraGrid
 {
@@ -97,56 +95,22 @@ namespace DevExpress.XtraGrid
             return field;
         }
 
+        /// <summary>Writes the rows as lines of tab-separated cells (captions in bold) through the PDF writer of the documents stand-in.</summary>
         public static void ToPdf(ColumnView view, string filePath)
         {
             List<GridColumn> columns;
             List<string[]> rows = view.ExportRows(out columns);
-            PdfDocumentBuilder builder = new PdfDocumentBuilder();
-            PdfDocumentBuilder.AddedFont font = builder.AddStandard14Font(Standard14Font.Helvetica);
-            const double fontSize = 8;
-            const double margin = 30;
-            PdfRectangle size = builder.AddPage(PageSize.A4, false).PageSize;
-            double columnWidth = columns.Count == 0 ? 0 : (size.Width - 2 * margin) / columns.Count;
-            PdfPageBuilder page = null;
-            double y = 0;
-            foreach (string[] row in rows)
+            RunList body = new RunList();
+            for (int r = 0; r < rows.Count; r++)
             {
-                if (page == null || y < margin)
-                {
-                    page = page == null ? builder.Pages[1] : builder.AddPage(PageSize.A4, false);
-                    y = size.Height - margin;
-                }
-                for (int c = 0; c < row.Length; c++)
-                {
-                    string text = Fit(Printable(row[c]), columnWidth, fontSize);
-                    if (text.Length > 0)
-                    {
-                        page.AddText(text, fontSize, new PdfPoint(margin + c * columnWidth, y), font);
-                    }
-                }
-                y -= fontSize * 1.5;
+                CharFormat format = new CharFormat { FontSize = 8f, Bold = r == 0 };
+                string line = string.Join("\t", rows[r].Select(cell => cell.Replace("\r", " ").Replace("\n", " ").Replace("\t", " ")));
+                body.Add(r < rows.Count - 1 ? line + "\n" : line, format);
             }
-            File.WriteAllBytes(filePath, builder.Build());
-        }
-
-        /// <summary>The standard PDF font knows Latin-1; other characters become '?'.</summary>
-        private static string Printable(string text)
-        {
-            char[] chars = text.Replace("\r", " ").Replace("\n", " ").ToCharArray();
-            for (int i = 0; i < chars.Length; i++)
+            using (FileStream stream = File.Create(filePath))
             {
-                if (chars[i] < ' ' || chars[i] > '\u00ff')
-                {
-                    chars[i] = '?';
-                }
+                PdfFormat.Write(stream, body, null, null);
             }
-            return new string(chars);
-        }
-
-        private static string Fit(string text, double width, double fontSize)
-        {
-            int max = Math.Max(1, (int)(width / (fontSize * 0.5)) - 1);
-            return text.Length <= max ? text : text.Substring(0, max);
         }
     }
 

@@ -6,7 +6,10 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraLayout.Utils;
 using Padding = DevExpress.XtraLayout.Utils.Padding;
 using DevExpress.Data;
@@ -74,6 +77,8 @@ namespace DevExpress.XtraLayout
         public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
 
         public LayoutItemOptionsPrint OptionsPrint { get; } = new LayoutItemOptionsPrint();
+
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
 
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
 
@@ -272,6 +277,29 @@ namespace DevExpress.XtraLayout
 
         public TabPageAppearances AppearanceTabPage { get; } = new TabPageAppearances();
 
+        public GroupCaptionImageOptions CaptionImageOptions { get; } = new GroupCaptionImageOptions();
+
+        /// <summary>The buttons the layout control shows above the group's controls; a click raises CustomButtonClick.</summary>
+        public RangeCollection<IBaseButton> CustomHeaderButtons { get; } = new RangeCollection<IBaseButton>();
+
+        public event BaseButtonEventHandler CustomButtonClick;
+
+        internal void RaiseCustomButtonClick(IBaseButton button)
+        {
+            CustomButtonClick?.Invoke(this, new BaseButtonEventArgs(button));
+        }
+
+        /// <summary>The header buttons the layout control shows for this group.</summary>
+        internal FlowLayoutPanel Header { get; set; }
+
+        internal override void Show(bool visible)
+        {
+            if (Header != null)
+            {
+                Header.Visible = visible;
+            }
+        }
+
         /// <summary>True while the group is the selected page of its tabbed group; setting it selects it.</summary>
         public bool Selected
         {
@@ -323,6 +351,11 @@ namespace DevExpress.XtraLayout
 
     public class LayoutControlGroup : LayoutGroup
     {
+    }
+
+    public class GroupCaptionImageOptions : ImageOptions
+    {
+        public bool Visible { get; set; } = true;
     }
 
     public class TabPageAppearances
