@@ -8,7 +8,6 @@ using KursAdmin.WEBCTLAMLAW.Messaging;
 using K3DBAL;
 using K3DBALHelper;
 using DevExpress.Data.PivotGrid;
-using DevExpress.Data.PivotGrid.CriteriaExpression;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Xpo;

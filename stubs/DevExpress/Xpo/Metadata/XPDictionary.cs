@@ -16,7 +16,19 @@ namespace DevExpress.Xpo.Metadata
         /// <summary>Takes in the persistent classes of the assemblies and checks that each can be stored.</summary>
         public void GetDataStoreSchema(params Assembly[] assemblies)
         {
-            GetDataStoreSchema(assemblies.SelectMany(a => a.GetTypes()).ToArray());
+            GetDataStoreSchema(assemblies.SelectMany(Types).ToArray());
+        }
+
+        static IEnumerable<Type> Types(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null);
+            }
         }
 
         public void GetDataStoreSchema(params Type[] types)
