@@ -83,6 +83,8 @@ namespace DevExpress.Xpo
 
         public bool IsConnected => !disconnected;
 
+        public System.Data.IDbConnection Connection => Store.Connection;
+
         public LockingOption LockingOption { get; set; }
 
         public IdentityMapBehavior IdentityMapBehavior { get; set; }

@@ -223,6 +223,12 @@ namespace DevExpress.Xpo
             return Items.IndexOf(newObject);
         }
 
+        public void AddRange(IEnumerable objects)
+        {
+            foreach (var o in objects.Cast<object>().ToList())
+                Add(o);
+        }
+
         public void Remove(object theObject)
         {
             Items.Remove(theObject);

@@ -38,6 +38,9 @@ namespace DevExpress.Xpo.DB
 
         public AutoCreateOption AutoCreateOption { get; }
 
+        /// <summary>A connection to the store's database, not opened; none for the in-memory store.</summary>
+        public virtual System.Data.IDbConnection Connection => null;
+
         /// <summary>Names the database, so that stores on one database share their write counts.</summary>
         protected abstract string Scope { get; }
 

@@ -54,6 +54,8 @@ namespace DevExpress.Xpo.DB
 
         protected override string Scope { get; }
 
+        public override System.Data.IDbConnection Connection => new MySqlConnection(connectionString);
+
         static string Q(string name) => "`" + name.Replace("`", "``") + "`";
 
         MySqlConnection Open()
