@@ -340,6 +340,8 @@ namespace DevExpress.Data.Filtering.Helpers
                     return Value(v.Value);
                 case BinaryOperator b:
                     return Operand(b.LeftOperand) + " " + Symbol(b.OperatorType) + " " + Operand(b.RightOperand);
+                case UnaryOperator n when n.OperatorType == UnaryOperatorType.Not && n.Operand is UnaryOperator i && i.OperatorType == UnaryOperatorType.IsNull:
+                    return Operand(i.Operand) + " Is Not Null";
                 case UnaryOperator u:
                     switch (u.OperatorType)
                     {

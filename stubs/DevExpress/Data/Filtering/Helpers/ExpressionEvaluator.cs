@@ -169,7 +169,7 @@ namespace DevExpress.Data.Filtering.Helpers
                 case BinaryOperatorType.Less: return Order(l, r) < 0;
                 case BinaryOperatorType.GreaterOrEqual: return Order(l, r) >= 0;
                 case BinaryOperatorType.LessOrEqual: return Order(l, r) <= 0;
-                case BinaryOperatorType.Like: return l != null && r != null && Like(Convert.ToString(l, CultureInfo.InvariantCulture), r.ToString());
+                case BinaryOperatorType.Like: return l != null && r != null && Like(Convert.ToString(ClassMeta.KeyOf(l), CultureInfo.InvariantCulture), r.ToString());
                 default: return l == null || r == null ? null : Arithmetic(type, l, r);
             }
         }
