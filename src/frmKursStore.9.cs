@@ -1,8 +1,5 @@
-using DevExpress.CodeParser;
 using DevExpress.Data;
 using DevExpress.Office.Utils;
-using DevExpress.Office.Utils.Themes;
-using DevExpress.Printing.Core;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Xpo;
@@ -20,13 +17,7 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Layout;
-using DevExpress.XtraRichEdit.Fields;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraRichEdit.Model.History;
-using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils.Editors;
@@ -59,8 +50,6 @@ using MoodleWrapper;
 using System.Text.Json.Nodes;
 using System.Text.Json;
 using K3ToPortals;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraSpreadsheet.Menu;
 
 namespace MITETOR
 {
