@@ -338,6 +338,9 @@ namespace DevExpress.Xpo
             set => base[index] = value;
         }
 
+        /// <summary>The object at the index, as the program calls the indexer by its accessor name.</summary>
+        public T get_Object(int index) => this[index];
+
         public new T Lookup(object key) => (T)base.Lookup(key);
 
         public void Add(T newObject) => base.Add(newObject);
