@@ -54,7 +54,7 @@ namespace DevExpress.XtraRichEdit.Internal
             foreach (W.Paragraph p in container.Descendants<W.Paragraph>())
             {
                 if (!first)
-                    runs.Add("\n", new CharFormat());
+                    runs.Add("\n", runs.Runs.LastOrDefault()?.Format ?? new CharFormat());
                 first = false;
                 foreach (W.Run r in p.Descendants<W.Run>())
                 {

@@ -56,7 +56,7 @@ namespace DevExpress.XtraRichEdit.Internal
             }
             var fonts = new Dictionary<int, string>();
             var colors = new List<Color>();
-            int fontIndex = 0;
+            int fontIndex = 0, defaultFont = 0;
             var fontName = new StringBuilder();
             int red = 0, green = 0, blue = 0;
             Encoding ansi = Encoding.GetEncoding(1252);
@@ -107,8 +107,11 @@ namespace DevExpress.XtraRichEdit.Internal
                         fonts[fontIndex] = fontName.ToString().TrimEnd(';').Trim();
                         fontName.Clear();
                     }
+                    bool inFontTable = st.Destination == 1;
                     if (stack.Count > 0)
                         st = stack.Pop();
+                    if (inFontTable && st.Destination != 1 && fonts.TryGetValue(defaultFont, out string defaultName))
+                        st.Format.FontName = defaultName;
                     i++;
                     continue;
                 }
@@ -197,6 +200,7 @@ namespace DevExpress.XtraRichEdit.Internal
                 switch (word)
                 {
                     case "fonttbl": st.Destination = 1; break;
+                    case "deff": defaultFont = p; break;
                     case "colortbl": st.Destination = 2; break;
                     case "red": red = p; break;
                     case "green": green = p; break;
