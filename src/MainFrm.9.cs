@@ -31,7 +31,6 @@ using k3Projects.Loading;
 using KIBL.Classes;
 using DevExpress.XtraSplashScreen;
 using MyColours;
-using Datenbank.DAL;
 using K3Utilities;
 using K3ParamEditor;
 using K3ToPortals;

@@ -5,7 +5,6 @@ using KontactInterface;
 using Subsembly.Sepa;
 using MailBee.SmimeObjects;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Data.Mask;
 using System.Data.SqlTypes;
 using DevExpress.XtraEditors.ButtonPanel;
 using DataSet = System.Data.DataSet;

@@ -11,7 +11,6 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraEditors.Repository;
-using Datenbank.SQL;
 using Datenbank.DBAL;
 using DevExpress.Xpo;
 using DevExpress.XtraRichEdit;
@@ -25,7 +24,6 @@ using DevExpress.XtraPivotGrid.Print;
 using DevExpress.XtraCharts;
 using System.Runtime.CompilerServices;
 using System.Web;
-using DevExpress.Xpo.DB.Helpers;
 using KontactInterface;
 using MITETOR.ParticipantsExtensions;
 

@@ -1,5 +1,4 @@
 using DevExpress.Data;
-using DevExpress.Data.Async;
 using DevExpress.Office.Utils;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;

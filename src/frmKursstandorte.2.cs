@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using DevExpress.Xpo.Logger;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

@@ -35,7 +35,6 @@ using System.Security.Policy;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
-using static DevExpress.Xpo.DB.DataStoreLongrunnersWatch;
 using Contact;
 using K3.Module.PasswordEditor;
 using static MITETOR.classes.K3String.emptyColors;

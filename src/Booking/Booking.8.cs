@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using K3Daten;
-using DevExpress.Data.Linq;
 using helpers;
 using DevExpress.Xpo.DB;
 using DevExpress.Spreadsheet;

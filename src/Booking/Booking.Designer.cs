@@ -36,7 +36,6 @@ namespace MITETOR.Booking {
     using K3.Word.documentCollectionControlForm;
     using K3.Mifare;
     using DevExpress.Xpo;
-    using DevExpress.Data.ChartDataSources;
     using K3.UI.CommonControls;
 
     public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten {

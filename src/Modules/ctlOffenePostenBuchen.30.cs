@@ -1,5 +1,4 @@
 using BankingTools;
-using DevExpress.Persistent.Base;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;

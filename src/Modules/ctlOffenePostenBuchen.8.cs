@@ -16,7 +16,6 @@ using DevExpress.Utils.ToolTip;
 using DevExpress.Utils.VisualEffects;
 using DevExpress.Utils.WXPaint;
 using DevExpress.XtraBars.FluentDesignSystem;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;

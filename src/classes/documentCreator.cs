@@ -52,7 +52,6 @@ using K3ReportManager.RepClasses;
 using System.IO.Compression;
 using K3Daten.helper;
 using System.ServiceModel;
-using Datenbank.SEPA3;
 using KursOrganizer.forms.K3GlodbdFrm;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo.DB;

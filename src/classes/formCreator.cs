@@ -17,18 +17,12 @@ using DevExpress.Xpo;
 
 
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Access;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.Data.ODataLinq;
 
 
 
 using DevExpress.XtraTreeList;
 
-using DevExpress.XtraBars.Alerter;
 
-using DevExpress.XtraBars.Frames;
 using DevExpress.XtraBars.Ribbon;
 
 

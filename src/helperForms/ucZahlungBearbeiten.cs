@@ -14,7 +14,6 @@ using K3Daten;
 using KursOrganizer;
 using MITETOR.classes;
 using KursOrganizer.classes;
-using k3CLokalisierung;
 
 namespace MITETOR.helperForms
 {

@@ -1,0 +1,36 @@
+using System;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class AgendaEditorKursTimeline : XPObject
+    {
+        public AgendaEditorKursTimeline()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public AgendaEditorKursTimeline(Session session)
+            : base(session)
+        {
+        }
+
+        public string Content { get; set; }
+
+        public DateTime EndTimeAgenda { get; set; }
+
+        public bool IsPauseTime { get; set; }
+
+        public string languagesInformation { get; set; }
+
+        public int LessonNumber { get; set; }
+
+        public string Overview { get; set; }
+
+        public string Prerequisits { get; set; }
+
+        public DateTime StartTimeAgenda { get; set; }
+
+        public tblKursTimeline TimelineReference { get; set; }
+    }
+}

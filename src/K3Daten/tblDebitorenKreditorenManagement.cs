@@ -1,0 +1,72 @@
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblDebitorenKreditorenManagement : XPObject
+    {
+        public tblDebitorenKreditorenManagement()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblDebitorenKreditorenManagement(Session session)
+            : base(session)
+        {
+        }
+
+        public decimal AssistentenHonorarJeStunde { get; set; }
+
+        public bool Debitor { get; set; }
+
+        public string Debitorennummer1 { get; set; }
+
+        public string Debitorennummer2 { get; set; }
+
+        public decimal HonorarKalkulation { get; set; }
+
+        public string IDFibu { get; set; }
+
+        public int KindoFRelation { get; set; }
+
+        public decimal KrankenkasseMaxZuzahlungshöhe { get; set; }
+
+        public decimal KrankenkassenProzentsatzVerrechnung { get; set; }
+
+        public string Kreditorennummer1 { get; set; }
+
+        public string Kreditorennummer2 { get; set; }
+
+        public decimal KursleiterHonorarInProzent { get; set; }
+
+        public decimal KursleiterverwaltungInProzent { get; set; }
+
+        public bool nutzeKeineHonorarAbrechnung { get; set; }
+
+        public bool nutzeReduziertenHonorarbetragAusKursPool { get; set; }
+
+        [Association("DebitorenKreditoren")]
+        public tblTeilnehmer RefTotblTeilnehmerDeKr { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string Steuernummer { get; set; }
+
+        public decimal TeamleaderHonorarJeStunde { get; set; }
+
+        public string Umsatzsteuernummer { get; set; }
+
+        public bool UseOverrideRuleCourseLeaderPament { get; set; }
+
+        public decimal VATCourseleader { get; set; }
+
+        public bool Vorsteuerabzug { get; set; }
+
+        public enum typeOfAccountingRelation
+        {
+            debitor,
+            kreditor,
+            Debitor,
+            Customer
+        }
+    }
+}

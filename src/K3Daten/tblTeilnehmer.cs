@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using DevExpress.Xpo;
+
+namespace K3Daten
+{
+    public class tblTeilnehmer : XPLiteObject
+    {
+        public tblTeilnehmer()
+            : base(XpoDefault.Session)
+        {
+        }
+
+        public tblTeilnehmer(Session session)
+            : base(session)
+        {
+        }
+
+        [Key(true)]
+        public int TNID { get; set; }
+
+        public string Anrede { get; set; }
+
+        public tblTeilnehmer AnsprechpartnerFirma { get; set; }
+
+        public bool Assistent { get; set; }
+
+        public tblTeilnehmer.authenticationType AuthMethod { get; set; }
+
+        public DateTime Birthday { get; set; }
+
+        public string birthName { get; set; }
+
+        public string BriefAnrede { get; set; }
+
+        public bool CanNotLogin { get; set; }
+
+        public bool CourseLeader { get; set; }
+
+        public DateTime createDate { get; set; }
+
+        public string Creator { get; set; }
+
+        public languageChoise.languages CustomerLanguage { get; set; }
+
+        public long CustomerNumber { get; set; }
+
+        [Association("DebitorenKreditoren")]
+        public XPCollection<tblDebitorenKreditorenManagement> DebitorenKreditoren
+        {
+            get { return GetCollection<tblDebitorenKreditorenManagement>(nameof(DebitorenKreditoren)); }
+        }
+
+        public string DebitorenNummer1 { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public string DisplayNameFullTitels { get; set; }
+
+        public string DisplayNameFullTitelsReverse { get; set; }
+
+        public string DisplayNameReverse { get; set; }
+
+        public DateTime ErsterKontakt { get; set; }
+
+        public string extendedRelationshipMapping { get; set; }
+
+        public string FirmenzusatzText { get; set; }
+
+        public string Gender { get; set; }
+
+        public int GroupIndex { get; set; }
+
+        public string GroupIndexRepGuid { get; set; }
+
+        public bool imWebAktiv { get; set; }
+
+        public bool Interested { get; set; }
+
+        public bool internerMitarbeiter { get; set; }
+
+        public bool isFirmenEintrag { get; set; }
+
+        public bool isKrankenkasse { get; set; }
+
+        public bool IsMystified { get; set; }
+
+        public bool isVeranstalter { get; set; }
+
+        public bool isVisibleOnWebSelection { get; set; }
+
+        public tblTeilnehmer KrankenkassenAdresse { get; set; }
+
+        public string languagesInformation { get; set; }
+
+        public string MoodleUserName { get; set; }
+
+        public bool Multiplikator { get; set; }
+
+        public string MultiplikatorBeschreibung { get; set; }
+
+        public string Nachname { get; set; }
+
+        public string NewsletterEintraege { get; set; }
+
+        public bool NoRole { get; set; }
+
+        public string NotizExtension { get; set; }
+
+        public string NotizSonstiges { get; set; }
+
+        public string OrganisationName { get; set; }
+
+        public string ParentCityIfSet { get; set; }
+
+        public string ParentNameIfSet { get; set; }
+
+        public bool Participant { get; set; }
+
+        public Image Passbild { get; set; }
+
+        public bool Payer { get; set; }
+
+        public string Pwd { get; set; }
+
+        public string Qualifikationen { get; set; }
+
+        public string QualifikationenZusatz { get; set; }
+
+        public int Reference { get; set; }
+
+        public string ReferenceRepGuid { get; set; }
+
+        public string RelationToParent { get; set; }
+
+        public string repGuid { get; set; }
+
+        public string SNUsername { get; set; }
+
+        public string StatusVersicherung { get; set; }
+
+        [Association("TeilnehmerTarife")]
+        public XPCollection<tblTarifeTeilnehmer> TarifeTeilnehmer
+        {
+            get { return GetCollection<tblTarifeTeilnehmer>(nameof(TarifeTeilnehmer)); }
+        }
+
+        [Association("TeilnehmerAdresse")]
+        public XPCollection<tblAdresse> TeilnehmerAdresse
+        {
+            get { return GetCollection<tblAdresse>(nameof(TeilnehmerAdresse)); }
+        }
+
+        [Association("TeilnehmerBank")]
+        public XPCollection<tblKonto> TeilnehmerBank
+        {
+            get { return GetCollection<tblKonto>(nameof(TeilnehmerBank)); }
+        }
+
+        [Association("TeilnehmerGeneratedDocuments")]
+        public XPCollection<centralGeneratedDocuments> TeilnehmerGeneratedDocuments
+        {
+            get { return GetCollection<centralGeneratedDocuments>(nameof(TeilnehmerGeneratedDocuments)); }
+        }
+
+        [Association("TeilnehmerKontaktDetails")]
+        public XPCollection<tblContactDetails> TeilnehmerKontaktDetails
+        {
+            get { return GetCollection<tblContactDetails>(nameof(TeilnehmerKontaktDetails)); }
+        }
+
+        public string Titels { get; set; }
+
+        public string TitelsBehindTheName { get; set; }
+
+        public string UserName { get; set; }
+
+        public bool UseVideoLink { get; set; }
+
+        public string Versichertennummer { get; set; }
+
+        public string VersicherungGueltigBis { get; set; }
+
+        public string VideoLink { get; set; }
+
+        public string Vorname { get; set; }
+
+        public byte[] webSiteConnectionForDifferentOrganisations { get; set; }
+
+        public string ZusatzID { get; set; }
+
+        public enum authenticationType
+        {
+            notUsed,
+            password_pcExtern
+        }
+
+        [NonPersistent]
+        public string getPLZ
+        {
+            get { return ersteAdresse()?.PLZ ?? string.Empty; }
+        }
+
+        [NonPersistent]
+        public string getCity
+        {
+            get { return ersteAdresse()?.Ort ?? string.Empty; }
+        }
+
+        [NonPersistent]
+        public string getCountryCode
+        {
+            get { return ersteAdresse()?.Landeskennzeichen ?? string.Empty; }
+        }
+
+        [NonPersistent]
+        public string getEMail
+        {
+            get { return kontaktMitArt("mail"); }
+        }
+
+        [NonPersistent]
+        public string getMobil
+        {
+            get { return kontaktMitArt("mobil"); }
+        }
+
+        [NonPersistent]
+        public string getPhone
+        {
+            get { return kontaktMitArt("telefon"); }
+        }
+
+        [NonPersistent]
+        public string getFirstCustomerContactDetails
+        {
+            get { return kontaktAnStelle(0); }
+        }
+
+        [NonPersistent]
+        public string getSecondCustomerContactDetails
+        {
+            get { return kontaktAnStelle(1); }
+        }
+
+        [NonPersistent]
+        public string getThirdCustomerContactDetails
+        {
+            get { return kontaktAnStelle(2); }
+        }
+
+        [NonPersistent]
+        public string getFourthCustomerContactDetails
+        {
+            get { return kontaktAnStelle(3); }
+        }
+
+        /// <summary>The content of the first contact detail whose kind is named so (any case), else "".</summary>
+        public string GetContactMethodByNameOfGivenTeilnehmer(string methodName)
+        {
+            var detail = TeilnehmerKontaktDetails.FirstOrDefault(c => string.Equals(c.methodName, methodName, StringComparison.OrdinalIgnoreCase));
+            return detail?.itemContent ?? string.Empty;
+        }
+
+        /// <summary>The contact this one refers to (Reference holds its TNID), else null.</summary>
+        public tblTeilnehmer GetSuperiorOrParent()
+        {
+            return Reference == 0 ? null : Session.GetObjectByKey<tblTeilnehmer>(Reference);
+        }
+
+        /// <summary>The e-mail address of the contact this one refers to, else "".</summary>
+        public string GetSuperiorEMailByNMRelationsTable()
+        {
+            return GetSuperiorOrParent()?.getEMail ?? string.Empty;
+        }
+
+        /// <summary>The contacts whose group (GroupIndex) is headed by this one.</summary>
+        public IEnumerable<tblTeilnehmer> GetAllParticipantsOfAGroup()
+        {
+            return new XPQuery<tblTeilnehmer>(Session).Where(c => c.GroupIndex == TNID && c.TNID != TNID).ToList();
+        }
+
+        tblAdresse ersteAdresse()
+        {
+            return TeilnehmerAdresse.FirstOrDefault();
+        }
+
+        string kontaktMitArt(string art)
+        {
+            var detail = TeilnehmerKontaktDetails.OrderBy(c => c.Order)
+                .FirstOrDefault(c => c.methodName != null && c.methodName.IndexOf(art, StringComparison.OrdinalIgnoreCase) >= 0);
+            return detail?.itemContent ?? string.Empty;
+        }
+
+        string kontaktAnStelle(int stelle)
+        {
+            var detail = TeilnehmerKontaktDetails.OrderBy(c => c.Order).Skip(stelle).FirstOrDefault();
+            return detail?.itemContent ?? string.Empty;
+        }
+    }
+}
