@@ -451,7 +451,16 @@ namespace DevExpress.XtraScheduler
             set { calendar.FirstDayOfWeek = (Day)(((int)value + 6) % 7); }
         }
 
-        public object StyleController { get; set; }
+        public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
+        public DevExpress.XtraEditors.Repository.CalendarView CalendarView { get; set; }
+        public DateNavigatorAppearance CalendarAppearance { get; } = new DateNavigatorAppearance();
+        public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
+    }
+
+    public class DateNavigatorAppearance
+    {
+        public DevExpress.Utils.AppearanceObject DayCellSpecial { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }
 

@@ -73,15 +73,9 @@ namespace DevExpress.XtraScheduler.UI
     }
 
     /// <summary>Lists the resources of its scheduler's storage to be checked.</summary>
-    public class ResourcesCheckedListBoxControl : Control
+    public class ResourcesCheckedListBoxControl : DevExpress.XtraEditors.CheckedListBoxControl
     {
-        private readonly CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
         private SchedulerControl scheduler;
-
-        public ResourcesCheckedListBoxControl()
-        {
-            Controls.Add(list);
-        }
 
         public SchedulerControl SchedulerControl
         {
@@ -89,19 +83,15 @@ namespace DevExpress.XtraScheduler.UI
             set
             {
                 scheduler = value;
-                list.Items.Clear();
+                Items.Clear();
                 foreach (Resource r in scheduler?.Storage?.Resources.Items ?? Enumerable.Empty<Resource>())
-                    list.Items.Add(new ResourceCheckedListBoxItem(r), true);
+                    Items.Add(new DevExpress.XtraEditors.Controls.CheckedListBoxItem(new ResourceCheckedListBoxItem(r), true));
             }
         }
-
-        public object StyleController { get; set; }
     }
 
-    public class RepositoryItemResourcesComboBox : DevExpress.XtraEditors.Repository.RepositoryItem
+    public class RepositoryItemResourcesComboBox : DevExpress.XtraEditors.Repository.RepositoryItemComboBox
     {
-        public bool AutoHeight { get; set; } = true;
-        public string Name { get; set; }
     }
 }
 

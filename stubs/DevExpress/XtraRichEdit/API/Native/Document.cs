@@ -74,7 +74,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         }
 
         /// <summary>The stand-in's documents hold no images, so the URI provider is not asked for any.</summary>
-        public string GetHtmlText(DocumentRange range, IUriProvider provider)
+        public string GetHtmlText(DocumentRange range, IUriProvider provider = null)
         {
             RunList runs = Store.Runs;
             return HtmlFormat.Write(range.Start.Position == 0 && range.Length >= runs.Length ? runs : runs.Slice(range.Start.Position, range.Length));
