@@ -92,8 +92,17 @@ namespace DevExpress.XtraScheduler
     /// <summary>The recurrence of a pattern appointment; stored as XML in the mapped member.</summary>
     public class RecurrenceInfo
     {
+        private DateTime end;
+
         public DateTime Start { get; set; }
-        public DateTime End { get; set; }
+
+        /// <summary>With a count of occurrences, the start of the last one.</summary>
+        public DateTime End
+        {
+            get { return Range == RecurrenceRange.OccurrenceCount ? OccurrenceCalculator.Starts(this, Start).Take(Math.Max(1, OccurrenceCount)).Last() : end; }
+            set { end = value; }
+        }
+
         public TimeSpan Duration { get; set; }
         public RecurrenceType Type { get; set; } = RecurrenceType.Daily;
         public RecurrenceRange Range { get; set; } = RecurrenceRange.NoEndDate;
@@ -609,7 +618,7 @@ namespace DevExpress.XtraScheduler
             DateTime first = info.Start == DateTime.MinValue ? pattern.Start : info.Start;
             TimeSpan length = pattern.Duration;
             int count = 0;
-            foreach (DateTime start in Starts(first))
+            foreach (DateTime start in Starts(info, first))
             {
                 if (info.Range == RecurrenceRange.OccurrenceCount && count >= info.OccurrenceCount)
                     break;
@@ -630,7 +639,7 @@ namespace DevExpress.XtraScheduler
             return result;
         }
 
-        private IEnumerable<DateTime> Starts(DateTime first)
+        internal static IEnumerable<DateTime> Starts(RecurrenceInfo info, DateTime first)
         {
             int step = Math.Max(1, info.Periodicity);
             switch (info.Type)
@@ -645,12 +654,13 @@ namespace DevExpress.XtraScheduler
                         if (info.WeekDays == WeekDays.EveryDay || info.WeekDays == 0 || step > 1 || Has(info.WeekDays, d.DayOfWeek))
                             yield return d;
                 case RecurrenceType.Weekly:
+                    WeekDays days = (info.WeekDays & WeekDays.EveryDay) == 0 ? (WeekDays)(1 << (int)first.DayOfWeek) : info.WeekDays;
                     DateTime weekStart = first.Date.AddDays(-(((int)first.DayOfWeek + 6) % 7));
                     for (DateTime w = weekStart; ; w = w.AddDays(7 * step))
                         for (int i = 0; i < 7; i++)
                         {
                             DateTime d = w.AddDays(i) + first.TimeOfDay;
-                            if (d >= first && Has(info.WeekDays, d.DayOfWeek))
+                            if (d >= first && Has(days, d.DayOfWeek))
                                 yield return d;
                         }
                 case RecurrenceType.Monthly:
