@@ -223,6 +223,12 @@ namespace DevExpress.Xpo
             return Items.IndexOf(newObject);
         }
 
+        public void AddRange(IEnumerable objects)
+        {
+            foreach (var o in objects.Cast<object>().ToList())
+                Add(o);
+        }
+
         public void Remove(object theObject)
         {
             Items.Remove(theObject);
@@ -331,6 +337,9 @@ namespace DevExpress.Xpo
             get => (T)base[index];
             set => base[index] = value;
         }
+
+        /// <summary>The object at the index, as the program calls the indexer by its accessor name.</summary>
+        public T get_Object(int index) => this[index];
 
         public new T Lookup(object key) => (T)base.Lookup(key);
 

@@ -32,6 +32,8 @@ namespace DevExpress.XtraGrid.Views.Card
 
         public bool Handled { get; set; }
 
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }
