@@ -1,5 +1,4 @@
 using CrashReporter.NET;
-using DevExpress.Accessibility;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
 using DevExpress.Utils;

@@ -16,7 +16,6 @@ using DevExpress.XtraEditors.ButtonsPanelControl;
 using DevExpress.XtraTab;
 using DevExpress.XtraLayout.Localization;
 using DevExpress.XtraLayout.HitInfo;
-using DevExpress.Accessibility;
 using DevExpress.XtraLayout.Serializing;
 using DevExpress.XtraLayout.Customization;
 using System.ComponentModel.Design;
