@@ -8,7 +8,6 @@ using DevExpress.Xpo.DB;
 using DevExpress.XtraEditors;
 using System.Reflection;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Printing.ReportServer;
 using System.Linq;
 using System.IO;
 using System.Text.Json;

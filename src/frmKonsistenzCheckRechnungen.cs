@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Grid;
@@ -17,12 +16,10 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraScheduler;
 using K3Daten.XpoObjectLoaders;
 using DevExpress.XtraScheduler.Xml;
-using DevExpress.XtraSpreadsheet.Commands;
 using K3Daten.Data;
 
 namespace MITETOR

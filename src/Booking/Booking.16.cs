@@ -1,9 +1,7 @@
 using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
-using DevExpress.XtraCharts.Designer.Native;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Scrolling;

@@ -1,4 +1,3 @@
-using DevExpress.CodeParser;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Metro.Navigation;
@@ -7,7 +6,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -1,7 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
@@ -9,7 +8,6 @@ using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
 using MITETOR;
 using MITETOR.classes;

@@ -16,7 +16,7 @@ namespace K3Daten
 
         public string Adressart { get; set; }
 
-        public int dblgeoLatitude { get; set; }
+        public double dblgeoLatitude { get; set; }
 
         public string geoLatitude { get; set; }
 
@@ -34,6 +34,7 @@ namespace K3Daten
 
         public string PLZ { get; set; }
 
+        [Association("TeilnehmerAdresse")]
         public tblTeilnehmer RefToTblTeilnehmerAd { get; set; }
 
         public string repGuid { get; set; }

@@ -1,4 +1,8 @@
 using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -19,6 +23,8 @@ namespace K3Daten
         public Guid GuidKursID { get; set; }
 
         public bool allDay { get; set; }
+
+        public courseStatus ApprovalStatusByAdmin { get; set; }
 
         public int AppType { get; set; }
 
@@ -44,12 +50,6 @@ namespace K3Daten
 
         public string ExtraKostenTabelle { get; set; }
 
-        public tblKurstimeLineMainEntryLanguages getLanguages { get; set; }
-
-        public DateTime getRealFirstDate { get; set; }
-
-        public DateTime getRealLastDate { get; set; }
-
         public bool isFull { get; set; }
 
         public bool IsNotBookableForOtherCustomers { get; set; }
@@ -67,6 +67,12 @@ namespace K3Daten
         public string Kursnummer { get; set; }
 
         public tblKursortDetails KursRaumID { get; set; }
+
+        [Association("KursTimeLine")]
+        public XPCollection<tblKursTimeline> KursTimeLine
+        {
+            get { return GetCollection<tblKursTimeline>(nameof(KursTimeLine)); }
+        }
 
         public int Label { get; set; }
 
@@ -104,7 +110,7 @@ namespace K3Daten
 
         public DateTime StartTimePersistent { get; set; }
 
-        public int Status { get; set; }
+        public buchungsStatus Status { get; set; }
 
         public bool useEinmalkostenBeiBuchung { get; set; }
 
@@ -118,6 +124,57 @@ namespace K3Daten
         {
             ACTIVE,
             DELETED
+        }
+
+        /// <summary>The texts of the course per language, kept as XML in languagesInformation.</summary>
+        [NonPersistent]
+        public tblKurstimeLineMainEntryLanguages getLanguages
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(languagesInformation))
+                {
+                    return new tblKurstimeLineMainEntryLanguages();
+                }
+                using (var reader = new StringReader(languagesInformation))
+                {
+                    return (tblKurstimeLineMainEntryLanguages)new XmlSerializer(typeof(tblKurstimeLineMainEntryLanguages)).Deserialize(reader);
+                }
+            }
+        }
+
+        /// <summary>Stores the texts of the course per language in languagesInformation.</summary>
+        public void setINITLanguage(tblKurstimeLineMainEntryLanguages languages)
+        {
+            using (var writer = new StringWriter())
+            {
+                new XmlSerializer(typeof(tblKurstimeLineMainEntryLanguages)).Serialize(writer, languages);
+                languagesInformation = writer.ToString();
+            }
+        }
+
+        public DataTable getExtraKostenTabelleFromString()
+        {
+            return HelperClassStreamHelper.getExtraKostenTabelleFromString(ExtraKostenTabelle);
+        }
+
+        public static string getStringFromExtraKostenTabelle(DataTable dt)
+        {
+            return HelperClassStreamHelper.getStringFromExtraKostenTabelle(dt);
+        }
+
+        /// <summary>The start of the earliest date of the course, else StartTime.</summary>
+        [NonPersistent]
+        public DateTime getRealFirstDate
+        {
+            get { return KursTimeLine.Count == 0 ? StartTime : KursTimeLine.Min(c => c.StartTime); }
+        }
+
+        /// <summary>The end of the latest date of the course, else EndTime.</summary>
+        [NonPersistent]
+        public DateTime getRealLastDate
+        {
+            get { return KursTimeLine.Count == 0 ? EndTime : KursTimeLine.Max(c => c.EndTime); }
         }
     }
 }

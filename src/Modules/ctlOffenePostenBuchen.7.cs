@@ -7,17 +7,14 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpellChecker;
 using K3.Classes;
 using K3.Forms;
 using K3.Tools;
-using DevExpress.Utils.About;
 using DevExpress.XtraReports.UI;
 using K3.Interfaces;
 using DevExpress.XtraEditors.Repository;
 using Belege_Forms;
 using DBAL;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using K3.Report.Templates;
 

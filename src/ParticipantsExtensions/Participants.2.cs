@@ -26,9 +26,7 @@ using DevExpress.Xpo;
 using System.Data.Linq;
 using K3Daten;
 using DevExpress.XtraGrid.EditForm.Helpers;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.ServiceModel.Description;
-using DevExpress.XtraSpreadsheet.Commands;
 using K3Projects;
 using DevExpress.XtraGrid.Views.Layout;
 using K3.DocEdit;
@@ -37,13 +35,10 @@ using System.Xml.Linq;
 using DevExpress.XtraTreeList.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns.Implementation;
-using DevExpress.Utils.Win.Hook;
 
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using DevExpress.XtraPivotGrid.Data;
-using DevExpress.XtraRichEdit.Layout.Engine;
-using DevExpress.DocumentView;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using System.Security.Cryptography;
 using static MITETOR.WebshopParticipantsPanel;
@@ -61,12 +56,8 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
-using DevExpress.Skins.XtraForm;
 using DevExpress.Utils;
-using DevExpress.Utils.Networking.EncriptHelp;
-using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using MITETOR.classes;
 using K3.DocEdit;
@@ -86,7 +77,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using K3DataControlsLibrary;
 using System.Data.Entity;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace MITETOR.ParticipantsExtensions
 {

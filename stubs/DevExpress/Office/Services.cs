@@ -31,6 +31,9 @@ namespace DevExpress.Office.Utils
             this.image = image;
         }
 
+        /// <summary>Where the image came from; null for an image held in the document.</summary>
+        public string Uri { get; internal set; }
+
         public byte[] GetImageBytes(OfficeImageFormat format)
         {
             using (var ms = new MemoryStream())
@@ -38,6 +41,26 @@ namespace DevExpress.Office.Utils
                 image.Save(ms, format == OfficeImageFormat.Jpeg ? ImageFormat.Jpeg : format == OfficeImageFormat.Bmp ? ImageFormat.Bmp : ImageFormat.Png);
                 return ms.ToArray();
             }
+        }
+    }
+}
+
+namespace DevExpress.Office.Services.Implementation
+{
+    using System;
+    using DevExpress.Office.Utils;
+
+    /// <summary>Puts images into HTML as data URIs.</summary>
+    public class DataStringUriProvider : IUriProvider
+    {
+        public string CreateCssUri(string rootUri, string styleText, string relativeUri)
+        {
+            return "data:text/css;base64," + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(styleText ?? string.Empty));
+        }
+
+        public string CreateImageUri(string rootUri, OfficeImage image, string relativeUri)
+        {
+            return "data:image/png;base64," + Convert.ToBase64String(image.GetImageBytes(OfficeImageFormat.Png));
         }
     }
 }
