@@ -6,13 +6,14 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : Control, ISupportInitialize
+    public class GridControl : Control, ISupportInitialize, INavigatableControl
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
@@ -22,6 +23,7 @@ namespace DevExpress.XtraGrid
         private readonly Label footer;
         private readonly TextBox findBox;
         private bool settingFind;
+        private bool useEmbeddedNavigator;
         private object dataSource;
         private string dataMember = "";
         private BaseView mainView;
@@ -54,6 +56,8 @@ namespace DevExpress.XtraGrid
                 }
             };
             Controls.Add(findBox);
+            EmbeddedNavigator = new ControlNavigator { Dock = DockStyle.Bottom, Visible = false, NavigatableControl = this };
+            Controls.Add(EmbeddedNavigator);
             ViewCollection = new ViewRepository(this);
             LevelTree = new GridLevelTree();
             RepositoryItems = new List<RepositoryItem>();
@@ -126,7 +130,18 @@ namespace DevExpress.XtraGrid
 
         public List<RepositoryItem> RepositoryItems { get; }
 
-        public bool UseEmbeddedNavigator { get; set; }
+        public bool UseEmbeddedNavigator
+        {
+            get { return useEmbeddedNavigator; }
+            set
+            {
+                useEmbeddedNavigator = value;
+                EmbeddedNavigator.Visible = value;
+            }
+        }
+
+        /// <summary>The record navigator under the rows, shown while UseEmbeddedNavigator is set.</summary>
+        public ControlNavigator EmbeddedNavigator { get; }
 
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
 
@@ -202,6 +217,54 @@ namespace DevExpress.XtraGrid
                 settingFind = true;
                 findBox.Text = text;
                 settingFind = false;
+            }
+        }
+
+        /// <summary>Carries out a navigator button on the main view's rows.</summary>
+        public void DoAction(NavigatorButtonType type)
+        {
+            ColumnView view = mainView as ColumnView;
+            if (view == null)
+            {
+                return;
+            }
+            int page = Math.Max(1, Grid.DisplayedRowCount(false));
+            int last = view.DataRowCount - 1;
+            switch (type)
+            {
+                case NavigatorButtonType.First:
+                    view.FocusedRowHandle = 0;
+                    break;
+                case NavigatorButtonType.PrevPage:
+                    view.FocusedRowHandle = Math.Max(0, view.FocusedRowHandle - page);
+                    break;
+                case NavigatorButtonType.Prev:
+                    view.FocusedRowHandle = Math.Max(0, view.FocusedRowHandle - 1);
+                    break;
+                case NavigatorButtonType.Next:
+                    view.FocusedRowHandle = Math.Min(last, view.FocusedRowHandle + 1);
+                    break;
+                case NavigatorButtonType.NextPage:
+                    view.FocusedRowHandle = Math.Min(last, view.FocusedRowHandle + page);
+                    break;
+                case NavigatorButtonType.Last:
+                    view.FocusedRowHandle = last;
+                    break;
+                case NavigatorButtonType.Append:
+                    view.AddNewRow();
+                    break;
+                case NavigatorButtonType.Remove:
+                    view.DeleteSelectedRows();
+                    break;
+                case NavigatorButtonType.Edit:
+                    Grid.BeginEdit(true);
+                    break;
+                case NavigatorButtonType.EndEdit:
+                    Grid.EndEdit();
+                    break;
+                case NavigatorButtonType.CancelEdit:
+                    Grid.CancelEdit();
+                    break;
             }
         }
 
