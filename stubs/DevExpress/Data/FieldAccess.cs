@@ -6,7 +6,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
-using DevExpress.Utils;
 
 namespace DevExpress.Data
 {
@@ -104,21 +103,6 @@ namespace DevExpress.Data
             {
                 return value;
             }
-        }
-
-        /// <summary>The text of a value by a column's display format.</summary>
-        public static string Format(FormatInfo format, object value)
-        {
-            if (value == null || value == DBNull.Value)
-            {
-                return "";
-            }
-            string pattern = format?.FormatString;
-            if (!string.IsNullOrEmpty(pattern) && value is IFormattable formattable)
-            {
-                return pattern.Contains("{") ? string.Format(CultureInfo.CurrentCulture, pattern, value) : formattable.ToString(pattern, CultureInfo.CurrentCulture);
-            }
-            return Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
         private static string[] Parts(object row, string path)

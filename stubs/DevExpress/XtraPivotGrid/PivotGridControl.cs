@@ -169,14 +169,14 @@ namespace DevExpress.XtraPivotGrid
             foreach (string row in rowOrder)
             {
                 List<object> line = new List<object>();
-                line.AddRange(rowValues[row].Select((v, n) => (object)rowFields[n].ValueFormat.Text(v)));
+                line.AddRange(rowValues[row].Select((v, n) => (object)rowFields[n].ValueFormat.GetDisplayText(v)));
                 foreach (string column in columnOrder)
                 {
                     cells.TryGetValue(row + "\u0001" + column, out List<int> indexes);
                     List<object> cellRows = (indexes ?? new List<int>()).Select(n => records[n]).ToList();
                     foreach (PivotGridField field in dataFields)
                     {
-                        line.Add(cellRows.Count == 0 ? field.EmptyCellText : field.CellFormat.Text(Summary(field, cellRows)));
+                        line.Add(cellRows.Count == 0 ? field.EmptyCellText : field.CellFormat.GetDisplayText(Summary(field, cellRows)));
                         cellRecords.Add(cellRows);
                         cellFields.Add(field);
                     }
@@ -377,22 +377,13 @@ namespace DevExpress.XtraPivotGrid
 
         public RepositoryItem FieldEdit { get; set; }
 
-        public PivotFormatInfo ValueFormat { get; } = new PivotFormatInfo();
+        public FormatInfo ValueFormat { get; } = new FormatInfo();
 
-        public PivotFormatInfo CellFormat { get; } = new PivotFormatInfo();
+        public FormatInfo CellFormat { get; } = new FormatInfo();
 
         internal string GetCaption()
         {
             return string.IsNullOrEmpty(Caption) ? FieldName : Caption;
-        }
-    }
-
-    /// <summary>The display format of a field's values or cells.</summary>
-    public class PivotFormatInfo : FormatInfo
-    {
-        internal string Text(object value)
-        {
-            return FieldAccess.Format(this, value);
         }
     }
 

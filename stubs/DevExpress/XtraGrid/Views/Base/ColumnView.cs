@@ -389,7 +389,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 return "";
             }
             object value = GetRowCellValue(rowHandle, column);
-            string text = FieldAccess.Format(column.DisplayFormat, value);
+            string text = column.ColumnEdit != null && string.IsNullOrEmpty(column.DisplayFormat.FormatString)
+                ? column.ColumnEdit.GetDisplayText(value)
+                : column.DisplayFormat.GetDisplayText(value);
             if (CustomColumnDisplayText != null)
             {
                 CustomColumnDisplayTextEventArgs e = new CustomColumnDisplayTextEventArgs(column, value, text, shown[rowHandle]);
@@ -563,7 +565,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             foreach (GridColumn column in VisibleColumns)
             {
-                string text = FieldAccess.Format(column.DisplayFormat, GetListValue(listIndex, column));
+                string text = column.DisplayFormat.GetDisplayText(GetListValue(listIndex, column));
                 if (text != null && text.IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
                     return true;
