@@ -117,7 +117,23 @@ namespace DevExpress.XtraLayout
 
         internal LayoutControl OwnerControl { get; set; }
 
-        public virtual bool Enabled { get; set; } = true;
+        private bool enabled = true;
+
+        /// <summary>Setting it on a group enables or disables the controls of the items in it.</summary>
+        public virtual bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                ApplyEnabled(value);
+            }
+        }
+
+        /// <summary>Enables or disables what the item puts on the layout control, as far as the item itself is enabled.</summary>
+        internal virtual void ApplyEnabled(bool value)
+        {
+        }
 
         public void BeginInit()
         {
@@ -141,7 +157,6 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         private Control control;
-        private bool enabled = true;
 
         public Control Control
         {
@@ -149,6 +164,10 @@ namespace DevExpress.XtraLayout
             set
             {
                 control = value;
+                if (control != null && !Enabled)
+                {
+                    control.Enabled = false;
+                }
                 Changed();
             }
         }
@@ -163,16 +182,11 @@ namespace DevExpress.XtraLayout
 
         public int BestFitWeight { get; set; } = 100;
 
-        public override bool Enabled
+        internal override void ApplyEnabled(bool value)
         {
-            get { return enabled; }
-            set
+            if (control != null)
             {
-                enabled = value;
-                if (control != null)
-                {
-                    control.Enabled = value;
-                }
+                control.Enabled = value && Enabled;
             }
         }
 
@@ -240,6 +254,14 @@ namespace DevExpress.XtraLayout
         }
 
         public BaseItemCollection Items { get; }
+
+        internal override void ApplyEnabled(bool value)
+        {
+            foreach (BaseLayoutItem item in Items)
+            {
+                item.ApplyEnabled(value && item.Enabled);
+            }
+        }
 
         public bool Expanded
         {
@@ -386,6 +408,14 @@ namespace DevExpress.XtraLayout
         }
 
         public TabPageCollection TabPages { get; }
+
+        internal override void ApplyEnabled(bool value)
+        {
+            foreach (LayoutGroup page in TabPages)
+            {
+                page.ApplyEnabled(value && page.Enabled);
+            }
+        }
 
         public LayoutGroup SelectedTabPage
         {
