@@ -291,16 +291,16 @@ namespace DevExpress.XtraRichEdit.Internal
             {
                 sb.Append("{\\header ");
                 WriteRuns(sb, header, fonts, colors);
-                sb.Append("\\par}\r\n");
+                sb.Append("}\r\n");
             }
             if (footer != null && footer.Length > 0)
             {
                 sb.Append("{\\footer ");
                 WriteRuns(sb, footer, fonts, colors);
-                sb.Append("\\par}\r\n");
+                sb.Append("}\r\n");
             }
             WriteRuns(sb, body, fonts, colors);
-            sb.Append("\\par}");
+            sb.Append("}");
             return sb.ToString();
         }
 
@@ -309,20 +309,19 @@ namespace DevExpress.XtraRichEdit.Internal
             foreach (Run r in runs.Runs)
             {
                 CharFormat f = r.Format;
-                sb.Append("{\\f").Append(fonts.IndexOf(f.FontName))
-                  .Append("\\fs").Append((int)Math.Round(f.FontSize * 2));
-                if (f.Bold) sb.Append("\\b");
-                if (f.Italic) sb.Append("\\i");
-                if (f.Underline) sb.Append("\\ul");
-                if (f.Strikeout) sb.Append("\\strike");
-                if (f.Hidden) sb.Append("\\v");
-                if (f.AllCaps) sb.Append("\\caps");
-                if (f.Subscript) sb.Append("\\sub");
-                if (f.Superscript) sb.Append("\\super");
-                if (!f.ForeColor.IsEmpty)
-                    sb.Append("\\cf").Append(colors.IndexOf(Color.FromArgb(f.ForeColor.R, f.ForeColor.G, f.ForeColor.B)) + 1);
-                if (!f.BackColor.IsEmpty)
-                    sb.Append("\\highlight").Append(colors.IndexOf(Color.FromArgb(f.BackColor.R, f.BackColor.G, f.BackColor.B)) + 1);
+                // each run states its whole format, switches that are off included, rather than
+                // relying on groups or \\plain: not every RTF reader restores a format at a group's end
+                sb.Append("\\f").Append(fonts.IndexOf(f.FontName))
+                  .Append("\\fs").Append((int)Math.Round(f.FontSize * 2))
+                  .Append(f.Bold ? "\\b" : "\\b0")
+                  .Append(f.Italic ? "\\i" : "\\i0")
+                  .Append(f.Underline ? "\\ul" : "\\ulnone")
+                  .Append(f.Strikeout ? "\\strike" : "\\strike0")
+                  .Append(f.Hidden ? "\\v" : "")
+                  .Append(f.AllCaps ? "\\caps" : "")
+                  .Append(f.Subscript ? "\\sub" : f.Superscript ? "\\super" : "");
+                sb.Append("\\cf").Append(f.ForeColor.IsEmpty ? 0 : colors.IndexOf(Color.FromArgb(f.ForeColor.R, f.ForeColor.G, f.ForeColor.B)) + 1);
+                sb.Append("\\highlight").Append(f.BackColor.IsEmpty ? 0 : colors.IndexOf(Color.FromArgb(f.BackColor.R, f.BackColor.G, f.BackColor.B)) + 1);
                 sb.Append(' ');
                 foreach (char ch in r.Text)
                 {
@@ -332,7 +331,6 @@ namespace DevExpress.XtraRichEdit.Internal
                     else if (ch > 127) sb.Append("\\u").Append((short)ch).Append('?');
                     else sb.Append(ch);
                 }
-                sb.Append('}');
             }
         }
     }

@@ -2,7 +2,8 @@
 // where the text of a document part lives: in runs (document server, headers, footers) or in the
 // RichTextBox of a RichEditControl.
 using System;
-using System.Drawing;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit.API.Native;
 
@@ -20,8 +21,22 @@ namespace DevExpress.XtraRichEdit.Internal
         public abstract string GetRtf(int start, int length);
         public abstract void InsertText(int pos, string text);
         public abstract void InsertRtf(int pos, string rtf);
-        public abstract CharFormat ReadFormat(int start, int length);
-        public abstract void ApplyFormat(int start, int length, CharacterPropertiesBase props);
+
+        /// <summary>The formats of the pieces of the range (of the character at start when the range is empty).</summary>
+        public IList<CharFormat> FormatsIn(int start, int length)
+        {
+            List<CharFormat> formats = Runs.Slice(start, Math.Max(1, length)).Runs.Select(r => r.Format).ToList();
+            return formats.Count > 0 ? formats : new List<CharFormat> { new CharFormat() };
+        }
+
+        /// <summary>Changes the given properties and keeps the others of each piece of the range.</summary>
+        public void ApplyFormat(int start, int length, CharacterPropertiesBase props)
+        {
+            RunList runs = Runs;
+            foreach (Run r in runs.RunsIn(start, length))
+                props.ApplyTo(r.Format);
+            SetRuns(runs);
+        }
 
         public string GetText(int start, int length)
         {
@@ -85,19 +100,6 @@ namespace DevExpress.XtraRichEdit.Internal
         public override void InsertRtf(int pos, string rtf)
         {
             runs.Insert(pos, RtfFormat.Read(rtf).Body);
-            givenRtf = null;
-        }
-
-        public override CharFormat ReadFormat(int start, int length)
-        {
-            RunList part = runs.Slice(start, Math.Max(1, length));
-            return part.Runs.Count > 0 ? part.Runs[0].Format : new CharFormat();
-        }
-
-        public override void ApplyFormat(int start, int length, CharacterPropertiesBase props)
-        {
-            foreach (Run r in runs.RunsIn(start, length))
-                props.ApplyTo(r.Format);
             givenRtf = null;
         }
     }
@@ -171,40 +173,6 @@ namespace DevExpress.XtraRichEdit.Internal
                 box.SelectedRtf = rtf;
             else
                 box.SelectedText = rtf ?? string.Empty;
-        }
-
-        public override CharFormat ReadFormat(int start, int length)
-        {
-            var f = new CharFormat();
-            Select(start, length, () =>
-            {
-                Font font = box.SelectionFont ?? box.Font;
-                f.FontName = font.Name;
-                f.FontSize = font.Size;
-                f.Bold = font.Bold;
-                f.Italic = font.Italic;
-                f.Underline = font.Underline;
-                f.Strikeout = font.Strikeout;
-                f.ForeColor = box.SelectionColor;
-                f.BackColor = box.SelectionBackColor;
-            });
-            return f;
-        }
-
-        public override void ApplyFormat(int start, int length, CharacterPropertiesBase props)
-        {
-            CharFormat f = ReadFormat(start, length);
-            props.ApplyTo(f);
-            Select(start, length, () =>
-            {
-                FontStyle style = (f.Bold ? FontStyle.Bold : 0) | (f.Italic ? FontStyle.Italic : 0)
-                    | (f.Underline ? FontStyle.Underline : 0) | (f.Strikeout ? FontStyle.Strikeout : 0);
-                box.SelectionFont = new Font(f.FontName, f.FontSize, style);
-                if (!f.ForeColor.IsEmpty)
-                    box.SelectionColor = f.ForeColor;
-                if (!f.BackColor.IsEmpty)
-                    box.SelectionBackColor = f.BackColor;
-            });
         }
     }
 }

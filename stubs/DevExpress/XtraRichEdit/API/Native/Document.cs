@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -106,7 +107,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public CharacterProperties BeginUpdateCharacters(DocumentRange range)
         {
             var cp = new CharacterProperties(range);
-            cp.ReadFrom(Store.ReadFormat(range.Start.Position, range.Length));
+            cp.ReadFrom(Store.FormatsIn(range.Start.Position, range.Length));
             return cp;
         }
 
@@ -287,21 +288,27 @@ namespace DevExpress.XtraRichEdit.API.Native
         public UnderlineType? Underline { get; set; }
         public Color? UnderlineColor { get; set; }
 
-        internal void ReadFrom(CharFormat f)
+        /// <summary>Each property the pieces agree on; null where they differ.</summary>
+        internal void ReadFrom(IList<CharFormat> pieces)
         {
-            AllCaps = f.AllCaps;
-            BackColor = f.BackColor;
-            Bold = f.Bold;
-            FontName = f.FontName;
-            FontSize = f.FontSize;
-            ForeColor = f.ForeColor;
-            Hidden = f.Hidden;
-            Italic = f.Italic;
-            Strikeout = f.Strikeout ? StrikeoutType.Single : StrikeoutType.None;
-            Subscript = f.Subscript;
-            Superscript = f.Superscript;
-            Underline = f.Underline ? UnderlineType.Single : UnderlineType.None;
-            UnderlineColor = f.UnderlineColor;
+            T? Common<T>(Func<CharFormat, T> get) where T : struct
+            {
+                return pieces.Select(get).Distinct().Count() == 1 ? get(pieces[0]) : (T?)null;
+            }
+
+            AllCaps = Common(f => f.AllCaps);
+            BackColor = Common(f => f.BackColor);
+            Bold = Common(f => f.Bold);
+            FontName = pieces.Select(f => f.FontName).Distinct().Count() == 1 ? pieces[0].FontName : null;
+            FontSize = Common(f => f.FontSize);
+            ForeColor = Common(f => f.ForeColor);
+            Hidden = Common(f => f.Hidden);
+            Italic = Common(f => f.Italic);
+            Strikeout = Common(f => f.Strikeout ? StrikeoutType.Single : StrikeoutType.None);
+            Subscript = Common(f => f.Subscript);
+            Superscript = Common(f => f.Superscript);
+            Underline = Common(f => f.Underline ? UnderlineType.Single : UnderlineType.None);
+            UnderlineColor = Common(f => f.UnderlineColor);
         }
 
         internal void ApplyTo(CharFormat f)
