@@ -14,7 +14,6 @@ using HelperClassStreamHelper = K3Daten.HelperClassStreamHelper;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Calendar;
 using MITETOR;
 
 using DevExpress.Xpo;
@@ -42,7 +41,6 @@ using DevExpress.LookAndFeel;
 using Dranolor.Celera.CRM;
 using DevExpress.Data.Filtering;
 using K3.KPI;
-using static DevExpress.Utils.Helpers.WindowsCompositionHelper;
 
 namespace MITETOR
 {

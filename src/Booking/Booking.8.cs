@@ -25,7 +25,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices.WindowsRuntime;
 using KursOrganizer;
 using libKurse;
-using DevExpress.Utils.DragDrop;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Xpo;
 using MITETOR.WEB.Models.Student;

@@ -31,7 +31,6 @@ using DBAL;
 using Login;
 using K3MifareExtension;
 using k3.Base.SyncService.Services;
-using DevExpress.Utils.Drawing.Helpers;
 using System.Drawing.Printing;
 using KontactInterface;
 using DevExpress.XtraReports.UI;
@@ -39,7 +38,6 @@ using MITETOR.classes.abo;
 using MITETOR.classes.Interfaces;
 using MITETOR.classes.suchen;
 using DevExpress.Metro.Navigation;
-using DevExpress.Utils.Frames;
 using K3ToPortals;
 
 namespace MITETOR.Booking

@@ -36,7 +36,6 @@ using System.Web;
 using System.Web.Services.Protocols;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Office;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Datenbank;
 using K3Daten.Data;
 using K3Daten.Win32Helpers;
