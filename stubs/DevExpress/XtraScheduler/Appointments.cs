@@ -456,7 +456,9 @@ namespace DevExpress.XtraScheduler
                 apt.LabelKey = MemberPath.Read(o, Mappings.Label) ?? 0;
                 apt.StatusKey = MemberPath.Read(o, Mappings.Status) ?? 0;
                 object resource = MemberPath.Read(o, Mappings.ResourceId);
-                if (resource != null)
+                if (resource is string ids && ids.TrimStart().StartsWith("<", StringComparison.Ordinal))
+                    apt.ResourceIds.AddRange(XElement.Parse(ids).Elements("ResourceId").Select(e => (object)(string)e.Attribute("Value")));
+                else if (resource != null)
                     apt.ResourceId = resource;
                 string recurrence = MemberPath.Read(o, Mappings.RecurrenceInfo) as string;
                 if (!string.IsNullOrEmpty(recurrence) && recurrence.TrimStart().StartsWith("<", StringComparison.Ordinal))
