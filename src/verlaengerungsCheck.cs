@@ -1,7 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -27,8 +26,6 @@ using System.Security.Cryptography.X509Certificates;
 using K3.Handlers.Booking;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
-using DevExpress.Utils.MVVM.Services;
-using DevExpress.Utils.Text.Internal;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;

@@ -10,12 +10,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Data;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : Panel, ISupportInitialize
+    public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         private LayoutControlGroup root;
         private bool applied;
@@ -129,6 +130,10 @@ namespace DevExpress.XtraLayout
             visible = visible && item.Visible;
             if (item is LayoutGroup group)
             {
+                if (group.CustomHeaderButtons.Count > 0)
+                {
+                    EnsureHeader(group);
+                }
                 foreach (BaseLayoutItem child in group.Items)
                 {
                     Apply(child, visible && group.Expanded);
@@ -219,27 +224,11 @@ namespace DevExpress.XtraLayout
         /// <summary>A row of page buttons above the controls of a tabbed group's pages.</summary>
         private void EnsureHeader(TabbedGroup tabbed)
         {
-            List<Control> controls = new List<Control>();
-            foreach (LayoutGroup page in tabbed.TabPages)
-            {
-                CollectControls(page, controls);
-            }
-            controls = controls.Where(c => c.Parent == this).ToList();
-            if (controls.Count == 0)
+            FlowLayoutPanel header = tabbed.Header = PlaceHeader(tabbed, tabbed.Header, FlowDirection.LeftToRight);
+            if (header == null)
             {
                 return;
             }
-            if (tabbed.Header == null)
-            {
-                tabbed.Header = new FlowLayoutPanel { WrapContents = tabbed.MultiLine, Height = 26, Margin = new System.Windows.Forms.Padding(0) };
-                Controls.Add(tabbed.Header);
-            }
-            FlowLayoutPanel header = tabbed.Header;
-            int left = controls.Min(c => c.Left);
-            int top = controls.Min(c => c.Top);
-            header.Bounds = new Rectangle(left, Math.Max(0, top - header.Height - 2), controls.Max(c => c.Right) - left, header.Height);
-            header.SuspendLayout();
-            header.Controls.Clear();
             foreach (LayoutGroup page in tabbed.TabPages.Where(p => p.Visible))
             {
                 LayoutGroup target = page;
@@ -255,7 +244,48 @@ namespace DevExpress.XtraLayout
                 header.Controls.Add(button);
             }
             header.ResumeLayout();
+        }
+
+        /// <summary>A row of the group's header buttons above its controls.</summary>
+        private void EnsureHeader(LayoutGroup group)
+        {
+            FlowLayoutPanel header = group.Header = PlaceHeader(group, group.Header, FlowDirection.RightToLeft);
+            if (header == null)
+            {
+                return;
+            }
+            foreach (IBaseButton button in group.CustomHeaderButtons)
+            {
+                IBaseButton target = button;
+                Button control = new Button { AutoSize = true, Text = button.Properties?.Caption ?? "" };
+                control.Click += (s, e) => group.RaiseCustomButtonClick(target);
+                header.Controls.Add(control);
+            }
+            header.ResumeLayout();
+        }
+
+        /// <summary>Puts an empty, suspended row of buttons just above the item's controls (null where it has none).</summary>
+        private FlowLayoutPanel PlaceHeader(BaseLayoutItem item, FlowLayoutPanel header, FlowDirection direction)
+        {
+            List<Control> controls = new List<Control>();
+            CollectControls(item, controls);
+            controls = controls.Where(c => c.Parent == this).ToList();
+            if (controls.Count == 0)
+            {
+                return header;
+            }
+            if (header == null)
+            {
+                header = new FlowLayoutPanel { FlowDirection = direction, WrapContents = false, Height = 26, Margin = new System.Windows.Forms.Padding(0) };
+                Controls.Add(header);
+            }
+            int left = controls.Min(c => c.Left);
+            int top = controls.Min(c => c.Top);
+            header.Bounds = new Rectangle(left, Math.Max(0, top - header.Height - 2), controls.Max(c => c.Right) - left, header.Height);
+            header.SuspendLayout();
+            header.Controls.Clear();
             header.BringToFront();
+            return header;
         }
 
         private static void CollectControls(BaseLayoutItem item, List<Control> controls)
