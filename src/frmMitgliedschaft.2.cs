@@ -16,7 +16,7 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Data;
 using DevExpress.Xpo;
 using MITETOR.classes;
-using K3.Word;
+using MITETOR.Word;
 using K3Daten;
 using KursOrganizer;
 using KursOrganizer.classes;

@@ -17,7 +17,7 @@ using MITETOR.Modules;
 using K3.UI.CommonControls;
 using MITETOR.userControls;
 using K3.UserControls.Booking;
-using K3.Word;
+using MITETOR.Word;
 using K3Daten;
 using K3Daten.Data;
 using K3Daten.Data.ContactAddressSelection;

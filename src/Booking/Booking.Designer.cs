@@ -19,7 +19,7 @@ namespace MITETOR.Booking {
     using DevExpress.XtraEditors;
     using K3Daten;
     using MITETOR.helperForms;
-    using K3.Word.documentsProcessorInterchange;
+    using static MITETOR.Word.documentsProcessorInterchange;
     using KursOrganizer;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraEditors.Repository;
@@ -27,13 +27,11 @@ namespace MITETOR.Booking {
     using Kontakt.Properties;
     using DevExpress.XtraCharts;
     using MITETOR.ParticipantsExtensions;
-    using K3.Word;
+    using MITETOR.Word;
     using MITETOR.Modules;
     using Subsembly.Sepa;
     using System.Drawing.Printing;
     using MITETOR.Booking.Properties;
-    using K3.Word.documentCollectionControl;
-    using K3.Word.documentCollectionControlForm;
     using K3.Mifare;
     using DevExpress.Xpo;
     using K3.UI.CommonControls;

@@ -5,7 +5,7 @@ namespace MITETOR.Booking
     using DevExpress.XtraSplashScreen;
     using MITETOR.classes;
     using MITETOR.helperForms;
-    using K3.Word.documentsProcessorInterchange;
+    using static MITETOR.Word.documentsProcessorInterchange;
     using K3Daten;
     using KursOrganizer;
     using System;

@@ -11,7 +11,7 @@ using MITETOR.classes;
 using K3.helperClasses;
 using MITETOR.userControls;
 using MITETOR.ParticipantsExtensions;
-using K3.Word;
+using MITETOR.Word;
 using K3Daten;
 using K3Daten.Data;
 

@@ -7,8 +7,8 @@ namespace MITETOR.Modules
     using DevExpress.XtraRichEdit;
     using MITETOR;
     using MITETOR.classes;
-    using K3.Word;
-    using K3.Word.documentsProcessorInterchange;
+    using MITETOR.Word;
+    using static MITETOR.Word.documentsProcessorInterchange;
     using K3Daten;
     using static K3Daten.centralGeneratedDocuments;
     using static K3Daten.languageChoise;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using K3.Word;
+using MITETOR.Word;
 using K3Daten.Data;
 using K3Daten;
 using MITETOR.userControls;

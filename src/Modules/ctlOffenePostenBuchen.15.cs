@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using K3.Word.documentsProcessorInterchange;
+using static MITETOR.Word.documentsProcessorInterchange;
 using K3Daten;
 
 namespace MITETOR.Modules

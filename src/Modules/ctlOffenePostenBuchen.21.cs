@@ -20,7 +20,7 @@ using KursOrganizer;
 using K3Daten;
 using K3Daten.Data;
 using K3Daten.Logger;
-using K3.Word;
+using MITETOR.Word;
 using DevExpress.XtraEditors;
 using MITETOR.helperForms;
 using MITETOR.classes;

@@ -8,7 +8,7 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.Xpo;
 using MITETOR.classes;
 using MITETOR.helperForms;
-using K3.Word;
+using MITETOR.Word;
 using K3Daten;
 using System.Net.Mail;
 using System;
@@ -24,7 +24,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using KursOrganizer;
 using DevExpress.XtraGrid.Columns;
 using K3Daten.Data;
-using K3.Word.ZUGFeRD;
+using MITETOR.Word.ZUGFeRD;
 using Subsembly.Sepa;
 using static K3Daten.Container.Shared.Enums;
 

@@ -18,7 +18,7 @@ using LocalisationStrings = CLokalisierung.LocalisationStrings;
 using System.Drawing;
 using DevExpress.XtraEditors.Camera;
 using System.ComponentModel;
-using K3.Word;
+using MITETOR.Word;
 
 namespace MITETOR.ParticipantsExtensions {
     public partial class Participants : DevExpress.XtraEditors.XtraUserControl, IUpdateStateOnActivateStammaten, IObserver {

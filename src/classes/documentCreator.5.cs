@@ -21,7 +21,7 @@ using MITETOR.helperForms;
 
 using DevExpress.Metro.Navigation;
 using MITETOR.Modules;
-using K3.Word;
+using MITETOR.Word;
 using DevExpress.XtraEditors;
 // Binär serialisieren
 using System.Resources;

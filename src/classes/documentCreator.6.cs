@@ -1,7 +1,7 @@
 using DevExpress.Xpo;
 using MITETOR.helperForms;
-using K3.Word;
-using K3.Word.documentsProcessorInterchange;
+using MITETOR.Word;
+using static MITETOR.Word.documentsProcessorInterchange;
 using K3Daten;
 using System;
 using System.Collections.Generic;

@@ -49,7 +49,7 @@ using KursOrganizer.TeilnehmerContract;
 using K3Daten.Data;
 using K3.Classes;
 
-namespace MITETOR.classes
+namespace MITETOR.Word
 {
     [Serializable]
     public class FormatStyles : IDisposable

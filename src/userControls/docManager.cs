@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Filtering;
 using K3Daten;
-using K3.Word;
+using MITETOR.Word;
 using Datenbank.Login;
 using DevExpress.Data.Filtering.Helpers;
 using K3Excel;
