@@ -21,6 +21,7 @@ namespace DevExpress.XtraGrid.Columns
         private ColumnSortOrder sortOrder;
         private UnboundColumnType unboundType;
         private ColumnFilterInfo filterInfo = new ColumnFilterInfo();
+        private int groupIndex = -1;
 
         public GridColumn()
         {
@@ -148,7 +149,16 @@ namespace DevExpress.XtraGrid.Columns
 
         public int SortIndex { get; set; } = -1;
 
-        public int GroupIndex { get; set; } = -1;
+        /// <summary>The column's place among the grouping columns (-1: none); the rows are sorted by them first.</summary>
+        public int GroupIndex
+        {
+            get { return groupIndex; }
+            set
+            {
+                groupIndex = value;
+                View?.RefreshData();
+            }
+        }
 
         public ColumnSortMode SortMode { get; set; }
 

@@ -576,8 +576,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void SortRows()
         {
-            List<GridColumn> sorted = Columns.Where(c => c.SortOrder != ColumnSortOrder.None)
-                .OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex).ToList();
+            // Rows of one group stay together: grouping columns sort first, in their group order.
+            List<GridColumn> sorted = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
+                .Concat(Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != ColumnSortOrder.None)
+                    .OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex)).ToList();
             if (sorted.Count == 0)
             {
                 return;
@@ -659,7 +661,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 rows.Add(cell.RowIndex);
             }
-            return rows.Where(IsValidRowHandle).ToArray();
+            int[] selected = rows.Where(IsValidRowHandle).ToArray();
+            // Without multiple selection the focused row is the selected one.
+            return selected.Length == 0 && !MultiSelect && IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : selected;
         }
 
         public int SelectedRowsCount => GetSelectedRows().Length;
