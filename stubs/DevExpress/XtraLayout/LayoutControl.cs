@@ -283,7 +283,10 @@ namespace DevExpress.XtraLayout
             int top = controls.Min(c => c.Top);
             header.Bounds = new Rectangle(left, Math.Max(0, top - header.Height - 2), controls.Max(c => c.Right) - left, header.Height);
             header.SuspendLayout();
-            header.Controls.Clear();
+            while (header.Controls.Count > 0)
+            {
+                header.Controls[0].Dispose();
+            }
             header.BringToFront();
             return header;
         }

@@ -148,9 +148,16 @@ namespace DevExpress.XtraLayout
             Owner?.UpdateItem(this);
         }
 
+        /// <summary>The row of buttons (tab pages, header buttons) the layout control shows for this group.</summary>
+        internal FlowLayoutPanel Header { get; set; }
+
         /// <summary>Shows or hides what the item puts on the layout control.</summary>
         internal virtual void Show(bool visible)
         {
+            if (Header != null)
+            {
+                Header.Visible = visible;
+            }
         }
     }
 
@@ -193,11 +200,19 @@ namespace DevExpress.XtraLayout
         /// <summary>The item's caption on the layout control, left of (or above) its control.</summary>
         internal Label Caption { get; set; }
 
+        private Control shownControl;
+        private bool controlShown;
+
+        /// <summary>Changes the control's visibility only when the layout's verdict on it changes, so a
+        /// control the program hid or showed itself keeps that until its item is hidden or shown.</summary>
         internal override void Show(bool visible)
         {
-            if (control != null)
+            bool show = visible && ContentVisible;
+            if (control != null && (control != shownControl || show != controlShown))
             {
-                control.Visible = visible && ContentVisible;
+                control.Visible = show;
+                shownControl = control;
+                controlShown = show;
             }
             if (Caption != null)
             {
@@ -311,16 +326,6 @@ namespace DevExpress.XtraLayout
             CustomButtonClick?.Invoke(this, new BaseButtonEventArgs(button));
         }
 
-        /// <summary>The header buttons the layout control shows for this group.</summary>
-        internal FlowLayoutPanel Header { get; set; }
-
-        internal override void Show(bool visible)
-        {
-            if (Header != null)
-            {
-                Header.Visible = visible;
-            }
-        }
 
         /// <summary>True while the group is the selected page of its tabbed group; setting it selects it.</summary>
         public bool Selected
@@ -450,16 +455,6 @@ namespace DevExpress.XtraLayout
 
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
 
-        /// <summary>The page buttons the layout control shows for this group.</summary>
-        internal FlowLayoutPanel Header { get; set; }
-
-        internal override void Show(bool visible)
-        {
-            if (Header != null)
-            {
-                Header.Visible = visible;
-            }
-        }
     }
 
     public class TabbedControlGroup : TabbedGroup
