@@ -268,6 +268,12 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            (mainView as ColumnView)?.RaiseFirstFocus();
+        }
+
         public void BeginInit()
         {
             initCount++;

@@ -282,9 +282,10 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshData();
         }
 
+        /// <summary>True for a handle of a shown row (whose list entry is still there).</summary>
         public bool IsValidRowHandle(int rowHandle)
         {
-            return rowHandle >= 0 && rowHandle < shown.Count;
+            return rowHandle >= 0 && rowHandle < shown.Count && shown[rowHandle] < list.Count;
         }
 
         public bool IsDataRow(int rowHandle)
@@ -502,8 +503,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 columnsDirty = true;
                 return;
             }
-            list = GridControl?.GetList();
             object focusedRow = GetFocusedRow();
+            int previous = focusedRowHandle;
+            list = GridControl?.GetList();
             shown = new List<int>();
             if (list != null)
             {
@@ -523,6 +525,19 @@ namespace DevExpress.XtraGrid.Views.Base
             int handle = focusedRow == null ? -1 : FindRow(focusedRow);
             focusedRowHandle = handle >= 0 ? handle : (shown.Count > 0 ? Math.Min(Math.Max(focusedRowHandle, 0), shown.Count - 1) : GridControl.InvalidRowHandle);
             ShowRows();
+            if (GridControl != null && GridControl.IsHandleCreated && (previous != focusedRowHandle || !ReferenceEquals(focusedRow, GetFocusedRow())))
+            {
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRowHandle));
+            }
+        }
+
+        /// <summary>Tells the handlers which row has the focus once the grid control is on screen.</summary>
+        internal void RaiseFirstFocus()
+        {
+            if (IsValidRowHandle(focusedRowHandle))
+            {
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(GridControl.InvalidRowHandle, focusedRowHandle));
+            }
         }
 
         public void PopulateColumns()
