@@ -310,6 +310,8 @@ namespace DevExpress.XtraLayout
 
         public GroupElementLocation HeaderButtonsLocation { get; set; }
 
+        public GroupStyle GroupStyle { get; set; }
+
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
 
         public TabPageAppearances AppearanceTabPage { get; } = new TabPageAppearances();

@@ -206,6 +206,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event ValidateRowEventHandler ValidateRow;
         public event RowObjectEventHandler RowUpdated;
+        public event LayoutUpgradeEventHandler LayoutUpgrade;
+
+        /// <summary>The version written with a saved layout; restoring one of another version raises LayoutUpgrade.</summary>
+        internal virtual string LayoutVersion => "";
         public event EventHandler ColumnFilterChanged;
 
         internal virtual GridColumn CreateColumn()
@@ -1127,7 +1131,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private XDocument LayoutXml()
         {
-            return new XDocument(new XElement("Layout", Columns.Select(c => new XElement("Column",
+            return new XDocument(new XElement("Layout", new XAttribute("Version", LayoutVersion), Columns.Select(c => new XElement("Column",
                 new XAttribute("Name", c.Name ?? ""),
                 new XAttribute("FieldName", c.FieldName),
                 new XAttribute("VisibleIndex", c.VisibleIndex),
@@ -1158,6 +1162,11 @@ namespace DevExpress.XtraGrid.Views.Base
             finally
             {
                 EndUpdate();
+            }
+            string version = (string)layout.Root.Attribute("Version") ?? "";
+            if (version != LayoutVersion)
+            {
+                LayoutUpgrade?.Invoke(this, new LayoutUpgradeEventArgs(version));
             }
         }
 

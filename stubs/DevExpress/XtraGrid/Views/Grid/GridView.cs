@@ -78,6 +78,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override bool MultiSelect => OptionsSelection.MultiSelect;
 
+        internal override string LayoutVersion => OptionsLayout.LayoutVersion ?? "";
+
         internal override void ApplyOptions(DataGridView grid)
         {
             base.ApplyOptions(grid);
