@@ -846,6 +846,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellMouseDoubleClick += OnCellMouseDoubleClick;
             grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             grid.RowValidating += OnRowValidating;
+            grid.CellBeginEdit += OnCellBeginEdit;
             grid.ColumnWidthChanged += OnColumnWidthChanged;
             grid.KeyUp += OnKeyUp;
             grid.MouseMove += OnMouseMove;
@@ -867,6 +868,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellMouseDoubleClick -= OnCellMouseDoubleClick;
             grid.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
             grid.RowValidating -= OnRowValidating;
+            grid.CellBeginEdit -= OnCellBeginEdit;
             grid.ColumnWidthChanged -= OnColumnWidthChanged;
             grid.KeyUp -= OnKeyUp;
             grid.MouseMove -= OnMouseMove;
@@ -1002,6 +1004,17 @@ namespace DevExpress.XtraGrid.Views.Base
             object value = FieldAccess.ConvertTo(e.Value, type);
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
             SetRowCellValue(e.RowIndex, column, value);
+        }
+
+        private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            e.Cancel = !AllowEditor();
+        }
+
+        /// <summary>Asks the handlers whether the focused cell may be edited.</summary>
+        internal virtual bool AllowEditor()
+        {
+            return true;
         }
 
         private void OnDirtyStateChanged(object sender, EventArgs e)

@@ -96,6 +96,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
         }
 
+        internal override bool AllowEditor()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, e);
+            return !e.Cancel;
+        }
+
         internal override void OnRowCellClick(MouseEventArgs e, int rowHandle, GridColumn column)
         {
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column)));
