@@ -13,5 +13,14 @@ namespace K3Daten
         public decimal nettoValue { get; set; }
 
         public decimal VAT { get; set; }
+
+        /// <summary>Invoice rules of their own for these persons; none when null.</summary>
+        public string CustomInvoiceSpecialRules { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public decimal BruttoValue
+        {
+            get { return System.Math.Round(nettoValue * (1 + VAT / 100), 2); }
+        }
     }
 }

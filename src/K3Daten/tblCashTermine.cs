@@ -39,6 +39,8 @@ namespace K3Daten
 
         public string Blz { get; set; }
 
+        public int BuchhaltungsstapelNummer { get; set; }
+
         public string Buchungsvermerk1 { get; set; }
 
         public string Buchungsvermerk2 { get; set; }
@@ -193,6 +195,17 @@ namespace K3Daten
         public DataTable getExtraKostenTabelleFromString()
         {
             return HelperClassStreamHelper.getExtraKostenTabelleFromString(ExtraKostenTabelle);
+        }
+
+        /// <summary>The (part) payments of the entry kept as XML text (paymentAmountStatus); empty when none.</summary>
+        public CPaymentAmountStatusList getPaymentAmountStatusList(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new CPaymentAmountStatusList() : HelperClassStreamHelper.Deserialize<CPaymentAmountStatusList>(text);
+        }
+
+        public void setPaymentAmountStatusList(CPaymentAmountStatusList list)
+        {
+            paymentAmountStatus = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
         }
 
         /// <summary>The VAT amounts of the entry, kept as table text in UmsatzsteuerDetailBetraege.</summary>
