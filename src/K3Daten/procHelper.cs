@@ -1,0 +1,345 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using K3Daten.Data;
+
+namespace K3Daten
+{
+    /// <summary>
+    /// The lists and tables the screens show, built from the stored records: the participant
+    /// list of a course, a person's booking history, attendance counts, contact persons of a
+    /// location, bank registers and invoice sums.
+    /// </summary>
+    public static class procHelper
+    {
+        /// <summary>The products of the shop, read once by the booking screens.</summary>
+        public static List<tblProducts> internalProductList = new List<tblProducts>();
+
+        private static Session sitzung(Session session)
+        {
+            return session ?? XpoDefault.Session;
+        }
+
+        /// <summary>Reads the entry of the grid row again from the database and shows its values.</summary>
+        public static void reloadCashtermin(cashTermineWrapper wrapper)
+        {
+            if (wrapper?.Datensatz == null) return;
+            wrapper.Datensatz.Session.Reload(wrapper.Datensatz);
+            CashLoaders.updateCashTerminToWrapper(wrapper, wrapper.Datensatz);
+        }
+
+        public static void reloadCashtermin(tblCashTermine termin)
+        {
+            if (termin == null) return;
+            termin.Session.Reload(termin);
+            cashTermineWrapper wrapper = CashLoaders.Instance().cashWrapperList.FirstOrDefault(c => c.AutoIDCashTermin == termin.AutoIDCashTermin);
+            if (wrapper != null) CashLoaders.updateCashTerminToWrapper(wrapper, termin);
+        }
+
+        /// <summary>The participant list of the course: one row per person over all its dates.</summary>
+        public static List<DataRepresentationParticipantslist> dtMapDistinctTeilnehmer(Guid kursGuid, Session session = null)
+        {
+            return teilnehmerListe(kursGuid, DateTime.MinValue, DateTime.MaxValue, session);
+        }
+
+        /// <summary>The participant list of the course from its dates between start and ende.</summary>
+        public static List<DataRepresentationParticipantslist> dtMapDistinctTeilnehmerDatumBookingMaske(Guid kursGuid, DateTime start, DateTime ende, Session session = null)
+        {
+            return teilnehmerListe(kursGuid, start, ende, session);
+        }
+
+        private static List<DataRepresentationParticipantslist> teilnehmerListe(Guid kursGuid, DateTime start, DateTime ende, Session session)
+        {
+            List<DataRepresentationParticipantslist> liste = new List<DataRepresentationParticipantslist>();
+            if (kursGuid == Guid.Empty) return liste;
+            List<tblNMKurseTeilnehmer> buchungen = new XPQuery<tblNMKurseTeilnehmer>(sitzung(session))
+                .Where(n => n.RefIDtblKursTimeline != null && n.RefIDtblTeilnehmer != null && n.RefIDtblKursTimeline.GuidKursID != null && n.RefIDtblKursTimeline.GuidKursID.GuidKursID == kursGuid)
+                .ToList()
+                .Where(n => n.RefIDtblKursTimeline.StartTime >= start && n.RefIDtblKursTimeline.StartTime <= ende)
+                .ToList();
+            List<tblTarifeTeilnehmer> vertraege = new XPQuery<tblTarifeTeilnehmer>(sitzung(session))
+                .Where(t => t.GuidIDFromCourse != null && t.GuidIDFromCourse.GuidKursID == kursGuid)
+                .ToList();
+
+            foreach (var person in buchungen.GroupBy(n => n.RefIDtblTeilnehmer).OrderBy(g => g.Min(n => n.BookingDate)).ThenBy(g => g.Key.TNID))
+            {
+                tblTeilnehmer t = person.Key;
+                tblNMKurseTeilnehmer erste = person.OrderBy(n => n.RefIDtblKursTimeline.StartTime).First();
+                tblTarifeTeilnehmer vertrag = person.Select(n => n.VerrechnungsID).FirstOrDefault(v => v != null)
+                    ?? vertraege.Where(v => v.RefToTeilnehmer == t).OrderByDescending(v => v.AutoIDNMTeilnehmerTarife).FirstOrDefault();
+                DataRepresentationParticipantslist zeile = new DataRepresentationParticipantslist
+                {
+                    TNID = t.TNID,
+                    IDNMTable = erste.AutoIDNMKursTeilnehmer,
+                    Contract = vertrag,
+                    AutoIDNMTeilnehmerTarife = vertrag?.AutoIDNMTeilnehmerTarife ?? 0,
+                    GuidKursID = kursGuid.ToString(),
+                    SortNR = liste.Count + 1,
+                    Kursgruppenbildung = erste.KursGruppenBildung,
+                    Reference = t.Reference,
+                    Anrede = t.Anrede,
+                    Nachname = t.Nachname,
+                    Vorname = t.Vorname,
+                    birthday = t.Birthday,
+                    Geschlecht = t.Gender,
+                    VorgestellterTitel = t.Titels,
+                    NachgestellterTitel = t.TitelsBehindTheName,
+                    Charkateristika = t.MultiplikatorBeschreibung,
+                    CustomerLanguage = vertrag?.CustomerLanguage ?? t.CustomerLanguage,
+                    Teamleiter = person.Any(n => n.Teamleiter),
+                    Assistent = person.Any(n => n.Assistent),
+                    Teilnehmer = person.Any(n => n.Teilnehmer),
+                    Unentschlossen = person.Any(n => n.Unentschlossen),
+                    WarteListe = person.Any(n => n.WarteListe),
+                    Nachholer = person.Any(n => n.Nachholer),
+                    NachtraeglicheRechnungslegung = person.Any(n => n.NachtraeglicheRechnungslegung),
+                    ticketErzeugt = person.Any(n => n.isProcessedTicketInterface),
+                    ErsterKursTag = erste.RefIDtblKursTimeline.StartTime,
+                    Description = vertrag?.Description,
+                    Buchungsvermerk = vertrag?.Buchungsvermerk ?? erste.UniqueNoteFromBooking,
+                    BestaetigungBrief = vertrag != null && vertrag.documentGenerated,
+                    bestanden = vertrag != null && vertrag.passFailTest,
+                    Certificate = vertrag != null && vertrag.CertificateDocID > 0,
+                    VoucherCode = vertrag?.GutscheinCode,
+                    ApplicantName = vertrag?.Applicant?.DisplayName
+                };
+                zeile.storno = !(zeile.Teamleiter || zeile.Assistent || zeile.Teilnehmer || zeile.Unentschlossen || zeile.WarteListe || zeile.Nachholer);
+                rechnungsStand(zeile, vertrag);
+                liste.Add(zeile);
+            }
+            return dtDistinctTeilnehmerConvert(liste);
+        }
+
+        private static void rechnungsStand(DataRepresentationParticipantslist zeile, tblTarifeTeilnehmer vertrag)
+        {
+            if (vertrag == null) return;
+            List<tblCashTermine> rechnungen = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.Where(c => !c.IsGutschrift && !c.entwertet && c.Mahnstufe == 0).ToList();
+            List<tblCashTermine> offen = rechnungen.Where(c => !c.isProcessedCashTermine).ToList();
+            zeile.UnpaidInvoice = offen.Count > 0;
+            zeile.LastUnpaidInvoice = offen.Count == 0 ? DateTime.MinValue : offen.Max(c => c.Ausfuehrungstermin);
+            List<tblCashTermine> bezahlt = rechnungen.Where(c => c.isProcessedCashTermine).ToList();
+            zeile.LastPaidInvoice = bezahlt.Count == 0 ? DateTime.MinValue : bezahlt.Max(c => c.bezahltAm);
+        }
+
+        /// <summary>
+        /// Sets the columns the list shows (Leiter, Assi, Teil, Int, Warten) from the roles the
+        /// rows were booked with; returns the same rows.
+        /// </summary>
+        public static List<DataRepresentationParticipantslist> dtDistinctTeilnehmerConvert(List<DataRepresentationParticipantslist> liste)
+        {
+            if (liste == null) return new List<DataRepresentationParticipantslist>();
+            foreach (DataRepresentationParticipantslist zeile in liste)
+            {
+                zeile.Leiter = zeile.Teamleiter;
+                zeile.Assi = zeile.Assistent;
+                zeile.Teil = zeile.Teilnehmer;
+                zeile.Int = zeile.Unentschlossen;
+                zeile.Warten = zeile.WarteListe || zeile.globaleWarteliste;
+            }
+            return liste;
+        }
+
+        /// <summary>The courses the person took part in (one row per course: name, first date and roles).</summary>
+        public static DataTable dtMapDistinctTeilnehmerHistory(int tnid, Session session = null)
+        {
+            DataTable tabelle = new DataTable("TeilnehmerHistorie");
+            tabelle.Columns.Add("GuidIDKurs", typeof(string));
+            tabelle.Columns.Add("DisplayedKursName", typeof(string));
+            tabelle.Columns.Add("StartTime", typeof(DateTime));
+            tabelle.Columns.Add("Teamleiter", typeof(bool));
+            tabelle.Columns.Add("Assistent", typeof(bool));
+            tabelle.Columns.Add("Teilnehmer", typeof(bool));
+            tabelle.Columns.Add("Unentschlossen", typeof(bool));
+            tabelle.Columns.Add("WarteListe", typeof(bool));
+            if (tnid <= 0) return tabelle;
+            var buchungen = new XPQuery<tblNMKurseTeilnehmer>(sitzung(session))
+                .Where(n => n.RefIDtblTeilnehmer != null && n.RefIDtblTeilnehmer.TNID == tnid && n.RefIDtblKursTimeline != null && n.RefIDtblKursTimeline.GuidKursID != null)
+                .ToList();
+            foreach (var kurs in buchungen.GroupBy(n => n.RefIDtblKursTimeline.GuidKursID).OrderByDescending(g => g.Min(n => n.RefIDtblKursTimeline.StartTime)))
+            {
+                tabelle.Rows.Add(kurs.Key.GuidKursID.ToString(), kurs.Key.DisplayedKursName ?? kurs.Key.Kursname, kurs.Min(n => n.RefIDtblKursTimeline.StartTime),
+                    kurs.Any(n => n.Teamleiter), kurs.Any(n => n.Assistent), kurs.Any(n => n.Teilnehmer), kurs.Any(n => n.Unentschlossen), kurs.Any(n => n.WarteListe));
+            }
+            return tabelle;
+        }
+
+        /// <summary>The bookings of the person, newest first; mitLetztemPreis fills the last invoiced price.</summary>
+        public static List<BookingHistory> dtMapTarifHistory(int tnid, bool mitLetztemPreis, string aufrufer = "", Session session = null)
+        {
+            List<BookingHistory> liste = new List<BookingHistory>();
+            if (tnid <= 0) return liste;
+            foreach (tblTarifeTeilnehmer vertrag in new XPQuery<tblTarifeTeilnehmer>(sitzung(session)).Where(t => t.RefToTeilnehmer != null && t.RefToTeilnehmer.TNID == tnid).OrderByDescending(t => t.FromDate).ThenByDescending(t => t.AutoIDNMTeilnehmerTarife))
+            {
+                List<tblCashTermine> rechnungen = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.Where(c => !c.IsGutschrift && !c.entwertet && c.Mahnstufe == 0).ToList();
+                BookingHistory zeile = new BookingHistory
+                {
+                    Contract = vertrag,
+                    AutoIDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife,
+                    Beschriftung_neu = vertrag.GuidIDFromCourse != null ? vertrag.GuidIDFromCourse.DisplayedKursName : (vertrag.RefIDToTarif?.Description ?? vertrag.Description),
+                    FromDate = vertrag.FromDate,
+                    ToDate = vertrag.ToDate,
+                    abgelaufen = vertrag.Expired || (vertrag.ToDate > DateTime.MinValue && vertrag.ToDate < DateTime.Today),
+                    Storno = vertrag.QuitByCustomer || vertrag.docIDStornoDoc > 0,
+                    bestanden = vertrag.passFailTest,
+                    CustomerLanguage = vertrag.CustomerLanguage,
+                    UnpaidInvoice = rechnungen.Any(c => !c.isProcessedCashTermine),
+                    InternalNote = vertrag.InternalNote
+                };
+                if (mitLetztemPreis && rechnungen.Count > 0) zeile.letzterVerkaufspreis = rechnungen.OrderByDescending(c => c.Ausfuehrungstermin).First().CashBetrag;
+                liste.Add(zeile);
+            }
+            return liste;
+        }
+
+        /// <summary>The contact persons of the location (0: none) with name, mail and business phone.</summary>
+        public static DataTable dtMapQryAnsprechpartnerKursort(int standortID, Session session = null)
+        {
+            DataTable tabelle = new DataTable("Ansprechpartner");
+            tabelle.Columns.Add("AutoIDNMStandortAnsprechpartner", typeof(int));
+            tabelle.Columns.Add("TNID", typeof(int));
+            tabelle.Columns.Add("Anrede", typeof(string));
+            tabelle.Columns.Add("Nachname", typeof(string));
+            tabelle.Columns.Add("Vorname", typeof(string));
+            tabelle.Columns.Add("getEMail", typeof(string));
+            tabelle.Columns.Add("getPhoneBusiness", typeof(string));
+            if (standortID <= 0) return tabelle;
+            foreach (tblNMStandortTeilnehmer nm in new XPQuery<tblNMStandortTeilnehmer>(sitzung(session)).Where(n => n.RefIDtblStandort != null && n.RefIDtblStandort.KursStandortID == standortID))
+            {
+                tblTeilnehmer person = sitzung(session).GetObjectByKey<tblTeilnehmer>(nm.RefIDtblTeilnehmer);
+                if (person == null) continue;
+                tabelle.Rows.Add(nm.Oid, person.TNID, person.Anrede, person.Nachname, person.Vorname, person.getEMail, person.getPhone);
+            }
+            return tabelle;
+        }
+
+        /// <summary>How many bookings of the tariff the person has that are still running.</summary>
+        public static int countgetValideTarifeDesTeilnehmers(int tnid, int tarifID, Session session = null)
+        {
+            return new XPQuery<tblTarifeTeilnehmer>(sitzung(session))
+                .Where(t => t.RefToTeilnehmer != null && t.RefToTeilnehmer.TNID == tnid && t.RefIDToTarif != null && t.RefIDToTarif.AutoIDMitgliedschaft == tarifID)
+                .ToList()
+                .Count(t => !t.Expired && !t.QuitByCustomer && (t.ToDate == DateTime.MinValue || t.ToDate >= DateTime.Today));
+        }
+
+        /// <summary>The sum of the invoice (all its entries that are not voided).</summary>
+        public static decimal getTotalAmountOfInvoice(int rechnungsNummer, Session session = null)
+        {
+            return new XPQuery<tblCashTermine>(sitzung(session)).Where(c => c.GroupForSummaryInt == rechnungsNummer && !c.IsGutschrift && !c.entwertet && c.Mahnstufe == 0).ToList().Sum(c => c.CashBetrag);
+        }
+
+        /// <summary>The sum of the credit notes written against the invoice.</summary>
+        public static decimal getTotalAmountOfRePayments(int rechnungsNummer, Session session = null)
+        {
+            return new XPQuery<tblCashTermine>(sitzung(session)).Where(c => c.GroupForSummaryInt == rechnungsNummer && c.IsGutschrift && !c.entwertet).ToList().Sum(c => c.CashBetrag);
+        }
+
+        /// <summary>The person's bookings on the course's dates: booking line and start of the date.</summary>
+        public static SelectedData getBookingInfos(Session session, int tnid, Guid kursGuid)
+        {
+            return buchungsZeilen(session, tnid, kursGuid, DateTime.MinValue);
+        }
+
+        /// <summary>As getBookingInfos, only the dates from today on.</summary>
+        public static SelectedData getBookingInfosByDate(Session session, int tnid, Guid kursGuid)
+        {
+            return buchungsZeilen(session, tnid, kursGuid, DateTime.Today);
+        }
+
+        private static SelectedData buchungsZeilen(Session session, int tnid, Guid kursGuid, DateTime ab)
+        {
+            SelectStatementResultRow[] zeilen = new XPQuery<tblNMKurseTeilnehmer>(sitzung(session))
+                .Where(n => n.RefIDtblTeilnehmer != null && n.RefIDtblTeilnehmer.TNID == tnid && n.RefIDtblKursTimeline != null && n.RefIDtblKursTimeline.GuidKursID != null && n.RefIDtblKursTimeline.GuidKursID.GuidKursID == kursGuid)
+                .ToList()
+                .Where(n => n.RefIDtblKursTimeline.StartTime >= ab)
+                .Select(n => new SelectStatementResultRow(new object[] { n.AutoIDNMKursTeilnehmer, n.RefIDtblKursTimeline.StartTime }))
+                .ToArray();
+            return new SelectedData(new SelectStatementResult(zeilen));
+        }
+
+        /// <summary>The German bank register: BLZ, Bank, bicCode.</summary>
+        public static DataTable dtMaptblBank(Session session = null)
+        {
+            DataTable tabelle = new DataTable("tblbank");
+            tabelle.Columns.Add("BLZ", typeof(string));
+            tabelle.Columns.Add("Bank", typeof(string));
+            tabelle.Columns.Add("bicCode", typeof(string));
+            foreach (tblbank bank in new XPQuery<tblbank>(sitzung(session)))
+                tabelle.Rows.Add(bank.BLZ, bank.Bank, bank.bicCode);
+            return tabelle;
+        }
+
+        /// <summary>The Swiss bank register: BLZ, Bank.</summary>
+        public static DataTable dtMaptblBankSchweiz(Session session = null)
+        {
+            DataTable tabelle = new DataTable("tblbankSchweiz");
+            tabelle.Columns.Add("BLZ", typeof(string));
+            tabelle.Columns.Add("Bank", typeof(string));
+            foreach (tblbankSchweiz bank in new XPQuery<tblbankSchweiz>(sitzung(session)))
+                tabelle.Rows.Add(bank.BLZ, bank.Bank);
+            return tabelle;
+        }
+
+        /// <summary>
+        /// Attendance per participant and course for certificates: days present
+        /// (SummevonAnwesend, counted -1 per day as the stored sums do) and days in all
+        /// (AnzahlvonAnwesend), with the days the certificate needs.
+        /// </summary>
+        public static DataTable dtMapCountAnwesenheitAbwesenheit(Session session = null)
+        {
+            DataTable tabelle = new DataTable("AnwesenheitAbwesenheit");
+            tabelle.Columns.Add("GuidIDKurs", typeof(string));
+            tabelle.Columns.Add("RefIDtblTeilnehmer", typeof(int));
+            tabelle.Columns.Add("AutoIDNMTeilnehmerTarife", typeof(int));
+            tabelle.Columns.Add("Anrede", typeof(string));
+            tabelle.Columns.Add("Vorname", typeof(string));
+            tabelle.Columns.Add("Nachname", typeof(string));
+            tabelle.Columns.Add("Produktbezeichnung", typeof(string));
+            tabelle.Columns.Add("SummevonAnwesend", typeof(int));
+            tabelle.Columns.Add("AnzahlvonAnwesend", typeof(int));
+            tabelle.Columns.Add("mitZertifikatAbgerechnet", typeof(bool));
+            tabelle.Columns.Add("BenoetigteZertifikatstage", typeof(int));
+            var buchungen = new XPQuery<tblNMKurseTeilnehmer>(sitzung(session))
+                .Where(n => n.Teilnehmer && !n.WarteListe && n.RefIDtblTeilnehmer != null && n.RefIDtblKursTimeline != null && n.RefIDtblKursTimeline.GuidKursID != null)
+                .ToList();
+            foreach (var gruppe in buchungen.GroupBy(n => new { Kurs = n.RefIDtblKursTimeline.GuidKursID, Person = n.RefIDtblTeilnehmer }))
+            {
+                tblKursTimelineMainEntry kurs = gruppe.Key.Kurs;
+                tblTeilnehmer person = gruppe.Key.Person;
+                tblTarifeTeilnehmer vertrag = gruppe.Select(n => n.VerrechnungsID).FirstOrDefault(v => v != null);
+                tabelle.Rows.Add(kurs.GuidKursID.ToString(), person.TNID, vertrag?.AutoIDNMTeilnehmerTarife ?? 0, person.Anrede, person.Vorname, person.Nachname,
+                    kurs.DisplayedKursName ?? kurs.Kursname, -gruppe.Count(n => n.Anwesend), gruppe.Count(), gruppe.Any(n => n.mitZertifikatAbgerechnet),
+                    kurs.KursIDReftblKursPool?.BenoetigteZertifikatsTage ?? 0);
+            }
+            return tabelle;
+        }
+
+        /// <summary>Every booking of a person on a course date, with course, place, time and role, for the evaluation pivot.</summary>
+        public static DataTable dtMapViewAuswertung(Session session = null)
+        {
+            DataTable tabelle = new DataTable("Auswertung");
+            tabelle.Columns.Add("Kursnummer", typeof(string));
+            tabelle.Columns.Add("Kursname", typeof(string));
+            tabelle.Columns.Add("Kursart", typeof(string));
+            tabelle.Columns.Add("Standort", typeof(string));
+            tabelle.Columns.Add("Datum", typeof(DateTime));
+            tabelle.Columns.Add("Jahr", typeof(int));
+            tabelle.Columns.Add("Monat", typeof(int));
+            tabelle.Columns.Add("Nachname", typeof(string));
+            tabelle.Columns.Add("Vorname", typeof(string));
+            tabelle.Columns.Add("Rolle", typeof(string));
+            tabelle.Columns.Add("Anwesend", typeof(bool));
+            tabelle.Columns.Add("Status", typeof(string));
+            foreach (tblNMKurseTeilnehmer n in new XPQuery<tblNMKurseTeilnehmer>(sitzung(session)).Where(n => n.RefIDtblTeilnehmer != null && n.RefIDtblKursTimeline != null))
+            {
+                tblKursTimeline termin = n.RefIDtblKursTimeline;
+                string rolle = n.Teamleiter ? "Kursleiter" : n.Assistent ? "Assistent" : n.WarteListe ? "Warteliste" : n.Nachholer ? "Nachholer" : n.Unentschlossen ? "Interessent" : "Teilnehmer";
+                tabelle.Rows.Add(termin.Kursnummer, termin.Kursname, termin.KursIDReftblKursPool?.KursBezeichung, termin.KursOrtID?.Standortname, termin.StartTime,
+                    termin.StartTime.Year, termin.StartTime.Month, n.RefIDtblTeilnehmer.Nachname, n.RefIDtblTeilnehmer.Vorname, rolle, n.Anwesend, termin.Status.ToString());
+            }
+            return tabelle;
+        }
+    }
+}
