@@ -11,7 +11,6 @@ using MITETOR.ParticipantsExtensions;
 using K3.WebHelger;
 using K3Daten;
 using KursOrganizer;
-using KursOrganizer.WebHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;

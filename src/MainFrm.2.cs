@@ -4,7 +4,6 @@ using System.IO;
 using K3Daten;
 using KursOrganizer;
 using System.Runtime.Serialization.Formatters.Binary;
-using KursOrganizer.Adressverwaltung;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler.Localization;
 using DevExpress.XtraScheduler;

@@ -15,7 +15,6 @@ using DevExpress.Data.Filtering;
 using System.Web.Services.Description;
 using Zennonix.Classes;
 using DevExpress.XtraScheduler.Drawing;
-using KursOrganizer.Classes;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraScheduler;

@@ -30,13 +30,8 @@ using K3.FirmData;
 using K3.Schulform;
 using K3.Settings;
 
-using KursOrganizer_Global;
 
 
-using static KursOrganizer_Global.modConstants.konstanten;
-using static KursOrganizer_Global.MainModule;
-using static KursOrganizer.FirmData.WebserviceServices.RestAPIService;
-using static KursOrganizer.FirmData.WebserviceServices.WebserverConfigerService;
 
 namespace MITETOR
 {

@@ -8,6 +8,7 @@ using Datenbank;
 using MITETOR.DevMiscHelper;
 using System.Timers;
 using KursOrganizer;
+using KursOrganizer.classes;
 using MITETOR.classes;
 using MITETOR.classes.Firma;
 using MITETOR.UI.CommonControls;

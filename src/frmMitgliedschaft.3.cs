@@ -4,8 +4,6 @@ using K3Daten.classes.Salesbooking;
 using K3MifareExtension;
 using K3ToPortals;
 using KursOrganizer.classes;
-using KursOrganizer.classes.Communications.Messages.Event_or_Booking_related;
-using KursOrganizer.classes.publicProperties;
 using Microsoft.SqlServer.Server;
 using System;
 using System.Collections.Generic;

@@ -24,7 +24,7 @@ using DevExpress.XtraRichEdit;
 using K3.UserControls;
 using MITETOR.classes;
 using DevExpress.XtraBars.FluentDesignSystem;
-using KursOrganizer.halma.drawings;
+using KursOrganizer;
 using System.Linq;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Xpo.DB;

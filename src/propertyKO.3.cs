@@ -22,7 +22,6 @@ using K3ConfigManager;
 using K3Daten;
 using K3Word;
 using KursOrganizer;
-using KursOrganizer.Web3;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -21,7 +21,6 @@ using K3Daten.TreeDataLoading;
 using KursOrganizer.classes;
 using k3Projects;
 using K3Daten.Services;
-using KursOrganizer.lokal;
 using CrashReporter.NET;
 using K3Word;
 using K3Excel;

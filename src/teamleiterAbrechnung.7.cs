@@ -196,7 +196,7 @@ namespace MITETOR
                 if (allteilnehmer.DebitorenKreditoren.Count > 0)
                 {
                     tblDebitorenKreditorenManagement d = allteilnehmer.DebitorenKreditoren[0];
-                    if (d.Vorsteuerabzug == true && PropertiesK3.PropertiesClass.AbrechnungInWaehrung == KursOrganizer.CProperties.Waehrung.Waehrung)
+                    if (d.Vorsteuerabzug == true && PropertiesK3.PropertiesClass.AbrechnungInWaehrung == KursOrganizer.CProperties.Waehrung.CHF)
                         UmsatzsteuerwertPlus = d.VATCourseleader;
                 }
 

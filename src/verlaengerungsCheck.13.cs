@@ -12,7 +12,6 @@ using System.IO;
 using DevExpress.Metro.Navigation;
 using DevExpress.Data.Filtering;
 using System.IO.Ports;
-using static KursOrganizer.CClassObjectBank;
 using KursOrganizer;
 using static MITETOR.classes.publicProperties;
 

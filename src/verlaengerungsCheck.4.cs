@@ -20,8 +20,6 @@ using DevExpress.XtraLayout;
 using K3Daten;
 
 using KursOrganizer;
-using KursOrganizer.GlobalObjects;
-using KursOrganizer.KO.PayPal;
 
 using MITETOR;
 using MITETOR.classes;
@@ -44,7 +42,6 @@ using static K3Daten.replikationsStatus;
 using static MITETOR.classes.CHelperClasses;
 using static K3Daten.PlausiFunktionalitaet.valuesToCheck;
 // 2.10.2024: Using für Emailversand dazugekommen. 
-using KursOrganizer.ProofSaver;
 using System.Security.Cryptography;
 using K3Daten.PriceClasses;
 

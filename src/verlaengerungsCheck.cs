@@ -14,7 +14,6 @@ using DevExpress.XtraSplashScreen;
 using Datenbank.DBAL;
 using K3.Handlers.Verlaengerung.Topup;
 using KursOrganizer;
-using KursOrganizer.CProperties;
 using Subsembly.Sepa.SepaUS;
 using K3.Classes.Helper;
 using K3.Classes.Manage.Custormer.MessageConnector;

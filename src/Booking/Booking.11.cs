@@ -38,7 +38,7 @@ namespace MITETOR.Booking
     using K3DataControlsLibrary;
     using k3Projects.classes;
     using System.Net.NetworkInformation;
-    using KursOrganizer.calendarGeneration;
+    using KursOrganizer;
     using DBConnect;
     using DevExpress.XtraEditors.Repository;
     

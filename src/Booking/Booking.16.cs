@@ -23,7 +23,6 @@ using K3Daten;
 using K3Daten.Data;
 using K3Daten.Data.ContactAddressSelection;
 using KursOrganizer;
-using KursOrganizer.Users;
 using System;
 using System.Collections.Generic;
 using System.Linq;

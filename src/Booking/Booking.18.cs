@@ -29,7 +29,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using KursOrganizer;
-using KursOrganizer.DataMembers;
 using MoodleWrapper;
 using System.Web;
 using System.Linq.Expressions;

@@ -389,7 +389,7 @@ namespace MITETOR.Booking
 
             // When the late-entry option for booking dates is Ja, the date tracker is hidden again
             // even for Buchung courses.
-            if (PropertiesClass.KursBuchungsOptionSpaeteinstiegTermineBelegen != KursBuchungsOptionSpaeteinstiegTermineBelegenEn.Ja)
+            if (PropertiesClass.KursBuchungsOptionSpaeteinstiegTermineBelegen != KursOrganizer.CProperties.kursbuchungTerminBuchungBeiSpaetEinstieg.Ja)
             {
             }
             else

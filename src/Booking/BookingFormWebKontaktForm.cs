@@ -105,7 +105,7 @@ namespace MITETOR.Booking
 
             // With the late-entry option set to "ohneSpezielleTermine" no dates are offered, and
             // the tracker stays hidden (see the else branch).
-            if (PropertiesClass.KursBuchungsOptionSpaeteinstiegTermineBelegen != KursOrganizer.CProperties.kursNachtragenBuchungsmaske.ohneSpezielleTermine)
+            if (PropertiesClass.KursBuchungsOptionSpaeteinstiegTermineBelegen != KursOrganizer.CProperties.kursbuchungTerminBuchungBeiSpaetEinstieg.ohneSpezielleTermine)
             {
                 // noTrackUpdate stops tracker updates while Maximum and Value are set step by
                 // step. It is reset once the dates are worked out.

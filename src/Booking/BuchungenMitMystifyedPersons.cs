@@ -292,7 +292,7 @@ namespace MITETOR.Booking
                     // With several organiser addresses, more than one web connection and web
                     // profiles enabled, the course count is lowered in the organiser's own web
                     // database. Otherwise the shared webSession is used.
-                    if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen
+                    if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.ja
                             && MITETOR.classes.webConnectionStore.webConnetionDictWithSession.Count > 1 && MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLVeranstalterWebprofileNutzen)
                     {
                         Session webProfileSession;

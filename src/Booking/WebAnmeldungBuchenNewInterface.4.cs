@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using KursOrganizer.Verbindlichkeit.Classes;
-using KursOrganizer.Verbindlichkeit.Forms;
-using KursOrganizer.Forms;
 using MITETOR.classes;
 using MITETOR.Booking;
 

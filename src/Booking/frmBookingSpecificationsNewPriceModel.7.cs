@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using K3Daten;
 using KursOrganizer;
 using KursOrganizer.classes;
-using KursOrganizer.Controls;
 using DevExpress.XtraGrid.Views.Layout;
 using MITETOR.classes;
 

@@ -5,7 +5,6 @@ using Datenbank.Login;
 using DevExpress.XtraEditors;
 using KursOrganizer;
 using KursOrganizer.classes;
-using KursOrganizer.displayMethods;
 using K3Daten;
 using K3Daten.Data;
 using MITETOR.classes;

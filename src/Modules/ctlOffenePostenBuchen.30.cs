@@ -60,8 +60,8 @@ namespace MITETOR.Modules
             // in the single-company case.
             int veranstID = 0;
 
-            if (PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen
-                && PropertiesClass.BWLErlaubeMehrereFirmenKonten == KursOrganizer.CProperties.mehrereKonten)
+            if (PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.ja
+                && PropertiesClass.BWLErlaubeMehrereFirmenKonten == KursOrganizer.CProperties.mehrereKonten.ja)
             {
                 IQueryable<tblTeilnehmer> firmen = from c in new XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session)
                                                    where c.isVeranstalter == true
@@ -258,7 +258,7 @@ namespace MITETOR.Modules
                 // null. Cancelling the dialog leaves it null and still opens the interface.
                 K3Daten.Data.centralTempDataStore.Instance().VeranstalterAuswahlFuerNachfolgeFenster = null;
 
-                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen
+                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.ja
                     && MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLNutzeVeranstalterAuswahlBeiBuchhaltungsschnittstellen)
                 {
                     IQueryable<tblTeilnehmer> firmen = from c in new XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session)
@@ -639,7 +639,7 @@ namespace MITETOR.Modules
                 // and navigation still continues.
                 K3Daten.Data.centralTempDataStore.Instance().VeranstalterAuswahlFuerNachfolgeFenster = null;
 
-                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen
+                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.ja
                     && MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLNutzeVeranstalterAuswahlBeiBuchhaltungsschnittstellen)
                 {
                     IQueryable<tblTeilnehmer> firmen = from c in new XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session)

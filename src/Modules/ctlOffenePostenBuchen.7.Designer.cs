@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using K3Daten;
 
 using K3Daten.Data;
+using KursOrganizer;
 using K3DBALHelper;
 
 using DevExpress.XtraEditors;

@@ -19,7 +19,6 @@ using K3Daten.Data;
 using System.Windows.Forms;
 using K3Daten;
 using DevExpress.XtraBars;
-using KursOrganizer.Module;
 using K3ReportManager;
 using K3ReportManager.classObjects;
 using K3ToPortals;

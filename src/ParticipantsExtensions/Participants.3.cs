@@ -4,7 +4,7 @@ using MITETOR.helperForms;
 using MITETOR.operations;
 using MITETOR.Word;
 using K3Daten;
-using KursOrganizer.UserProperties;
+using KursOrganizer;
 using System;
 using System.Data;
 using System.Diagnostics;

@@ -24,7 +24,6 @@ using K3.baseDataHandlingClasses;
 using System.Data;
 using K3.newsWindow;
 using KursOrganizer;
-using KursOrganizer.KursOrganizerRoot;
 using K3Daten.XtraDataAdapter;
 using System.Configuration;
 using System.Web;

@@ -25,7 +25,6 @@ using K3.Utilities.TypeExtensionMethods;
 using K3ImportExport;
 using K3MifareExtension;
 using k3Projects;
-using KursOrganizer.discounts;
 using Microsoft.Win32;
 using MoodleApiTest.ApiPublic;
 using MoodleWrapper;

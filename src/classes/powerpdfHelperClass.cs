@@ -44,8 +44,6 @@ using DevExpress.XtraGrid;
 
 using K3Daten;
 
-using KursOrganizer.TeilnehmerContract.TellnehmerContractServiceReference;
-using KursOrganizer.TeilnehmerContract;
 using K3Daten.Data;
 using K3.Classes;
 

@@ -1,0 +1,10 @@
+using System;
+
+namespace KursOrganizer
+{
+    [Serializable]
+    public class WebShopexcludedClient
+    {
+        public string MacAdress { get; set; } = "";
+    }
+}
