@@ -1,7 +1,3 @@
-using DevExpress.Utils.Extensions;
-using DevExpress.Utils.Gesture;
-using DevExpress.Utils.Serializing.Helpers;
-using DevExpress.Utils.Text.Internal;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.classes;

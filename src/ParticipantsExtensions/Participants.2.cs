@@ -26,7 +26,6 @@ using DevExpress.Xpo;
 using System.Data.Linq;
 using K3Daten;
 using DevExpress.XtraGrid.EditForm.Helpers;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.ServiceModel.Description;
 using K3Projects;
 using DevExpress.XtraGrid.Views.Layout;
@@ -36,7 +35,6 @@ using System.Xml.Linq;
 using DevExpress.XtraTreeList.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns.Implementation;
-using DevExpress.Utils.Win.Hook;
 
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
@@ -58,12 +56,8 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
-using DevExpress.Skins.XtraForm;
 using DevExpress.Utils;
-using DevExpress.Utils.Networking.EncriptHelp;
-using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using MITETOR.classes;
 using K3.DocEdit;
@@ -83,7 +77,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using K3DataControlsLibrary;
 using System.Data.Entity;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace MITETOR.ParticipantsExtensions
 {

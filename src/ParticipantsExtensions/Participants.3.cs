@@ -15,7 +15,6 @@ using DevExpress.Xpo;
 using DevExpress.Persistent.BaseImpl;
 using MITETOR.classes;
 using MITETOR.icalendar;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraGrid.Views.Grid;
 using MITETOR.Administration.Verticals;
 using MITETOR.Booking.Navigation;

@@ -6,7 +6,10 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraLayout.Utils;
 using Padding = DevExpress.XtraLayout.Utils.Padding;
 using DevExpress.Data;
@@ -75,6 +78,8 @@ namespace DevExpress.XtraLayout
 
         public LayoutItemOptionsPrint OptionsPrint { get; } = new LayoutItemOptionsPrint();
 
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
 
         public object Tag { get; set; }
@@ -112,7 +117,23 @@ namespace DevExpress.XtraLayout
 
         internal LayoutControl OwnerControl { get; set; }
 
-        public virtual bool Enabled { get; set; } = true;
+        private bool enabled = true;
+
+        /// <summary>Setting it on a group enables or disables the controls of the items in it.</summary>
+        public virtual bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                ApplyEnabled(value);
+            }
+        }
+
+        /// <summary>Enables or disables what the item puts on the layout control, as far as the item itself is enabled.</summary>
+        internal virtual void ApplyEnabled(bool value)
+        {
+        }
 
         public void BeginInit()
         {
@@ -136,7 +157,6 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         private Control control;
-        private bool enabled = true;
 
         public Control Control
         {
@@ -144,6 +164,10 @@ namespace DevExpress.XtraLayout
             set
             {
                 control = value;
+                if (control != null && !Enabled)
+                {
+                    control.Enabled = false;
+                }
                 Changed();
             }
         }
@@ -158,16 +182,11 @@ namespace DevExpress.XtraLayout
 
         public int BestFitWeight { get; set; } = 100;
 
-        public override bool Enabled
+        internal override void ApplyEnabled(bool value)
         {
-            get { return enabled; }
-            set
+            if (control != null)
             {
-                enabled = value;
-                if (control != null)
-                {
-                    control.Enabled = value;
-                }
+                control.Enabled = value && Enabled;
             }
         }
 
@@ -236,6 +255,14 @@ namespace DevExpress.XtraLayout
 
         public BaseItemCollection Items { get; }
 
+        internal override void ApplyEnabled(bool value)
+        {
+            foreach (BaseLayoutItem item in Items)
+            {
+                item.ApplyEnabled(value && item.Enabled);
+            }
+        }
+
         public bool Expanded
         {
             get { return expanded; }
@@ -271,6 +298,29 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
 
         public TabPageAppearances AppearanceTabPage { get; } = new TabPageAppearances();
+
+        public GroupCaptionImageOptions CaptionImageOptions { get; } = new GroupCaptionImageOptions();
+
+        /// <summary>The buttons the layout control shows above the group's controls; a click raises CustomButtonClick.</summary>
+        public RangeCollection<IBaseButton> CustomHeaderButtons { get; } = new RangeCollection<IBaseButton>();
+
+        public event BaseButtonEventHandler CustomButtonClick;
+
+        internal void RaiseCustomButtonClick(IBaseButton button)
+        {
+            CustomButtonClick?.Invoke(this, new BaseButtonEventArgs(button));
+        }
+
+        /// <summary>The header buttons the layout control shows for this group.</summary>
+        internal FlowLayoutPanel Header { get; set; }
+
+        internal override void Show(bool visible)
+        {
+            if (Header != null)
+            {
+                Header.Visible = visible;
+            }
+        }
 
         /// <summary>True while the group is the selected page of its tabbed group; setting it selects it.</summary>
         public bool Selected
@@ -325,6 +375,11 @@ namespace DevExpress.XtraLayout
     {
     }
 
+    public class GroupCaptionImageOptions : ImageOptions
+    {
+        public bool Visible { get; set; } = true;
+    }
+
     public class TabPageAppearances
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
@@ -353,6 +408,14 @@ namespace DevExpress.XtraLayout
         }
 
         public TabPageCollection TabPages { get; }
+
+        internal override void ApplyEnabled(bool value)
+        {
+            foreach (LayoutGroup page in TabPages)
+            {
+                page.ApplyEnabled(value && page.Enabled);
+            }
+        }
 
         public LayoutGroup SelectedTabPage
         {

@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -139,6 +140,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool Handled { get; set; }
 
+        public GraphicsCache Cache { get; }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -156,6 +159,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public Rectangle Bounds { get; }
 
         public bool Handled { get; set; }
+
+        public GraphicsCache Cache { get; }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
