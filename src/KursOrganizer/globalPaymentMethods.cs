@@ -3,12 +3,11 @@ using DevExpress.Xpo;
 namespace KursOrganizer
 {
     /// <summary>
-    /// The payment methods of the installation as saved on the settings page; read once.
+    /// The payment methods of the installation as last saved on the settings page, read anew on
+    /// each call through the given session.
     /// </summary>
     public class globalPaymentMethods
     {
-        private static globalPaymentMethods instance;
-
         public PaymentMethodList PaymentClient { get; private set; }
 
         public static globalPaymentMethods Instance()
@@ -18,12 +17,10 @@ namespace KursOrganizer
 
         public static globalPaymentMethods Instance(Session session)
         {
-            if (instance == null)
+            return new globalPaymentMethods
             {
-                instance = new globalPaymentMethods();
-                instance.PaymentClient = KursOrganizerSpeicher.ausZentralSpeicher<PaymentMethodList>(session, "Paymentmethods") ?? new PaymentMethodList();
-            }
-            return instance;
+                PaymentClient = KursOrganizerSpeicher.ausZentralSpeicher<PaymentMethodList>(session, "Paymentmethods") ?? new PaymentMethodList()
+            };
         }
     }
 }

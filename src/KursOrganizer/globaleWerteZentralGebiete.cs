@@ -17,17 +17,10 @@ namespace KursOrganizer
             return instance;
         }
 
-        private GebieteBindiglist gebieteClient;
-
-        /// <summary>The regions as last saved in the settings; read once.</summary>
+        /// <summary>The regions as last saved on the settings page.</summary>
         public GebieteBindiglist GebieteClient
         {
-            get
-            {
-                if (gebieteClient == null)
-                    gebieteClient = KursOrganizerSpeicher.ausZentralSpeicher<GebieteBindiglist>(XpoDefault.Session, "GebietsSettings") ?? new GebieteBindiglist();
-                return gebieteClient;
-            }
+            get { return KursOrganizerSpeicher.ausZentralSpeicher<GebieteBindiglist>(XpoDefault.Session, "GebietsSettings") ?? new GebieteBindiglist(); }
         }
 
         public GebietKursZuordnung StundenlisteMitGebieten(string text)
