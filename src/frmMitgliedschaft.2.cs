@@ -68,7 +68,6 @@ namespace MITETOR
         K3WordEdit edi = null;
         tblMitgliedschaft mitS = null;
 
-        private System.ComponentModel.IContainer components = null;
 
         public frmMitgliedschaft()
         {

@@ -808,7 +808,6 @@ namespace MITETOR
         private System.Windows.Forms.ToolStripMenuItem laufzeitAnpassungToolStripMenuItem;
         private DevExpress.XtraGrid.Views.Grid.GridView gridMitgliedschaften;
         private DevExpress.XtraGrid.Columns.GridColumn colDescription;
-        private DevExpress.Xpo.XPCollection xpAboBasics;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnTarifGruppe;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn70;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn71;
@@ -859,7 +858,6 @@ namespace MITETOR
         private DevExpress.XtraEditors.CheckEdit chkIsStronoInPercentage;
         private DevExpress.XtraEditors.CheckEdit chkStrikteEinsZuEinsVerrechnung;
         private DevExpress.XtraGrid.GridControl dGVEinzelPreise;
-        private System.Windows.Forms.BindingSource bindingSourceAdditionalPrices;
         private DevExpress.XtraGrid.Views.Grid.GridView gridEinzelPreise;
         private DevExpress.XtraGrid.Columns.GridColumn colBeschreibung;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit3;
@@ -1108,7 +1106,6 @@ namespace MITETOR
         private DevExpress.XtraEditors.CheckEdit chkLimitAmountOfBookableProducts;
         private DevExpress.XtraEditors.SpinEdit spinCountBookableProducts;
         private DevExpress.XtraGrid.GridControl gridControlCourses;
-        private DevExpress.Xpo.XPCollection xpCollectionKursPoolItems;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewCourses;
         private DevExpress.XtraGrid.Columns.GridColumn colKursShort;
         private DevExpress.XtraGrid.Columns.GridColumn colKursBezeichung;
@@ -1123,7 +1120,6 @@ namespace MITETOR
         private DevExpress.XtraGrid.Columns.GridColumn colshadowDescription;
         private DevExpress.XtraGrid.Columns.GridColumn colvideoLink;
         private DevExpress.XtraGrid.GridControl gridControlProducts;
-        private DevExpress.Xpo.XPCollection xpCollectionPRoducts;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewProducts;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnName;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnAblaufdatum;
