@@ -206,6 +206,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event ValidateRowEventHandler ValidateRow;
         public event RowObjectEventHandler RowUpdated;
+        public event LayoutUpgradeEventHandler LayoutUpgrade;
+
+        /// <summary>The version written with a saved layout; restoring one of another version raises LayoutUpgrade.</summary>
+        internal virtual string LayoutVersion => "";
         public event EventHandler ColumnFilterChanged;
 
         internal virtual GridColumn CreateColumn()
@@ -282,9 +286,10 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshData();
         }
 
+        /// <summary>True for a handle of a shown row (whose list entry is still there).</summary>
         public bool IsValidRowHandle(int rowHandle)
         {
-            return rowHandle >= 0 && rowHandle < shown.Count;
+            return rowHandle >= 0 && rowHandle < shown.Count && shown[rowHandle] < list.Count;
         }
 
         public bool IsDataRow(int rowHandle)
@@ -502,8 +507,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 columnsDirty = true;
                 return;
             }
-            list = GridControl?.GetList();
             object focusedRow = GetFocusedRow();
+            int previous = focusedRowHandle;
+            list = GridControl?.GetList();
             shown = new List<int>();
             if (list != null)
             {
@@ -523,6 +529,19 @@ namespace DevExpress.XtraGrid.Views.Base
             int handle = focusedRow == null ? -1 : FindRow(focusedRow);
             focusedRowHandle = handle >= 0 ? handle : (shown.Count > 0 ? Math.Min(Math.Max(focusedRowHandle, 0), shown.Count - 1) : GridControl.InvalidRowHandle);
             ShowRows();
+            if (GridControl != null && GridControl.IsHandleCreated && (previous != focusedRowHandle || !ReferenceEquals(focusedRow, GetFocusedRow())))
+            {
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRowHandle));
+            }
+        }
+
+        /// <summary>Tells the handlers which row has the focus once the grid control is on screen.</summary>
+        internal void RaiseFirstFocus()
+        {
+            if (IsValidRowHandle(focusedRowHandle))
+            {
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(GridControl.InvalidRowHandle, focusedRowHandle));
+            }
         }
 
         public void PopulateColumns()
@@ -576,8 +595,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void SortRows()
         {
-            List<GridColumn> sorted = Columns.Where(c => c.SortOrder != ColumnSortOrder.None)
-                .OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex).ToList();
+            // Rows of one group stay together: grouping columns sort first, in their group order.
+            List<GridColumn> sorted = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
+                .Concat(Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != ColumnSortOrder.None)
+                    .OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex)).ToList();
             if (sorted.Count == 0)
             {
                 return;
@@ -659,7 +680,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 rows.Add(cell.RowIndex);
             }
-            return rows.Where(IsValidRowHandle).ToArray();
+            int[] selected = rows.Where(IsValidRowHandle).ToArray();
+            // Without multiple selection the focused row is the selected one.
+            return selected.Length == 0 && !MultiSelect && IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : selected;
         }
 
         public int SelectedRowsCount => GetSelectedRows().Length;
@@ -823,6 +846,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellMouseDoubleClick += OnCellMouseDoubleClick;
             grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             grid.RowValidating += OnRowValidating;
+            grid.CellBeginEdit += OnCellBeginEdit;
             grid.ColumnWidthChanged += OnColumnWidthChanged;
             grid.KeyUp += OnKeyUp;
             grid.MouseMove += OnMouseMove;
@@ -844,6 +868,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellMouseDoubleClick -= OnCellMouseDoubleClick;
             grid.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
             grid.RowValidating -= OnRowValidating;
+            grid.CellBeginEdit -= OnCellBeginEdit;
             grid.ColumnWidthChanged -= OnColumnWidthChanged;
             grid.KeyUp -= OnKeyUp;
             grid.MouseMove -= OnMouseMove;
@@ -981,6 +1006,17 @@ namespace DevExpress.XtraGrid.Views.Base
             SetRowCellValue(e.RowIndex, column, value);
         }
 
+        private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            e.Cancel = !AllowEditor();
+        }
+
+        /// <summary>Asks the handlers whether the focused cell may be edited.</summary>
+        internal virtual bool AllowEditor()
+        {
+            return true;
+        }
+
         private void OnDirtyStateChanged(object sender, EventArgs e)
         {
             DataGridView grid = (DataGridView)sender;
@@ -1108,7 +1144,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private XDocument LayoutXml()
         {
-            return new XDocument(new XElement("Layout", Columns.Select(c => new XElement("Column",
+            return new XDocument(new XElement("Layout", new XAttribute("Version", LayoutVersion), Columns.Select(c => new XElement("Column",
                 new XAttribute("Name", c.Name ?? ""),
                 new XAttribute("FieldName", c.FieldName),
                 new XAttribute("VisibleIndex", c.VisibleIndex),
@@ -1139,6 +1175,11 @@ namespace DevExpress.XtraGrid.Views.Base
             finally
             {
                 EndUpdate();
+            }
+            string version = (string)layout.Root.Attribute("Version") ?? "";
+            if (version != LayoutVersion)
+            {
+                LayoutUpgrade?.Invoke(this, new LayoutUpgradeEventArgs(version));
             }
         }
 
