@@ -1,0 +1,97 @@
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using K3Daten;
+using KursOrganizer;
+
+namespace MITETOR.helperForms
+{
+    /// <summary>
+    /// Changes the payment method and bank details of an invoice entry. On OK the entry is saved;
+    /// changedKto then holds the entered bank details, ktoNew tells that the person had no
+    /// account yet, KtoChanged that the entered one differs from the person's account.
+    /// </summary>
+    public class changeZahlartOffenePosten : PlainDialog
+    {
+        readonly ComboBoxEdit cmbZahlart;
+        readonly CheckEdit chkBarzahlung;
+        readonly TextEdit txtInhaber;
+        readonly TextEdit txtIBAN;
+        readonly TextEdit txtBIC;
+        readonly TextEdit txtBank;
+        tblCashTermine cash;
+        tblKonto konto;
+
+        public changeZahlartOffenePosten()
+            : base("Zahlungsart ändern", 380)
+        {
+            AddLabel("Zahlungsart");
+            cmbZahlart = AddRow(new ComboBoxEdit());
+            cmbZahlart.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
+            chkBarzahlung = AddRow(new CheckEdit { Text = "Barzahlung" });
+            AddLabel("Kontoinhaber");
+            txtInhaber = AddRow(new TextEdit());
+            AddLabel("IBAN");
+            txtIBAN = AddRow(new TextEdit());
+            AddLabel("BIC");
+            txtBIC = AddRow(new TextEdit());
+            AddLabel("Bank");
+            txtBank = AddRow(new TextEdit());
+            AddButtons();
+        }
+
+        /// <summary>Country code of the person's address ("D" for Germany).</summary>
+        public string LaenderCode { get; set; } = "D";
+
+        public tblKonto changedKto { get; private set; }
+
+        public bool ktoNew { get; private set; }
+
+        public bool KtoChanged { get; private set; }
+
+        public void loadForm(tblCashTermine cashTermin, tblKonto ko, string text, tblTeilnehmer teilnehmer)
+        {
+            cash = cashTermin;
+            konto = ko;
+            Text = text;
+            cmbZahlart.Properties.Items.Clear();
+            cmbZahlart.Properties.Items.AddRange(globalPaymentMethods.Instance().PaymentClient.ClientConfiguration.Select(p => p.NameDesZahlverfahrens).ToArray());
+            cmbZahlart.EditValue = cash.Zahlart;
+            chkBarzahlung.Checked = cash.Barzahlung;
+            txtInhaber.Text = cash.KontoInhaber ?? ko?.KontoInhaber ?? teilnehmer?.DisplayName;
+            txtIBAN.Text = cash.IBANKunde ?? ko?.IBANCode;
+            txtBIC.Text = cash.BICKunde ?? ko?.BICCode;
+            txtBank.Text = cash.Bank ?? ko?.Bank;
+        }
+
+        protected override bool Accept()
+        {
+            string iban = (txtIBAN.Text ?? string.Empty).Replace(" ", string.Empty).ToUpperInvariant();
+            bool deutsch = iban.Length == 22 && iban.StartsWith("DE");
+            changedKto = string.IsNullOrEmpty(iban) ? null : new tblKonto
+            {
+                KontoInhaber = txtInhaber.Text,
+                IBANCode = iban,
+                BICCode = txtBIC.Text,
+                Bank = txtBank.Text,
+                Blz = deutsch ? iban.Substring(4, 8) : string.Empty,
+                Konto = deutsch ? iban.Substring(12) : string.Empty
+            };
+            ktoNew = konto == null && changedKto != null;
+            KtoChanged = konto != null && changedKto != null
+                && (konto.IBANCode != changedKto.IBANCode || konto.BICCode != changedKto.BICCode || konto.KontoInhaber != changedKto.KontoInhaber || konto.Bank != changedKto.Bank);
+
+            cash.Zahlart = cmbZahlart.EditValue?.ToString() ?? cash.Zahlart;
+            cash.Barzahlung = chkBarzahlung.Checked;
+            cash.KontoInhaber = txtInhaber.Text;
+            cash.IBANKunde = iban;
+            cash.BICKunde = txtBIC.Text;
+            cash.Bank = txtBank.Text;
+            cash.Blz = changedKto?.Blz;
+            cash.Konto = changedKto?.Konto;
+            cash.KontonummerBankabgleich = changedKto?.Konto;
+            cash.Save();
+            return true;
+        }
+    }
+}
