@@ -26,7 +26,14 @@ namespace MITETOR.helperForms
             MinimizeBox = false;
             MaximizeBox = false;
             ShowInTaskbar = false;
+            AutoScroll = true;
             ClientSize = new Size(width, Gap);
+        }
+
+        /// <summary>Grows the dialog to <paramref name="height"/>, up to a height that fits a screen; beyond it the dialog scrolls.</summary>
+        private void Hoehe(int height)
+        {
+            ClientSize = new Size(ClientSize.Width, System.Math.Min(height, 640));
         }
 
         protected SimpleButton OkButton { get; private set; }
@@ -40,7 +47,7 @@ namespace MITETOR.helperForms
                 control.Height = height;
             Controls.Add(control);
             nextTop += control.Height + 6;
-            ClientSize = new Size(ClientSize.Width, nextTop + Gap);
+            Hoehe(nextTop + Gap);
             return control;
         }
 
@@ -68,7 +75,7 @@ namespace MITETOR.helperForms
             cancel.Location = new Point(ClientSize.Width - Gap - cancel.Width, nextTop + 4);
             Controls.Add(cancel);
             CancelButton = cancel;
-            ClientSize = new Size(ClientSize.Width, cancel.Bottom + Gap);
+            Hoehe(cancel.Bottom + Gap);
         }
 
         /// <summary>Adds the OK button, and a Cancel button unless <paramref name="withCancel"/> is false.</summary>
@@ -95,7 +102,7 @@ namespace MITETOR.helperForms
             }
             OkButton.Location = new Point(right - OkButton.Width, top);
             Controls.Add(OkButton);
-            ClientSize = new Size(ClientSize.Width, top + OkButton.Height + Gap);
+            Hoehe(top + OkButton.Height + Gap);
         }
 
         /// <summary>Checks the input when OK is pressed; false keeps the dialog open.</summary>
