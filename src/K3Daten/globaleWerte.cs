@@ -134,6 +134,12 @@ namespace K3Daten
 
         public Session webSession { get; set; }
 
+        /// <summary>The connection to the program's database.</summary>
+        public Datenbank.DBAL.CDBAL dbConnect { get; set; }
+
+        /// <summary>The connection to the web store's database (the program's own when there is none).</summary>
+        public Datenbank.DBAL.CDBAL WebConnect { get; set; }
+
         public string yahooCode { get; set; }
 
         /// <summary>
@@ -208,6 +214,25 @@ namespace K3Daten
         public bool blnIndludeContractNotAutomated { get; set; }
 
         public int DatensatzZwischenSpeicher { get; set; }
+
+        public tblTeilnehmer DatensatzzwischenspeicherTeilnehmer { get; set; }
+
+        /// <summary>The person last chosen in the address book.</summary>
+        public tblTeilnehmer lastTeilnehmerAdressbuch { get; set; }
+
+        /// <summary>The course chosen in the booking screen.</summary>
+        public tblKursTimelineMainEntry MainTimelineAuswahl { get; set; }
+
+        /// <summary>The booking an offer is written for.</summary>
+        public tblTarifeTeilnehmer OfferTarif { get; set; }
+
+        /// <summary>The contracts chosen for the next step (renewal, mailing).</summary>
+        public List<tblTarifeTeilnehmer> tarifVerarbeitung { get; set; } = new List<tblTarifeTeilnehmer>();
+
+        /// <summary>The invoice entry a credit-note tariff is booked against.</summary>
+        public tblCashTermine selectedInvoiceForGutschriftstarif { get; set; }
+
+        public List<mailingReceiversWithCourseData> mailingReceiversFromCentralList { get; set; } = new List<mailingReceiversWithCourseData>();
 
         public Guid DatensatzZwischenSpeicherKursDesTeilnehmers { get; set; }
 

@@ -79,6 +79,38 @@ namespace K3Daten
 
         public bool isGutschrift { get; set; }
 
+        public bool nutzeESR { get; set; }
+
+        /// <summary>The records the document is filled from.</summary>
+        public tblTeilnehmer TeilnehmerRecord { get; set; }
+
+        public tblTarifeTeilnehmer _TarifRecord;
+
+        public tblTarifeTeilnehmer TarifRecord
+        {
+            get { return _TarifRecord; }
+            set { _TarifRecord = value; }
+        }
+
+        public tblCashTermine CashRecord { get; set; }
+
+        public tblKursTimelineMainEntry MainTimelineRecord { get; set; }
+
+        /// <summary>The course date a document for one date is made for.</summary>
+        public tblKursTimeline _KursDetail;
+
+        /// <summary>The waiting-list booking a document is made for.</summary>
+        public tblNMKurseTeilnehmer NMKurseTeilnehmerInfo { get; set; }
+
+        /// <summary>The in-house offer a document is made for.</summary>
+        public InhouseOffer InhouseOfferData { get; set; }
+
+        public tblTeilnehmer BestellerRecordImAngebotsWesen { get; set; }
+
+        public tblTeilnehmer AnsprechpartnerRecordImAngebotswesen { get; set; }
+
+        public List<mailingReceiversWithCourseData> mailingReceiversFromCentralList { get; set; } = new List<mailingReceiversWithCourseData>();
+
         /// <summary>
         /// Set when the user broke off inside the editor, so that the caller stops too.
         /// </summary>

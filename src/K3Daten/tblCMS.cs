@@ -35,5 +35,17 @@ namespace K3Daten
         public string Text { get; set; }
 
         public string Ueberschrift { get; set; }
+
+        /// <summary>The texts per language, kept as XML text in languagesInformation; empty when none.</summary>
+        [NonPersistent]
+        public CMSLanguages getLanguages
+        {
+            get { return string.IsNullOrEmpty(languagesInformation) ? new CMSLanguages() : HelperClassStreamHelper.Deserialize<CMSLanguages>(languagesInformation); }
+        }
+
+        public void setINITLanguage(CMSLanguages languages)
+        {
+            languagesInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(languages);
+        }
     }
 }

@@ -412,5 +412,49 @@ namespace K3Daten
         {
             setCreditPointInformationPerLesson(list);
         }
+
+        /// <summary>The prices for persons with a characteristic, extra questions and texts per language, kept as XML text (additionalPriceInformation); empty when none.</summary>
+        public AdditionalPrices getAdditionalPrices(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new AdditionalPrices() : HelperClassStreamHelper.Deserialize<AdditionalPrices>(text);
+        }
+
+        public void setAdditionalPrices(AdditionalPrices prices)
+        {
+            additionalPriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+        }
+
+        public void SetPriceJsonSettings(AdditionalPrices prices)
+        {
+            setAdditionalPrices(prices);
+        }
+
+        /// <summary>The texts per language, kept with the additional prices.</summary>
+        [NonPersistent]
+        public AdditionalPrices getLanguages
+        {
+            get { return getAdditionalPrices(additionalPriceInformation); }
+        }
+
+        public void setINITLanguage(AdditionalPrices prices)
+        {
+            setAdditionalPrices(prices);
+        }
+
+        /// <summary>The to-do items of the course type, kept as XML text (ToDoListInformation); empty when none.</summary>
+        public toDoList getToDoListInformation(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new toDoList() : HelperClassStreamHelper.Deserialize<toDoList>(text);
+        }
+
+        public void setToDoListInformation(toDoList list)
+        {
+            ToDoListInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        public void SetToDoListJson(toDoList list)
+        {
+            setToDoListInformation(list);
+        }
     }
 }

@@ -270,5 +270,33 @@ namespace K3Daten
             The_15_th,
             prolongueDateInMonthInMonth
         }
+
+        /// <summary>The prices for persons with a characteristic, extra questions and texts per language, kept as XML text (additionalPriceInformation); empty when none.</summary>
+        public AdditionalPrices getAdditionalPrices(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new AdditionalPrices() : HelperClassStreamHelper.Deserialize<AdditionalPrices>(text);
+        }
+
+        public void setAdditionalPrices(AdditionalPrices prices)
+        {
+            additionalPriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+        }
+
+        public void SetPriceJsonSettings(AdditionalPrices prices)
+        {
+            setAdditionalPrices(prices);
+        }
+
+        /// <summary>The texts per language, kept with the additional prices.</summary>
+        [NonPersistent]
+        public AdditionalPrices getLanguages
+        {
+            get { return getAdditionalPrices(additionalPriceInformation); }
+        }
+
+        public void setINITLanguage(AdditionalPrices prices)
+        {
+            setAdditionalPrices(prices);
+        }
     }
 }

@@ -29,5 +29,17 @@ namespace K3Daten
         public string repGuid { get; set; }
 
         public string videoHeadline { get; set; }
+
+        /// <summary>The texts per language, kept as XML text in languagesInformation; empty when none.</summary>
+        [NonPersistent]
+        public basisGruppenLanguages getLanguages
+        {
+            get { return string.IsNullOrEmpty(languagesInformation) ? new basisGruppenLanguages() : HelperClassStreamHelper.Deserialize<basisGruppenLanguages>(languagesInformation); }
+        }
+
+        public void setINITLanguage(basisGruppenLanguages languages)
+        {
+            languagesInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(languages);
+        }
     }
 }

@@ -124,6 +124,8 @@ namespace K3Daten
 
         public bool passFailTest { get; set; }
 
+        public string OfferInformation { get; set; }
+
         public string paymentMethod { get; set; }
 
         public string PreDocumentedVoucherCodes { get; set; }
@@ -189,6 +191,40 @@ namespace K3Daten
         public void SerializeAdditionalPricesPerProduct(AdditionalPricesPerProducts prices)
         {
             AdditionalPricesPerProduct = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+        }
+
+        /// <summary>The configurable fields of the booking, kept as XML text (fieldExtensions); empty when none.</summary>
+        public fieldExtension getFieldExtensions(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new fieldExtension() : HelperClassStreamHelper.Deserialize<fieldExtension>(text);
+        }
+
+        public void setFieldExtensions(fieldExtension extension)
+        {
+            fieldExtensions = HelperClassStreamHelper.SerializeWithoutNameSpaces(extension);
+        }
+
+        /// <summary>The extra questions of the booking with their answers, kept as XML text (ClassStorage); empty when none.</summary>
+        public ClassStorage getClassStorage(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new ClassStorage() : HelperClassStreamHelper.Deserialize<ClassStorage>(text);
+        }
+
+        public void setClassStorages(ClassStorage storage)
+        {
+            ClassStorage = HelperClassStreamHelper.SerializeWithoutNameSpaces(storage);
+        }
+
+        /// <summary>The in-house offer written for this booking, kept as XML text (OfferInformation); null when none.</summary>
+        [NonPersistent]
+        public InhouseOffer getOfferInformation
+        {
+            get { return string.IsNullOrEmpty(OfferInformation) ? null : HelperClassStreamHelper.Deserialize<InhouseOffer>(OfferInformation); }
+        }
+
+        public void setOfferInformation(InhouseOffer offer)
+        {
+            OfferInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(offer);
         }
     }
 }

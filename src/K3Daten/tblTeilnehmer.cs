@@ -299,5 +299,17 @@ namespace K3Daten
             var detail = TeilnehmerKontaktDetails.OrderBy(c => c.Order).Skip(stelle).FirstOrDefault();
             return detail?.itemContent ?? string.Empty;
         }
+
+        /// <summary>The texts per language, kept as XML text in languagesInformation; empty when none.</summary>
+        [NonPersistent]
+        public ParticipantsLanguages getLanguages
+        {
+            get { return string.IsNullOrEmpty(languagesInformation) ? new ParticipantsLanguages() : HelperClassStreamHelper.Deserialize<ParticipantsLanguages>(languagesInformation); }
+        }
+
+        public void setINITLanguage(ParticipantsLanguages languages)
+        {
+            languagesInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(languages);
+        }
     }
 }
