@@ -24,7 +24,8 @@ namespace K3Daten
             list,
             singleStringListBox,
             multiStringListBox,
-            information
+            information,
+            appionment
         }
 
         public int ID { get; set; }

@@ -27,6 +27,8 @@ namespace K3Daten
 
         public string additionalPriceInformation { get; set; }
 
+        public string PricesPerLocationsInformation { get; set; }
+
         public int addParticipantsForStatistics { get; set; }
 
         [Association("AgendaEditorKurspoolReferences")]
@@ -455,6 +457,28 @@ namespace K3Daten
         public void SetToDoListJson(toDoList list)
         {
             setToDoListInformation(list);
+        }
+
+        /// <summary>The length of each lesson, kept as XML text (UnitLengthPerLessonField); empty when none.</summary>
+        public UnitLengthDetailsList getUnitsLengthListPerLesson(string UnitLengthPerLessonField)
+        {
+            return string.IsNullOrEmpty(UnitLengthPerLessonField) ? new UnitLengthDetailsList() : HelperClassStreamHelper.Deserialize<UnitLengthDetailsList>(UnitLengthPerLessonField);
+        }
+
+        public void setUnitsLengthListPerLesson(UnitLengthDetailsList value)
+        {
+            UnitLengthPerLessonField = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
+        }
+
+        /// <summary>The prices that differ by location, kept as XML text (PricesPerLocationsInformation); empty when none.</summary>
+        public PriceClasses.PricesPerLocations GetPricesPerLocations()
+        {
+            return string.IsNullOrEmpty(PricesPerLocationsInformation) ? new PriceClasses.PricesPerLocations() : HelperClassStreamHelper.Deserialize<PriceClasses.PricesPerLocations>(PricesPerLocationsInformation);
+        }
+
+        public void SerializePricesPerLocations(PriceClasses.PricesPerLocations value)
+        {
+            PricesPerLocationsInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
         }
     }
 }

@@ -122,5 +122,16 @@ namespace K3Daten
         {
             return HelperClassStreamHelper.getStringFromTabelle(dt);
         }
+
+        /// <summary>The prices of the date, kept as XML text (PriceInformation); empty when none.</summary>
+        public CBasePriceCourseUnit getPriceInformation(string PriceInformation)
+        {
+            return string.IsNullOrEmpty(PriceInformation) ? new CBasePriceCourseUnit() : HelperClassStreamHelper.Deserialize<CBasePriceCourseUnit>(PriceInformation);
+        }
+
+        public void setPriceInformation(CBasePriceCourseUnit value)
+        {
+            PriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
+        }
     }
 }

@@ -116,5 +116,16 @@ namespace K3Daten
         public bool WarteListe { get; set; }
 
         public bool WarteListeProcessed { get; set; }
+
+        /// <summary>The prices of the booking on the date, kept as XML text (PriceInformation); empty when none.</summary>
+        public CBasePriceCourseUnit getPriceInformation(string PriceInformation)
+        {
+            return string.IsNullOrEmpty(PriceInformation) ? new CBasePriceCourseUnit() : HelperClassStreamHelper.Deserialize<CBasePriceCourseUnit>(PriceInformation);
+        }
+
+        public void setPriceInformation(CBasePriceCourseUnit value)
+        {
+            PriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
+        }
     }
 }

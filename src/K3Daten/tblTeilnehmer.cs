@@ -137,6 +137,10 @@ namespace K3Daten
 
         public string repGuid { get; set; }
 
+        public string RightsManagementInformation { get; set; }
+
+        public string CourseUnitCounters { get; set; }
+
         public string SNUsername { get; set; }
 
         public string StatusVersicherung { get; set; }
@@ -310,6 +314,28 @@ namespace K3Daten
         public void setINITLanguage(ParticipantsLanguages languages)
         {
             languagesInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(languages);
+        }
+
+        /// <summary>The rights of the customer in the online portal, kept as XML text (RightsManagementInformation); empty when none.</summary>
+        public RightsManagementForCustomers getRightsManagement()
+        {
+            return string.IsNullOrEmpty(RightsManagementInformation) ? new RightsManagementForCustomers() : HelperClassStreamHelper.Deserialize<RightsManagementForCustomers>(RightsManagementInformation);
+        }
+
+        public void SerializeRightsManagement(RightsManagementForCustomers value)
+        {
+            RightsManagementInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
+        }
+
+        /// <summary>The course-unit account of the person, kept as XML text (CourseUnitCounters); empty when none.</summary>
+        public CourseUnitCounterList getCourseUnitCounters()
+        {
+            return string.IsNullOrEmpty(CourseUnitCounters) ? new CourseUnitCounterList() : HelperClassStreamHelper.Deserialize<CourseUnitCounterList>(CourseUnitCounters);
+        }
+
+        public void setCourseUnitCounters(CourseUnitCounterList value)
+        {
+            CourseUnitCounters = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
         }
     }
 }
