@@ -30,6 +30,82 @@ namespace K3Daten
 
         public static Session SessionToUse;
 
+        /// <summary>The course being booked.</summary>
+        public static tblKursTimelineMainEntry main;
+
+        public static tblKursPool kurspool;
+
+        /// <summary>The person being booked.</summary>
+        public static tblTeilnehmer teil;
+
+        /// <summary>Who orders (and is billed for) the booking.</summary>
+        public static tblTeilnehmer BestellerID;
+
+        /// <summary>Who applied for the booking (e.g. a superior for an employee).</summary>
+        public static tblTeilnehmer Applicant;
+
+        /// <summary>The account the booking is paid from when it is not the person's own.</summary>
+        public static tblKonto externesKonto;
+
+        /// <summary>The tariff chosen for the booking.</summary>
+        public static tblMitgliedschaft Mit;
+
+        /// <summary>The tariff the course dates are settled with.</summary>
+        public static tblMitgliedschaft BuchungsIDMitgliedschaft;
+
+        /// <summary>The contract the course dates are settled with.</summary>
+        public static tblTarifeTeilnehmer VerrechnungsID;
+
+        /// <summary>The contract written last in this booking.</summary>
+        public static tblTarifeTeilnehmer lastContract;
+
+        /// <summary>The contract chosen (or written) for the booking.</summary>
+        public static tblTarifeTeilnehmer ausgewaelterTarifDesTeilnehmers;
+
+        /// <summary>An existing contract the booking uses instead of writing a new one.</summary>
+        public static tblTarifeTeilnehmer tarifToSetFromBookingFormForAvoidCreatingContract;
+
+        /// <summary>A discount set in the booking screen for a booking without a new contract.</summary>
+        public static rabattItems specificDiscountToSetFromBookingFormForAvoidCreatingContract;
+
+        /// <summary>The voucher card booked last by bookPersonMembership.</summary>
+        public static tblTarifeTeilnehmer UsedVoucherCard;
+
+        /// <summary>An invoice entry that is written again instead of a new one.</summary>
+        public static tblCashTermine SelectedCashTermineForRedoInvoicing;
+
+        public static XPCollection<tblKursTimeline> xpSelectedTimeLine = new XPCollection<tblKursTimeline>(XpoDefault.Session) { LoadingEnabled = false };
+
+        public static XPCollection<tblNMKurseTarife> xpAktuelleTarife;
+
+        public static XPCollection<tblNMKurseTarife> xpAktuelleTarifeOriginal;
+
+        public static XPCollection<tblTarifeTeilnehmer> xpAktuelleTarifeTeilnehmer;
+
+        public static XPCollection<tblTarifeTeilnehmer> xpRabattKarte;
+
+        /// <summary>The running contracts of the person, by the tariff's AutoIDMitgliedschaft.</summary>
+        public static Dictionary<string, tblTarifeTeilnehmer> dictLaufendeTarife = new Dictionary<string, tblTarifeTeilnehmer>();
+
+        /// <summary>Discount cards whose value is billed to a third party.</summary>
+        public static List<AbrechnungAnDritteParteiRabattkarte> RabattKartenMitWeiterberechnung = new List<AbrechnungAnDritteParteiRabattkarte>();
+
+        /// <summary>The price chosen for the booking.</summary>
+        public static priceDetails getSelectedPriceItem;
+
+        /// <summary>A price given from outside (e.g. by a web booking) that replaces the chosen one.</summary>
+        public static priceDetails overWritePriceDetails;
+
+        public static DateTime getStartDate;
+
+        public static bool bookOnLaterDates;
+
+        public static bool rabattKArteVorhanden;
+
+        public static bool mehrAlsEineRabattkarte;
+
+        public static bool SetRabattOptionsAndTarifOptions;
+
         public static RegionInfo ri = regionDerKultur();
 
         private static RegionInfo regionDerKultur()
