@@ -85,7 +85,7 @@ namespace K3Daten
 
         public bool IsWebAnmeldungUnprocessed { get; set; }
 
-        public DateTime ErsterKursTag { get; set; }
+        public DateTime? ErsterKursTag { get; set; }
 
         public string Description { get; set; }
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text;
 
 namespace K3Daten
@@ -23,6 +24,18 @@ namespace K3Daten
             if (string.IsNullOrEmpty(text)) return text;
             Encoding latin1 = Encoding.GetEncoding("ISO-8859-1");
             return latin1.GetString(latin1.GetBytes(text));
+        }
+
+        /// <summary>
+        /// The VAT rate that applies when the organiser runs the course: a course leader who is
+        /// the organiser charges the rate kept with their creditor data (VATCourseleader, 0 for
+        /// the exempt); every other organiser the rate given.
+        /// </summary>
+        public static decimal vatTranslator(this decimal vat, tblTeilnehmer veranstalter)
+        {
+            if (veranstalter == null || !veranstalter.CourseLeader) return vat;
+            tblDebitorenKreditorenManagement kreditor = veranstalter.DebitorenKreditoren.FirstOrDefault();
+            return kreditor == null ? vat : kreditor.VATCourseleader;
         }
 
         /// <summary>

@@ -106,7 +106,6 @@ namespace K3Daten
                     VoucherCode = vertrag?.GutscheinCode,
                     ApplicantName = vertrag?.Applicant?.DisplayName
                 };
-                zeile.storno = !(zeile.Teamleiter || zeile.Assistent || zeile.Teilnehmer || zeile.Unentschlossen || zeile.WarteListe || zeile.Nachholer);
                 rechnungsStand(zeile, vertrag);
                 liste.Add(zeile);
             }

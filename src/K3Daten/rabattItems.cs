@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 
 namespace K3Daten
@@ -31,6 +32,29 @@ namespace K3Daten
         public int courseUnits { get; set; }
 
         public int courseUnitsForDiscount { get; set; }
+
+        /// <summary>The discount card (booking) the discount comes from; null for other discounts.</summary>
+        public tblTarifeTeilnehmer discountItem { get; set; }
+
+        /// <summary>
+        /// The discount amount: the fixed amount, the percentage of the course price, or the
+        /// course price per unit times the units the card covers.
+        /// </summary>
+        public decimal DiscountOutput
+        {
+            get
+            {
+                switch (discountType)
+                {
+                    case discountCalculationBase.percentDiscount:
+                        return Math.Round(basePriceCourse * percentDiscount / 100, 2);
+                    case discountCalculationBase.usageBased:
+                        return courseUnits == 0 ? 0 : Math.Round(basePriceCourse / courseUnits * courseUnitsForDiscount, 2);
+                    default:
+                        return fixedDiscount;
+                }
+            }
+        }
 
         /// <summary>
         /// The discount as the lists show it: description and amount or percentage.

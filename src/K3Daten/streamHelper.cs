@@ -71,5 +71,21 @@ namespace K3Daten
                 replikationsEintraege.Add(new replikationsStatus.Eintrag(tabelle, status, repGuid, DateTime.Now));
             }
         }
+
+        public static int CashNummernCheck()
+        {
+            return HelperClassStreamHelper.CashNummernCheck();
+        }
+
+        /// <summary>The next free invoice number of the year (two digits) and organiser (0: all).</summary>
+        public static int CashNummernCheck(int jahr, int veranstalterID)
+        {
+            return HelperClassStreamHelper.CashNummernCheck(jahr, veranstalterID);
+        }
+
+        public static int CashGutschriftsnummernCheck(DevExpress.Xpo.Session session, gutschriftsChooser art)
+        {
+            return HelperClassStreamHelper.CashGutschriftsnummernCheck(session, art);
+        }
     }
 }

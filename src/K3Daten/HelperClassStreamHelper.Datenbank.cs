@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+
+namespace K3Daten
+{
+    public static partial class HelperClassStreamHelper
+    {
+        /// <summary>Base of the invoice numbers of a year: year 23 numbers from 2300001 on.</summary>
+        private const int NummernJeJahr = 100000;
+
+        private static Session sitzung(Session session)
+        {
+            return session ?? XpoDefault.Session;
+        }
+
+        /// <summary>The next free invoice number (one above the highest).</summary>
+        public static int CashNummernCheck()
+        {
+            return CashNummernCheck(0, 0, null);
+        }
+
+        public static int CashNummernCheck(Session session, int jahr)
+        {
+            return CashNummernCheck(jahr, 0, session);
+        }
+
+        /// <summary>
+        /// The next free invoice number; with a year (two digits) the numbers of that year
+        /// (e.g. 2300001, 2300002, ...), with an organiser only its own invoices count (each
+        /// organiser has its own number circle).
+        /// </summary>
+        public static int CashNummernCheck(int jahr, int veranstalterID, Session session = null)
+        {
+            IEnumerable<tblCashTermine> termine = new XPQuery<tblCashTermine>(sitzung(session)).Where(c => !c.IsGutschrift).ToList();
+            if (veranstalterID > 0) termine = termine.Where(c => c.VeranstalterAdresseID == veranstalterID || (c.VeranstalterAdresse != null && c.VeranstalterAdresse.TNID == veranstalterID));
+            if (jahr <= 0)
+            {
+                int hoechste = termine.Select(c => c.GroupForSummaryInt).DefaultIfEmpty(0).Max();
+                return hoechste + 1;
+            }
+            int von = jahr * NummernJeJahr;
+            int bis = von + NummernJeJahr - 1;
+            int letzte = termine.Select(c => c.GroupForSummaryInt).Where(n => n > von && n <= bis).DefaultIfEmpty(von).Max();
+            return letzte + 1;
+        }
+
+        /// <summary>The next free credit note number (one above the highest of all credit notes).</summary>
+        public static int CashGutschriftsnummernCheck(Session session, gutschriftsChooser art)
+        {
+            int hoechste = new XPQuery<tblCashTermine>(sitzung(session)).Select(c => c.GroupForGutschrift).ToList().DefaultIfEmpty(0).Max();
+            return hoechste + 1;
+        }
+
+        /// <summary>The next number of a batch handed to the accounting.</summary>
+        public static int getBuchhaltungsstapelNummer(Session session)
+        {
+            return new XPQuery<tblCashTermine>(sitzung(session)).Select(c => c.BuchhaltungsstapelNummer).ToList().DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>Reads the booking again from the database.</summary>
+        public static void reloadTarif(tblTarifeTeilnehmer tarif)
+        {
+            if (tarif != null) tarif.Session.Reload(tarif);
+        }
+
+        /// <summary>Reads the booking of the person on the date again from the database.</summary>
+        public static void reloadTeilnehmerTermin(tblNMKurseTeilnehmer buchung)
+        {
+            if (buchung != null) buchung.Session.Reload(buchung);
+        }
+
+        /// <summary>The layout of the grid view (to store it).</summary>
+        public static byte[] GetBuffer(DevExpress.XtraGrid.Views.Base.ColumnView view)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                view.SaveLayoutToStream(ms);
+                return ms.ToArray();
+            }
+        }
+
+        /// <summary>The number of entries in the database (for the change watch).</summary>
+        public static int getCashTermineInt(Session session)
+        {
+            return new XPQuery<tblCashTermine>(sitzung(session)).Count();
+        }
+
+        /// <summary>The number of persons, as a one-cell result (for the change watch).</summary>
+        public static SelectedData getTNListenEinheiten(Session session)
+        {
+            return anzahl(new XPQuery<tblTeilnehmer>(sitzung(session)).Count());
+        }
+
+        /// <summary>The number of course dates, as a one-cell result.</summary>
+        public static SelectedData getKursTermine(Session session)
+        {
+            return anzahl(new XPQuery<tblKursTimeline>(sitzung(session)).Count());
+        }
+
+        /// <summary>The number of notes, as a one-cell result.</summary>
+        public static SelectedData getAnzahlNotizen(Session session)
+        {
+            return anzahl(new XPQuery<tblNotizen>(sitzung(session)).Count());
+        }
+
+        private static SelectedData anzahl(int wert)
+        {
+            return new SelectedData(new SelectStatementResult(new SelectStatementResultRow(new object[] { wert })));
+        }
+
+        /// <summary>The base price of an entry, read from its price text (the "Grundpreis" line); 0 when it has none.</summary>
+        public static decimal getGrundbetragVomAnzeigeString(tblCashTermine termin)
+        {
+            if (termin == null || string.IsNullOrEmpty(termin.AnzeigeString)) return 0;
+            string zeile = termin.AnzeigeString.Split('\n').FirstOrDefault(z => z.Contains("Grundpreis"));
+            if (zeile == null || zeile.IndexOf(':') < 0) return 0;
+            string wert = new string(zeile.Substring(zeile.IndexOf(':') + 1).Where(c => char.IsDigit(c) || c == ',' || c == '.' || c == '-').ToArray());
+            decimal betrag;
+            return decimal.TryParse(wert, NumberStyles.Number, CultureInfo.CurrentCulture, out betrag) ? betrag : 0;
+        }
+
+        /// <summary>The participant list of the course; schonAbgelaufen takes each person's booking again from the stored bookings.</summary>
+        public static List<DataRepresentationParticipantslist> loadDistinctTeilnehmer(Guid kursGuid, bool schonAbgelaufen)
+        {
+            List<DataRepresentationParticipantslist> liste = procHelper.dtMapDistinctTeilnehmer(kursGuid);
+            if (!schonAbgelaufen) return liste;
+            foreach (DataRepresentationParticipantslist zeile in liste)
+            {
+                tblTarifeTeilnehmer vertrag = dbLookUp.getTarifByIDAndTNID(kursGuid, zeile.TNID.ToString());
+                if (vertrag == null) continue;
+                zeile.Buchungsvermerk = vertrag.Buchungsvermerk;
+                zeile.AutoIDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife;
+                zeile.Contract = vertrag;
+            }
+            return liste;
+        }
+
+        /// <summary>Records a change of a replicated record (see streamHelper.setReplikationsEintraege).</summary>
+        public static void setReplikationsEintraege(replikationsStatus.propClass tabelle, replikationsStatus.repStatus status, string repGuid, Session session = null)
+        {
+            streamHelper.setReplikationsEintraege(tabelle, status, repGuid, session);
+        }
+    }
+}
