@@ -24,9 +24,9 @@ namespace K3Daten
             return CashNummernCheck(0, 0, null);
         }
 
-        public static int CashNummernCheck(Session session, int jahr)
+        public static int CashNummernCheck(Session session, int jahr, int veranstalterID = 0)
         {
-            return CashNummernCheck(jahr, 0, session);
+            return CashNummernCheck(jahr, veranstalterID, session);
         }
 
         /// <summary>

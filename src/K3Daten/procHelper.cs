@@ -168,10 +168,22 @@ namespace K3Daten
         /// <summary>The bookings of the person, newest first; mitLetztemPreis fills the last invoiced price.</summary>
         public static List<BookingHistory> dtMapTarifHistory(int tnid, bool mitLetztemPreis, string aufrufer = "", Session session = null)
         {
+            return tarifHistorie(tnid, mitLetztemPreis, false, session);
+        }
+
+        /// <summary>As above; nurTarifvertraege leaves out the course bookings (only tariff contracts).</summary>
+        public static List<BookingHistory> dtMapTarifHistory(int tnid, bool mitLetztemPreis, bool nurTarifvertraege, Session session)
+        {
+            return tarifHistorie(tnid, mitLetztemPreis, nurTarifvertraege, session);
+        }
+
+        private static List<BookingHistory> tarifHistorie(int tnid, bool mitLetztemPreis, bool nurTarifvertraege, Session session)
+        {
             List<BookingHistory> liste = new List<BookingHistory>();
             if (tnid <= 0) return liste;
             foreach (tblTarifeTeilnehmer vertrag in new XPQuery<tblTarifeTeilnehmer>(sitzung(session)).Where(t => t.RefToTeilnehmer != null && t.RefToTeilnehmer.TNID == tnid).OrderByDescending(t => t.FromDate).ThenByDescending(t => t.AutoIDNMTeilnehmerTarife))
             {
+                if (nurTarifvertraege && (vertrag.GuidIDFromCourse != null || vertrag.RefIDToTarif == null)) continue;
                 List<tblCashTermine> rechnungen = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.Where(c => !c.IsGutschrift && !c.entwertet && c.Mahnstufe == 0).ToList();
                 BookingHistory zeile = new BookingHistory
                 {

@@ -220,14 +220,17 @@ namespace K3Daten.Data
         }
 
         /// <summary>
-        /// Narrows what a logged-in course leader sees: only the courses and dates they lead
+        /// Narrows what a logged-in course leader sees: only the courses and dates they (or the
+        /// leaders grouped under them, kursleiterIDs) lead
         /// (nurEigeneKurse) and only the participants of those courses (nurEigeneTeilnehmer).
         /// </summary>
-        public void handleTrainerSichten(int kursleiterID, bool nurEigeneKurse, bool nurEigeneTeilnehmer)
+        public void handleTrainerSichten(List<int> kursleiterIDs, bool nurEigeneKurse, bool nurEigeneTeilnehmer)
         {
-            if (!nurEigeneKurse && !nurEigeneTeilnehmer) return;
+            if ((!nurEigeneKurse && !nurEigeneTeilnehmer) || kursleiterIDs == null) return;
             List<tblNMKurseTeilnehmer> eigene = new XPQuery<tblNMKurseTeilnehmer>(sitzung)
-                .Where(n => n.RefIDtblTeilnehmer != null && n.RefIDtblTeilnehmer.TNID == kursleiterID && (n.Teamleiter || n.Assistent) && n.RefIDtblKursTimeline != null)
+                .Where(n => n.RefIDtblTeilnehmer != null && (n.Teamleiter || n.Assistent) && n.RefIDtblKursTimeline != null)
+                .ToList()
+                .Where(n => kursleiterIDs.Contains(n.RefIDtblTeilnehmer.TNID))
                 .ToList();
             List<int> termine = eigene.Select(n => n.RefIDtblKursTimeline.AutoIDKursDates).Distinct().ToList();
             List<Guid> kurse = eigene.Where(n => n.RefIDtblKursTimeline.GuidKursID != null).Select(n => n.RefIDtblKursTimeline.GuidKursID.GuidKursID).Distinct().ToList();
@@ -248,7 +251,7 @@ namespace K3Daten.Data
                     .Select(n => n.RefIDtblTeilnehmer.TNID)
                     .Distinct()
                     .ToList();
-                teilnehmer.Add(kursleiterID);
+                teilnehmer.AddRange(kursleiterIDs);
                 xpTeilnehmerIntern.Filter = new InOperator("TNID", teilnehmer);
             }
         }
@@ -279,11 +282,10 @@ namespace K3Daten.Data
         }
 
         /// <summary>Loads the course coordinators of the area (participants whose area text names it).</summary>
-        public void loadKurskoordinatoren(string gebietsSchema)
+        public void loadKurskoordinatoren(List<string> gebiete)
         {
             Kurskoordinatoren.Clear();
-            if (string.IsNullOrEmpty(gebietsSchema)) return;
-            List<string> gebiete = HelperClassStreamHelper.convertToList(gebietsSchema);
+            if (gebiete == null || gebiete.Count == 0) return;
             foreach (tblKursstandorte standort in new XPQuery<tblKursstandorte>(sitzung).ToList().Where(s => !string.IsNullOrEmpty(s.GebietsInformation) && gebiete.Contains(s.GebietsInformation)))
                 if (standort.VeranstalterAdresse != null && !Kurskoordinatoren.Contains(standort.VeranstalterAdresse)) Kurskoordinatoren.Add(standort.VeranstalterAdresse);
         }
