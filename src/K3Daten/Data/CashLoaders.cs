@@ -212,6 +212,10 @@ namespace K3Daten.Data
         {
             if (wrapper == null || termin == null) return;
             wrapper.Datensatz = termin;
+            wrapper.ReferenzTeilnehmerTarif = termin.ReferenzTeilnehmerTarif;
+            wrapper.dateCreateCashTermine = termin.dateCreateCashTermine;
+            wrapper.paymentManuallyDocumented = termin.paymentManuallyDocumented;
+            wrapper.esrKursOhneLeerzeichen = termin.ESRCodierZeileKurz?.Replace(" ", string.Empty);
             wrapper.AutoIDCashTermin = termin.AutoIDCashTermin;
             wrapper.GroupForSummaryInt = termin.GroupForSummaryInt;
             wrapper.GroupForGutschrift = termin.GroupForGutschrift;

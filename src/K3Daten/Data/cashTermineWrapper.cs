@@ -11,6 +11,10 @@ namespace K3Daten.Data
     {
         public tblCashTermine Datensatz { get; set; }
 
+        public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
+
+        public DateTime dateCreateCashTermine { get; set; }
+
         public int AutoIDCashTermin { get; set; }
 
         public int GroupForSummaryInt { get; set; }
@@ -58,6 +62,11 @@ namespace K3Daten.Data
 
         public bool isProcessedCashTermine { get; set; }
 
+        public bool paymentManuallyDocumented { get; set; }
+
+        /// <summary>Set while the entry is taken into a SEPA file being written.</summary>
+        public bool includedInSepaFile { get; set; }
+
         public bool processedSpecialESR { get; set; }
 
         public bool isSEPAProcessed { get; set; }
@@ -103,6 +112,9 @@ namespace K3Daten.Data
         public string ESRCodierZeileKurz { get; set; }
 
         public string ESRCodierZeileLang { get; set; }
+
+        /// <summary>The ESR reference of the entry without spaces, as bank statements give it.</summary>
+        public string esrKursOhneLeerzeichen { get; set; }
 
         public string Buchungsvermerk { get; set; }
 
