@@ -323,10 +323,20 @@ namespace K3Daten.Data
             }
         }
 
+        /// <summary>Collects the contact methods in use, with the entries of each (GlobalContactDetailsCollectorList).</summary>
         public void LoadContactDetailsList()
         {
             contactDetails.Clear();
-            contactDetails.AddRange(new XPQuery<tblContactDetails>(sitzung).Select(c => c.methodName).ToList().Where(m => !string.IsNullOrEmpty(m)).Distinct().OrderBy(m => m));
+            GlobalContactDetailsCollectorList.internalList.Clear();
+            List<tblContactDetails> details = new XPQuery<tblContactDetails>(sitzung).Where(c => c.RefTotblTeilnehmerCD != null).ToList();
+            foreach (var methode in details.Where(c => !string.IsNullOrEmpty(c.methodName)).GroupBy(c => c.methodName).OrderBy(g => g.Key))
+            {
+                contactDetails.Add(methode.Key);
+                GlobalContactDetailsCollector collector = new GlobalContactDetailsCollector { CollectionNameOfEmailIdentifier = methode.Key };
+                foreach (tblContactDetails detail in methode.OrderBy(c => c.Order))
+                    if (!collector.mailingList.ContainsKey(detail.RefTotblTeilnehmerCD)) collector.mailingList.Add(detail.RefTotblTeilnehmerCD, detail.itemContent);
+                GlobalContactDetailsCollectorList.internalList.Add(collector);
+            }
         }
 
         public void loadPLZs()
