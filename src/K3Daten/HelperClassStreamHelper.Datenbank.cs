@@ -13,6 +13,16 @@ namespace K3Daten
         /// <summary>Base of the invoice numbers of a year: year 23 numbers from 2300001 on.</summary>
         private const int NummernJeJahr = 100000;
 
+        /// <summary>The kinds of documents that are also stored with the superior of the person (invoices, credit notes, reminders).</summary>
+        public static readonly List<centralGeneratedDocuments.documentType> DocTypesToCopy = new List<centralGeneratedDocuments.documentType>
+        {
+            centralGeneratedDocuments.documentType.RECHNUNG,
+            centralGeneratedDocuments.documentType.Rechnung,
+            centralGeneratedDocuments.documentType.GUTSCHRIFT,
+            centralGeneratedDocuments.documentType.MAHNUNG,
+            centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND
+        };
+
         private static Session sitzung(Session session)
         {
             return session ?? XpoDefault.Session;
