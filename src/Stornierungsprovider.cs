@@ -5,8 +5,6 @@ using MITETOR;
 using MITETOR.Booking;
 using System.Windows.Forms;
 using Subsembly.Sepa;
-using Subsembly.Sepa.Sdd;
-using Subsembly.Sepa.Sdd.Schema;
 using DevExpress.XtraEditors;
 using MITETOR.classes;
 using DevExpress.XtraPrinting;

@@ -12,7 +12,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using System.Runtime.InteropServices;
 using DevExpress.XtraEditors.Repository;
 using System.Security.Cryptography;
-using Subsembly.Sepa.output.Pain00800302;
 
 namespace MITETOR
 {

@@ -3,7 +3,6 @@ using MITETOR.Classes;
 using K3Daten;
 using KontactInterface;
 using Subsembly.Sepa;
-using MailBee.SmimeObjects;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlTypes;
 using DevExpress.XtraEditors.ButtonPanel;

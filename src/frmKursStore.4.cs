@@ -1,4 +1,3 @@
-using CrashReporter.NET;
 using DevExpress.Accessibility;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
@@ -52,7 +51,6 @@ using KursOrganizerAktiv.WebStore.CourseGroups.Base;
 using K3Daten.loginStorage;
 using K3Daten.WebStore;
 using K390.RoomPlanner.ApplicationHelper;
-using MailBee;
 using MoodleWrapper.Interfaces;
 using MoodleWrapper.Moodle;
 using OnlineBookingUI.ViewModels;

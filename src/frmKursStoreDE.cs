@@ -13,7 +13,6 @@ using MITETOR.classes.Firma;
 using MITETOR.UI.CommonControls;
 using K3Daten;
 using MITETOR.userControls.docManager;
-using SubsemblySepa;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;

@@ -12,7 +12,6 @@ using System.Data;
 using KursOrganizer.classes;
 using SepaNamespace;
 using DBProvider;
-using Subsembly.SepaWrapper;
 using K3Planer;
 using KursOrganizer;
 using DevExpress.XtraGrid.Views.Base;

@@ -43,7 +43,6 @@ using K3.Universalobjekte;
 using KCms;
 using KontaktverwaltungLib;
 using KursOrganizer;
-using MailBee.Security;
 using Subsembly.Sepa;
 using System;
 using System.Collections.Generic;

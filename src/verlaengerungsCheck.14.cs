@@ -8,7 +8,6 @@ using K3Daten;
 using K3ReportManager;
 using K3ReportManager.KursManager;
 using KursOrganizer;
-using MailBee.ImapMail;
 using Microsoft.SqlServer.Server;
 using Microsoft.Win32;
 

@@ -9,8 +9,6 @@ using Datenbank;
 using Datenbank.Login;
 
 using OfflinePosKasse;
-using MailBee.NetSmtpMail;
-using MailBee.ImapMail;
 
 using K3Daten;
 using K3ExcelXPS;

@@ -11,8 +11,6 @@ using k3ProjectsXpoClasses;
 using KontactInterface;
 using KursOrganizer;
 using KursOrganizer.ModulDatabase.Model;
-using MailBee.AntiSpamMailerObjects;
-using MailBee.Pop3Mail;
 using MoodleWrapper;
 using System;
 using System.Collections;

@@ -30,7 +30,6 @@ using DevExpress.Xpo;
 using MITETOR.WEB.Models.Student;
 using HelloMct;
 using DevExpress.XtraSplashScreen;
-using Cv20xdriver;
 using DevExpress.XtraLayout.Utils;
 using System.Data;
 using MITETOR.Modules;

@@ -27,7 +27,6 @@ using Programm.K3DataControls;
 using SharedContracts.Booking;
 using SharedContracts.Families.Extensions;
 using SharedContracts.Finance.Extensions;
-using Subsembly.Sepa.Camt054;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

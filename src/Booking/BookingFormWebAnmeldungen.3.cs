@@ -25,7 +25,6 @@ using MITETOR.classes.tickets;
 using K3ReportManager;
 using k3Projects;
 using K3Word;
-using Subsembly.SEPA;
 using KursOrganizer;
 using DBAL;
 using Login;

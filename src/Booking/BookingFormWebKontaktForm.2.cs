@@ -16,7 +16,6 @@ using K3DataControlsLibrary;
 using K3Excel;
 using KursOrganizer;
 using KursOrganizer.Classes;
-using MailBee;
 using QueryAndExportPivotGrid;
 using System;
 using System.ComponentModel;

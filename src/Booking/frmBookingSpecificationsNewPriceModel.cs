@@ -1,4 +1,3 @@
-using CrashReporter.NET;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

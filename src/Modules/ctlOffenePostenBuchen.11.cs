@@ -29,7 +29,6 @@ using DevExpress.Xpo;
 using MITETOR;
 using K3Daten;
 using MITETOR.Word;
-using MailBee.Mime;
 using DevExpress.Metro.Navigation;
 
 using K3Daten.Data;

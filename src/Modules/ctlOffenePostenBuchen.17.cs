@@ -20,7 +20,6 @@ using K3Daten.dxCollections;
 using K3Daten.replObjects;
 using K3Word;
 using KursOrganizer.classes;
-using PayPal;
 using Replizierung.commands;
 using Replizierung.schnittstellen.datenbanken.c3;
 using MITETOR.MifareExtension;

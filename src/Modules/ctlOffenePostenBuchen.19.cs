@@ -29,7 +29,6 @@ using MITETOR.classes.template.emailSupport;
 using Datenbank.DBAL;
 using Datenbank.MySQL;
 using DevExpress.Metro.Navigation;
-using MailBee.Mime;
 using KursOrganizer;
 using System.Security.Cryptography;
 using MITETOR.Modules.FileManager.classes;

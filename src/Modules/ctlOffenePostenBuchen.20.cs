@@ -28,7 +28,6 @@ using K3Daten.LoadGlobalData;
 using K3Daten.PriceClasses;
 using Kontakt;
 using KursOrganizer;
-using MailBee;
 using Templates;
 using Datenbank.Login;
 using Subsembly.Sepa;

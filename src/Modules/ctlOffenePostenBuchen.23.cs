@@ -11,7 +11,6 @@ using K3Daten.Data;
 using KursOrganizer;
 using KursOrganizer.classes;
 
-using MailBee.HtmlToText.ExportFormats;
 
 using System;
 using System.Collections.Generic;

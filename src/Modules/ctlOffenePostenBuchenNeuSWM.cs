@@ -33,7 +33,6 @@ using DevExpress.XtraSplashScreen;
 using System.Diagnostics.Eventing.Reader;
 using DevExpress.XtraGrid.Registrator;
 using Microsoft.Win32;
-using MailBee;
 using System.Data;
 using DevExpress.Metro.Navigation;
 using K3Daten.SelectionClasses;

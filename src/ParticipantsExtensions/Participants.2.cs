@@ -70,13 +70,11 @@ using K3MifareExtension;
 using K3MifareExtension.classes;
 using K3MifareExtension.Classes;
 using Login;
-using MailBee;
 using MoodleWrapper;
 using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Data.OleDb;
 using K3DataControlsLibrary;
-using System.Data.Entity;
 
 namespace MITETOR.ParticipantsExtensions
 {

@@ -27,7 +27,6 @@ using System.Linq;
 using System.Windows.Forms;
 using K3Daten;
 using User.Datenbank;
-using CrashReporter.NET;
 using K3Daten.Data;
 #endregion Using directives
 using Article=K3Daten.civi.Article;

@@ -22,7 +22,6 @@ using K3ReportManager;
 using DevExpress.XtraReports.UI;
 using MITETOR.Reports;
 using DevExpress.XtraEditors;
-using MailBee.ImapMail;
 using Datenbank.Login;
 
 namespace MITETOR.ParticipantsExtensions

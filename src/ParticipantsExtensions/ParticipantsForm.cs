@@ -61,7 +61,6 @@ using KursorganizerKonfiguration;
 using KursorganizerUC.Extensions;
 using KursorganizerUC.ExternService;
 using KursorganizerUC.XtraForms.Dialog;
-using MailBee.Imap;
 using XmlFiles;
 using LinkPersister = MITETOR.Database.LinkPersister;
 

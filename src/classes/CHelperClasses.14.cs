@@ -1,4 +1,3 @@
-using ChartDirector;
 using DevExpress.XtraScheduler;
 using K3.casco;
 using K3.customTools;
@@ -11,9 +10,6 @@ using K3ToPortal;
 using K3Word;
 using KursOrganizer;
 using KursOrganizer.classes;
-using MailBee.Mime;
-using MailBee.SmtpMail;
-using System.Data.Entity;
 using System.Data.OleDb;
 using System.Linq.Expressions;
 using System.Windows.Forms;
@@ -32,7 +28,6 @@ using MoodleWrapper;
 using MoodleWrapper.classes;
 using System.Text.Json;
 using MoodleApiTest2.Publicapi;
-using System.Data.Entity.ModelConfiguration.Conventions;
 using System.Reflection.Emit;
 
 namespace MITETOR.classes

@@ -13,8 +13,6 @@ using K3ExcelInterface;
 using K3Properties;
 using K3Word.word.excel;
 using K3Word.word.richEdit;
-using Subsembly.XiSepa.Sdd.Pain;
-using Subsembly.XiSepa.Utilities;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

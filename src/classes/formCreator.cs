@@ -52,7 +52,6 @@ using KursOrganizer;
 using K3.Classes.Windows.Forms;
 
 
-using Subsembly.SepaUtility.Pain.PainV030103;
 
 namespace MITETOR.classes
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using K3.helperMethods;
 using KursOrganizer;
-using CrashReporter.NET;
 using DevExpress.XtraEditors.Controls;
 using System.Linq.Expressions;
 using DevExpress.XtraBars;
