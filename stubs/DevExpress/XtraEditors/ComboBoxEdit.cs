@@ -22,7 +22,8 @@ namespace DevExpress.XtraEditors
     /// <summary>An editor whose hosted control is a ComboBox; the drop-down button is the box's own.</summary>
     public class PopupBaseEdit : ButtonEdit
     {
-        protected ComboBox Combo => (ComboBox)Inner;
+        /// <summary>The hosted box; null in the popup editors that host another control (date, spin).</summary>
+        protected ComboBox Combo => Inner as ComboBox;
 
         protected override Control CreateInner()
         {
@@ -40,6 +41,8 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
+            if (Combo == null)
+                return;
             var style = TextEditable && Properties.TextEditStyle == TextEditStyles.Standard && !Properties.ReadOnly ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             if (Combo.DropDownStyle != style)
                 Combo.DropDownStyle = style;
@@ -48,12 +51,14 @@ namespace DevExpress.XtraEditors
 
         public void ShowPopup()
         {
-            Combo.DroppedDown = true;
+            if (Combo != null)
+                Combo.DroppedDown = true;
         }
 
         public void ClosePopup()
         {
-            Combo.DroppedDown = false;
+            if (Combo != null)
+                Combo.DroppedDown = false;
         }
     }
 
@@ -210,13 +215,7 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            var newRows = Properties.GetRows();
-            if (newRows.SequenceEqual(rows) && Combo.Items.Count == rows.Count)
-            {
-                ShowValue();
-                return;
-            }
-            rows = newRows;
+            rows = Properties.GetRows();
             Combo.BeginUpdate();
             Combo.Items.Clear();
             foreach (var row in rows)
@@ -491,6 +490,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
+        /// <summary>The view of the drop-down list (its columns are the rows' members).</summary>
+        public DevExpress.XtraGrid.Views.Base.ColumnView PopupView { get; set; }
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
@@ -567,6 +568,17 @@ namespace DevExpress.XtraEditors.Controls
             Width = width;
         }
 
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible,
+            HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort) : this(fieldName, caption, width)
+        {
+            FormatType = formatType;
+            FormatString = formatString;
+            Visible = visible;
+            Alignment = alignment;
+            SortOrder = sortOrder;
+            AllowSort = allowSort;
+        }
+
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; } = 20;
@@ -574,6 +586,8 @@ namespace DevExpress.XtraEditors.Controls
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
         public HorzAlignment Alignment { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public DefaultBoolean AllowSort { get; set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>

@@ -117,7 +117,23 @@ namespace DevExpress.XtraLayout
 
         internal LayoutControl OwnerControl { get; set; }
 
-        public virtual bool Enabled { get; set; } = true;
+        private bool enabled = true;
+
+        /// <summary>Setting it on a group enables or disables the controls of the items in it.</summary>
+        public virtual bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                ApplyEnabled(value);
+            }
+        }
+
+        /// <summary>Enables or disables what the item puts on the layout control, as far as the item itself is enabled.</summary>
+        internal virtual void ApplyEnabled(bool value)
+        {
+        }
 
         public void BeginInit()
         {
@@ -132,16 +148,22 @@ namespace DevExpress.XtraLayout
             Owner?.UpdateItem(this);
         }
 
+        /// <summary>The row of buttons (tab pages, header buttons) the layout control shows for this group.</summary>
+        internal FlowLayoutPanel Header { get; set; }
+
         /// <summary>Shows or hides what the item puts on the layout control.</summary>
         internal virtual void Show(bool visible)
         {
+            if (Header != null)
+            {
+                Header.Visible = visible;
+            }
         }
     }
 
     public class LayoutControlItem : BaseLayoutItem
     {
         private Control control;
-        private bool enabled = true;
 
         public Control Control
         {
@@ -149,6 +171,10 @@ namespace DevExpress.XtraLayout
             set
             {
                 control = value;
+                if (control != null && !Enabled)
+                {
+                    control.Enabled = false;
+                }
                 Changed();
             }
         }
@@ -163,27 +189,30 @@ namespace DevExpress.XtraLayout
 
         public int BestFitWeight { get; set; } = 100;
 
-        public override bool Enabled
+        internal override void ApplyEnabled(bool value)
         {
-            get { return enabled; }
-            set
+            if (control != null)
             {
-                enabled = value;
-                if (control != null)
-                {
-                    control.Enabled = value;
-                }
+                control.Enabled = value && Enabled;
             }
         }
 
         /// <summary>The item's caption on the layout control, left of (or above) its control.</summary>
         internal Label Caption { get; set; }
 
+        private Control shownControl;
+        private bool controlShown;
+
+        /// <summary>Changes the control's visibility only when the layout's verdict on it changes, so a
+        /// control the program hid or showed itself keeps that until its item is hidden or shown.</summary>
         internal override void Show(bool visible)
         {
-            if (control != null)
+            bool show = visible && ContentVisible;
+            if (control != null && (control != shownControl || show != controlShown))
             {
-                control.Visible = visible && ContentVisible;
+                control.Visible = show;
+                shownControl = control;
+                controlShown = show;
             }
             if (Caption != null)
             {
@@ -241,6 +270,14 @@ namespace DevExpress.XtraLayout
 
         public BaseItemCollection Items { get; }
 
+        internal override void ApplyEnabled(bool value)
+        {
+            foreach (BaseLayoutItem item in Items)
+            {
+                item.ApplyEnabled(value && item.Enabled);
+            }
+        }
+
         public bool Expanded
         {
             get { return expanded; }
@@ -273,6 +310,8 @@ namespace DevExpress.XtraLayout
 
         public GroupElementLocation HeaderButtonsLocation { get; set; }
 
+        public GroupStyle GroupStyle { get; set; }
+
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
 
         public TabPageAppearances AppearanceTabPage { get; } = new TabPageAppearances();
@@ -289,16 +328,6 @@ namespace DevExpress.XtraLayout
             CustomButtonClick?.Invoke(this, new BaseButtonEventArgs(button));
         }
 
-        /// <summary>The header buttons the layout control shows for this group.</summary>
-        internal FlowLayoutPanel Header { get; set; }
-
-        internal override void Show(bool visible)
-        {
-            if (Header != null)
-            {
-                Header.Visible = visible;
-            }
-        }
 
         /// <summary>True while the group is the selected page of its tabbed group; setting it selects it.</summary>
         public bool Selected
@@ -387,6 +416,14 @@ namespace DevExpress.XtraLayout
 
         public TabPageCollection TabPages { get; }
 
+        internal override void ApplyEnabled(bool value)
+        {
+            foreach (LayoutGroup page in TabPages)
+            {
+                page.ApplyEnabled(value && page.Enabled);
+            }
+        }
+
         public LayoutGroup SelectedTabPage
         {
             get { return selectedTabPage ?? (TabPages.Count > 0 ? TabPages[0] : null); }
@@ -420,16 +457,6 @@ namespace DevExpress.XtraLayout
 
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
 
-        /// <summary>The page buttons the layout control shows for this group.</summary>
-        internal FlowLayoutPanel Header { get; set; }
-
-        internal override void Show(bool visible)
-        {
-            if (Header != null)
-            {
-                Header.Visible = visible;
-            }
-        }
     }
 
     public class TabbedControlGroup : TabbedGroup

@@ -78,6 +78,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override bool MultiSelect => OptionsSelection.MultiSelect;
 
+        internal override string LayoutVersion => OptionsLayout.LayoutVersion ?? "";
+
         internal override void ApplyOptions(DataGridView grid)
         {
             base.ApplyOptions(grid);
@@ -92,6 +94,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void OnInitNewRow(int rowHandle)
         {
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
+        }
+
+        internal override bool AllowEditor()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, e);
+            return !e.Cancel;
         }
 
         internal override void OnRowCellClick(MouseEventArgs e, int rowHandle, GridColumn column)
