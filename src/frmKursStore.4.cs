@@ -1,11 +1,3 @@
-<<<<<<< HEAD
-using DevExpress.Accessibility;
-||||||| 3555903
-using CrashReporter.NET;
-using DevExpress.Accessibility;
-=======
-using CrashReporter.NET;
->>>>>>> main
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
 using DevExpress.Utils;

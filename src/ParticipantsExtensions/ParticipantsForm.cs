@@ -52,30 +52,6 @@ using K3DBALHelper.Model;
 using K3DBALHelper.Moodle;
 using K3Excel;
 using KontactInterface;
-<<<<<<< HEAD
-using KursorganizerExtensions.Configurations;
-using KursorganizerExtensions.Enums;
-using KursorganizerExtensions.Exchange;
-using KursorganizerExtensions.Helper;
-using KursorganizerExtensions.Module;
-using KursorganizerKonfiguration;
-using KursorganizerUC.Extensions;
-using KursorganizerUC.ExternService;
-using KursorganizerUC.XtraForms.Dialog;
-||||||| 3555903
-using KursorganizerExtensions.Configurations;
-using KursorganizerExtensions.Enums;
-using KursorganizerExtensions.Exchange;
-using KursorganizerExtensions.Helper;
-using KursorganizerExtensions.Module;
-using KursorganizerKonfiguration;
-using KursorganizerUC.Extensions;
-using KursorganizerUC.ExternService;
-using KursorganizerUC.XtraForms.Dialog;
-using MailBee.Imap;
-=======
-using MailBee.Imap;
->>>>>>> main
 using XmlFiles;
 using LinkPersister = MITETOR.Database.LinkPersister;
 
