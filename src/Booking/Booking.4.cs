@@ -10,8 +10,6 @@ using K3Helper;
 using k3ProjectsXpoClasses;
 using KontactInterface;
 using KursOrganizer;
-using MailBee.AntiSpamMailerObjects;
-using MailBee.Pop3Mail;
 using MoodleWrapper;
 using System;
 using System.Collections;

@@ -15,7 +15,6 @@ using K3Daten;
 using K3DataControlsLibrary;
 using K3Excel;
 using KursOrganizer;
-using MailBee;
 using QueryAndExportPivotGrid;
 using System;
 using System.ComponentModel;

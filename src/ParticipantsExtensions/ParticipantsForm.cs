@@ -52,7 +52,6 @@ using K3DBALHelper.Model;
 using K3DBALHelper.Moodle;
 using K3Excel;
 using KontactInterface;
-using MailBee.Imap;
 using XmlFiles;
 using LinkPersister = MITETOR.Database.LinkPersister;
 
