@@ -21,20 +21,25 @@ namespace MITETOR
 {
     public partial class MainFrm : DevExpress.XtraBars.FluentDesignSystem.FluentDesignForm
     {
-        // globales binary formatter
-        private BinaryFormatter bformatter;
-        // define properties file for program
-        public CProperties MainProps;
-        
-        private readonly string file = Application.StartupPath + @"\prop.dat";
-        
-        private UserProperties UserPropertiesFile;
-        
-     
-
         private static String TLS_KeineProgrammeinstellungengeladen;
         
         private static String TLS_KeineProgrammeinstellungengefunden;
+
+        private static String TLS_InstanzierungFehler = TranslationStrings.TLS_InstanzierungFehler;
+        private static String TLS_InstanzierungFehlerwirdgeschlossen = "Fehler bei der Instanzierung: {0}\r\n{1} wird geschlossen.";
+        private static String TLS_ErstellenFehler = "Fehler beim Erstellen";
+        private static String TLS_Supportkontaktieren = TranslationStrings.TLS_Supportkontaktieren;
+        private static String TLS_SupportkontaktierenWeb = "Ihre Seriennummer konnte online nicht bestätigt werden. Bitte kontaktieren Sie den Support.";
+        private static String TLS_Supportkontaktieren2 = "Ihre Seriennummer ist nicht gültig. Bitte kontaktieren Sie den Support.";
+        private static String TLS_Seriennummervalidierung = "Die Seriennummer von {0} konnte nicht geprüft werden.";
+        private static String TLS_Logindatenfalsch = "Benutzername oder Passwort sind falsch.";
+        private static String TLS_Arbeitsortbestaetigen = "Bitte bestätigen Sie Ihren Arbeitsort";
+        private static String TLS_MitStandardwertenarbeiten = "Es wurde kein Arbeitsort gewählt - es wird mit den Standardwerten gearbeitet.";
+        private static String TLS_EinmaligeBereinigungPostleitzahlen = "Einmalige Bereinigung der Postleitzahlen...";
+        private static String TLS_EmailundAufgabenSystemgeladen = "E-Mail- und Aufgabensystem wird geladen...";
+        private static String TLS_Stellenausschreibungssystemwirdgeladen = "Stellenausschreibungssystem wird geladen...";
+        private static String TLS_VerbindungaufrechterhaltenFehler = "Die Verbindung zur Datenbank konnte nicht aufrechterhalten werden.";
+        private static String TLS_Wirklichschliessen = "Möchten Sie {0} wirklich schließen?";
 
      
         private static void prepareNewTableStructure()
@@ -486,6 +491,18 @@ namespace MITETOR
 
             globaleWerte.Instance().rueckblickendeTageTermine = MainProps.KursPlanungRueckblickendeAnzeigeAbgelaufenerTerminInTagen;
             globaleWerte.Instance().ZahlungseingangInTagenErwartetNachAusfuehrungstermin = MainProps.ZahlungseingangInTagenErwartetNachAusfuehrungstermin;
+        }
+
+        /// <summary>
+        /// A licence sold through CALRETEC shows CALRETEC's product name and background once the
+        /// settings are loaded; any other licence keeps its look.
+        /// </summary>
+        private void setCALRETECSettings()
+        {
+            if (globaleWerte.Instance().VertriebDurch != globaleWerte.vertrieb.CALRETEC)
+                return;
+            this.Text = globaleWerte.Instance().Produktname;
+            BackgroundImage = MITETOR.Properties.Resources.CALRETECBackground;
         }
     }
 }

@@ -461,6 +461,36 @@ namespace MITETOR
         }
 
         /// <summary>
+        /// Payments coded before they were saved carry the number 0 in their ESR reference, so
+        /// several share one reference and an incoming payment cannot be told apart. Each such
+        /// payment gets the reference built from its own number; payments of one collective
+        /// invoice (GroupForSummaryInt) share their reference on purpose and stay as they are.
+        /// </summary>
+        private static void checkDoubleESRCodes()
+        {
+            var doppelte = new XPQuery<tblCashTermine>(XpoDefault.Session)
+                .Where(c => c.ESRCodierZeileKurz != null && c.ESRCodierZeileKurz != "" && c.GroupForSummaryInt == 0)
+                .ToList()
+                .GroupBy(c => c.ESRCodierZeileKurz)
+                .Where(g => g.Count() > 1);
+
+            foreach (tblCashTermine cashT in doppelte.SelectMany(g => g))
+            {
+                string alt = cashT.ESRCodierZeileKurz;
+                // Only references of the form date, customer number, payment number are rebuilt.
+                if (alt.Length != 27 || !alt.StartsWith(cashT.Ausfuehrungstermin.ToString("yyMMdd", System.Globalization.CultureInfo.InvariantCulture)))
+                    continue;
+                string neu = streamHelperESR.ESRKurz(cashT.Ausfuehrungstermin, alt.Substring(6, 8), cashT.AutoIDCashTermin.ToString(), "");
+                if (neu == alt)
+                    continue;
+                cashT.ESRCodierZeileKurz = neu;
+                if (!string.IsNullOrEmpty(cashT.ESRCodierZeileLang))
+                    cashT.ESRCodierZeileLang = cashT.ESRCodierZeileLang.Replace(">" + alt + "+", ">" + neu + "+");
+                cashT.Save();
+            }
+        }
+
+        /// <summary>
         /// Reads the WZ2008 sheet of an XLS file into a naceList and stores it serialized in the
         /// centralStorageEngine row named NaceList; it returns at once when that row already
         /// exists.

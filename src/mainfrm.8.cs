@@ -102,7 +102,7 @@ namespace MITETOR
                     // The personnel record source must be set before navigating, since the vacancy
                     // view is opened right after.
                     globaleWerte.PersonalakteLokalOderVomWeb = globaleWerte.WebConnection.useWeb;
-                    Navigation.GoTo<Ausschreibung>(this);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<Ausschreibung>(this);
 
                     if (splashScreenManager1.IsSplashFormVisible)
                         splashScreenManager1.CloseWaitForm();
