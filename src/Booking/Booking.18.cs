@@ -52,8 +52,6 @@ namespace MITETOR.Booking
 {
 	public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten
 	{
-		DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn n;
-		private classes.Benutzerrechte Rechte;
 
 		/// <summary>
 		/// These texts are static fields without readonly, so they are shared by every Booking

@@ -41,11 +41,6 @@ namespace MITETOR.Booking
 		    nichts = 2,
 	    }
 
-	    private enum dragNDropFrom
-	    {
-		    TNListe = 0,
-		    KursListe = 1,
-	    }
 
 	    /// <summary>
 	    /// Iterator method: nothing here, including clearing the mailing list and showing the

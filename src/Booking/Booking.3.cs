@@ -54,35 +54,6 @@ namespace MITETOR.Booking
 
     public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten
     {
-        XPCollection<tblKursTimeline> xpSelectedTimeLine;
-        Session webSession;
-        tblTarifeTeilnehmer te;
-        private GridControl dGVAktuelleAnmeldungen;
-        private GridView gridAktuelleAnmeldungen;
-        private GridControl dGVBookedMembership;
-        private BandedGridColumn n;
-        SplashScreenManager splashScreenManager1;
-        List<DataRepresentationParticipantslist> dtDistinctTeilnehmer;
-        CProperties PropertiesClass;
-        List<BookingHistory> dtTarifeTeilnehmer;
-
-        static string TLS_Annulierungdurchfuehren;
-        static string TLS_GenaueinenDatensatzwaehlen;
-        static string TLS_PersonoderKurswaehlen;
-        static string TLS_Personloeschen;
-        static string TLS_LoeschenFehler;
-        static string TLS_Wirklichloeschen;
-        static string TLS_Buchungschonstorniert;
-        static string TLS_NurTermineloeschen;
-        static string TLS_NurKursdatenloeschen;
-        static string TLS_Stornierungliegtbereitsvor;
-        static string TLS_Stornierunabgebrochen;
-        static string TLS_Bestaetigungversenden;
-        static string TLS_UEsgutschreiben;
-        static string TLS_Teilnehmervorhanden;
-        static string TLS_Kursbuchungannuliert;
-        static string TLS_Kuendigungsgrund;
-        static string TLS_Statusupdatedurchfuehren;
 
 
         /// <summary>

@@ -39,42 +39,7 @@ namespace MITETOR.Booking {
     using K3.UI.CommonControls;
 
     public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten {
-        private GridControl dGVAktuelleAnmeldungen;
-        private GridView gridAktuelleAnmeldungen;
-        private TextEdit txtSelectedCourse;
-        private DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView advBandedGridaktuelleKurse;
-        private GridView gridViewTeilnehmerListe;
-        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
-        private DevExpress.XtraEditors.LabelControl lblAnsichtTeilnehmerlisteLaden;
-        private PopupMenu popupMenuTeilnehmerlistenAnsichtLaden;
         #region Globale Variablen
-        globaleWerteTextEditor globText;
-        Data.centralTempDataStore data;
-        List<DataRepresentationParticipantslist> dtDistinctTeilnehmer;
-        CProperties PropertiesClass;
-        globaleWerte globalWerte;
-        MITETOR.classes.Benutzerrechte Rechte;
-        globaleWerte werte;
-        static string TLS_Kursnochmalswaehlen;
-        static string TLS_Vertragsverwaltungwirdgeladen;
-        static string TLS_LadenderToDoListe;
-        static string TLS_EingeschraenkteRechte;
-        static string TLS_Datenwerdenaufbereitet;
-        static string TLS_FunktionstehtnichtzurVerfuegung;
-        static string TLS_ErstPersonwaehlenzumUmbuchen;
-        static string TLS_Rechnungwurdebereitserzeugt;
-        static string TLS_VorgemerkteWebanmeldungenFehler;
-        static string TLS_KursleiterAssistentverwalten;
-        static string TLS_ErstPersonwaehlen;
-        static string TLS_Rechnungbereitserzeugt2;
-        static string TLS_Webanmeldungen2;
-        static string TLS_UmbuchenFehler;
-        static string TLS_Persondoppeltgebucht;
-        static string TLS_Anmeldebestaetigungsformular;
-        static string TLS_Mischversandnichterlaubt;
-        static string TLS_Funktionnichtaktiviert;
-        static string TLS_EinigeTeilnehmerwaehlen;
-        static string TLS_FuerEmailgueltigeTeilnehmerwaehlen;
         #endregion
 
         private void rechnungsmaskeToolStripMenuItem_Click(object sender, EventArgs e) {
