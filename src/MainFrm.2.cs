@@ -10,8 +10,6 @@ using DevExpress.XtraScheduler;
 using MITETOR.classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
-using K3ToPortals;
-using K3ReportManager;
 using DevExpress.Xpo;
 using System.Linq;
 using Login;

@@ -19,21 +19,13 @@ using System.Net;
 using System.Diagnostics.Eventing.Reader;
 using System.Reflection;
 using System.Windows.Forms.VisualStyles;
-using DevExpress.XtraTreeList.Localization;
 using Datenbank.WCFServices;
 using DevExpress.Persistent.BaseImpl.AuditTrail.Services;
 using DevExpress.Xpo.Metadata;
 using DevExpress.Xpo;
 using DevExpress.Persistent.AuditTrail;
 using DevExpress.Xpo.DB;
-using KIBL;
-using k3Projects.Loading;
-using KIBL.Classes;
 using DevExpress.XtraSplashScreen;
-using MyColours;
-using K3Utilities;
-using K3ParamEditor;
-using K3ToPortals;
 
 namespace MITETOR
 {

@@ -4,7 +4,6 @@ using DevExpress.UserSkins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using K3.Properties;
 using CrashReporterDotNET;
 using System;
 using System.Windows.Forms;
