@@ -47,7 +47,7 @@ using K3Daten;
 using K3Daten.Data;
 using K3.Classes;
 
-namespace MITETOR.classes
+namespace MITETOR.Word
 {
     [Serializable]
     public class FormatStyles : IDisposable
