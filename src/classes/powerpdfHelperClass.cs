@@ -44,12 +44,10 @@ using DevExpress.XtraGrid;
 
 using K3Daten;
 
-using KursOrganizer.TeilnehmerContract.TellnehmerContractServiceReference;
-using KursOrganizer.TeilnehmerContract;
 using K3Daten.Data;
 using K3.Classes;
 
-namespace MITETOR.classes
+namespace MITETOR.Word
 {
     [Serializable]
     public class FormatStyles : IDisposable
