@@ -90,6 +90,9 @@ namespace K3Daten
         /// <summary>Discount cards whose value is billed to a third party.</summary>
         public static List<AbrechnungAnDritteParteiRabattkarte> RabattKartenMitWeiterberechnung = new List<AbrechnungAnDritteParteiRabattkarte>();
 
+        /// <summary>The payment method chosen for the booking.</summary>
+        public static KursOrganizer.paymentItem selectedZahlart;
+
         /// <summary>The price chosen for the booking.</summary>
         public static priceDetails getSelectedPriceItem;
 

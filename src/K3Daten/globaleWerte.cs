@@ -246,6 +246,9 @@ namespace K3Daten
 
         public bool setPaymentStatusFromWebBooking { get; set; }
 
+        /// <summary>The payment method chosen in the web booking being processed.</summary>
+        public KursOrganizer.paymentItem paymentItemFromWebBooking { get; set; }
+
         public string paymentStatusFromWebBooking { get; set; }
     }
 }

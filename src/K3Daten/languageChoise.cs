@@ -53,6 +53,9 @@ namespace K3Daten
         /// </summary>
         public static bool loadOriginalValues;
 
+        /// <summary>The translations of the program's words (kept in the central storage as "MultiLingualDictionary").</summary>
+        public static KursOrganizer.classes.multiLingualDictionary languageDictionary = new KursOrganizer.classes.multiLingualDictionary();
+
         public static languages ChoosenLanguageDefault = languages.original;
 
         public static languages ChoosenLanguageForEditingKursPool = languages.original;
