@@ -352,5 +352,33 @@ namespace K3Daten
             }
             return tabelle;
         }
+
+        /// <summary>
+        /// Books the course leader on the dates he is asked for (as leader or assistant); a
+        /// request stays open (Unentschlossen) until it is answered. Dates he is on already
+        /// are left as they are.
+        /// </summary>
+        public static void setCourseLeadersDatesAngefragtForTimeline(List<tblKursTimeline> termine, tblTeilnehmer kursleiter, bool alsKursleiter, bool nurAngefragt, System.Windows.Forms.IWin32Window fenster, DevExpress.XtraSplashScreen.SplashScreenManager warteAnzeige)
+        {
+            if (termine == null || kursleiter == null) return;
+            foreach (tblKursTimeline termin in termine)
+            {
+                if (warteAnzeige != null && warteAnzeige.IsSplashFormVisible) warteAnzeige.SetWaitFormDescription(termin.StartTime.ToString());
+                if (termin.TeilnehmerDesKurses.Any(n => n.RefIDtblTeilnehmer == kursleiter && (n.Teamleiter || n.Assistent))) continue;
+                tblNMKurseTeilnehmer buchung = new tblNMKurseTeilnehmer(termin.Session)
+                {
+                    RefIDtblKursTimeline = termin,
+                    RefIDtblTeilnehmer = kursleiter,
+                    Teamleiter = alsKursleiter,
+                    Assistent = !alsKursleiter,
+                    Unentschlossen = nurAngefragt,
+                    BookingDate = DateTime.Today,
+                    GuidIDKurs = termin.GuidKursID?.GuidKursID ?? Guid.Empty,
+                    repGuid = streamHelper.getGuid()
+                };
+                buchung.Save();
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblNmKurseTeilnehmer, replikationsStatus.repStatus.up, buchung.repGuid, termin.Session);
+            }
+        }
     }
 }
