@@ -445,5 +445,27 @@ namespace MITETOR
             // Felder mit Werten füllen, update von daten, lastupdate und usernew bzw, userlastupdate
             getValuesFromDB(mi);
         }
+
+        /// <summary>
+        /// Moving through the list with the keyboard opens the focused tariff, as a click does.
+        /// </summary>
+        private void gridMitgliedschaften_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down && e.KeyCode != Keys.PageUp && e.KeyCode != Keys.PageDown
+                && e.KeyCode != Keys.Home && e.KeyCode != Keys.End) return;
+            if (gridMitgliedschaften.GetFocusedRow() == null) return;
+
+            dGVMitgliedschaften_Click(sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Coming back to the screen shows the tariffs as they are stored now.
+        /// </summary>
+        private void frmMitgliedschaft_VisibleChanged(object sender, EventArgs e)
+        {
+            if (!Visible) return;
+            xpAboBasics.Reload();
+            dGVMitgliedschaften.RefreshDataSource();
+        }
     }
 }

@@ -447,5 +447,304 @@ namespace MITETOR
                 }
             }
         }
+
+        /// <summary>
+        /// Writes the edit form into the tariff being edited, the reverse of getValuesFromDB, and
+        /// saves it. Returns false when a check fails; the form then keeps its values so they can
+        /// be corrected.
+        /// </summary>
+        private bool setDBValues()
+        {
+            K3Daten.tblMitgliedschaft mit = this.mitglied;
+            bool neu = this.dataStatus == DataStatus.newMode;
+
+            if (mit == null || mit.IsDeleted)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_AufnahemeinerneuenMethodestarten);
+                return false;
+            }
+            if (this.txtDescription.Text.Trim().Length < 2)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_BezeichnungmitmindestenszweiBuchstaben);
+                return false;
+            }
+            if (this.hasInvalidDescriptionCharacters())
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_UngueltigeZeichen);
+                return false;
+            }
+            if (this.isVeranstalterMissing())
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Veranstalterdefinieren2);
+                return false;
+            }
+
+            // Only net prices are stored. In gross entry the net values are taken from the gross
+            // boxes with each price's own VAT rate, as the gross boxes are the ones edited then.
+            decimal basisNetto, reduziertNetto, sonderNetto, drittNetto;
+            if (this.chkBruttoNetto.Checked)
+            {
+                basisNetto = BruttoNetto.getCalculatedNettoValue(Convert.ToDecimal(this.txtBruttoPreis.EditValue), conv2Dec(this.ddUStBasisPreis), PropertiesClass);
+                reduziertNetto = BruttoNetto.getCalculatedNettoValue(Convert.ToDecimal(this.txtReduzierterPreisBrutto.EditValue), conv2Dec(this.ddUStReduzierterBasisPreis), PropertiesClass);
+                sonderNetto = BruttoNetto.getCalculatedNettoValue(Convert.ToDecimal(this.txtSonderBetragBrutto.EditValue), conv2Dec(this.ddUstSonderBeitrag), PropertiesClass);
+                drittNetto = BruttoNetto.getCalculatedNettoValue(Convert.ToDecimal(this.txt3rdPartyPreisBrutto.EditValue), conv2Dec(this.ddUSt3rdParty), PropertiesClass);
+            }
+            else
+            {
+                basisNetto = Convert.ToDecimal(this.txtBasePriceNEtto.EditValue);
+                reduziertNetto = Convert.ToDecimal(this.txtReduzierterPreisNetto.EditValue);
+                sonderNetto = Convert.ToDecimal(this.txtSonderbeitragNetto.EditValue);
+                drittNetto = Convert.ToDecimal(this.txt3rdPartyPreisNetto.EditValue);
+            }
+
+            if (basisNetto < 0 && this.chkAutomaticProlongue.Checked)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_EintragwirdalsGutschriftgewertet);
+                return false;
+            }
+
+            string shortUrl = this.txtShortURL.Text;
+            int eigeneID = mit.AutoIDMitgliedschaft;
+            if (!string.IsNullOrEmpty(shortUrl) && new DevExpress.Xpo.XPQuery<K3Daten.tblMitgliedschaft>(mit.Session).Any(c => c.ShortURLName == shortUrl && c.AutoIDMitgliedschaft != eigeneID))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_ShortURLvergeben);
+                return false;
+            }
+
+            // Changes to the discount card or personal billing of a tariff in use are pointed out
+            // before they are saved.
+            if (!neu)
+            {
+                if (mit.Rabattkarte && !this.chkRabattkarte.Checked)
+                    DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Rabattkarteneigenschaftendeaktivieren);
+                else if (!mit.Rabattkarte && this.chkRabattkarte.Checked)
+                    DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Rabattkarteneigenschaft);
+                else if (mit.Rabattkarte && (mit.RabattkarteProzent != this.chkRabattMitProzentbetragNutzen.Checked || mit.RabattkarteFreieBetragsEingabe != this.chkRabattFreiDefinieren.Checked
+                    || mit.RabattInProzent != Convert.ToDecimal(this.spinRabattProzent.EditValue) || mit.RabattInWaehrung != Convert.ToDecimal(this.calcRabattWaehrung.EditValue)))
+                    DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Rabattkarteneigenschaften);
+
+                if (mit.isPersonalabrechnung != this.checkEditPersonalAbrechnung.Checked)
+                    DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Personalabrechnungseigenschaften);
+            }
+
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Speichern);
+
+            // The further price categories go first, so that the texts below are written on top of
+            // the stored set.
+            if (this.additionalPrices != null) mit.setAdditionalPrices(this.additionalPrices);
+
+            mit.PaymentForSingleEvents = this.radioGroup1.EditValue != null && this.radioGroup1.EditValue.ToString() == "1";
+            mit.PaymentForDuration = !mit.PaymentForSingleEvents;
+            mit.CountSingleEvents = Convert.ToInt32(this.spinCountEvents.EditValue);
+            mit.PaymentDuration = Convert.ToInt32(this.spinTage.EditValue);
+            mit.Description = this.txtDescription.Text;
+            mit.AutomaticProlongue = this.chkAutomaticProlongue.Checked;
+            mit.AsDefinedByCourse = this.chkBasedOnCourse.Checked;
+            mit.isMehrfachBuchbar = this.chkMehrfachBuchung.Checked;
+            mit.aktiv = this.chkAktiv.Checked;
+
+            // getValuesFromDB shows a stored type only for vouchers, special admissions, invoices
+            // and course documents; other tariffs show the type their flags stand for, or none.
+            // So a shown flag type or none replaces the stored type only where the stored type was
+            // shown (or the tariff is new), and the flags themselves are stored below.
+            if (this.lookUpEdittarifArt.EditValue is K3Daten.tblMitgliedschaft.tarifArt art
+                && (neu || !isTarifArtFromFlags(art) || isTarifArtWithoutFlags(mit.tarifDefinition)))
+                mit.tarifDefinition = art;
+
+            mit.Rabattkarte = this.chkRabattkarte.Checked;
+            mit.isPersonalabrechnung = this.checkEditPersonalAbrechnung.Checked;
+            mit.isStornoTarif = this.chkStornoTarif.Checked;
+            mit.isProcentualStornoTarif = this.chkIsStronoInPercentage.Checked;
+            mit.IsInvoiceCapable = this.chkExtendedInvoicing.Checked;
+            mit.isRueckwirkendeKursAbrechnung = this.chkRueckwirkendeAbrechnung.Checked;
+
+            mit.daysUntilExpires = Convert.ToDouble(this.spinExpireDays.EditValue);
+            mit.Details = this.memoEdit1.Text;
+
+            this.checkZahlungsmethodeBeforeSave();
+            mit.setPaymentMethods(this.pList);
+
+            mit.Rabattierbar = this.chkRabatt.Checked;
+            mit.Zielgruppen = getCheckedItemsText(this.chklstZielgruppen);
+
+            mit.MonitorTeilnahmeAnzahl = this.chkMonitorForCertificate.Checked;
+            mit.BenoetigteZertifikatsTage = this.chkMonitorForCertificate.Checked ? Convert.ToInt32(this.spinZertifikatAnzahl.EditValue) : 0;
+            mit.RabattInProzent = Convert.ToDecimal(this.spinRabattProzent.EditValue);
+            mit.RabattInWaehrung = Convert.ToDecimal(this.calcRabattWaehrung.EditValue);
+            mit.RabattkarteProzent = this.chkRabattMitProzentbetragNutzen.Checked;
+            mit.RabattkarteFreieBetragsEingabe = this.chkRabattFreiDefinieren.Checked;
+            mit.nutzeSonderBeitrag = this.chkNutzeSonderBeitrag.Checked;
+            mit.nutze3rdParty = this.chkNutze3rdParty.Checked;
+
+            mit.UmsatzsteuerWert3rdParty = conv2Dec(this.ddUSt3rdParty);
+            mit.UmsatzsteuerWert = conv2Dec(this.ddUStBasisPreis);
+            mit.UmsatzsteuerWertReduzierterHauptBetrag = conv2Dec(this.ddUStReduzierterBasisPreis);
+            mit.UmsatzsteuerWertSonderbeitrag = conv2Dec(this.ddUstSonderBeitrag);
+            mit.BasePrice = basisNetto;
+            mit.EinmalBetragNetto = sonderNetto;
+            mit.BasePriceReduziert = reduziertNetto;
+            mit.Betrag3rdPartyNetto = drittNetto;
+
+            // Cost centres, revenue accounts and the organiser are shown only in these settings, so
+            // only then do the boxes hold the tariff's values; otherwise the stored ones stay.
+            if (PropertiesClass.BWLKostenstellen == KursOrganizer.CProperties.kostenstellenAnzeige.allenTarifenEin)
+            {
+                mit.KostenstelleGrundumsatz = this.txtDatevKostenstelleBasisbetrag.Text;
+                mit.KostenstelleEinmalbetrag = this.txtDatevKostenstelleSonderbetrag.Text;
+            }
+            if (PropertiesClass.BWLErloeskonten == KursOrganizer.CProperties.erloeskontenAnzeige.alleTarifeEin)
+            {
+                mit.ErloeskontoEinmalbetrag = this.txtDatevErloesKontoSonderbetrag.Text;
+                mit.ErloeskontoGrundumsatz = this.txtDatevErloesKonto.Text;
+            }
+            if (PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.mehrerVeranstalter)
+            {
+                mit.VeranstalterAdresse = this.leVeranstalter.EditValue == null ? null : mit.Session.GetObjectByKey<K3Daten.tblTeilnehmer>(Convert.ToInt32(this.leVeranstalter.EditValue));
+            }
+
+            this.gridEinzelPreise.PostEditor();
+            this.gridEinzelPreise.UpdateCurrentRow();
+            if (this.additionalPricesPerProducts != null) mit.SerializeAdditionalPricesPerProduct(this.additionalPricesPerProducts);
+
+            mit.usePreisDetails = this.chkNutzePreisSplitting.Checked;
+            mit.StrikteEinmalNutzung = this.chkStrikteEinsZuEinsVerrechnung.Checked;
+            mit.TarifGruppe = this.cboTarifGruppe.Text;
+            mit.EinmalBetragText = this.memoBeschriebungSonderbeitrag.Text;
+            mit.StornoAmountInPercent = Convert.ToDecimal(this.txtStornoPercentage.EditValue);
+            mit.MaxAmountForThirdPartyAmountOnRabattcard = Convert.ToDecimal(this.txtMaxAmountOfPercentageUsageThirdParty.EditValue);
+            mit.PercentageForThirdPartyAmountOnRabattcard = Convert.ToDecimal(this.txtPercentageOfThirdPartyAccountingOnRabattCard.EditValue);
+            mit.usePercentageForThirdPartyAmountOnRabattCard = this.chkPercentageUseOfOrigninalAmountOnThirdPartyAccounting.Checked;
+            mit.isUsedAsGutscheinTarif = this.chkUseAsGutschein.Checked;
+            mit.TextBaustein1 = this.txtTextbaustein1.Text;
+            mit.TextBaustein2 = this.txtTextbaustein2.Text;
+            mit.TextBaustein3 = this.txtTextbaustein3.Text;
+            mit.TextBaustein4 = this.txtTextbaustein4.Text;
+            mit.MetaDescription = this.txtMetaTexteWeb.Text;
+            mit.Keywords = this.txtKeywordsWeb.Text;
+            mit.Bemerkung = this.richEditControl1.RtfText;
+            mit.TarifIconForHeader = this.pictureEditHeader.Image;
+            mit.TarifIcon = this.pictureEditIconImage.Image;
+            mit.isVisibleOnWebSelection = this.chkImWebVisible.Checked;
+            mit.useCustomValueOnGutschriftstarif = this.chkUseCustomValueOnGutschriftsTarif.Checked;
+            mit.isBoundToSpecificGutscheinProduct = this.chkGutscheinBoundToSpecificProduct.Checked;
+
+            mit.useGeneralCourseUnitCredits = this.chkUseAscourseUnitCreditMesurement.Checked;
+            mit.courseUnitCredits = Convert.ToDecimal(this.txtCourseUnitsForCredits.EditValue);
+            if (this.lookUpEditcourseCreditMeasurementUnits.EditValue is K3Daten.tblMitgliedschaft.courseCreditMeasurementUnits einheit)
+                mit.courseUnitCreditMeasurement = einheit;
+            mit.canPause = this.chkCanPause.Checked;
+            mit.Buchhaltungssondernummer = this.txtSonderkontierung.Text;
+            mit.ExkludiereVonBuchhaltungsschnittstelle = this.chkWxlkudiereVonBuchhaltungsschnittstelle.Checked;
+            if (this.lookupeditStandardAbrechnungsDatum.EditValue is K3Daten.tblMitgliedschaft.prolongueOnDateInMonth abrechnungsTag)
+                mit.DateInMonthToSetForProlongue = abrechnungsTag;
+            mit.HasPredifinedProducts = this.chkHasPredefinedProducts.Checked;
+
+            // The selections are stored in the ';' lists getValuesFromDB reads: follow-up tariffs
+            // and courses by repGuid, products by ID.
+            mit.AutomaticCreationTarifesAfterBookingThis = getSelectedRowsText<K3Daten.tblMitgliedschaft>(this.gridViewSubBookingProducts, c => c.repGuid);
+            mit.PredefinedProductListFromrepGuid = getSelectedRowsText<K3Daten.tblProducts>(this.gridViewProducts, c => c.ID.ToString());
+            mit.PredefinedCourses = getSelectedRowsText<K3Daten.tblKursPool>(this.gridViewCourses, c => c.repGuid);
+
+            mit.multiSelectableItemsPrimary = getCheckedItemsText(this.chkMultiSelectableItemsPrimary);
+            mit.multiSelectableItemsSecondary = getCheckedItemsText(this.chkMultiSelectableItemsSecondary);
+            mit.multiSelectableItemsTertiary = getCheckedItemsText(this.chkMultiSelectableItemsTertiary);
+            mit.multiSelectableItemsQuaternary = getCheckedItemsText(this.chkMultiSelectableItemsQuaternary);
+
+            mit.LimitProductsToThisAmountOfProducts = Convert.ToInt32(this.spinCountBookableProducts.EditValue);
+            mit.LimitProductsOnShoppingBasket = this.chkLimitAmountOfBookableProducts.Checked;
+            mit.OnAutomaticTarifCreationUseThisPricing = this.chkOverwriteDetailedPricing.Checked;
+
+            // Channels are stored by their ID, the item value.
+            string channels = string.Empty;
+            for (int i = 0; i < this.checkedListBoxControlChannels.ItemCount; i++)
+            {
+                if (this.checkedListBoxControlChannels.GetItemCheckState(i) == System.Windows.Forms.CheckState.Checked)
+                    channels = channels + this.checkedListBoxControlChannels.GetItemValue(i).ToString() + ";";
+            }
+            mit.ChannelSet = channels;
+
+            mit.VoucherCode = this.txtCommonVoucherCode.Text;
+            if (this.lookupeditVoucherUsageRules.EditValue is K3Daten.tblMitgliedschaft.specialVoucherValidation voucherRegel)
+                mit.VoucherValidation = voucherRegel;
+            mit.InternalShortCode = this.txtShortCode.Text;
+            mit.ShortURLName = shortUrl;
+
+            // DateTime.MinValue is what getValuesFromDB shows for a missing date.
+            mit.DefienedStartDate = this.dateEditPredefienedStartDate.DateTime == DateTime.MinValue ? (DateTime?)null : this.dateEditPredefienedStartDate.DateTime;
+            mit.ExternalPageForProductLinking = this.txtExternalWebLinkToProduct.Text;
+            mit.UseExternalPageForProductLinking = this.chkUseExternalWebLink.Checked;
+            mit.ExternalProductID = this.txtExternalProductID.Text;
+            mit.MindestLaufzeitInTagen = Convert.ToInt32(this.txtMindestlaufzeit.EditValue);
+            mit.VoucherValidTill = this.dateEditVoucherUseValidTill.DateTime == DateTime.MinValue ? (DateTime?)null : this.dateEditVoucherUseValidTill.DateTime;
+            mit.VoucherValidFrom = this.dateEditVoucherValidFrom.DateTime == DateTime.MinValue ? (DateTime?)null : this.dateEditVoucherValidFrom.DateTime;
+
+            if (string.IsNullOrEmpty(mit.repGuid)) mit.repGuid = K3Daten.streamHelper.getGuid();
+            if (K3Daten.globaleWerte.Instance().nutzeReplikation)
+            {
+                K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.CMitgliedschaft, neu ? K3Daten.replikationsStatus.repStatus.insert : K3Daten.replikationsStatus.repStatus.update, mit.repGuid, null);
+            }
+            mit.Save();
+
+            // A new tariff gets its entries per language once it is stored.
+            if (neu && K3Daten.languageChoise.useMultiLanguageSupport)
+                MITETOR.classes.CHelperClasses.setInitLanguageSingleMitgliedschaftsItem(mit);
+
+            this.xpAboBasics.Reload();
+            this.dGVMitgliedschaften.RefreshDataSource();
+            this.refreshFocusedGridRow(mit);
+
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            return true;
+        }
+
+        /// <summary>
+        /// The types getValuesFromDB derives from the tariff's flags, and none, which it shows when
+        /// no flag is set.
+        /// </summary>
+        private static bool isTarifArtFromFlags(K3Daten.tblMitgliedschaft.tarifArt art)
+        {
+            return art == K3Daten.tblMitgliedschaft.tarifArt.none || art == K3Daten.tblMitgliedschaft.tarifArt.Rabattkarte
+                || art == K3Daten.tblMitgliedschaft.tarifArt.Personalabrechnung || art == K3Daten.tblMitgliedschaft.tarifArt.Storno
+                || art == K3Daten.tblMitgliedschaft.tarifArt.RueckwirkendeKursabrechnung || art == K3Daten.tblMitgliedschaft.tarifArt.KursDefiniert;
+        }
+
+        /// <summary>
+        /// The types that carry none of the type flags; getValuesFromDB shows them as stored.
+        /// </summary>
+        private static bool isTarifArtWithoutFlags(K3Daten.tblMitgliedschaft.tarifArt art)
+        {
+            return art == K3Daten.tblMitgliedschaft.tarifArt.Gutschein || art == K3Daten.tblMitgliedschaft.tarifArt.Sondereintrittspreis
+                || art == K3Daten.tblMitgliedschaft.tarifArt.Rechnung || art == K3Daten.tblMitgliedschaft.tarifArt.Kursdokument;
+        }
+
+        /// <summary>
+        /// The texts of the checked items, each followed by ';'.
+        /// </summary>
+        private static string getCheckedItemsText(DevExpress.XtraEditors.CheckedListBoxControl liste)
+        {
+            string text = string.Empty;
+            for (int i = 0; i < liste.Items.Count; i++)
+            {
+                if (liste.Items[i].CheckState == System.Windows.Forms.CheckState.Checked)
+                    text = text + liste.Items[i].ToString() + ";";
+            }
+            return text;
+        }
+
+        /// <summary>
+        /// The keys of the selected rows, each followed by ';'.
+        /// </summary>
+        private static string getSelectedRowsText<T>(DevExpress.XtraGrid.Views.Grid.GridView view, Func<T, string> key) where T : class
+        {
+            string text = string.Empty;
+            foreach (int handle in view.GetSelectedRows())
+            {
+                T row = view.GetRow(handle) as T;
+                if (row != null)
+                    text = text + key(row) + ";";
+            }
+            return text;
+        }
     }
 }

@@ -794,5 +794,238 @@ namespace MITETOR
             txtDatevKostenstelleBasisbetrag.Text = string.Empty;
             txtDatevKostenstelleSonderbetrag.Text = string.Empty;
         }
+
+        /// <summary>
+        /// Toolbar "new" with the tariff switched active, as new tariffs start.
+        /// </summary>
+        private void lblNeuerDatensatz_Click(object sender, EventArgs e)
+        {
+            if (isVeranstalterMissing())
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Veranstalterdefinieren);
+
+            barButtonItem1_ItemClick(sender, null);
+            chkAktiv.Checked = true;
+        }
+
+        private void lblSave_Click(object sender, EventArgs e)
+        {
+            if (setDBValues()) dataStatus = DataStatus.editMode;
+        }
+
+        /// <summary>
+        /// Deletes the focused tariff like the toolbar; once it is gone the form is locked until the
+        /// next tariff is chosen.
+        /// </summary>
+        private void lblDelete_Click(object sender, EventArgs e)
+        {
+            if (gridMitgliedschaften.GetFocusedRow() == null) return;
+
+            barButtonItem3_ItemClick(sender, null);
+            if (mitglied != null && mitglied.IsDeleted)
+            {
+                mitglied = null;
+                lockForm();
+            }
+        }
+
+        /// <summary>
+        /// With several organiser addresses in use, a tariff needs at least one address marked as
+        /// organiser.
+        /// </summary>
+        private bool isVeranstalterMissing()
+        {
+            return PropertiesClass.BWLMandantenVeranstalterAdressen == CProperties.mehrerVeranstalterAdressen.mehrerVeranstalter
+                && !new XPQuery<tblTeilnehmer>(XpoDefault.Session).Any(c => c.isVeranstalter);
+        }
+
+        private bool hasInvalidDescriptionCharacters()
+        {
+            return txtDescription.Text.Contains("/") || txtDescription.Text.Contains(":");
+        }
+
+        private void txtDescription_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (hasInvalidDescriptionCharacters())
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_UngueltigeZeichen);
+                e.Cancel = true;
+            }
+        }
+
+        private void radioGroup1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            radioGroup1_Properties_EditValueChanged(sender, e);
+        }
+
+        /// <summary>
+        /// The chosen type sets the flags that getValuesFromDB shows as this type. Vouchers, special
+        /// admissions, invoices and course documents carry none of them, so for these the flags are
+        /// cleared and locked as for a stored tariff of that type.
+        /// </summary>
+        private void cbTarifArt_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (dont || !(lookUpEdittarifArt.EditValue is tblMitgliedschaft.tarifArt art)) return;
+
+            chkRabattkarte.Checked = art == tblMitgliedschaft.tarifArt.Rabattkarte;
+            checkEditPersonalAbrechnung.Checked = art == tblMitgliedschaft.tarifArt.Personalabrechnung;
+            chkStornoTarif.Checked = art == tblMitgliedschaft.tarifArt.Storno;
+            chkRueckwirkendeAbrechnung.Checked = art == tblMitgliedschaft.tarifArt.RueckwirkendeKursabrechnung;
+            chkBasedOnCourse.Checked = art == tblMitgliedschaft.tarifArt.KursDefiniert;
+
+            if (isTarifArtWithoutFlags(art))
+            {
+                chkBasedOnCourse.Enabled = false;
+                checkEditPersonalAbrechnung.Enabled = false;
+                chkRueckwirkendeAbrechnung.Enabled = false;
+                chkExtendedInvoicing.Checked = false;
+                chkExtendedInvoicing.Enabled = false;
+                chkStornoTarif.Enabled = false;
+                chkRabattkarte.Enabled = false;
+            }
+            else
+            {
+                // Coming back from a locked type: the flags are enabled again as the discount card
+                // and the course-based setting allow.
+                chkExtendedInvoicing.Enabled = true;
+                chkRabattkarte.Enabled = true;
+                handleRabattItems();
+                if (chkBasedOnCourse.Checked) chkBasedOnCourse_CheckedChanged(chkBasedOnCourse, EventArgs.Empty);
+            }
+
+            if (art == tblMitgliedschaft.tarifArt.Gutschein && PropertiesClass.nutzeTarifIDAuszahlungsmechanismus == true)
+                layoutControlItemUseCustomValueForGutschriftstarif.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            else
+                layoutControlItemUseCustomValueForGutschriftstarif.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+        }
+
+        /// <summary>
+        /// Personal billing rules out the discount card and the course-based tariff, as these rule
+        /// it out.
+        /// </summary>
+        private void checkEditPersonalAbrechnung_CheckedChanged(object sender, EventArgs e)
+        {
+            if (dont || !checkEditPersonalAbrechnung.Checked) return;
+            chkRabattkarte.Checked = false;
+            chkBasedOnCourse.Checked = false;
+        }
+
+        /// <summary>
+        /// Retroactive billing rules out the discount card and the course-based tariff, as these
+        /// rule it out.
+        /// </summary>
+        private void chkRueckwirkendeAbrechnung_CheckedChanged(object sender, EventArgs e)
+        {
+            if (dont || !chkRueckwirkendeAbrechnung.Checked) return;
+            chkRabattkarte.Checked = false;
+            chkBasedOnCourse.Checked = false;
+        }
+
+        private void chkStornoTarif_CheckedChanged(object sender, EventArgs e)
+        {
+            if (dont) return;
+            handleStornoFields();
+        }
+
+        private void chkIsStronoInPercentage_CheckedChanged(object sender, EventArgs e)
+        {
+            if (dont) return;
+            handleStornoFields();
+        }
+
+        /// <summary>
+        /// As getValuesFromDB sets them for a stored tariff: a cancellation tariff takes either the
+        /// percentage or the price boxes; without it the percentage is not used.
+        /// </summary>
+        private void handleStornoFields()
+        {
+            chkIsStronoInPercentage.Enabled = chkStornoTarif.Checked;
+            if (!chkStornoTarif.Checked) chkIsStronoInPercentage.Checked = false;
+
+            bool inProzent = chkStornoTarif.Checked && chkIsStronoInPercentage.Checked;
+            txtStornoPercentage.Enabled = inProzent;
+            if (inProzent)
+            {
+                txtBasePriceNEtto.Enabled = false;
+                txtBruttoPreis.Enabled = false;
+                txtReduzierterPreisBrutto.Enabled = false;
+                txtReduzierterPreisNetto.Enabled = false;
+            }
+            else
+            {
+                handleBruttoNettoFields();
+            }
+        }
+
+        /// <summary>
+        /// A rate picked from the list recomputes the prices at once, as leaving the box does; rates
+        /// set while a tariff is loaded or while the form is locked do not.
+        /// </summary>
+        private void ddUStBasisPreis_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (dont || !layoutControlGroupMain.Enabled) return;
+            ddUStBasisPreis_Validated(sender, e);
+        }
+
+        private void ddUstSonderBeitrag_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (dont || !layoutControlGroupMain.Enabled) return;
+            ddUstSonderBeitrag_Validated(sender, e);
+        }
+
+        /// <summary>
+        /// Clears the organiser; it is stored with the next save of the tariff.
+        /// </summary>
+        private void btnSetVeranstalter_Click(object sender, EventArgs e)
+        {
+            leVeranstalter.EditValue = null;
+        }
+
+        /// <summary>
+        /// A price row keeps its gross price in step with its net price and VAT rate.
+        /// </summary>
+        private void gridEinzelPreise_ValidateRow(object sender, ValidateRowEventArgs e)
+        {
+            PreisDetailsOnTarifsAndProducts preis = e.Row as PreisDetailsOnTarifsAndProducts;
+            if (preis == null) return;
+            preis.PreisBrutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(preis.PreisNetto, preis.VAT, PropertiesClass);
+        }
+
+        private void repNettoEinzelpreis_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            e.Cancel = !setEinzelpreisBrutto(((DevExpress.XtraEditors.BaseEdit)sender).EditValue, false);
+        }
+
+        private void repEinzelPreisUST_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            e.Cancel = !setEinzelpreisBrutto(((DevExpress.XtraEditors.BaseEdit)sender).EditValue, true);
+        }
+
+        /// <summary>
+        /// Recomputes the gross price of the focused price row from the net price or the VAT rate
+        /// being entered. Returns false, after telling the user, when the entry is no number.
+        /// </summary>
+        private bool setEinzelpreisBrutto(object eingabe, bool istUSt)
+        {
+            decimal wert;
+            try
+            {
+                wert = Convert.ToDecimal(eingabe);
+            }
+            catch
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_FalscherWert);
+                return false;
+            }
+
+            PreisDetailsOnTarifsAndProducts preis = gridEinzelPreise.GetFocusedRow() as PreisDetailsOnTarifsAndProducts;
+            if (preis != null)
+            {
+                if (istUSt)
+                    preis.PreisBrutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(preis.PreisNetto, wert, PropertiesClass);
+                else
+                    preis.PreisBrutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(wert, preis.VAT, PropertiesClass);
+            }
+            return true;
+        }
     }
 }

@@ -601,5 +601,106 @@ namespace MITETOR
             
             
         }
+
+        /// <summary>
+        /// Offers the group and category management of the toolbar.
+        /// </summary>
+        private void lblGruppenverwaltung_Click(object sender, EventArgs e)
+        {
+            popupMenu1.ShowPopup(lblGruppenverwaltung.PointToScreen(new System.Drawing.Point(0, lblGruppenverwaltung.Height)));
+        }
+
+        /// <summary>
+        /// Picks the revenue account from the accounts list. An empty box opens the list without a
+        /// preselected account; text that is no account number gets the numbers-only message.
+        /// </summary>
+        private void txtDatevErloesKonto_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            txtDatevErloesKonto.Text = chooseAccount(AccountSelectHelper.aitemChooser.account, txtDatevErloesKonto.Text);
+        }
+
+        private void txtDatevKostenstelleBasisbetrag_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            txtDatevKostenstelleBasisbetrag.Text = chooseAccount(AccountSelectHelper.aitemChooser.costcentre, txtDatevKostenstelleBasisbetrag.Text);
+        }
+
+        /// <summary>
+        /// The number chosen in the account or cost centre list, or the given text when the list is
+        /// left without OK.
+        /// </summary>
+        private string chooseAccount(AccountSelectHelper.aitemChooser chooser, string current)
+        {
+            try
+            {
+                int accountNr = Convert.ToInt32(current == string.Empty ? "0" : current);
+                using (AccountSelectHelper formEditor = new AccountSelectHelper(chooser, accountNr))
+                {
+                    if (formEditor.ShowDialog(this) == DialogResult.OK)
+                    {
+                        return formEditor.accountNumber.ToString();
+                    }
+                }
+            }
+            catch
+            {
+                XtraMessageBox.Show(this, TLS_FalscherWert);
+            }
+            return current;
+        }
+
+        /// <summary>
+        /// Edits the further price categories of the tariff (description, net price, VAT rate and
+        /// the characteristic a person needs for the price) on copies in a list; OK takes them
+        /// over, and they are stored with the next save of the tariff.
+        /// </summary>
+        private void btnAdditionalPriceModel_Click(object sender, EventArgs e)
+        {
+            if (additionalPrices == null)
+            {
+                XtraMessageBox.Show(this, TLS_AufnahemeinerneuenMethodestarten);
+                return;
+            }
+
+            var preise = new System.ComponentModel.BindingList<additionalPrice>();
+            foreach (additionalPrice p in additionalPrices.ClientConfiguration)
+            {
+                preise.Add(new additionalPrice { Description = p.Description, nettoValue = p.nettoValue, VAT = p.VAT, MappingToCharacteristikaExtension = p.MappingToCharacteristikaExtension });
+            }
+
+            using (XtraForm frm = new XtraForm())
+            {
+                DevExpress.XtraGrid.GridControl grid = new DevExpress.XtraGrid.GridControl();
+                GridView view = new GridView();
+                grid.MainView = view;
+                view.GridControl = grid;
+                view.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                    new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Description", Caption = "Beschreibung", Visible = true, VisibleIndex = 0 },
+                    new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "nettoValue", Caption = "Netto", Visible = true, VisibleIndex = 1 },
+                    new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "VAT", Caption = "UST", Visible = true, VisibleIndex = 2 },
+                    new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MappingToCharacteristikaExtension", Caption = "Merkmal", Visible = true, VisibleIndex = 3 }});
+                view.OptionsView.ShowGroupPanel = false;
+                grid.UseEmbeddedNavigator = true;
+                grid.Dock = DockStyle.Fill;
+                grid.DataSource = preise;
+
+                SimpleButton btnOK = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                frm.Controls.Add(grid);
+                frm.Controls.Add(btnOK);
+                frm.Text = btnAdditionalPriceModel.Text;
+                frm.StartPosition = FormStartPosition.CenterParent;
+                frm.Size = new System.Drawing.Size(700, 400);
+
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    view.PostEditor();
+                    view.UpdateCurrentRow();
+                    additionalPrices.ClientConfiguration.Clear();
+                    foreach (additionalPrice p in preise)
+                    {
+                        additionalPrices.ClientConfiguration.Add(p);
+                    }
+                }
+            }
+        }
     }
 }
