@@ -19,21 +19,13 @@ using System.Net;
 using System.Diagnostics.Eventing.Reader;
 using System.Reflection;
 using System.Windows.Forms.VisualStyles;
-using DevExpress.XtraTreeList.Localization;
 using Datenbank.WCFServices;
 using DevExpress.Persistent.BaseImpl.AuditTrail.Services;
 using DevExpress.Xpo.Metadata;
 using DevExpress.Xpo;
 using DevExpress.Persistent.AuditTrail;
 using DevExpress.Xpo.DB;
-using KIBL;
-using k3Projects.Loading;
-using KIBL.Classes;
 using DevExpress.XtraSplashScreen;
-using MyColours;
-using K3Utilities;
-using K3ParamEditor;
-using K3ToPortals;
 
 namespace MITETOR
 {
@@ -458,6 +450,36 @@ namespace MITETOR
             message.Save();
             #endregion
 
+        }
+
+        /// <summary>
+        /// Payments coded before they were saved carry the number 0 in their ESR reference, so
+        /// several share one reference and an incoming payment cannot be told apart. Each such
+        /// payment gets the reference built from its own number; payments of one collective
+        /// invoice (GroupForSummaryInt) share their reference on purpose and stay as they are.
+        /// </summary>
+        private static void checkDoubleESRCodes()
+        {
+            var doppelte = new XPQuery<tblCashTermine>(XpoDefault.Session)
+                .Where(c => c.ESRCodierZeileKurz != null && c.ESRCodierZeileKurz != "" && c.GroupForSummaryInt == 0)
+                .ToList()
+                .GroupBy(c => c.ESRCodierZeileKurz)
+                .Where(g => g.Count() > 1);
+
+            foreach (tblCashTermine cashT in doppelte.SelectMany(g => g))
+            {
+                string alt = cashT.ESRCodierZeileKurz;
+                // Only references of the form date, customer number, payment number are rebuilt.
+                if (alt.Length != 27 || !alt.StartsWith(cashT.Ausfuehrungstermin.ToString("yyMMdd", System.Globalization.CultureInfo.InvariantCulture)))
+                    continue;
+                string neu = streamHelperESR.ESRKurz(cashT.Ausfuehrungstermin, alt.Substring(6, 8), cashT.AutoIDCashTermin.ToString(), "");
+                if (neu == alt)
+                    continue;
+                cashT.ESRCodierZeileKurz = neu;
+                if (!string.IsNullOrEmpty(cashT.ESRCodierZeileLang))
+                    cashT.ESRCodierZeileLang = cashT.ESRCodierZeileLang.Replace(">" + alt + "+", ">" + neu + "+");
+                cashT.Save();
+            }
         }
 
         /// <summary>

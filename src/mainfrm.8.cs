@@ -23,7 +23,7 @@ using DevExpress.XtraRichEdit;
 using K3.UserControls;
 using MITETOR.classes;
 using DevExpress.XtraBars.FluentDesignSystem;
-using KursOrganizer.halma.drawings;
+using KursOrganizer;
 using System.Linq;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Xpo.DB;
@@ -102,7 +102,7 @@ namespace MITETOR
                     // The personnel record source must be set before navigating, since the vacancy
                     // view is opened right after.
                     globaleWerte.PersonalakteLokalOderVomWeb = globaleWerte.WebConnection.useWeb;
-                    Navigation.GoTo<Ausschreibung>(this);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<Ausschreibung>(this);
 
                     if (splashScreenManager1.IsSplashFormVisible)
                         splashScreenManager1.CloseWaitForm();

@@ -18,10 +18,6 @@ using DevExpress.XtraSplashScreen;
 using MITETOR.classes;
 using K3.companyStandards;
 using MITETOR.helperForms;
-using Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Outlook;
-using Microsoft.Office.Interop.Word;
-using NLog;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -34,8 +30,6 @@ using System.Timers;
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.Services.Protocols;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office;
 using Datenbank;
 using K3Daten.Data;
 using K3Daten.Win32Helpers;
@@ -59,8 +53,8 @@ namespace MITETOR.Modules
             // in the single-company case.
             int veranstID = 0;
 
-            if (PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen
-                && PropertiesClass.BWLErlaubeMehrereFirmenKonten == KursOrganizer.CProperties.mehrereKonten)
+            if (PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.ja
+                && PropertiesClass.BWLErlaubeMehrereFirmenKonten == KursOrganizer.CProperties.mehrereKonten.ja)
             {
                 IQueryable<tblTeilnehmer> firmen = from c in new XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session)
                                                    where c.isVeranstalter == true
@@ -257,7 +251,7 @@ namespace MITETOR.Modules
                 // null. Cancelling the dialog leaves it null and still opens the interface.
                 K3Daten.Data.centralTempDataStore.Instance().VeranstalterAuswahlFuerNachfolgeFenster = null;
 
-                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen
+                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.ja
                     && MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLNutzeVeranstalterAuswahlBeiBuchhaltungsschnittstellen)
                 {
                     IQueryable<tblTeilnehmer> firmen = from c in new XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session)
@@ -638,7 +632,7 @@ namespace MITETOR.Modules
                 // and navigation still continues.
                 K3Daten.Data.centralTempDataStore.Instance().VeranstalterAuswahlFuerNachfolgeFenster = null;
 
-                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen
+                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.ja
                     && MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLNutzeVeranstalterAuswahlBeiBuchhaltungsschnittstellen)
                 {
                     IQueryable<tblTeilnehmer> firmen = from c in new XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session)
