@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using K3DBAL;
 namespace MITETOR
 {
     public partial class frmMitgliedschaft : DevExpress.XtraEditors.XtraUserControl

@@ -6,13 +6,10 @@ using System.Net.Mime;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using MITETOR.MitgliedTableAdapters;
 using DevExpress.XtraPivotGrid;
 using System.Linq.Expressions;
 using configuration = MITETOR.Properties.Settings;
-using MITETOR.FasenDataSetTableAdapters;
 using DevExpress.XtraCharts;
-using MITETOR.PersonalDataSetTableAdapters;
 using FreigabenEinstellungen = MITETOR.Properties.Settings;
 using DevExpress.XtraEditors.Filtering;
 

@@ -4,11 +4,8 @@ using DevExpress.XtraEditors;
 using System.Data.OleDb;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using MITETOR.Kontakt;
 
 using K3Daten;
-using K3Control;
-using K3Enums;
 
 using DevExpress.XtraBars;
 using System.Linq.Expressions;

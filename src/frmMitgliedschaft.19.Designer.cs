@@ -1,8 +1,6 @@
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using K3.Properties;
-using K3ToPortals.Utilitys;
 
 namespace MITETOR
 {

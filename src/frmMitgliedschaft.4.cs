@@ -5,14 +5,10 @@ using System;
 using System.Windows.Forms;
 using TranslationStrings = K3Daten.TranslationStrings;
 using System.Linq;
-using K3Daten.classes;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo;
 using System.Data;
 using KursOrganizer.classes;
-using SepaNamespace;
-using DBProvider;
-using K3Planer;
 using KursOrganizer;
 using DevExpress.XtraGrid.Views.Base;
 

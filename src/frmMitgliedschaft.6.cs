@@ -1,7 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.Xpo;
 using K3Daten;
-using K3ToPortals;
 using System;
 using System.Collections.Generic;
 using System.Linq;
