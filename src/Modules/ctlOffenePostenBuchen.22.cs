@@ -35,20 +35,6 @@ using DevExpress.Data.Filtering;
 namespace MITETOR.Modules {
     public partial class ctlOffenePostenBuchen : XtraUserControl, IUpdateBuchhaltungLexware
     {
-        /// <summary>
-        /// Binder for the BinaryFormatter in savePdfCopy. Only the MemoryStream type name is bound;
-        /// any other type name in the stream throws a SerializationException carrying that name, so
-        /// deserialization stops there.
-        /// </summary>
-        private sealed class MemoryStreamOnlyBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(MemoryStream).FullName) return typeof(MemoryStream);
-                throw new SerializationException(typeName);
-            }
-        }
-
         private void Send(string fromAddress, string displayname, string receiverAddress, string emailSubject, string emailBody, RichEditControl TextEditor)
         {
             try

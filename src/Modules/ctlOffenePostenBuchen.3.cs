@@ -14,7 +14,7 @@ using MITETOR.helperForms;
 using K3Daten;
 using K3Daten.Data;
 using K3Daten.helperForms;
-using K3Daten.replikationsStatus;
+using static K3Daten.replikationsStatus;
 using KursOrganizer;
 
 namespace MITETOR.Modules
