@@ -1,4 +1,3 @@
-using CrashReporter.NET;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
 using DevExpress.Utils;
@@ -35,7 +34,6 @@ using K3CreditPointInformationEditor;
 using K3Daten.loginStorage;
 using K3Daten.WebStore;
 using K390.RoomPlanner.ApplicationHelper;
-using MailBee;
 using MoodleWrapper.Interfaces;
 using MoodleWrapper.Moodle;
 using OnlineBookingUI.ViewModels;

@@ -24,7 +24,6 @@ using System.Xml.Serialization;
 using System.Reflection;
 using DevExpress.XtraScheduler.Drawing;
 using K3Modules;
-using MailBee.Security;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -42,7 +41,6 @@ using K3Finanz;
 using Microsoft.Win32;
 using System.Web.Services.Protocols;
 using DevExpress.XtraEditors;
-using Barcode;
 using System.Runtime.CompilerServices;
 using DevExpress.DataAccess.Excel;
 using DevExpress.XtraGrid.Views.Grid;
@@ -52,8 +50,6 @@ namespace MITETOR.Booking
 {
 	public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten
 	{
-		DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn n;
-		private classes.Benutzerrechte Rechte;
 
 		/// <summary>
 		/// These texts are static fields without readonly, so they are shared by every Booking
