@@ -27,6 +27,8 @@ namespace K3Daten
 
         public string additionalPriceInformation { get; set; }
 
+        public string PricesPerLocationsInformation { get; set; }
+
         public int addParticipantsForStatistics { get; set; }
 
         [Association("AgendaEditorKurspoolReferences")]
@@ -411,6 +413,72 @@ namespace K3Daten
         public void SetCreditPointDetailsListJson(CreditPointDetailsList list)
         {
             setCreditPointInformationPerLesson(list);
+        }
+
+        /// <summary>The prices for persons with a characteristic, extra questions and texts per language, kept as XML text (additionalPriceInformation); empty when none.</summary>
+        public AdditionalPrices getAdditionalPrices(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new AdditionalPrices() : HelperClassStreamHelper.Deserialize<AdditionalPrices>(text);
+        }
+
+        public void setAdditionalPrices(AdditionalPrices prices)
+        {
+            additionalPriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+        }
+
+        public void SetPriceJsonSettings(AdditionalPrices prices)
+        {
+            setAdditionalPrices(prices);
+        }
+
+        /// <summary>The texts per language, kept with the additional prices.</summary>
+        [NonPersistent]
+        public AdditionalPrices getLanguages
+        {
+            get { return getAdditionalPrices(additionalPriceInformation); }
+        }
+
+        public void setINITLanguage(AdditionalPrices prices)
+        {
+            setAdditionalPrices(prices);
+        }
+
+        /// <summary>The to-do items of the course type, kept as XML text (ToDoListInformation); empty when none.</summary>
+        public toDoList getToDoListInformation(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new toDoList() : HelperClassStreamHelper.Deserialize<toDoList>(text);
+        }
+
+        public void setToDoListInformation(toDoList list)
+        {
+            ToDoListInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        public void SetToDoListJson(toDoList list)
+        {
+            setToDoListInformation(list);
+        }
+
+        /// <summary>The length of each lesson, kept as XML text (UnitLengthPerLessonField); empty when none.</summary>
+        public UnitLengthDetailsList getUnitsLengthListPerLesson(string UnitLengthPerLessonField)
+        {
+            return string.IsNullOrEmpty(UnitLengthPerLessonField) ? new UnitLengthDetailsList() : HelperClassStreamHelper.Deserialize<UnitLengthDetailsList>(UnitLengthPerLessonField);
+        }
+
+        public void setUnitsLengthListPerLesson(UnitLengthDetailsList value)
+        {
+            UnitLengthPerLessonField = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
+        }
+
+        /// <summary>The prices that differ by location, kept as XML text (PricesPerLocationsInformation); empty when none.</summary>
+        public PriceClasses.PricesPerLocations GetPricesPerLocations()
+        {
+            return string.IsNullOrEmpty(PricesPerLocationsInformation) ? new PriceClasses.PricesPerLocations() : HelperClassStreamHelper.Deserialize<PriceClasses.PricesPerLocations>(PricesPerLocationsInformation);
+        }
+
+        public void SerializePricesPerLocations(PriceClasses.PricesPerLocations value)
+        {
+            PricesPerLocationsInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
         }
     }
 }
