@@ -12,7 +12,6 @@ using System.Linq;
 using System.IO;
 using System.Text.Json;
 using MITETOR.classes;
-using MITETOR.classes.Utils;
 using MITETOR;
 using K3Daten;
 using K3Daten.ImportClasses;

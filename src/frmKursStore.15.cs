@@ -1,5 +1,4 @@
 using System;
-using MITETOR.Classes;
 using K3Daten;
 using KontactInterface;
 using Subsembly.Sepa;
@@ -16,7 +15,6 @@ using Zennonix.Classes;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraScheduler;
-using MITETOR.UtilityClasses;
 using DevExpress.XtraCharts;
 using System.Windows.Forms;
 using System.Security.Policy;

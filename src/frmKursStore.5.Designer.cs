@@ -1,4 +1,3 @@
-using MITETOR.Kontakte;
 using System.ComponentModel;
 using System.Windows.Forms;
 namespace MITETOR

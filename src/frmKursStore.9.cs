@@ -34,7 +34,6 @@ using System.Security.Cryptography;
 using System.Net.Http;
 using DevExpress.XtraScheduler;
 using MITETOR.helperForms;
-using MITETOR.Mifare;
 using K3Daten;
 using k3projects;
 using KontactInterface;

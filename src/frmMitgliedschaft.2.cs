@@ -26,7 +26,6 @@ using K3.ViewModels.ExtendedMitgliedschaftData;
 using Datenbank.DBAL;
 using static MITETOR.globalDelegates;
 using System.Data.SqlClient;
-using MITETOR.classes.Product_Events;
 using static K3Daten.tblMitgliedschaft;
 using K3Daten.Datenanbindung.DBAL;
 using K3.Datenanbindung;

@@ -9,11 +9,7 @@ using Datenbank.DBAL;
 using MITETOR;
 using k3Projects;
 using MITETOR.classes;
-using MITETOR.EMail;
 using MITETOR.helperForms;
-using MITETOR.Interfaces;
-using MITETOR.UI;
-using MITETOR.UI.CommonControls;
 using MITETOR.Word;
 using K3Daten;
 

@@ -33,7 +33,6 @@ using K3.Categories;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 using MITETOR.ParticipantsExtensions;
-using MITETOR.ParticipantsExtensions.CustomFields;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Security.AccessControl;
 using DevExpress.Skins;

@@ -21,7 +21,6 @@ using MITETOR.classes;
 using K3Daten;
 using MITETOR.helperForms;
 using K3.DLK;
-using MITETOR.helperForms.rf;
 using KursOrganizer;
 using KursOrganizer.classes;
 

@@ -18,7 +18,6 @@ using Datenbank.Login;
 using KursOrganizer.classes;
 using MITETOR.Properties;
 using DevExpress.Xpo;
-using VertragsMaster = MITETOR.Vertragsverwaltung.VertragsMaster;
 using K3Daten.Data;
 using DevExpress.Metro.Navigation;
 

@@ -23,7 +23,6 @@ using KursOrganizer;
 
 using MITETOR;
 using MITETOR.classes;
-using MITETOR.repository;
 
 using DevExpress.Xpo;
 
@@ -32,8 +31,6 @@ using Datenbank.Login;
 using KursOrganizer.classes;
 
 using DevExpress.Metro.AIDataBrowse;
-using MITETOR.KO;
-using MITETOR.lager;
 // 2.10.2024: Using für ESR Helper dazugekommen. 
 using K3ESR;
 using System.Globalization;

@@ -10,11 +10,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Metro.Navigation;
-using MITETOR.CustomControls;
 using K3Daten;
 using K3Daten.Data;
 using K3DataControlsLibrary;
-using MITETOR.Forms.LoginForms;
 using KursOrganizer.classes;
 
 namespace MITETOR

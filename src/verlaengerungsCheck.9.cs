@@ -9,9 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using MITETOR.kontaktbuch;
 using DevExpress.Metro.Navigation;
-using static MITETOR.vertragsVerwaltung;
 
 namespace MITETOR
 {

@@ -1,9 +1,6 @@
 using CrossPlatformUI.K3Helper;
 using CrossPlatformUILib;
 using MITETOR;
-using MITETOR.Bookings;
-using MITETOR.KursverwaltungCourses;
-using MITETOR.Partners;
 using System;
 using System.Windows.Forms;
 

@@ -18,7 +18,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using CrossLanguageDictionary;
 using K3.Extensions;
-using MITETOR.Booking.CourseLanguageAssistants;
 using K3.booking.Datenklassen;
 using K3.booking;
 using K3.MoodleDataEngine;

@@ -16,7 +16,6 @@ using K3WordXPS;
 
 using MITETOR;
 using MITETOR.classes;
-using MITETOR.classes.BWL_DataClasses;
 using K3.Common;
 using KursOrganizer;
 using K3Daten.Data;

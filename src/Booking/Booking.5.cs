@@ -10,7 +10,6 @@ using Datenbank.DBAL;
 using KursOrganizer;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
-using MITETOR.UI.CommonControls;
 using System.Linq;
 using DevExpress.Xpo;
 using System.Collections.Generic;
@@ -20,19 +19,14 @@ using K3Daten.Data;
 using MITETOR.helperForms;
 using Word = MITETOR.Word;
 using DevExpress.Metro.Navigation;
-using MITETOR.UI.Data;
 using DevExpress.XtraGrid;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using MITETOR.Replication;
 using System.IO;
 using System.Text.Json.Serialization;
-using MITETOR.UI.Commands;
-using MITETOR.CRM.Controls;
-using MITETOR.DataControlsLibrary;
 using MITETOR.Properties;
 
 namespace MITETOR.Booking

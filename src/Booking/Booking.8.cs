@@ -27,7 +27,6 @@ using KursOrganizer;
 using libKurse;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Xpo;
-using MITETOR.WEB.Models.Student;
 using HelloMct;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraLayout.Utils;
@@ -38,8 +37,6 @@ using DevExpress.XtraRichEdit;
 
 
 using DevExpress.XtraPrinting;
-using MITETOR.BillingCollection;
-using MITETOR.Modules.KontaktFavoriten;
 using DevExpress.XtraGrid.Blending;
 using DevExpress.Metro.Navigation;
 

@@ -31,7 +31,6 @@ namespace MITETOR.Booking {
     using MITETOR.Modules;
     using Subsembly.Sepa;
     using System.Drawing.Printing;
-    using MITETOR.Booking.Properties;
     using K3.Mifare;
     using DevExpress.Xpo;
     using K3.UI.CommonControls;

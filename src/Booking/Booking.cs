@@ -21,8 +21,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Views;
 using MITETOR.classes;
-using MITETOR.classes.DocumentPreviews;
-using MITETOR.Wartelisten;
 using K3XPOLib;
 using K3XPOLib.Booking;
 using K3XPOLib.BusinessFunctions.ProductManagement;

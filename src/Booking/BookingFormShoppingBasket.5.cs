@@ -7,7 +7,6 @@ namespace MITETOR.Booking {
     using DevExpress.XtraGrid.Views.Grid;
     using MITETOR;
     using MITETOR.classes;
-    using MITETOR.classes.Forms;
     using K3Daten;
     using K3Daten.Data;
     using KursOrganizer;

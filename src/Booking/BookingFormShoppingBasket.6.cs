@@ -8,7 +8,6 @@ namespace MITETOR.Booking
     using DevExpress.Xpo;
     using DevExpress.XtraGrid.Views.Grid;
     using System.Linq;
-    using MITETOR.DockingManager;
     using System.Data.SqlClient;
     using KursOrganizer;
     using DevExpress.XtraSplashScreen;
@@ -18,7 +17,7 @@ namespace MITETOR.Booking
     using DevExpress.XtraPrinting;
     using System.Net.Mail;
     using MITETOR.classes;
-    using MITETOR.Word.documentsProcessorInterchange;
+    using static MITETOR.Word.documentsProcessorInterchange;
     using MITETOR.ParticipantsExtensions;
     using DevExpress.XtraLayout;
     using static System.DateTime;
@@ -26,7 +25,6 @@ namespace MITETOR.Booking
     using System.Data.Common;
     using MarshalByRefObject = System.MarshalByRefObject;
     using MITETOR.Modules;
-    using static MITETOR.classes.documentGenerator;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Docking2010;
     using DevExpress.XtraGrid.Columns;

@@ -15,7 +15,6 @@ namespace MITETOR.Booking
     using DevExpress.XtraBars.Navigation;
     using DevExpress.XtraGrid.Columns;
     using K3Daten;
-    using MITETOR.UI.CommonControls;
     using DevExpress.XtraSplashScreen;
 
     /// <summary>

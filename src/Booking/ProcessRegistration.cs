@@ -12,11 +12,9 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 using DevExpress.XtraRichEdit;
 using K3Daten;
-using MITETOR.IndepentClassLibrary;
 using AppointmentBook;
 using System.IO;
 using IndependentClassLibrary;
-using MITETOR.Booking.RegistrierungFormat;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.Xpo;
 

@@ -14,8 +14,6 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraPrinting;
 
 using K3Daten;
-using MITETOR.Data;
-using MITETOR.GeneratorGridprintData.Alles;
 using K3GlobaleKonstanten;
 
 using CLokalisierung;

@@ -8,7 +8,6 @@ using DevExpress.XtraLayout.Customization.Controls;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.helperForms;
-using MITETOR.localize;
 using K3Daten;
 using KursOrganizer;
 using System;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using Datenbank.DBAL;
 using MITETOR;
 using MITETOR.classes;
-using MITETOR.Kontext;
 using K3Daten;
 using System;
 using System.Collections.Generic;

@@ -11,11 +11,9 @@ using System.Windows.Forms;
 using System.Globalization;
 using DevExpress.Xpo;
 using K3Daten.classes;
-using MITETOR.classes.K3WebService;
 using MITETOR.classes;
 using System.Web.Services.Description;
 using TALRORIA.Replikation.COUCH.Merge;
-using MITETOR.CappReports;
 using DevExpress.Xpo.DB;
 
 namespace MITETOR.Booking

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using MITETOR.classes.Admin;
-using MITETOR.classes.ShowingPDFs;
 using K3.Licence;
 using K3Daten;
 using System.Drawing.Drawing2D;

@@ -1,4 +1,3 @@
-using MITETOR.classes.Admin;
 using K3Daten;
 using System;
 using System.Collections.Generic;

@@ -22,9 +22,7 @@ using K3Word;
 using KursOrganizer.classes;
 using Replizierung.commands;
 using Replizierung.schnittstellen.datenbanken.c3;
-using MITETOR.MifareExtension;
 using K3Projects;
-using MITETOR.Classes;
 
 #pragma warning disable 168
 

@@ -17,7 +17,6 @@ using DevExpress.Xpo;
 using MITETOR;
 using MITETOR.classes;
 using MITETOR.helperForms;
-using MITETOR.MifareExtension;
 using MITETOR.Word;
 using static MITETOR.Word.documentsProcessorInterchange;
 using MITETOR.Word.ZUGFeRD;

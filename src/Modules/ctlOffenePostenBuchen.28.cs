@@ -16,7 +16,6 @@ using MITETOR.helperForms;
 using Datenbank.Login;
 using K3AdressenHelper;
 using Datenbank;
-using MITETOR.Helper.Excel;
 using DevExpress.Spreadsheet;
 using K3AddressLoader;
 

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using MITETOR.classes;
-using MITETOR.forms;
 using MITETOR.helperForms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;

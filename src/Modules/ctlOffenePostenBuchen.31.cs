@@ -12,7 +12,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraSplashScreen;
 using MITETOR.Booking;
 using MITETOR.classes;
-using MITETOR.Forms;
 using MITETOR.helperForms;
 using k3PFDFViever;
 using MITETOR.Word;

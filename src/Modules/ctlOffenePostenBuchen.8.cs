@@ -31,10 +31,6 @@ using DevExpress.XtraTreeList.Localization;
 using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraTreeList.ViewInfo;
 
-using MITETOR.Modules.Common;
-using MITETOR.Modules.Common.Default;
-using MITETOR.Modules.SQL;
-using MITETOR.Modules.Verwaltung;
 
 namespace MITETOR.Modules
 {

@@ -5,8 +5,6 @@ using K3ExcelExtensions;
 using KursOrganizer;
 using System.Globalization;
 using System.Runtime.Serialization.Formatters.Binary;
-using static MITETOR.Application.K3GlobalAppManager;
-using static MITETOR.Modules.ctlKursExtendet;
 
 namespace MITETOR.Modules
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using MITETOR.helperForms;
-using MITETOR.operations;
 using MITETOR.Word;
 using K3Daten;
 using KursOrganizer;
@@ -14,9 +13,7 @@ using MITETOR.userControls;
 using DevExpress.Xpo;
 using DevExpress.Persistent.BaseImpl;
 using MITETOR.classes;
-using MITETOR.icalendar;
 using DevExpress.XtraGrid.Views.Grid;
-using MITETOR.Administration.Verticals;
 using MITETOR.Booking.Navigation;
 
 namespace MITETOR.ParticipantsExtensions

@@ -5,14 +5,9 @@ using DevExpress.Metro.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using K3Daten;
-using MITETOR.Buchhaltung;
 using MITETOR.Modules;
 using DevExpress.Xpo;
 using MITETOR.classes;
-using MITETOR.KOSepa;
-using MITETOR.Data;
-using MITETOR.Data.Rule;
-using MITETOR.UI.CommonControls;
 
 namespace MITETOR.ParticipantsExtensions
 {

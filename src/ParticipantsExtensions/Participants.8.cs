@@ -3,14 +3,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using MITETOR.extensions.Helper;
 using K3Daten;
 using DevExpress.Metro.Navigation;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraLayout;
-using MITETOR.extensions.K3_MessageBox;
 using static k3Forms;
 using K3EinstellungenVerwalten;
 
@@ -23,8 +21,6 @@ using System.Drawing;
 using static xmlFiles.T_Krankenkassenliste_XML;
 using System.Diagnostics.Eventing.Reader;
 using K3_MarketingSoftware.products.KursOrganizer.ExtendedKursOrganizer;
-using MITETOR.Daten.ParticipantManager;
-using MITETOR.Extensions.ParticipantsExtensions;
 using DevExpress.XtraLayout.Utils;
 using K3KontaktInterestenten;
 

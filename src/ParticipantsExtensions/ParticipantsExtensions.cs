@@ -20,7 +20,6 @@ using MITETOR.helperForms;
 using K3Daten.Data;
 using K3ReportManager;
 using DevExpress.XtraReports.UI;
-using MITETOR.Reports;
 using DevExpress.XtraEditors;
 using Datenbank.Login;
 

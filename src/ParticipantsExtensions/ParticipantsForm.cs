@@ -28,18 +28,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
 using IndependentClassLibrary;
 using MITETOR;
-using MITETOR.Database;
-using MITETOR.Dateityp;
-using MITETOR.Extensions;
-using MITETOR.ExtensionsKP;
-using MITETOR.Firebird;
-using MITETOR.Leistungserfassung;
-using MITETOR.Leistungserfassung.Uploader;
-using MITETOR.MifareExtension;
-using MITETOR.ParticipantsExtensions.Dialoge;
-using MITETOR.Project;
-using MITETOR.ReportManager;
-using MITETOR.TN30;
 using K3Connect;
 using K3Daten;
 using K3DataControlsLibrary;
@@ -53,7 +41,6 @@ using K3DBALHelper.Moodle;
 using K3Excel;
 using KontactInterface;
 using XmlFiles;
-using LinkPersister = MITETOR.Database.LinkPersister;
 
 namespace MITETOR.ParticipantsExtensions
 {

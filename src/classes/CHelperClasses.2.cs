@@ -18,8 +18,6 @@ using DevExpress.XtraTreeList;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.classes;
-using MITETOR.classes.CSEPA;
-using MITETOR.classes.CSVImports;
 using K3.Customers;
 using K3.Customers.New_customer_registration;
 using K3.Customers.Sepa;

@@ -18,7 +18,6 @@ using XtraScheduler = DevExpress.XtraScheduler;
 
 using DevExpress.XtraEditors;
 using MITETOR.helperForms;
-using MITETOR.helperForms.dataInputs;
 using static K3Daten.replikationsStatus;
 using KursOrganizer;
 using K3Daten.Data;

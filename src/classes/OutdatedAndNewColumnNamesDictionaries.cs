@@ -1,4 +1,3 @@
-using MITETOR.Kurse;
 using System.Collections.Generic;
 
 namespace MITETOR.classes

@@ -23,7 +23,7 @@ using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraCharts;
 using CLokalisierung;
 using MITETOR.helperForms;
-using MITETOR.Word.documentsProcessorInterchange;
+using static MITETOR.Word.documentsProcessorInterchange;
 
 namespace MITETOR.classes
 {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using K3Daten;
-using MITETOR.QueryManager;
 using System.Text.Json;
 using K3Daten.Data;
 
