@@ -13,7 +13,6 @@ using K3Daten;
 using K3Daten.Data;
 using MITETOR.classes;
 using K3.Properties;
-using K3Extensions;
 using DevExpress.Xpo;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -6,7 +6,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using K3Daten;
-using K3DatenFenster;
 using KursOrganizer;
 using System;
 using System.Collections.Generic;
@@ -344,6 +343,262 @@ namespace MITETOR.ParticipantsExtensions
             this.internalSelectedTeilnehmer.SerializeRightsManagement(rightsLoaded);
 
             this.internalSelectedTeilnehmer.Save();
+        }
+
+        private void InitializeComponent()
+        {
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.tabbedControlGroup1 = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.layoutControlGroupGesamtübersicht = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroupEinzelübersicht = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lcigridControl1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcilayoutControl2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lookUpEditPerson = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtFirmenname = new DevExpress.XtraEditors.TextEdit();
+            this.txtVorname = new DevExpress.XtraEditors.TextEdit();
+            this.txtNAchname = new DevExpress.XtraEditors.TextEdit();
+            this.txtEMail = new DevExpress.XtraEditors.TextEdit();
+            this.txtUserName = new DevExpress.XtraEditors.TextEdit();
+            this.txtPassword = new DevExpress.XtraEditors.TextEdit();
+            this.btnSaveLogin = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSave = new DevExpress.XtraEditors.SimpleButton();
+            this.propertyGridControlRightsManagement = new DevExpress.XtraVerticalGrid.PropertyGridControl();
+            this.btnSaveRights = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControlDocs = new DevExpress.XtraGrid.GridControl();
+            this.gridViewDocs = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridControl1REsources = new DevExpress.XtraGrid.GridControl();
+            this.gridViewResources = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.dGVKursHistorie = new DevExpress.XtraGrid.GridControl();
+            this.gridKursHistorie = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.lcilookUpEditPerson = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupMyPersonalData = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lcitxtFirmenname = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcitxtVorname = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcitxtNAchname = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupAccountDaten = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciEMail = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcitxtUserName = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcitxtPassword = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcibtnSaveLogin = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupRightsManagement = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciRights = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcibtnSaveRights = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupDocs = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lcigridControlDocs = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupResourcen = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lcigridControl1REsources = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupBookingHistorie = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControl1.SuspendLayout();
+            this.layoutControl2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.Location = new System.Drawing.Point(12, 40);
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new System.Drawing.Size(976, 668);
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            // 
+            // lookUpEditPerson
+            // 
+            this.lookUpEditPerson.Location = new System.Drawing.Point(110, 12);
+            this.lookUpEditPerson.Name = "lookUpEditPerson";
+            this.lookUpEditPerson.Properties.DisplayMember = "DisplayName";
+            this.lookUpEditPerson.Properties.ValueMember = "TNID";
+            this.lookUpEditPerson.Size = new System.Drawing.Size(310, 20);
+            this.lookUpEditPerson.EditValueChanged += new System.EventHandler(this.LookUpEditPerson_EditValueChanged);
+            // 
+            // txtFirmenname, txtVorname, txtNAchname
+            // 
+            this.txtFirmenname.Location = new System.Drawing.Point(110, 44);
+            this.txtFirmenname.Name = "txtFirmenname";
+            this.txtFirmenname.Size = new System.Drawing.Size(310, 20);
+            this.txtVorname.Location = new System.Drawing.Point(110, 70);
+            this.txtVorname.Name = "txtVorname";
+            this.txtVorname.Size = new System.Drawing.Size(310, 20);
+            this.txtNAchname.Location = new System.Drawing.Point(110, 96);
+            this.txtNAchname.Name = "txtNAchname";
+            this.txtNAchname.Size = new System.Drawing.Size(310, 20);
+            // 
+            // txtEMail, txtUserName, txtPassword, btnSaveLogin
+            // 
+            this.txtEMail.Location = new System.Drawing.Point(560, 44);
+            this.txtEMail.Name = "txtEMail";
+            this.txtEMail.Size = new System.Drawing.Size(300, 20);
+            this.txtUserName.Location = new System.Drawing.Point(560, 70);
+            this.txtUserName.Name = "txtUserName";
+            this.txtUserName.Size = new System.Drawing.Size(300, 20);
+            this.txtPassword.Location = new System.Drawing.Point(560, 96);
+            this.txtPassword.Name = "txtPassword";
+            this.txtPassword.Size = new System.Drawing.Size(300, 20);
+            this.btnSaveLogin.Location = new System.Drawing.Point(560, 122);
+            this.btnSaveLogin.Name = "btnSaveLogin";
+            this.btnSaveLogin.Size = new System.Drawing.Size(150, 24);
+            this.btnSaveLogin.Text = "Login speichern";
+            this.btnSaveLogin.Click += new System.EventHandler(this.BtnSaveLogin_Click);
+            // 
+            // btnSave: no handler is written for it; validateRights switches it, so it exists but is not shown.
+            // 
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "Speichern";
+            // 
+            // propertyGridControlRightsManagement, btnSaveRights
+            // 
+            this.propertyGridControlRightsManagement.Location = new System.Drawing.Point(12, 160);
+            this.propertyGridControlRightsManagement.Name = "propertyGridControlRightsManagement";
+            this.propertyGridControlRightsManagement.Size = new System.Drawing.Size(400, 300);
+            this.btnSaveRights.Location = new System.Drawing.Point(12, 466);
+            this.btnSaveRights.Name = "btnSaveRights";
+            this.btnSaveRights.Size = new System.Drawing.Size(150, 24);
+            this.btnSaveRights.Text = "Rechte speichern";
+            this.btnSaveRights.Click += new System.EventHandler(this.BtnSaveRights_Click);
+            // 
+            // gridControlDocs, gridControl1REsources, dGVKursHistorie
+            // 
+            this.gridControlDocs.Location = new System.Drawing.Point(430, 160);
+            this.gridControlDocs.MainView = this.gridViewDocs;
+            this.gridControlDocs.Name = "gridControlDocs";
+            this.gridControlDocs.Size = new System.Drawing.Size(530, 140);
+            this.gridViewDocs.GridControl = this.gridControlDocs;
+            this.gridViewDocs.Name = "gridViewDocs";
+            this.gridControl1REsources.Location = new System.Drawing.Point(430, 320);
+            this.gridControl1REsources.MainView = this.gridViewResources;
+            this.gridControl1REsources.Name = "gridControl1REsources";
+            this.gridControl1REsources.Size = new System.Drawing.Size(530, 140);
+            this.gridViewResources.GridControl = this.gridControl1REsources;
+            this.gridViewResources.Name = "gridViewResources";
+            this.dGVKursHistorie.Location = new System.Drawing.Point(12, 500);
+            this.dGVKursHistorie.MainView = this.gridKursHistorie;
+            this.dGVKursHistorie.Name = "dGVKursHistorie";
+            this.dGVKursHistorie.Size = new System.Drawing.Size(948, 150);
+            this.gridKursHistorie.GridControl = this.dGVKursHistorie;
+            this.gridKursHistorie.Name = "gridKursHistorie";
+            // 
+            // layout items of layoutControl2
+            // 
+            this.lcilookUpEditPerson.Control = this.lookUpEditPerson;
+            this.lcilookUpEditPerson.Text = "Person";
+            this.lcitxtFirmenname.Control = this.txtFirmenname;
+            this.lcitxtFirmenname.Text = "Firmenname";
+            this.lcitxtVorname.Control = this.txtVorname;
+            this.lcitxtVorname.Text = "Vorname";
+            this.lcitxtNAchname.Control = this.txtNAchname;
+            this.lcitxtNAchname.Text = "Nachname";
+            this.layoutControlGroupMyPersonalData.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcitxtFirmenname,
+            this.lcitxtVorname,
+            this.lcitxtNAchname});
+            this.layoutControlGroupMyPersonalData.Text = "Meine Daten";
+            this.lciEMail.Control = this.txtEMail;
+            this.lciEMail.Text = "eMail";
+            this.lcitxtUserName.Control = this.txtUserName;
+            this.lcitxtUserName.Text = "Benutzername";
+            this.lcitxtPassword.Control = this.txtPassword;
+            this.lcitxtPassword.Text = "Passwort";
+            this.lcibtnSaveLogin.Control = this.btnSaveLogin;
+            this.lcibtnSaveLogin.TextVisible = false;
+            this.layoutControlGroupAccountDaten.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciEMail,
+            this.lcitxtUserName,
+            this.lcitxtPassword,
+            this.lcibtnSaveLogin});
+            this.layoutControlGroupAccountDaten.Text = "Account Daten";
+            this.lciRights.Control = this.propertyGridControlRightsManagement;
+            this.lciRights.TextVisible = false;
+            this.lcibtnSaveRights.Control = this.btnSaveRights;
+            this.lcibtnSaveRights.TextVisible = false;
+            this.layoutControlGroupRightsManagement.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciRights,
+            this.lcibtnSaveRights});
+            this.layoutControlGroupRightsManagement.Text = "Rechteverwaltung";
+            this.lcigridControlDocs.Control = this.gridControlDocs;
+            this.lcigridControlDocs.TextVisible = false;
+            this.layoutControlGroupDocs.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcigridControlDocs});
+            this.layoutControlGroupDocs.Text = "Dokumente";
+            this.lcigridControl1REsources.Control = this.gridControl1REsources;
+            this.lcigridControl1REsources.TextVisible = false;
+            this.layoutControlGroupResourcen.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcigridControl1REsources});
+            this.layoutControlGroupResourcen.Text = "Ressourcen";
+            this.layoutControlItem10.Control = this.dGVKursHistorie;
+            this.layoutControlItem10.TextVisible = false;
+            this.layoutControlGroupBookingHistorie.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem10});
+            this.layoutControlGroupBookingHistorie.Text = "Buchungshistorie";
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcilookUpEditPerson,
+            this.layoutControlGroupMyPersonalData,
+            this.layoutControlGroupAccountDaten,
+            this.layoutControlGroupRightsManagement,
+            this.layoutControlGroupDocs,
+            this.layoutControlGroupResourcen,
+            this.layoutControlGroupBookingHistorie});
+            this.Root.TextVisible = false;
+            // 
+            // layoutControl2
+            // 
+            this.layoutControl2.Controls.Add(this.lookUpEditPerson);
+            this.layoutControl2.Controls.Add(this.txtFirmenname);
+            this.layoutControl2.Controls.Add(this.txtVorname);
+            this.layoutControl2.Controls.Add(this.txtNAchname);
+            this.layoutControl2.Controls.Add(this.txtEMail);
+            this.layoutControl2.Controls.Add(this.txtUserName);
+            this.layoutControl2.Controls.Add(this.txtPassword);
+            this.layoutControl2.Controls.Add(this.btnSaveLogin);
+            this.layoutControl2.Controls.Add(this.propertyGridControlRightsManagement);
+            this.layoutControl2.Controls.Add(this.btnSaveRights);
+            this.layoutControl2.Controls.Add(this.gridControlDocs);
+            this.layoutControl2.Controls.Add(this.gridControl1REsources);
+            this.layoutControl2.Controls.Add(this.dGVKursHistorie);
+            this.layoutControl2.Location = new System.Drawing.Point(12, 40);
+            this.layoutControl2.Name = "layoutControl2";
+            this.layoutControl2.Root = this.Root;
+            this.layoutControl2.Size = new System.Drawing.Size(976, 668);
+            // 
+            // layoutControl1: a page for all persons of the group and one for the chosen person
+            // 
+            this.lcigridControl1.Control = this.gridControl1;
+            this.lcigridControl1.TextVisible = false;
+            this.layoutControlGroupGesamtübersicht.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcigridControl1});
+            this.layoutControlGroupGesamtübersicht.Text = "Gesamtübersicht";
+            this.lcilayoutControl2.Control = this.layoutControl2;
+            this.lcilayoutControl2.TextVisible = false;
+            this.layoutControlGroupEinzelübersicht.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcilayoutControl2});
+            this.layoutControlGroupEinzelübersicht.Text = "Einzelübersicht";
+            this.tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroupEinzelübersicht,
+            this.layoutControlGroupGesamtübersicht});
+            this.tabbedControlGroup1.SelectedTabPage = this.layoutControlGroupEinzelübersicht;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.tabbedControlGroup1});
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControl1.Controls.Add(this.gridControl1);
+            this.layoutControl1.Controls.Add(this.layoutControl2);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            // 
+            // CustomersBackendView
+            // 
+            this.ClientSize = new System.Drawing.Size(1000, 720);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "CustomersBackendView";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Web Accounts Kundensicht";
+            this.layoutControl2.ResumeLayout(false);
+            this.layoutControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         protected override void Dispose(bool disposing)

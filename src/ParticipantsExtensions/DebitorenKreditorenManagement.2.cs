@@ -1,6 +1,5 @@
 using System;
 using K3Daten;
-using K3DataControlsLibrary;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -12,8 +11,6 @@ using MITETOR;
 namespace MITETOR.ParticipantsExtensions {
 	public partial class DebitorenKreditorenManagement : DevExpress.XtraEditors.XtraForm {
 
-		private static string TLS_FunktionnichtnutzbarDebitoren;
-		private static string TLS_Datenloeschen;
 
 		void btnGenerateDebitorenAccount_Click(object sender, EventArgs e) {
 

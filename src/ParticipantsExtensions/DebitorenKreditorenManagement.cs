@@ -217,9 +217,6 @@ namespace MITETOR.ParticipantsExtensions
         private SimpleButton btnGenerateDebitorenAccount;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItembtnGenerateDebitorenAccount;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItembtnGenerateKreditorenAccount;
-        static string TLS_Kontonummerhinterlegen;
-        static string TLS_Debitorennummerexistiertbereits;
-        static string TLS_Kreditorennummerexistiertbereits;
 
 
 

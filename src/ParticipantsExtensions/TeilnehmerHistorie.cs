@@ -4,10 +4,8 @@ using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using K3.ListControlExtension;
 
 using K3Daten;
-using K3.KursOrganizer.Dialog.NewTeilnehmerSuche;
 using DevExpress.XtraEditors.Repository;
 
 namespace MITETOR.ParticipantsExtensions
