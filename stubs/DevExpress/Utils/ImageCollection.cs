@@ -92,6 +92,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>The images of an image collection as the designer stores them in a resource.</summary>
+    [TypeConverter(typeof(ImageCollectionStreamerConverter))]
     public class ImageCollectionStreamer
     {
         public ImageCollectionStreamer(IEnumerable<Image> images)
@@ -100,5 +101,15 @@ namespace DevExpress.Utils
         }
 
         public List<Image> Images { get; }
+    }
+
+    /// <summary>The program ships no stored image streams: the resources hold blank placeholders.</summary>
+    public class ImageCollectionStreamerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) =>
+            sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value) =>
+            value is byte[] ? new ImageCollectionStreamer(new Image[0]) : base.ConvertFrom(context, culture, value);
     }
 }

@@ -19,6 +19,8 @@ namespace DevExpress.Utils.Svg
         public string Id => Element.GetAttribute("id");
     }
 
+    /// <summary>Read from a designer resource as the SVG document's bytes.</summary>
+    [System.ComponentModel.TypeConverter(typeof(SvgImageConverter))]
     public class SvgImage
     {
         readonly XmlDocument document = new XmlDocument();
@@ -82,5 +84,14 @@ namespace DevExpress.Utils.Svg
         {
             document.Save(stream);
         }
+    }
+
+    public class SvgImageConverter : System.ComponentModel.TypeConverter
+    {
+        public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType) =>
+            sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value) =>
+            value is byte[] bytes ? new SvgImage(new MemoryStream(bytes)) : base.ConvertFrom(context, culture, value);
     }
 }
