@@ -27,7 +27,7 @@ namespace MITETOR
         {
             if (this.dataStatus == DataStatus.undisclosed)
             {
-                XtraMessageBox.Show(this, this.TLS_EingabeneuerDaten);
+                XtraMessageBox.Show(this, TLS_EingabeneuerDaten);
             }
             // neuer Datensatz
             else if (this.dataStatus == DataStatus.newMode)
@@ -171,7 +171,7 @@ namespace MITETOR
                     // its venue.
                     unlockRaeume();
 
-                    XtraMessageBox.Show(this, this.TLS_Rauemeanlegen);
+                    XtraMessageBox.Show(this, TLS_Rauemeanlegen);
 
             }
             // Edit des Datensatzes
@@ -291,7 +291,7 @@ namespace MITETOR
         {
             if (this.txtStandortname.Text.Length < 2)
             {
-                XtraMessageBox.Show(this, this.TLS_Standortnamenpruefen);
+                XtraMessageBox.Show(this, TLS_Standortnamenpruefen);
                 return false;
             }
 
@@ -302,7 +302,7 @@ namespace MITETOR
                 case "D":
                     if (this.txtPLZ.Text.Length < 5)
                     {
-                        XtraMessageBox.Show(this, this.TLS_Postleitzahlpruefen);
+                        XtraMessageBox.Show(this, TLS_Postleitzahlpruefen);
                         return false;
                     }
                     break;
@@ -310,7 +310,7 @@ namespace MITETOR
                 case "CH":
                     if (this.txtPLZ.Text.Length < 4)
                     {
-                        XtraMessageBox.Show(this, this.TLS_Postleitzahlpruefen);
+                        XtraMessageBox.Show(this, TLS_Postleitzahlpruefen);
                         return false;
                     }
                     break;
@@ -319,7 +319,7 @@ namespace MITETOR
                 case "FL":
                     if (this.txtPLZ.Text.Length < 4)
                     {
-                        XtraMessageBox.Show(this, this.TLS_Postleitzahlpruefen);
+                        XtraMessageBox.Show(this, TLS_Postleitzahlpruefen);
                         return false;
                     }
                     break;
@@ -327,7 +327,7 @@ namespace MITETOR
                 case "F":
                     if (this.txtPLZ.Text.Length < 5)
                     {
-                        XtraMessageBox.Show(this, this.TLS_Postleitzahlpruefen);
+                        XtraMessageBox.Show(this, TLS_Postleitzahlpruefen);
                         return false;
                     }
                     break;
@@ -335,19 +335,19 @@ namespace MITETOR
                 case "A":
                     if (this.txtPLZ.Text.Length < 4)
                     {
-                        XtraMessageBox.Show(this, this.TLS_Postleitzahlpruefen);
+                        XtraMessageBox.Show(this, TLS_Postleitzahlpruefen);
                         return false;
                     }
                     break;
                 // An unknown country code shows a message but still passes validation, so the
                 // checks after the switch are not run for it.
                 default:
-                    XtraMessageBox.Show(this, this.TLS_Landeskennzeichenhinterlegen);
+                    XtraMessageBox.Show(this, TLS_Landeskennzeichenhinterlegen);
                     return true;
             }
             if (this.txtOrt.Text.Length < 2)
             {
-                XtraMessageBox.Show(this, this.TLS_Ortsnamepruefen);
+                XtraMessageBox.Show(this, TLS_Ortsnamepruefen);
                 return false;
             }
 
@@ -355,14 +355,14 @@ namespace MITETOR
             {
                 if (this.txtStandortDetailName.Text.Length < 2)
                 {
-                    XtraMessageBox.Show(this, this.TLS_Detailname);
+                    XtraMessageBox.Show(this, TLS_Detailname);
                     return false;
                 }
             }
 
             if (this.txtStrasse.Text.Length < 2)
             {
-                XtraMessageBox.Show(this, this.TLS_Strassennamepruefen);
+                XtraMessageBox.Show(this, TLS_Strassennamepruefen);
                 return false;
             }
 
@@ -381,14 +381,14 @@ namespace MITETOR
                 }
                 catch
                 {
-                    XtraMessageBox.Show(this, this.TLS_Mietpreisfalsch);
+                    XtraMessageBox.Show(this, TLS_Mietpreisfalsch);
                     return false;
                 }
             }
 
             if (this.txtKurzBezeichnung.Text.Length < 2)
             {
-                XtraMessageBox.Show(this, this.TLS_Standortkuerzel);
+                XtraMessageBox.Show(this, TLS_Standortkuerzel);
                 return false;
             }
 
@@ -403,7 +403,7 @@ namespace MITETOR
         {
             if (this.txtStandortDetailName.Text.Length < 2 || this.txtStandortDetailName.Text.Length > 49)
             {
-                XtraMessageBox.Show(this, this.TLS_Detailnamepruefen);
+                XtraMessageBox.Show(this, TLS_Detailnamepruefen);
                 return false;
             }
 
@@ -418,7 +418,7 @@ namespace MITETOR
             }
             catch
             {
-                XtraMessageBox.Show(this, this.TLS_Mietpreisfalsch);
+                XtraMessageBox.Show(this, TLS_Mietpreisfalsch);
                 return false;
             }
             

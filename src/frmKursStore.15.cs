@@ -67,16 +67,6 @@ namespace MITETOR
             }
         }
 
-        /// <summary>
-        /// The explicit numbers 0 and 1 keep the mode stable if it is cast to int or stored. A new
-        /// template starts in newMode, and editMode applies once it exists.
-        /// </summary>
-        private enum DataStatus
-        {
-            newMode = 0,
-            editMode = 1
-        }
-
         #region Sprachvariablen
 
         /// <summary>

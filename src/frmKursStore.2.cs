@@ -145,6 +145,14 @@ namespace MITETOR
             this.xtraTabControlTarifeUndMitgliedschaften.Enabled = false;
         }
 
+        private void frmKursStore_VisibleChanged(object sender, EventArgs e)
+        {
+            // Closing only hides the form. Each time it is shown the editing area is locked again
+            // until a template is chosen or a new one is started, as after the first load.
+            if (Visible)
+                lockForm();
+        }
+
         private void unlockForm()
         {
             this.layoutControlGroupMain.Enabled = true;

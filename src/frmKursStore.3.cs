@@ -32,17 +32,6 @@ namespace MITETOR
     public partial class frmKursStore : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Marks whether the form is editing a new course or one loaded from the pool; loadForm
-        /// always leaves it at newMode.
-        /// </summary>
-        enum DataStatus
-        {
-            undef,
-            newMode,
-            loadedMode
-        }
-
-        /// <summary>
         /// Fills every lookup, list and option control from the given connection and the global
         /// configuration. The form can be loaded more than once: the XPO collections are created
         /// only while null, and most lists are cleared before they are filled again.

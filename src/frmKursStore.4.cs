@@ -17,7 +17,7 @@ using DevExpress.XtraTreeList.Nodes;
 using MITETOR;
 using MITETOR.TemplateGenerator;
 using MITETOR.TemplateGenerator.Classes;
-using MITETOR.userControls.docManager;
+using static MITETOR.userControls.docManager;
 using MITETOR.userControls.HTMLEdit;
 using MITETOR.userControls.scrollableTab;
 using K3Bal.Classes;

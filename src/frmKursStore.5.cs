@@ -66,6 +66,56 @@ namespace MITETOR
 
         }
 
+        private void btnAddGebiet_Click(object sender, EventArgs e)
+        {
+            // Gives the selected course units the chosen subject area.
+            if (string.IsNullOrEmpty(cboGebiete.Text))
+                return;
+            setGebietsZuordnungAuswahl(gk => gk.NameDerGebietszuordnung = cboGebiete.Text);
+        }
+
+        private void btnRemoveGebiet_Click(object sender, EventArgs e)
+        {
+            setGebietsZuordnungAuswahl(gk => gk.NameDerGebietszuordnung = string.Empty);
+        }
+
+        private void btnAddRaum_Click(object sender, EventArgs e)
+        {
+            // Gives the selected course units the chosen room as preselection.
+            if (leLocationAuswahl.EditValue == null)
+                return;
+            setGebietsZuordnungAuswahl(gk => gk.RaumName = leLocationAuswahl.Text);
+        }
+
+        private void btnRemoveRaum_Click(object sender, EventArgs e)
+        {
+            setGebietsZuordnungAuswahl(gk => gk.RaumName = string.Empty);
+        }
+
+        /// <summary>
+        /// Applies a change to every course unit selected in the subject area grid.
+        /// </summary>
+        private void setGebietsZuordnungAuswahl(Action<KursOrganizer.GebietsZuordnungKurseinheiten> aenderung)
+        {
+            if (gebietsList == null)
+                return;
+            foreach (int rowHandle in gridViewGebietsZuordnung.GetSelectedRows())
+            {
+                if (gridViewGebietsZuordnung.GetRow(rowHandle) is KursOrganizer.GebietsZuordnungKurseinheiten gk)
+                    aenderung(gk);
+            }
+            dGVGebietsZuordnung.RefreshDataSource();
+        }
+
+        private void chkExtendedTemplating_CheckedChanged(object sender, EventArgs e)
+        {
+            // The template extension plans each course unit on a weekday and start time of its
+            // own; these columns are shown only while it is switched on.
+            colWeekdaysExtendedTemplates.Visible = chkExtendedTemplating.Checked;
+            colStartTimeExtendedTemplating.Visible = chkExtendedTemplating.Checked;
+            colExtendedTemplatingSameWeek.Visible = chkExtendedTemplating.Checked;
+        }
+
         private void FillBWLFelder()
         {
             // Revenue accounts are only prefilled when the settings say they are shown. Otherwise

@@ -682,6 +682,39 @@ namespace MITETOR
                 paymentMethodDataSource.ClientConfiguration.Add(pI);
             }
         }
+
+        private void repZahlMethode_EditValueChanged(object sender, EventArgs e)
+        {
+            // A payment method chosen in the payment plan takes its settings from the global payment
+            // method of the same name straight away, as checkZahlungsmethodeBeforeSave does on saving.
+            paymentItem zeile = this.gridZahlungsplan.GetFocusedRow() as paymentItem;
+            string name = (sender as BaseEdit)?.EditValue as string;
+            if (zeile == null || string.IsNullOrEmpty(name))
+                return;
+            paymentItem vorgabe = globalPaymentMethods.Instance().PaymentClient.ClientConfiguration.FirstOrDefault(c => c.NameDesZahlverfahrens == name);
+            if (vorgabe == null)
+                return;
+            if (zeile.anzahlZahlungen == 0)
+                zeile.anzahlZahlungen = 1;
+            zeile.TerminGroup = vorgabe.TerminGroup;
+            zeile.KontoRequired = vorgabe.KontoRequired;
+            zeile.BearbeitungskostenZahlungsmethode = vorgabe.BearbeitungskostenZahlungsmethode;
+            zeile.isPSPAllowed = vorgabe.isPSPAllowed;
+            zeile.isSEPABased = vorgabe.isSEPABased;
+            zeile.PaymentChannel = vorgabe.PaymentChannel;
+            this.gridZahlungsplan.RefreshData();
+        }
+
+        private void repZahlMethode_Validating(object sender, CancelEventArgs e)
+        {
+            // Only a payment method set up in the global configuration (the items of the editor) can
+            // be entered; an empty cell is left to the row.
+            string name = Convert.ToString((sender as BaseEdit)?.EditValue);
+            if (string.IsNullOrEmpty(name))
+                return;
+            if (!this.repZahlMethode.Items.Cast<object>().Any(i => i.ToString() == name))
+                e.Cancel = true;
+        }
         #endregion
         private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -779,6 +812,97 @@ namespace MITETOR
             {
                 if (saveItem(this.selectedKursPoolItem, false))
                     this.dataStatus = DataStatus.editMode;
+            }
+        }
+
+        private void lblNeuerDatensatz_Click(object sender, EventArgs e)
+        {
+            barButtonItemNew_ItemClick(sender, null);
+        }
+
+        private void lblSave_Click(object sender, EventArgs e)
+        {
+            // Saves as the save bar item does. While the form is locked (no template chosen and no
+            // new one started) there is nothing to save.
+            if (!this.layoutControlGroupMain.Enabled)
+            {
+                XtraMessageBox.Show(this, TLS_Eingabestarten);
+                return;
+            }
+            barButtonItemSave_ItemClick(sender, null);
+        }
+
+        private void lblCopyGrundlage_Click(object sender, EventArgs e)
+        {
+            // Shows the chosen template as a new, unsaved one, so that saving creates a copy of it.
+            // The short URL is cleared, because no two templates may share one; the shadow copies and
+            // documents stay with the original.
+            tblKursPool vorlage = this.selectedKursPoolItem ?? (tblKursPool)this.gridKursStore.GetRow(this.gridKursStore.FocusedRowHandle);
+            if (vorlage == null)
+                return;
+            loadItem(vorlage, true);
+            this.dataStatus = DataStatus.newMode;
+            unlockForm();
+            this.txtKursname.Enabled = true;
+            noListBoxReload = true;
+            this.txtShortURL.Text = string.Empty;
+            noListBoxReload = false;
+            this.leShadowCopies.Properties.DataSource = null;
+            this.layoutControlGroupShadowCopyDetails.Enabled = false;
+            this.lblAddShadowCopy.Enabled = false;
+            manager.Enabled = false;
+            this.txtKursname.Focus();
+        }
+
+        private void lblGruppenverwaltung_Click(object sender, EventArgs e)
+        {
+            barSubItemEditCourseGroups_ItemClick(sender, null);
+        }
+
+        private void barSubItemEditCourseGroups_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            openKursGruppenVerwaltung(frmKursGruppenVerwaltung.tarifOderKurs.Kursgruppen);
+        }
+
+        private void barSubItemCourseCategoryEdit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            openKursGruppenVerwaltung(frmKursGruppenVerwaltung.tarifOderKurs.KursCategories);
+        }
+
+        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            openKursGruppenVerwaltung(frmKursGruppenVerwaltung.tarifOderKurs.KursgruppenDetails);
+        }
+
+        /// <summary>
+        /// Opens the administration of one of the lists a template is sorted by (groups,
+        /// categories, group details); after OK the pick lists are filled again.
+        /// </summary>
+        private void openKursGruppenVerwaltung(frmKursGruppenVerwaltung.tarifOderKurs liste)
+        {
+            using (frmKursGruppenVerwaltung fg = new frmKursGruppenVerwaltung(liste))
+            {
+                fg.choosenLanguage = languageChoise.languages.deutsch;
+                if (fg.ShowDialog(this) == DialogResult.OK)
+                    loadCategoryItems();
+            }
+        }
+
+        private void btnVeranstalterEintragen_Click(object sender, EventArgs e)
+        {
+            // The button beside the organiser lookup (captioned "LÖSCHEN") removes the organiser; the
+            // template loses its link when it is saved.
+            this.leVeranstalter.EditValue = null;
+        }
+
+        private void gridKursStore_KeyUp(object sender, KeyEventArgs e)
+        {
+            // Moving through the list with the keys loads the template as a click does.
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown)
+            {
+                this.Cursor = Cursors.WaitCursor;
+                gridView1_Click(this, EventArgs.Empty);
+                this.Cursor = Cursors.Default;
             }
         }
     }

@@ -294,6 +294,21 @@ namespace MITETOR
             }
         }
 
+        private void lblDelete_Click(object sender, EventArgs e)
+        {
+            // Deletes the template being edited, which may be one of its shadow copies;
+            // deleteItem asks first and refuses a template that courses already use.
+            if (this.dataStatus != DataStatus.editMode || this.selectedKursPoolItem == null)
+                return;
+            tblKursPool item = this.selectedKursPoolItem;
+            deleteItem(item);
+            if (item.IsDeleted)
+            {
+                this.selectedKursPoolItem = null;
+                lockForm();
+            }
+        }
+
         private void chkBasiertAufEinzelpreis_CheckedChanged_1(object sender, EventArgs e)
         {
             handlePreisBasis();
@@ -438,6 +453,15 @@ namespace MITETOR
             }
         }
 
+        /// <summary>
+        /// Gives an amount at least two places after the decimal comma (12 becomes 12.00), without
+        /// rounding it.
+        /// </summary>
+        private decimal enSureKomma(decimal wert)
+        {
+            return wert + 0.00m;
+        }
+
         #endregion conv2Dec
 
         private void txtEinzelStundenReduziertPreisBrutto_Validating(object sender, CancelEventArgs e)
@@ -476,6 +500,26 @@ namespace MITETOR
                     }
                     catch { }
                 }
+            }
+        }
+
+        private void btnHeaderImage_Click(object sender, EventArgs e)
+        {
+            // The same kinds of picture as the course icon. The file is read into memory, so it is
+            // not kept open while the picture is shown.
+            using (OpenFileDialog dlgOpen = new OpenFileDialog())
+            {
+                dlgOpen.Filter = "Joint Photographic Experts Group (*.jpg)|*.jpg|" +
+                                 "Graphics Interchange Format (*.gif)|*.gif|" +
+                                 "Bitmap (*.bmp)|*.bmp|" +
+                                 "W3C Portable Network Graphics (*.png)|*.png";
+                if (dlgOpen.ShowDialog(this) != DialogResult.OK)
+                    return;
+                try
+                {
+                    picHeaderIcon.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(dlgOpen.FileName)));
+                }
+                catch { }
             }
         }
 
@@ -597,6 +641,234 @@ namespace MITETOR
                 txtSonderBeitragNetto.EditValue = BruttoNetto.getCalculatedNettoValue(Convert.ToDecimal(txtSonderbeitragBrutto.EditValue), conv2Dec(ddSonderPreis), PropertiesClass);
             else
                 txtSonderbeitragBrutto.EditValue = BruttoNetto.getCalculatedBruttoValue(Convert.ToDecimal(txtSonderBeitragNetto.EditValue), conv2Dec(ddSonderPreis), PropertiesClass);
+        }
+
+        private void ddUStMain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            handleUStMain();
+        }
+
+        private void ddUStMain_Validated(object sender, EventArgs e)
+        {
+            handleUStMain();
+        }
+
+        /// <summary>
+        /// After the main VAT rate changes, the side of each price pair that is not the input is
+        /// worked out again at the new rate, as ddSonderPreis_Validated does for the extra fee.
+        /// </summary>
+        private void handleUStMain()
+        {
+            decimal ust = conv2Dec(ddUStMain);
+            if (chkBruttoNetto.Checked)
+            {
+                txtGesamtPreisNetto.EditValue = BruttoNetto.getCalculatedNettoValue(conv2Dec(Convert.ToString(txtGesamtpreisBrutto.EditValue)), ust, PropertiesClass);
+                txtReduzierterGesamtPreisNetto.EditValue = BruttoNetto.getCalculatedNettoValue(conv2Dec(Convert.ToString(txtReduzierterGesamtPreisBrutto.EditValue)), ust, PropertiesClass);
+                txtEinzelStundenPreisNetto.EditValue = BruttoNetto.getCalculatedNettoValue(conv2Dec(Convert.ToString(txtEinzelStundenPreisBrutto.EditValue)), ust, PropertiesClass);
+                txtEinzelStundenReduziertPreisNetto.EditValue = BruttoNetto.getCalculatedNettoValue(conv2Dec(Convert.ToString(txtEinzelStundenReduziertPreisBrutto.EditValue)), ust, PropertiesClass);
+            }
+            else
+            {
+                txtGesamtpreisBrutto.EditValue = BruttoNetto.getCalculatedBruttoValue(conv2Dec(Convert.ToString(txtGesamtPreisNetto.EditValue)), ust, PropertiesClass);
+                txtReduzierterGesamtPreisBrutto.EditValue = BruttoNetto.getCalculatedBruttoValue(conv2Dec(Convert.ToString(txtReduzierterGesamtPreisNetto.EditValue)), ust, PropertiesClass);
+                txtEinzelStundenPreisBrutto.EditValue = BruttoNetto.getCalculatedBruttoValue(conv2Dec(Convert.ToString(txtEinzelStundenPreisNetto.EditValue)), ust, PropertiesClass);
+                txtEinzelStundenReduziertPreisBrutto.EditValue = BruttoNetto.getCalculatedBruttoValue(conv2Dec(Convert.ToString(txtEinzelStundenReduziertPreisNetto.EditValue)), ust, PropertiesClass);
+            }
+        }
+
+        /// <summary>
+        /// Refuses a negative amount with a message and keeps the focus in the editor; returns
+        /// whether it did.
+        /// </summary>
+        private bool negativenWertAbweisen(object wert, CancelEventArgs e)
+        {
+            if (conv2Dec(Convert.ToString(wert)) >= 0)
+                return false;
+            XtraMessageBox.Show(this, TLS_NegativeWertenichterlaubt);
+            e.Cancel = true;
+            return true;
+        }
+
+        private void txtTrainerPrice_Validating(object sender, CancelEventArgs e)
+        {
+            negativenWertAbweisen(txtTrainerPrice.EditValue, e);
+        }
+
+        private void txtAssistentPrice_Validating(object sender, CancelEventArgs e)
+        {
+            negativenWertAbweisen(txtAssistentPrice.EditValue, e);
+        }
+
+        /// <summary>
+        /// Works out one extra cost row. With gross entry (chkBruttoNetto) the net cost per unit
+        /// follows from BruttoKosten, otherwise BruttoKosten follows from the net cost. Gesamtkosten
+        /// is the gross cost times the course repetitions, one less when anzahlMinus1 is set.
+        /// </summary>
+        private void berechneExtraKostenZeile(DataRow row)
+        {
+            decimal ust = HelperClassStreamHelper.getValidUST(extraKostenWert(row, "Umsatzsteuer"));
+            decimal brutto;
+            if (chkBruttoNetto.Checked)
+            {
+                brutto = extraKostenWert(row, "BruttoKosten");
+                row["KostenJeEinheit"] = HelperClassStreamHelper.checkForRoundedValue(BruttoNetto.getCalculatedNettoValue(brutto, ust, PropertiesClass));
+            }
+            else
+                brutto = BruttoNetto.getCalculatedBruttoValue(extraKostenWert(row, "KostenJeEinheit"), ust, PropertiesClass);
+            int einheiten = cT(txtKursWiederholung);
+            if (row["anzahlMinus1"].Equals(true) | row["anzahlMinus1"].ToString().ToLower().Contains("true"))
+                einheiten--;
+            row["BruttoKosten"] = HelperClassStreamHelper.checkForRoundedValue(enSureKomma(brutto));
+            row["Gesamtkosten"] = HelperClassStreamHelper.checkForRoundedValue(enSureKomma(conv2Dec(einheiten) * brutto));
+        }
+
+        /// <summary>
+        /// An amount of an extra cost row, stored with a comma or a dot; empty counts as 0.
+        /// </summary>
+        private static decimal extraKostenWert(DataRow row, string spalte)
+        {
+            string wert = row[spalte].ToString().Replace(",", ".");
+            return string.IsNullOrEmpty(wert) ? 0 : Convert.ToDecimal(wert, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Puts the value being entered into the focused extra cost row and works the row out
+        /// again, so gross, net and total agree while the user is still in the row.
+        /// </summary>
+        private void extraKostenZelleUebernehmen(string spalte, object wert)
+        {
+            DataRow row = gridViewExtraKosten.GetFocusedDataRow();
+            if (row == null)
+                return;
+            row[spalte] = wert;
+            berechneExtraKostenZeile(row);
+        }
+
+        private void repKostenJeEinheit_Validating(object sender, CancelEventArgs e)
+        {
+            object wert = (sender as BaseEdit)?.EditValue;
+            if (!negativenWertAbweisen(wert, e))
+                extraKostenZelleUebernehmen("KostenJeEinheit", conv2Dec(Convert.ToString(wert)));
+        }
+
+        private void repKostenJeEinheitBrutto_Validating(object sender, CancelEventArgs e)
+        {
+            object wert = (sender as BaseEdit)?.EditValue;
+            if (!negativenWertAbweisen(wert, e))
+                extraKostenZelleUebernehmen("BruttoKosten", conv2Dec(Convert.ToString(wert)));
+        }
+
+        private void repUmsatzsteuer_Validating(object sender, CancelEventArgs e)
+        {
+            object wert = (sender as BaseEdit)?.EditValue;
+            if (!negativenWertAbweisen(wert, e))
+                extraKostenZelleUebernehmen("Umsatzsteuer", conv2Dec(Convert.ToString(wert)));
+        }
+
+        private void repositoryItemCheckEdit3_Validating(object sender, CancelEventArgs e)
+        {
+            extraKostenZelleUebernehmen("anzahlMinus1", Convert.ToBoolean((sender as BaseEdit)?.EditValue));
+        }
+
+        private void repAnzahlMinus1_Validating(object sender, CancelEventArgs e)
+        {
+            repositoryItemCheckEdit3_Validating(sender, e);
+        }
+
+        private void gridViewExtraKosten_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            // A new extra cost starts at the template's VAT rate and number of repetitions.
+            gridViewExtraKosten.SetRowCellValue(e.RowHandle, "KostenJeEinheit", 0m);
+            gridViewExtraKosten.SetRowCellValue(e.RowHandle, "BruttoKosten", 0m);
+            gridViewExtraKosten.SetRowCellValue(e.RowHandle, "Umsatzsteuer", conv2Dec(ddUStMain));
+            gridViewExtraKosten.SetRowCellValue(e.RowHandle, "Gesamtkosten", 0m);
+            gridViewExtraKosten.SetRowCellValue(e.RowHandle, "AnzahlEinheiten", cT(txtKursWiederholung));
+            gridViewExtraKosten.SetRowCellValue(e.RowHandle, "anzahlMinus1", false);
+        }
+
+        private void gridViewExtraKosten_ValidateRow(object sender, ValidateRowEventArgs e)
+        {
+            DataRow row = gridViewExtraKosten.GetDataRow(e.RowHandle);
+            if (row == null)
+                return;
+            if (extraKostenWert(row, "KostenJeEinheit") < 0 || extraKostenWert(row, "BruttoKosten") < 0)
+            {
+                e.Valid = false;
+                e.ErrorText = TLS_NegativeWertenichterlaubt;
+                return;
+            }
+            berechneExtraKostenZeile(row);
+        }
+
+        private void controlNavigator2_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            // When editing ends, every extra cost row is worked out again.
+            if (e.Button.ButtonType != NavigatorButtonType.EndEdit)
+                return;
+            foreach (DataRow row in dtExtraKosten.Rows)
+            {
+                if (row.RowState != DataRowState.Deleted)
+                    berechneExtraKostenZeile(row);
+            }
+        }
+
+        private void btnPreisAnpassung_Click(object sender, EventArgs e)
+        {
+            // Carries the template's current prices per lesson into its dates from a chosen day
+            // on, and into the bookings on these dates that are not billed yet. Dates without
+            // stored prices per date (older ones) stay as they are.
+            if (this.dataStatus != DataStatus.editMode || this.selectedKursPoolItem == null)
+            {
+                XtraMessageBox.Show(this, TLS_Grunddatenspeichern);
+                return;
+            }
+            decimal ust = conv2Dec(ddUStMain);
+            decimal netto = conv2Dec(Convert.ToString(txtEinzelStundenPreisNetto.EditValue));
+            decimal nettoReduziert = conv2Dec(Convert.ToString(txtEinzelStundenReduziertPreisNetto.EditValue));
+            decimal brutto = BruttoNetto.getCalculatedBruttoValue(netto, ust, PropertiesClass);
+            if (XtraMessageBox.Show(this, string.Format(TLS_WirklichPreisaendern, brutto.ToString("N2")), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                return;
+            DateTime abDatum;
+            using (helperForms.frmGetDateDialog dialog = new helperForms.frmGetDateDialog())
+            {
+                dialog.Text = TLS_TagauswaehlenfuerPreiserhoehung;
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                abDatum = dialog.date;
+            }
+
+            int idKursPool = this.selectedKursPoolItem.IDKursPool;
+            var termine = new XPQuery<tblKursTimeline>(XpoDefault.Session).Where(c => c.KursIDReftblKursPool.IDKursPool == idKursPool && c.StartTime >= abDatum).ToList();
+            foreach (tblKursTimeline termin in termine)
+            {
+                CBasePriceCourseUnit preise = termin.getPriceInformation(termin.PriceInformation);
+                List<basePriceCourseUnit> grundpreise = preise.Data.Where(p => !p.isExtrakostenData).ToList();
+                if (grundpreise.Count == 0)
+                    continue;
+                foreach (basePriceCourseUnit preis in grundpreise)
+                {
+                    preis.basePriceVAT = ust;
+                    preis.basePriceNetto = netto;
+                    preis.basePriceBrutto = brutto;
+                    preis.basePriceNettoReduced = nettoReduziert;
+                    preis.basePriceBruttoReduced = BruttoNetto.getCalculatedBruttoValue(nettoReduziert, ust, PropertiesClass);
+                }
+                termin.setPriceInformation(preise);
+                if (_globWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKursTimeline, replikationsStatus.repStatus.update, termin.repGuid);
+                termin.Save();
+
+                foreach (tblNMKurseTeilnehmer buchung in termin.TeilnehmerDesKurses)
+                {
+                    if ((buchung.Teilnehmer || buchung.WarteListe) && !buchung.InAbrechnungEingetragen && string.IsNullOrEmpty(buchung.AbrechnungsIDRechnung))
+                    {
+                        buchung.PriceInformation = termin.PriceInformation;
+                        if (_globWerte.nutzeReplikation)
+                            streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblNMKurseTeilnehmer, replikationsStatus.repStatus.update, buchung.repGuid);
+                        buchung.Save();
+                    }
+                }
+            }
         }
     }
 }

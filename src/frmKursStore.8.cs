@@ -1,6 +1,7 @@
 #region
 
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MITETOR.classes;
@@ -215,6 +216,28 @@ namespace MITETOR
             }
         }
 
+        private void btnEditAdditionalPrices_Click(object sender, EventArgs e)
+        {
+            // The further prices (for persons with a characteristic) are edited in a plain list;
+            // they are stored with the template when it is saved.
+            if (additionalPrices == null)
+                additionalPrices = new AdditionalPrices();
+            using (XtraForm dialog = new XtraForm())
+            {
+                var grid = new DevExpress.XtraGrid.GridControl();
+                var view = new DevExpress.XtraGrid.Views.Grid.GridView(grid);
+                grid.MainView = view;
+                grid.Dock = DockStyle.Fill;
+                grid.DataSource = additionalPrices.ClientConfiguration;
+                view.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+                dialog.Controls.Add(grid);
+                dialog.Text = btnEditAdditionalPrices.Text;
+                dialog.StartPosition = FormStartPosition.CenterParent;
+                dialog.Size = new System.Drawing.Size(700, 400);
+                dialog.ShowDialog(this);
+            }
+        }
+
         /// <summary>
         /// Builds the starting HTML for the seminar-portal description. Answering Yes takes it from
         /// the course remark; answering No reuses the stored portal text, or starts empty when none
@@ -352,6 +375,46 @@ namespace MITETOR
             {
                 XtraMessageBox.Show(this, TLS_NurZahlenerlaubt);
             }
+        }
+
+        private void txtDatevKostenstelleEinzel_EditValueChanged(object sender, EventArgs e)
+        {
+            // The cost centre per lesson and the one of the total price are one stored value, so
+            // the total field follows and the value stays when the price basis is switched.
+            txtDatevKostenstelleBasisGesamt.Text = txtDatevKostenstelleEinzel.Text;
+        }
+
+        private void lblWebPublish_Click(object sender, EventArgs e)
+        {
+            // Sends the running and coming courses of the chosen template to the web shop again,
+            // so that it shows the template's current data.
+            if (globaleWerte.Instance().WebConnect == null || !UseWebShop)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionnichtohneWebshopFehler);
+                return;
+            }
+            if (selectedKursPoolItem == null)
+                return;
+            if (!splashScreenManager1.IsSplashFormVisible)
+                splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenaufbereitet);
+            if (K3Daten.Data.centralTempDataStore.Instance().coursesWithPlanned == null)
+                K3Daten.Data.centralTempDataStore.Instance().loadCourses(true);
+            int idKursPool = selectedKursPoolItem.IDKursPool;
+            var kurse = K3Daten.Data.centralTempDataStore.Instance().coursesWithPlanned.Where(c => c.KursIDReftblKursPool != null
+                && c.KursIDReftblKursPool.IDKursPool == idKursPool && c.EndTimePersistent >= DateTime.Today).ToList();
+            splashScreenManager1.SetWaitFormDescription(string.Format(TLS_StartundEndzeitpunktewerdengeprueft, kurse.Count));
+            if (kurse.Count > 0)
+            {
+                var eintraege = new DevExpress.Xpo.XPCollection<tblKursTimelineMainEntry>(kurse[0].Session);
+                eintraege.LoadingEnabled = false;
+                foreach (tblKursTimelineMainEntry kurs in kurse)
+                    eintraege.Add(kurs);
+                webHelpers.EintragKursListeWebEinfachCoursesOnly(eintraege, globaleWerte.Instance().WebConnect.DataLayer, splashScreenManager1, this, true, true);
+            }
+            if (splashScreenManager1.IsSplashFormVisible)
+                splashScreenManager1.CloseWaitForm();
+            XtraMessageBox.Show(this, TLS_Datenerfolgreichuebertragen);
         }
 
         /// <summary>

@@ -135,6 +135,62 @@ namespace MITETOR
 
         }
 
+        private void lblAddShadowCopy_Click(object sender, EventArgs e)
+        {
+            if (this.dataStatus != DataStatus.editMode || selectedKursPoolItem == null)
+                return;
+            if (XtraMessageBox.Show(this, TLS_Schattenkopieanlegen, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                return;
+            // As the question says, the entry chosen in the shadow copy lookup is copied, which
+            // need not be the original; a shadow copy itself cannot be copied.
+            tblKursPool original = selectedKursPoolItem;
+            if (leShadowCopies.EditValue != null && leShadowCopies.Properties.GetDataSourceRowByKeyValue(leShadowCopies.EditValue) is tblKursPool gewaehlt)
+                original = gewaehlt;
+            if (original.isShadowItem)
+            {
+                XtraMessageBox.Show(this, TLS_SchattenkopieFehler);
+                return;
+            }
+
+            // The copy takes every stored field of the original but its key; it gets its own
+            // replication id, and no short URL, which must stay unique.
+            tblKursPool kopie = new tblKursPool(uow);
+            foreach (System.Reflection.PropertyInfo feld in typeof(tblKursPool).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
+            {
+                if (feld.CanRead && feld.CanWrite && feld.GetIndexParameters().Length == 0 && feld.Name != nameof(tblKursPool.IDKursPool) && !feld.IsDefined(typeof(NonPersistentAttribute), true))
+                    feld.SetValue(kopie, feld.GetValue(original));
+            }
+            kopie.isShadowItem = true;
+            kopie.ShadowParent = original;
+            kopie.repGuid = streamHelper.getGuid();
+            kopie.ShortURLName = string.Empty;
+            kopie.Save();
+            uow.CommitChanges();
+            if (_globWerte.nutzeReplikation)
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKursPool, replikationsStatus.repStatus.insert, kopie.repGuid);
+            setTarifItems(original, kopie);
+
+            // The new copy is shown for editing, with its family in the shadow copy lookup.
+            selectedKursPoolItem = kopie;
+            noListBoxReload = true;
+            loadItem(kopie, false);
+            noListBoxReload = false;
+        }
+
+        private void leShadowCopies_EditValueChanged(object sender, EventArgs e)
+        {
+            // Choosing another member of the template's family (original or shadow copy) loads
+            // it. Values the form sets itself come while noListBoxReload is raised.
+            if (noListBoxReload || leShadowCopies.EditValue == null)
+                return;
+            if (!(leShadowCopies.Properties.GetDataSourceRowByKeyValue(leShadowCopies.EditValue) is tblKursPool gewaehlt) || gewaehlt == selectedKursPoolItem)
+                return;
+            selectedKursPoolItem = gewaehlt;
+            noListBoxReload = true;
+            loadItem(gewaehlt, false, false);
+            noListBoxReload = false;
+        }
+
         private void btnToDoList_Click(object sender, EventArgs e)
         {
             var frmEditCustomData = new MITETOR.helperForms.EditCustomDataExtension(ToDoListObject, selectedKursPoolItem.IDKursPool);
@@ -473,6 +529,54 @@ namespace MITETOR
             // throws here.
             this.dGVAbweichendeTNs.DataSource = locationCollectionForCopy.ClientConfiguration;
             locationCollection = locationCollectionForCopy;
+        }
+
+        private void simpleButton2_Click(object sender, EventArgs e)
+        {
+            // Adds the chosen room to the participant numbers per room; it starts at one
+            // participant at most and none at least, until it is edited in the table.
+            if (leAbweichendeTNRaeume.EditValue == null)
+                return;
+            int locID = (int)leAbweichendeTNRaeume.EditValue;
+            tblKursortDetails raum = dbLookUp.getKursOrtDetailsByID(locID);
+            if (raum == null)
+                return;
+            if (locationCollection == null)
+            {
+                locationCollection = new KursOrganizer.abweichendeTeilnehmerAnzahlJeLocation();
+                this.dGVAbweichendeTNs.DataSource = locationCollection.ClientConfiguration;
+            }
+            locationCollection.ClientConfiguration.Add(new KursOrganizer.TeilnehmerAnzahlJeLocation
+            {
+                anzahlTeilnehmer = 1,
+                MinAnzahlTeilnehmer = 0,
+                NameDerLocation = raum.DisplayName,
+                locID = locID,
+                Raumname = raum.Raum,
+                Notiz = raum.KurzNotiz,
+                locOrtID = raum.refTotblKurstandorte.KursStandortID
+            });
+            this.dGVAbweichendeTNs.RefreshDataSource();
+        }
+
+        private void btnAddAufschlagRaum_Click(object sender, EventArgs e)
+        {
+            // Adds the chosen room to the fees per room, once; the fees are entered in the table.
+            if (leRaumAufschlagHonorar.EditValue == null)
+                return;
+            int locID = (int)leRaumAufschlagHonorar.EditValue;
+            if (AbrechnungsCollection == null)
+            {
+                AbrechnungsCollection = new KursOrganizer.abweichendeAbrechnungJeLocation();
+                this.dGVAufschlaege.DataSource = AbrechnungsCollection.ClientConfiguration;
+            }
+            if (AbrechnungsCollection.ClientConfiguration.Any(c => c.locID == locID))
+                return;
+            tblKursortDetails raum = dbLookUp.getKursOrtDetailsByID(locID);
+            if (raum == null)
+                return;
+            AbrechnungsCollection.ClientConfiguration.Add(new KursOrganizer.AbrechnungJeLocation { locID = locID, NameDerLocation = raum.DisplayName });
+            this.dGVAufschlaege.RefreshDataSource();
         }
 
         private void btnClearMasterCourseGroup_Click(object sender, EventArgs e)

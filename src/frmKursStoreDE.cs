@@ -13,7 +13,7 @@ using MITETOR.classes;
 using MITETOR.classes.Firma;
 using MITETOR.UI.CommonControls;
 using K3Daten;
-using MITETOR.userControls.docManager;
+using static MITETOR.userControls.docManager;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;
