@@ -838,7 +838,7 @@ namespace MITETOR
             }
 
             int idKursPool = this.selectedKursPoolItem.IDKursPool;
-            var termine = new XPQuery<tblKursTimeline>(XpoDefault.Session).Where(c => c.KursIDReftblKursPool.IDKursPool == idKursPool && c.StartTime >= abDatum).ToList();
+            var termine = new XPQuery<tblKursTimeline>(XpoDefault.Session).Where(c => c.KursIDReftblKursPool != null && c.KursIDReftblKursPool.IDKursPool == idKursPool && c.StartTime >= abDatum).ToList();
             foreach (tblKursTimeline termin in termine)
             {
                 CBasePriceCourseUnit preise = termin.getPriceInformation(termin.PriceInformation);

@@ -554,7 +554,7 @@ namespace MITETOR
                 locID = locID,
                 Raumname = raum.Raum,
                 Notiz = raum.KurzNotiz,
-                locOrtID = raum.refTotblKurstandorte.KursStandortID
+                locOrtID = raum.refTotblKurstandorte?.KursStandortID ?? 0
             });
             this.dGVAbweichendeTNs.RefreshDataSource();
         }
