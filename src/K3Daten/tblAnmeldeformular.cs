@@ -171,5 +171,11 @@ namespace K3Daten
         public string Wohnort { get; set; }
 
         public string Zahlart { get; set; }
+
+        /// <summary>The courses of a registration for several courses (MultCourseDetails); empty when none.</summary>
+        public CWebanmeldung DeserializeCourseDetails(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new CWebanmeldung() : HelperClassStreamHelper.Deserialize<CWebanmeldung>(text);
+        }
     }
 }

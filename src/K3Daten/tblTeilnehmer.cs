@@ -337,5 +337,11 @@ namespace K3Daten
         {
             CourseUnitCounters = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
         }
+
+        /// <summary>Numbers the contact details in the order the settings give (see ParticipantsExtensions).</summary>
+        public void SetContactDetailsOrderFromConfig()
+        {
+            ParticipantsExtensions.SetContactDetailsOrderFromConfig(this);
+        }
     }
 }
