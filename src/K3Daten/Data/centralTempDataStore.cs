@@ -29,6 +29,18 @@ namespace K3Daten.Data
 
         public static Session SessionToUse;
 
+        /// <summary>The extra questions copied in one questionnaire editor, to be pasted in another.</summary>
+        public static System.ComponentModel.BindingList<CustomDataExtensions> CustomDataObject = new System.ComponentModel.BindingList<CustomDataExtensions>();
+
+        /// <summary>The configurable fields (tblPublicEnums), read at start by loadFieldList.</summary>
+        public static List<tblPublicEnums> FieldList = new List<tblPublicEnums>();
+
+        public static void loadFieldList()
+        {
+            FieldList.Clear();
+            FieldList.AddRange(new XPQuery<tblPublicEnums>(sitzung).OrderBy(f => f.Description));
+        }
+
         /// <summary>Set while invoices exported to BMD are to be voided (BMDCashtermineProcessList).</summary>
         public static bool BMDRechnungenEntwerten;
 
