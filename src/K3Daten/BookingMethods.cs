@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using DevExpress.Xpo;
 
@@ -263,6 +264,60 @@ namespace K3Daten
         {
             string zeile = label + ": " + wert;
             return string.IsNullOrEmpty(vorzeichen) ? zeile : vorzeichen + " " + zeile;
+        }
+
+        /// <summary>The account the booking is paid from: the outside one, else the first of the orderer (or the person).</summary>
+        private static tblKonto zahlerKonto(tblTarifeTeilnehmer tarif)
+        {
+            if (boolNutzeExternesKonto && externesKonto != null) return externesKonto;
+            tblTeilnehmer zahler = tarif?.Besteller ?? tarif?.RefToTeilnehmer;
+            return zahler?.TeilnehmerBank.FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Gives the booking the SEPA mandate reference of the account it is paid from; an
+        /// account without one gets a new reference first. Saves the booking.
+        /// </summary>
+        public static void setSEPAMandatsnummer(tblTarifeTeilnehmer tarif)
+        {
+            if (tarif == null || !string.IsNullOrEmpty(tarif.SEPAMandatsReference)) return;
+            tblKonto konto = zahlerKonto(tarif);
+            if (konto == null) return;
+            if (string.IsNullOrEmpty(konto.SEPAMandatsReferenz))
+            {
+                konto.SEPAMandatsReferenz = HelperClassStreamHelper.CreateSEPAMandatsReferenz(konto.RefTotblTeilnehmerKTO ?? tarif.RefToTeilnehmer);
+                konto.SEPAMandatsReferenzCreatedOn = DateTime.Today;
+                konto.Save();
+            }
+            tarif.SEPAMandatsReference = konto.SEPAMandatsReferenz;
+            tarif.Save();
+        }
+
+        /// <summary>
+        /// Prepares an entry paid by direct debit: the account data of the payer and the place
+        /// of the debit in the mandate's sequence (first, recurring, or one-time for a booking
+        /// paid at once). Saves the entry.
+        /// </summary>
+        public static void setSEPADates(tblCashTermine termin)
+        {
+            tblTarifeTeilnehmer tarif = termin?.ReferenzTeilnehmerTarif;
+            if (tarif == null || termin.Barzahlung) return;
+            tblKonto konto = zahlerKonto(tarif);
+            bool lastschrift = (termin.Zahlart ?? string.Empty).IndexOf("Lastschrift", StringComparison.OrdinalIgnoreCase) >= 0 || !string.IsNullOrEmpty(tarif.SEPAMandatsReference);
+            if (!lastschrift || konto == null) return;
+            if (string.IsNullOrEmpty(termin.IBANKunde)) termin.IBANKunde = konto.IBANCode;
+            if (string.IsNullOrEmpty(termin.BICKunde)) termin.BICKunde = konto.BICCode;
+            if (string.IsNullOrEmpty(termin.KontoInhaber)) termin.KontoInhaber = konto.KontoInhaber;
+            if (string.IsNullOrEmpty(termin.Bank)) termin.Bank = konto.Bank;
+            string mandat = tarif.SEPAMandatsReference;
+            bool schonEingezogen = !string.IsNullOrEmpty(mandat) && new XPQuery<tblCashTermine>(termin.Session)
+                .Where(c => c.AutoIDCashTermin != termin.AutoIDCashTermin && c.isSEPAProcessed && c.ReferenzTeilnehmerTarif != null && c.ReferenzTeilnehmerTarif.SEPAMandatsReference == mandat)
+                .Any();
+            if (schonEingezogen) termin.SEPAStateAbbuchungAbfolge = tblCashTermine.sepaStateAbbuchung.Recurring;
+            else if (termin.AnzahlZahlungen <= 1) termin.SEPAStateAbbuchungAbfolge = tblCashTermine.sepaStateAbbuchung.OneTime;
+            else termin.SEPAStateAbbuchungAbfolge = tblCashTermine.sepaStateAbbuchung.First;
+            termin.usedSEPACore = tarif.RefToTeilnehmer != null && tarif.RefToTeilnehmer.isFirmenEintrag ? tblCashTermine.sepaCore.B2B : tblCashTermine.sepaCore.Core;
+            termin.Save();
         }
     }
 }

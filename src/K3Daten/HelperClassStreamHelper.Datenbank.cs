@@ -155,5 +155,13 @@ namespace K3Daten
         {
             streamHelper.setReplikationsEintraege(tabelle, status, repGuid, session);
         }
+
+        /// <summary>A new SEPA mandate reference for the person: customer number (or TNID) and the time of creation, at most 35 characters.</summary>
+        public static string CreateSEPAMandatsReferenz(tblTeilnehmer teilnehmer)
+        {
+            string kunde = teilnehmer == null ? "0" : (string.IsNullOrEmpty(teilnehmer.ZusatzID) ? teilnehmer.TNID.ToString() : teilnehmer.ZusatzID);
+            string referenz = StringAndMiscExtensions.replaceUnSupportedSignsForSEPA(kunde + "-" + DateTime.Now.ToString("yyyyMMddHHmmss")).Replace(" ", string.Empty);
+            return referenz.Length > 35 ? referenz.Substring(referenz.Length - 35) : referenz;
+        }
     }
 }
