@@ -319,5 +319,65 @@ namespace K3Daten
             termin.usedSEPACore = tarif.RefToTeilnehmer != null && tarif.RefToTeilnehmer.isFirmenEintrag ? tblCashTermine.sepaCore.B2B : tblCashTermine.sepaCore.Core;
             termin.Save();
         }
+
+        private static string einheitenVermerk(tblTarifeTeilnehmer tarif)
+        {
+            return "Buchung " + tarif.AutoIDNMTeilnehmerTarife + ": " + (tarif.GuidIDFromCourse?.DisplayedKursName ?? tarif.Description);
+        }
+
+        private static void einheitenBuchen(tblTeilnehmer person, decimal einheiten, string vermerk, DateTime ersterTermin)
+        {
+            if (person == null || einheiten == 0) return;
+            CourseUnitCounterList konto = person.getCourseUnitCounters();
+            konto.data.Add(new CourseUnitCounterItems
+            {
+                courseUnits = einheiten,
+                AdditionalDescription = vermerk,
+                createdBy = globaleWerte.Instance().loggedInUser,
+                createdOn = DateTime.Now,
+                firstCourseDate = ersterTermin,
+                CreationSource = CourseUnitCounterItems.creationSource.CalculationDependingOnProduct,
+                Selector = einheiten < 0 ? CourseUnitCounterItems.AddOrSubtractChooser.subtraction : CourseUnitCounterItems.AddOrSubtractChooser.AddOrSubtractAllActivated
+            });
+            person.setCourseUnitCounters(konto);
+            person.Save();
+        }
+
+        /// <summary>
+        /// Takes the course units of the booking (the dates booked) from the person's
+        /// course-unit account; mitVormerkung also notes them on the contract
+        /// (vorGemerkteVerbrauchteEinheiten).
+        /// </summary>
+        public static void setCourseUnitsDuringBooking(tblTarifeTeilnehmer tarif, bool mitVormerkung)
+        {
+            if (tarif?.RefToTeilnehmer == null) return;
+            decimal einheiten = courseUnitsForCalculation > 0 ? courseUnitsForCalculation : xpSelectedTimeLine.Count;
+            if (einheiten <= 0) return;
+            DateTime erster = xpSelectedTimeLine.Count > 0 ? xpSelectedTimeLine.Min(t => t.StartTime) : tarif.FromDate;
+            einheitenBuchen(tarif.RefToTeilnehmer, -einheiten, einheitenVermerk(tarif), erster);
+            if (!mitVormerkung) return;
+            decimal bisher;
+            decimal.TryParse(tarif.vorGemerkteVerbrauchteEinheiten, NumberStyles.Number, CultureInfo.InvariantCulture, out bisher);
+            tarif.vorGemerkteVerbrauchteEinheiten = (bisher + einheiten).ToString(CultureInfo.InvariantCulture);
+            tarif.Save();
+        }
+
+        /// <summary>Gives back all course units the booking took from the person's account.</summary>
+        public static void revertCourseUnitsDuringBookingOrCancelation(tblTarifeTeilnehmer tarif)
+        {
+            if (tarif?.RefToTeilnehmer == null) return;
+            string vermerk = einheitenVermerk(tarif);
+            decimal genommen = -tarif.RefToTeilnehmer.getCourseUnitCounters().data.Where(e => e.AdditionalDescription == vermerk).Sum(e => e.courseUnits);
+            if (genommen > 0) einheitenBuchen(tarif.RefToTeilnehmer, genommen, vermerk + " (zurück)", DateTime.Today);
+        }
+
+        /// <summary>Gives back the course units of the person's dates of the cancelled booking that lie from today on.</summary>
+        public static void setCourseUnitsDuringCancelation(tblTarifeTeilnehmer tarif)
+        {
+            if (tarif?.RefToTeilnehmer == null || tarif.GuidIDFromCourse == null) return;
+            int offen = tarif.GuidIDFromCourse.KursTimeLine
+                .Count(t => t.StartTime >= DateTime.Today && t.TeilnehmerDesKurses.Any(n => n.RefIDtblTeilnehmer == tarif.RefToTeilnehmer));
+            if (offen > 0) einheitenBuchen(tarif.RefToTeilnehmer, offen, einheitenVermerk(tarif) + " (Storno)", DateTime.Today);
+        }
     }
 }
