@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Text;
 using System.Linq;
 using System.Threading;
 using DevExpress.Xpo;
@@ -378,6 +379,204 @@ namespace K3Daten
             int offen = tarif.GuidIDFromCourse.KursTimeLine
                 .Count(t => t.StartTime >= DateTime.Today && t.TeilnehmerDesKurses.Any(n => n.RefIDtblTeilnehmer == tarif.RefToTeilnehmer));
             if (offen > 0) einheitenBuchen(tarif.RefToTeilnehmer, offen, einheitenVermerk(tarif) + " (Storno)", DateTime.Today);
+        }
+
+        private static KursOrganizer.CProperties einstellungen
+        {
+            get { return MITETOR.classes.publicProperties.Instance().PropertiesClass; }
+        }
+
+        private static decimal brutto(decimal netto, decimal ust)
+        {
+            return KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(netto, ust, einstellungen);
+        }
+
+        private static decimal netto(decimal brutto, decimal ust)
+        {
+            return KursOrganizer.classes.BruttoNetto.getCalculatedNettoValue(brutto, ust, einstellungen);
+        }
+
+        private static decimal zahl(object wert)
+        {
+            decimal ergebnis;
+            return wert == null || wert == DBNull.Value ? 0 : decimal.TryParse(wert.ToString().Replace(",", "."), NumberStyles.Number, CultureInfo.InvariantCulture, out ergebnis) ? ergebnis : 0;
+        }
+
+        /// <summary>
+        /// The prices the course can be booked at (priceData): the normal and the reduced price
+        /// of the course type (per lesson when it is priced by lessons) and the prices for
+        /// persons with a characteristic.
+        /// </summary>
+        public static void fillPriceModell(tblKursPool kursart, tblKursTimelineMainEntry kurs)
+        {
+            priceData.Clear();
+            if (kursart == null) return;
+            tblTeilnehmer veranstalter = kurs?.VeranstalterAdresse ?? kursart.VeranstalterAdresse;
+            decimal ust = kursart.UmsatzsteuerWert.vatTranslator(veranstalter);
+            bool jeEinheit = kursart.PreisBasiertAufEinzelstunden;
+            int einheiten = courseUnitsForCalculation > 0 ? courseUnitsForCalculation : (kurs?.KursTimeLine.Count ?? 1);
+            priceData.Add(new priceDetails
+            {
+                Description = "Normalpreis",
+                VAT = ust,
+                baseAmountNetto = jeEinheit ? kursart.BasispreisEinheit : kursart.GesamtPreis,
+                isCourseUnitBased = jeEinheit,
+                courseUnits = jeEinheit ? einheiten : 1
+            });
+            decimal reduziert = jeEinheit ? kursart.ReduzierterBetragEinzelstunden : kursart.ReduzierterBetragNetto;
+            if (reduziert > 0)
+            {
+                priceData.Add(new priceDetails
+                {
+                    Description = "reduzierter Preis",
+                    VAT = ust,
+                    baseAmountNetto = reduziert,
+                    isCourseUnitBased = jeEinheit,
+                    courseUnits = jeEinheit ? einheiten : 1
+                });
+            }
+            foreach (additionalPrice preis in kursart.getAdditionalPrices(kursart.additionalPriceInformation).ClientConfiguration)
+            {
+                priceData.Add(new priceDetails
+                {
+                    Description = preis.Description,
+                    VAT = preis.VAT.vatTranslator(veranstalter),
+                    baseAmountNetto = preis.nettoValue,
+                    courseUnits = 1,
+                    optionalPriceSelector = preis.MappingToCharacteristikaExtension
+                });
+            }
+        }
+
+        /// <summary>The price of priceData with the description; it becomes the chosen price (getSelectedPriceItem, PreisNetto).</summary>
+        public static priceDetails getSelectedPriceItemLookupAndSetter(string beschreibung)
+        {
+            priceDetails preis = priceData.FirstOrDefault(p => p.Description == beschreibung);
+            if (preis == null) return null;
+            getSelectedPriceItem = preis;
+            PreisNetto = preis.AmountNetto;
+            return preis;
+        }
+
+        /// <summary>
+        /// The price an automatic booking (e.g. the invoicing of bookings) is made at: the first
+        /// price for a characteristic of the orderer, else the normal price.
+        /// </summary>
+        public static priceDetails GetPriceForAutomatedBooking(tblKursPool kursart, tblKursTimelineMainEntry kurs)
+        {
+            fillPriceModell(kursart, kurs);
+            string merkmale = BestellerID?.MultiplikatorBeschreibung ?? teil?.MultiplikatorBeschreibung;
+            priceDetails preis = null;
+            if (!string.IsNullOrEmpty(merkmale))
+                preis = priceData.FirstOrDefault(p => !string.IsNullOrEmpty(p.optionalPriceSelector) && HelperClassStreamHelper.convertToList(p.optionalPriceSelector).Any(m => merkmale.Contains(m)));
+            return preis ?? priceData.FirstOrDefault(p => p.Description == "Normalpreis");
+        }
+
+        /// <summary>The lesson prices of a course type priced by lessons, for the number of dates chosen.</summary>
+        public static void handlePreisEinzelStundenRegeln(tblKursPool kursart)
+        {
+            if (kursart != null && kursart.PreisBasiertAufEinzelstunden)
+            {
+                PreisEinzelStundeNettoReduziert = kursart.ReduzierterBetragEinzelstunden;
+                PreisEinzelStundenNetto = kursart.BasispreisEinheit;
+                PreisBasiertAufEinzelStunden = true;
+                AnzahlKurseinheiten = xpSelectedTimeLine.Count;
+            }
+            else
+            {
+                PreisBasiertAufEinzelStunden = false;
+                AnzahlKurseinheiten = 0m;
+                PreisEinzelStundeNettoReduziert = 0m;
+                PreisEinzelStundenNetto = 0m;
+            }
+        }
+
+        /// <summary>
+        /// Takes the prices of the course type into the booking: VAT rates, the one-time amount,
+        /// the lesson prices and the prices to choose from (the normal one unless one is chosen).
+        /// </summary>
+        public static void handlePreis(tblKursPool kursart)
+        {
+            if (kursart == null) return;
+            kurspool = kursart;
+            tblTeilnehmer veranstalter = main?.VeranstalterAdresse ?? kursart.VeranstalterAdresse;
+            UmsatzSteuerSatz = kursart.UmsatzsteuerWert.vatTranslator(veranstalter);
+            UmsatzSteuerSatzSonderBeitrag = kursart.UmsatzsteuerWertSonderbeitrag.vatTranslator(veranstalter);
+            PreisSockelBetrag = kursart.EinmalBetragNetto;
+            PreisSockelBetragBeschreibung = kursart.EinmalBetragText;
+            PreisSockelBetragBrutto = brutto(kursart.EinmalBetragNetto, UmsatzSteuerSatzSonderBeitrag);
+            handlePreisEinzelStundenRegeln(kursart);
+            fillPriceModell(kursart, main);
+            priceDetails preis = (getSelectedPriceItem != null ? priceData.FirstOrDefault(p => p.Description == getSelectedPriceItem.Description) : null)
+                ?? priceData.FirstOrDefault();
+            getSelectedPriceItem = preis;
+            PreisNetto = preis?.AmountNetto ?? 0;
+            priceDetails reduziert = priceData.FirstOrDefault(p => p.Description == "reduzierter Preis");
+            PreisReduzierterBetragBrutto = reduziert == null ? 0 : brutto(reduziert.AmountNetto, UmsatzSteuerSatz);
+        }
+
+        /// <summary>
+        /// Computes the amounts of the booking from the chosen price: less the discount (Rabatt, in
+        /// percent), the psychological price and the discounts chosen, plus the one-time amount
+        /// (mitEinmalBetrag) and the chosen extra costs (mitExtrakosten). Fills the VAT table
+        /// (dtUmsatzsteuer), the end amounts and the price text (txtPreisAnzeige).
+        /// </summary>
+        public static void calculatePreis(bool mitEinmalBetrag, bool mitExtrakosten, List<rabattItems> rabatte)
+        {
+            decimal grundNetto = overWritePriceDetails?.AmountNetto ?? getSelectedPriceItem?.AmountNetto ?? PreisNetto;
+            decimal grundBrutto = brutto(grundNetto, UmsatzSteuerSatz);
+            if (istPsychologischerPreis) grundBrutto -= PsychologischerPreisBrutto;
+            decimal rabattBetrag = Math.Round(grundBrutto * Rabatt / 100, 2);
+            decimal kartenBetrag = 0;
+            foreach (rabattItems karte in rabatte ?? new List<rabattItems>())
+            {
+                karte.basePriceCourse = grundBrutto;
+                if (karte.courseUnits == 0) karte.courseUnits = Math.Max(1, courseUnitsForCalculation);
+                kartenBetrag += karte.DiscountOutput;
+            }
+            decimal kursBrutto = Math.Max(0, grundBrutto - rabattBetrag - kartenBetrag);
+            PreisSockelBetragBruttoNachAuswahl = mitEinmalBetrag ? PreisSockelBetragBrutto : 0;
+
+            dtUmsatzsteuer = HelperClassStreamHelper.createdtUmsatzsteuer();
+            HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatzsteuer, netto(kursBrutto, UmsatzSteuerSatz), UmsatzSteuerSatz);
+            if (mitEinmalBetrag && PreisSockelBetrag != 0) HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatzsteuer, PreisSockelBetrag, UmsatzSteuerSatzSonderBeitrag);
+            decimal extraBrutto = 0;
+            if (mitExtrakosten && dtExtraKosten != null)
+            {
+                foreach (DataRow zeile in dtExtraKosten.Rows)
+                {
+                    if (zeile.RowState == DataRowState.Deleted) continue;
+                    if (dtExtraKosten.Columns.Contains("Selected") && zeile["Selected"] != DBNull.Value && !Convert.ToBoolean(zeile["Selected"])) continue;
+                    decimal einheiten = zahl(zeile["AnzahlEinheiten"]);
+                    if (zeile["anzahlMinus1"] != DBNull.Value && Convert.ToBoolean(zeile["anzahlMinus1"])) einheiten -= 1;
+                    decimal extraNetto = einheiten * zahl(zeile["KostenJeEinheit"]);
+                    decimal ust = zahl(zeile["Umsatzsteuer"]);
+                    HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatzsteuer, extraNetto, ust);
+                    extraBrutto += brutto(extraNetto, ust);
+                }
+            }
+
+            EndBetragBrutto = kursBrutto + PreisSockelBetragBruttoNachAuswahl + extraBrutto;
+            EndBetragEnthalteneUST = HelperClassStreamHelper.getUmsatzsteuerComplete(dtUmsatzsteuer);
+            EndBetragNetto = EndBetragBrutto - EndBetragEnthalteneUST;
+
+            StringBuilder text = new StringBuilder();
+            text.AppendLine(getFormattedPreisLabel("Grundpreis", getCurVal(grundBrutto), "+"));
+            if (rabattBetrag != 0) text.AppendLine(getFormattedPreisLabel("(Rabatt)" + addRabattText, getCurVal(rabattBetrag), "-"));
+            if (kartenBetrag != 0) text.AppendLine(getFormattedPreisLabel("Rabattkarten", getCurVal(kartenBetrag), "-"));
+            if (PreisSockelBetragBruttoNachAuswahl != 0) text.AppendLine(getFormattedPreisLabel(string.IsNullOrEmpty(PreisSockelBetragBeschreibung) ? "Einmalbetrag" : PreisSockelBetragBeschreibung, getCurVal(PreisSockelBetragBruttoNachAuswahl), "+"));
+            if (extraBrutto != 0) text.AppendLine(getFormattedPreisLabel("Extrakosten", getCurVal(extraBrutto), "+"));
+            text.AppendLine(getFormattedPreisLabel("Gesamtbetrag", getCurVal(EndBetragBrutto), "="));
+            text.Append(getFormattedPreisLabel("enthaltene USt.", getCurVal(EndBetragEnthalteneUST), ""));
+            txtPreisAnzeige = text.ToString();
+        }
+
+        /// <summary>Whether special discounts apply: the person holds a discount card (not expired) that is valid for courses with the number prefix.</summary>
+        public static bool getRabattIndikator(tblTeilnehmer person, string kursnummernAnfang)
+        {
+            if (person == null) return false;
+            return person.TarifeTeilnehmer.Any(t => t.RabattCard && !t.Expired && t.RefIDToTarif != null
+                && (string.IsNullOrEmpty(t.RefIDToTarif.PredefinedCourses) || t.RefIDToTarif.PredefinedCourses.Contains(kursnummernAnfang)));
         }
     }
 }
