@@ -578,5 +578,73 @@ namespace K3Daten
             return person.TarifeTeilnehmer.Any(t => t.RabattCard && !t.Expired && t.RefIDToTarif != null
                 && (string.IsNullOrEmpty(t.RefIDToTarif.PredefinedCourses) || t.RefIDToTarif.PredefinedCourses.Contains(kursnummernAnfang)));
         }
+
+        /// <summary>
+        /// Lists the discount cards of xpRabattKarte that can be used for the booking in
+        /// discountData (and their amounts in dtRabattkartenChangeSpeicher): cards with a value of
+        /// their own or a tariff amount as fixed amounts, percent cards as a share of the price.
+        /// alleAuswaehlen marks the usable cards as chosen.
+        /// </summary>
+        public static void handleRabattkarten(bool nutzeKursPoolDaten, bool alleAuswaehlen)
+        {
+            rabattkartenAufnehmen(alleAuswaehlen, true);
+        }
+
+        /// <summary>As handleRabattkarten for the invoicing of many bookings (the cards are not reloaded one by one).</summary>
+        public static void handleRabattkartenForMassInvoicing(bool nutzeKursPoolDaten, bool alleAuswaehlen)
+        {
+            rabattkartenAufnehmen(alleAuswaehlen, false);
+        }
+
+        private static void rabattkartenAufnehmen(bool alleAuswaehlen, bool neuLesen)
+        {
+            discountData.RemoveAll(d => d.discountItem != null && (d.discountItem.Expired || (teil != null && d.discountItem.RefToTeilnehmer != teil)));
+            if (!dtRabattkartenChangeSpeicher.Columns.Contains("RabattkartenText"))
+            {
+                dtRabattkartenChangeSpeicher.Columns.Add("RabattkartenText", typeof(string));
+                dtRabattkartenChangeSpeicher.Columns.Add("RabattBetrag", typeof(decimal));
+            }
+            dtRabattkartenChangeSpeicher.Rows.Clear();
+            rabattKArteVorhanden = false;
+            mehrAlsEineRabattkarte = false;
+            if (xpRabattKarte == null) return;
+            decimal preisBrutto = brutto(getSelectedPriceItem?.AmountNetto ?? PreisNetto, UmsatzSteuerSatz);
+            int anzahl = 0;
+            foreach (tblTarifeTeilnehmer karte in xpRabattKarte)
+            {
+                if (neuLesen) karte.Session.Reload(karte);
+                if (karte.Expired || karte.RefIDToTarif == null && karte.abweichenderRabattkartenwert <= 0) continue;
+                if (discountData.Any(d => d.discountItem == karte)) { anzahl++; continue; }
+                tblMitgliedschaft tarif = karte.RefIDToTarif;
+                rabattItems rabatt = new rabattItems { discountItem = karte, Selected = alleAuswaehlen, basePriceCourse = preisBrutto, courseUnits = Math.Max(1, courseUnitsForCalculation) };
+                if (karte.abweichenderRabattkartenwert > 0 || (tarif != null && !tarif.RabattkarteProzent && tarif.RabattInWaehrung > 0.1m))
+                {
+                    rabatt.discountType = rabattItems.discountCalculationBase.fixAmount;
+                    rabatt.fixedDiscount = karte.abweichenderRabattkartenwert > 0 ? karte.abweichenderRabattkartenwert : tarif.RabattInWaehrung;
+                    rabatt.Description = string.IsNullOrEmpty(karte.GutscheinCode) ? tarif?.Description : karte.Description;
+                }
+                else if (tarif != null && tarif.RabattkarteProzent)
+                {
+                    rabatt.discountType = rabattItems.discountCalculationBase.percentDiscount;
+                    rabatt.percentDiscount = tarif.RabattInProzent;
+                    rabatt.Description = tarif.Description;
+                }
+                else if (tarif != null && tarif.PaymentForSingleEvents && tarif.CountSingleEvents > 0)
+                {
+                    rabatt.discountType = rabattItems.discountCalculationBase.usageBased;
+                    rabatt.courseUnitsForDiscount = tarif.CountSingleEvents;
+                    rabatt.Description = tarif.Description;
+                }
+                else
+                {
+                    continue;
+                }
+                discountData.Add(rabatt);
+                dtRabattkartenChangeSpeicher.Rows.Add(rabatt.Description, rabatt.DiscountOutput);
+                anzahl++;
+            }
+            rabattKArteVorhanden = anzahl > 0;
+            mehrAlsEineRabattkarte = anzahl > 1;
+        }
     }
 }

@@ -37,8 +37,9 @@ namespace K3Daten
         public tblTarifeTeilnehmer discountItem { get; set; }
 
         /// <summary>
-        /// The discount amount: the fixed amount, the percentage of the course price, or the
-        /// course price per unit times the units the card covers.
+        /// The discount amount: the fixed amount, the share (percentDiscount as a fraction, 0.1
+        /// for 10 %) of the course price, or the course price per unit times the units the card
+        /// covers.
         /// </summary>
         public decimal DiscountOutput
         {
@@ -47,7 +48,7 @@ namespace K3Daten
                 switch (discountType)
                 {
                     case discountCalculationBase.percentDiscount:
-                        return Math.Round(basePriceCourse * percentDiscount / 100, 2);
+                        return Math.Round(basePriceCourse * percentDiscount, 2);
                     case discountCalculationBase.usageBased:
                         return courseUnits == 0 ? 0 : Math.Round(basePriceCourse / courseUnits * courseUnitsForDiscount, 2);
                     default:
@@ -64,7 +65,7 @@ namespace K3Daten
             get
             {
                 if (discountType == discountCalculationBase.percentDiscount)
-                    return string.Format(CultureInfo.CurrentCulture, "{0} ({1:N2} %)", Description, percentDiscount);
+                    return string.Format(CultureInfo.CurrentCulture, "{0} ({1:N2} %)", Description, percentDiscount * 100);
                 return string.Format(CultureInfo.CurrentCulture, "{0} ({1:C})", Description, fixedDiscount);
             }
         }
