@@ -633,6 +633,34 @@ namespace MITETOR.Modules {
             // reset
             globText.RechnungsvorlageKursBuchung = sicheremerker;
         }
+
+        /// <summary>
+        /// Creates tariff invoices (template RechnungsvorlageTarifBuchung) for the selected rows of
+        /// the first list tab. As for the special course invoice, a setting with several templates
+        /// separated by ';' offers them for choice, and the setting is restored afterwards.
+        /// </summary>
+        private void navBarItemSpezielleTarifrechnungErstellen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            string vorlagen = globText.RechnungsvorlageTarifBuchung;
+            if (!string.IsNullOrEmpty(vorlagen) && vorlagen.Contains(";"))
+            {
+                using (var decis = new helperForms.DropDownDecision())
+                {
+                    decis.comboList = getFormulare(vorlagen);
+                    decis.loadForm();
+                    if (decis.ShowDialog(this) != DialogResult.OK)
+                    {
+                        globText.interneKommunikationAbbruch = true;
+                        return;
+                    }
+                    globText.RechnungsvorlageTarifBuchung = decis.selectedValue;
+                }
+            }
+
+            dokumenteFuerAuswahlErzeugen(c => MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Tarif, false);
+
+            globText.RechnungsvorlageTarifBuchung = vorlagen;
+        }
         #endregion
     }
 }

@@ -286,5 +286,89 @@ namespace MITETOR.Modules {
             }
 
         }
+
+        private string getCurVal(decimal betrag) {
+            return BookingMethods.getCurVal(betrag);
+        }
+
+        /// <summary>
+        /// Creates the ESR payment slips of the selected invoice entries: the ESR form for course
+        /// bookings, the tariff ESR form for bookings without a course.
+        /// </summary>
+        private void createESR() {
+            dokumenteFuerAuswahlErzeugen(c => c.ReferenzTeilnehmerTarif.GuidIDFromCourse == null
+                ? documentsProcessorInterchange.Rechnungsformular.TarifMitESR
+                : documentsProcessorInterchange.Rechnungsformular.ESR, true);
+        }
+
+        /// <summary>
+        /// Creates the documents of the entries selected on the invoice tab with the form that
+        /// formularFuer picks for each entry. A single entry is made from the focused row and opens
+        /// in the editor; several are created one after the other, each summary group once. With
+        /// nachfragen, an entry whose document exists already is only created again after asking.
+        /// </summary>
+        private void dokumenteFuerAuswahlErzeugen(Func<tblCashTermine, documentsProcessorInterchange.Rechnungsformular> formularFuer, bool nachfragen) {
+            if (tabbedControlGroupAlleListen.SelectedTabPageIndex != 0) {
+                XtraMessageBox.Show(this, TLS_Rechnungslisteauswaehlen);
+                return;
+            }
+            List<cashTermineWrapper> auswahl = gridOP.GetSelectedRows().Select(r => gridOP.GetRow(r)).OfType<cashTermineWrapper>().ToList();
+            if (auswahl.Count <= 1) {
+                cashTermineWrapper eintrag = (cashTermineWrapper)gridOP.GetFocusedRow();
+                if (eintrag == null) {
+                    XtraMessageBox.Show(this, TLS_Eintragwaehlen);
+                    return;
+                }
+                procHelper.reloadCashtermin(eintrag);
+                if (nachfragen && eintrag.processedSpecialESR && XtraMessageBox.Show(this, TLS_ESRScheinschonerzeugt, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                    return;
+                createRechnung(formularFuer(eintrag.Datensatz), true);
+                return;
+            }
+
+            List<int> erledigteGruppen = new List<int>();
+            if (!splashScreenManager1.IsSplashFormVisible)
+                splashScreenManager1.ShowWaitForm();
+            foreach (cashTermineWrapper eintrag in auswahl) {
+                if (eintrag.GroupForSummaryInt > 0 && erledigteGruppen.Contains(eintrag.GroupForSummaryInt))
+                    continue;
+                erledigteGruppen.Add(eintrag.GroupForSummaryInt);
+                procHelper.reloadCashtermin(eintrag);
+                if (nachfragen && eintrag.processedSpecialESR && XtraMessageBox.Show(this, String.Format(TLS_ESRScheinzurRechnungschonerzeugt, eintrag.GroupForSummaryInt, eintrag.DislplayNameKunde), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                    continue;
+                splashScreenManager1.SetWaitFormDescription(String.Format(TLS_Eintragwirdverarbeitet, eintrag.DislplayNameKunde));
+                createRechnungen(formularFuer(eintrag.Datensatz), eintrag.Datensatz);
+                procHelper.reloadCashtermin(eintrag);
+            }
+            if (splashScreenManager1.IsSplashFormVisible)
+                splashScreenManager1.CloseWaitForm();
+            genewr.RefreshDataSource();
+        }
+
+        private void navBarItemESRErzeugen_LinkClicked(object sender, NavBarLinkEventArgs e) {
+            createESR();
+        }
+
+        private void navBarItemESRScheine_LinkClicked(object sender, NavBarLinkEventArgs e) {
+            // Several slips at once need several selected rows.
+            if (!gridOP.OptionsSelection.MultiSelect) {
+                XtraMessageBox.Show(this, TLS_Multiselektionsmoduswaehlen);
+                return;
+            }
+            createESR();
+        }
+
+        private void navBarItemESRSonderBuchungen_LinkClicked(object sender, NavBarLinkEventArgs e) {
+            dokumenteFuerAuswahlErzeugen(c => documentsProcessorInterchange.Rechnungsformular.TarifMitESRSondervorlage, true);
+        }
+
+        private void navBarItemMultiselectionAktivieren_LinkClicked(object sender, NavBarLinkEventArgs e) {
+            gridOP.OptionsSelection.MultiSelect = true;
+        }
+
+        private void navBarItemMultiselektionDeaktivieren_LinkClicked(object sender, NavBarLinkEventArgs e) {
+            gridOP.ClearSelection();
+            gridOP.OptionsSelection.MultiSelect = false;
+        }
     }
 }

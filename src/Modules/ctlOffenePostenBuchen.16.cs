@@ -9,7 +9,7 @@ using MITETOR;
 using MITETOR.helperForms;
 using MITETOR.Properties;
 using MITETOR.Word;
-using MITETOR.Word.documentsProcessorInterchange;
+using static MITETOR.Word.documentsProcessorInterchange;
 using K3Daten;
 using System;
 using System.Drawing;

@@ -388,6 +388,224 @@ namespace MITETOR.Modules
         #endregion
 
 
+        #region Erste Mahnung erstellen
+        /// <summary>
+        /// Creates the first reminder for the focused invoice entry: a new entry at dunning level 1
+        /// that points to the invoice (UrsprungsIDMahnung), due today, with the stage-1 fee and, on
+        /// request, the return debit fee. For a collective invoice the user decides whether all
+        /// its open entries get a reminder; only the first reminder carries the fees.
+        /// </summary>
+        private void navBarItemMahnungEins_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            if (tabbedControlGroupAlleListen.SelectedTabPageIndex != 0)
+            {
+                XtraMessageBox.Show(this, TLS_Rechnungslisteauswaehlen);
+                return;
+            }
+            cashTermineWrapper ctSelected = (cashTermineWrapper)gridOP.GetFocusedRow();
+            if (ctSelected == null)
+            {
+                XtraMessageBox.Show(this, TLS_Eintragwaehlen);
+                return;
+            }
+            procHelper.reloadCashtermin(ctSelected);
+            tblCashTermine cash = ctSelected.Datensatz;
+            MahnStufe = cash.Mahnstufe;
+
+            string ablehnung = null;
+            if (cashMahnungen.Any(c => c.UrsprungsIDMahnung == cash.AutoIDCashTermin))
+                ablehnung = TLS_Mahnungbereitserzeugt;
+            else if (MahnStufe != 0)
+                ablehnung = TLS_ErsteMahnungexistiertbereits;
+            else if (cash.isProcessedCashTermine)
+                ablehnung = TLS_KannkeineMahnungenfuerbezahlteRechnungenerzeugen;
+            else if (cash.IsGutschrift)
+                ablehnung = TLS_KannkeineMahnungnfuerGutschriftenerzeugen;
+            if (ablehnung != null)
+            {
+                XtraMessageBox.Show(this, ablehnung);
+                return;
+            }
+
+            List<cashTermineWrapper> selectedCashIDs = new List<cashTermineWrapper> { ctSelected };
+            List<cashTermineWrapper> weitere = cashREList.Where(c => c != ctSelected && cash.GroupForSummaryInt > 0 && c.GroupForSummaryInt == cash.GroupForSummaryInt
+                && !c.isProcessedCashTermine && !cashMahnungen.Any(m => m.UrsprungsIDMahnung == c.AutoIDCashTermin)).ToList();
+            if (weitere.Count > 0)
+            {
+                if (XtraMessageBox.Show(this, string.Format(TLS_AlleEintraegeinMahnstufeerhoehen, cash.GroupForSummaryInt), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    selectedCashIDs.AddRange(weitere);
+            }
+            else if (XtraMessageBox.Show(this, TLS_DatensatzinMahnstufeerhoehen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+            {
+                return;
+            }
+
+            bool mitRuecklastschrift = !cash.Barzahlung && PropertiesClass.RueckLastschriftgebuehr > 0M
+                && XtraMessageBox.Show(this, TLS_Ruecklastschriftgebuehrhinzufuegen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes;
+
+            cashTermineWrapper ctNeu = null;
+            foreach (cashTermineWrapper rechnung in selectedCashIDs)
+            {
+                tblCashTermine ursprung = rechnung.Datensatz;
+                tblTeilnehmer kunde = ursprung.ReferenzTeilnehmerTarif.RefToTeilnehmer;
+                if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+                splashScreenManager1.SetWaitFormDescription(string.Format(TLS_Mahnungwirderstellt, kunde.DisplayName));
+
+                tblCashTermine ctn = dbMaps.tblCashTermineWriteNew(ursprung, ursprung.Session, ursprung.Session, true);
+                ctn.Mahnstufe = 1;
+                ctn.UrsprungsIDMahnung = ursprung.AutoIDCashTermin.ToString();
+                ctn.Ausfuehrungstermin = DateTime.Today;
+                ctn.isProcessedCashTermine = false;
+                ctn.paymentManuallyDocumented = false;
+                ctn.bezahltAm = DateTime.MinValue;
+                ctn.processedSpecialESR = false;
+                ctn.dokErstelltAm = DateTime.MinValue;
+                ctn.docID = 0;
+                ctn.receiptDocID = 0;
+                ctn.inBuchhaltungUebertragen = false;
+                ctn.inBuchhaltungUebertragenKasse = false;
+                ctn.IsGutschrift = false;
+                ctn.GroupForGutschrift = -1;
+                ctn.SEPAUsedEndToEndReference = ursprung.SEPAUsedEndToEndReference + "M1";
+                ctn.CreatorCashTermin = Datenbank.Login.frm_login.Instance().User;
+                ctn.dateCreateCashTermine = DateTime.Now;
+
+                if (ctNeu == null)
+                {
+                    // The stage-1 fee is a gross amount; its net value and tax share are booked.
+                    decimal gebuehrNetto = BruttoNetto.getCalculatedNettoValue(PropertiesClass.MahngebührStufe1, PropertiesClass.MahngebuehrUST, PropertiesClass);
+                    DataTable dtUST = ursprung.getUmsatzsteuerDetailBetraegeFromString();
+                    DataTable extraKosten = extendExtrakosten(HelperClassStreamHelper.getExtraKostenTabelleFromString(ursprung.ExtraKostenTabelle), PropertiesClass.MahngebührStufe1, 1, PropertiesClass.MahngebuehrUST, dtUST);
+                    ctn.CashBetrag = ursprung.CashBetrag + PropertiesClass.MahngebührStufe1;
+                    ctn.MahngebuerGesamt = gebuehrNetto;
+                    ctn.OriginalNetto = ursprung.OriginalNetto + gebuehrNetto;
+                    ctn.UmsatzsteuerWertWaehrung = ursprung.UmsatzsteuerWertWaehrung + (PropertiesClass.MahngebührStufe1 - gebuehrNetto);
+                    ctn.AnzeigeString = neuerAnzeigeString(ursprung.AnzeigeString, PropertiesClass.MahngebührStufe1, PropertiesClass.MahngebuehrUST, ctn.CashBetrag);
+                    // The return debit fee is a net amount.
+                    if (mitRuecklastschrift)
+                    {
+                        decimal ruecklastschriftBrutto = BruttoNetto.getCalculatedBruttoValue(PropertiesClass.RueckLastschriftgebuehr, PropertiesClass.RueckLastschriftgebuehrUST, PropertiesClass);
+                        extraKostenZeileAnfuegen(extraKosten, TLS_RuecklastschriftgebuehrBezeichnung, PropertiesClass.RueckLastschriftgebuehr, PropertiesClass.RueckLastschriftgebuehrUST, dtUST);
+                        ctn.CashBetrag += ruecklastschriftBrutto;
+                        ctn.UmsatzsteuerWertWaehrung += ruecklastschriftBrutto - PropertiesClass.RueckLastschriftgebuehr;
+                        ctn.AnzeigeString = neuerAnzeigeStringRuecklastschriftsgebuehr(ctn.AnzeigeString, PropertiesClass.RueckLastschriftgebuehr, PropertiesClass.RueckLastschriftgebuehrUST, ctn.CashBetrag);
+                    }
+                    ctn.ExtraKostenTabelle = HelperClassStreamHelper.getStringFromTabelle(extraKosten);
+                    ctn.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(dtUST);
+                }
+                ctn.Save();
+
+                if (PropertiesClass.nutzeESR)
+                {
+                    try
+                    {
+                        if (string.IsNullOrEmpty(kunde.ZusatzID))
+                        {
+                            kunde.ZusatzID = CHelperClasses.Kundennummer(kunde, PropertiesClass.PKundennummererzeugung, PropertiesClass.TextBeiKundennummer);
+                            kunde.Save();
+                        }
+                        string kundennummer = BuchhaltungsschnittstellenPersistentConfiguration.kundennummerErsetzung(kunde.ZusatzID, kunde.DisplayName);
+                        ctn.ESRCodierZeileKurz = streamHelperESR.ESRKurz(ctn.Ausfuehrungstermin, kundennummer, ursprung.AutoIDCashTermin.ToString(), ctn.GroupForSummaryInt.ToString());
+                        ctn.ESRCodierZeileLang = streamHelperESR.ESRLang(ctn.Ausfuehrungstermin, kundennummer, ursprung.AutoIDCashTermin.ToString(), ctn.CashBetrag.ToString(), PropertiesClass.AbrechnungInWaehrung, PropertiesClass.KontonummerDesUnternehmens.ToString(), ctn.GroupForSummaryInt.ToString());
+                        ctn.ESRKontoInformation = streamHelperESR.ESREigeneReferenznummer(PropertiesClass.KontonummerDesUnternehmens.ToString(), PropertiesClass.AbrechnungInWaehrung, true);
+                        ctn.Save();
+                    }
+                    catch
+                    {
+                        XtraMessageBox.Show(this, TLS_SpeichernESRhatnichtgeklappt);
+                    }
+                }
+
+                if (globaleWerte.Instance().nutzeReplikation)
+                {
+                    ctn.repGuid = streamHelper.getGuid();
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.neu, ctn.repGuid, null);
+                    ctn.Save();
+                }
+
+                ctNeu = CashLoaders.copyCashTerminToWrapper(new cashTermineWrapper(), ctn);
+                CashLoaders.Instance().cashWrapperList.Add(ctNeu);
+                cashMahnungen.Add(ctNeu);
+            }
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+
+            gridControlMahnungen.RefreshDataSource();
+            tabbedControlGroupAlleListen.SelectedTabPageIndex = 2;
+            int zeile = gridViewMahnungen.LocateByValue("AutoIDCashTermin", ctNeu.AutoIDCashTermin);
+            if (zeile != int.MinValue) gridViewMahnungen.FocusedRowHandle = zeile;
+            XtraMessageBox.Show(this, selectedCashIDs.Count > 1 ? TLS_Mahnungenwurdenerzeugt : TLS_Mahnungseintragwurdeerzeugt);
+        }
+
+        /// <summary>
+        /// Adds the reminder fee of the given dunning level (a gross amount at the VAT rate ust) as
+        /// a row to the extra cost table and its net amount to the VAT breakdown dtUST; returns the
+        /// table. A fee of zero adds nothing.
+        /// </summary>
+        private DataTable extendExtrakosten(DataTable extraKosten, decimal gebuehrBrutto, int mahnstufe, decimal ust, DataTable dtUST)
+        {
+            if (gebuehrBrutto == 0M) return extraKosten;
+            decimal gebuehrNetto = BruttoNetto.getCalculatedNettoValue(gebuehrBrutto, ust, PropertiesClass);
+            extraKostenZeileAnfuegen(extraKosten, string.Format(TLS_MahngebuehrStufe, mahnstufe), gebuehrNetto, ust, dtUST);
+            return extraKosten;
+        }
+
+        private void extraKostenZeileAnfuegen(DataTable extraKosten, string beschreibung, decimal netto, decimal ust, DataTable dtUST)
+        {
+            DataRow zeile = extraKosten.NewRow();
+            zeile["Beschreibung"] = beschreibung;
+            zeile["AnzahlEinheiten"] = 1M;
+            zeile["anzahlMinus1"] = false;
+            zeile["KostenJeEinheit"] = netto;
+            zeile["Umsatzsteuer"] = ust;
+            if (extraKosten.Columns.Contains("Selected")) zeile["Selected"] = true;
+            extraKosten.Rows.Add(HelperClassStreamHelper.getCalculatedDataRowExtrakosten(zeile));
+            HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUST, netto, ust);
+        }
+
+        /// <summary>
+        /// The display text of a reminder: the invoice's text with a line for the reminder fee
+        /// (gross, VAT rate ust) and the new total.
+        /// </summary>
+        private string neuerAnzeigeString(string anzeigeString, decimal gebuehrBrutto, decimal ust, decimal gesamtBetrag)
+        {
+            return anzeigeStringErweitern(anzeigeString, TLS_Mahngebuehr, gebuehrBrutto, ust, gesamtBetrag);
+        }
+
+        /// <summary>
+        /// As neuerAnzeigeString for the return debit fee, which is given as a net amount.
+        /// </summary>
+        private string neuerAnzeigeStringRuecklastschriftsgebuehr(string anzeigeString, decimal gebuehrNetto, decimal ust, decimal gesamtBetrag)
+        {
+            decimal gebuehrBrutto = BruttoNetto.getCalculatedBruttoValue(gebuehrNetto, ust, PropertiesClass);
+            return anzeigeStringErweitern(anzeigeString, TLS_RuecklastschriftgebuehrBezeichnung, gebuehrBrutto, ust, gesamtBetrag);
+        }
+
+        /// <summary>
+        /// Puts a line "+ bezeichnung: amount" before the total line ("= ...") of a display text,
+        /// sets the total to gesamtBetrag and adds the VAT the amount contains.
+        /// </summary>
+        private string anzeigeStringErweitern(string anzeigeString, string bezeichnung, decimal betragBrutto, decimal ust, decimal gesamtBetrag)
+        {
+            List<string> zeilen = (anzeigeString ?? string.Empty).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            int summenZeile = zeilen.FindIndex(z => z.TrimStart().StartsWith("="));
+            string gesamt = BookingMethods.getFormattedPreisLabel(TLS_Gesamtbetrag, BookingMethods.getCurVal(gesamtBetrag), "=");
+            if (summenZeile < 0)
+            {
+                summenZeile = zeilen.Count;
+                zeilen.Add(gesamt);
+            }
+            else
+            {
+                zeilen[summenZeile] = gesamt;
+            }
+            zeilen.Insert(summenZeile, BookingMethods.getFormattedPreisLabel(bezeichnung, BookingMethods.getCurVal(betragBrutto), "+"));
+            decimal enthalteneUST = betragBrutto - BruttoNetto.getCalculatedNettoValue(betragBrutto, ust, PropertiesClass);
+            if (enthalteneUST != 0M)
+                zeilen.Add(BookingMethods.getFormattedPreisLabel(string.Format(TLS_EnthalteneUST, bezeichnung), BookingMethods.getCurVal(enthalteneUST), ""));
+            return string.Join(Environment.NewLine, zeilen);
+        }
+        #endregion
+
         #region Für das ausgewählte Element in die Löschliste verschieben
         private void navBarItemForDeletion_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
@@ -511,6 +729,52 @@ namespace MITETOR.Modules
             }
         }
         #endregion
+
+        /// <summary>
+        /// Opens the payment editor for the focused entry of the list of the document type
+        /// (invoices, credit notes or reminders). Paid, SEPA-transferred and accounted entries
+        /// cannot be changed; an entry whose document exists already is changed only after asking.
+        /// </summary>
+        private void changeZahlungsdatensatz(belegart art)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView liste = gridOP;
+            if (art == belegart.Gutschrift) liste = gridViewGutschriften;
+            if (art == belegart.Mahnung) liste = gridViewMahnungen;
+            cashTermineWrapper eintrag = (cashTermineWrapper)liste.GetFocusedRow();
+            if (eintrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_Eintragwaehlen);
+                return;
+            }
+            procHelper.reloadCashtermin(eintrag);
+            tblCashTermine cash = eintrag.Datensatz;
+
+            string ablehnung = null;
+            if (cash.isProcessedCashTermine)
+                ablehnung = TLS_AbgeschlosseneZahlungennichtveraenderbar;
+            else if (cash.isSEPAProcessed)
+                ablehnung = TLS_Zahlungenkoennennichtveraendertwerden;
+            else if (cash.inBuchhaltungUebertragen)
+                ablehnung = TLS_RechnungwurdebereitsinBuchhaltungverarbeitet;
+            if (ablehnung != null)
+            {
+                XtraMessageBox.Show(this, ablehnung);
+                return;
+            }
+            if (cash.docID > 0 && XtraMessageBox.Show(this, TLS_Datenwirklichaendern, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                return;
+
+            using (MITETOR.helperForms.frmZahlungNachbearbeiten bearbeiten = new MITETOR.helperForms.frmZahlungNachbearbeiten())
+            {
+                bearbeiten.dtUmsatzsteuer1 = globaleWerte.Instance().dsLegacy.Tables["Steuersatz"].Copy();
+                bearbeiten.loadForm(cash, cash.ReferenzTeilnehmerTarif.GuidIDFromCourse == null
+                    ? MITETOR.helperForms.frmZahlungNachbearbeiten.ladenFuerBuchungsart.TarifBuchung
+                    : MITETOR.helperForms.frmZahlungNachbearbeiten.ladenFuerBuchungsart.KursBuchung);
+                bearbeiten.ShowDialog(this);
+            }
+            procHelper.reloadCashtermin(eintrag);
+            liste.RefreshRow(liste.FocusedRowHandle);
+        }
 
         #region Zahlteilbetrag buchen
         private void navBarItemTeilbetragBuchen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)

@@ -219,6 +219,171 @@ namespace MITETOR.Modules
             }
         }
 
+        private void navBarItemRESplit_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            rechnungTeilen(false);
+        }
+
+        private void navBarItemTeilGutschrift_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            rechnungTeilen(true);
+        }
+
+        /// <summary>
+        /// Splits the focused invoice entry in the split dialog: part of its amount goes to a new
+        /// entry, an invoice or, with gutschriftsModus, a credit note. Paid, SEPA-transferred and
+        /// accounted entries cannot be split.
+        /// </summary>
+        private void rechnungTeilen(bool gutschriftsModus)
+        {
+            if (this.tabbedControlGroupAlleListen.SelectedTabPageIndex != 0)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionnurfuerRechnungenzurVerfuegung);
+                return;
+            }
+            cashTermineWrapper eintrag = (cashTermineWrapper)gridOP.GetFocusedRow();
+            if (eintrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_Eintragwaehlen);
+                return;
+            }
+            procHelper.reloadCashtermin(eintrag);
+            if (eintrag.isProcessedCashTermine || eintrag.isSEPAProcessed)
+            {
+                XtraMessageBox.Show(this, TLS_Zahlungenkoennennichtveraendertwerden);
+                return;
+            }
+            if (eintrag.inBuchhaltungUebertragen)
+            {
+                XtraMessageBox.Show(this, TLS_RechnungbereitsandieBuchhaltunguebergeben);
+                return;
+            }
+
+            using (Rechungssplitt split = new Rechungssplitt())
+            {
+                split.loadForm(eintrag, gutschriftsModus, this);
+                split.ShowDialog(this);
+                procHelper.reloadCashtermin(eintrag);
+                // The dialog writes the split-off part as a new entry, which joins the lists.
+                tblCashTermine neuerEintrag = split.neuerDSID > 0 ? dbLookUp.getCashTerminByID(split.neuerDSID) : null;
+                if (neuerEintrag != null && !K3Daten.Data.CashLoaders.Instance().cashWrapperList.Any(c => c.AutoIDCashTermin == neuerEintrag.AutoIDCashTermin))
+                    K3Daten.Data.CashLoaders.Instance().cashWrapperList.Add(K3Daten.Data.CashLoaders.copyCashTerminToWrapper(new cashTermineWrapper(), neuerEintrag));
+            }
+            refreshGridData();
+        }
+
+        /// <summary>
+        /// The paid box of the invoice grid. Ticking marks the focused entry paid today, by cash or
+        /// by bank statement, offers the same for the other open entries of its invoice and offers
+        /// to delete its open reminders. Unticking sets it back to unpaid after asking. Entries
+        /// transferred to accounting, SEPA debits still waiting for their file and entries with
+        /// booked partial payments are refused.
+        /// </summary>
+        private void repBezahlt_CheckedChanged(object sender, EventArgs e)
+        {
+            // Set while this handler resets the box itself.
+            if (boolnoReload) return;
+
+            CheckEdit edit = (CheckEdit)sender;
+            cashTermineWrapper eintrag = (cashTermineWrapper)gridOP.GetFocusedRow();
+            if (eintrag == null) return;
+            procHelper.reloadCashtermin(eintrag);
+            tblCashTermine cash = eintrag.Datensatz;
+            if (cash == null) return;
+
+            string ablehnung = null;
+            if (cash.inBuchhaltungUebertragen || cash.inBuchhaltungUebertragenKasse)
+                ablehnung = TLS_EintragwurdebereitsindieBuchhaltunguebertragen;
+            else if (edit.Checked && cash.isProcessedCashTermine)
+                ablehnung = TLS_AndererNutzerhatDatensatzmarkiert;
+            else if (!edit.Checked && !cash.isProcessedCashTermine)
+                ablehnung = TLS_AndererNutzerhatDatensatzalsnichtbezahltmarkiert;
+            else if (edit.Checked && !cash.isSEPAProcessed && CHelperClasses.getZahlungsmethode(cash.Zahlart)?.isSEPABased == true)
+                ablehnung = TLS_EintragalsSEPAZahlungmarkiert;
+            else if (!edit.Checked && cash.getPaymentAmountStatusList(cash.paymentAmountStatus).Data.Count > 0)
+                ablehnung = TLS_Teilzahlungenverbucht;
+            if (ablehnung == null && !edit.Checked && XtraMessageBox.Show(this, TLS_Datensatzalsnichtbezahltmarkieren, TranslationStrings.TLS_MessageBoxTitleA, MessageBoxButtons.YesNo) == DialogResult.No)
+                ablehnung = string.Empty;
+            if (ablehnung != null)
+            {
+                if (ablehnung.Length > 0) XtraMessageBox.Show(this, ablehnung);
+                boolnoReload = true;
+                edit.Checked = cash.isProcessedCashTermine;
+                boolnoReload = false;
+                gridOP.RefreshRow(gridOP.FocusedRowHandle);
+                return;
+            }
+
+            List<cashTermineWrapper> eintraege = new List<cashTermineWrapper> { eintrag };
+            string vorgang = string.Empty;
+            string konto = cash.KontonummerBankabgleich;
+            if (edit.Checked)
+            {
+                List<cashTermineWrapper> weitere = cashREList.Where(c => c != eintrag && c.GroupForSummaryInt > 0 && c.GroupForSummaryInt == eintrag.GroupForSummaryInt && !c.isProcessedCashTermine).ToList();
+                if (weitere.Count > 0 && XtraMessageBox.Show(this, TLS_WeitereEinraegeliegenvor, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    eintraege.AddRange(weitere);
+
+                // A cash payment may name the account that took the money; every other payment is
+                // matched against the company account.
+                vorgang = "manuell - Abgleich Kontoauszug";
+                konto = PropertiesClass.KontonummerDesUnternehmens;
+                if (cash.Barzahlung)
+                {
+                    vorgang = "manuell - Kasse";
+                    konto = cash.KontonummerBankabgleich;
+                    List<string> konten = HelperClassStreamHelper.convertToList(PropertiesClass.KontoNummernFuerOposListe);
+                    if (konten.Count > 0)
+                    {
+                        using (DropDownDecision kontoAuswahl = new DropDownDecision())
+                        {
+                            kontoAuswahl.comboList.AddRange(konten);
+                            kontoAuswahl.comboList.Add(TLS_Bargeld);
+                            kontoAuswahl.loadForm();
+                            kontoAuswahl.Text = TLS_Kontoauswaehlen;
+                            if (kontoAuswahl.ShowDialog(this) == DialogResult.OK)
+                                konto = kontoAuswahl.selectedValue == TLS_Bargeld ? string.Empty : kontoAuswahl.selectedValue;
+                        }
+                    }
+                }
+            }
+
+            foreach (cashTermineWrapper zeile in eintraege)
+            {
+                procHelper.reloadCashtermin(zeile);
+                zeile.Datensatz.isProcessedCashTermine = edit.Checked;
+                zeile.Datensatz.bezahltAm = edit.Checked ? DateTime.Today : DateTime.MinValue;
+                zeile.Datensatz.paymentManuallyDocumented = edit.Checked;
+                zeile.Datensatz.ProcessIDCashTermine = vorgang;
+                zeile.Datensatz.KontonummerBankabgleich = konto;
+                if (globaleWerte.Instance().nutzeReplikation)
+                {
+                    setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.geaendert, zeile.Datensatz.repGuid);
+                }
+                zeile.Datensatz.Save();
+                K3Daten.Data.CashLoaders.updateCashTerminToWrapper(zeile, zeile.Datensatz);
+            }
+
+            // Open reminders of a paid invoice can go; the user keeps them to book collected fees.
+            List<cashTermineWrapper> mahnungen = cashMahnungen.Where(c => edit.Checked && !c.isProcessedCashTermine && eintraege.Any(r => r.AutoIDCashTermin == c.UrsprungsIDMahnung)).ToList();
+            if (mahnungen.Count > 0 && XtraMessageBox.Show(this, TLS_Mahnungenloeschen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                foreach (cashTermineWrapper mahnung in mahnungen)
+                {
+                    if (globaleWerte.Instance().nutzeReplikation)
+                    {
+                        setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.geloescht, mahnung.Datensatz.repGuid);
+                    }
+                    K3Daten.Data.CashLoaders.Instance().cashWrapperList.Remove(mahnung);
+                    cashMahnungen.Remove(mahnung);
+                }
+                XpoDefault.Session.Delete(mahnungen.Select(m => m.Datensatz).ToList());
+                gridControlMahnungen.RefreshDataSource();
+            }
+
+            colBezahltAm.OptionsColumn.AllowEdit = eintrag.isProcessedCashTermine;
+            gridOP.RefreshData();
+        }
+
         private void navBarItemKonsistenzRechnungen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             CMySQL mysqlDatenbank = new CMySQL("127.0.0.1", "knvorust", "root", "<password>", string.Empty, "3306");

@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo;
+using MITETOR.classes;
 
 namespace MITETOR.Modules
 {
@@ -549,5 +550,227 @@ namespace MITETOR.Modules
             refreshGridData();
             this.Cursor = System.Windows.Forms.Cursors.Default;
         }
+
+        /// <summary>
+        /// Books the credit tariff of the clicked menu item (its Tag) for the customer of the
+        /// focused invoice: the tariff form opens with only this tariff offered, and the entries
+        /// it writes are added to the lists.
+        /// </summary>
+        void Item_Click1(object sender, EventArgs e)
+        {
+            tblMitgliedschaft gutschriftsTarif = (tblMitgliedschaft)((ToolStripMenuItem)sender).Tag;
+            cashTermineWrapper rechnung = (cashTermineWrapper)gridOP.GetFocusedRow();
+            if (rechnung == null)
+            {
+                XtraMessageBox.Show(this, TLS_Eintragwaehlen);
+                return;
+            }
+            procHelper.reloadCashtermin(rechnung);
+            tblTeilnehmer kunde = rechnung.Datensatz.ReferenzTeilnehmerTarif.RefToTeilnehmer;
+
+            bool schonGebucht = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Any(t => t.RefToTeilnehmer == kunde && t.RefIDToTarif == gutschriftsTarif);
+            if (schonGebucht && XtraMessageBox.Show(this, TLS_Gutschriftstarifbereitsangelegt, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                return;
+
+            MITETOR.Booking.frmBookingTarifSpecs tarifForm = MITETOR.Booking.frmBookingTarifSpecs.Instance();
+            tarifForm.mehrfachBuchung = false;
+            tarifForm.boolNutzeExterneBestellerID = rechnung.TNID != rechnung.BestellerTNID;
+            tarifForm.BestellerID = rechnung.Datensatz.Besteller;
+            tarifForm.specificProductList.Add(gutschriftsTarif.AutoIDMitgliedschaft);
+            tarifForm.TariflistenFilter = MITETOR.Booking.frmBookingTarifSpecs.FilterTarifListe.SpecificIDFilter;
+            tarifForm.loadForm(kunde);
+            if (tarifForm.ShowDialog(this) == DialogResult.OK)
+            {
+                CashLoaders.Instance().loadAdditionalCashTermine();
+                refreshGridData();
+            }
+        }
+
+        private void navBarItemExportPDF_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            barButtonItem2_ItemClick(sender, null);
+        }
+
+        private void navBarItemExportXLS_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            barButtonItem3_ItemClick(sender, null);
+        }
+
+        private void navBarItemPrint_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            barButtonItem4_ItemClick(sender, null);
+        }
+
+        private void navBarItemAnsichtSpeichern_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            lblSaveTemplate_Click(sender, e);
+        }
+
+        private void navBarItemESREinlesen_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            barButtonItemESRDateiVerarbeiten_ItemClick(sender, null);
+        }
+
+        #region DTA
+
+        /// <summary>
+        /// The DTAUS files written last (debits, credit transfers); "DTA Kontrolle" shows their
+        /// control sums.
+        /// </summary>
+        List<MITETOR.DTAUS.DatensatzA> letzteDTADateien = new List<MITETOR.DTAUS.DatensatzA>();
+
+        private void navBarItemDTAErstellen_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            int veranstalterID = 0;
+            // With several organisers, each with its own account, the file is written for one of
+            // them.
+            if (PropertiesClass.BWLMandantenVeranstalterAdressen == CProperties.mehrerVeranstalterAdressen.mehrere_VeranstalterAktiv
+                && PropertiesClass.BWLErlaubeMehrereFirmenKonten == CProperties.mehrereKonten.multi)
+            {
+                using (MITETOR.helperForms.DropDownDecision auswahl = new MITETOR.helperForms.DropDownDecision())
+                {
+                    foreach (DataRow veranstalter in dtVeranstalter.Rows)
+                        auswahl.comboList.Add(veranstalter["DisplayName"].ToString());
+                    auswahl.Text = TLS_Mandantenwaehlen;
+                    auswahl.loadForm();
+                    if (auswahl.ShowDialog(this) == DialogResult.Cancel)
+                        return;
+                    DataRow gewaehlt = dtVeranstalter.Rows.Cast<DataRow>().FirstOrDefault(r => r["DisplayName"].ToString() == auswahl.selectedValue);
+                    if (gewaehlt != null)
+                        veranstalterID = Convert.ToInt32(gewaehlt["TNID"]);
+                }
+            }
+            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            dtaErstellen(veranstalterID);
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void navBarItemDTAKontrolle_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            if (letzteDTADateien.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_KeinDatensatzgefunden);
+                return;
+            }
+            string kontrolle = string.Empty;
+            foreach (MITETOR.DTAUS.DatensatzA datei in letzteDTADateien)
+            {
+                MITETOR.DTAUS.DatensatzASumInfo summen = datei.GetSumInfo();
+                kontrolle += string.Format(TLS_DTAKontrollsummen, MITETOR.DTAUS.Helper.TransactionTypeToString(datei.TransactionType), summen.CountC, summen.SummeEuro / 100M, summen.SummeKontoNr, summen.SummeBLZ) + Environment.NewLine;
+            }
+            XtraMessageBox.Show(this, kontrolle);
+        }
+
+        /// <summary>
+        /// Writes the DTAUS files into the documents folder: a debit file (LK) for the open
+        /// invoice entries paid by direct debit and a credit transfer file (GK) for the open
+        /// credit notes, each entry with the customer's account number and bank code. The ordering
+        /// account is the organiser's first bank account (VeranstalterID above 0) or the company
+        /// account of the settings. Entries written are marked as transferred (isSEPAProcessed), so
+        /// a later run does not write them again; entries without usable account data are left
+        /// out.
+        /// </summary>
+        private void dtaErstellen(int VeranstalterID)
+        {
+            string auftraggeber;
+            uint blzAuftraggeber;
+            uint ktoAuftraggeber;
+            if (VeranstalterID > 0)
+            {
+                tblTeilnehmer veranstalter = dbLookUp.getTeilnehmerByID(VeranstalterID);
+                tblKonto bank = veranstalter == null ? null : veranstalter.TeilnehmerBank.FirstOrDefault();
+                if (bank == null || !uint.TryParse(bank.Blz, out blzAuftraggeber) || !uint.TryParse(bank.Konto, out ktoAuftraggeber))
+                {
+                    XtraMessageBox.Show(this, TLS_KontodatenhinterlegenbeiVeranstalter);
+                    return;
+                }
+                auftraggeber = string.IsNullOrEmpty(bank.KontoInhaber) ? veranstalter.DisplayName : bank.KontoInhaber;
+            }
+            else
+            {
+                // A German IBAN holds the bank code and the account number: DEpp BBBBBBBB KKKKKKKKKK.
+                string iban = (PropertiesClass.SEPAIbanFirmenkonto ?? string.Empty).Replace(" ", "").ToUpper();
+                if (iban.Length != 22 || !iban.StartsWith("DE") || !uint.TryParse(iban.Substring(4, 8), out blzAuftraggeber) || !uint.TryParse(iban.Substring(12, 10), out ktoAuftraggeber))
+                {
+                    XtraMessageBox.Show(this, TLS_KontoinformationenUnternehmenfehlen);
+                    return;
+                }
+                auftraggeber = PropertiesClass.NameDesKunden;
+            }
+
+            Func<cashTermineWrapper, bool> offen = c => !c.isProcessedCashTermine && !c.isSEPAProcessed && !c.Barzahlung
+                && (VeranstalterID == 0 || c.VeranstalterAdresseTNID == VeranstalterID);
+            List<cashTermineWrapper> lastschriften = cashREList.Where(offen).Where(c => MITETOR.classes.CHelperClasses.getZahlungsmethode(c.Datensatz.Zahlart)?.isSEPABased == true).ToList();
+            List<cashTermineWrapper> gutschriften = cashGutList.Where(offen).ToList();
+
+            letzteDTADateien.Clear();
+            List<cashTermineWrapper> geschrieben = new List<cashTermineWrapper>();
+            int anzahlLastschriften = dtaDateiSchreiben(MITETOR.DTAUS.TransactionType.LastschriftKundenseitig, MITETOR.DTAUS.TransactionMode.LastschriftEinzugsermaechtigungsverfahren, lastschriften, auftraggeber, blzAuftraggeber, ktoAuftraggeber, geschrieben);
+            int anzahlGutschriften = dtaDateiSchreiben(MITETOR.DTAUS.TransactionType.GutschriftKundenseitig, MITETOR.DTAUS.TransactionMode.UeberweisungsGutschrift, gutschriften, auftraggeber, blzAuftraggeber, ktoAuftraggeber, geschrieben);
+            if (geschrieben.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_KeinDatensatzgefunden);
+                return;
+            }
+
+            foreach (cashTermineWrapper eintrag in geschrieben)
+            {
+                eintrag.Datensatz.isSEPAProcessed = true;
+                if (globaleWerte.Instance().nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, eintrag.Datensatz.repGuid, null);
+                eintrag.Datensatz.Save();
+                CashLoaders.updateCashTerminToWrapper(eintrag, eintrag.Datensatz);
+            }
+            genewr.RefreshDataSource();
+            dGVGutschriften.RefreshDataSource();
+            XtraMessageBox.Show(this, string.Format(TLS_Exporterfolgreich, anzahlLastschriften, anzahlGutschriften) + Environment.NewLine + TLS_ErgebnisseinOrdnergespeichert);
+        }
+
+        /// <summary>
+        /// Writes one DTAUS file of the given type for the entries that carry a numeric account
+        /// number and bank code; returns the number of entries written and adds them to
+        /// geschrieben.
+        /// </summary>
+        private int dtaDateiSchreiben(MITETOR.DTAUS.TransactionType art, MITETOR.DTAUS.TransactionMode modus, List<cashTermineWrapper> eintraege, string auftraggeber, uint blzAuftraggeber, uint ktoAuftraggeber, List<cashTermineWrapper> geschrieben)
+        {
+            MITETOR.DTAUS.DatensatzA datei = new MITETOR.DTAUS.DatensatzA();
+            datei.TransactionType = art;
+            datei.BLZAuftraggeber = blzAuftraggeber;
+            datei.KtoAuftraggeber = ktoAuftraggeber;
+            datei.Auftraggeber = auftraggeber;
+            datei.Datum = DateTime.Today;
+            int anzahl = 0;
+            foreach (cashTermineWrapper eintrag in eintraege)
+            {
+                uint blzKunde;
+                ulong ktoKunde;
+                if (!uint.TryParse(eintrag.Datensatz.Blz, out blzKunde) || !ulong.TryParse(eintrag.Datensatz.Konto, out ktoKunde))
+                    continue;
+                MITETOR.DTAUS.DatensatzC satz = new MITETOR.DTAUS.DatensatzC();
+                satz.BLZKunde = blzKunde;
+                satz.KtoKunde = ktoKunde;
+                satz.BLZAuftraggeber = blzAuftraggeber;
+                satz.KtoAuftraggeber = ktoAuftraggeber;
+                satz.Mode = modus;
+                // DTAUS amounts are whole cents.
+                satz.Betrag = (ulong)Math.Round(eintrag.CashBetrag * 100M, MidpointRounding.AwayFromZero);
+                satz.Kundenname = string.IsNullOrEmpty(eintrag.Datensatz.KontoInhaber) ? eintrag.DislplayNameKunde ?? string.Empty : eintrag.Datensatz.KontoInhaber;
+                satz.Auftraggeber = auftraggeber;
+                satz.Verwendungszweck = "Beleg " + eintrag.GroupForSummaryInt.ToString();
+                satz.VerwendungszweckAuftraggeber = eintrag.KursBezeichung ?? string.Empty;
+                datei.AddDatensatzC(satz);
+                geschrieben.Add(eintrag);
+                anzahl++;
+            }
+            if (anzahl == 0)
+                return 0;
+
+            string dateiName = "DTAUS_" + MITETOR.DTAUS.Helper.TransactionTypeToString(art) + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".txt";
+            File.WriteAllText(Path.Combine(streamHelper.AssemblyDirectory, "documents", dateiName), datei.ToString(), System.Text.Encoding.ASCII);
+            letzteDTADateien.Add(datei);
+            return anzahl;
+        }
+
+        #endregion
     }
 }

@@ -352,6 +352,45 @@ namespace MITETOR.Modules {
             }
         }
 
+        /// <summary>
+        /// Opens the customer of the focused entry of the active tab in the address book.
+        /// </summary>
+        private void navBarItemAdressbuchOeffnen_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            if (UserPropertiesFile.Adressbuch == KursOrganizer.UserProperties.Rechte.verboten)
+            {
+                XtraMessageBox.Show(this, TLS_NichtentsprechendeRechte);
+                return;
+            }
+
+            GridView ansicht = gridOP;
+            if (tabbedControlGroupAlleListen.SelectedTabPage == layoutControlGroupGutschriften) ansicht = gridViewGutschriften;
+            if (tabbedControlGroupAlleListen.SelectedTabPage == layoutControlGroupMahnungen) ansicht = gridViewMahnungen;
+            if (tabbedControlGroupAlleListen.SelectedTabPage == layoutControlGroupEntwertet) ansicht = gridEntwertet;
+            cashTermineWrapper eintrag = (cashTermineWrapper)ansicht.GetFocusedRow();
+            if (eintrag == null || eintrag.TNID == 0)
+            {
+                XtraMessageBox.Show(this, TLS_Eintragwaehlen);
+                return;
+            }
+
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Stammdatenmodulwirdgeladen);
+            // Caller and person are set only for the navigation and reset right after, so later
+            // openings of the address book behave as usual.
+            globaleWerte.Instance().ParticipantsCaller = globaleWerte.ParticipamtsCallerEnum.adressbuch;
+            globaleWerte.Instance().ParticipantsTNID = eintrag.TNID;
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.ParticipantsExtensions.Participants>(this);
+            globaleWerte.Instance().ParticipantsTNID = 0;
+            globaleWerte.Instance().ParticipantsCaller = globaleWerte.ParticipamtsCallerEnum.byDefault;
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        private void lblOpenPerson_Click(object sender, EventArgs e)
+        {
+            navBarItemAdressbuchOeffnen_LinkClicked(sender, null);
+        }
+
         private void navBarItemMahnungUeberarbeiten_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             // This action only works on the dunning tab.

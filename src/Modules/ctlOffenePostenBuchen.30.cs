@@ -175,6 +175,12 @@ namespace MITETOR.Modules
             }
         }
 
+        private void cboChooseTray_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The direct print (K3WordEdit.printLoadedDocumentDirect) takes no paper tray, so the
+            // choice has nothing to be handed to yet.
+        }
+
         private void navBarItemUniDcodeFile_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             string content = String.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace MITETOR.Modules
 {
@@ -163,6 +164,43 @@ namespace MITETOR.Modules
                 }
             }
             #endregion
+        }
+
+        /// <summary>
+        /// Stores the layout of the active tab's grid as its standard layout: flagged
+        /// isStartAnsicht under the tab's extension, the newest of which RestoreStandardLayout
+        /// loads.
+        /// </summary>
+        private void navBarItemStandardAnsichtSpeichern_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView ansicht = gridOP;
+            string endung = ".kogtl";
+            if (tabbedControlGroupAlleListen.SelectedTabPage == layoutControlGroupGutschriften)
+            {
+                ansicht = gridViewGutschriften;
+                endung = ".GUkogtl";
+            }
+            if (tabbedControlGroupAlleListen.SelectedTabPage == layoutControlGroupMahnungen)
+            {
+                ansicht = gridViewMahnungen;
+                endung = ".MAkogtl";
+            }
+            if (tabbedControlGroupAlleListen.SelectedTabPage == layoutControlGroupEntwertet)
+            {
+                ansicht = gridEntwertet;
+                endung = ".ENkogtl";
+            }
+
+            if (uow == null) uow = K3Daten.globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
+            K3Daten.centralStorageEngine standard = new K3Daten.centralStorageEngine(uow);
+            standard.topic = "Standard" + endung;
+            standard.DocName = standard.topic;
+            standard.docExt = endung;
+            standard.isStartAnsicht = true;
+            standard.doc = K3Daten.HelperClassStreamHelper.GetBuffer(ansicht);
+            standard.Save();
+            uow.CommitChanges();
+            refreshListView();
         }
 
         private void ribbonControl1_Click(object sender, EventArgs e)
@@ -419,6 +457,26 @@ namespace MITETOR.Modules
                 navBarGroupDTA.Visible = false;
             }
 
+        }
+
+        /// <summary>
+        /// Fills the organiser choices of the grids (repVeranstalter, repComboVeranstalter) with
+        /// the addresses marked as organiser.
+        /// </summary>
+        private void handleVeranstalter()
+        {
+            dtVeranstalter = new System.Data.DataTable("Veranstalter");
+            dtVeranstalter.Columns.Add("TNID", typeof(int));
+            dtVeranstalter.Columns.Add("DisplayName", typeof(string));
+            repComboVeranstalter.Items.Clear();
+            var veranstalterAdressen = new DevExpress.Xpo.XPQuery<K3Daten.tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session).Where(t => t.isVeranstalter == true);
+            foreach (K3Daten.tblTeilnehmer veranstalter in veranstalterAdressen)
+            {
+                dtVeranstalter.Rows.Add(veranstalter.TNID, veranstalter.DisplayName);
+                repComboVeranstalter.Items.Add(veranstalter.DisplayName);
+            }
+            repVeranstalter.DataSource = dtVeranstalter;
+            repVeranstalter.ValueMember = "TNID";
         }
 
 

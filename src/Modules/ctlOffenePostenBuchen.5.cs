@@ -190,6 +190,53 @@ namespace MITETOR.Modules
 			zahlartAendern();
 		}
 
+		/// <summary>
+		/// Gives the invoice of the focused entry a new recipient (Besteller), chosen from the payers
+		/// of the address book, on all its entries. An invoice handed to accounting stays as it is; one
+		/// whose document exists already is changed only after asking.
+		/// </summary>
+		private void navBarItemRechnungsEmpfaengerAendern_LinkClicked(object sender, NavBarLinkEventArgs e)
+		{
+			if (tabbedControlGroupAlleListen.SelectedTabPage != layoutControlGroupRechnungen || gridOP.GetFocusedRow() == null)
+			{
+				XtraMessageBox.Show(this, TLS_FunktionnurfuerRechnungenzurVerfuegung);
+				return;
+			}
+
+			cashTermineWrapper eintrag = (cashTermineWrapper)gridOP.GetFocusedRow();
+			procHelper.reloadCashtermin(eintrag);
+			List<cashTermineWrapper> rechnung = CashLoaders.Instance().cashWrapperList
+				.Where(c => c == eintrag || (eintrag.GroupForSummaryInt > 0 && c.GroupForSummaryInt == eintrag.GroupForSummaryInt && c.Mahnstufe == 0 && !c.IsGutschrift && !c.entwertet))
+				.ToList();
+			if (rechnung.Any(c => c.inBuchhaltungUebertragen))
+			{
+				XtraMessageBox.Show(this, TLS_RechnungbereitsandieBuchhaltunguebergeben);
+				return;
+			}
+			if (eintrag.docID > 0 && XtraMessageBox.Show(this, TLS_Datenwirklichaendern, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+				return;
+
+			tblTeilnehmer empfaenger;
+			using (MITETOR.helperForms.frmPeopleHelper auswahl = new MITETOR.helperForms.frmPeopleHelper(true))
+			{
+				auswahl.Text = TLS_Bestellerauswaehlen;
+				if (auswahl.ShowDialog(this) != DialogResult.OK || auswahl.teilnehmerAuswahl == null)
+					return;
+				empfaenger = auswahl.teilnehmerAuswahl;
+			}
+
+			foreach (cashTermineWrapper zeile in rechnung)
+			{
+				procHelper.reloadCashtermin(zeile);
+				zeile.Datensatz.Besteller = zeile.Datensatz.Session.GetObjectByKey<tblTeilnehmer>(empfaenger.TNID);
+				if (globaleWerte.Instance().nutzeReplikation)
+					streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, zeile.Datensatz.repGuid, null);
+				zeile.Datensatz.Save();
+				CashLoaders.updateCashTerminToWrapper(zeile, zeile.Datensatz);
+			}
+			gridOP.RefreshData();
+		}
+
 		private void sEPADatenÜbertragungAufGesamteRechnungToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// Copies the focused item's SEPA data and status to every item of the same invoice,

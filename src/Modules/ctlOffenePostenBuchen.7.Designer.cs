@@ -34,6 +34,38 @@ namespace MITETOR.Modules
     /// </summary>
     public partial class ctlOffenePostenBuchen : DevExpress.XtraEditors.XtraUserControl, IUpdateBuchhaltungLexware 
     {
+        /// <summary>
+        /// Prints the reminders of the reminder tab: one focused reminder opens its document in the
+        /// editor (createMahnung); several selected ones are printed together.
+        /// </summary>
+        private void navBarItemMahnungDrucken_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            if (tabbedControlGroupAlleListen.SelectedTabPageIndex != 2 || gridViewMahnungen.GetFocusedRow() == null)
+            {
+                XtraMessageBox.Show(this, TLS_Mahnungenauswaehlen);
+                return;
+            }
+
+            int[] auswahl = gridViewMahnungen.GetSelectedRows();
+            if (auswahl.Length <= 1)
+            {
+                createMahnung(MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Mahnung);
+                return;
+            }
+
+            CashLoaders.Instance().tarifeDerKundenVonBuchungsForm.Clear();
+            System.Collections.Generic.List<cashTermineWrapper> mahnungen = new System.Collections.Generic.List<cashTermineWrapper>();
+            foreach (int zeile in auswahl)
+            {
+                cashTermineWrapper mahnung = (cashTermineWrapper)gridViewMahnungen.GetRow(zeile);
+                procHelper.reloadCashtermin(mahnung);
+                mahnungen.Add(mahnung);
+            }
+            MITETOR.classes.documentCreator.createInvoiceDocumentsAndEMail(mahnungen, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.ErsteMahnung, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Mahung,
+                splashScreenManager1, PropertiesClass, MITETOR.classes.documentCreator.documentOutput.Print, this, this);
+            gridControlMahnungen.RefreshDataSource();
+        }
+
         private void createMahnung(MITETOR.Word.documentsProcessorInterchange.Rechnungsformular formular, bool checkBuchhaltung = true)
         {
             K3Daten.Data.CashLoaders.Instance().tarifeDerKundenVonBuchungsForm.Clear();

@@ -47,6 +47,49 @@ namespace MITETOR.Modules
     {
         #region Methods
 
+        /// <summary>
+        /// Cancels the focused invoice entry through the cancellation provider, which offers: full
+        /// cancellation, a cancellation tariff (when one exists), cancellation with a new invoice,
+        /// and splitting off a credit note. For a collective invoice the user decides whether all
+        /// its entries are cancelled.
+        /// </summary>
+        private void navBarItemStorno_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            if (tabbedControlGroupAlleListen.SelectedTabPageIndex != 0)
+            {
+                XtraMessageBox.Show(this, TLS_Rechnungslistewaehlen3);
+                return;
+            }
+            cashTermineWrapper eintrag = (cashTermineWrapper)gridOP.GetFocusedRow();
+            if (eintrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_KeineAuswahlgetroffen);
+                return;
+            }
+            K3Daten.procHelper.reloadCashtermin(eintrag);
+
+            bool alleEintraege = false;
+            if (CashLoaders.Instance().cashWrapperList.Count(c => c.GroupForSummaryInt == eintrag.GroupForSummaryInt && c.Mahnstufe == 0 && !c.entwertet) > 1)
+                alleEintraege = XtraMessageBox.Show(this, TLS_Eintraegestornieren, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes;
+
+            List<int> angebote = new List<int> { (int)MITETOR.helperForms.StornoProviderMenu.stornoMethode.RechnungKomplettStornieren };
+            if (new XPQuery<tblMitgliedschaft>(XpoDefault.Session).Any(t => t.isStornoTarif))
+                angebote.Add((int)MITETOR.helperForms.StornoProviderMenu.stornoMethode.StornoRechnungAnlegen);
+            angebote.Add((int)MITETOR.helperForms.StornoProviderMenu.stornoMethode.NeueRechnungErstellem);
+            angebote.Add((int)MITETOR.helperForms.StornoProviderMenu.stornoMethode.GutschriftenNutzen);
+
+            Stornierungsprovider.nutzeGutschriftserstellung = true;
+            Stornierungsprovider.loadForm(eintrag, angebote, this, alleEintraege);
+            if (Stornierungsprovider.Abbruch)
+            {
+                Stornierungsprovider.Abbruch = false;
+                XtraMessageBox.Show(this, TLS_Stornierungabgebrochen);
+            }
+            // Credit notes and new invoices written by the provider join the lists.
+            CashLoaders.Instance().loadAdditionalCashTermine();
+            refreshGridData();
+        }
+
         private void navBarItemStornoPlusProdukt_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             if (tabbedControlGroupAlleListen.SelectedTabPageIndex != 0)

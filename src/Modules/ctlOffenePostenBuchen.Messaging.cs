@@ -391,6 +391,18 @@ namespace MITETOR.Modules {
 		static string TLS_Optionderzeitnichtimplementiert = "Diese Option ist derzeit nur für Kursbuchungen implementiert.";
 		static string TLS_Kurswaehlen = "Bitte wählen Sie erst einen Kurs";
 		static string TLS_GeschlossenerKurs = "Dieser Kurs ist nicht bebuchbar! Dies ist ein geschlossener Kurs";
+		/// <summary>
+		/// {0} file type (LK debits, GK credit transfers), {1} number of records, {2} amount total,
+		/// {3} total of the account numbers, {4} total of the bank codes.
+		/// </summary>
+		static string TLS_Mahngebuehr = "Mahngebühr";
+		/// <summary>{0} is the dunning level.</summary>
+		static string TLS_MahngebuehrStufe = "Mahngebühr Stufe {0}";
+		static string TLS_RuecklastschriftgebuehrBezeichnung = "Rücklastschriftgebühr";
+		static string TLS_Gesamtbetrag = "Gesamtbetrag";
+		/// <summary>{0} is the fee the VAT belongs to.</summary>
+		static string TLS_EnthalteneUST = "enthaltene USt. {0}";
+		static string TLS_DTAKontrollsummen = "DTA {0}: {1} Datensätze, Summe Beträge: {2:N2}, Summe Kontonummern: {3}, Summe Bankleitzahlen: {4}";
 
 	}
 } // ctlOffenePostenBuchen

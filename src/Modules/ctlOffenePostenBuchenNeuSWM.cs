@@ -608,6 +608,17 @@ namespace MITETOR.Modules
             gridOP.RefreshRow(gridOP.FocusedRowHandle);
         }
         
+        private void navBarItemGutschriftErstellen_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            // A single credit note is made from the focused row of the credit note tab.
+            if (tabbedControlGroupAlleListen.SelectedTabPage != layoutControlGroupGutschriften || gridViewGutschriften.GetFocusedRow() == null)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionstehtnurfuerGutschriftenzurVerfuegung);
+                return;
+            }
+            createGutschrift(Word.documentsProcessorInterchange.Rechnungsformular.Gutschrift);
+        }
+
         private void navBarItemMassenRechnungErzeugen_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             // Cleared so mass invoicing does not reuse tariffs collected by an earlier run.
