@@ -375,7 +375,7 @@ namespace MITETOR.Modules
                                     // Example: 5.00 at a rate of 19 % has a net value of about
                                     // 4.20, so about 0.80 is added to the source's tax value.
                                     mahnung.UmsatzsteuerWertWaehrung = cash.UmsatzsteuerWertWaehrung + (PropertiesClass.MahngebührStufe1 - BruttoNetto.getCalculatedNettoValue(PropertiesClass.MahngebührStufe1, PropertiesClass.MahngebuehrUST, MITETOR.classes.publicProperties.Instance().PropertiesClass));
-                                    mahnung.AnzeigeString = neuerAnzeigeString(cash.AnzeigeString, PropertiesClass.MahngebührStufe1, mahnung.UmsatzsteuerWertWaehrung, mahnung.CashBetrag);
+                                    mahnung.AnzeigeString = neuerAnzeigeString(cash.AnzeigeString, PropertiesClass.MahngebührStufe1, PropertiesClass.MahngebuehrUST, mahnung.CashBetrag);
                                     // The return-debit fee is offered only for items not paid in
                                     // cash. RueckLastschriftgebuehr is a net amount, so its gross
                                     // value is added to CashBetrag and gross minus net to the tax
@@ -386,7 +386,7 @@ namespace MITETOR.Modules
                                         mahnung.UmsatzsteuerWertWaehrung += BruttoNetto.getCalculatedBruttoValue(PropertiesClass.RueckLastschriftgebuehr, PropertiesClass.RueckLastschriftgebuehrUST, MITETOR.classes.publicProperties.Instance().PropertiesClass) - PropertiesClass.RueckLastschriftgebuehr;
                                         mahnung.CashBetrag += BruttoNetto.getCalculatedBruttoValue(PropertiesClass.RueckLastschriftgebuehr, PropertiesClass.RueckLastschriftgebuehrUST, MITETOR.classes.publicProperties.Instance().PropertiesClass);
                                         mahnung.SerializeAdditionalPricesPerProduct(HelperClassStreamHelper.extendExtrakostenTarifeRuecklastschriftsgebuehr(mahnung.GetAdditionalPricesPerProduct(), PropertiesClass.RueckLastschriftgebuehr, PropertiesClass.RueckLastschriftgebuehrUST, umsatzsteuerDetailBetraegeFromString));
-                                        mahnung.AnzeigeString = neuerAnzeigeStringRuecklastschriftsgebuehr(mahnung.AnzeigeString, PropertiesClass.RueckLastschriftgebuehr, cash.UmsatzsteuerWertWaehrung, mahnung.CashBetrag);
+                                        mahnung.AnzeigeString = neuerAnzeigeStringRuecklastschriftsgebuehr(mahnung.AnzeigeString, PropertiesClass.RueckLastschriftgebuehr, PropertiesClass.RueckLastschriftgebuehrUST, mahnung.CashBetrag);
                                     }
 
                                     mahnung.VeranstalterAdresse = cash.VeranstalterAdresse;
