@@ -106,7 +106,6 @@ namespace K3Daten
                     VoucherCode = vertrag?.GutscheinCode,
                     ApplicantName = vertrag?.Applicant?.DisplayName
                 };
-                zeile.storno = !(zeile.Teamleiter || zeile.Assistent || zeile.Teilnehmer || zeile.Unentschlossen || zeile.WarteListe || zeile.Nachholer);
                 rechnungsStand(zeile, vertrag);
                 liste.Add(zeile);
             }
@@ -169,10 +168,22 @@ namespace K3Daten
         /// <summary>The bookings of the person, newest first; mitLetztemPreis fills the last invoiced price.</summary>
         public static List<BookingHistory> dtMapTarifHistory(int tnid, bool mitLetztemPreis, string aufrufer = "", Session session = null)
         {
+            return tarifHistorie(tnid, mitLetztemPreis, false, session);
+        }
+
+        /// <summary>As above; nurTarifvertraege leaves out the course bookings (only tariff contracts).</summary>
+        public static List<BookingHistory> dtMapTarifHistory(int tnid, bool mitLetztemPreis, bool nurTarifvertraege, Session session)
+        {
+            return tarifHistorie(tnid, mitLetztemPreis, nurTarifvertraege, session);
+        }
+
+        private static List<BookingHistory> tarifHistorie(int tnid, bool mitLetztemPreis, bool nurTarifvertraege, Session session)
+        {
             List<BookingHistory> liste = new List<BookingHistory>();
             if (tnid <= 0) return liste;
             foreach (tblTarifeTeilnehmer vertrag in new XPQuery<tblTarifeTeilnehmer>(sitzung(session)).Where(t => t.RefToTeilnehmer != null && t.RefToTeilnehmer.TNID == tnid).OrderByDescending(t => t.FromDate).ThenByDescending(t => t.AutoIDNMTeilnehmerTarife))
             {
+                if (nurTarifvertraege && (vertrag.GuidIDFromCourse != null || vertrag.RefIDToTarif == null)) continue;
                 List<tblCashTermine> rechnungen = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.Where(c => !c.IsGutschrift && !c.entwertet && c.Mahnstufe == 0).ToList();
                 BookingHistory zeile = new BookingHistory
                 {
@@ -340,6 +351,34 @@ namespace K3Daten
                     termin.StartTime.Year, termin.StartTime.Month, n.RefIDtblTeilnehmer.Nachname, n.RefIDtblTeilnehmer.Vorname, rolle, n.Anwesend, termin.Status.ToString());
             }
             return tabelle;
+        }
+
+        /// <summary>
+        /// Books the course leader on the dates he is asked for (as leader or assistant); a
+        /// request stays open (Unentschlossen) until it is answered. Dates he is on already
+        /// are left as they are.
+        /// </summary>
+        public static void setCourseLeadersDatesAngefragtForTimeline(List<tblKursTimeline> termine, tblTeilnehmer kursleiter, bool alsKursleiter, bool nurAngefragt, System.Windows.Forms.IWin32Window fenster, DevExpress.XtraSplashScreen.SplashScreenManager warteAnzeige)
+        {
+            if (termine == null || kursleiter == null) return;
+            foreach (tblKursTimeline termin in termine)
+            {
+                if (warteAnzeige != null && warteAnzeige.IsSplashFormVisible) warteAnzeige.SetWaitFormDescription(termin.StartTime.ToString());
+                if (termin.TeilnehmerDesKurses.Any(n => n.RefIDtblTeilnehmer == kursleiter && (n.Teamleiter || n.Assistent))) continue;
+                tblNMKurseTeilnehmer buchung = new tblNMKurseTeilnehmer(termin.Session)
+                {
+                    RefIDtblKursTimeline = termin,
+                    RefIDtblTeilnehmer = kursleiter,
+                    Teamleiter = alsKursleiter,
+                    Assistent = !alsKursleiter,
+                    Unentschlossen = nurAngefragt,
+                    BookingDate = DateTime.Today,
+                    GuidIDKurs = termin.GuidKursID?.GuidKursID ?? Guid.Empty,
+                    repGuid = streamHelper.getGuid()
+                };
+                buchung.Save();
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblNmKurseTeilnehmer, replikationsStatus.repStatus.up, buchung.repGuid, termin.Session);
+            }
         }
     }
 }

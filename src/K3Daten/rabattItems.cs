@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 
 namespace K3Daten
@@ -32,6 +33,30 @@ namespace K3Daten
 
         public int courseUnitsForDiscount { get; set; }
 
+        /// <summary>The discount card (booking) the discount comes from; null for other discounts.</summary>
+        public tblTarifeTeilnehmer discountItem { get; set; }
+
+        /// <summary>
+        /// The discount amount: the fixed amount, the share (percentDiscount as a fraction, 0.1
+        /// for 10 %) of the course price, or the course price per unit times the units the card
+        /// covers.
+        /// </summary>
+        public decimal DiscountOutput
+        {
+            get
+            {
+                switch (discountType)
+                {
+                    case discountCalculationBase.percentDiscount:
+                        return Math.Round(basePriceCourse * percentDiscount, 2);
+                    case discountCalculationBase.usageBased:
+                        return courseUnits == 0 ? 0 : Math.Round(basePriceCourse / courseUnits * courseUnitsForDiscount, 2);
+                    default:
+                        return fixedDiscount;
+                }
+            }
+        }
+
         /// <summary>
         /// The discount as the lists show it: description and amount or percentage.
         /// </summary>
@@ -40,7 +65,7 @@ namespace K3Daten
             get
             {
                 if (discountType == discountCalculationBase.percentDiscount)
-                    return string.Format(CultureInfo.CurrentCulture, "{0} ({1:N2} %)", Description, percentDiscount);
+                    return string.Format(CultureInfo.CurrentCulture, "{0} ({1:N2} %)", Description, percentDiscount * 100);
                 return string.Format(CultureInfo.CurrentCulture, "{0} ({1:C})", Description, fixedDiscount);
             }
         }
