@@ -4,6 +4,7 @@ using MITETOR.helperForms;
 using MITETOR.operations;
 using MITETOR.Word;
 using K3Daten;
+using K3Daten.Data;
 using KursOrganizer;
 using System;
 using System.Data;

@@ -278,7 +278,7 @@ namespace MITETOR.ParticipantsExtensions
                 // The participant is handed to the attendance view through this global field for
                 // the length of the navigation, then cleared so later views do not pick it up.
                 globWerte.DatensatzzwischenspeicherTeilnehmer = aktTN;
-                Navigation.GoTo<AnwesenheitsListe>(this); ;
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this); ;
                 setGroupCaption();
                 globWerte.DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
@@ -297,7 +297,7 @@ namespace MITETOR.ParticipantsExtensions
             if (splashScreenManager1.IsSplashFormVisible == false) splashScreenManager1.ShowWaitForm();
             splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenaufbereitet);
             globWerte.DatensatzzwischenspeicherTeilnehmer = aktTN;
-            Navigation.GoTo<AnwesenheitsListe>(this); ;
+            DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this); ;
             setGroupCaption();
             globWerte.DatensatzzwischenspeicherTeilnehmer = null;
             splashScreenManager1.CloseWaitForm();
@@ -325,7 +325,7 @@ namespace MITETOR.ParticipantsExtensions
             }
             else
             {
-                Navigation.GoTo<MITETOR.Modules.ctlOffenePostenBuchen>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.ctlOffenePostenBuchen>(this);
                 setGroupCaption();
                 splashScreenManager1.CloseWaitForm();
             }

@@ -1,5 +1,4 @@
 namespace MITETOR.ParticipantsExtensions {
-    [System.ComponentModel.ToolboxItemAttribute(true)]
     public partial class Participants : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten, K3Daten.IObserver {
         private void InitializeComponentPart11() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Participants));
