@@ -42,6 +42,7 @@ namespace DevExpress.Metro.Navigation
                 {
                     Refresh(open);
                     if (open.WindowState == FormWindowState.Minimized) open.WindowState = FormWindowState.Normal;
+                    open.Show();
                     open.Activate();
                     return;
                 }

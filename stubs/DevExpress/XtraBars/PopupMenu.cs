@@ -50,9 +50,17 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A panel on the form, shown where the designer placed it when popped up.</summary>
-    public class PopupControlContainer : Panel, IDXDropDownControl
+    public class PopupControlContainer : Panel, IDXDropDownControl, ISupportInitialize
     {
         public PopupControlContainer()
+        {
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
         {
         }
 
