@@ -452,8 +452,23 @@ namespace DevExpress.Xpo
         }
     }
 
-    public class UnitOfWork : Session
+    public class UnitOfWork : Session, System.ComponentModel.ISupportInitialize
+
     {
+
+        public void BeginInit()
+
+        {
+
+        }
+
+
+        public void EndInit()
+
+        {
+
+        }
+
         readonly List<PersistentBase> deleted = new List<PersistentBase>();
 
         public UnitOfWork()

@@ -10,8 +10,16 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
 
         public PopupMenu()

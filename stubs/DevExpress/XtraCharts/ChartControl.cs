@@ -52,8 +52,23 @@ namespace DevExpress.XtraCharts
         public string Name { get; set; }
     }
 
-    public class ChartControl : Control
+    public class ChartControl : Control, System.ComponentModel.ISupportInitialize
+
     {
+
+        public void BeginInit()
+
+        {
+
+        }
+
+
+        public void EndInit()
+
+        {
+
+        }
+
         private readonly ListView list = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true };
         private object dataSource;
 

@@ -89,8 +89,23 @@ namespace DevExpress.XtraDiagram
         }
     }
 
-    public class DiagramPanAndZoomControl : Control
+    public class DiagramPanAndZoomControl : Control, System.ComponentModel.ISupportInitialize
+
     {
+
+        public void BeginInit()
+
+        {
+
+        }
+
+
+        public void EndInit()
+
+        {
+
+        }
+
         public bool CanUpdateView { get; set; } = true;
         public object BorderStyle { get; set; }
     }

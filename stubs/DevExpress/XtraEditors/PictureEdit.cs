@@ -182,8 +182,23 @@ namespace DevExpress.XtraEditors
 
     public delegate void TrackBarValueToolTipEventHandler(object sender, TrackBarValueToolTipEventArgs e);
 
-    public class TrackBarControl : BaseEdit
+    public class TrackBarControl : BaseEdit, System.ComponentModel.ISupportInitialize
+
     {
+
+        public void BeginInit()
+
+        {
+
+        }
+
+
+        public void EndInit()
+
+        {
+
+        }
+
         public TrackBarControl()
         {
             Bar.ValueChanged += (s, e) =>

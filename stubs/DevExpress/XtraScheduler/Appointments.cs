@@ -521,8 +521,23 @@ namespace DevExpress.XtraScheduler
         Storage
     }
 
-    public class SchedulerStorage : Component
+    public class SchedulerStorage : Component, System.ComponentModel.ISupportInitialize
+
     {
+
+        public void BeginInit()
+
+        {
+
+        }
+
+
+        public void EndInit()
+
+        {
+
+        }
+
         private int updates;
 
         public SchedulerStorage()

@@ -252,8 +252,23 @@ namespace DevExpress.XtraScheduler
     {
     }
 
-    public class SchedulerControl : Control
+    public class SchedulerControl : Control, System.ComponentModel.ISupportInitialize
+
     {
+
+        public void BeginInit()
+
+        {
+
+        }
+
+
+        public void EndInit()
+
+        {
+
+        }
+
         private readonly ListView list = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HideSelection = false };
         private SchedulerStorage storage;
         private int updates;
@@ -421,8 +436,16 @@ namespace DevExpress.XtraScheduler
     public delegate void AppointmentFormEventHandler(object sender, AppointmentFormEventArgs e);
 
     /// <summary>A month calendar; picking a day moves its scheduler there.</summary>
-    public class DateNavigator : Control
+    public class DateNavigator : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
 
         public DateNavigator()

@@ -365,8 +365,23 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    public class RadialMenu : PopupMenu
+    public class RadialMenu : PopupMenu, System.ComponentModel.ISupportInitialize
+
     {
+
+        public void BeginInit()
+
+        {
+
+        }
+
+
+        public void EndInit()
+
+        {
+
+        }
+
         public RadialMenu(IContainer container)
             : base(container)
         {
