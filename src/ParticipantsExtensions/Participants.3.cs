@@ -3,6 +3,7 @@ using DevExpress.XtraEditors;
 using MITETOR.helperForms;
 using MITETOR.Word;
 using K3Daten;
+using K3Daten.Data;
 using KursOrganizer;
 using System;
 using System.Data;
