@@ -12,7 +12,7 @@ using KursOrganizer;
 using K3Daten;
 using K3Daten.Data;
 using MITETOR.classes;
-using K3.Properties;
+using MITETOR.Properties;
 using DevExpress.Xpo;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
