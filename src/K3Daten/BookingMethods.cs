@@ -646,5 +646,38 @@ namespace K3Daten
             rabattKArteVorhanden = anzahl > 0;
             mehrAlsEineRabattkarte = anzahl > 1;
         }
+
+        /// <summary>
+        /// Books the person into the tariff (membership, discount card or voucher) from the start
+        /// day on, paid by the payment method; the new contract is kept in UsedVoucherCard.
+        /// zahlungsstromBuchen says whether the payments of the contract are booked afterwards.
+        /// </summary>
+        public static tblTarifeTeilnehmer bookPersonMembership(tblMitgliedschaft tarif, tblTeilnehmer person, DateTime beginn, KursOrganizer.paymentItem zahlart, bool mitZahlungsstrom, string aufrufer, string gruppenRepGuid)
+        {
+            if (tarif == null || person == null) return null;
+            double laufzeit = tarif.daysUntilExpires > 0 ? tarif.daysUntilExpires : (tarif.MindestLaufzeitInTagen > 0 ? tarif.MindestLaufzeitInTagen : 365);
+            tblTarifeTeilnehmer vertrag = new tblTarifeTeilnehmer(person.Session)
+            {
+                RefIDToTarif = tarif,
+                RefToTeilnehmer = person,
+                Besteller = BestellerID ?? person,
+                FromDate = beginn.Date,
+                ToDate = beginn.Date.AddDays(laufzeit),
+                dateCreate = DateTime.Now,
+                Creator = globaleWerte.Instance().loggedInUser,
+                Description = tarif.Description,
+                RabattCard = tarif.Rabattkarte || tarif.isUsedAsGutscheinTarif,
+                paymentMethod = zahlart?.NameDesZahlverfahrens,
+                CustomerLanguage = person.CustomerLanguage,
+                Buchungsvermerk = "Buchung durch " + aufrufer,
+                repGuid = streamHelper.getGuid()
+            };
+            vertrag.Save();
+            zahlungsstromBuchen = mitZahlungsstrom;
+            UsedVoucherCard = vertrag;
+            lastContract = vertrag;
+            streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.up, vertrag.repGuid, person.Session);
+            return vertrag;
+        }
     }
 }
