@@ -207,6 +207,9 @@ namespace K3Daten
 
         public bool vertragsMaskenLaden { get; set; }
 
+        /// <summary>Whether the participant list of a report starts at a chosen date.</summary>
+        public bool nutzeTeilnehmerlisteStartDatum { get; set; }
+
         public int vertragsMaskenID { get; set; }
 
         public bool blnIncudeOwnData { get; set; }

@@ -65,6 +65,37 @@ namespace K3Daten
         public FormCaller formCaller { get; set; }
 
         /// <summary>
+        /// Empties the records and lists handed to the editor before a new document is prepared
+        /// and notes who calls. The fonts are the editor's own; includeFontData tells it to set
+        /// them up again (kept in resetFontData).
+        /// </summary>
+        public void ResetBookingValues(FormCaller formCaller, bool includeFontData)
+        {
+            this.formCaller = formCaller;
+            resetFontData = includeFontData;
+            ladeDokumentenID = false;
+            docIDZumLaden = 0;
+            nutzeTarifRecord = false;
+            nutzeCashRecord = false;
+            isGutschrift = false;
+            interneKommunikationAbbruch = false;
+            TeilnehmerRecord = null;
+            TarifRecord = null;
+            CashRecord = null;
+            MainTimelineRecord = null;
+            _KursDetail = null;
+            NMKurseTeilnehmerInfo = null;
+            InhouseOfferData = null;
+            BestellerRecordImAngebotsWesen = null;
+            AnsprechpartnerRecordImAngebotswesen = null;
+            teilnehmerIDListe.Clear();
+            CashTermineIDListe.Clear();
+            mailingReceiversFromCentralList.Clear();
+        }
+
+        public bool resetFontData { get; set; }
+
+        /// <summary>
         /// Whether a stored document (docIDZumLaden) is loaded instead of a template.
         /// </summary>
         public bool ladeDokumentenID { get; set; }

@@ -82,6 +82,18 @@ namespace K3Daten.Data
         /// <summary>The first debtor number of each participant that has one.</summary>
         public Dictionary<tblTeilnehmer, string> DebitorenDictionary { get; } = new Dictionary<tblTeilnehmer, string>();
 
+        /// <summary>The contracts (AutoIDNMTeilnehmerTarife) the contract screen is to show, set by the caller.</summary>
+        public List<int> contractFilter { get; } = new List<int>();
+
+        /// <summary>The picture of each location, by KursStandortID.</summary>
+        public Dictionary<int, Image> iconOrte { get; } = new Dictionary<int, Image>();
+
+        /// <summary>The dates of the course chosen last (getTermineDesKurses), by start.</summary>
+        public List<tblKursTimeline> TermineDesKurses { get; } = new List<tblKursTimeline>();
+
+        /// <summary>The dates of the course chosen last for the calendar views (getTermineDesKursesKalender).</summary>
+        public XPCollection<tblKursTimeline> TermineDesKursesKalender { get; private set; }
+
         /// <summary>TNIDs of the addresses shown on the map.</summary>
         public List<int> KartenAdressen { get; } = new List<int>();
 
@@ -166,6 +178,26 @@ namespace K3Daten.Data
             buchungsStatus.geplant, buchungsStatus.vorgemerkt, buchungsStatus.warteliste, buchungsStatus.uebergebucht
         };
 
+        /// <summary>Whether an open note exists for the person.</summary>
+        public bool hasNotizen(tblTeilnehmer teilnehmer)
+        {
+            if (teilnehmer == null) return false;
+            return new XPQuery<tblNotizen>(sitzung).Any(n => n.datensatzID == teilnehmer.TNID && !n.notizErledigt
+                && (n.notizQuelle == tblNotizen.notizGrund.Teilnehmer || n.notizQuelle == tblNotizen.notizGrund.participants));
+        }
+
+        public void getTermineDesKurses(Guid kursGuid)
+        {
+            TermineDesKurses.Clear();
+            TermineDesKurses.AddRange(new XPQuery<tblKursTimeline>(sitzung).Where(t => t.GuidKursID != null && t.GuidKursID.GuidKursID == kursGuid).OrderBy(t => t.StartTime));
+        }
+
+        public void getTermineDesKursesKalender(Guid kursGuid)
+        {
+            TermineDesKursesKalender = new XPCollection<tblKursTimeline>(sitzung, CriteriaOperator.Parse("GuidKursID.GuidKursID = ?", kursGuid));
+            TermineDesKursesKalender.Sorting.Add(new SortProperty("StartTime", DevExpress.Xpo.DB.SortingDirection.Ascending));
+        }
+
         public void xpTeilnehmerLoad()
         {
             xpTeilnehmerIntern = new XPCollection<tblTeilnehmer>(sitzung);
@@ -229,6 +261,9 @@ namespace K3Daten.Data
             if (!mitIcons) return;
             foreach (tblKursPool kursart in new XPQuery<tblKursPool>(sitzung).Where(k => k.KursIcon != null))
                 iconKurs[kursart.IDKursPool] = kursart.KursIcon;
+            iconOrte.Clear();
+            foreach (tblKursstandorte ort in new XPQuery<tblKursstandorte>(sitzung).Where(o => o.allgemeinesBild != null))
+                iconOrte[ort.KursStandortID] = ort.allgemeinesBild;
         }
 
         /// <summary>
