@@ -62,5 +62,16 @@ namespace K3Daten
         public string URLRaum { get; set; }
 
         public bool UseAsExtraMarkedLocation { get; set; }
+
+        /// <summary>The opening times of the room per weekday, kept as XML text (Nutzungszeiten); empty when none.</summary>
+        public KursOrganizer.CWeeklyTimeTableList getWeekTimeTable()
+        {
+            return string.IsNullOrEmpty(Nutzungszeiten) ? new KursOrganizer.CWeeklyTimeTableList() : HelperClassStreamHelper.Deserialize<KursOrganizer.CWeeklyTimeTableList>(Nutzungszeiten);
+        }
+
+        public void setTimeTable(KursOrganizer.CWeeklyTimeTableList zeiten)
+        {
+            Nutzungszeiten = HelperClassStreamHelper.SerializeWithoutNameSpaces(zeiten);
+        }
     }
 }
