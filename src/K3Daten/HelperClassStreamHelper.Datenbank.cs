@@ -163,5 +163,44 @@ namespace K3Daten
             string referenz = StringAndMiscExtensions.replaceUnSupportedSignsForSEPA(kunde + "-" + DateTime.Now.ToString("yyyyMMddHHmmss")).Replace(" ", string.Empty);
             return referenz.Length > 35 ? referenz.Substring(referenz.Length - 35) : referenz;
         }
+
+        /// <summary>
+        /// Groups persons by their e-mail address: GroupIndexRepGuid becomes the address (in
+        /// lower case) for every person with one, or only for the person given.
+        /// </summary>
+        public static void SetEmailAdressesAsRepGuid(int tnid = 0)
+        {
+            IEnumerable<tblTeilnehmer> personen = tnid > 0
+                ? new[] { dbLookUp.getTeilnehmerByID(tnid) }.Where(t => t != null)
+                : new XPQuery<tblTeilnehmer>(XpoDefault.Session).ToList();
+            foreach (tblTeilnehmer person in personen)
+            {
+                string mail = person.getEMail?.Trim().ToLowerInvariant();
+                if (string.IsNullOrEmpty(mail) || person.GroupIndexRepGuid == mail) continue;
+                person.GroupIndexRepGuid = mail;
+                person.Save();
+            }
+        }
+
+        /// <summary>
+        /// The payment methods of the program; with a course type or tariff only those it allows
+        /// (its own list of payment methods, when it has one).
+        /// </summary>
+        public static List<KursOrganizer.paymentItem> GetPaymentItems(tblKursPool kursart, tblMitgliedschaft tarif, tblTeilnehmer person)
+        {
+            List<KursOrganizer.paymentItem> alle = KursOrganizer.globalPaymentMethods.Instance().PaymentClient.ClientConfiguration.ToList();
+            string eigene = kursart?.paymentMethods ?? tarif?.paymentMethods;
+            if (string.IsNullOrEmpty(eigene)) return alle;
+            List<string> namen;
+            try
+            {
+                namen = Deserialize<KursOrganizer.PaymentMethodList>(eigene).ClientConfiguration.Select(p => p.NameDesZahlverfahrens).ToList();
+            }
+            catch (InvalidOperationException)
+            {
+                namen = convertToList(eigene);
+            }
+            return namen.Count == 0 ? alle : alle.Where(p => namen.Contains(p.NameDesZahlverfahrens)).ToList();
+        }
     }
 }
