@@ -10,8 +10,16 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
 
         public PopupMenu()
@@ -50,9 +58,17 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A panel on the form, shown where the designer placed it when popped up.</summary>
-    public class PopupControlContainer : Panel, IDXDropDownControl
+    public class PopupControlContainer : Panel, IDXDropDownControl, ISupportInitialize
     {
         public PopupControlContainer()
+        {
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
         {
         }
 
