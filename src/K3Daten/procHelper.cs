@@ -380,5 +380,81 @@ namespace K3Daten
                 streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblNmKurseTeilnehmer, replikationsStatus.repStatus.up, buchung.repGuid, termin.Session);
             }
         }
+
+        /// <summary>Course-leader dates before the billing period that are still to be billed.</summary>
+        public static sonderTermineAbrechnungList nachberechnungen = new sonderTermineAbrechnungList();
+
+        /// <summary>Course-leader dates before the period on which the area manager's commission is still open.</summary>
+        public static sonderTermineAbrechnungList nachberechnungenGebietsleiter = new sonderTermineAbrechnungList();
+
+        private static List<tblNMKurseTeilnehmer> leiterTermine(Session session, IEnumerable<int> kursleiter)
+        {
+            HashSet<int> ids = new HashSet<int>(kursleiter);
+            return new XPQuery<tblNMKurseTeilnehmer>(sitzung(session))
+                .Where(n => (n.Teamleiter || n.Assistent) && n.RefIDtblTeilnehmer != null && n.RefIDtblKursTimeline != null)
+                .ToList()
+                .Where(n => ids.Contains(n.RefIDtblTeilnehmer.TNID))
+                .OrderBy(n => n.RefIDtblKursTimeline.StartTime)
+                .ToList();
+        }
+
+        private static void abrechnungsZeilen(Session session, List<tblNMKurseTeilnehmer> termine, List<abrechnungsWrapper> ziel, DevExpress.XtraSplashScreen.SplashScreenManager warteAnzeige)
+        {
+            Dictionary<int, tblKursPool> kursarten = new XPQuery<tblKursPool>(sitzung(session)).ToList().GroupBy(k => k.IDKursPool).ToDictionary(g => g.Key, g => g.First());
+            Dictionary<int, tblDebitorenKreditorenManagement> konten = new XPQuery<tblDebitorenKreditorenManagement>(sitzung(session)).Where(d => d.RefTotblTeilnehmerDeKr != null).ToList()
+                .GroupBy(d => d.RefTotblTeilnehmerDeKr.TNID).ToDictionary(g => g.Key, g => g.First());
+            centralTempDataStore speicher = centralTempDataStore.Instance();
+            foreach (tblNMKurseTeilnehmer termin in termine)
+            {
+                if (warteAnzeige != null && warteAnzeige.IsSplashFormVisible) warteAnzeige.SetWaitFormDescription(termin.RefIDtblKursTimeline.StartTime.ToShortDateString());
+                abrechnungsWrapper zeile = new abrechnungsWrapper();
+                speicher.copyAbrechnungsWrapper(zeile, termin, kursarten, konten);
+                ziel.Add(zeile);
+            }
+        }
+
+        /// <summary>
+        /// Fills the billing rows (centralTempDataStore.AbrechnungsList) with the dates the course
+        /// leader led between start and ende, and nachberechnungen with the earlier dates not
+        /// billed yet. mitStundenUmrechnung works out amounts without an agreed fee from the
+        /// hours and the hourly rate.
+        /// </summary>
+        public static void MapTeamleiterAbrechnung(Session session, DateTime start, DateTime ende, int kursleiterID, DevExpress.XtraSplashScreen.SplashScreenManager warteAnzeige, bool mitStundenUmrechnung)
+        {
+            List<tblNMKurseTeilnehmer> termine = leiterTermine(session, new[] { kursleiterID });
+            List<abrechnungsWrapper> liste = centralTempDataStore.Instance().AbrechnungsList;
+            liste.Clear();
+            abrechnungsZeilen(session, termine.Where(n => n.RefIDtblKursTimeline.StartTime >= start && n.RefIDtblKursTimeline.StartTime <= ende).ToList(), liste, warteAnzeige);
+            if (!mitStundenUmrechnung)
+                foreach (abrechnungsWrapper zeile in liste.Where(z => z.Datensatz.AbrechnungsbetragKursleiter == 0)) zeile.genutzerBetrag = 0;
+            nachberechnungen.Data.Clear();
+            foreach (tblNMKurseTeilnehmer termin in termine.Where(n => n.RefIDtblKursTimeline.StartTime < start && n.Anwesend && !n.InAbrechnungEingetragen && !n.isProcessedCourseLeaderPayment))
+                nachberechnungen.Data.Add(new sonderTermineAbrechnung { Data = termin });
+        }
+
+        /// <summary>As above for the course leader (with the hours worked out), the period given by its end first.</summary>
+        public static void MapTeamleiterAbrechnung(Session session, tblTeilnehmer kursleiter, DateTime ende, DateTime start, DevExpress.XtraSplashScreen.SplashScreenManager warteAnzeige)
+        {
+            if (kursleiter == null) return;
+            MapTeamleiterAbrechnung(session, start, ende, kursleiter.TNID, warteAnzeige, true);
+        }
+
+        /// <summary>
+        /// Fills AbrechnungsListGebietsleiter with the dates the course leaders of the area
+        /// manager led between start and ende (the commission is ProvisionsGebuehr), and
+        /// nachberechnungenGebietsleiter with earlier dates whose commission is still open.
+        /// </summary>
+        public static void MapGebietsleiterAbrechnung(Session session, tblTeilnehmer gebietsleiter, DateTime ende, DateTime start, List<tblTeilnehmer> kursleiter)
+        {
+            List<int> ids = (kursleiter ?? new List<tblTeilnehmer>()).Select(k => k.TNID).ToList();
+            List<tblNMKurseTeilnehmer> termine = leiterTermine(session, ids);
+            List<abrechnungsWrapper> liste = centralTempDataStore.Instance().AbrechnungsListGebietsleiter;
+            liste.Clear();
+            abrechnungsZeilen(session, termine.Where(n => n.RefIDtblKursTimeline.StartTime >= start && n.RefIDtblKursTimeline.StartTime <= ende).ToList(), liste, null);
+            foreach (abrechnungsWrapper zeile in liste) zeile.AbrechnungsnummerGebietsleiter = zeile.Datensatz.AbrechnungsIDBroker;
+            nachberechnungenGebietsleiter.Data.Clear();
+            foreach (tblNMKurseTeilnehmer termin in termine.Where(n => n.RefIDtblKursTimeline.StartTime < start && n.Anwesend && !n.isProcessedWithBroker))
+                nachberechnungenGebietsleiter.Data.Add(new sonderTermineAbrechnung { Data = termin });
+        }
     }
 }

@@ -106,6 +106,9 @@ namespace K3Daten.Data
 
         public List<abrechnungsWrapper> AbrechnungsList { get; } = new List<abrechnungsWrapper>();
 
+        /// <summary>The dates of the course leaders of an area manager, for the commission of the area manager.</summary>
+        public List<abrechnungsWrapper> AbrechnungsListGebietsleiter { get; } = new List<abrechnungsWrapper>();
+
         public List<NotizCollector> NotizList { get; } = new List<NotizCollector>();
 
         public List<auslastungsWrapper> AuslastungsList { get; } = new List<auslastungsWrapper>();
