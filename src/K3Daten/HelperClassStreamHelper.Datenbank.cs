@@ -8,7 +8,7 @@ using DevExpress.Xpo.DB;
 
 namespace K3Daten
 {
-    public static partial class HelperClassStreamHelper
+    public partial class HelperClassStreamHelper
     {
         /// <summary>Base of the invoice numbers of a year: year 23 numbers from 2300001 on.</summary>
         private const int NummernJeJahr = 100000;

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 
 namespace K3Daten
 {
-    public static partial class HelperClassStreamHelper
+    public partial class HelperClassStreamHelper
     {
         /// <summary>The single prices of products kept as XML text; empty when none.</summary>
         public static AdditionalPricesPerProducts GetAdditionalPricesPerProduct(string text)

@@ -9,7 +9,7 @@ using KursOrganizer;
 
 namespace K3Daten
 {
-    public static partial class HelperClassStreamHelper
+    public partial class HelperClassStreamHelper
     {
         /// <summary>
         /// Whether the time lies in the opening times of the room on that weekday (morning or

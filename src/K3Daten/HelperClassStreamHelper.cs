@@ -20,7 +20,7 @@ namespace K3Daten
     /// Helpers for stored documents (compressed streams), the tables kept as XML text in the
     /// data records (extra costs, VAT details) and a few checks of the machine.
     /// </summary>
-    public static partial class HelperClassStreamHelper
+    public partial class HelperClassStreamHelper
     {
         public static bool SkipChangesOnStartup;
 
