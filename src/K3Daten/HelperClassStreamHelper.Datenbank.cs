@@ -202,5 +202,39 @@ namespace K3Daten
             }
             return namen.Count == 0 ? alle : alle.Where(p => namen.Contains(p.NameDesZahlverfahrens)).ToList();
         }
+
+        /// <summary>Stores the file as a document of the person (packed as the stored documents are) and returns the new document.</summary>
+        public static centralGeneratedDocuments saveText(string dateiName, DateTime datum, centralGeneratedDocuments.documentType art, tblTeilnehmer person)
+        {
+            Session session = person?.Session ?? XpoDefault.Session;
+            centralGeneratedDocuments dokument = new centralGeneratedDocuments(session)
+            {
+                DocName = System.IO.Path.GetFileName(dateiName),
+                docExt = System.IO.Path.GetExtension(dateiName),
+                topic = System.IO.Path.GetFileNameWithoutExtension(dateiName),
+                docDate = datum,
+                DocumentType = art,
+                Creator = globaleWerte.Instance().loggedInUser,
+                RefTotblTeilnehmerGD = person,
+                repGuid = streamHelper.getGuid()
+            };
+            using (System.IO.MemoryStream inhalt = CreateMemoryStream(dateiName))
+            {
+                dokument.doc = convertToCompressedByte(inhalt);
+            }
+            dokument.Save();
+            return dokument;
+        }
+
+        /// <summary>The documents of the person and of the persons that refer to it (its employees or children).</summary>
+        public static List<centralGeneratedDocuments> getAllDocsFromReferenceParticipant(tblTeilnehmer person)
+        {
+            List<centralGeneratedDocuments> dokumente = new List<centralGeneratedDocuments>();
+            if (person == null) return dokumente;
+            dokumente.AddRange(person.TeilnehmerGeneratedDocuments);
+            foreach (tblTeilnehmer zugehoerig in new XPQuery<tblTeilnehmer>(person.Session).Where(t => t.Reference == person.TNID && t.TNID != person.TNID))
+                dokumente.AddRange(zugehoerig.TeilnehmerGeneratedDocuments);
+            return dokumente;
+        }
     }
 }

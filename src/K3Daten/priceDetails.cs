@@ -18,6 +18,12 @@ namespace K3Daten
 
         public string optionalPriceSelector { get; set; }
 
+        /// <summary>The base amount with VAT.</summary>
+        public decimal baseAmountBrutto
+        {
+            get { return System.Math.Round(baseAmountNetto * (1 + VAT / 100), 2); }
+        }
+
         public decimal AmountNetto
         {
             get { return isCourseUnitBased ? baseAmountNetto * courseUnits : baseAmountNetto; }

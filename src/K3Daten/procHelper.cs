@@ -456,5 +456,24 @@ namespace K3Daten
             foreach (tblNMKurseTeilnehmer termin in termine.Where(n => n.RefIDtblKursTimeline.StartTime < start && n.Anwesend && !n.isProcessedWithBroker))
                 nachberechnungenGebietsleiter.Data.Add(new sonderTermineAbrechnung { Data = termin });
         }
+
+        /// <summary>Where a short URL is kept: with a course type or with a tariff.</summary>
+        public enum SourceShortURL
+        {
+            KursgrundlagenFeld,
+            TarifFeld
+        }
+
+        /// <summary>Whether the short URL is free: no other course type or tariff than the one with repGuid uses it (an empty URL is always free).</summary>
+        public static bool checkShortUrls(string kurzUrl, Session session, SourceShortURL quelle, string repGuid)
+        {
+            if (string.IsNullOrWhiteSpace(kurzUrl)) return true;
+            string url = kurzUrl.Trim();
+            bool beiKursarten = new XPQuery<tblKursPool>(sitzung(session)).ToList()
+                .Any(k => string.Equals(k.ShortURLName?.Trim(), url, StringComparison.OrdinalIgnoreCase) && !(quelle == SourceShortURL.KursgrundlagenFeld && k.repGuid == repGuid));
+            bool beiTarifen = new XPQuery<tblMitgliedschaft>(sitzung(session)).ToList()
+                .Any(m => string.Equals(m.ShortURLName?.Trim(), url, StringComparison.OrdinalIgnoreCase) && !(quelle == SourceShortURL.TarifFeld && m.repGuid == repGuid));
+            return !beiKursarten && !beiTarifen;
+        }
     }
 }
