@@ -675,5 +675,195 @@ namespace MITETOR.Booking
         }
 
 #pragma warning restore 1591
+
+        #region Notizen
+
+        private void lblAddNotiz_Click(object sender, EventArgs e)
+        {
+            var teilnehmer = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
+            if (teilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_EintragausAdressbuchwaehlen);
+                return;
+            }
+            using (centralNotizenAdd notiz = new centralNotizenAdd(tblNotizen.notizGrund.Teilnehmer, teilnehmer.TNID))
+            {
+                if (notiz.ShowDialog(this) == DialogResult.OK)
+                    lblNotizenVorhanden.ImageOptions.Image = global::MITETOR.Properties.Resources.ActiveStar;
+            }
+        }
+
+        private void lblNotizenVorhanden_Click(object sender, EventArgs e)
+        {
+            var teilnehmer = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
+            if (teilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_EintragausAdressbuchwaehlen);
+                return;
+            }
+            zeigeNotizen(centralNotizen.aufrufendeMaske.Participants, teilnehmer.TNID);
+        }
+
+        /// <summary>
+        /// Note on the contract of the focused registration.
+        /// </summary>
+        private void lblAddNotizVertrag_Click(object sender, EventArgs e)
+        {
+            var anmeldung = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+            if (anmeldung == null || anmeldung.IsWebAnmeldungUnprocessed || anmeldung.AutoIDNMTeilnehmerTarife == 0)
+            {
+                XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+                return;
+            }
+            using (centralNotizenAdd notiz = new centralNotizenAdd(tblNotizen.notizGrund.vertrag, anmeldung.AutoIDNMTeilnehmerTarife))
+            {
+                notiz.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Course notes are kept by the course's Guid (see centralNotizen, centralKursliste).
+        /// </summary>
+        private void lblAddNotizKurs_Click(object sender, EventArgs e)
+        {
+            tblKursTimelineMainEntry main = getKursTimelineMainEntry(false);
+            if (main == null)
+            {
+                XtraMessageBox.Show(this, TLS_KursausListewaehlen);
+                return;
+            }
+            tblNotizen neueNotiz = new tblNotizen(XpoDefault.Session) { notizQuelle = tblNotizen.notizGrund.kurs, datensatzGuid = main.GuidKursID.ToString() };
+            using (centralNotizenAdd notiz = new centralNotizenAdd(neueNotiz))
+            {
+                if (notiz.ShowDialog(this) == DialogResult.OK)
+                    lblNotizenVorhandenKurs.ImageOptions.Image = global::MITETOR.Properties.Resources.ActiveStar;
+            }
+        }
+
+        private void lblNotizenVorhandenKurs_Click(object sender, EventArgs e)
+        {
+            tblKursTimelineMainEntry main = getKursTimelineMainEntry(false);
+            if (main == null)
+            {
+                XtraMessageBox.Show(this, TLS_KursausListewaehlen);
+                return;
+            }
+            using (centralNotizen notizen = new centralNotizen(centralNotizen.aufrufendeMaske.centralKursliste, main.GuidKursID.ToString()))
+            {
+                notizen.ShowDialog(this);
+            }
+        }
+
+        private bool kursHatNotizen(tblKursTimelineMainEntry main)
+        {
+            string guid = main.GuidKursID.ToString();
+            return new XPQuery<tblNotizen>(XpoDefault.Session).Any(n => n.datensatzGuid == guid && n.notizQuelle == tblNotizen.notizGrund.kurs);
+        }
+
+        private void zeigeNotizen(centralNotizen.aufrufendeMaske aufrufer, int datensatz)
+        {
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            using (centralNotizen notizen = new centralNotizen(aufrufer, true, datensatz, true))
+            {
+                if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                if (notizen.ShowDialog(this) == DialogResult.OK)
+                    CHelperClasses.loadItemFromNotizen(notizen, splashScreenManager1, this);
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Edits the booking note (Buchungsvermerk) of the focused registration's contract.
+        /// </summary>
+        private void lblBemerkungTeilnehmer_Click(object sender, EventArgs e)
+        {
+            var anmeldung = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+            if (anmeldung == null) return;
+            if (anmeldung.IsWebAnmeldungUnprocessed)
+            {
+                XtraMessageBox.Show(this, TLS_Webanmeldungenverarbeiten);
+                return;
+            }
+            tblTarifeTeilnehmer vertrag = anmeldung.Contract ?? dbLookUp.getTarifByID(anmeldung.AutoIDNMTeilnehmerTarife);
+            if (vertrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+                return;
+            }
+            using (frmMemoTextEdit frm = new frmMemoTextEdit())
+            {
+                frm.loadForm(vertrag.Buchungsvermerk);
+                if (frm.ShowDialog(this) != DialogResult.OK) return;
+                vertrag.Buchungsvermerk = frm.TextEdit;
+                if (globaleWerte.Instance().nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.up, vertrag.repGuid, null);
+                vertrag.Save();
+                anmeldung.Buchungsvermerk = frm.TextEdit;
+                gridAktuelleAnmeldungen.RefreshRow(gridAktuelleAnmeldungen.FocusedRowHandle);
+            }
+        }
+
+        private void toolStripMenuItemBemerkung_Click(object sender, EventArgs e)
+        {
+            lblBemerkungTeilnehmer_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Moving through the address book with the keyboard selects the person like a click.
+        /// </summary>
+        private void gridViewTeilnehmerListe_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (istNavigationsTaste(e.KeyCode))
+                gridViewTeilnehmer_AlleViews_RowClick(this, null);
+        }
+
+        /// <summary>
+        /// A newly chosen person can be booked into a course again, even after the membership
+        /// list had switched the console to membership booking.
+        /// </summary>
+        private void txtSelectedPerson_EditValueChanged(object sender, EventArgs e)
+        {
+            bool gewaehlt = !string.IsNullOrEmpty(txtSelectedPerson.Text);
+            btnBookCourse.Enabled = gewaehlt;
+            layoutControlGroupMittelkonsoleKurse.Enabled = gewaehlt;
+        }
+
+        private void toolTipControllerTEilnehmerListe_GetActiveObjectInfo(object sender, DevExpress.Utils.ToolTipControllerGetActiveObjectInfoEventArgs e)
+        {
+            var hitInfo = gridViewTeilnehmerListe.CalcHitInfo(e.ControlMousePosition);
+            if (!hitInfo.InRow) return;
+            if (!(gridViewTeilnehmerListe.GetRow(hitInfo.RowHandle) is tblTeilnehmer teilnehmer)) return;
+
+            string text = string.Empty;
+            if (!string.IsNullOrEmpty(teilnehmer.ZusatzID)) text += "Kd-Nr.: " + teilnehmer.ZusatzID + Environment.NewLine;
+            foreach (tblAdresse adresse in teilnehmer.TeilnehmerAdresse)
+                text += adresse.Strasse + ", " + adresse.PLZ + " " + adresse.Ort + Environment.NewLine;
+
+            DevExpress.Utils.SuperToolTipSetupArgs args = new DevExpress.Utils.SuperToolTipSetupArgs();
+            args.Title.Text = teilnehmer.DisplayName;
+            args.Contents.Text = text;
+            e.Info = new DevExpress.Utils.ToolTipControlInfo();
+            e.Info.Object = hitInfo.HitTest.ToString() + hitInfo.RowHandle.ToString();
+            e.Info.ToolTipType = DevExpress.Utils.ToolTipType.SuperTip;
+            e.Info.SuperTip = new DevExpress.Utils.SuperToolTip();
+            e.Info.SuperTip.Setup(args);
+        }
+
+        /// <summary>
+        /// Entries of the address book menu that have no click handler of their own.
+        /// </summary>
+        private void contextPersonenListe_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            contextPersonenListe.Close();
+            if (e.ClickedItem == inDenKursBuchenToolStripMenuItem)
+                btnBookCourse_Click(this, EventArgs.Empty);
+            else if (e.ClickedItem == detailsAnseheToolStripMenuItem)
+                showPersonDetails();
+            else if (e.ClickedItem == personHinzufügenToolStripMenuItem)
+                addNewTeilnehmer();
+            else if (e.ClickedItem == briefFormularSchreibenToolStripMenuItem)
+                eMailSchreibenToolStripMenuItem_Click(this, EventArgs.Empty);
+        }
     }
 }

@@ -489,5 +489,201 @@ namespace MITETOR.Booking
             return dtMapTarifHistory(tnid, PropertiesClass.TarifBuchungBuchungsmaskeAnzeigeLetzterPreis == CProperties.boolVal.ja,
                                     ToString());
         }
+
+        /// <summary>
+        /// Opens the tariff booking dialog for the person with the given product offered.
+        /// </summary>
+        private void bookPersonMembership(tblMitgliedschaft mit, tblTeilnehmer teil)
+        {
+            bookPersonMembership(mit, teil, new List<int> { mit.AutoIDMitgliedschaft });
+        }
+
+        /// <summary>
+        /// Opens the tariff booking dialog for the person and offers only the given products
+        /// (several discount cards can map to one custom field value); mit is one of them.
+        /// </summary>
+        private void bookPersonMembership(tblMitgliedschaft mit, tblTeilnehmer teil, List<int> produktIDs)
+        {
+            if (mit == null || teil == null) return;
+            if (!produktIDs.Contains(mit.AutoIDMitgliedschaft)) produktIDs.Add(mit.AutoIDMitgliedschaft);
+
+            frmBookingTarifSpecs specs = frmBookingTarifSpecs.Instance();
+            specs.mehrfachBuchung = false;
+            specs.boolNutzeExterneBestellerID = BookingMethods.boolNutzeExterneBestellerID;
+            specs.boolNutzeExternesKonto = BookingMethods.boolNutzeExternesKonto;
+            specs.BestellerID = BookingMethods.BestellerID;
+            specs.externesKonto = BookingMethods.externesKonto;
+            specs.specificProductList.AddRange(produktIDs);
+            specs.TariflistenFilter = frmBookingTarifSpecs.FilterTarifListe.SpecificIDFilter;
+            specs.loadForm(teil);
+            specs.ShowDialog(this);
+        }
+
+        private void btnBookMembership_Click(object sender, EventArgs e)
+        {
+            var mitgliedschaft = (tblMitgliedschaft)gridMitgliedschaften.GetFocusedRow();
+            if (mitgliedschaft == null)
+            {
+                XtraMessageBox.Show(this, TLS_AuswahltreffenMitgliedschaft);
+                return;
+            }
+            // Course tariffs are booked with the course, not on their own.
+            if (mitgliedschaft.AsDefinedByCourse)
+            {
+                XtraMessageBox.Show(this, TLS_Nichtmoeglich);
+                return;
+            }
+            BookMemberShipAndLoadBookingHistory(mitgliedschaft, TLS_Teilnehmerwaehlen);
+        }
+
+        private void stripBookTarifForPerson_Click(object sender, EventArgs e)
+        {
+            btnBookMembership_Click(sender, e);
+        }
+
+        private void dGVMitgliedschaften_DoubleClick(object sender, EventArgs e)
+        {
+            btnBookMembership_Click(sender, e);
+        }
+
+        private void dGVMitgliedschaften_Click(object sender, EventArgs e)
+        {
+            var mitgliedschaft = (tblMitgliedschaft)gridMitgliedschaften.GetFocusedRow();
+            txtSelectedMembership.Text = mitgliedschaft == null ? string.Empty : mitgliedschaft.Description;
+        }
+
+        private void btnAddQuickRabattkarte1_Click(object sender, EventArgs e)
+        {
+            BookMemberShipAndLoadBookingHistory(0);
+        }
+
+        private void btnAddQuickRabattkarte2_Click(object sender, EventArgs e)
+        {
+            BookMemberShipAndLoadBookingHistory(1);
+        }
+
+        private void btnAddQuickRabattkarte3_Click(object sender, EventArgs e)
+        {
+            BookMemberShipAndLoadBookingHistory(2);
+        }
+
+        /// <summary>
+        /// Shows the courses the focused product is valid for.
+        /// </summary>
+        private void stripDetailsTarife_Click(object sender, EventArgs e)
+        {
+            var mitgliedschaft = (tblMitgliedschaft)gridMitgliedschaften.GetFocusedRow();
+            if (mitgliedschaft == null)
+            {
+                XtraMessageBox.Show(this, TLS_AuswahltreffenMitgliedschaft);
+                return;
+            }
+            using (frmTarifDetailsWithKursITems details = new frmTarifDetailsWithKursITems())
+            {
+                details.loadForm(mitgliedschaft.AutoIDMitgliedschaft);
+                details.ShowDialog(this);
+            }
+        }
+
+        private void aktKundenlisteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            barButtonItemaktuelleKundenListeImAdressbuchFiltern_ItemClick(this, null);
+        }
+
+        /// <summary>
+        /// Filters the address book to everyone who ever had a contract of the focused product,
+        /// expired ones included.
+        /// </summary>
+        private void kundenlisteFilternInklEhemaligerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var mitgliedschaft = (tblMitgliedschaft)gridMitgliedschaften.GetFocusedRow();
+            if (mitgliedschaft == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErstAuswahltreffen);
+                return;
+            }
+            int id = mitgliedschaft.AutoIDMitgliedschaft;
+            var kunden = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session)
+                .Where(c => c.RefIDToTarif.AutoIDMitgliedschaft == id && c.RefToTeilnehmer != null)
+                .Select(c => c.RefToTeilnehmer.TNID)
+                .Distinct()
+                .ToList();
+            filtereAdressbuch(kunden);
+        }
+
+        /// <summary>
+        /// Shows only the given people in the address book; an empty list clears the filter.
+        /// </summary>
+        private void filtereAdressbuch(IEnumerable<int> tnids)
+        {
+            gridViewTeilnehmerListe.ActiveFilterString = string.Join(" OR ", tnids.Select(tn => "[TNID] = " + tn));
+        }
+
+        private void aktualisierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            xpAboBasics.Reload();
+        }
+
+        /// <summary>
+        /// Contracts of the product's channel set, to be booked into the focused course.
+        /// </summary>
+        private void channelTerminSerienToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var mitgliedschaft = (tblMitgliedschaft)gridMitgliedschaften.GetFocusedRow();
+            if (mitgliedschaft == null)
+            {
+                XtraMessageBox.Show(this, TLS_AuswahltreffenMitgliedschaft);
+                return;
+            }
+            zeigeChannelSetBuchungen(mitgliedschaft.ChannelSet);
+        }
+
+        private void channelSetSerieToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var historie = (BookingHistory)gridBookedMembership.GetFocusedRow();
+            if (historie == null) return;
+            var vertrag = dbLookUp.getTarifByID(historie.AutoIDNMTeilnehmerTarife);
+            if (vertrag == null || vertrag.RefIDToTarif == null) return;
+            zeigeChannelSetBuchungen(vertrag.RefIDToTarif.ChannelSet);
+        }
+
+        private void zeigeChannelSetBuchungen(string channelSet)
+        {
+            var kurs = getKursTimelineMainEntry(false);
+            if (kurs == null)
+            {
+                XtraMessageBox.Show(this, TLS_KursausListewaehlen);
+                return;
+            }
+            if (string.IsNullOrEmpty(channelSet))
+            {
+                XtraMessageBox.Show(this, TLS_KeinentsprechenderTarif);
+                return;
+            }
+            using (ChannelSetBookings buchungen = new ChannelSetBookings(channelSet, kurs))
+            {
+                buchungen.ShowDialog(this);
+            }
+            advBandedGridaktuelleKurse_RowClick(this, null);
+        }
+
+        /// <summary>
+        /// E-mail receivers of the filtered courses chosen in the flexible address dialog.
+        /// </summary>
+        private Dictionary<ParticipantAndBooking, string>? GetBestellerAndTeilnehmerIdListeInteractively(IEnumerable<tblKursTimelineMainEntry> allCourses,
+            bool allowStorno, IWin32Window window, SplashScreenManager splashScreenManager)
+        {
+            var vertraege = new List<tblTarifeTeilnehmer>();
+            foreach (var kurs in allCourses)
+            {
+                foreach (var zeile in loadDistinctTeilnehmer(kurs.GuidKursID))
+                {
+                    if (zeile.Teamleiter || zeile.IsWebAnmeldungUnprocessed || (zeile.storno && !allowStorno)) continue;
+                    var vertrag = zeile.Contract ?? dbLookUp.getTarifByIDAndTNID(kurs.GuidKursID, zeile.TNID.ToString());
+                    if (vertrag != null && !vertraege.Contains(vertrag)) vertraege.Add(vertrag);
+                }
+            }
+            return GetBestellerAndTeilnehmerIdListeInteractively(vertraege, window, splashScreenManager);
+        }
     }
 }

@@ -475,5 +475,276 @@ namespace MITETOR.Booking
 
 
         }
+
+        /// <summary>
+        /// The participant list of one course (all entries for Guid.Empty), with cancellations and
+        /// open global waiting-list entries as the settings ask.
+        /// </summary>
+        private List<K3Daten.DataRepresentationParticipantslist> loadDistinctTeilnehmer(Guid guid)
+        {
+            return loadDistinctTeilnehmer(guid, false);
+        }
+
+        /// <summary>
+        /// With schonAbgelaufen set, note, contract id and contract of every row are read again
+        /// from the course's current contract of that person.
+        /// </summary>
+        private List<K3Daten.DataRepresentationParticipantslist> loadDistinctTeilnehmer(Guid guid, bool schonAbgelaufen)
+        {
+            List<K3Daten.DataRepresentationParticipantslist> liste = K3Daten.procHelper.dtMapDistinctTeilnehmer(guid);
+            ergaenzeTeilnehmerliste(liste, guid, false);
+
+            if (schonAbgelaufen)
+            {
+                foreach (var zeile in liste)
+                {
+                    var vertrag = K3Daten.dbLookUp.getTarifByIDAndTNID(new Guid(zeile.GuidKursID), zeile.TNID.ToString());
+                    if (vertrag == null) continue;
+                    zeile.Buchungsvermerk = vertrag.Buchungsvermerk;
+                    zeile.AutoIDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife;
+                    zeile.Contract = vertrag;
+                }
+            }
+            return liste;
+        }
+
+        /// <summary>
+        /// Date-range variant: only bookings of course dates from start (its day) to end (up to
+        /// 23:59 of its day); every expired contract of the course counts as a cancellation.
+        /// </summary>
+        private List<K3Daten.DataRepresentationParticipantslist> loadDistinctTeilnehmer(Guid guid, DateTime start, DateTime end)
+        {
+            List<K3Daten.DataRepresentationParticipantslist> liste = K3Daten.procHelper.dtMapDistinctTeilnehmerDatumBookingMaske(guid, start.Date, end.Date.AddHours(23).AddMinutes(59));
+            ergaenzeTeilnehmerliste(liste, guid, true);
+            return liste;
+        }
+
+        private void ergaenzeTeilnehmerliste(List<K3Daten.DataRepresentationParticipantslist> liste, Guid guid, bool alleAbgelaufenen)
+        {
+            foreach (var zeile in liste)
+            {
+                switch (PropertiesClass.TeilnehmerListenSortierung)
+                {
+                    case KursOrganizer.CProperties.Teilnehmerlistensortierung.ORDER_AFTER_KURSGRUPPENBILDUNG:
+                        zeile.SortNR = zeile.Kursgruppenbildung;
+                        break;
+                    case KursOrganizer.CProperties.Teilnehmerlistensortierung.ORDER_AFTER_IDNMTABLE:
+                        // Waiting-list rows have no contract yet and rank by their own entry.
+                        zeile.SortNR = zeile.WarteListe ? zeile.IDNMTable : zeile.AutoIDNMTeilnehmerTarife;
+                        break;
+                    case KursOrganizer.CProperties.Teilnehmerlistensortierung.ORDER_AFTER_TARIFID:
+                        zeile.SortNR = zeile.AutoIDNMTeilnehmerTarife;
+                        break;
+                }
+            }
+
+            XPQuery<K3Daten.tblNMKurseTeilnehmer> termine = new XPQuery<K3Daten.tblNMKurseTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
+            foreach (var zeile in liste)
+            {
+                int tnid = zeile.TNID;
+                zeile.ErsterKursTag = termine.Where(c => c.RefIDtblTeilnehmer.TNID == tnid && c.GuidIDKurs == guid).Min(x => (DateTime?)x.RefIDtblKursTimeline.StartTime);
+            }
+
+            if (guid == Guid.Empty) return;
+
+            // Cancellations come last (SortNR 999999), after the global waiting list (100000 + id).
+            if (PropertiesClass.TeilnehmerlistenBuchungsmaskeMitStornosAnzeigen == KursOrganizer.CProperties.TeilnehmerlistenMitStornosAnzeigen.zeigeStornosAn)
+            {
+                XPQuery<K3Daten.tblTarifeTeilnehmer> vertraege = new XPQuery<K3Daten.tblTarifeTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
+                var stornos = alleAbgelaufenen
+                    ? vertraege.Where(c => c.GuidIDFromCourse.GuidKursID == guid && c.Expired == true)
+                    : vertraege.Where(c => c.GuidIDFromCourse.GuidKursID == guid && (c.Buchungsvermerk.Contains(" Kursbuchung annuliert") || (c.Buchungsvermerk.Contains("Kursstorno") && c.Expired == true)));
+                foreach (var d in stornos.ToList())
+                {
+                    liste.Add(new K3Daten.DataRepresentationParticipantslist { GuidKursID = guid.ToString(), Anrede = d.RefToTeilnehmer.Anrede, Nachname = d.RefToTeilnehmer.Nachname, Vorname = d.RefToTeilnehmer.Vorname, SortNR = 999999, TNID = d.RefToTeilnehmer.TNID, Buchungsvermerk = d.Buchungsvermerk, BestaetigungBrief = d.anmeldungGenerated, AutoIDNMTeilnehmerTarife = d.AutoIDNMTeilnehmerTarife, storno = true, Contract = d });
+                }
+            }
+
+            var wartelistenAnzeige = PropertiesClass.TeilnehmerlistenMitGlobalenWartelistenEintraegenAnzeigen;
+            if (wartelistenAnzeige == KursOrganizer.CProperties.wartelistenOptionAnzeigeGlobaleWarteliste.keine) return;
+
+            K3Daten.tblKursTimelineMainEntry kurs = K3Daten.dbLookUp.getMaintimelineByGuid(guid);
+            if (kurs == null) return;
+            XPQuery<K3Daten.tblGlobalWaitingList> eintraege = new XPQuery<K3Daten.tblGlobalWaitingList>(DevExpress.Xpo.XpoDefault.Session);
+            IQueryable<K3Daten.tblGlobalWaitingList> offene;
+            switch (wartelistenAnzeige)
+            {
+                case KursOrganizer.CProperties.wartelistenOptionAnzeigeGlobaleWarteliste.ALLEEINTRÄGE:
+                    offene = eintraege.Where(c => c.Erledigt == false && c.GuidSpeziellerKurs == guid);
+                    break;
+                case KursOrganizer.CProperties.wartelistenOptionAnzeigeGlobaleWarteliste.ALLEEINTRÄGEDIESENKURS:
+                    offene = eintraege.Where(c => c.Erledigt == false && c.idKursart == kurs.KursIDReftblKursPool.IDKursPool);
+                    break;
+                default:
+                    int ort = kurs.KursRaumID.tblKursstandorte.KursStandortID;
+                    offene = eintraege.Where(c => c.Erledigt == false && c.idKursart == kurs.KursIDReftblKursPool.IDKursPool && c.idLocation == ort);
+                    break;
+            }
+            foreach (var eintrag in offene.ToList())
+            {
+                // Entries whose person is no longer in the address book are left out.
+                var person = data.xpTeilnehmerIntern.Lookup(eintrag.idTeilnehmer);
+                if (person == null) continue;
+                liste.Add(new K3Daten.DataRepresentationParticipantslist { GuidKursID = eintrag.GuidSpeziellerKurs.ToString(), Anrede = person.Anrede, Nachname = person.Nachname, Vorname = person.Vorname, SortNR = 100000 + eintrag.ID, WarteListe = true, TNID = person.TNID, Buchungsvermerk = eintrag.Headline + " - " + eintrag.Notiz, globaleWarteliste = true });
+            }
+        }
+
+        /// <summary>
+        /// Reads the participant list of the focused course again (from the tracker's date on for
+        /// a course already begun) and shows it.
+        /// </summary>
+        private void reloadDistinctTeilnehmer()
+        {
+            K3Daten.tblKursTimelineMainEntry main = getKursTimelineMainEntry(false);
+            if (main == null) return;
+
+            if (layoutControlGroupDateTracker.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always && xpTLDates.Count > 0)
+                dtDistinctTeilnehmer = loadDistinctTeilnehmer(main.GuidKursID, startDate, xpTLDates.Max(x => x.StartTime));
+            else
+                dtDistinctTeilnehmer = loadDistinctTeilnehmer(main.GuidKursID, false);
+            dGVAktuelleAnmeldungen.DataSource = dtDistinctTeilnehmer;
+            dGVAktuelleAnmeldungen.RefreshDataSource();
+        }
+
+        /// <summary>
+        /// Address-book views: the stored layouts (".TLAnsichten") as items of the views menu; the
+        /// first one marked as start view is applied.
+        /// </summary>
+        private void refreshAnsichtenBar()
+        {
+            cent = ladeAnsichten(cent, ".TLAnsichten", popupMenuAnsichten, barDict, preview_ItemClick, gridViewTeilnehmerListe);
+        }
+
+        /// <summary>
+        /// Course-list views (".KLAnsichten"), see refreshAnsichtenBar.
+        /// </summary>
+        private void refreshKurslisteAnsichtenBar()
+        {
+            centKursListe = ladeAnsichten(centKursListe, ".KLAnsichten", popupMenu2, barKurslisteDict, previewKL_ItemClick, advBandedGridaktuelleKurse);
+        }
+
+        /// <summary>
+        /// Views of the registrations list (".BookingTNListenAnsichten", saved from its context
+        /// menu); no start view.
+        /// </summary>
+        private void InitializePopupMenuTeilnehmerListenAnsicht()
+        {
+            centTNListenAnsicht = ladeAnsichten(centTNListenAnsicht, ".BookingTNListenAnsichten", popupMenuTeilnehmerlistenAnsichtLaden, new Dictionary<string, string>(), TeilnehmerlistenAnsicht_ItemClick, null);
+        }
+
+        private void TeilnehmerlistenAnsicht_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            string name = e.Item.Tag.ToString();
+            foreach (K3Daten.centralStorageEngine cse in centTNListenAnsicht.Where(c => c.DocName.Replace(c.docExt, "") == name))
+            {
+                using (MemoryStream memory = new MemoryStream(cse.doc))
+                {
+                    gridAktuelleAnmeldungen.RestoreLayoutFromStream(memory);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Loads the stored layouts with the given extension, lists them in the menu and applies
+        /// the first one marked as start view to startAnsichtView (when given).
+        /// </summary>
+        private XPCollection<K3Daten.centralStorageEngine> ladeAnsichten(XPCollection<K3Daten.centralStorageEngine> ansichten, string endung, PopupMenu menue, Dictionary<string, string> namen, ItemClickEventHandler klick, DevExpress.XtraGrid.Views.Base.ColumnView startAnsichtView)
+        {
+            if (ansichten == null)
+                ansichten = new XPCollection<K3Daten.centralStorageEngine>(K3Daten.globaleWerte.Instance().dbConnect.GetNewSession());
+            ansichten.Criteria = new DevExpress.Data.Filtering.BinaryOperator("docExt", endung);
+            if (ansichten.IsLoaded) ansichten.Reload();
+            else ansichten.Load();
+
+            fuelleAnsichtenMenue(menue, ansichten, namen, klick);
+
+            var startAnsicht = ansichten.Where(c => c.isStartAnsicht).FirstOrDefault();
+            if (startAnsicht != null && startAnsichtView != null)
+            {
+                using (MemoryStream ms = new MemoryStream(startAnsicht.doc))
+                {
+                    startAnsichtView.RestoreLayoutFromStream(ms);
+                }
+            }
+            return ansichten;
+        }
+
+        /// <summary>
+        /// One menu item per view name (the document name without its extension); a name stored
+        /// twice gets one item.
+        /// </summary>
+        private void fuelleAnsichtenMenue(PopupMenu menue, XPCollection<K3Daten.centralStorageEngine> ansichten, Dictionary<string, string> namen, ItemClickEventHandler klick)
+        {
+            menue.ItemLinks.Clear();
+            namen.Clear();
+            foreach (K3Daten.centralStorageEngine ansicht in ansichten)
+            {
+                string name = ansicht.DocName.Replace(ansicht.docExt, "");
+                if (namen.ContainsKey(name)) continue;
+                namen.Add(name, name);
+                BarButtonItem item = new BarButtonItem(menue.Manager, name);
+                item.Tag = name;
+                item.ItemClick += klick;
+                menue.ItemLinks.Add(item);
+            }
+        }
+
+        /// <summary>
+        /// Recalculates the focused course's derived fields and reloads it, so the list shows the
+        /// current counts.
+        /// </summary>
+        private void refreshKursAnsicht()
+        {
+            K3Daten.tblKursTimelineMainEntry main = getKursTimelineMainEntry(true);
+            if (main == null) return;
+            advBandedGridaktuelleKurse.RefreshRow(advBandedGridaktuelleKurse.FocusedRowHandle);
+        }
+
+        private void refreshKursAnsicht(Guid guid)
+        {
+            K3Daten.tblKursTimelineMainEntry main = K3Daten.dbLookUp.getMaintimelineByGuid(guid);
+            if (main == null) return;
+            main.updateCalculatedFields();
+            DevExpress.Xpo.XpoDefault.Session.Reload(main);
+            K3Daten.Data.KursMaintimelineTempDataStorage.UpdateTimelineDataToDictionarys(main);
+            advBandedGridaktuelleKurse.RefreshData();
+        }
+
+        /// <summary>
+        /// Reloads the course list, keeps the focus on the course shown before and leaves the
+        /// participant list as it is.
+        /// </summary>
+        private void fullUpdateCourseListWithoutParticipantRequery()
+        {
+            K3Daten.tblKursTimelineMainEntry main = getKursTimelineMainEntry(false);
+            reloadViewKursDetails();
+            if (main == null) return;
+            for (int i = 0; i < advBandedGridaktuelleKurse.RowCount; i++)
+            {
+                if (advBandedGridaktuelleKurse.GetRow(i) is K3Daten.tblKursTimelineMainEntry kurs && kurs.GuidKursID == main.GuidKursID)
+                {
+                    advBandedGridaktuelleKurse.FocusedRowHandle = i;
+                    break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Clears the address book filter and focuses the given person.
+        /// </summary>
+        public void refreshGridAndSelectTeilnehmer(K3Daten.tblTeilnehmer teil)
+        {
+            if (teil == null) return;
+            gridViewTeilnehmerListe.ActiveFilterString = string.Empty;
+            gridViewTeilnehmerListe.ApplyFindFilter(string.Empty);
+            for (int i = 0; i < gridViewTeilnehmerListe.RowCount; i++)
+            {
+                if (gridViewTeilnehmerListe.GetRow(i) is K3Daten.tblTeilnehmer zeile && zeile.TNID == teil.TNID)
+                {
+                    gridViewTeilnehmerListe.FocusedRowHandle = i;
+                    break;
+                }
+            }
+        }
     }
 }

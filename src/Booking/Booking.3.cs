@@ -593,5 +593,61 @@ namespace MITETOR.Booking
            
 
         }
+
+        /// <summary>
+        /// Reloads the participant list of the course after a change and recalculates the
+        /// course's figures; the notes of the rows are read again from their contracts.
+        /// </summary>
+        private void getTeilnehmerlisten(CProperties properties, Guid kursGuid, tblKursTimelineMainEntry mainEntry)
+        {
+            if (mainEntry != null)
+            {
+                mainEntry.updateCalculatedFields();
+                XpoDefault.Session.Reload(mainEntry);
+                KursMaintimelineTempDataStorage.UpdateTimelineDataToDictionarys(mainEntry);
+            }
+            bool mitStornos = properties.TeilnehmerlistenBuchungsmaskeMitStornosAnzeigen == CProperties.TeilnehmerlistenMitStornosAnzeigen.zeigeStornosAn;
+            dtDistinctTeilnehmer = loadDistinctTeilnehmer(kursGuid, mitStornos);
+        }
+
+        /// <summary>
+        /// Creates the cancellation confirmation (letter and e-mail) for the focused
+        /// registration's contract.
+        /// </summary>
+        void stornoBestaetigungErzeugen()
+        {
+            if (Rechte.UserPropertiesFile.KommunikationsrechteEmailUndBriefe == UserProperties.Rechte.Eingeschraenkt)
+            {
+                XtraMessageBox.Show(this, TLS_DarfFunktionnichtnutzen);
+                return;
+            }
+            if (string.IsNullOrEmpty(globaleWerteTextEditor.Instance().StornoFormular))
+            {
+                XtraMessageBox.Show(this, TLS_FehlerStorno);
+                return;
+            }
+            var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+            if (row == null) return;
+            tblTarifeTeilnehmer vertrag = dbLookUp.getTarifByID(row.AutoIDNMTeilnehmerTarife);
+            if (vertrag == null) return;
+
+            documentCreator.dictPdfDocsFromKursPool.Clear();
+            documentCreator.createDocumentsAndEMail(new List<tblTarifeTeilnehmer> { vertrag }, splashScreenManager1, PropertiesClass, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.KursstornoBestaetigung, this, false, new List<tblNMKurseTeilnehmer>(), null);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        private void lblAuswahlStornieren_Click(object sender, EventArgs e)
+        {
+            deletePersonFromKurs();
+        }
+
+        /// <summary>
+        /// Cancelling from the contract list is no longer offered: cancellations go through the
+        /// participant list (or the contract management).
+        /// </summary>
+        private void buchungAnnulierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionistobsolet);
+        }
     }        
 }

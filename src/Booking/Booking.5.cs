@@ -549,5 +549,119 @@ namespace MITETOR.Booking
                 gridViewTeilnehmerListe.ActiveFilterString = filter;
             }
         }
+
+        private const string DragPrefixTeilnehmer = "TN:";
+        private const string DragPrefixKurs = "KURS:";
+
+        /// <summary>
+        /// The text a dragged address-book row carries: "TN:" + TNID + ";" + name.
+        /// </summary>
+        private string DataRow(tblTeilnehmer teilnehmer)
+        {
+            if (teilnehmer == null) return string.Empty;
+            return DragPrefixTeilnehmer + teilnehmer.TNID + ";" + teilnehmer.DisplayName;
+        }
+
+        /// <summary>
+        /// The person of a dragged address-book row, or null for any other drag.
+        /// </summary>
+        private tblTeilnehmer getGezogenenTeilnehmer(IDataObject daten)
+        {
+            if (dropFrom != dragNDropFrom.TNListe || !daten.GetDataPresent(typeof(string))) return null;
+            string text = (string)daten.GetData(typeof(string));
+            if (!text.StartsWith(DragPrefixTeilnehmer)) return null;
+            string id = text.Substring(DragPrefixTeilnehmer.Length).Split(';')[0];
+            return int.TryParse(id, out int tnid) ? data.xpTeilnehmerIntern.Lookup(tnid) : null;
+        }
+
+        private tblKursTimelineMainEntry getGezogenenKurs(IDataObject daten)
+        {
+            if (dropFrom != dragNDropFrom.Kursliste || !daten.GetDataPresent(typeof(string))) return null;
+            string text = (string)daten.GetData(typeof(string));
+            if (!text.StartsWith(DragPrefixKurs)) return null;
+            return dbLookUp.getMaintimelineByGuid(text.Substring(DragPrefixKurs.Length));
+        }
+
+        private void gridControl1_MouseDown(object sender, MouseEventArgs e)
+        {
+            hitInfoKursliste = advBandedGridaktuelleKurse.CalcHitInfo(e.X, e.Y);
+            dropFrom = dragNDropFrom.Kursliste;
+        }
+
+        /// <summary>
+        /// Dragging a course row out of the list (onto the multi-course list).
+        /// </summary>
+        private void gridControl1_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (hitInfoKursliste == null || e.Button != MouseButtons.Left || !hitInfoKursliste.InRow) return;
+            Rectangle dragRect = new Rectangle(new Point(hitInfoKursliste.HitPoint.X - SystemInformation.DragSize.Width / 2, hitInfoKursliste.HitPoint.Y - SystemInformation.DragSize.Height / 2), SystemInformation.DragSize);
+            if (dragRect.Contains(new Point(e.X, e.Y))) return;
+            if (advBandedGridaktuelleKurse.GetRow(hitInfoKursliste.RowHandle) is tblKursTimelineMainEntry kurs)
+            {
+                dropFrom = dragNDropFrom.Kursliste;
+                hitInfoKursliste = null;
+                gridControl1.DoDragDrop(DragPrefixKurs + kurs.GuidKursID, DragDropEffects.Copy);
+            }
+        }
+
+        private void gridControl1_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = getGezogenenTeilnehmer(e.Data) != null ? DragDropEffects.Move : DragDropEffects.None;
+        }
+
+        /// <summary>
+        /// A person dropped on a course is booked into that course.
+        /// </summary>
+        private void gridControl1_DragDrop(object sender, DragEventArgs e)
+        {
+            tblTeilnehmer teilnehmer = getGezogenenTeilnehmer(e.Data);
+            if (teilnehmer == null) return;
+            var hit = advBandedGridaktuelleKurse.CalcHitInfo(gridControl1.PointToClient(new Point(e.X, e.Y)));
+            if (!hit.InRow) return;
+            advBandedGridaktuelleKurse.FocusedRowHandle = hit.RowHandle;
+            advBandedGridaktuelleKurse_RowClick(this, null);
+            btnBookCourse_Click(this, EventArgs.Empty);
+        }
+
+        private void dGVMitgliedschaften_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = getGezogenenTeilnehmer(e.Data) != null ? DragDropEffects.Move : DragDropEffects.None;
+        }
+
+        /// <summary>
+        /// A person dropped on a product gets that product booked.
+        /// </summary>
+        private void dGVMitgliedschaften_DragDrop(object sender, DragEventArgs e)
+        {
+            if (getGezogenenTeilnehmer(e.Data) == null) return;
+            var hit = gridMitgliedschaften.CalcHitInfo(dGVMitgliedschaften.PointToClient(new Point(e.X, e.Y)));
+            if (!hit.InRow) return;
+            gridMitgliedschaften.FocusedRowHandle = hit.RowHandle;
+            btnBookMembership_Click(this, EventArgs.Empty);
+        }
+
+        private void lstMultiPersonList_DragOver(object sender, DragEventArgs e)
+        {
+            e.Effect = getGezogenenTeilnehmer(e.Data) != null ? DragDropEffects.Copy : DragDropEffects.None;
+        }
+
+        private void lstMultiPersonList_DragDrop(object sender, DragEventArgs e)
+        {
+            tblTeilnehmer teilnehmer = getGezogenenTeilnehmer(e.Data);
+            if (teilnehmer != null) addPersonToMultiList(teilnehmer);
+        }
+
+        private void lstMultiKurse_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = getGezogenenKurs(e.Data) != null ? DragDropEffects.Copy : DragDropEffects.None;
+        }
+
+        private void lstMultiKurse_DragDrop(object sender, DragEventArgs e)
+        {
+            tblKursTimelineMainEntry kurs = getGezogenenKurs(e.Data);
+            if (kurs == null) return;
+            fokussiereKurs(kurs.GuidKursID.ToString());
+            btnAddKursToMultiList_Click(this, EventArgs.Empty);
+        }
     }
 }

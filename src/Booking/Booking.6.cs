@@ -822,5 +822,321 @@ namespace MITETOR.Booking
                     return;
             }
         }
+
+        private DataTable createdtMultiKurs(DataTable dt)
+        {
+            dt.Columns.Add("Kursname");
+            dt.Columns.Add("Kursnummer");
+            dt.Columns.Add("GuidID");
+            dt.Columns.Add("DisplayKursName");
+            return dt;
+        }
+
+        /// <summary>
+        /// Focuses the course with the given Guid in the course list (clearing filter and search)
+        /// and loads its dates into xpSelectedTimeLine.
+        /// </summary>
+        private bool fokussiereKurs(string kursGuid)
+        {
+            advBandedGridaktuelleKurse.ActiveFilterString = String.Empty;
+            advBandedGridaktuelleKurse.ApplyFindFilter(string.Empty);
+            for (int i = 0; i < advBandedGridaktuelleKurse.RowCount; i++)
+            {
+                if (advBandedGridaktuelleKurse.GetRow(i) is tblKursTimelineMainEntry kurs && kurs.GuidKursID.ToString() == kursGuid)
+                {
+                    advBandedGridaktuelleKurse.FocusedRowHandle = i;
+                    advBandedGridaktuelleKurse_RowClick(this, null);
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Room for anzahl more participants in the course, by the course's limit (or its own
+        /// override); a full course may only be overbooked when its pool allows it or the user
+        /// has the special right.
+        /// </summary>
+        private bool testForSpace(int anzahl, tblKursTimelineMainEntry kurs)
+        {
+            int maxTeilnehmer = kurs.KursIDReftblKursPool.TeilnehmerUnlimited ? 1000 : kurs.KursIDReftblKursPool.TeilnehmerLimit;
+            if (kurs.OverrideModeParticipants) maxTeilnehmer = kurs.MaxParticipantPersistent;
+            int belegt = procHelper.dtMapDistinctTeilnehmer(kurs.GuidKursID).Count(x => x.Teilnehmer);
+            if (belegt + anzahl <= maxTeilnehmer) return true;
+            if (kurs.KursIDReftblKursPool.OnCourseFilled == 0)
+                return MITETOR.classes.Benutzerrechte.Instance().UserPropertiesFile.SonderrechtÜberbuchenVonNichtÜberbuchbarenKursen;
+            return kurs.KursIDReftblKursPool.OnCourseFilled != 1;
+        }
+
+        /// <summary>
+        /// The possible orderers of a multi-course booking: the person and the person it refers
+        /// to. dtMultiTNMitReferenzenKurs gets one row (name, TNID) per entry.
+        /// </summary>
+        private List<string> getTNsAndReferencesMultiKurs()
+        {
+            var teilnehmer = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
+            return fuelleBestellerTabelle(dtMultiTNMitReferenzenKurs, teilnehmer == null ? new List<tblTeilnehmer>() : new List<tblTeilnehmer> { teilnehmer });
+        }
+
+        private List<string> fuelleBestellerTabelle(DataTable tabelle, IEnumerable<tblTeilnehmer> personen)
+        {
+            tabelle.Rows.Clear();
+            if (tabelle.Columns.Count == 0)
+            {
+                tabelle.Columns.Add("Name");
+                tabelle.Columns.Add("TNID");
+            }
+            var namen = new List<string>();
+            foreach (tblTeilnehmer person in personen)
+            {
+                var kandidaten = new List<tblTeilnehmer> { person };
+                if (person.Reference != 0) kandidaten.Add(dbLookUp.getTeilnehmerByID(person.Reference));
+                foreach (tblTeilnehmer kandidat in kandidaten.Where(k => k != null))
+                {
+                    if (namen.Contains(kandidat.DisplayName)) continue;
+                    namen.Add(kandidat.DisplayName);
+                    tabelle.Rows.Add(kandidat.DisplayName, kandidat.TNID.ToString());
+                }
+            }
+            return namen;
+        }
+
+        private void btnNewKursMultiBooking_Click(object sender, EventArgs e)
+        {
+            if (dtMultiKurs.Columns.Count == 0) dtMultiKurs = createdtMultiKurs(dtMultiKurs);
+            dtMultiKurs.Rows.Clear();
+            lstMultiKurse.Items.Clear();
+            var teilnehmer = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
+            txtSelectedPersonMultiKurse.Text = teilnehmer == null ? string.Empty : teilnehmer.DisplayName;
+        }
+
+        /// <summary>
+        /// Books the person into every listed course, one after the other with the booking
+        /// dialogs, so each course gets its own data.
+        /// </summary>
+        private void btnBookMultiKurseMitEinzelEingabe_Click(object sender, EventArgs e)
+        {
+            if (txtSelectedPersonMultiKurse.Text == string.Empty)
+            {
+                XtraMessageBox.Show(this, TLS_Personwaehlen2);
+                return;
+            }
+            foreach (DataRow dr in dtMultiKurs.Rows)
+            {
+                var kurs = dbLookUp.getMaintimelineByGuid(dr["GuidID"].ToString());
+                if (kurs != null && !testForSpace(1, kurs))
+                {
+                    XtraMessageBox.Show(this, string.Format(TLS_Buchungwirdabgbrochen, kurs.Kursnummer, kurs.Kursname));
+                    return;
+                }
+            }
+            bool dialoge = NoDialogs;
+            NoDialogs = false;
+            foreach (DataRow dr in dtMultiKurs.Rows)
+            {
+                if (!fokussiereKurs(dr["GuidID"].ToString())) continue;
+                skipMultiTest = true;
+                addPersonToCourse();
+                skipMultiTest = false;
+            }
+            NoDialogs = dialoge;
+            dtMultiKurs.Rows.Clear();
+            lstMultiKurse.Items.Clear();
+        }
+
+        private void tabbedControlGroup1_SelectedPageChanged(object sender, DevExpress.XtraLayout.LayoutTabPageChangedEventArgs e)
+        {
+            if (e.Page == layoutControlGroupMehrereKurse)
+            {
+                if (lstMultiKurse.Items.Count == 0) btnNewKursMultiBooking_Click(this, EventArgs.Empty);
+            }
+            else if (e.Page == layoutControlGroupMehrereTeilnehmer)
+            {
+                txtSelectedKursMultiPersons.Text = txtSelectedCourse.Text;
+            }
+        }
+
+        #region mehrere Teilnehmer in einen Kurs
+
+        private void btnNewMultiTN_Click(object sender, EventArgs e)
+        {
+            dtMultiTN.Rows.Clear();
+            lstMultiPersonList.Items.Clear();
+            txtSelectedKursMultiPersons.Text = txtSelectedCourse.Text;
+        }
+
+        private void btnAddPersonToList_Click(object sender, EventArgs e)
+        {
+            var teilnehmer = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
+            if (teilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_Personwaehlen2);
+                return;
+            }
+            addPersonToMultiList(teilnehmer);
+        }
+
+        /// <summary>
+        /// A person already in the list or already booked in the course is refused.
+        /// </summary>
+        private void addPersonToMultiList(tblTeilnehmer teilnehmer)
+        {
+            if (dtMultiTN.Columns.Count == 0)
+            {
+                dtMultiTN.Columns.Add("TNID", typeof(int));
+                dtMultiTN.Columns.Add("Name");
+            }
+            bool inListe = dtMultiTN.Rows.Cast<DataRow>().Any(r => (int)r["TNID"] == teilnehmer.TNID);
+            bool imKurs = dtDistinctTeilnehmer.Any(x => x.TNID == teilnehmer.TNID && !x.storno);
+            if (inListe || imKurs)
+            {
+                XtraMessageBox.Show(this, string.Format(TLS_TeilnehmeristdoppeltinListeoderimKurs, teilnehmer.DisplayName));
+                return;
+            }
+            dtMultiTN.Rows.Add(teilnehmer.TNID, teilnehmer.DisplayName);
+            lstMultiPersonList.Items.Add(teilnehmer.DisplayName);
+            txtSelectedKursMultiPersons.Text = txtSelectedCourse.Text;
+        }
+
+        private void btndelTNFromList_Click(object sender, EventArgs e)
+        {
+            int index = lstMultiPersonList.SelectedIndex;
+            if (index < 0 || index >= dtMultiTN.Rows.Count) return;
+            dtMultiTN.Rows.RemoveAt(index);
+            lstMultiPersonList.Items.RemoveAt(index);
+        }
+
+        private List<tblTeilnehmer> getMultiTNPersonen()
+        {
+            return dtMultiTN.Rows.Cast<DataRow>()
+                .Select(r => data.xpTeilnehmerIntern.Lookup((int)r["TNID"]))
+                .Where(t => t != null)
+                .ToList();
+        }
+
+        /// <summary>
+        /// Books every listed person into the course, each with the booking dialogs.
+        /// </summary>
+        private void btnBookMultiTN_Click(object sender, EventArgs e)
+        {
+            tblKursTimelineMainEntry kurs = getKursTimelineMainEntry(false);
+            var personen = getMultiTNPersonen();
+            if (!pruefeMultiTNBuchung(kurs, personen)) return;
+
+            bool dialoge = NoDialogs;
+            NoDialogs = false;
+            foreach (tblTeilnehmer person in personen)
+            {
+                refreshGridAndSelectTeilnehmer(person);
+                skipMultiTest = true;
+                addPersonToCourse();
+                skipMultiTest = false;
+            }
+            NoDialogs = dialoge;
+            btnNewMultiTN_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Books every listed person into the course with the same data and one orderer, chosen
+        /// from the listed people and the people they refer to.
+        /// </summary>
+        private void btnBookTNOhneEinzeldaten_Click(object sender, EventArgs e)
+        {
+            tblKursTimelineMainEntry kurs = getKursTimelineMainEntry(false);
+            var personen = getMultiTNPersonen();
+            if (!pruefeMultiTNBuchung(kurs, personen)) return;
+
+            using (MITETOR.helperForms.DropDownDecision frm = new MITETOR.helperForms.DropDownDecision())
+            {
+                frm.Text = TLS_Bestellerauswaehlen;
+                frm.comboList = fuelleBestellerTabelle(dtMultiTNMitReferenzen, personen);
+                frm.loadForm(0);
+                if (frm.comboList.Count > 1 && frm.ShowDialog(this) != DialogResult.OK) return;
+                DataRow besteller = dtMultiTNMitReferenzen.Rows.Cast<DataRow>().FirstOrDefault(r => r["Name"].ToString() == frm.selectedValue);
+                if (besteller == null)
+                {
+                    XtraMessageBox.Show(this, TLS_Hauptverantwortlichenbenennen);
+                    return;
+                }
+                BookingMethods.boolNutzeExterneBestellerID = true;
+                BookingMethods.BestellerID = dbLookUp.getTeilnehmerByID(besteller["TNID"].ToString());
+            }
+
+            BookingMethods.MehrfachbuchungCashNummer = 0;
+            BookingMethods.MehrfachBuchungLaufendeNummer = 0;
+            BookingMethods.MehrfachbuchungRechungsGruppenNummer = 0;
+            BookingMethods.MehrfachBuchungTeilnehmer = true;
+            foreach (tblTeilnehmer person in personen)
+            {
+                refreshGridAndSelectTeilnehmer(person);
+                skipMultiTest = true;
+                addPersonToCourse(true);
+                skipMultiTest = false;
+            }
+            classes.CHelperClasses.configureBookingForSingleBooking();
+            btnNewMultiTN_Click(this, EventArgs.Empty);
+        }
+
+        private bool pruefeMultiTNBuchung(tblKursTimelineMainEntry kurs, List<tblTeilnehmer> personen)
+        {
+            if (kurs == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErstKurswaehlen);
+                return false;
+            }
+            if (personen.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_Personwaehlen2);
+                return false;
+            }
+            if (!testForSpace(personen.Count, kurs))
+            {
+                XtraMessageBox.Show(this, TLS_BuchungabgebrochenKonflikt);
+                return false;
+            }
+            return true;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Filters the address book to every entry of the course: participants, waiting list,
+        /// interested people, course leaders and cancellations (not unprocessed web
+        /// registrations).
+        /// </summary>
+        private void alleEintraegeDesKursesFiltern()
+        {
+            if (dtDistinctTeilnehmer.Count == 0) return;
+            filtereAdressbuch(dtDistinctTeilnehmer.Where(x => !x.IsWebAnmeldungUnprocessed).Select(x => x.TNID).Distinct());
+        }
+
+        /// <summary>
+        /// Reactivates a cancelled course booking (its course dates are chosen in the
+        /// reactivation dialog).
+        /// </summary>
+        private void kursBuchungReaktivieren(int vertragsnummer)
+        {
+            tblTarifeTeilnehmer tarif = dbLookUp.getTarifByID(vertragsnummer);
+            if (tarif == null) return;
+            HelperClassStreamHelper.reloadTarif(tarif);
+            if (tarif.GuidIDFromCourse == null)
+            {
+                XtraMessageBox.Show(this, TLS_BuchungistkeineKursbuchung);
+                return;
+            }
+            if (XtraMessageBox.Show(this, string.Format(TLS_Vertragreaktivieren, tarif.AutoIDNMTeilnehmerTarife, tarif.RefToTeilnehmer.DisplayName), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                return;
+            using (MITETOR.userControls.reactivateContractsWithDate frm = new MITETOR.userControls.reactivateContractsWithDate(tarif))
+            {
+                frm.ShowDialog(this);
+            }
+            gridViewTeilnehmer_AlleViews_RowClick(this, null);
+            reloadDistinctTeilnehmer();
+        }
+
+        private void toolStripBuchungReaktivieren_Click(object sender, EventArgs e)
+        {
+            barButtonItemGeschloeschtenKursVertragReaktivieren_ItemClick(sender, null);
+        }
     }
 }

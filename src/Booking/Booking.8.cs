@@ -558,6 +558,138 @@ namespace MITETOR.Booking
             XtraMessageBox.Show(this, message);
 
         }
+
+        /// <summary>
+        /// Loads the clicked course: its dates (and the date tracker for a course already
+        /// begun), its participant list and its notes marker. e may be null when called to
+        /// refresh.
+        /// </summary>
+        private void advBandedGridaktuelleKurse_RowClick(object sender, RowClickEventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry main = getKursTimelineMainEntry(false);
+            if (main == null) return;
+            try
+            {
+                if (!splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.ShowWaitForm();
+                splashScreenManager1.SetWaitFormDescription(TLS_Kursdatenaufbereiten);
+
+                main.updateCalculatedFields();
+                globalWerte.kursGuidID = main.GuidKursID;
+                globalWerte.MainTimelineAuswahl = main;
+
+                txtSelectedCourse.Text = main.Kursnummer + " - " + main.DisplayedKursName;
+                txtSelectedCourse.Tag = main.GuidKursID.ToString();
+                txtSelectedKursMultiPersons.Text = txtSelectedCourse.Text;
+                comboBoxEditCourseApprovalByAdmin.EditValue = main.ApprovalStatusByAdmin;
+
+                xpSelectedTimeLine = main.KursTimeLine;
+                xpTLDates = xpSelectedTimeLine.OrderBy(x => x.StartTime).ToList();
+                setupDateTracker(main);
+
+                reloadDistinctTeilnehmer();
+
+                lblNotizenVorhandenKurs.ImageOptions.Image = kursHatNotizen(main) ? global::MITETOR.Properties.Resources.ActiveStar : global::MITETOR.Properties.Resources.InActiveStar;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, TLS_DatenAktualisierungProblem + ex.Message);
+            }
+            finally
+            {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// The tracker is shown for a course already begun (unless late entries get no special
+        /// dates); each step is one course date. It starts at the first date still to come, or
+        /// at the first date when the setting asks for all participants.
+        /// </summary>
+        private void setupDateTracker(K3Daten.tblKursTimelineMainEntry main)
+        {
+            noTrackUpdate = true;
+            bool zeigen = main.Status == K3Daten.buchungsStatus.begonnen && xpTLDates.Count > 0
+                && PropertiesClass.KursBuchungsOptionSpaeteinstiegTermineBelegen != CProperties.kursbuchungTerminBuchungBeiSpaetEinstieg.ohneSpezielleTermine;
+
+            layoutControlGroupDateTracker.Visibility = zeigen ? LayoutVisibility.Always : LayoutVisibility.Never;
+            layoutControlTrackDates.ContentVisible = zeigen;
+            if (zeigen)
+            {
+                trackDates.Properties.Maximum = xpTLDates.Count;
+                int wert = 1;
+                if (PropertiesClass.BuchungsmaskeTeilnehmerLadeverhaltenBeiBegonnenenKursen == CProperties.teilnerhmerlistenbuchungsmaskebegonneneKurse.Anmeldestatistik)
+                    wert = Math.Min(xpTLDates.Count(x => x.StartTime.Date < DateTime.Today) + 1, xpTLDates.Count);
+                trackDates.Value = wert;
+                startDate = xpTLDates[wert - 1].StartTime.Date;
+            }
+            noTrackUpdate = false;
+        }
+
+        private void trackDates_ValueChanged(object sender, EventArgs e)
+        {
+            if (noTrackUpdate || xpTLDates.Count == 0) return;
+            int index = Math.Max(1, Math.Min(trackDates.Value, xpTLDates.Count)) - 1;
+            startDate = xpTLDates[index].StartTime.Date;
+            reloadDistinctTeilnehmer();
+        }
+
+        private void trackDates_BeforeShowValueToolTip(object sender, TrackBarValueToolTipEventArgs e)
+        {
+            if (xpTLDates.Count == 0) return;
+            int index = Math.Max(1, Math.Min(trackDates.Value, xpTLDates.Count)) - 1;
+            e.ShowArgs.Text = string.Format("{0}. Termin: {1:g}", index + 1, xpTLDates[index].StartTime);
+        }
+
+        /// <summary>
+        /// A filter that drops the course shown from the list clears the participant list, so no
+        /// action works on a course the user cannot see any more.
+        /// </summary>
+        private void advBandedGridaktuelleKurse_ColumnFilterChanged(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry main = getKursTimelineMainEntry(false);
+            if (main != null && txtSelectedCourse.Tag != null && main.GuidKursID.ToString() == txtSelectedCourse.Tag.ToString()) return;
+            if (main != null)
+            {
+                advBandedGridaktuelleKurse_RowClick(this, null);
+                return;
+            }
+            txtSelectedCourse.Text = string.Empty;
+            txtSelectedCourse.Tag = null;
+            dtDistinctTeilnehmer = new List<DataRepresentationParticipantslist>();
+            dGVAktuelleAnmeldungen.DataSource = dtDistinctTeilnehmer;
+        }
+
+        /// <summary>
+        /// Moving through the course list with the keyboard loads the course like a click.
+        /// </summary>
+        private void advBandedGridaktuelleKurse_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (istNavigationsTaste(e.KeyCode))
+                advBandedGridaktuelleKurse_RowClick(this, null);
+        }
+
+        private static bool istNavigationsTaste(Keys taste)
+        {
+            return taste == Keys.Up || taste == Keys.Down || taste == Keys.PageUp || taste == Keys.PageDown || taste == Keys.Home || taste == Keys.End;
+        }
+
+        private void toolTipControllerCourseGrid_GetActiveObjectInfo(object sender, DevExpress.Utils.ToolTipControllerGetActiveObjectInfoEventArgs e)
+        {
+            var hitInfo = advBandedGridaktuelleKurse.CalcHitInfo(e.ControlMousePosition);
+            if (!hitInfo.InRow) return;
+            if (!(advBandedGridaktuelleKurse.GetRow(hitInfo.RowHandle) is K3Daten.tblKursTimelineMainEntry kurs)) return;
+
+            DevExpress.Utils.SuperToolTipSetupArgs args = new DevExpress.Utils.SuperToolTipSetupArgs();
+            args.Title.Text = kurs.Kursnummer + " - " + kurs.DisplayedKursName;
+            args.Contents.Text = string.Format("{0:d} - {1:d}{2}Termine: {3}{2}max. Teilnehmer: {4}", kurs.StartTimePersistent, kurs.EndTimePersistent, Environment.NewLine, kurs.KursTimeLine.Count, kurs.maxParticipantsInCourse);
+            e.Info = new DevExpress.Utils.ToolTipControlInfo();
+            e.Info.Object = hitInfo.HitTest.ToString() + hitInfo.RowHandle.ToString();
+            e.Info.ToolTipType = DevExpress.Utils.ToolTipType.SuperTip;
+            e.Info.SuperTip = new DevExpress.Utils.SuperToolTip();
+            e.Info.SuperTip.Setup(args);
+        }
     }
 
 }

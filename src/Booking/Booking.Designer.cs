@@ -18,6 +18,7 @@ namespace MITETOR.Booking {
     using DevExpress.XtraLayout.Customization;
     using DevExpress.XtraEditors;
     using K3Daten;
+    using Data = K3Daten.Data;
     using MITETOR.helperForms;
     using static MITETOR.Word.documentsProcessorInterchange;
     using KursOrganizer;
@@ -515,6 +516,161 @@ namespace MITETOR.Booking {
 
         }
 
+
+        /// <summary>
+        /// With the Moodle attachment method the user may pick attachments for the course mails
+        /// (the file selector keeps them until sent); every other method needs nothing here.
+        /// </summary>
+        private bool checkAttachmentRules(Guid kursGuid) {
+            if (publicProperties.Instance().PropertiesClass.MethodeFürEmailAnhänge != CProperties.systemFürEmailAnhänge.moodleTemporäreEmailAnhängeverwendenalsAnhängeKursreferenten)
+                return true;
+
+            var auswahl = K3FileExchange.FileSelector.Instance();
+            if (XtraMessageBox.Show(this, TLS_Anhaengehinzufuegen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes) {
+                auswahl.loadDocsFormStorage(kursGuid);
+                auswahl.ShowDialog(this);
+            } else {
+                auswahl.dictPdfDocsKursPoolDefinedDocs.Clear();
+                auswahl.dictPdfDocsAdHocAttachments.Clear();
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Sends the booking confirmation for the selected registrations, or the waiting-list
+        /// confirmation for selected waiting-list entries (not both at once).
+        /// </summary>
+        private void lblBestaetigung_Click(object sender, EventArgs e) {
+            if (Rechte.UserPropertiesFile.KommunikationsrechteEmailUndBriefe == UserProperties.Rechte.Kein) {
+                XtraMessageBox.Show(this, TLS_DarfFunktionnichtnutzen);
+                return;
+            }
+            if (string.IsNullOrEmpty(globText.Anmeldebestaetigungsformular)) {
+                XtraMessageBox.Show(this, TLS_FehlerAnmeldebestaetigungsformular);
+                return;
+            }
+            if (!EnsureSelectedCourse(out tblKursTimelineMainEntry kurs))
+                return;
+
+            var vertraege = new List<tblTarifeTeilnehmer>();
+            var wartende = new List<tblNMKurseTeilnehmer>();
+            foreach (int index in gridAktuelleAnmeldungen.GetSelectedRows()) {
+                var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetRow(index);
+                if (row == null || row.IsWebAnmeldungUnprocessed || row.Teamleiter) continue;
+                var vertrag = row.Contract ?? dbLookUp.getTarifByID(row.AutoIDNMTeilnehmerTarife);
+                if (vertrag != null && !row.storno)
+                    vertraege.Add(vertrag);
+                else if (row.WarteListe && row.IDNMTable > 0)
+                    wartende.Add(XpoDefault.Session.GetObjectByKey<tblNMKurseTeilnehmer>(row.IDNMTable));
+            }
+            if (vertraege.Count > 0 && wartende.Count > 0) {
+                XtraMessageBox.Show(this, TLS_Mischversandistnichterlaubt);
+                return;
+            }
+            if (vertraege.Count == 0 && wartende.Count == 0) {
+                XtraMessageBox.Show(this, TLS_KeinegebuchtenPersonengefunden);
+                return;
+            }
+
+            checkAttachmentRules(kurs.GuidKursID);
+            if (vertraege.Count > 0) {
+                documentCreator.createDocumentsAndEMail(vertraege, splashScreenManager1, PropertiesClass, Rechnungsformular.Anmeldebestätigung, this, false);
+                foreach (var vertrag in vertraege) {
+                    vertrag.anmeldungGenerated = true;
+                    vertrag.Save();
+                }
+            } else
+                documentCreator.createDocumentsAndEMail(new List<tblTarifeTeilnehmer>(), splashScreenManager1, PropertiesClass, Rechnungsformular.Wartelistenbestätigung, this, false, wartende);
+
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            reloadDistinctTeilnehmer();
+        }
+
+        /// <summary>
+        /// The invoice document of the focused contract (course or tariff invoice).
+        /// </summary>
+        private void toolStripRechnungMitgliedschaft_Click(object sender, EventArgs e) {
+            var historie = (BookingHistory)gridBookedMembership.GetFocusedRow();
+            if (historie == null) return;
+            rechnungsformularErzeugen(dbLookUp.getTarifByID(historie.AutoIDNMTeilnehmerTarife));
+        }
+
+        private void rechnungsformularErzeugen(tblTarifeTeilnehmer vertrag) {
+            if (vertrag == null) {
+                XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+                return;
+            }
+            if (vertrag.documentGenerated && XtraMessageBox.Show(this, TLS_Dokumentschonerzeugt, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                return;
+
+            Rechnungsformular formular = vertrag.GuidIDFromCourse == null ? Rechnungsformular.Tarifrechnung : Rechnungsformular.KursRechnung;
+            documentCreator.createDocumentsAndEMail(new List<tblTarifeTeilnehmer> { vertrag }, splashScreenManager1, PropertiesClass, formular, this, false);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            vertrag.documentGenerated = true;
+            vertrag.Save();
+        }
+
+        /// <summary>
+        /// Entries of the registrations menu that have no click handler of their own.
+        /// </summary>
+        private void AnmeldungenKontext_ItemClicked(object sender, ToolStripItemClickedEventArgs e) {
+            AnmeldungenKontext.Close();
+            if (e.ClickedItem == stripDelFromList)
+                deletePersonFromKurs();
+            else if (e.ClickedItem == termineDesTeilnehmersToolStripMenuItem)
+                showAppointmentHistorieOfSelectedParticipant();
+            else if (e.ClickedItem == briefFormularNutzenToolStripMenuItem)
+                eMailSchreiben();
+            else if (e.ClickedItem == toolStripRechnungsformularAufrufen) {
+                var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+                if (row != null && !row.IsWebAnmeldungUnprocessed)
+                    rechnungsformularErzeugen(row.Contract ?? dbLookUp.getTarifByID(row.AutoIDNMTeilnehmerTarife));
+            }
+        }
+
+        private void contextKursDetails_ItemClicked(object sender, ToolStripItemClickedEventArgs e) {
+            if (e.ClickedItem == stripKursDetailsPopup) {
+                contextKursDetails.Close();
+                showKursDetails();
+            }
+        }
+
+        /// <summary>
+        /// Letter or e-mail to the person of the focused registration.
+        /// </summary>
+        private void eMailSchreiben() {
+            var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+            if (row == null || row.IsWebAnmeldungUnprocessed) return;
+            tblTeilnehmer teilnehmer = dbLookUp.getTeilnehmerByID(row.TNID);
+            if (teilnehmer == null) return;
+            if (Rechte.UserPropertiesFile.KommunikationsrechteEmailUndBriefe == UserProperties.Rechte.Kein) {
+                XtraMessageBox.Show(this, TLS_DarfFunktionnichtnutzen);
+                return;
+            }
+
+            globText.ResetBookingValues(globaleWerteTextEditor.FormCaller.MailversandVomKontakt, true);
+            globText.guidKurs = new Guid(row.GuidKursID);
+            globText.MainTimelineRecord = getKursTimelineMainEntry(false);
+            globText.nutzeCashRecord = false;
+            globText.nutzeTarifRecord = true;
+            globText.TarifRecord = row.Contract ?? dbLookUp.getTarifByIDAndTNID(globText.guidKurs, teilnehmer.TNID.ToString());
+            globText.teilnehmerIDListe.Clear();
+            globText.teilnehmerIDListe.Add(teilnehmer.TNID);
+            globText.TeilnehmerRecord = teilnehmer;
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Word.K3WordEdit>(this);
+        }
+
+        private void eMailSendenToolStripMenuItem_Click(object sender, EventArgs e) {
+            eMailSchreiben();
+        }
+
+        /// <summary>
+        /// Letter or e-mail to everyone in the course's list.
+        /// </summary>
+        private void eMailAnAlleSendenToolStripMenuItem_Click(object sender, EventArgs e) {
+            gridAktuelleAnmeldungen.SelectAll();
+            SendMailToSelectedCourseParticipants();
+        }
 
     }
 }

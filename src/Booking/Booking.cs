@@ -651,5 +651,63 @@ namespace MITETOR.Booking
         private System.ComponentModel.IContainer components = null;
 
         public bool LoadedBefore { get; set; } = false;
+
+        #region Eigenschaften für die Wartelistenansicht
+
+        private bool FromWarteListe { get => fFromWarteListe; set => fFromWarteListe = value; }
+        private int IDFromWarteListe { get => fIDFromWarteListe; set => fIDFromWarteListe = value; }
+        private Guid IDGuidFromWarteListe { get => fIDGuidFromWarteListe; set => fIDGuidFromWarteListe = value; }
+
+        #endregion
+
+        /// <summary>
+        /// The screen last opened from here; UpdateStateOnActivate reloads what that screen may
+        /// have changed and resets it to nichts.
+        /// </summary>
+        public Booking.callDifferentMasken letzteMaske { get => _letzeMaske; set => _letzeMaske = value; }
+
+        private Guid umbuchenGuid = Guid.Empty;
+
+        private K3Daten.tblKursTimelineMainEntry getKursTimelineMainEntry()
+        {
+            return getKursTimelineMainEntry(false);
+        }
+
+        #region IUpdateStateOnActivate Members
+
+        public void UpdateStateOnActivate()
+        {
+            if (letzteMaske == Booking.callDifferentMasken.Stammdaten)
+                UpdateStateOnActivateStammdaten();
+            if (letzteMaske == Booking.callDifferentMasken.Tarife)
+                xpAboBasics.Reload();
+            letzteMaske = Booking.callDifferentMasken.nichts;
+        }
+
+        #endregion
+
+        #region IUpdateStateOnActivateStammaten Members
+
+        /// <summary>
+        /// Reloads the address book after master data changed elsewhere and focuses the person
+        /// that was selected before (or the last one chosen in the address book).
+        /// </summary>
+        public void UpdateStateOnActivateStammdaten()
+        {
+            K3Daten.tblTeilnehmer teilnehmer = gridViewTeilnehmerListe.GetFocusedRow() as K3Daten.tblTeilnehmer;
+            if (teilnehmer == null)
+                teilnehmer = globalWerte.lastTeilnehmerAdressbuch;
+
+            data.xpTeilnehmerIntern.Reload();
+            dGVTeilnehmerliste.DataSource = data.xpTeilnehmerIntern.Where(x => !x.IsMystified);
+
+            if (teilnehmer != null)
+            {
+                refreshGridAndSelectTeilnehmer(teilnehmer);
+                gridViewTeilnehmer_AlleViews_RowClick(this, null);
+            }
+        }
+
+        #endregion
     }
 }

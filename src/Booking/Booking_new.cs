@@ -487,5 +487,133 @@ namespace MITETOR.Booking {
 			splashScreenManager1.CloseWaitForm();
 			setGroupCaption();
 		}
+
+		private void btnBookCourse_Click(object sender, EventArgs e) {
+			if (gridViewTeilnehmerListe.GetFocusedRow() == null) {
+				XtraMessageBox.Show(this, TLS_Teilnehmerwaehlen);
+				return;
+			}
+			if (getKursTimelineMainEntry(false) == null) {
+				XtraMessageBox.Show(this, TLS_Kurswaehlen);
+				return;
+			}
+			if (!ensureSelectedCourse())
+				return;
+			this.Cursor = Cursors.WaitCursor;
+			addPersonToCourse();
+			this.Cursor = Cursors.Default;
+		}
+
+		/// <summary>
+		/// Turns the focused interested person or waiting-list entry of the course into a
+		/// participant, as long as the course has room.
+		/// </summary>
+		private void alsTeilnehmerBuchenToolStripMenuItem_Click(object sender, EventArgs e) {
+			var zeile = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+			tblKursTimelineMainEntry main = getKursTimelineMainEntry(false);
+			if (zeile == null || main == null)
+				return;
+			if (zeile.Leiter || zeile.Assi) {
+				XtraMessageBox.Show(this, TLS_FuntionstehtnichtzurVerfuegung);
+				return;
+			}
+			if (zeile.IsWebAnmeldungUnprocessed) {
+				XtraMessageBox.Show(this, TLS_Webanmeldungenverarbeiten);
+				return;
+			}
+			if (zeile.Teil) {
+				XtraMessageBox.Show(this, TLS_FuerbestehendeTeilnehmernichtzurVerfuegung);
+				return;
+			}
+			if (validateFreiePlaetze(main)) {
+				_BoolUmbuchenInteressentTeilnehmer = true;
+				changePersonCourseStatus(zeile.TNID);
+				_BoolUmbuchenInteressentTeilnehmer = false;
+			}
+		}
+
+		private void repTeilnehmer_CheckedChanged(object sender, EventArgs e) {
+			aendereStatusDerAnmeldung();
+		}
+
+		private void repUnentschlossen_CheckedChanged(object sender, EventArgs e) {
+			aendereStatusDerAnmeldung();
+		}
+
+		/// <summary>
+		/// A status tick in the registration list opens the status dialog for that person; the
+		/// grid shows the stored status again afterwards.
+		/// </summary>
+		private void aendereStatusDerAnmeldung() {
+			gridAktuelleAnmeldungen.CloseEditor();
+			var zeile = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+			if (zeile == null || zeile.IsWebAnmeldungUnprocessed || zeile.Leiter || zeile.Assi)
+				return;
+			if (!changePersonCourseStatus(zeile.TNID))
+				reloadDistinctTeilnehmer();
+		}
+
+		/// <summary>
+		/// Books the focused person as make-up participant (Nachholer) for the course dates from
+		/// the selected date on.
+		/// </summary>
+		private void nachholerBuchenToolStripMenuItem_Click1(object sender, EventArgs e) {
+			DateTime ab = layoutControlGroupDateTracker.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always ? startDate.Date : DateTime.Today;
+			bucheKurstermineMitRolle(TLS_AlsNachholerinKursbuchen, ab, termin => termin.Nachholer = true);
+		}
+
+		/// <summary>
+		/// Books the focused person as course leader / speaker on every course date.
+		/// </summary>
+		private void unassignedKursleiterBuchenToolStripMenuItem_Click(object sender, EventArgs e) {
+			bucheKurstermineMitRolle(TLS_KursleiterReferentbuchen, DateTime.MinValue, termin => termin.Teamleiter = true);
+		}
+
+		/// <summary>
+		/// Asks (frage takes person and course) and books the focused person into the focused
+		/// course with the role setzeRolle marks; a person already booked is asked once more.
+		/// </summary>
+		private void bucheKurstermineMitRolle(string frage, DateTime ab, Action<tblNMKurseTeilnehmer> setzeRolle) {
+			var teilnehmer = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
+			tblKursTimelineMainEntry main = getKursTimelineMainEntry(false);
+			if (teilnehmer == null || main == null) {
+				XtraMessageBox.Show(this, TLS_PersonoderKurswaehlen);
+				return;
+			}
+			if (XtraMessageBox.Show(this, string.Format(frage, teilnehmer.DisplayName, main.Kursnummer + " - " + main.DisplayedKursName + " "), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+				return;
+			if (dtDistinctTeilnehmer.Any(x => x.TNID == teilnehmer.TNID && !x.storno)
+				&& XtraMessageBox.Show(this, TLS_Personbereitsgebucht, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+				return;
+			bucheKurstermine(teilnehmer, main, ab, setzeRolle);
+		}
+
+		/// <summary>
+		/// Writes one course-person row per course date from ab on that the person is not yet
+		/// booked on; setzeRolle marks the role. No contract is written.
+		/// </summary>
+		private void bucheKurstermine(tblTeilnehmer teilnehmer, tblKursTimelineMainEntry main, DateTime ab, Action<tblNMKurseTeilnehmer> setzeRolle) {
+			int tnid = teilnehmer.TNID;
+			Guid kursGuid = main.GuidKursID;
+			var gebucht = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session)
+				.Where(c => c.GuidIDKurs == kursGuid && c.RefIDtblTeilnehmer.TNID == tnid)
+				.Select(c => c.RefIDtblKursTimeline.AutoIDKursDates)
+				.ToList();
+			foreach (tblKursTimeline termin in main.KursTimeLine.Where(t => t.StartTime.Date >= ab.Date && !gebucht.Contains(t.AutoIDKursDates)).ToList()) {
+				tblNMKurseTeilnehmer eintrag = new tblNMKurseTeilnehmer(XpoDefault.Session);
+				eintrag.GuidIDKurs = kursGuid;
+				eintrag.RefIDtblKursTimeline = termin;
+				eintrag.RefIDtblTeilnehmer = teilnehmer;
+				eintrag.BookingDate = DateTime.Today;
+				eintrag.PriceInformation = termin.PriceInformation;
+				eintrag.repGuid = streamHelper.getGuid();
+				setzeRolle(eintrag);
+				eintrag.Save();
+				if (globaleWerte.Instance().nutzeReplikation)
+					streamHelper.setReplikationsEintraege(propClass.tblNMKurseTeilnehmer, repStatus.created, eintrag.repGuid);
+			}
+			reloadDistinctTeilnehmer();
+			refreshKursAnsicht();
+		}
 	}
 }
