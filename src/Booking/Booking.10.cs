@@ -558,5 +558,306 @@ namespace MITETOR.Booking
                 }
             }
         }
+
+        private tblTarifeTeilnehmer getVertragDerBuchungshistorie()
+        {
+            var historie = (BookingHistory)gridBookedMembership.GetFocusedRow();
+            return historie == null ? null : dbLookUp.getTarifByID(historie.AutoIDNMTeilnehmerTarife);
+        }
+
+        /// <summary>
+        /// Only offers the contract actions that fit the focused contract; no contract, no menu.
+        /// </summary>
+        private void contextMenuTarifeUndMitgliedschaften_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            var historie = (BookingHistory)gridBookedMembership.GetFocusedRow();
+            if (historie == null)
+            {
+                e.Cancel = true;
+                return;
+            }
+            tblTarifeTeilnehmer vertrag = historie.Contract ?? dbLookUp.getTarifByID(historie.AutoIDNMTeilnehmerTarife);
+            bool abgelaufen = vertrag != null && vertrag.Expired;
+            toolStripBuchungReaktivieren.Enabled = abgelaufen;
+            mitgliedschaftEntwertenToolStripMenuItem.Enabled = vertrag != null && !abgelaufen;
+        }
+
+        private void dGVBookedMembership_DoubleClick(object sender, EventArgs e)
+        {
+            lblGoToContracts_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Opens the focused contract in the contract management.
+        /// </summary>
+        private void lblGoToContracts_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer vertrag = getVertragDerBuchungshistorie();
+            if (vertrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErstAuswahltreffen);
+                return;
+            }
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Vertragsverwaltungwirdgeladen);
+
+            globalWerte.vertragsMaskenLaden = true;
+            globalWerte.VertragsMaskenFunktion = vertrag.RefIDToTarif.RabattkarteGet ? globaleWerte.vertragsMaskenDarstellung.Neu : globaleWerte.vertragsMaskenDarstellung.Klasisch;
+            globalWerte.vertragsMaskenID = vertrag.AutoIDNMTeilnehmerTarife;
+            DevExpress.Metro.Navigation.Navigation.GoTo<verlaengerungsCheck>(this);
+            globalWerte.vertragsMaskenID = 0;
+
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        private void lblVertragsFinanzen_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer vertrag = getVertragDerBuchungshistorie();
+            if (vertrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErstAuswahltreffen);
+                return;
+            }
+            zeigeFinanzen(new List<tblTarifeTeilnehmer> { vertrag });
+        }
+
+        /// <summary>
+        /// Opens the open-items module with the payments of the given contracts and of the
+        /// contracts they are settled through.
+        /// </summary>
+        private void zeigeFinanzen(IEnumerable<tblTarifeTeilnehmer> vertraege)
+        {
+            if (Rechte.UserPropertiesFile.BWLOffenePosten == UserProperties.Rechte.verboten || Rechte.UserPropertiesFile.BWLAllgemein == UserProperties.Rechte.verboten)
+            {
+                XtraMessageBox.Show(this, TLS_EingeschraenkteRechte);
+                return;
+            }
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Finanzdatenwerdenaufbereitet);
+
+            List<int> postenIDs = CashLoaders.Instance().listOffenePostenIDs;
+            postenIDs.Clear();
+            foreach (tblTarifeTeilnehmer vertrag in vertraege)
+            {
+                var termine = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.AsEnumerable();
+                if (vertrag.VerrechnungsID != null)
+                    termine = termine.Concat(vertrag.VerrechnungsID.gebuchteTarifeDesTeilnehmerCashTermine);
+                foreach (var termin in termine)
+                    if (!postenIDs.Contains(termin.AutoIDCashTermin)) postenIDs.Add(termin.AutoIDCashTermin);
+            }
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.ctlOffenePostenBuchen>(this);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        /// <summary>
+        /// Uses up one visit of a count-based tariff; the contract expires with its last visit.
+        /// </summary>
+        private void mitgliedschaftEntwertenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer vertrag = getVertragDerBuchungshistorie();
+            if (vertrag == null) return;
+            HelperClassStreamHelper.reloadTarif(vertrag);
+            if (vertrag.Expired)
+            {
+                XtraMessageBox.Show(this, TLS_AbgelaufeneVertraege);
+                return;
+            }
+            if (vertrag.RefIDToTarif.CountSingleEvents <= 0)
+            {
+                XtraMessageBox.Show(this, TLS_AktionnichtfuerTarif);
+                return;
+            }
+            vertrag.CountDatesLeft = vertrag.CountDatesLeft - 1;
+            vertrag.ZurVerrechnungGenutzt = true;
+            vertrag.Buchungsvermerk = vertrag.Buchungsvermerk + " entwertet am: " + DateTime.Now.ToString() + " durch: " + Datenbank.Login.frm_login.Instance().User;
+            if (vertrag.CountDatesLeft <= 0)
+                vertrag.Expired = true;
+            if (globaleWerte.Instance().nutzeReplikation)
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.up, vertrag.repGuid, null);
+            vertrag.Save();
+            gridViewTeilnehmer_AlleViews_RowClick(this, null);
+        }
+
+        /// <summary>
+        /// Sends the focused contract to the replication again (admin only).
+        /// </summary>
+        private void replikationReaktivierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Datenbank.Login.frm_login.Instance().User != "admin")
+            {
+                XtraMessageBox.Show(this, TLS_AdminRechtebenoetigt);
+                return;
+            }
+            tblTarifeTeilnehmer vertrag = getVertragDerBuchungshistorie();
+            if (vertrag == null) return;
+            if (string.IsNullOrEmpty(vertrag.repGuid))
+            {
+                vertrag.repGuid = streamHelper.getGuid();
+                vertrag.Save();
+            }
+            streamHelper.setReplikationsEintraege(replikationsStatus.propClass.TarifeTeilnehmerAdd, replikationsStatus.repStatus.open, vertrag.repGuid);
+        }
+
+        private void spracheÄndernToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer vertrag = getVertragDerBuchungshistorie();
+            if (vertrag == null) return;
+            if (spracheWaehlen(vertrag))
+                gridViewTeilnehmer_AlleViews_RowClick(this, null);
+        }
+
+        private void spracheÄndernToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+            if (row == null || row.IsWebAnmeldungUnprocessed) return;
+            tblTarifeTeilnehmer vertrag = row.Contract ?? dbLookUp.getTarifByID(row.AutoIDNMTeilnehmerTarife);
+            if (vertrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+                return;
+            }
+            if (spracheWaehlen(vertrag))
+            {
+                row.CustomerLanguage = vertrag.CustomerLanguage;
+                gridAktuelleAnmeldungen.RefreshRow(gridAktuelleAnmeldungen.FocusedRowHandle);
+            }
+        }
+
+        /// <summary>
+        /// Lets the user pick the customer language of the contract and saves it.
+        /// </summary>
+        private bool spracheWaehlen(tblTarifeTeilnehmer vertrag)
+        {
+            using (DropDownDecision frm = new DropDownDecision())
+            {
+                frm.comboList = Enum.GetNames(typeof(languageChoise.languages)).ToList();
+                frm.loadForm(frm.comboList.IndexOf(vertrag.CustomerLanguage.ToString()));
+                if (frm.ShowDialog(this) != DialogResult.OK) return false;
+                vertrag.CustomerLanguage = (languageChoise.languages)Enum.Parse(typeof(languageChoise.languages), frm.selectedValue);
+                vertrag.Save();
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Prints a membership card for the focused tariff contract (course bookings get no card).
+        /// </summary>
+        private void lblPrintCard_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer vertrag = getVertragDerBuchungshistorie();
+            if (vertrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErstAuswahltreffen);
+                return;
+            }
+            if (vertrag.GuidIDFromCourse != null)
+            {
+                XtraMessageBox.Show(this, TLS_TarifbasierteKartendruckevorgesehen);
+                return;
+            }
+            if (vertrag.Expired)
+            {
+                XtraMessageBox.Show(this, TLS_Vertragabgelaufen);
+                return;
+            }
+
+            using (var karte = new System.Drawing.Printing.PrintDocument())
+            using (var druckDialog = new PrintDialog { Document = karte, UseEXDialog = true })
+            {
+                karte.DocumentName = vertrag.RefIDToTarif.Description;
+                karte.PrintPage += (s, args) =>
+                {
+                    using (var titel = new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold))
+                    using (var text = new System.Drawing.Font("Arial", 9))
+                    {
+                        float x = args.MarginBounds.Left, y = args.MarginBounds.Top;
+                        args.Graphics.DrawString(vertrag.RefToTeilnehmer.DisplayName, titel, System.Drawing.Brushes.Black, x, y);
+                        y += titel.GetHeight(args.Graphics) + 4;
+                        args.Graphics.DrawString(vertrag.RefIDToTarif.Description, text, System.Drawing.Brushes.Black, x, y);
+                        y += text.GetHeight(args.Graphics) + 2;
+                        args.Graphics.DrawString("Kd-Nr.: " + vertrag.RefToTeilnehmer.ZusatzID, text, System.Drawing.Brushes.Black, x, y);
+                        y += text.GetHeight(args.Graphics) + 2;
+                        args.Graphics.DrawString(vertrag.FromDate.ToShortDateString() + " - " + vertrag.ToDate.ToShortDateString(), text, System.Drawing.Brushes.Black, x, y);
+                    }
+                };
+                if (druckDialog.ShowDialog(this) == DialogResult.OK)
+                    karte.Print();
+            }
+        }
+
+        /// <summary>
+        /// Loading an access card needs the entry-control system; the program holds no card
+        /// device interface, so once the contract is checked the device is reported missing.
+        /// </summary>
+        private void lblKarteAufladen_Click(object sender, EventArgs e)
+        {
+            if (PropertiesClass.nutzeEinlassKontrollsystem != CProperties.boolVal.ja)
+            {
+                XtraMessageBox.Show(this, TLS_Systemnichtkonfiguriert);
+                return;
+            }
+            tblTarifeTeilnehmer vertrag = getVertragDerBuchungshistorie();
+            if (vertrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErstAuswahltreffen);
+                return;
+            }
+            if (vertrag.Expired)
+            {
+                XtraMessageBox.Show(this, TLS_Vertragabgelaufen);
+                return;
+            }
+            XtraMessageBox.Show(this, TLS_Geraetnichtangeschlossenpruefen);
+        }
+
+        /// <summary>
+        /// The "Ansichten" button of the booking history: the stored views of the contract list
+        /// and an item that stores the current one.
+        /// </summary>
+        private void layoutControlGroupBuchungshistorie_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
+        {
+            if (popupMenuBuchungshistorieAnsichten == null)
+                popupMenuBuchungshistorieAnsichten = new PopupMenu(components) { Manager = barManager1 };
+            centHistory = ladeAnsichten(centHistory, ".BHAnsichten", popupMenuBuchungshistorieAnsichten, new Dictionary<string, string>(), BuchungshistorieAnsicht_ItemClick, null);
+
+            BarButtonItem speichern = new BarButtonItem(barManager1, TLS_Ansichtspeichern);
+            speichern.ItemClick += (s, args) => speichereAnsicht(gridBookedMembership, ".BHAnsichten");
+            popupMenuBuchungshistorieAnsichten.ItemLinks.Add(speichern);
+            popupMenuBuchungshistorieAnsichten.ShowPopup(Control.MousePosition);
+        }
+
+        private PopupMenu popupMenuBuchungshistorieAnsichten;
+
+        private void BuchungshistorieAnsicht_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            string name = e.Item.Tag.ToString();
+            foreach (centralStorageEngine ansicht in centHistory.Where(c => c.DocName.Replace(c.docExt, "") == name))
+            {
+                using (System.IO.MemoryStream ms = new System.IO.MemoryStream(ansicht.doc))
+                {
+                    gridBookedMembership.RestoreLayoutFromStream(ms);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Stores the layout of the view under a name the user picks (file name of the dialog,
+        /// nothing is written to disk).
+        /// </summary>
+        private void speichereAnsicht(DevExpress.XtraGrid.Views.Base.ColumnView view, string endung)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = globaleWerte.Instance().Produktname + " GridTemplate (*" + endung + ")|*" + endung;
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                string name = System.IO.Path.GetFileNameWithoutExtension(dialog.FileName);
+                centralStorageEngine ansicht = new centralStorageEngine();
+                ansicht.topic = name + endung;
+                ansicht.DocName = name + endung;
+                ansicht.docExt = endung;
+                ansicht.doc = HelperClassStreamHelper.GetBuffer(view);
+                ansicht.Save();
+            }
+        }
     }
 }

@@ -119,7 +119,7 @@ namespace MITETOR.Booking
 
             //Briefeditor laden
             K3WordEdit.Instance().loadFormForKonfigurationZentraleKurslisteMehrereTNs();
-            Navigation.GoTo<MITETOR.userControls.K3WordEditorWrapperCentralKursListe>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.userControls.K3WordEditorWrapperCentralKursListe>(this);
 
             splashScreenManager1.CloseWhenShown();
         }
@@ -384,7 +384,7 @@ namespace MITETOR.Booking
                 {
                     //Briefeditor laden
                     K3WordEdit.Instance().loadFormForKonfigurationZentraleKurslisteMehrereTNs();
-                    Navigation.GoTo<K3WordEditorWrapperCentralKursListe>(this);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperCentralKursListe>(this);
                 });
                 setGroupCaption();
             }

@@ -77,7 +77,7 @@ namespace MITETOR.Booking
             this.data.getTermineDesKursesKalender(this.globalWerte.kursGuidID);
             this.data.getTermineDesKurses(this.globalWerte.kursGuidID);
 
-            Navigation.GoTo<TReportControl>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<TReportControl>(this);
             setGroupCaption();
         }
 
@@ -112,7 +112,7 @@ namespace MITETOR.Booking
                 globText.teilnehmerIDListe.Add(selectedTn.TNID);
             }
             globText.TeilnehmerRecord = selectedTn;
-            Navigation.GoTo<MITETOR.Word.K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Word.K3WordEdit>(this);
         }
     }
 

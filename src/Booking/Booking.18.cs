@@ -371,5 +371,10 @@ namespace MITETOR.Booking
 		static string TLS_EinigeTeilnehmerwaehlen				= "Bitte wählen Sie einige Teilnehmer des Kurs aus.";
 		static string TLS_FuerEmailgueltigeTeilnehmerwaehlen	= "Bitte wählen Sie einige für die E-Mail-Auswahl gültige Teilnehmer des Kurs aus.";
 		static string TLS_MischversandvonAnmeldungennichterlaubt= "Der Mischversand von Anmeldungen und Wartelisten Einträgen ist nicht erlaubt. \r\nBitte treffen Sie Ihre Auswahl ausschließlich auf dieser Grundlage";
+		static string TLS_AusgewahlteKurseBuchen				= "Möchten Sie die Person jetzt in alle ausgewählten Kurse buchen?";
+		static string TLS_Ansichtspeichern						= "Aktuelle Ansicht speichern";
+		static string TLS_Abrechnungsstatuszuruecksetzen		= "Möchten Sie die Endabrechnung aller Verträge dieses Kurses zurücksetzen?";
+		static string TLS_Fragebogenloeschen					= "Möchten Sie den Fragebogen dieses Vertrages wirklich löschen?";
+		static string TLS_Endabrechnungfesthalten				= "Möchten Sie die Endabrechnung für die ausgewählten Verträge festhalten?";
 	}
 }

@@ -336,7 +336,7 @@ namespace MITETOR.Booking
             gwte.BestellerRecordImAngebotsWesen = null;
             gwte.AnsprechpartnerRecordImAngebotswesen = null;
 
-            Navigation.GoTo<Word.K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<Word.K3WordEdit>(this);
         }
         private void alleEinträgeImAdressbuchFilternToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -662,6 +662,44 @@ namespace MITETOR.Booking
             if (kurs == null) return;
             fokussiereKurs(kurs.GuidKursID.ToString());
             btnAddKursToMultiList_Click(this, EventArgs.Empty);
+        }
+
+        private void filterAufhebenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            gridViewTeilnehmerListe.ActiveFilterString = string.Empty;
+            gridViewTeilnehmerListe.ApplyFindFilter(string.Empty);
+        }
+
+        private void spontanNotizToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            lblAddNotiz_Click(sender, e);
+        }
+
+        /// <summary>
+        /// The attendance history of the focused address-book person.
+        /// </summary>
+        private void toolStripMenuItemHistorie_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer teilnehmer = (tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow();
+            if (teilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_EintragausAdressbuchwaehlen);
+                return;
+            }
+            globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = teilnehmer;
+            DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
+            globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
+        }
+
+        private void lblAnsichtenLaden_Click(object sender, EventArgs e)
+        {
+            refreshAnsichtenBar();
+            popupMenuAnsichten.ShowPopup(lblAnsichtenLaden.PointToScreen(new Point(0, lblAnsichtenLaden.Height)));
+        }
+
+        private void lblSaveAnsicht_Click(object sender, EventArgs e)
+        {
+            barButtonItem15_ItemClick(sender, null);
         }
     }
 }

@@ -534,5 +534,458 @@ namespace MITETOR.Booking
             DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.centralMappingModul>(this);
             splashScreenManager1.CloseWaitForm();
         }
+
+        /// <summary>
+        /// The courses the course list shows now (filter and search applied), group rows left
+        /// out.
+        /// </summary>
+        private List<K3Daten.tblKursTimelineMainEntry> getGefilterteKurse()
+        {
+            var kurse = new List<K3Daten.tblKursTimelineMainEntry>();
+            for (int i = 0; i < advBandedGridaktuelleKurse.RowCount; i++)
+            {
+                if (!advBandedGridaktuelleKurse.IsGroupRow(i) && advBandedGridaktuelleKurse.GetRow(i) is K3Daten.tblKursTimelineMainEntry kurs && !kurse.Contains(kurs))
+                    kurse.Add(kurs);
+            }
+            return kurse;
+        }
+
+        private K3Daten.tblKursTimelineMainEntry getKursMitMeldung()
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursTimelineMainEntry(false);
+            if (kurs == null)
+                XtraMessageBox.Show(this, TLS_KursausListewaehlen);
+            return kurs;
+        }
+
+        private void kursnummerKopierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursTimelineMainEntry(false);
+            if (kurs != null && !string.IsNullOrEmpty(kurs.Kursnummer))
+                Clipboard.SetDataObject(kurs.Kursnummer);
+        }
+
+        /// <summary>
+        /// Occupancy of the focused course: participants against the limit, waiting list,
+        /// interested people and cancellations.
+        /// </summary>
+        private void auslastungsdetailsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            var liste = K3Daten.procHelper.dtDistinctTeilnehmerConvert(loadDistinctTeilnehmer(kurs.GuidKursID));
+            int maxTeilnehmer = kurs.KursIDReftblKursPool.TeilnehmerUnlimited ? 0 : kurs.KursIDReftblKursPool.TeilnehmerLimit;
+            if (kurs.OverrideModeParticipants) maxTeilnehmer = kurs.MaxParticipantPersistent;
+            int teilnehmer = liste.Count(x => x.Teil && !x.storno);
+            string text = kurs.Kursnummer + " - " + kurs.DisplayedKursName + Environment.NewLine + Environment.NewLine
+                + "Teilnehmer: " + teilnehmer + (maxTeilnehmer > 0 ? " / " + maxTeilnehmer + " (frei: " + Math.Max(0, maxTeilnehmer - teilnehmer) + ")" : string.Empty) + Environment.NewLine
+                + TLS_Warteliste + ": " + liste.Count(x => x.Warten) + Environment.NewLine
+                + TLS_Interessenten + ": " + liste.Count(x => x.Int) + Environment.NewLine
+                + TLS_TrainerundAssistenten + ": " + liste.Count(x => x.Leiter || x.Assi) + Environment.NewLine
+                + "Stornierungen: " + liste.Count(x => x.storno);
+            XtraMessageBox.Show(this, text);
+        }
+
+        private void tileItemAuslastung_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            auslastungsdetailsToolStripMenuItem_Click(sender, EventArgs.Empty);
+        }
+
+        private void teilneherImAdressbuchFilternToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            alleEinträgeImAdressbuchFilternToolStripMenuItem_Click(sender, e);
+        }
+
+        private void finanzenDesKursesAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            zeigeFinanzen(loadDistinctTeilnehmer(kurs.GuidKursID).Where(x => x.Contract != null).Select(x => x.Contract).Distinct().ToList());
+        }
+
+        private void lblShowFinanzen_Click(object sender, EventArgs e)
+        {
+            finanzenDesKursesAnzeigenToolStripMenuItem_Click(sender, e);
+        }
+
+        private void zeigeAlleKurse(bool alle)
+        {
+            chkAllDistinctKurse.Checked = alle;
+            handleAlleKurseGrid();
+        }
+
+        private void alleKurseAuchBeendeteAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            zeigeAlleKurse(true);
+        }
+
+        private void beendeteKurseWiederAusblendenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            zeigeAlleKurse(false);
+        }
+
+        private void tileItemShowAllCourses_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            zeigeAlleKurse(!chkAllDistinctKurse.Checked);
+        }
+
+        /// <summary>
+        /// The documents and scripts stored for the focused course.
+        /// </summary>
+        private void dokumenteUndSkripteAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            var auswahl = K3FileExchange.FileSelector.Instance();
+            auswahl.loadDocsFormStorage(kurs.GuidKursID);
+            auswahl.ShowDialog(this);
+        }
+
+        private void listeAktualisierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            fullUpdateCourseListWithoutParticipantRequery();
+            advBandedGridaktuelleKurse_RowClick(this, null);
+        }
+
+        /// <summary>
+        /// Reloads the course dates of all users and the course list, then the focused course.
+        /// </summary>
+        private void lblDeepRefresh_Click(object sender, EventArgs e)
+        {
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Kursdatennochmalsaufbereiten);
+            data.xpKursTermineLoad();
+            fullUpdateCourseListWithoutParticipantRequery();
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            advBandedGridaktuelleKurse_RowClick(this, null);
+        }
+
+        /// <summary>
+        /// Checks every participant contract of the focused course for course dates (from the
+        /// contract's start) the person is not booked on, and books them after asking.
+        /// </summary>
+        private void buchungskonsistenzPrüfenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            Guid kursGuid = kurs.GuidKursID;
+            var buchungen = new XPQuery<K3Daten.tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDKurs == kursGuid).ToList();
+            foreach (var zeile in loadDistinctTeilnehmer(kursGuid).Where(x => x.Teilnehmer && !x.storno && x.Contract != null))
+            {
+                K3Daten.tblTarifeTeilnehmer vertrag = zeile.Contract;
+                int fehlend = kurs.KursTimeLine.Count(t => t.StartTime.Date >= vertrag.FromDate.Date
+                    && !buchungen.Any(b => b.RefIDtblTeilnehmer.TNID == zeile.TNID && b.RefIDtblKursTimeline.AutoIDKursDates == t.AutoIDKursDates));
+                if (fehlend == 0) continue;
+                if (XtraMessageBox.Show(this, zeile.Nachname + ", " + zeile.Vorname + ": " + TLS_NichtalleKursterminegeblockt, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    bucheKurstermine(vertrag.RefToTeilnehmer, kurs, vertrag.FromDate, termin => { termin.Teilnehmer = true; termin.VerrechnungsID = vertrag; });
+                }
+            }
+        }
+
+        private void terminlisteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            data.guidVonBookingForm = kurs.GuidKursID;
+            using (KursTerminProvider termine = new KursTerminProvider())
+            {
+                termine.ShowDialog(this);
+            }
+        }
+
+        private void tileItemShowDateList_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            terminlisteToolStripMenuItem_Click(sender, EventArgs.Empty);
+        }
+
+        private void ergebnisseDerOnlineumfrageToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs != null) zeigeUmfrageergebnisse(kurs.GuidKursID);
+        }
+
+        private void zeigeUmfrageergebnisse(Guid kursGuid)
+        {
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Umfragedatenwerdenaufbereitet);
+            using (MITETOR.Modules.SurveyStatistics ergebnisse = new MITETOR.Modules.SurveyStatistics(new List<string> { kursGuid.ToString() }))
+            {
+                if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                ergebnisse.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Opens the course planning with the focused course chosen.
+        /// </summary>
+        private void kursplanungDesKursesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            if (Rechte.UserPropertiesFile.Planung == KursOrganizer.UserProperties.Rechte.aus)
+            {
+                XtraMessageBox.Show(this, TLS_EingeschraenkteRechte);
+                return;
+            }
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Planungsmodulladen);
+            globalWerte.kursGuidID = kurs.GuidKursID;
+            globalWerte.MainTimelineAuswahl = kurs;
+            globalWerte.KursPlanungsmaskenCaller = K3Daten.globaleWerte.KursplanungsCaller.fromOther;
+            DevExpress.Metro.Navigation.Navigation.GoTo<SchedulerGenerateEvents>(this);
+            globalWerte.KursPlanungsmaskenCaller = K3Daten.globaleWerte.KursplanungsCaller.fromKE;
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        /// <summary>
+        /// Filters the address book to the people of the focused course who belong to no one
+        /// else (no reference to another person).
+        /// </summary>
+        private void unabhängigePersonenDesKursesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (dtDistinctTeilnehmer.Count == 0) return;
+            var personen = dtDistinctTeilnehmer.Where(x => !x.IsWebAnmeldungUnprocessed)
+                .Select(x => data.xpTeilnehmerIntern.Lookup(x.TNID))
+                .Where(t => t != null && t.Reference == 0)
+                .Select(t => t.TNID)
+                .Distinct();
+            filtereAdressbuch(personen);
+        }
+
+        /// <summary>
+        /// Opens the final accounting (Endabrechnung) of every contract of the focused course
+        /// again.
+        /// </summary>
+        private void abrechnungsstatusZurücksetzenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            if (XtraMessageBox.Show(this, TLS_Abrechnungsstatuszuruecksetzen, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No) return;
+            Guid kursGuid = kurs.GuidKursID;
+            foreach (var vertrag in new XPQuery<K3Daten.tblTarifeTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDFromCourse.GuidKursID == kursGuid && c.isFinalAccounted).ToList())
+            {
+                vertrag.isFinalAccounted = false;
+                vertrag.Save();
+            }
+        }
+
+        private void tileItemMapForSelectedCourse_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            loadMapForSelectedCourse();
+        }
+
+        /// <summary>
+        /// Shows the participants of all filtered courses on the map.
+        /// </summary>
+        private void tileItemMapFromAllCourses_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Kartewirdvirtualisiert);
+            data.KartenAdressen.Clear();
+            data.KartenAdressen.AddRange(getTeilnehmerDerKurse(getGefilterteKurse()));
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.centralMappingModul>(this);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        /// <summary>
+        /// The people booked in the courses (no cancellations, no unprocessed web
+        /// registrations), each once.
+        /// </summary>
+        private List<int> getTeilnehmerDerKurse(IEnumerable<K3Daten.tblKursTimelineMainEntry> kurse)
+        {
+            return kurse.SelectMany(k => K3Daten.procHelper.dtMapDistinctTeilnehmer(k.GuidKursID))
+                .Where(x => !x.storno && !x.IsWebAnmeldungUnprocessed)
+                .Select(x => x.TNID)
+                .Distinct()
+                .ToList();
+        }
+
+        /// <summary>
+        /// Exports the master data of all people of the filtered courses.
+        /// </summary>
+        private void tileItemExportAllDataFromFilteredCourses_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenaufbereitet);
+            List<int> personen = getTeilnehmerDerKurse(getGefilterteKurse());
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            using (var export = new AdressExport())
+            {
+                export.loadForm(personen);
+                export.ShowDialog(this);
+            }
+        }
+
+        private void tileItemKundenKonto_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            kundenkontoToolStripMenuItem_Click(sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The to-do list of the focused course.
+        /// </summary>
+        private void tileItemKursToDoListe_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            K3Daten.globaleWerte.Instance().GuidForToDoList = kurs.GuidKursID;
+            using (MITETOR.Modules.ToDoListItemsLister liste = new MITETOR.Modules.ToDoListItemsLister())
+            {
+                liste.ShowDialog(this);
+            }
+            K3Daten.globaleWerte.Instance().GuidForToDoList = Guid.Empty;
+        }
+
+        private void tileItemTeilnehmerMatrix_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            gotoTeilnehmerMatrix();
+        }
+
+        private void tileItemTermineDesTeilnehmers_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            showAppointmentHistorieOfSelectedParticipant();
+        }
+
+        private void tileItemeMailToAllFilteredCourses_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            if (Rechte.UserPropertiesFile.KommunikationsrechteEmailUndBriefe == KursOrganizer.UserProperties.Rechte.Kein)
+            {
+                XtraMessageBox.Show(this, TLS_EingeschraenkteRechte);
+                return;
+            }
+            eMailToAllFilteredCourses();
+        }
+
+        private void lblKommunikation_Click(object sender, EventArgs e)
+        {
+            SendMailToSelectedCourseParticipants();
+        }
+
+        private void tileItemPrintPraticipantReport_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            if (XtraMessageBox.Show(this, TLS_Teilnehmerlistendrucken, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                barButtonItemNamensListenAllergefiltertenKurse_ItemClick(sender, null);
+        }
+
+        private void tileItemPrintParticipantReportPlus_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        {
+            barButtonItemTeilnehmerListePlusKursliste_ItemClick(sender, null);
+        }
+
+        /// <summary>
+        /// The participant lists to print, at the label.
+        /// </summary>
+        private void lblPrintTNList_Click(object sender, EventArgs e)
+        {
+            popupMenuTeilnehmerlisten.ShowPopup(lblPrintTNList.PointToScreen(new System.Drawing.Point(0, lblPrintTNList.Height)));
+        }
+
+        /// <summary>
+        /// Prints the participant list of the focused course (as shown).
+        /// </summary>
+        private void teilnehmerlisteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs != null) druckeTeilnehmerliste(kurs);
+        }
+
+        private void druckeTeilnehmerliste(K3Daten.tblKursTimelineMainEntry kurs)
+        {
+            using (PrintableComponentLink druck = new PrintableComponentLink(new PrintingSystem()))
+            {
+                druck.Component = dGVAktuelleAnmeldungen;
+                druck.PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
+                druck.Landscape = true;
+                druck.ShowPreviewDialog();
+            }
+        }
+
+        /// <summary>
+        /// Prints the participant list of every filtered course, one course after the other.
+        /// </summary>
+        private void barButtonItemTeilnehmerListePlusKursliste_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            foreach (K3Daten.tblKursTimelineMainEntry kurs in getGefilterteKurse())
+            {
+                if (!fokussiereKurs(kurs.GuidKursID.ToString())) continue;
+                druckeTeilnehmerliste(kurs);
+            }
+        }
+
+        /// <summary>
+        /// Signature list of the focused course (names only, no contact details).
+        /// </summary>
+        private void barButtonItemTeilnehmerListeOhneKontaktdetails_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            using (KursOrganizer.TeilnehmerListeMitUnterschriftQuabetec liste = new KursOrganizer.TeilnehmerListeMitUnterschriftQuabetec())
+            {
+                liste.loadForm(new List<Guid> { kurs.GuidKursID });
+                liste.ShowPreviewDialog();
+            }
+        }
+
+        /// <summary>
+        /// Creates the entry tickets (EWV interface) for the selected registrations; tickets
+        /// already printed are cancelled first when the user agrees.
+        /// </summary>
+        private void lblPrintEWVTickets_Click(object sender, EventArgs e)
+        {
+            if (PropertiesClass.NutzeEWVSchnittstelle != KursOrganizer.CProperties.nutzeEWVSchnittstelle.ja)
+            {
+                XtraMessageBox.Show(this, TLS_Funktiondeaktiviert);
+                return;
+            }
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            Guid kursGuid = kurs.GuidKursID;
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Ticketserzeugen);
+            foreach (int index in gridAktuelleAnmeldungen.GetSelectedRows())
+            {
+                var row = (K3Daten.DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetRow(index);
+                if (row == null || row.IsWebAnmeldungUnprocessed || row.storno) continue;
+                K3Daten.tblTarifeTeilnehmer vertrag = row.Contract ?? K3Daten.dbLookUp.getTarifByID(row.AutoIDNMTeilnehmerTarife);
+                if (vertrag == null) continue;
+                int tnid = row.TNID;
+                List<K3Daten.tblNMKurseTeilnehmer> termine = new XPQuery<K3Daten.tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDKurs == kursGuid && c.RefIDtblTeilnehmer.TNID == tnid).ToList();
+                if (vertrag.getEWVInformation != null)
+                {
+                    if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                    if (XtraMessageBox.Show(this, string.Format(TLS_Ticketsschongedruckt, vertrag.RefToTeilnehmer.DisplayName), K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No) continue;
+                    csEWV.changeBuchung(termine, true);
+                }
+                csEWV.addBuchung(vertrag, true, termine, this);
+            }
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            reloadDistinctTeilnehmer();
+        }
+
+        /// <summary>
+        /// The Excel sheet of the focused course.
+        /// </summary>
+        private void lblOpenExcel_Click(object sender, EventArgs e)
+        {
+            K3Daten.tblKursTimelineMainEntry kurs = getKursMitMeldung();
+            if (kurs == null) return;
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Spreadsheetmodulwirdgeladen);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            OpenExcelSheetForCourse(kurs);
+        }
+
+        private void lblKursAnsichtenLAden_Click(object sender, EventArgs e)
+        {
+            refreshKurslisteAnsichtenBar();
+            popupMenu2.ShowPopup(lblKursAnsichtenLAden.PointToScreen(new System.Drawing.Point(0, lblKursAnsichtenLAden.Height)));
+        }
+
+        private void lblSaveKursAnsicht_Click(object sender, EventArgs e)
+        {
+            speichereAnsicht(advBandedGridaktuelleKurse, ".KLAnsichten");
+            refreshKurslisteAnsichtenBar();
+        }
     }
 }

@@ -513,4 +513,213 @@ public partial class Booking : XtraUserControl, DevExpress.Metro.Navigation.IUpd
             Clipboard.SetDataObject(tblTeilnehmer.DisplayName);
         }
     }
+
+    private DataRepresentationParticipantslist getAnmeldungMitVertrag(out tblTarifeTeilnehmer vertrag)
+    {
+        vertrag = null;
+        var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+        if (row == null || row.IsWebAnmeldungUnprocessed) return null;
+        vertrag = row.Contract ?? dbLookUp.getTarifByID(row.AutoIDNMTeilnehmerTarife);
+        if (vertrag == null) XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        return row;
+    }
+
+    /// <summary>
+    /// Opens the questionnaire of the focused registration's contract; an empty one is first
+    /// set up from the course's questions, after asking.
+    /// </summary>
+    private void fragebogenZumVertragÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        getAnmeldungMitVertrag(out tblTarifeTeilnehmer vertrag);
+        if (vertrag == null) return;
+        ClassStorage fragebogen = vertrag.getClassStorage(vertrag.ClassStorage);
+        if (fragebogen.CustomDataExtension.Count == 0)
+        {
+            var fragen = vertrag.GuidIDFromCourse?.KursIDReftblKursPool.getAdditionalPrices(vertrag.GuidIDFromCourse.KursIDReftblKursPool.additionalPriceInformation).CustomDataExtension;
+            if (fragen == null || fragen.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_KeinFragebogenangelegtoderkonfiguriert);
+                return;
+            }
+            if (XtraMessageBox.Show(this, TLS_Fragebogenjetztanlegen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            foreach (CustomDataExtensions frage in fragen)
+                fragebogen.CustomDataExtension.Add(frage);
+        }
+        using (CustomDataFromCustomer dialog = new CustomDataFromCustomer(fragebogen))
+        {
+            if (dialog.ShowDialog(this) != DialogResult.OK) return;
+            vertrag.setClassStorages(fragebogen);
+            vertrag.Save();
+        }
+    }
+
+    private void fragebogenLöschenToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        getAnmeldungMitVertrag(out tblTarifeTeilnehmer vertrag);
+        if (vertrag == null) return;
+        if (XtraMessageBox.Show(this, TLS_Fragebogenloeschen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+        vertrag.setClassStorages(new ClassStorage());
+        vertrag.Save();
+    }
+
+    private void ergebnisseOnlineBefragungToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+        if (row != null && Guid.TryParse(row.GuidKursID, out Guid kursGuid))
+            zeigeUmfrageergebnisse(kursGuid);
+    }
+
+    /// <summary>
+    /// Records the final accounting (Endabrechnung) for the selected registrations of a course
+    /// kept for final accounts.
+    /// </summary>
+    private void endabrechnungBETAToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        tblKursTimelineMainEntry kurs = getKursTimelineMainEntry(false);
+        if (kurs == null || !kurs.KursIDReftblKursPool.isUsedForFinalAccount)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+            return;
+        }
+        var vertraege = gridAktuelleAnmeldungen.GetSelectedRows()
+            .Select(i => gridAktuelleAnmeldungen.GetRow(i) as DataRepresentationParticipantslist)
+            .Where(r => r != null && !r.IsWebAnmeldungUnprocessed && r.Contract != null)
+            .Select(r => r.Contract)
+            .ToList();
+        if (vertraege.Count == 0)
+        {
+            XtraMessageBox.Show(this, TLS_KeinegebuchtenPersonengefunden);
+            return;
+        }
+        if (XtraMessageBox.Show(this, TLS_Endabrechnungfesthalten, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+        foreach (tblTarifeTeilnehmer vertrag in vertraege)
+        {
+            vertrag.isFinalAccounted = true;
+            vertrag.Save();
+        }
+    }
+
+    private void stornoAnsichtÄndernToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        PropertiesClass.TeilnehmerlistenBuchungsmaskeMitStornosAnzeigen =
+            PropertiesClass.TeilnehmerlistenBuchungsmaskeMitStornosAnzeigen == KursOrganizer.CProperties.TeilnehmerlistenMitStornosAnzeigen.zeigeStornosAn
+            ? KursOrganizer.CProperties.TeilnehmerlistenMitStornosAnzeigen.stornoNichtAnzeigen
+            : KursOrganizer.CProperties.TeilnehmerlistenMitStornosAnzeigen.zeigeStornosAn;
+        reloadDistinctTeilnehmer();
+    }
+
+    /// <summary>
+    /// The column chooser of the registrations list.
+    /// </summary>
+    private void toolStripMenuItemListeneditor_Click(object sender, EventArgs e)
+    {
+        gridAktuelleAnmeldungen.ShowCustomization();
+    }
+
+    /// <summary>
+    /// SMS to everyone of the course (cancellations left out), e.g. when a date is dropped.
+    /// </summary>
+    private void notfallSMSToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        var personen = dtDistinctTeilnehmer.Where(x => !x.storno && !x.IsWebAnmeldungUnprocessed).Select(x => x.TNID).Distinct().ToList();
+        if (personen.Count == 0)
+        {
+            XtraMessageBox.Show(this, TLS_KeineEintraegeinTeilnehmerliste);
+            return;
+        }
+        using (frmSMSSender sms = new frmSMSSender())
+        {
+            sms.setTNIDs(personen);
+            sms.ShowDialog(this);
+        }
+    }
+
+    private void imAdressbuchFilternToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+        if (row != null) filtereAdressbuch(new[] { row.TNID });
+    }
+
+    /// <summary>
+    /// Ticks or unticks "passed" (Prüfung bestanden) on the registration's contract.
+    /// </summary>
+    private void repositoryItemCheckEditBestandenTeilnehmerliste_Click(object sender, EventArgs e)
+    {
+        var row = getAnmeldungMitVertrag(out tblTarifeTeilnehmer vertrag);
+        if (vertrag == null) return;
+        vertrag.passFailTest = !vertrag.passFailTest;
+        vertrag.Save();
+        row.bestanden = vertrag.passFailTest;
+        gridAktuelleAnmeldungen.RefreshRow(gridAktuelleAnmeldungen.FocusedRowHandle);
+    }
+
+    /// <summary>
+    /// Check boxes in the list take effect at once, not only when the row is left.
+    /// </summary>
+    private void gridAktuelleAnmeldungen_CellValueChanging(object sender, CellValueChangedEventArgs e)
+    {
+        if (e.Column.ColumnEdit is RepositoryItemCheckEdit)
+            gridAktuelleAnmeldungen.PostEditor();
+    }
+
+    /// <summary>
+    /// Clicking a registration shows that person's booking history.
+    /// </summary>
+    private void gridAktuelleAnmeldungen_Click(object sender, EventArgs e)
+    {
+        var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+        if (row == null || row.IsWebAnmeldungUnprocessed) return;
+        layoutControlGroupBuchungshistorie.Text = TLS_Buchungshistorievon + row.Nachname + ", " + row.Vorname;
+        dtTarifeTeilnehmer = LoadBookingHistoryByTarifBuchungsMaskeAnzeigeLetzterPreis(row.TNID);
+        dGVBookedMembership.DataSource = dtTarifeTeilnehmer;
+    }
+
+    /// <summary>
+    /// Moves the focused registration into another course of the same kind.
+    /// </summary>
+    private void lblUmbuchen_Click(object sender, EventArgs e)
+    {
+        if (getKursTimelineMainEntry(false) == null)
+        {
+            XtraMessageBox.Show(this, TLS_KeinKursdefiniert);
+            return;
+        }
+        var row = (DataRepresentationParticipantslist)gridAktuelleAnmeldungen.GetFocusedRow();
+        if (row == null)
+        {
+            XtraMessageBox.Show(this, TLS_Auswahltreffen);
+            return;
+        }
+        if (row.Leiter || row.Assi || row.IsWebAnmeldungUnprocessed)
+        {
+            XtraMessageBox.Show(this, TLS_InKursplanungverwalten);
+            return;
+        }
+        umbuchenSpezial();
+    }
+
+    private void umbuchenToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        lblUmbuchen_Click(sender, e);
+    }
+
+    private void lblUmbuchenSpezial_Click(object sender, EventArgs e)
+    {
+        umbuchenSpezial();
+    }
+
+    /// <summary>
+    /// Once the page has been shown before, showing it again reloads what the screen opened
+    /// from here may have changed.
+    /// </summary>
+    private void Booking_VisibleChanged(object sender, EventArgs e)
+    {
+        if (!Visible) return;
+        if (LoadedBefore) UpdateStateOnActivate();
+        LoadedBefore = true;
+    }
+
+    private void dockPanel1_Click(object sender, EventArgs e)
+    {
+    }
 }

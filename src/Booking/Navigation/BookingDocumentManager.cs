@@ -198,4 +198,13 @@ namespace MITETOR.Booking.Navigation
         }
 
     }
+
+    /// <summary>
+    /// The booking document manager once it exists; the booking pages reach its documents
+    /// (booking, address book) through it.
+    /// </summary>
+    public static class HelperUtils
+    {
+        public static BookingDocumentManager MainForm { get; set; }
+    }
 }
