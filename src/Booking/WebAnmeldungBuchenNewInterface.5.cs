@@ -37,7 +37,6 @@ namespace MITETOR.Booking
         /// birth date and bank details from it.
         /// </summary>
         public K3Daten.webanmeldung Anmeldung;
-        public CheckBox verarbeitet;
         /// <summary>
         /// Choice made after the duplicate check: carry on with a selected duplicate address
         /// record, or use none of them.

@@ -193,7 +193,6 @@ namespace MITETOR.Booking
 			}
 		}
 
-		public K3Daten.webanmeldung Anmeldung = null;
 		BinaryFormatter bformatter;
 		private DevExpress.Xpo.XPCollection<K3Daten.tblTeilnehmer> doubles;
 
