@@ -6,6 +6,17 @@ namespace MITETOR.Booking
 {
     public partial class BookingFormWebAnmeldungen : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten
     {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Designer-generated layout; BeginInit/EndInit pairs must stay balanced around property
         /// setup.
@@ -1964,5 +1975,150 @@ namespace MITETOR.Booking
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private DevExpress.XtraGrid.Views.Grid.GridView TeilnehmerAdresse;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdressart;
+        private DevExpress.XtraGrid.Columns.GridColumn colStrasse;
+        private DevExpress.XtraGrid.Columns.GridColumn colHausnummer;
+        private DevExpress.XtraGrid.Columns.GridColumn colLandeskennzeichen;
+        private DevExpress.XtraGrid.Columns.GridColumn colPLZ;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrt;
+        private DevExpress.XtraGrid.GridControl dGVTeilnehmerliste;
+        private System.Windows.Forms.ContextMenuStrip contextPersonenListe;
+        private System.Windows.Forms.ToolStripMenuItem inDenKursBuchenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem detailsAnseheToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem personHinzufügenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemHistorie;
+        private System.Windows.Forms.ToolStripMenuItem spontanNotizToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem briefFormularSchreibenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem eMailSchreibenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem filterAufhebenToolStripMenuItem;
+        private DevExpress.XtraGrid.Views.Grid.GridView TeilnehmerKontaktDetails;
+        private DevExpress.XtraGrid.Columns.GridColumn colmethodName1;
+        private DevExpress.XtraGrid.Columns.GridColumn colitemContent1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewTeilnehmerListe;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAktuellesAlter;
+        private DevExpress.XtraGrid.Columns.GridColumn colAnrede1;
+        private DevExpress.XtraGrid.Columns.GridColumn colBirthday1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit7;
+        private DevExpress.XtraGrid.Columns.GridColumn colCourseLeader;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit6;
+        private DevExpress.XtraGrid.Columns.GridColumn colGender;
+        private DevExpress.XtraGrid.Columns.GridColumn colInterested;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit4;
+        private DevExpress.XtraGrid.Columns.GridColumn colParticipant;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit7;
+        private DevExpress.XtraGrid.Columns.GridColumn colPayer;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit8;
+        private DevExpress.XtraGrid.Columns.GridColumn colRelationToParent1;
+        private DevExpress.XtraGrid.Columns.GridColumn colGroupIndex;
+        private DevExpress.XtraGrid.Columns.GridColumn colTNID;
+        private DevExpress.XtraGrid.Columns.GridColumn colZusatzID;
+        private DevExpress.XtraGrid.Columns.GridColumn colMultiplikator;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit9;
+        private DevExpress.XtraGrid.Columns.GridColumn colMultiplikatorBeschreibung;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnA;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit10;
+        private DevExpress.XtraGrid.Columns.GridColumn colQualifikationen;
+        private DevExpress.XtraLayout.LayoutControl layoutControlRootOben;
+        private DevExpress.XtraEditors.LabelControl lblPrintInvoice;
+        private DevExpress.XtraEditors.ComboBoxEdit cbVeranstalterAuswahl;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraGrid.GridControl dGVAktuelleAnmeldungen;
+        private System.Windows.Forms.ContextMenuStrip AnmeldungenKontext;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemBemerkung;
+        private System.Windows.Forms.ToolStripMenuItem alsTeilnehmerBuchenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemAlleEintraegeImAdressbuchFiltern;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemListeneditor;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridAktuelleAnmeldungen;
+        private DevExpress.XtraGrid.Columns.GridColumn colBuchungsreihenfolge;
+        private DevExpress.XtraGrid.Columns.GridColumn coldisplayName1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnVorname;
+        private DevExpress.XtraGrid.Columns.GridColumn colBirthdayTeilnehmerliste;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit3;
+        private DevExpress.XtraGrid.Columns.GridColumn colTeamleiter;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repTeilnehmer;
+        private DevExpress.XtraGrid.Columns.GridColumn colTeilnehmer;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssistent;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
+        private DevExpress.XtraGrid.Columns.GridColumn colUnentschlossen;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repUnentschlossen;
+        private DevExpress.XtraGrid.Columns.GridColumn colWaitingList;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEditWarteliste;
+        private DevExpress.XtraGrid.Columns.GridColumn colGuidIDKurs;
+        private DevExpress.XtraGrid.Columns.GridColumn colTarif;
+        private DevExpress.XtraGrid.Columns.GridColumn colBemerkung;
+        private DevExpress.XtraGrid.Columns.GridColumn colBestaetigung;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit12;
+        private DevExpress.XtraGrid.Columns.GridColumn colGeschlechtTeilnehmerliste;
+        private DevExpress.XtraGrid.Columns.GridColumn colStorno;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit13;
+        private DevExpress.XtraGrid.Columns.GridColumn colFirstDate;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnTicketErzeugt;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit16;
+        private DevExpress.XtraGrid.Columns.GridColumn colNachholer;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit17;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit5;
+        private DevExpress.Utils.ToolTipController toolTipController1;
+        private MITETOR.Booking.WebAnmeldungBuchenNewInterface webAnmeldungBuchenNewInterfaceNeu;
+        private DevExpress.XtraEditors.LabelControl lblPrintEWVTickets;
+        private DevExpress.XtraEditors.LabelControl lblKursFinanzen;
+        private DevExpress.XtraEditors.LabelControl lblKommunikation;
+        private DevExpress.XtraEditors.LabelControl lblBemerkungTeilnehmer;
+        private DevExpress.XtraEditors.LabelControl lblBestaetigung;
+        private DevExpress.XtraEditors.LabelControl lblUmbuchenSpezial;
+        private DevExpress.XtraEditors.LabelControl lblUmbuchen;
+        private DevExpress.XtraEditors.LabelControl lblAuswahlStornieren;
+        private DevExpress.XtraEditors.TrackBarControl trackDates;
+        private DevExpress.Utils.ToolTipController toolTipControllerTrackBAr;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupmehrereKurse;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupOben;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupAnmeldeliste;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupDateTracker;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlTrackDates;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemlblAuswahlStornieren;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemUmbuchenLabel;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemUmbuchenSpezialLabel;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemAnmeldungPerEmail;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemBemerkungAendernLabel;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemlblKommunikation;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemlblKursFinanzen;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemTicketSchnittstelle;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemTNListe;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemNewInterface;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemKursliste;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemVeranstalterAuswahl;
+        private DevExpress.XtraLayout.SplitterItem splitterItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem111;
+        private System.Windows.Forms.ContextMenuStrip contextMenuTarifeUndMitgliedschaften;
+        private System.Windows.Forms.ToolStripMenuItem buchungAnnulierenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem briefFormularErzeugenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolStripRechnungMitgliedschaft;
+        private System.Windows.Forms.ToolStripMenuItem toolStripBestaetigung;
+        private System.Windows.Forms.ToolStripMenuItem mitgliedschaftEntwertenToolStripMenuItem;
+        private System.Windows.Forms.ContextMenuStrip contextKursDetails;
+        private System.Windows.Forms.ToolStripMenuItem stripKursDetailsPopup;
+        private System.Windows.Forms.ToolStripMenuItem teilnehmerlisteToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem teilneherImAdressbuchFilternToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemAlleImAdressbuchFiltern;
+        private DevExpress.Utils.ImageCollection imagesStatus;
+        private DevExpress.Utils.ImageCollection imageCollection2;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraBars.Docking.DockManager dockManager1;
+        private DevExpress.XtraBars.Docking.DockPanel dockPanel1;
+        private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;
+        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
+        private DevExpress.XtraBars.PopupMenu popupMenu1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem eintragSofortFreigebenToolStripMenuItem;
     }
 }
