@@ -151,7 +151,7 @@ namespace MITETOR.Booking
                         if (selectedTn is null) continue;
                         // This FirstOrDefault on the XPQuery is evaluated separately for every
                         // participant.
-                        var ttt = ttts.FirstOrDefault(c => c is not null && c.RefToTeilnehmer is not null 
+                        var ttt = ttts.FirstOrDefault(c => c != null && c.RefToTeilnehmer != null 
                         && object.Equals(c.GuidIDFromCourse, mainCourseEntry) 
                         && c.RefToTeilnehmer.TNID == selectedTn.TNID);
                         if (ttt is not null)

@@ -10,6 +10,7 @@ using MITETOR.helperForms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraRichEdit.API.Native;
 using K3Daten.BOreports;
 using DevExpress.XtraPrinting;
