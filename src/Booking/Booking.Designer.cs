@@ -32,7 +32,6 @@ namespace MITETOR.Booking {
     using MITETOR.Modules;
     using Subsembly.Sepa;
     using System.Drawing.Printing;
-    using MITETOR.Booking.Properties;
     using K3.Mifare;
     using DevExpress.Xpo;
     using K3.UI.CommonControls;

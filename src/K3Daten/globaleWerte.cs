@@ -207,6 +207,9 @@ namespace K3Daten
 
         public bool vertragsMaskenLaden { get; set; }
 
+        /// <summary>Whether the participant list of a report starts at a chosen date.</summary>
+        public bool nutzeTeilnehmerlisteStartDatum { get; set; }
+
         public int vertragsMaskenID { get; set; }
 
         public bool blnIncudeOwnData { get; set; }
@@ -245,6 +248,9 @@ namespace K3Daten
         public int WebAnmeldungsID { get; set; }
 
         public bool setPaymentStatusFromWebBooking { get; set; }
+
+        /// <summary>The payment method chosen in the web booking being processed.</summary>
+        public KursOrganizer.paymentItem paymentItemFromWebBooking { get; set; }
 
         public string paymentStatusFromWebBooking { get; set; }
     }

@@ -5,14 +5,9 @@ using DevExpress.Metro.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using K3Daten;
-using MITETOR.Buchhaltung;
 using MITETOR.Modules;
 using DevExpress.Xpo;
 using MITETOR.classes;
-using MITETOR.KOSepa;
-using MITETOR.Data;
-using MITETOR.Data.Rule;
-using MITETOR.UI.CommonControls;
 
 namespace MITETOR.ParticipantsExtensions
 {
@@ -278,7 +273,7 @@ namespace MITETOR.ParticipantsExtensions
                 // The participant is handed to the attendance view through this global field for
                 // the length of the navigation, then cleared so later views do not pick it up.
                 globWerte.DatensatzzwischenspeicherTeilnehmer = aktTN;
-                Navigation.GoTo<AnwesenheitsListe>(this); ;
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this); ;
                 setGroupCaption();
                 globWerte.DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
@@ -297,7 +292,7 @@ namespace MITETOR.ParticipantsExtensions
             if (splashScreenManager1.IsSplashFormVisible == false) splashScreenManager1.ShowWaitForm();
             splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenaufbereitet);
             globWerte.DatensatzzwischenspeicherTeilnehmer = aktTN;
-            Navigation.GoTo<AnwesenheitsListe>(this); ;
+            DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this); ;
             setGroupCaption();
             globWerte.DatensatzzwischenspeicherTeilnehmer = null;
             splashScreenManager1.CloseWaitForm();
@@ -325,7 +320,7 @@ namespace MITETOR.ParticipantsExtensions
             }
             else
             {
-                Navigation.GoTo<MITETOR.Modules.ctlOffenePostenBuchen>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.ctlOffenePostenBuchen>(this);
                 setGroupCaption();
                 splashScreenManager1.CloseWaitForm();
             }
