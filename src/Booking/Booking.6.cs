@@ -833,13 +833,19 @@ namespace MITETOR.Booking
         }
 
         /// <summary>
-        /// Focuses the course with the given Guid in the course list (clearing filter and search)
-        /// and loads its dates into xpSelectedTimeLine.
+        /// Focuses the course with the given Guid in the course list (clearing filter and search
+        /// only when it is not shown) and loads it.
         /// </summary>
         private bool fokussiereKurs(string kursGuid)
         {
+            if (fokussiereSichtbarenKurs(kursGuid)) return true;
             advBandedGridaktuelleKurse.ActiveFilterString = String.Empty;
             advBandedGridaktuelleKurse.ApplyFindFilter(string.Empty);
+            return fokussiereSichtbarenKurs(kursGuid);
+        }
+
+        private bool fokussiereSichtbarenKurs(string kursGuid)
+        {
             for (int i = 0; i < advBandedGridaktuelleKurse.RowCount; i++)
             {
                 if (advBandedGridaktuelleKurse.GetRow(i) is tblKursTimelineMainEntry kurs && kurs.GuidKursID.ToString() == kursGuid)
