@@ -4,6 +4,7 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Office.Utils;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
+using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
