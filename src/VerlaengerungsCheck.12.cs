@@ -522,7 +522,7 @@ namespace MITETOR
                 else
                     globaleWerte.Instance().DatensatzZwischenSpeicherKursDesTeilnehmers = Guid.Empty;
 
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 // The buffers are cleared after navigation, so a later visit to the attendance
                 // screen does not open on this participant.
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
@@ -554,7 +554,7 @@ namespace MITETOR
 
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = TN;
 
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
 
                 splashScreenManager1.CloseWaitForm();
@@ -592,7 +592,7 @@ namespace MITETOR
                         globaleWerte.Instance().DatensatzZwischenSpeicherKursDesTeilnehmers = Guid.Empty;
                 }
 
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 globaleWerte.Instance().DatensatzZwischenSpeicherKursDesTeilnehmers = Guid.Empty;
                 

@@ -59,7 +59,7 @@ namespace MITETOR
 			werte.VertragsMaskenFunktion = K3Daten.globaleWerte.vertragsMaskenDarstellung.Mitgliedschaften;
 			// This runs on the UI thread, so the wait form stays up until the next screen has
 			// loaded.
-			Navigation.GoTo<MITETOR.verlaengerungsCheck>(this);
+			DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.verlaengerungsCheck>(this);
 			// An exception in GoTo skips this line and leaves the wait form open.
 			splashScreenManager1.CloseWaitForm();
 		}
@@ -71,7 +71,7 @@ namespace MITETOR
 			K3Daten.globaleWerte.Instance().vertragsMaskenLaden = true;
 			splashScreenManager1.SetWaitFormDescription(TLS_Kursdaten);
 			werte.VertragsMaskenFunktion = K3Daten.globaleWerte.vertragsMaskenDarstellung.Kursvertraege;
-			Navigation.GoTo<MITETOR.verlaengerungsCheck>(this);
+			DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.verlaengerungsCheck>(this);
 			splashScreenManager1.CloseWaitForm();
 		}
 
@@ -82,7 +82,7 @@ namespace MITETOR
 			K3Daten.globaleWerte.Instance().vertragsMaskenLaden = true;
 			splashScreenManager1.SetWaitFormDescription(TLS_Rabattkarten);
 			werte.VertragsMaskenFunktion = K3Daten.globaleWerte.vertragsMaskenDarstellung.Rabattkarten;
-			Navigation.GoTo<MITETOR.verlaengerungsCheck>(this);
+			DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.verlaengerungsCheck>(this);
 			splashScreenManager1.CloseWaitForm();
 		}
 		private void ItemProducts_ItemClick(object sender, TileItemEventArgs e)
@@ -92,7 +92,7 @@ namespace MITETOR
 			// This tile and the next two show the product-sales text; the flag and mode are not
 			// set because these screens do not use verlaengerungsCheck.
 			splashScreenManager1.SetWaitFormDescription(TLS_Produktverkaeufe);
-			Navigation.GoTo<ProductsView>(this);
+			DevExpress.Metro.Navigation.Navigation.GoTo<ProductsView>(this);
 			splashScreenManager1.CloseWaitForm();
 		}
 
@@ -102,7 +102,7 @@ namespace MITETOR
 			if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
 
 			splashScreenManager1.SetWaitFormDescription(TLS_Produktverkaeufe);
-			Navigation.GoTo<ContractsOverview>(this);
+			DevExpress.Metro.Navigation.Navigation.GoTo<ContractsOverview>(this);
 			splashScreenManager1.CloseWaitForm();
 		}
 
@@ -112,7 +112,7 @@ namespace MITETOR
 			if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
 
 			splashScreenManager1.SetWaitFormDescription(TLS_Produktverkaeufe);
-			Navigation.GoTo<ExportContractsForCourses>(this);
+			DevExpress.Metro.Navigation.Navigation.GoTo<ExportContractsForCourses>(this);
 			splashScreenManager1.CloseWaitForm();
 		}
 	}

@@ -8,61 +8,8 @@ namespace MITETOR
 {
     public partial class verlaengerungsCheck : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateVertragsverwaltung
     {
-        DevExpress.XtraGrid.GridControl dGVVerlaengerung;
-        DevExpress.XtraGrid.Views.Grid.GridView gridVerlaengerung;
-        DevExpress.XtraEditors.SpinEdit spinEditTageBisEnde;
-        DevExpress.XtraEditors.LabelControl lblNotizenVorhanden;
-        DevExpress.XtraGrid.Views.Grid.GridView gridViewBeendet;
-        DevExpress.XtraGrid.GridControl dGV_Kuendigung;
-        DevExpress.XtraGrid.Views.Grid.GridView gridViewKuendigung;
-        DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
-        DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupBeendet;
-        DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupLaufendeVertraege;
-        DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupKuendigung;
-
-        DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
-
         K3Daten.globaleWerte globalW;
-        MITETOR.classes.Benutzerrechte Rechte;
         K3Daten.globaleWerte globalWerte;
-
-        private XPCollection<K3Daten.tblTarifeTeilnehmer> getDataList
-        {
-            get
-            {
-                // The same flag check picks the source for both lists. With neither own data nor
-                // non-automated contracts included, the running tab shows only current contracts,
-                // otherwise all of them.
-                if (!globalW.blnIncudeOwnData && !globalW.blnIndludeContractNotAutomated)
-                    return getAktuelleVertraege(globalW);
-                return getGetAllVertraege(globalW);
-            }
-        }
-        private XPCollection<K3Daten.tblTarifeTeilnehmer> getDataQuitByCustomerList
-        {
-            get
-            {
-                // The second argument to getContractWatchList is true only when both include flags
-                // are off. It mirrors the choice in getDataList.
-                if (!globalW.blnIncudeOwnData && !globalW.blnIndludeContractNotAutomated)
-                    return getContractWatchList(globalW, true);
-                return getContractWatchList(globalW, false);
-            }
-        }
-        #region tls
-        static string TLS_Finanzdatenwerdenaufbereitet;
-        static string TLS_Stammdatenmodulwirdgeladen;
-        static string TLS_Editorwirdvorbereitet;
-        static string TLS_EingeschraenkteRechte;
-        static string TLS_Auswahltreffen;
-        static string TLS_FunktionstehtnichtzurVerfuegung;
-        static string TLS_Vertragausgelaufenodergekuendigt;
-        static string TLS_KannTarifnichtueberarbeiten;
-        static string TLS_Vertragwurdeschongekuendigt;
-        static string TLS_Kuendigungwiederzuruecknehmen;
-        static string TLS_FunktionstehtnurinaktuelleTarife;
-        static string TLS_Datenwerdenaufbereitet;
-        #endregion
 
         #region Finanzdaten
         void finanzdatenAnzeigen()

@@ -98,7 +98,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }
@@ -120,7 +120,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }
@@ -325,7 +325,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }

@@ -457,7 +457,7 @@ namespace MITETOR
                 XtraMessageBox.Show(this, TLS_FunkionkannnurmitWebshop);
                 return;
             }
-            Navigation.GoTo<Modules.VertragsbestaetigungenEinlesen>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<Modules.VertragsbestaetigungenEinlesen>(this);
 
 
         }
@@ -646,7 +646,7 @@ namespace MITETOR
         /// </summary>
         private void navBarItemShowAllTNData_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            Navigation.GoTo<AnwesenheitsListe>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
         }
     }
 }

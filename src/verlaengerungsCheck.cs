@@ -123,23 +123,6 @@ namespace MITETOR
         /// </summary>
         private CriteriaOperator crit = null;
 
-        /// <summary>
-        /// The members take the values 0 to 3 in the order declared, and default(filterProLongue)
-        /// is all because it comes first. Reordering or inserting members changes those numbers and
-        /// the default. That matters wherever the value is stored, compared or cast as an integer.
-        /// </summary>
-        public enum filterProLongue
-        {
-            all,
-            laufende,
-            beendete,
-            kuendigung
-        }
-
-        /// <summary>
-        /// The explicit initialiser equals the enum default. Removing it leaves the starting state
-        /// unchanged, but reordering the enum would not.
-        /// </summary>
         filterProLongue selectedFilter = filterProLongue.all;
 
         /// <summary>
