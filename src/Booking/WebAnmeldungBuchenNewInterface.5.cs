@@ -14,8 +14,6 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraPrinting;
 
 using K3Daten;
-using MITETOR.Data;
-using MITETOR.GeneratorGridprintData.Alles;
 using K3GlobaleKonstanten;
 
 using CLokalisierung;
@@ -37,7 +35,6 @@ namespace MITETOR.Booking
         /// birth date and bank details from it.
         /// </summary>
         public K3Daten.webanmeldung Anmeldung;
-        public CheckBox verarbeitet;
         /// <summary>
         /// Choice made after the duplicate check: carry on with a selected duplicate address
         /// record, or use none of them.
