@@ -504,7 +504,7 @@ namespace MITETOR.Booking
             glWerte.BestellerRecordImAngebotsWesen = null;
             glWerte.AnsprechpartnerRecordImAngebotswesen = null;
 
-            Navigation.GoTo<Word.K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<Word.K3WordEdit>(this);
 
             setGroupCaption();
 
@@ -566,7 +566,7 @@ namespace MITETOR.Booking
             glWerte.BestellerRecordImAngebotsWesen = null;
             glWerte.AnsprechpartnerRecordImAngebotswesen = null;
 
-            Navigation.GoTo<Word.K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<Word.K3WordEdit>(this);
 
             setGroupCaption();
         }

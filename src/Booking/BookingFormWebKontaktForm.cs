@@ -350,7 +350,7 @@ namespace MITETOR.Booking
 
             gwte.TeilnehmerRecord = feedback;
 
-            Navigation.GoTo<K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEdit>(this);
         }
 
         private void eMailAnAlleSendenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -413,7 +413,7 @@ namespace MITETOR.Booking
 
             gwte.TeilnehmerRecord = feedback;
 
-            Navigation.GoTo<K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEdit>(this);
         }
 
         private void briefFormularSchreibenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -441,7 +441,7 @@ namespace MITETOR.Booking
 
             gwte.TeilnehmerRecord = feedback;
 
-            Navigation.GoTo<K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEdit>(this);
         }
 
         private void briefFormularErzeugenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -749,7 +749,7 @@ namespace MITETOR.Booking
             gwte.teilnehmerIDListe.Clear();
             gwte.teilnehmerIDListe.Add(feedback.TNID);
             gwte.TeilnehmerRecord = feedback;
-            Navigation.GoTo<K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEdit>(this);
         }
 
         private void alleEinträgeImAdressbuchFilternToolStripMenuItem_Click(object sender, EventArgs e)

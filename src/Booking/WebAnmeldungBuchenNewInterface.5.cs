@@ -27,7 +27,6 @@ namespace MITETOR.Booking
     /// Ansicht zur Buchung von an der Schule angemeldeten Personen/Unternehmen
     /// </summary>
     
-    [System.Drawing.ToolboxBitmap(typeof(DevExpress.XtraEditors.XtraUserControl))]
     public partial class WebAnmeldungBuchenNewInterface : DevExpress.XtraEditors.XtraUserControl
     {
         /// <summary>
