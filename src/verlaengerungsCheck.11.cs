@@ -97,7 +97,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }
@@ -119,7 +119,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }
@@ -324,7 +324,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }

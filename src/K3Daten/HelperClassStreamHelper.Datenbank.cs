@@ -8,7 +8,7 @@ using DevExpress.Xpo.DB;
 
 namespace K3Daten
 {
-    public static partial class HelperClassStreamHelper
+    public partial class HelperClassStreamHelper
     {
         /// <summary>Base of the invoice numbers of a year: year 23 numbers from 2300001 on.</summary>
         private const int NummernJeJahr = 100000;
@@ -162,6 +162,79 @@ namespace K3Daten
             string kunde = teilnehmer == null ? "0" : (string.IsNullOrEmpty(teilnehmer.ZusatzID) ? teilnehmer.TNID.ToString() : teilnehmer.ZusatzID);
             string referenz = StringAndMiscExtensions.replaceUnSupportedSignsForSEPA(kunde + "-" + DateTime.Now.ToString("yyyyMMddHHmmss")).Replace(" ", string.Empty);
             return referenz.Length > 35 ? referenz.Substring(referenz.Length - 35) : referenz;
+        }
+
+        /// <summary>
+        /// Groups persons by their e-mail address: GroupIndexRepGuid becomes the address (in
+        /// lower case) for every person with one, or only for the person given.
+        /// </summary>
+        public static void SetEmailAdressesAsRepGuid(int tnid = 0)
+        {
+            IEnumerable<tblTeilnehmer> personen = tnid > 0
+                ? new[] { dbLookUp.getTeilnehmerByID(tnid) }.Where(t => t != null)
+                : new XPQuery<tblTeilnehmer>(XpoDefault.Session).ToList();
+            foreach (tblTeilnehmer person in personen)
+            {
+                string mail = person.getEMail?.Trim().ToLowerInvariant();
+                if (string.IsNullOrEmpty(mail) || person.GroupIndexRepGuid == mail) continue;
+                person.GroupIndexRepGuid = mail;
+                person.Save();
+            }
+        }
+
+        /// <summary>
+        /// The payment methods of the program; with a course type or tariff only those it allows
+        /// (its own list of payment methods, when it has one).
+        /// </summary>
+        public static List<KursOrganizer.paymentItem> GetPaymentItems(tblKursPool kursart, tblMitgliedschaft tarif, tblTeilnehmer person)
+        {
+            List<KursOrganizer.paymentItem> alle = KursOrganizer.globalPaymentMethods.Instance().PaymentClient.ClientConfiguration.ToList();
+            string eigene = kursart?.paymentMethods ?? tarif?.paymentMethods;
+            if (string.IsNullOrEmpty(eigene)) return alle;
+            List<string> namen;
+            try
+            {
+                namen = Deserialize<KursOrganizer.PaymentMethodList>(eigene).ClientConfiguration.Select(p => p.NameDesZahlverfahrens).ToList();
+            }
+            catch (InvalidOperationException)
+            {
+                namen = convertToList(eigene);
+            }
+            return namen.Count == 0 ? alle : alle.Where(p => namen.Contains(p.NameDesZahlverfahrens)).ToList();
+        }
+
+        /// <summary>Stores the file as a document of the person (packed as the stored documents are) and returns the new document.</summary>
+        public static centralGeneratedDocuments saveText(string dateiName, DateTime datum, centralGeneratedDocuments.documentType art, tblTeilnehmer person)
+        {
+            Session session = person?.Session ?? XpoDefault.Session;
+            centralGeneratedDocuments dokument = new centralGeneratedDocuments(session)
+            {
+                DocName = System.IO.Path.GetFileName(dateiName),
+                docExt = System.IO.Path.GetExtension(dateiName),
+                topic = System.IO.Path.GetFileNameWithoutExtension(dateiName),
+                docDate = datum,
+                DocumentType = art,
+                Creator = globaleWerte.Instance().loggedInUser,
+                RefTotblTeilnehmerGD = person,
+                repGuid = streamHelper.getGuid()
+            };
+            using (System.IO.MemoryStream inhalt = CreateMemoryStream(dateiName))
+            {
+                dokument.doc = convertToCompressedByte(inhalt);
+            }
+            dokument.Save();
+            return dokument;
+        }
+
+        /// <summary>The documents of the person and of the persons that refer to it (its employees or children).</summary>
+        public static List<centralGeneratedDocuments> getAllDocsFromReferenceParticipant(tblTeilnehmer person)
+        {
+            List<centralGeneratedDocuments> dokumente = new List<centralGeneratedDocuments>();
+            if (person == null) return dokumente;
+            dokumente.AddRange(person.TeilnehmerGeneratedDocuments);
+            foreach (tblTeilnehmer zugehoerig in new XPQuery<tblTeilnehmer>(person.Session).Where(t => t.Reference == person.TNID && t.TNID != person.TNID))
+                dokumente.AddRange(zugehoerig.TeilnehmerGeneratedDocuments);
+            return dokumente;
         }
     }
 }
