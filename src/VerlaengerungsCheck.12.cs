@@ -492,6 +492,199 @@ namespace MITETOR
         }
 
         /// <summary>
+        /// Bills the ticked contracts of the cancellation list that are not finally accounted yet:
+        /// each one's unbilled course bookings go into one new payment.
+        /// </summary>
+        void processActualListPreCanceled(bool special)
+        {
+            if (tabbedControlGroup1.SelectedTabPage != layoutControlGroupKuendigung)
+            {
+                XtraMessageBox.Show(this, TLS_Reiteraktivieren);
+                return;
+            }
+            if (!checkChangedBankAccounts())
+                return;
+            if (!splashScreenManager1.IsSplashFormVisible)
+                splashScreenManager1.ShowWaitForm();
+            inVerlangerungEnthalten.Clear();
+            List<tblTarifeTeilnehmer> freigegeben = new List<tblTarifeTeilnehmer>();
+            for (int i = 0; i < gridViewKuendigung.RowCount; i++)
+            {
+                tblTarifeTeilnehmer zeile = gridViewKuendigung.IsGroupRow(i) ? null : gridViewKuendigung.GetRow(i) as tblTarifeTeilnehmer;
+                if (zeile != null && zeile.Selected && !zeile.isFinalAccounted)
+                    freigegeben.Add(zeile);
+            }
+            foreach (tblTarifeTeilnehmer tarif in freigegeben)
+            {
+                if (inVerlangerungEnthalten.Contains(tarif.AutoIDNMTeilnehmerTarife))
+                    continue;
+                splashScreenManager1.SetWaitFormDescription(string.Format(TLS_Datensatzwirdverarbeitet2, tarif.RefToTeilnehmer.DisplayName));
+                verlaengernMitGrundlagenDatenGeKuendigteVertraege(tarif, special);
+            }
+            splashScreenManager1.CloseWaitForm();
+            dGV_Kuendigung.DataSource = getDataQuitByCustomerList;
+        }
+
+        /// <summary>
+        /// Writes the pending contract changes to the database where the default session collects
+        /// them in a unit of work.
+        /// </summary>
+        void commitContractChanges()
+        {
+            UnitOfWork uow = XpoDefault.Session as UnitOfWork;
+            if (uow != null)
+                uow.CommitChanges();
+        }
+
+        /// <summary>
+        /// Looks at the contracts to be processed in the list of the selected tab (ticked or
+        /// selected): where the payer's account differs from the one of the contract's last
+        /// payment, changedBankAccounts gets it for the new payments, and the user confirms the
+        /// changes. Returns false when the user stops.
+        /// </summary>
+        bool checkChangedBankAccounts()
+        {
+            changedBankAccounts.Clear();
+            GridView liste = aktiveListe;
+            List<int> zeilen = liste.GetSelectedRows().ToList();
+            for (int i = 0; i < liste.RowCount; i++)
+            {
+                tblTarifeTeilnehmer zeile = liste.IsGroupRow(i) ? null : liste.GetRow(i) as tblTarifeTeilnehmer;
+                if (zeile != null && zeile.Selected && !zeilen.Contains(i))
+                    zeilen.Add(i);
+            }
+            List<string> aenderungen = new List<string>();
+            foreach (int i in zeilen)
+            {
+                tblTarifeTeilnehmer tarif = liste.GetRow(i) as tblTarifeTeilnehmer;
+                if (tarif == null)
+                    continue;
+                tblTeilnehmer zahler = tarif.Besteller ?? tarif.RefToTeilnehmer;
+                tblKonto konto = zahler.TeilnehmerBank.FirstOrDefault();
+                if (konto == null)
+                {
+                    paymentItem zahlart = CHelperClasses.getZahlungsmethode(tarif.paymentMethod);
+                    if (zahlart != null && zahlart.KontoRequired)
+                        XtraMessageBox.Show(this, string.Format(TLS_Eintragueberpruefen, zahler.DisplayName, tarif.AutoIDNMTeilnehmerTarife));
+                    continue;
+                }
+                tblCashTermine letzteZahlung = tarif.gebuchteTarifeDesTeilnehmerCashTermine.OrderByDescending(c => c.AutoIDCashTermin).FirstOrDefault();
+                if (letzteZahlung != null && letzteZahlung.IBANKunde != konto.IBANCode)
+                {
+                    changedBankAccounts[tarif.AutoIDNMTeilnehmerTarife] = konto;
+                    aenderungen.Add(zahler.DisplayName + ": " + letzteZahlung.IBANKunde + " -> " + konto.IBANCode);
+                }
+            }
+            if (aenderungen.Count == 0)
+                return true;
+            return XtraMessageBox.Show(this, string.Format(TLS_VeraenderungenanDatenbanken, string.Join(Environment.NewLine, aenderungen)), K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes;
+        }
+
+        /// <summary>
+        /// Runs the cancellation (kuendigungenVerarbeiten) for every contract ticked in the
+        /// cancellation list.
+        /// </summary>
+        void kuendigungenFuerListeneintraege()
+        {
+            List<tblTarifeTeilnehmer> markiert = new List<tblTarifeTeilnehmer>();
+            for (int i = 0; i < gridViewKuendigung.RowCount; i++)
+            {
+                tblTarifeTeilnehmer zeile = gridViewKuendigung.IsGroupRow(i) ? null : gridViewKuendigung.GetRow(i) as tblTarifeTeilnehmer;
+                if (zeile != null && zeile.Selected)
+                    markiert.Add(zeile);
+            }
+            if (markiert.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_Kuendigungverarbeiten);
+                return;
+            }
+            tabbedControlGroup1.SelectedTabPage = layoutControlGroupKuendigung;
+            foreach (tblTarifeTeilnehmer tarif in markiert)
+            {
+                // The list is bound anew after each cancellation, so the row is looked up again.
+                for (int i = 0; i < gridViewKuendigung.RowCount; i++)
+                {
+                    if (gridViewKuendigung.GetRow(i) == tarif)
+                    {
+                        gridViewKuendigung.FocusedRowHandle = i;
+                        kuendigungenVerarbeiten();
+                        break;
+                    }
+                }
+            }
+        }
+
+        private void navBarItemKuendigungen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            kuendigungenFuerListeneintraege();
+        }
+
+        private void barButtonItemKuendigungenVerarbeiten_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            kuendigungenFuerListeneintraege();
+        }
+
+        /// <summary>
+        /// Takes back the last renewal of each selected running contract: the end date returns to
+        /// the one before it and its entry leaves the history. With mitRechnung the payment the
+        /// renewal created is deleted too; a contract whose payment is already with accounting,
+        /// paid or printed is left as it is.
+        /// </summary>
+        void verlaengerungRueckabwickeln(bool mitRechnung)
+        {
+            int[] zeilen = gridVerlaengerung.GetSelectedRows();
+            if (zeilen.Length == 0)
+            {
+                XtraMessageBox.Show(this, TLS_KeineVertraegeselektiert);
+                return;
+            }
+            foreach (int zeile in zeilen)
+            {
+                tblTarifeTeilnehmer tarif = gridVerlaengerung.GetRow(zeile) as tblTarifeTeilnehmer;
+                if (tarif == null)
+                    continue;
+                ContracthistoryList historie = tarif.getContractHistory(tarif.ContractHistory);
+                int verlaengerung = historie.Data.FindLastIndex(h => !h.isKuendigung && !string.IsNullOrEmpty(h.verlaengertDurch));
+                // The entry before the renewal holds the end date the contract had until then.
+                if (verlaengerung < 1)
+                    continue;
+                if (mitRechnung)
+                {
+                    tblCashTermine zahlung = tarif.gebuchteTarifeDesTeilnehmerCashTermine.OrderByDescending(c => c.AutoIDCashTermin).FirstOrDefault();
+                    if (zahlung != null)
+                    {
+                        if (zahlung.inBuchhaltungUebertragen || zahlung.isProcessedCashTermine || zahlung.docID > 0)
+                        {
+                            XtraMessageBox.Show(this, string.Format(TLS_Kannnichtrueckabgewickeltwerden, tarif.AutoIDNMTeilnehmerTarife));
+                            continue;
+                        }
+                        if (globaleWerte.Instance().nutzeReplikation)
+                            streamHelper.setReplikationsEintraege(replikationsStatus.propClass.CashTermine, replikationsStatus.repStatus.delete, zahlung.repGuid, null);
+                        zahlung.Delete();
+                    }
+                }
+                tarif.ToDate = historie.Data[verlaengerung - 1].vertragEnde;
+                if (!tarif.RefIDToTarif.PaymentForDuration)
+                    tarif.CountDatesLeft = tarif.CountDatesLeft - tarif.RefIDToTarif.CountSingleEvents;
+                historie.Data.RemoveAt(verlaengerung);
+                tarif.setContractHistory(historie);
+                tarif.Save();
+            }
+            XtraMessageBox.Show(this, TLS_Vertraegewurdenrueckabgewickelt);
+            dGVVerlaengerung.DataSource = getDataList;
+        }
+
+        private void navBarItemUndoVertragsVerlaengerung_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            verlaengerungRueckabwickeln(true);
+        }
+
+        private void navBarItemUndoVerlängerungWithoutInvoices_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            verlaengerungRueckabwickeln(false);
+        }
+
+        /// <summary>
         /// Opens the attendance list for the focused renewal contract's participant, preset to the
         /// course of the linked course contract.
         /// </summary>

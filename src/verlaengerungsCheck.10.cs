@@ -353,6 +353,154 @@ namespace MITETOR
                     e.Appearance.BackColor = System.Drawing.Color.LightGreen;
             }
         }
+        private void gridVerlaengerung_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
+        {
+            // Contracts the customer has cancelled are shown salmon, contracts that end within the
+            // chosen number of days yellow.
+            var tarif = gridVerlaengerung.GetRow(e.RowHandle) as K3Daten.tblTarifeTeilnehmer;
+            if (tarif == null) return;
+            if (tarif.QuitByCustomer)
+                e.Appearance.BackColor = System.Drawing.Color.LightSalmon;
+            else if (isContractNearRecurringTime(gridVerlaengerung, e.RowHandle, Convert.ToInt32(spinEditTageBisEnde.EditValue)))
+                e.Appearance.BackColor = System.Drawing.Color.Yellow;
+        }
+
+        /// <summary>
+        /// True when the contract of the row ends no more than tage days before or after today.
+        /// </summary>
+        bool isContractNearRecurringTime(DevExpress.XtraGrid.Views.Grid.GridView view, int rowHandle, int tage)
+        {
+            var tarif = view.GetRow(rowHandle) as K3Daten.tblTarifeTeilnehmer;
+            return tarif != null && Math.Abs((tarif.ToDate.Date - DateTime.Today).TotalDays) <= tage;
+        }
+
+        /// <summary>
+        /// True when the contract of the row ended more than a year ago.
+        /// </summary>
+        bool isOldContract(DevExpress.XtraGrid.Views.Grid.GridView view, int rowHandle)
+        {
+            var tarif = view.GetRow(rowHandle) as K3Daten.tblTarifeTeilnehmer;
+            return tarif != null && tarif.ToDate < DateTime.Today.AddYears(-1);
+        }
+
+        private void gridVerlaengerung_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            // Renewals leave out discount cards and contracts cancelled by the customer, so their
+            // selection box stays locked.
+            if (gridVerlaengerung.FocusedColumn != colSelected) return;
+            var tarif = gridVerlaengerung.GetFocusedRow() as K3Daten.tblTarifeTeilnehmer;
+            e.Cancel = tarif == null || tarif.RefIDToTarif.RabattkarteGet || tarif.QuitByCustomer;
+        }
+
+        private void toolStripMenuItemWeitereInfos_Click(object sender, EventArgs e)
+        {
+            var look = gridVerlaengerung.GetFocusedRow() as K3Daten.tblTarifeTeilnehmer;
+            if (look == null) return;
+            using (frmVerrechnungsHistorie f = new frmVerrechnungsHistorie())
+            {
+                f.loadForm(look.AutoIDNMTeilnehmerTarife, DevExpress.Xpo.XpoDefault.Session);
+                f.ShowDialog(this);
+            }
+        }
+
+        void versionshistorieAnzeigen(DevExpress.XtraGrid.Views.Grid.GridView view)
+        {
+            var tarif = view.GetFocusedRow() as K3Daten.tblTarifeTeilnehmer;
+            if (tarif == null) return;
+            using (var viewer = new MITETOR.helperForms.ContractHistoryViewer())
+            {
+                viewer.loadForm(tarif);
+                viewer.ShowDialog(this);
+            }
+        }
+        private void versionshistorieToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            versionshistorieAnzeigen(gridVerlaengerung);
+        }
+        private void versionshistorieToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            versionshistorieAnzeigen(gridViewKuendigung);
+        }
+        private void versionshistorieToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            versionshistorieAnzeigen(gridViewBeendet);
+        }
+
+        /// <summary>
+        /// Lets the user rewrite the booking note (buchungsvermerk) or else the internal note of
+        /// the focused contract of the view.
+        /// </summary>
+        void vermerkUeberarbeiten(DevExpress.XtraGrid.Views.Grid.GridView view, bool buchungsvermerk)
+        {
+            var tarif = view.GetFocusedRow() as K3Daten.tblTarifeTeilnehmer;
+            if (tarif == null) return;
+            K3Daten.HelperClassStreamHelper.reloadTarif(tarif);
+            using (var frm = new MITETOR.helperForms.frmMemoTextEdit())
+            {
+                frm.loadForm(buchungsvermerk ? tarif.Buchungsvermerk : tarif.InternalNote);
+                if (frm.ShowDialog(this) != DialogResult.OK) return;
+                if (buchungsvermerk)
+                    tarif.Buchungsvermerk = frm.TextEdit;
+                else
+                    tarif.InternalNote = frm.TextEdit;
+                if (K3Daten.globaleWerte.Instance().nutzeReplikation)
+                    K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.tblTarifeTeilnehmer, K3Daten.replikationsStatus.repStatus.up, tarif.repGuid, null);
+                tarif.Save();
+            }
+            view.RefreshRow(view.FocusedRowHandle);
+        }
+        private void bemerkungÜberarbeitenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            vermerkUeberarbeiten(gridVerlaengerung, false);
+        }
+        private void buchungsvermerkÜberarbeitenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            vermerkUeberarbeiten(gridVerlaengerung, true);
+        }
+        private void buchungsvermerkÜberarbeitenToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            vermerkUeberarbeiten(gridViewKuendigung, true);
+        }
+        private void buchungsvermerkÜberarbeitenToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            vermerkUeberarbeiten(gridViewBeendet, true);
+        }
+
+        /// <summary>
+        /// Opens the basic data of the focused contract of the view for editing (needs the right to
+        /// revise contracts) and reloads the lists after OK.
+        /// </summary>
+        void erweiterteUeberarbeitung(DevExpress.XtraGrid.Views.Grid.GridView view)
+        {
+            if (Rechte.UserPropertiesFile.UeberarbeitungVertragsverwaltung == KursOrganizer.UserProperties.RechteInvers.no)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, K3Daten.TranslationStrings.TLS_SiehabenKeineRechte);
+                return;
+            }
+            var tarif = view.GetFocusedRow() as K3Daten.tblTarifeTeilnehmer;
+            if (tarif == null) return;
+            using (var f = new MITETOR.helperForms.VertragsgrunddatenUeberarbeiten())
+            {
+                f.loadForm(tarif);
+                if (f.ShowDialog(this) == DialogResult.OK)
+                    reloadData();
+            }
+        }
+        private void erweiterteÜberarbeitungToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            erweiterteUeberarbeitung(gridViewBeendet);
+        }
+        private void erweiterteÜberarbeitungToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            erweiterteUeberarbeitung(gridViewKuendigung);
+        }
+
+        private void gutscheincodeKopierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var tarif = gridVerlaengerung.GetFocusedRow() as K3Daten.tblTarifeTeilnehmer;
+            if (tarif == null || string.IsNullOrEmpty(tarif.GutscheinCode)) return;
+            Clipboard.SetText(tarif.GutscheinCode);
+        }
         private void toolStripMenuItemShowFinancials_Click(object sender, EventArgs e)
         {
             finanzdatenAnzeigen();

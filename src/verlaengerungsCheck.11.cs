@@ -450,6 +450,276 @@ namespace MITETOR
             }
         }
 
+        /// <summary>
+        /// Reactivates the selected ended contracts and renews them, from a new start day where
+        /// the user enters one.
+        /// </summary>
+        private void navBarItemRactivateKuendigungen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            if (tabbedControlGroup1.SelectedTabPage != layoutControlGroupBeendet)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionstehtnurfuerbeendeteVertraege);
+                return;
+            }
+            int[] selectedRows = gridViewBeendet.GetSelectedRows();
+            if (selectedRows.Length == 0)
+            {
+                XtraMessageBox.Show(this, TLS_KeineVertraegeselektiert);
+                return;
+            }
+            if (XtraMessageBox.Show(this, TLS_SelektiertenVertragreaktivieren, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+
+            bool neuerStarttag = false;
+            DateTime starttag = DateTime.Today;
+            if (XtraMessageBox.Show(this, TLS_NeuenStarttaganlegene, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                using (frmGetDateDialog dialog = new frmGetDateDialog())
+                {
+                    dialog.Text = TLS_Datumeingeben;
+                    dialog.date = DateTime.Today;
+                    if (dialog.ShowDialog(this) == DialogResult.Cancel)
+                        return;
+                    neuerStarttag = true;
+                    starttag = dialog.date;
+                }
+            }
+            if (!checkChangedBankAccounts())
+                return;
+
+            if (splashScreenManager1.IsSplashFormVisible == false)
+                splashScreenManager1.ShowWaitForm();
+            foreach (int zeile in selectedRows)
+            {
+                tblTarifeTeilnehmer t1 = gridViewBeendet.GetRow(zeile) as tblTarifeTeilnehmer;
+                if (t1 == null)
+                    continue;
+                splashScreenManager1.SetWaitFormDescription(string.Format(TLS_Datensatzwirdverarbeitet2, t1.RefToTeilnehmer.DisplayName));
+                t1.QuitByCustomer = false;
+                t1.ContractQuitReason = string.Empty;
+                t1.ContractQuitDocumentedBy = string.Empty;
+                t1.dateQuitedOutOfConract = DateTime.MinValue;
+                if (neuerStarttag)
+                    t1.FromDate = starttag;
+                verlaengernMitGrundlagenDaten(t1, starttag, neuerStarttag);
+            }
+            dGVVerlaengerung.DataSource = getDataList;
+            dGV_Beendet.DataSource = getDataExpiredList;
+            splashScreenManager1.CloseWaitForm();
+        }
+
+        /// <summary>
+        /// Marks the contract as cancelled by the customer (a provisional cancellation, processed
+        /// later in the cancellation list). Returns false when the user keeps it unchanged.
+        /// </summary>
+        bool vorlaeufigKuendigen(tblTarifeTeilnehmer t)
+        {
+            if (!string.IsNullOrEmpty(t.ContractQuitReason)
+                && XtraMessageBox.Show(this, TLS_Vertragnochmalbearbeiten, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return false;
+            if (XtraMessageBox.Show(this, string.Format(TLS_Kuendigungfreigeben, t.AutoIDNMTeilnehmerTarife, t.RefToTeilnehmer.DisplayName), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.OKCancel) != DialogResult.OK)
+                return false;
+            // OK: with immediate effect, Cancel: at the natural end of the contract.
+            if (XtraMessageBox.Show(this, TLS_WannsollKuendigunginKrafttreteten, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.OKCancel) == DialogResult.OK)
+                t.DateToCancelTheContract = DateTime.Today;
+            else
+                t.DateToCancelTheContract = t.ToDate;
+            t.QuitByCustomer = true;
+            t.dateQuitedOutOfConract = DateTime.Today;
+            t.ContractQuitDocumentedBy = Datenbank.Login.frm_login.Instance().User;
+            t.Save();
+            return true;
+        }
+
+        private void toolStripMenuItemKuendigen_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer t = gridVerlaengerung.GetFocusedRow() as tblTarifeTeilnehmer;
+            if (t == null)
+                return;
+            if (t.QuitByCustomer)
+            {
+                XtraMessageBox.Show(this, TLS_Vertragausgelaufenodergekuendigt);
+                return;
+            }
+            if (!vorlaeufigKuendigen(t))
+                return;
+            dGVVerlaengerung.DataSource = getDataList;
+            dGV_Kuendigung.DataSource = getDataQuitByCustomerList;
+        }
+
+        private void repQuitContract_CheckedChanged(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer t = gridVerlaengerung.GetFocusedRow() as tblTarifeTeilnehmer;
+            CheckEdit param = sender as CheckEdit;
+            if (t == null || param.Checked == t.QuitByCustomer)
+                return;
+            if (param.Checked)
+                vorlaeufigKuendigen(t);
+            else if (XtraMessageBox.Show(this, TLS_Kuendigungwiederzuruecknehmen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                t.QuitByCustomer = false;
+                t.Save();
+            }
+            // The box shows what was stored, also when the user stepped back.
+            param.Checked = t.QuitByCustomer;
+        }
+
+        private void repProlongue_CheckedChanged(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer t = gridVerlaengerung.GetFocusedRow() as tblTarifeTeilnehmer;
+            if (t == null)
+                return;
+            t.Selected = (sender as CheckEdit).Checked;
+            t.Save();
+        }
+
+        private void repositoryItemCheckEditGuenstigerPreis_Click(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer t = gridVerlaengerung.GetFocusedRow() as tblTarifeTeilnehmer;
+            CheckEdit ce = sender as CheckEdit;
+            if (t == null)
+                return;
+            // The click has already switched the box; No switches it back.
+            if (XtraMessageBox.Show(this, TLS_Verguenstigungaendern, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                ce.Checked = t.verguenstigterPreis;
+                return;
+            }
+            t.verguenstigterPreis = ce.Checked;
+            t.Save();
+        }
+
+        /// <summary>
+        /// The one contract selected in the list of the selected tab, or null after telling the
+        /// user that exactly one must be selected.
+        /// </summary>
+        tblTarifeTeilnehmer einzelnerAusgewaehlterVertrag()
+        {
+            int[] zeilen = aktiveListe.GetSelectedRows();
+            if (zeilen.Length != 1)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionnurmitausgewaehltemDatensatz);
+                return null;
+            }
+            return aktiveListe.GetRow(zeilen[0]) as tblTarifeTeilnehmer;
+        }
+
+        private void navBarItemChangeDateValues_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            tblTarifeTeilnehmer t = einzelnerAusgewaehlterVertrag();
+            if (t == null)
+                return;
+            using (ChangeStartAndEndDate dialog = new ChangeStartAndEndDate())
+            {
+                dialog.loadForm(t.FromDate, t.ToDate);
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                t.FromDate = dialog.StartDate;
+                t.ToDate = dialog.EndDate;
+            }
+            if (globaleWerte.Instance().nutzeReplikation)
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.up, t.repGuid, null);
+            t.Save();
+            aktiveListe.RefreshData();
+        }
+
+        /// <summary>
+        /// Moves the one selected contract to another tariff or membership of the same kind
+        /// (discount card or not); course contracts keep their tariff.
+        /// </summary>
+        private void navBarItemChangeKindOfTarif_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            tblTarifeTeilnehmer t = einzelnerAusgewaehlterVertrag();
+            if (t == null)
+                return;
+            if (t.GuidIDFromCourse != null)
+            {
+                XtraMessageBox.Show(this, TLS_Vertragkannnichtbearbeitetwerden);
+                return;
+            }
+            List<tblMitgliedschaft> tarife = new XPQuery<tblMitgliedschaft>(XpoDefault.Session)
+                .Where(c => c.RabattkarteGet == t.RefIDToTarif.RabattkarteGet && c.AsDefinedByCourse == false).ToList();
+            using (DropDownDecision frm = new DropDownDecision())
+            {
+                foreach (tblMitgliedschaft tarif in tarife)
+                    frm.comboList.Add(tarif.Description);
+                frm.loadForm(tarife.IndexOf(t.RefIDToTarif));
+                frm.Text = navBarItemChangeKindOfTarif.Caption;
+                if (frm.ShowDialog(this) != DialogResult.OK)
+                    return;
+                tblMitgliedschaft neu = tarife.FirstOrDefault(c => c.Description == frm.selectedValue);
+                if (neu == null || neu == t.RefIDToTarif)
+                    return;
+                t.RefIDToTarif = neu;
+            }
+            if (globaleWerte.Instance().nutzeReplikation)
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.up, t.repGuid, null);
+            t.Save();
+            aktiveListe.RefreshData();
+        }
+
+        /// <summary>
+        /// Tops up the entries left on the focused running contract, for tariffs counted by entries
+        /// when the entry control system is in use.
+        /// </summary>
+        private void navBarItemKarteLaden_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            if (PropertiesClass.nutzeEinlassKontrollsystem != CProperties.boolVal.ja)
+            {
+                XtraMessageBox.Show(this, TLS_Systemnichtkonfiguriert);
+                return;
+            }
+            tblTarifeTeilnehmer t = gridVerlaengerung.GetFocusedRow() as tblTarifeTeilnehmer;
+            if (t == null)
+            {
+                XtraMessageBox.Show(this, TLS_Eintragauswaehlen);
+                return;
+            }
+            if (t.Expired || t.QuitByCustomer)
+            {
+                XtraMessageBox.Show(this, TLS_Vertragausgelaufenodergekuendigt);
+                return;
+            }
+            if (!t.RefIDToTarif.PaymentForSingleEvents)
+            {
+                XtraMessageBox.Show(this, TLS_KannTarifnichtueberarbeiten);
+                return;
+            }
+            using (changeZahl z = new changeZahl())
+            {
+                z.Text = "Wie viele Eintritte sollen aufgeladen werden?";
+                z.textFuerBox = t.RefIDToTarif.CountSingleEvents;
+                z.loadForm();
+                if (z.ShowDialog(this) != DialogResult.OK)
+                    return;
+                t.CountDatesLeft = t.CountDatesLeft + z.textFuerBox;
+            }
+            t.Save();
+            gridVerlaengerung.RefreshRow(gridVerlaengerung.FocusedRowHandle);
+        }
+
+        /// <summary>
+        /// Filters the running list to the contracts whose payment method needs an account that
+        /// the payer does not have.
+        /// </summary>
+        private void navBarItemKonstistenzKonten_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            if (tabbedControlGroup1.SelectedTabPage != layoutControlGroupLaufendeVertraege)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionstehtnurinaktuelleTarife);
+                return;
+            }
+            List<int> ohneKonto = new List<int>();
+            foreach (tblTarifeTeilnehmer t in getDataList)
+            {
+                paymentItem zahlart = CHelperClasses.getZahlungsmethode(t.paymentMethod);
+                tblTeilnehmer zahler = t.Besteller ?? t.RefToTeilnehmer;
+                if (zahlart != null && zahlart.KontoRequired && zahler.TeilnehmerBank.Count == 0)
+                    ohneKonto.Add(t.AutoIDNMTeilnehmerTarife);
+            }
+            gridVerlaengerung.ActiveFilterCriteria = new InOperator("AutoIDNMTeilnehmerTarife", ohneKonto);
+        }
+
         private void lblNotizenVorhanden_Click(object sender, EventArgs e)
         {
 

@@ -371,6 +371,137 @@ namespace MITETOR
             splashScreenManager1.CloseWaitForm();
         }
 
+        /// <summary>
+        /// The ticked contracts of the running list that are due: ending within the chosen number
+        /// of days, or with no more entries left than the renewal threshold. Discount cards and
+        /// contracts cancelled by the customer are left out. Null, after telling the user, outside
+        /// the tariff and membership contracts or when none is due.
+        /// </summary>
+        List<tblTarifeTeilnehmer> faelligeAusgewaehlteVertraege()
+        {
+            if (globalW.VertragsMaskenFunktion != 0)
+            {
+                XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar2);
+                return null;
+            }
+            List<tblTarifeTeilnehmer> faellig = new List<tblTarifeTeilnehmer>();
+            int tageBis = Convert.ToInt32(spinEditTageBisEnde.EditValue);
+            int resteinheiten = PropertiesClass.VertragsverlaengerungDurchfuehrenBeiAnzahlTarifenAbFolgenderAnzahlResteinheiten;
+            for (int i = 0; i < gridVerlaengerung.RowCount; i++)
+            {
+                tblTarifeTeilnehmer t = gridVerlaengerung.IsGroupRow(i) ? null : gridVerlaengerung.GetRow(i) as tblTarifeTeilnehmer;
+                if (t == null || !t.Selected || t.RefIDToTarif.RabattkarteGet || t.QuitByCustomer)
+                    continue;
+                if (t.ToDate <= DateTime.Today.AddDays(tageBis) || (!t.RefIDToTarif.PaymentForDuration && resteinheiten >= t.CountDatesLeft))
+                    faellig.Add(t);
+            }
+            if (faellig.Count > 0)
+                return faellig;
+            XtraMessageBox.Show(this, TLS_KeineVertraegeselektiert);
+            return null;
+        }
+
+        /// <summary>
+        /// Renews the due ticked contracts one at a time, asking for each whether it is to be
+        /// included.
+        /// </summary>
+        void verlaengernMitEinzeldatenabfrage()
+        {
+            List<tblTarifeTeilnehmer> faellig = faelligeAusgewaehlteVertraege();
+            if (faellig == null)
+                return;
+            if (!checkChangedBankAccounts())
+                return;
+            inVerlangerungEnthalten.Clear();
+            foreach (tblTarifeTeilnehmer t in faellig)
+            {
+                // Under collective billing an earlier contract of the same invoice recipient may
+                // already have taken this one along.
+                bool schonVerarbeitet = inVerlangerungEnthalten.Contains(t.AutoIDNMTeilnehmerTarife);
+                DialogResult antwort = XtraMessageBox.Show(this, t.RefToTeilnehmer.DisplayName + " - " + t.RefIDToTarif.Description + Environment.NewLine + (schonVerarbeitet ? TLS_Datensatznochmalsbearbeiten : TLS_Mitgliedschafteinbeziehen), K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNoCancel);
+                if (antwort == DialogResult.Cancel)
+                    break;
+                if (antwort == DialogResult.No)
+                    continue;
+                inVerlangerungEnthalten.Remove(t.AutoIDNMTeilnehmerTarife);
+                if (t.RefIDToTarif.isRueckwirkendeKursAbrechnung)
+                    verlaengernMitGrundlagenDaten(t, isRueckwirkend: true);
+                else
+                    verlaengernMitGrundlagenDaten(t);
+            }
+            dGVVerlaengerung.DataSource = getDataList;
+        }
+
+        private void navBarItemOhneEinzeldaten_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            navBarItemVerlängernOhneErweitertenRelationsbezug_LinkClicked(sender, e);
+        }
+
+        private void barButtonItemVerarbeiten_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            navBarItemVerlängernOhneErweitertenRelationsbezug_LinkClicked(sender, null);
+        }
+
+        private void navBarItemMitEinzeldatenEingabe_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            verlaengernMitEinzeldatenabfrage();
+        }
+
+        private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            verlaengernMitEinzeldatenabfrage();
+        }
+
+        /// <summary>
+        /// Renews the due ticked contracts by booking each anew: a copy that starts the day after
+        /// the old end and runs for the tariff's term. The old contract runs out at its end.
+        /// </summary>
+        private void navBarItemVerlaengernMitNeuanlegen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            List<tblTarifeTeilnehmer> faellig = faelligeAusgewaehlteVertraege();
+            if (faellig == null)
+                return;
+            foreach (tblTarifeTeilnehmer alt in faellig)
+            {
+                tblMitgliedschaft tarif = alt.RefIDToTarif;
+                tblTarifeTeilnehmer neu = MITETOR.classes.CHelperClasses.copyTarif(alt);
+                neu.FromDate = alt.ToDate.Date.AddDays(1);
+                if (tarif.PaymentForDuration)
+                {
+                    // Terms of whole months (multiples of 30 days) end on the day before the same
+                    // day of the month.
+                    if (tarif.PaymentDuration % 30 == 0)
+                        neu.ToDate = neu.FromDate.AddMonths(tarif.PaymentDuration / 30).AddDays(-1);
+                    else
+                        neu.ToDate = neu.FromDate.AddDays(tarif.PaymentDuration - 1);
+                }
+                else
+                {
+                    neu.CountDatesLeft = tarif.CountSingleEvents;
+                    neu.ToDate = neu.FromDate.AddDays(tarif.daysUntilExpires);
+                }
+                neu.Expired = false;
+                neu.Selected = false;
+                neu.isFinalAccounted = false;
+                neu.anmeldungGenerated = false;
+                neu.docIDBooking = 0;
+                ContracthistoryList historie = new ContracthistoryList();
+                historie.Data.Add(new Contracthistory
+                {
+                    vertragStart = neu.FromDate,
+                    vertragEnde = neu.ToDate,
+                    angelegtDurch = Datenbank.Login.frm_login.Instance().User + " + " + DateTime.Now.ToString(),
+                    TimeStamp = DateTime.Now
+                });
+                neu.setContractHistory(historie);
+                neu.Save();
+                data.dataTarife.Add(neu);
+                alt.Selected = false;
+                alt.Save();
+            }
+            dGVVerlaengerung.DataSource = getDataList;
+        }
+
 
 
         /// <summary>
@@ -501,6 +632,37 @@ namespace MITETOR
         {
             deepLoad();
         }
+
+        /// <summary>
+        /// Callers set vertragsMaskenLaden right before they navigate here; the lists then start
+        /// unfiltered, or, with vertragsMaskenID (the contract of a note), show only that contract
+        /// on the tab it belongs to.
+        /// </summary>
+        private void verlaengerungsCheck_VisibleChanged(object sender, EventArgs e)
+        {
+            if (!Visible || !globalW.vertragsMaskenLaden)
+                return;
+            globalW.vertragsMaskenLaden = false;
+            gridVerlaengerung.ActiveFilterCriteria = null;
+            gridViewBeendet.ActiveFilterCriteria = null;
+            gridViewKuendigung.ActiveFilterCriteria = null;
+            tblTarifeTeilnehmer vertrag = data.dataTarife.FirstOrDefault(c => c.AutoIDNMTeilnehmerTarife == globalW.vertragsMaskenID);
+            if (globalW.vertragsMaskenID == 0 || vertrag == null)
+                return;
+            DevExpress.XtraGrid.Views.Grid.GridView liste = gridVerlaengerung;
+            tabbedControlGroup1.SelectedTabPage = layoutControlGroupLaufendeVertraege;
+            if (vertrag.Expired)
+            {
+                liste = gridViewBeendet;
+                tabbedControlGroup1.SelectedTabPage = layoutControlGroupBeendet;
+            }
+            else if (vertrag.QuitByCustomer)
+            {
+                liste = gridViewKuendigung;
+                tabbedControlGroup1.SelectedTabPage = layoutControlGroupKuendigung;
+            }
+            liste.ActiveFilterCriteria = new BinaryOperator("AutoIDNMTeilnehmerTarife", vertrag.AutoIDNMTeilnehmerTarife);
+        }
         #endregion
         #region events 2
 
@@ -601,6 +763,135 @@ namespace MITETOR
             if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
 
             gridVerlaengerung.RefreshData();
+        }
+
+        /// <summary>
+        /// Writes the voucher codes of the running list to a file in the documents folder.
+        /// </summary>
+        private void navBarItemGutscheinCodesExportieren_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            List<string> zeilen = new List<string>();
+            for (int i = 0; i < gridVerlaengerung.RowCount; i++)
+            {
+                tblTarifeTeilnehmer t = gridVerlaengerung.IsGroupRow(i) ? null : gridVerlaengerung.GetRow(i) as tblTarifeTeilnehmer;
+                if (t != null && !string.IsNullOrEmpty(t.GutscheinCode))
+                    zeilen.Add(t.GutscheinCode + ";" + t.RefIDToTarif.Description + ";" + t.ToDate.ToShortDateString());
+            }
+            if (zeilen.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_KeineVertraegeselektiert);
+                return;
+            }
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            Directory.CreateDirectory(ordner);
+            string datei = Path.Combine(ordner, "Gutscheincodes " + DateTime.Now.ToString("yyyyMMdd HHmmss") + ".csv");
+            File.WriteAllLines(datei, zeilen, System.Text.Encoding.UTF8);
+            XtraMessageBox.Show(this, TLS_ErgebnisseListe + Environment.NewLine + datei);
+        }
+
+        private void barButtonItemPrintPdf_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            using (SaveFileDialog sv = new SaveFileDialog())
+            {
+                sv.FileName = "Vertragsliste " + DateTime.Today.ToShortDateString().Replace(".", "") + ".pdf";
+                sv.InitialDirectory = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+                if (sv.ShowDialog(this) == DialogResult.OK)
+                    aktiveListe.ExportToPdf(sv.FileName);
+            }
+        }
+
+        /// <summary>
+        /// The file extension of the stored layouts of the list on the selected tab.
+        /// </summary>
+        string ansichtEndung
+        {
+            get
+            {
+                if (aktiveListe == gridViewKuendigung)
+                    return ".KUvvgtl";
+                if (aktiveListe == gridViewBeendet)
+                    return ".BEvvgtl";
+                return ".vvgtl";
+            }
+        }
+
+        /// <summary>
+        /// Stores the layout of the list on the selected tab in the database under a name the user
+        /// chooses.
+        /// </summary>
+        void ansichtSpeichern()
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.InitialDirectory = Path.Combine(streamHelper.AssemblyDirectory, "xml");
+                dialog.Filter = globaleWerte.Instance().Produktname + " GridTemplate (*" + ansichtEndung + ")|*" + ansichtEndung;
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                // The file is only written to take its name; the layout is kept in the database.
+                aktiveListe.SaveLayoutToXml(dialog.FileName);
+                FileInfo datei = new FileInfo(dialog.FileName);
+                centralStorageEngine ansicht = new centralStorageEngine();
+                ansicht.topic = datei.Name;
+                ansicht.DocName = datei.Name;
+                ansicht.docExt = datei.Extension;
+                ansicht.doc = HelperClassStreamHelper.GetBuffer(aktiveListe);
+                ansicht.Save();
+                datei.Delete();
+            }
+        }
+
+        private void btnSaveAnsicht_Click(object sender, EventArgs e)
+        {
+            ansichtSpeichern();
+        }
+
+        private void barButtonItemSaveLAyout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ansichtSpeichern();
+        }
+
+        /// <summary>
+        /// Offers the stored layouts of the list on the selected tab in a menu below the label.
+        /// </summary>
+        private void lblAnsichtenLaden_Click(object sender, EventArgs e)
+        {
+            popupMenu1.ItemLinks.Clear();
+            if (cent1 == null)
+                cent1 = new DevExpress.Xpo.XPCollection<centralStorageEngine>();
+            cent1.Criteria = CriteriaOperator.Parse("docExt = ?", ansichtEndung);
+            if (cent1.IsLoaded)
+                cent1.Reload();
+            else
+                cent1.Load();
+            foreach (centralStorageEngine ansicht in cent1)
+            {
+                DevExpress.XtraBars.BarButtonItem eintrag = new DevExpress.XtraBars.BarButtonItem();
+                eintrag.Caption = ansicht.DocName.Replace(ansicht.docExt, "");
+                eintrag.Tag = ansicht;
+                eintrag.ItemClick += ansichtLaden_ItemClick;
+                barManager1.Items.Add(eintrag);
+                popupMenu1.ItemLinks.Add(eintrag);
+            }
+            popupMenu1.ShowPopup(lblAnsichtenLaden.PointToScreen(new System.Drawing.Point(0, lblAnsichtenLaden.Height)));
+        }
+
+        private void ansichtLaden_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            centralStorageEngine ansicht = (centralStorageEngine)e.Item.Tag;
+            using (MemoryStream stream = new MemoryStream(ansicht.doc))
+            {
+                aktiveListe.RestoreLayoutFromStream(stream);
+            }
+        }
+
+        private void navBarItemFortschreibungen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funkionwirdueberarbeitet);
+        }
+
+        private void navBarItemFortschreibungenKandidaten_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funkionwirdueberarbeitet);
         }
 
         /// <summary>

@@ -288,6 +288,194 @@ namespace MITETOR
             }
         }
 
+        /// <summary>
+        /// Set by "Datumsanalyse aktivieren".
+        /// </summary>
+        CourseDatesForPersonsWrapper nmKurseTeilnehmerWrapper;
+
+        /// <summary>
+        /// Creates the invoice of the focused contract of the view, unless it already has a
+        /// payment entry.
+        /// </summary>
+        void rechnungErzeugen(DevExpress.XtraGrid.Views.Grid.GridView view)
+        {
+            tblTarifeTeilnehmer teiln = view.GetFocusedRow() as tblTarifeTeilnehmer;
+            if (teiln == null) return;
+            if (teiln.gebuchteTarifeDesTeilnehmerCashTermine.Count > 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_RechnungseintrageerzeugenFehler);
+                return;
+            }
+            BookingHelpers.CreateInvoiceProducts(teiln.Besteller ?? teiln.RefToTeilnehmer, teiln, teiln.paymentMethod);
+            view.RefreshRow(view.FocusedRowHandle);
+        }
+
+        private void rechnungErzeugenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rechnungErzeugen(this.gridVerlaengerung);
+        }
+
+        private void rechnungErzeugenToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            rechnungErzeugen(this.gridViewBeendet);
+        }
+
+        /// <summary>
+        /// Marks the selected contracts of the view as having had their booking confirmation sent.
+        /// </summary>
+        void anmeldebestaetigungVersandtMarkieren(DevExpress.XtraGrid.Views.Grid.GridView view)
+        {
+            int[] selRows = view.GetSelectedRows();
+            if (selRows.Length == 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Auswahltreffen);
+                return;
+            }
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_AlleselektiertenDatensaetzekennzeichnen, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+            for (int i = 0; i < selRows.Length; i++)
+            {
+                tblTarifeTeilnehmer teiln = view.IsGroupRow(selRows[i]) ? null : view.GetRow(selRows[i]) as tblTarifeTeilnehmer;
+                if (teiln == null) continue;
+                teiln.anmeldungGenerated = true;
+                teiln.Save();
+            }
+            view.RefreshData();
+        }
+
+        private void alsAnmeldebestätigungVersandtMarkierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            anmeldebestaetigungVersandtMarkieren(this.gridVerlaengerung);
+        }
+
+        private void alsAnmeldebestätigungVersandtMarkierenToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            anmeldebestaetigungVersandtMarkieren(this.gridViewBeendet);
+        }
+
+        /// <summary>
+        /// The pause columns (pause period and reason, whether it is paused today) and the number of
+        /// booked course dates of a contract.
+        /// </summary>
+        void ungebundeneSpaltenFuellen(DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
+        {
+            tblTarifeTeilnehmer tarif = e.Row as tblTarifeTeilnehmer;
+            if (!e.IsGetData || tarif == null) return;
+            bool hatPause = tarif.PauseStart > DateTime.MinValue;
+            switch (e.Column.FieldName)
+            {
+                case "gridColumnIsPaused":
+                    e.Value = hatPause && tarif.PauseStart <= DateTime.Today && tarif.PauseEnde >= DateTime.Today;
+                    break;
+                case "gridColumnPauseStart":
+                    e.Value = hatPause ? (object)tarif.PauseStart : null;
+                    break;
+                case "gridColumnPauseEnd":
+                    e.Value = hatPause ? (object)tarif.PauseEnde : null;
+                    break;
+                case "pauseReason":
+                    e.Value = tarif.PauseGrund;
+                    break;
+                case "AnzTermine":
+                    XPQuery<tblNMKurseTeilnehmer> termine = new XPQuery<tblNMKurseTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
+                    // A course contract counts the participant's dates of its course, any other
+                    // contract the dates billed through it.
+                    if (tarif.GuidIDFromCourse != null)
+                        e.Value = termine.Count(c => c.GuidIDKurs == tarif.GuidIDFromCourse.GuidKursID && c.RefIDtblTeilnehmer == tarif.RefToTeilnehmer);
+                    else
+                        e.Value = termine.Count(c => c.VerrechnungsID == tarif);
+                    break;
+            }
+        }
+
+        private void gridVerlaengerung_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
+        {
+            ungebundeneSpaltenFuellen(e);
+        }
+
+        private void gridViewBeendet_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
+        {
+            ungebundeneSpaltenFuellen(e);
+        }
+
+        /// <summary>
+        /// Asks for the period and reason of a pause and stores them on the contracts. Returns
+        /// false when the user cancels.
+        /// </summary>
+        bool pauseEintragen(List<tblTarifeTeilnehmer> vertraege)
+        {
+            DateTime start;
+            DateTime ende;
+            using (MITETOR.helperForms.ChangeStartAndEndDate zeitraum = new MITETOR.helperForms.ChangeStartAndEndDate())
+            {
+                zeitraum.Text = gridColumnIsPaused.Caption;
+                zeitraum.loadForm(DateTime.Today, DateTime.Today.AddMonths(1).AddDays(-1));
+                if (zeitraum.ShowDialog(this) != DialogResult.OK) return false;
+                start = zeitraum.StartDate;
+                ende = zeitraum.EndDate;
+            }
+            using (MITETOR.helperForms.changeText grund = new MITETOR.helperForms.changeText())
+            {
+                grund.Text = gridColumnPauseReason.Caption;
+                grund.textFuerBox = string.Empty;
+                grund.loadForm();
+                if (grund.ShowDialog(this) != DialogResult.OK) return false;
+                foreach (tblTarifeTeilnehmer tarif in vertraege)
+                {
+                    tarif.PauseStart = start;
+                    tarif.PauseEnde = ende;
+                    tarif.PauseGrund = grund.textFuerBox;
+                    tarif.Save();
+                }
+            }
+            this.gridVerlaengerung.RefreshData();
+            return true;
+        }
+
+        private void navBarItemPauseTimes_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            tblTarifeTeilnehmer tarif = this.gridVerlaengerung.GetFocusedRow() as tblTarifeTeilnehmer;
+            if (tarif == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Eintragauswaehlen);
+                return;
+            }
+            if (!tarif.RefIDToTarif.canPause)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_VertragnichtfuerPausierungkonfiguriert);
+                return;
+            }
+            pauseEintragen(new List<tblTarifeTeilnehmer> { tarif });
+        }
+
+        /// <summary>
+        /// Pauses every ticked contract of the running list whose tariff may pause, for one
+        /// period; the others are named to the user.
+        /// </summary>
+        private void navBarItemMassenPausierung_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            List<tblTarifeTeilnehmer> pausierbar = new List<tblTarifeTeilnehmer>();
+            List<string> nichtPausierbar = new List<string>();
+            for (int i = 0; i < this.gridVerlaengerung.RowCount; i++)
+            {
+                tblTarifeTeilnehmer tarif = this.gridVerlaengerung.IsGroupRow(i) ? null : this.gridVerlaengerung.GetRow(i) as tblTarifeTeilnehmer;
+                if (tarif == null || !tarif.Selected) continue;
+                if (tarif.RefIDToTarif.canPause)
+                    pausierbar.Add(tarif);
+                else
+                    nichtPausierbar.Add(tarif.AutoIDNMTeilnehmerTarife + " - " + tarif.RefToTeilnehmer.DisplayName);
+            }
+            if (pausierbar.Count == 0 && nichtPausierbar.Count == 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_KeineVertraegeselektiert);
+                return;
+            }
+            if (nichtPausierbar.Count > 0)
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_VertragnichtfuerPausierungkonfiguriert + Environment.NewLine + string.Join(Environment.NewLine, nichtPausierbar));
+            if (pausierbar.Count > 0)
+                pauseEintragen(pausierbar);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

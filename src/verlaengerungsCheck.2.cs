@@ -26,7 +26,7 @@ namespace MITETOR
     public partial class verlaengerungsCheck : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateVertragsverwaltung
     {
 
-        private void verlaengernMitGrundlagenDaten(tblTarifeTeilnehmer tT, DateTime newStartTime, bool useNewStartTime = false)
+        private void verlaengernMitGrundlagenDaten(tblTarifeTeilnehmer tT, DateTime newStartTime = default, bool useNewStartTime = false)
         {
             tblMitgliedschaft bx = dbLookUp.getMitgliedschaftByID(tT.RefIDToTarif
                             .AutoIDMitgliedschaft, XpoDefault.Session);

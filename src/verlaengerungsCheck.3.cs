@@ -23,7 +23,7 @@ namespace MITETOR
         /// reactivates expired course bookings. Returns early unless the membership is renewed
         /// automatically and billed retroactively per lesson.
         /// </summary>
-        void verlaengernMitGrundlagenDaten (tblTarifeTeilnehmer tT1, bool special)
+        void verlaengernMitGrundlagenDaten (tblTarifeTeilnehmer tT1, bool isRueckwirkend)
         {
             // The membership is resolved through the tariff's membership ID. The checks below
             // decide whether anything happens at all.

@@ -653,6 +653,147 @@ namespace MITETOR
             dGV_Kuendigung.DataSource = getDataQuitByCustomerList;
         }
 
+        DateTime FirstDateOfTheMonth(DateTime datum)
+        {
+            return new DateTime(datum.Year, datum.Month, 1);
+        }
+
+        string getCurVal(decimal betrag)
+        {
+            return BookingMethods.getCurVal(betrag);
+        }
+
+        string getFormattedPreisLabel(string label, string wert, string vorzeichen)
+        {
+            return BookingMethods.getFormattedPreisLabel(label, wert, vorzeichen);
+        }
+
+        /// <summary>
+        /// The view of the tab that is selected.
+        /// </summary>
+        DevExpress.XtraGrid.Views.Grid.GridView aktiveListe
+        {
+            get
+            {
+                if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupKuendigung)
+                    return gridViewKuendigung;
+                if (tabbedControlGroup1.SelectedTabPage == layoutControlGroupBeendet)
+                    return gridViewBeendet;
+                return gridVerlaengerung;
+            }
+        }
+
+        /// <summary>
+        /// Shows the running contracts on their tab with the given choice of radioFilterData
+        /// (0 soon ending, 2 running, 3 all).
+        /// </summary>
+        void laufendeVertraegeAnzeigen(short auswahl)
+        {
+            tabbedControlGroup1.SelectedTabPage = layoutControlGroupLaufendeVertraege;
+            // A new choice reloads the lists through radioFilterData_EditValueChanged.
+            if (Convert.ToInt16(radioFilterData.EditValue) == auswahl)
+                reloadData();
+            else
+                radioFilterData.EditValue = auswahl;
+        }
+
+        void beendeteVertraegeAnzeigen()
+        {
+            tabbedControlGroup1.SelectedTabPage = layoutControlGroupBeendet;
+            dGV_Beendet.DataSource = getDataExpiredList;
+        }
+
+        /// <summary>
+        /// Ticks or clears the selection column (Selected) of every contract the view shows.
+        /// </summary>
+        void auswahlSetzen(DevExpress.XtraGrid.Views.Grid.GridView view, bool auswahl)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+            {
+                if (view.IsGroupRow(i))
+                    continue;
+                tblTarifeTeilnehmer tarif = view.GetRow(i) as tblTarifeTeilnehmer;
+                if (tarif == null || tarif.Selected == auswahl)
+                    continue;
+                tarif.Selected = auswahl;
+                tarif.Save();
+            }
+            view.RefreshData();
+        }
+
+        #endregion
+
+        #region Ansichten
+        private void navBarItemAktuelleArbeitsliste_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            laufendeVertraegeAnzeigen(0);
+        }
+
+        private void navBarItemLaufendeVertraege_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            laufendeVertraegeAnzeigen(2);
+        }
+
+        private void navBarItemAlleVertraege_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            laufendeVertraegeAnzeigen(3);
+        }
+
+        private void navBarItemBeendeteVertraege_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            beendeteVertraegeAnzeigen();
+        }
+
+        private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            laufendeVertraegeAnzeigen(0);
+        }
+
+        private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            laufendeVertraegeAnzeigen(2);
+        }
+
+        private void barButtonItemAllContracts_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            laufendeVertraegeAnzeigen(3);
+        }
+
+        private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            beendeteVertraegeAnzeigen();
+        }
+
+        private void barCheckItem1_CheckedChanged(object sender, ItemClickEventArgs e)
+        {
+            // Without the tick the running list leaves the discount cards out.
+            gridVerlaengerung.ActiveFilterString = barCheckItemmitRabattkarten.Checked ? string.Empty : "[RabattCard] = False";
+        }
+
+        private void navBarItemSelektieren_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            auswahlSetzen(aktiveListe, true);
+        }
+
+        private void barButtonItemAlleAuswaehlen_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            auswahlSetzen(aktiveListe, true);
+        }
+
+        private void navBarItemAlleEintraegeAbwaehlen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            auswahlSetzen(aktiveListe, false);
+        }
+
+        private void alleSelektierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            auswahlSetzen(gridVerlaengerung, true);
+        }
+
+        private void alleDeselektierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            auswahlSetzen(gridVerlaengerung, false);
+        }
         #endregion
 
 

@@ -16,6 +16,8 @@ using KursOrganizer;
 using K3.Classes.Helper;
 using K3.Classes.Manage.Custormer.MessageConnector;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel.Design;
 using System.Drawing.Printing;
 using System.Globalization;
@@ -124,6 +126,106 @@ namespace MITETOR
         private CriteriaOperator crit = null;
 
         filterProLongue selectedFilter = filterProLongue.all;
+
+        private System.ComponentModel.IContainer components = null;
+
+        K3Daten.Data.centralTempDataStore data = K3Daten.Data.centralTempDataStore.Instance();
+        CProperties PropertiesClass = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+
+        /// <summary>
+        /// IDs of the contracts already renewed or billed in the current run; every run clears it
+        /// first.
+        /// </summary>
+        private List<int> inVerlangerungEnthalten = new List<int>();
+
+        /// <summary>
+        /// The payer's account by contract ID, where it differs from the account of the contract's
+        /// last payment; filled by checkChangedBankAccounts for the next renewal.
+        /// </summary>
+        private Dictionary<int, K3Daten.tblKonto> changedBankAccounts = new Dictionary<int, K3Daten.tblKonto>();
+
+        /// <summary>
+        /// While set, a renewal also re-books the expired course bookings billed through the
+        /// contract.
+        /// </summary>
+        private bool kursreaktivierungBeiAnzahlTarifen;
+
+        /// <summary>
+        /// While set, billing handles only the given contract and not every contract of the same
+        /// invoice recipient.
+        /// </summary>
+        private bool VertraegeNurEinzelnAbrechnen;
+
+        /// <summary>
+        /// While set, new payments of a renewal fall due on abweichendesZahlungsdatumVerlaengerung.
+        /// </summary>
+        private bool nutzeAbweichendesVerlaengerungsdatum
+        {
+            get { return _NutzeAbweichendesVerlaengerungsdatum; }
+            set { _NutzeAbweichendesVerlaengerungsdatum = value; }
+        }
+
+        private DateTime abweichendesZahlungsdatumVerlaengerung
+        {
+            get { return _AbweichendesZahlungsdatumVerlaengerung; }
+            set { _AbweichendesZahlungsdatumVerlaengerung = value; }
+        }
+
+        public verlaengerungsCheck() : this(false)
+        {
+        }
+
+        /// <summary>
+        /// With nurStatusPruefung the lists are not loaded; the caller runs loadForm itself, as the
+        /// contract status check at program start does.
+        /// </summary>
+        public verlaengerungsCheck(bool nurStatusPruefung)
+        {
+            InitializeComponent();
+            K3Daten.LocalizeExtension.LocalizeNow(this);
+            globalW = K3Daten.globaleWerte.Instance();
+            globalWerte = globalW;
+            Rechte = MITETOR.classes.Benutzerrechte.Instance();
+            System.Data.DataTable gruende = globalW.dsLegacy.Tables["Kuendigungsgruende"];
+            if (gruende != null)
+            {
+                foreach (System.Data.DataRow grund in gruende.Rows)
+                {
+                    repQuitReason.Items.Add(grund[0].ToString());
+                    repositoryItemComboBox1.Items.Add(grund[0].ToString());
+                    repositoryItemComboBoxKuendigungsgruendeBeendeteVertraege.Items.Add(grund[0].ToString());
+                }
+            }
+            if (!nurStatusPruefung)
+                loadForm(globalW.dbConnect, false, true);
+        }
+
+        /// <summary>
+        /// Marks the running contracts whose end date has passed as expired. With
+        /// anzeigeAbgelaufene the number of them is reported; with listenLaden the three lists are
+        /// filled.
+        /// </summary>
+        public void loadForm(Datenbank.DBAL.CDBAL dbconnect, bool anzeigeAbgelaufene, bool listenLaden)
+        {
+            this.dbconnect = dbconnect;
+            List<K3Daten.tblTarifeTeilnehmer> abgelaufen = new XPQuery<K3Daten.tblTarifeTeilnehmer>(XpoDefault.Session)
+                .Where(c => c.Expired == false && c.ToDate > DateTime.MinValue && c.ToDate < DateTime.Today).ToList();
+            int ausKursanmeldungen = 0;
+            for (int i = 0; i < abgelaufen.Count; i++)
+            {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.SetWaitFormDescription(string.Format(TLS_AktualisierungderVertraege, i + 1, abgelaufen.Count));
+                // Contracts of a course booking only mark the booking; they are counted apart.
+                if (abgelaufen[i].GuidIDFromCourse != null)
+                    ausKursanmeldungen++;
+                abgelaufen[i].Expired = true;
+                abgelaufen[i].Save();
+            }
+            if (anzeigeAbgelaufene && abgelaufen.Count > 0)
+                XtraMessageBox.Show(string.Format(TLS_Mitgliedschaftenabegelaufen, abgelaufen.Count, ausKursanmeldungen));
+            if (listenLaden)
+                reloadData();
+        }
 
         /// <summary>
         /// Null until assigned. This collection and the next one have the same element type, so
