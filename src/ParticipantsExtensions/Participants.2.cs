@@ -145,7 +145,19 @@ namespace MITETOR.ParticipantsExtensions
         private List<int> findings = new List<int>();
         private GridHitInfo downHitInfo = null;
         private IContainer components = null;
+        private tblKonto SelKonto = null;
+        private tblAdresse SelAdress = null;
+        private tblKursstandorte selectedStandort = null;
         #endregion
+
+        /// <summary>
+        /// Session of the selected participant, so records chosen in helper dialogs belong to the
+        /// same session as the participant they are saved with.
+        /// </summary>
+        private Session GetSession
+        {
+            get { return selectedParticipant != null ? selectedParticipant.Session : XpoDefault.Session; }
+        }
 
         /// <summary>
         /// Gets or sets a value indicating whether this instance is loaded.
@@ -704,6 +716,110 @@ next row but one positioned higher or  lower. Thats what RepositoryItemComboBoxC
             catch (Exception e)
             { MessageBox.Show(e.Message + Environment.NewLine + e.StackTrace); }
 
+        }
+
+        /// <summary>
+        /// The address book last loaded, or a new one when none exists yet or it was disposed.
+        /// </summary>
+        public static Participants Instance()
+        {
+            if (_instance == null || _instance.IsDisposed) _instance = new Participants();
+            return _instance;
+        }
+
+        private void Participants_Load(object sender, EventArgs e)
+        {
+            _instance = this;
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Stammdatenmodulwirdgeladen);
+            try
+            {
+                dbconnect = globWerte.dbConnect;
+                UseWebShop = globWerte.NutzeWebShop;
+                setProps();
+                setK3P3VisualRules();
+                fillSelectionLists();
+                processCustomDataColumnsBookingHistory();
+                refreshAnsichtenBar();
+
+                xpCollectionPersons.LoadingEnabled = true;
+                customerListUserControl2.dGVTeilnehmerliste.Click += dGVTeilnehmerliste_Click;
+                checkToggleState();
+
+                // Nothing is shown until a record is picked from the list or a new one is started.
+                dataStatus = DataStatus.undisclosed;
+                setControls(null);
+                setDataSources(true, null, false);
+                IsLoaded = true;
+            }
+            finally
+            {
+                if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Fills the selection lists of the form from the legacy tables and from the values the
+        /// stored records already use.
+        /// </summary>
+        private void fillSelectionLists()
+        {
+            cboAnrede.Properties.Items.Clear();
+            foreach (DataRow row in globWerte.dsLegacy.Tables["Anrede"].Rows)
+                cboAnrede.Properties.Items.Add(row[0].ToString());
+
+            cboReferenceBy.Properties.Items.Clear();
+            if (globWerte.dsLegacy.Tables["Relation"] != null)
+            {
+                foreach (DataRow row in globWerte.dsLegacy.Tables["Relation"].Rows)
+                    cboReferenceBy.Properties.Items.Add(row[0].ToString());
+            }
+
+            cbUmsatzsteuerKursleiter.Properties.Items.Clear();
+            cbUmsatzsteuerKursleiter.Properties.Items.Add(0m);
+            if (globWerte.dsLegacy.Tables["Steuersatz"] != null)
+            {
+                foreach (DataRow row in globWerte.dsLegacy.Tables["Steuersatz"].Rows)
+                    cbUmsatzsteuerKursleiter.Properties.Items.Add(Convert.ToDecimal(row[1].ToString()));
+            }
+
+            lookUpEditSprache.Properties.DataSource = Enum.GetValues(typeof(languageChoise.languages));
+            lookUpEditsprache1.Properties.DataSource = Enum.GetValues(typeof(languageChoise.languages));
+
+            checkForNewLegacyEntries();
+
+            // Qualifications and titles have no table of their own; the lists offer what the
+            // stored records already use.
+            cboQualifications.Properties.Items.Clear();
+            cboAdditionalQualifications.Properties.Items.Clear();
+            cboVorgestellterTitel.Properties.Items.Clear();
+            cboNachgestellterTitel.Properties.Items.Clear();
+            foreach (tblTeilnehmer tn in data.xpTeilnehmerIntern)
+            {
+                addMissingItems(cboQualifications, tn.Qualifikationen);
+                addMissingItems(cboAdditionalQualifications, tn.QualifikationenZusatz);
+                if (!string.IsNullOrWhiteSpace(tn.Titels) && !cboVorgestellterTitel.Properties.Items.Contains(tn.Titels))
+                    cboVorgestellterTitel.Properties.Items.Add(tn.Titels);
+                if (!string.IsNullOrWhiteSpace(tn.TitelsBehindTheName) && !cboNachgestellterTitel.Properties.Items.Contains(tn.TitelsBehindTheName))
+                    cboNachgestellterTitel.Properties.Items.Add(tn.TitelsBehindTheName);
+            }
+        }
+
+        /// <summary>
+        /// Adds every entry of a semicolon list that the checked combo does not offer yet.
+        /// </summary>
+        private static void addMissingItems(CheckedComboBoxEdit combo, string semicolonList)
+        {
+            if (string.IsNullOrEmpty(semicolonList)) return;
+            foreach (string entry in semicolonList.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                bool known = false;
+                foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in combo.Properties.GetItems())
+                {
+                    if (LocalizeExtension.TranslateSingleTextBack(item.Value.ToString()) == entry) { known = true; break; }
+                }
+                if (!known) combo.Properties.Items.Add(entry);
+            }
         }
         #endregion
     }

@@ -589,5 +589,147 @@ namespace MITETOR.ParticipantsExtensions
         {
             customerListUserControl2.gridViewTeilnehmerListe.OptionsSelection.MultiSelect = true;
         }
+
+        /// <summary>
+        /// Fees only belong to creditors; a debtor keeps none.
+        /// </summary>
+        private void radioGroupKreditorenDebitoren_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool kreditor = radioGroupKreditorenDebitoren.SelectedIndex != 0;
+            spinKursleiterHonorar.Enabled = kreditor;
+            spinAssistentenHonorar.Enabled = kreditor;
+            spinEditVerkaufspreis.Enabled = kreditor;
+            spinEditKursleiterProzent.Enabled = kreditor;
+            spinEditGebietsleiterInProzent.Enabled = kreditor;
+            chkNutzeReduziertesHonorar.Enabled = kreditor;
+            chkKeinTrainerHonorar.Enabled = kreditor;
+        }
+
+        private void simpleButton1_Click_1(object sender, EventArgs e)
+        {
+            if (selectedParticipant == null || dataStatus != DataStatus.editMode)
+            {
+                XtraMessageBox.Show(this, TLS_ErstEintragwaehlen);
+                return;
+            }
+            using (DebitorenKreditorenManagement fibu = new DebitorenKreditorenManagement(selectedParticipant))
+            {
+                fibu.ShowDialog(this);
+            }
+            setDataSources(false, selectedParticipant, true);
+        }
+
+        /// <summary>
+        /// Gives the subordinate entries the bank data of the selected one: their first account
+        /// is overwritten, or one is added.
+        /// </summary>
+        private void aufUntergeordneteEinträgeÜbertragenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (publicProperties.Instance().UserPropertiesFile.KontodatenAendern == KursOrganizer.UserProperties.Rechte.gesperrt)
+            {
+                XtraMessageBox.Show(this, TLS_Rechtfehlt);
+                return;
+            }
+            tblTeilnehmer tn = selectedParticipant;
+            if (tn == null || tn.TeilnehmerBank.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_KeineBankdaten);
+                return;
+            }
+            var untergeordnet = new XPQuery<tblTeilnehmer>(tn.Session).Where(c => c.Reference == tn.TNID && c.TNID != tn.TNID).ToList();
+            if (untergeordnet.Count == 0) return;
+            if (XtraMessageBox.Show(this, string.Format(TLS_Eintraegeueberschreiben, untergeordnet.Count, " "), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+
+            tblKonto quelle = tn.TeilnehmerBank[0];
+            foreach (tblTeilnehmer ziel in untergeordnet)
+            {
+                if (ziel.TeilnehmerBank.Count == 0)
+                {
+                    ziel.TeilnehmerBank.Add(copyKonto(quelle, ziel));
+                    continue;
+                }
+                tblKonto konto = ziel.TeilnehmerBank[0];
+                konto.Bank = quelle.Bank;
+                konto.Blz = quelle.Blz;
+                konto.Konto = quelle.Konto;
+                konto.KontoInhaber = quelle.KontoInhaber;
+                konto.Ort = quelle.Ort;
+                konto.BICCode = quelle.BICCode;
+                konto.IBANCode = quelle.IBANCode;
+                if (globWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.KontoInstance, replikationsStatus.repStatus.Update, konto.repGuid, null);
+                konto.Save();
+            }
+            XtraMessageBox.Show(this, TLS_Vorgangabgeschlossen);
+        }
+
+        /// <summary>
+        /// Change history of an address of the selected entry.
+        /// </summary>
+        private void historieToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblAdresse adresse = chooseAdress();
+            if (adresse == null) return;
+            using (MITETOR.Booking.AuditTrailViewer viewer = new MITETOR.Booking.AuditTrailViewer(adresse))
+            {
+                viewer.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Change history of the focused contact detail.
+        /// </summary>
+        private void versionshistorieToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            tblContactDetails detail = gridContactDetails.GetFocusedRow() as tblContactDetails;
+            if (detail == null) return;
+            using (MITETOR.Booking.AuditTrailViewer viewer = new MITETOR.Booking.AuditTrailViewer(detail))
+            {
+                viewer.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Change history of the contract behind the focused booking.
+        /// </summary>
+        private void versionshistorieToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            BookingHistory buchung = gridKursHistorie.GetFocusedRow() as BookingHistory;
+            if (buchung == null || buchung.Contract == null) return;
+            using (MITETOR.Booking.AuditTrailViewer viewer = new MITETOR.Booking.AuditTrailViewer(buchung.Contract))
+            {
+                viewer.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Opens the base data of the contract behind the double-clicked booking.
+        /// </summary>
+        private void gridKursHistorie_DoubleClick(object sender, EventArgs e)
+        {
+            BookingHistory buchung = gridKursHistorie.GetFocusedRow() as BookingHistory;
+            if (buchung == null || buchung.Contract == null) return;
+            using (MITETOR.helperForms.VertragsgrunddatenUeberarbeiten vertrag = new MITETOR.helperForms.VertragsgrunddatenUeberarbeiten())
+            {
+                vertrag.loadForm(buchung.Contract);
+                if (vertrag.ShowDialog(this) == DialogResult.OK)
+                    setDataSources(false, selectedParticipant, false);
+            }
+        }
+
+        private void vKBuchenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        }
+
+        private void vKKopierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        }
+
+        private void gridControlMarketingDocs_DoubleClick(object sender, EventArgs e)
+        {
+            loadDoc(true);
+        }
     }
 }

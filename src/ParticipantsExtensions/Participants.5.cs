@@ -121,6 +121,223 @@ namespace MITETOR.ParticipantsExtensions {
             customerListUserControl2.gridViewTeilnehmerListe.SaveLayoutToXml(streamHelper.AssemblyDirectory + "\\" + "xml\\adressbook.view");
         }
 
+        /// <summary>
+        /// Creates a debtor account for every selected entry that has no FiBu record yet, with the
+        /// next free number of its range in the chart of accounts.
+        /// </summary>
+        private void DebitorenAccountHelper_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            List<tblTeilnehmer> auswahl = selectedTeilnehmer();
+            if (auswahl.Count == 0) { XtraMessageBox.Show(this, TLS_ErsteeineAuswahltreffen); return; }
+            if (Kontenrahmen == null) setProps();
+
+            foreach (tblTeilnehmer tn in auswahl.Where(c => c.DebitorenKreditoren.Count == 0 && !c.IsMystified))
+            {
+                bool firma = !string.IsNullOrEmpty(tn.OrganisationName);
+                int obergrenze, untergrenze;
+                if (tn.internerMitarbeiter && firma) { obergrenze = Kontenrahmen.DebitorenKontenObergrenzeUnternehmensIntern; untergrenze = Kontenrahmen.DebitorenKontenUntergrenzeUnternehmensIntern; }
+                else if (firma) { obergrenze = Kontenrahmen.DebitorenKontenObergrenze; untergrenze = Kontenrahmen.DebitorenKontenUntergrenze; }
+                else if (tn.internerMitarbeiter) { obergrenze = Kontenrahmen.DebitorenKontenObergrenzePrivatIntern; untergrenze = Kontenrahmen.DebitorenKontenUntergrenzePrivatIntern; }
+                else { obergrenze = Kontenrahmen.DebitorenKontenObergrenzePrivatExtern; untergrenze = Kontenrahmen.DebitorenKontenUntergrenzePrivatExtern; }
+
+                tblDebitorenKreditorenManagement debitor = new tblDebitorenKreditorenManagement(tn.Session)
+                {
+                    Debitor = true,
+                    Debitorennummer1 = K3Daten.CashHelpers.DebitorenNummernCheck(obergrenze, untergrenze).ToString(),
+                    RefTotblTeilnehmerDeKr = tn,
+                    repGuid = streamHelper.getGuid()
+                };
+                if (globWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblDebitorenKreditorenManagement, replikationsStatus.repStatus.newEntry, debitor.repGuid);
+                debitor.Save();
+                tn.DebitorenKreditoren.Add(debitor);
+            }
+            if (selectedParticipant != null) setDataSources(false, selectedParticipant, false);
+            XtraMessageBox.Show(this, TLS_Vorgangabgeschlossen);
+        }
+
+        /// <summary>
+        /// Settles accounts whose German IBAN disagrees with the stored sort code and account
+        /// number: the IBAN wins, and a missing BIC is taken from the bank list.
+        /// </summary>
+        private void barButtonItemCheckIBAN_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            int geaendert = 0;
+            var banken = new XPQuery<tblbank>(XpoDefault.Session);
+            foreach (tblKonto konto in new XPQuery<tblKonto>(XpoDefault.Session).Where(c => c.IBANCode != null && c.IBANCode != "").ToList())
+            {
+                string iban = konto.IBANCode.Replace(" ", "").ToUpperInvariant();
+                if (!iban.StartsWith("DE") || iban.Length != 22) continue;
+                string blz = iban.Substring(4, 8);
+                string kontonummer = iban.Substring(12).TrimStart('0');
+                bool konflikt = konto.Blz != blz || (konto.Konto ?? string.Empty).TrimStart('0') != kontonummer || string.IsNullOrEmpty(konto.BICCode);
+                if (!konflikt) continue;
+
+                konto.Blz = blz;
+                konto.Konto = kontonummer;
+                if (string.IsNullOrEmpty(konto.BICCode))
+                {
+                    tblbank bank = banken.Where(b => b.BLZ == blz).FirstOrDefault();
+                    if (bank != null)
+                    {
+                        konto.BICCode = bank.bicCode;
+                        if (string.IsNullOrEmpty(konto.Bank)) konto.Bank = bank.Bank;
+                    }
+                }
+                konto.Save();
+                geaendert++;
+            }
+            XtraMessageBox.Show(this, TLS_Vorgangabgeschlossen + ": " + geaendert);
+        }
+
+        private void barButtonItemImportTrainer_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using (Import.frmImport fi = new Import.frmImport())
+            {
+                fi.nutzeTrainerEintrag = true;
+                fi.ShowDialog(this);
+            }
+            data.xpTeilnehmerLoad();
+            customerListUserControl2.dGVTeilnehmerliste.RefreshDataSource();
+        }
+
+        /// <summary>
+        /// Moves bookings, documents and course dates of the selected entry into the file of an
+        /// entry the user searches for. Addresses and contact details stay for manual handling;
+        /// the user decides which login data the remaining entry keeps.
+        /// </summary>
+        private void barButtonItemAktenzusammenfuehren_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            tblTeilnehmer quelle = selectedParticipant;
+            if (quelle == null || dataStatus != DataStatus.editMode)
+            {
+                XtraMessageBox.Show(this, TLS_ErstEintragwaehlenMergeFunktion);
+                return;
+            }
+
+            tblTeilnehmer ziel = null;
+            ExtendedSearchMask suche = new ExtendedSearchMask();
+            suche.loadForm();
+            if (suche.ShowDialog(this) != DialogResult.OK || suche.selectedTN <= 0) return;
+            ziel = dbLookUp.getTeilnehmerByID(suche.selectedTN, quelle.Session);
+            if (ziel == null || ziel.TNID == quelle.TNID || ziel.isFirmenEintrag != quelle.isFirmenEintrag)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionsehtnichtzurVerfuegung);
+                return;
+            }
+            if (XtraMessageBox.Show(this, string.Format(TLS_Aktehinterlegen, quelle.DisplayName, ziel.DisplayName), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Mergingwirddurchgefuehrt);
+            try
+            {
+                foreach (tblTarifeTeilnehmer vertrag in quelle.TarifeTeilnehmer.ToList())
+                {
+                    vertrag.RefToTeilnehmer = ziel;
+                    vertrag.Save();
+                }
+                foreach (centralGeneratedDocuments dokument in quelle.TeilnehmerGeneratedDocuments.ToList())
+                {
+                    dokument.RefTotblTeilnehmerGD = ziel;
+                    dokument.Save();
+                }
+                foreach (tblNMKurseTeilnehmer termin in new XPQuery<tblNMKurseTeilnehmer>(quelle.Session).Where(c => c.RefIDtblTeilnehmer == quelle).ToList())
+                {
+                    termin.RefIDtblTeilnehmer = ziel;
+                    termin.Save();
+                }
+            }
+            finally
+            {
+                if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            }
+
+            if (!string.IsNullOrEmpty(quelle.UserName))
+            {
+                using (MITETOR.helperForms.UserAccountMerger logins = new MITETOR.helperForms.UserAccountMerger(ziel, quelle))
+                {
+                    logins.ShowDialog(this);
+                }
+            }
+            refreshGridAndSelectTeilnehmer(ziel, true);
+            XtraMessageBox.Show(this, TLS_Vorgangabgeschlossen);
+        }
+
+        private void barButtonItemExportStammdaten_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using (SaveFileDialog exportDialog = new SaveFileDialog())
+            {
+                exportDialog.Filter = "Excel (*.xlsx)|*.xlsx";
+                exportDialog.FileName = "Stammdaten.xlsx";
+                exportDialog.InitialDirectory = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+                if (exportDialog.ShowDialog(this) != DialogResult.OK) return;
+
+                if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+                splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenausgelesen);
+                try
+                {
+                    customerListUserControl2.dGVTeilnehmerliste.ExportToXlsx(exportDialog.FileName);
+                }
+                finally
+                {
+                    if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gives every entry without a customer number one from the configured number scheme.
+        /// </summary>
+        private void barButtonItemKundennummernEinspielen_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            int vergeben = 0;
+            foreach (tblTeilnehmer tn in data.xpTeilnehmerIntern.Where(c => !c.IsMystified && (string.IsNullOrEmpty(c.ZusatzID) || c.ZusatzID == "0")).ToList())
+            {
+                tn.ZusatzID = CHelperClasses.Kundennummer(tn, _propertiesKO.PKundennummererzeugung, _propertiesKO.TextBeiKundennummer);
+                if (globWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.Teilnehmer, K3Daten.replikationsStatus.repStatus.isEdited, tn.repGuid);
+                tn.Save();
+                vergeben++;
+            }
+            customerListUserControl2.dGVTeilnehmerliste.RefreshDataSource();
+            XtraMessageBox.Show(this, TLS_Vorgangabgeschlossen + ": " + vergeben);
+        }
+
+        /// <summary>
+        /// Opens the text editor for all selected entries at once.
+        /// </summary>
+        private void barButtonItemMAssenTextEditor_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            List<tblTeilnehmer> auswahl = selectedTeilnehmer().Where(c => !c.IsMystified).ToList();
+            if (auswahl.Count == 0) { XtraMessageBox.Show(this, TLS_ErsteeineAuswahltreffen); return; }
+            if (auswahl.Count > 5000) { XtraMessageBox.Show(this, TLS_Maximal5000Eintraege); return; }
+
+            globText.CashRecord = null;
+            globText.ladeDokumentenID = false;
+            globText.CashTermineIDListe.Clear();
+            globText.docIDZumLaden = 0;
+            globText.formCaller = K3Daten.globaleWerteTextEditor.FormCaller.eventManager;
+            globText.guidKurs = Guid.Empty;
+            globText.interneKommunikationAbbruch = false;
+            globText.MainTimelineRecord = null;
+            globText.nutzeCashRecord = false;
+            globText.nutzeTarifRecord = false;
+            globText.TarifRecord = null;
+            globText.teilnehmerIDListe.Clear();
+            foreach (tblTeilnehmer tn in auswahl) globText.teilnehmerIDListe.Add(tn.TNID);
+            globText.TeilnehmerRecord = auswahl[0];
+
+            K3WordEdit.Instance().loadFormForAdressbook();
+            try
+            {
+                DevExpress.Metro.Navigation.Navigation.GoTo<userControls.K3WordEditorWrapper>(this);
+                K3WordEdit.Instance().Show(this);
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+
         private void barButtonItemBankChange_ItemClick(object sender, ItemClickEventArgs e) {
             changeBankData();
         }

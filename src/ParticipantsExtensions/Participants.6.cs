@@ -43,7 +43,259 @@ namespace MITETOR.ParticipantsExtensions
             unlockControls();
             cboAnrede.Focus();
         }
-    
+
+        private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            lblNeuerEintrag_Click(sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Leaves the address book for the start page of the hub.
+        /// </summary>
+        private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            formCaller = FormCaller.DirectCall;
+            DevExpress.Metro.Navigation.Navigation.GoHome();
+        }
+
+        private void barButtonItemSave_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            lblSave_Click(sender, EventArgs.Empty);
+        }
+
+        private void barDelSearch_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            deletePersons();
+        }
+
+        private void barBriefschreiben_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            newWordDoc();
+        }
+
+        /// <summary>
+        /// No card reader is connected to this installation, so the user is asked to check the
+        /// device.
+        /// </summary>
+        private void lblHealthCardReader_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Geraetangeschlossen);
+        }
+
+        /// <summary>
+        /// Lists the projects the bookings of the selected entry are attached to.
+        /// </summary>
+        private void lblProjects_Click(object sender, EventArgs e)
+        {
+            if (selectedParticipant == null)
+            {
+                XtraMessageBox.Show(this, TLS_AuswahltreffenAdressbuch);
+                return;
+            }
+            var projekte = selectedParticipant.TarifeTeilnehmer
+                .Where(c => c.AttachedProject != null)
+                .Select(c => new { Projekt = c.AttachedProject.ToString(), Buchung = c.DisplayedKursName, Von = c.FromDate, Bis = c.ToDate })
+                .ToList();
+            showListDialog("Projekte: " + selectedParticipant.DisplayName, projekte, false);
+        }
+
+        /// <summary>
+        /// Opens the processing of the web registrations; the list is read again afterwards.
+        /// </summary>
+        private void lblOpenRegistration_Click(object sender, EventArgs e)
+        {
+            using (MITETOR.Booking.ProcessRegistration registrierungen = new MITETOR.Booking.ProcessRegistration())
+            {
+                registrierungen.ShowDialog(this);
+            }
+            data.xpTeilnehmerIntern.Reload();
+            checkToggleState();
+        }
+
+        /// <summary>
+        /// A company entry takes company name, addition and contact person; a private one takes
+        /// birthday and birth name.
+        /// </summary>
+        private void chkPrivatOrBusiness_CheckedChanged(object sender, EventArgs e)
+        {
+            bool firma = chkPrivatOrBusiness.Checked;
+            txtCompanyName.Enabled = firma;
+            txtFirmenZusatz.Enabled = firma;
+            lookUpEditAnsprechpartnerFirma.Enabled = firma;
+            lblResetAnsprechpartner.Enabled = firma;
+            dateBirthday.Enabled = !firma;
+            txtBirthname.Enabled = !firma;
+        }
+
+        /// <summary>
+        /// Only an entry that does not pay itself refers to a payer and a relation.
+        /// </summary>
+        private void chkSelfpayer_CheckedChanged(object sender, EventArgs e)
+        {
+            lePaymentReference.Enabled = !chkSelfpayer.Checked;
+            cboReferenceBy.Enabled = !chkSelfpayer.Checked;
+        }
+
+        /// <summary>
+        /// A relation changed on a stored entry is saved at once when the user agrees.
+        /// </summary>
+        private void cboReferenceBy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (loadEvent || dataStatus != DataStatus.editMode || selectedParticipant == null) return;
+            if (selectedParticipant.RelationToParent == cboReferenceBy.Text) return;
+
+            if (XtraMessageBox.Show(this, TLS_Veraenderunguebernehmen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                selectedParticipant.RelationToParent = cboReferenceBy.Text;
+                K3Daten.ParticipantsExtensions.SetRelationTextToTblTeilnehmer(selectedParticipant);
+                if (globWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTeilnehmer, replikationsStatus.repStatus.Update, selectedParticipant.repGuid);
+                selectedParticipant.Save();
+            }
+            else
+            {
+                loadEvent = true;
+                cboReferenceBy.EditValue = selectedParticipant.RelationToParent;
+                loadEvent = false;
+            }
+        }
+
+        /// <summary>
+        /// Shows qualifications and notes of the entry in the chosen language; setDBEntries stores
+        /// them for that language.
+        /// </summary>
+        private void cboLanguages_EditValueChanged(object sender, EventArgs e)
+        {
+            if (loadEvent || !languageChoise.useMultiLanguageSupport || lookUpEditsprache1.EditValue == null) return;
+            languageChoise.ChoosenLanguageDefault = (languageChoise.languages)lookUpEditsprache1.EditValue;
+            if (selectedParticipant == null) return;
+
+            var texte = selectedParticipant.getLanguages.data.Where(x => x.language == languageChoise.ChoosenLanguageDefault).FirstOrDefault();
+            loadEvent = true;
+            setCheckedItems(cboQualifications, texte?.Qualifikationen);
+            setCheckedItems(cboAdditionalQualifications, texte?.QualifikationenZusatz);
+            setRichText(reBemerkung, texte?.NotizSonstiges);
+            setRichText(richEditControlExtensionTExt, texte?.NotizExtension);
+            loadEvent = false;
+        }
+
+        /// <summary>
+        /// The e-mail button of the contact details writes to this contact.
+        /// </summary>
+        private void layoutControlGroupContactDetails_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
+        {
+            if (selectedParticipant == null)
+            {
+                XtraMessageBox.Show(this, TLS_AuswahltreffenAdressbuch);
+                return;
+            }
+            if (string.IsNullOrEmpty(selectedParticipant.getEMail))
+            {
+                XtraMessageBox.Show(this, TLS_KontakthatkeineEmailAdresse);
+                return;
+            }
+            newWordDoc();
+        }
+
+        /// <summary>
+        /// Contact details that stand for a date or the payment method get the matching editor.
+        /// </summary>
+        private void gridContactDetails_CustomRowCellEdit(object sender, DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs e)
+        {
+            if (e.Column.FieldName != "itemContent") return;
+            tblContactDetails detail = gridContactDetails.GetRow(e.RowHandle) as tblContactDetails;
+            if (detail == null) return;
+
+            var zuordnung = publicProperties.Instance().contactMapper.data.Where(c => c.methodName == detail.methodName).FirstOrDefault();
+            if (zuordnung == null) return;
+            if (zuordnung.function == KursOrganizer.classes.detailsToFunction.functionsEnum.Date)
+            {
+                e.RepositoryItem = repositoryItemDateEditContactDetails;
+            }
+            else if (zuordnung.function == KursOrganizer.classes.detailsToFunction.functionsEnum.PaymentMethod)
+            {
+                if (repositoryItemComboBoxKontaktDetails.Items.Count == 0)
+                {
+                    foreach (var zahlart in KursOrganizer.globalPaymentMethods.Instance(detail.Session).PaymentClient.ClientConfiguration)
+                        repositoryItemComboBoxKontaktDetails.Items.Add(zahlart.NameDesZahlverfahrens);
+                }
+                e.RepositoryItem = repositoryItemComboBoxKontaktDetails;
+            }
+        }
+
+        private void simpleButtonExtensionNotizStart_Click(object sender, EventArgs e)
+        {
+            globText.ladeDokumentenID = false;
+            globText.docIDZumLaden = 0;
+            if (dataStatus != DataStatus.newMode && selectedParticipant == null) return;
+
+            using (MITETOR.Word.K3WordEdit wordForm = new MITETOR.Word.K3WordEdit())
+            {
+                wordForm.formCaller = MITETOR.Word.K3WordEdit.FormCaller.frmParticipants;
+                wordForm.loadFormForPureText();
+                wordForm.TextEditString = dataStatus == DataStatus.editMode ? selectedParticipant.NotizExtension : "";
+                if (wordForm.ShowDialog(this) != DialogResult.OK) return;
+
+                richEditControlExtensionTExt.RtfText = wordForm.TextEditString;
+                if (dataStatus == DataStatus.newMode) return;
+                selectedParticipant.NotizExtension = wordForm.TextEditString;
+                if (globWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.Teilnehmer, replikationsStatus.repStatus.isEdited, selectedParticipant.repGuid);
+                selectedParticipant.Save();
+            }
+        }
+
+        /// <summary>
+        /// The organisation chart is built the first time its page is shown and follows the
+        /// selected entry.
+        /// </summary>
+        private void tabbedControlGroupMainGroupRight_SelectedPageChanged(object sender, DevExpress.XtraLayout.LayoutTabPageChangedEventArgs e)
+        {
+            if (e.Page != layoutControlGroupOrganigramm) return;
+            if (comanyOrganigrammControl1 == null)
+            {
+                comanyOrganigrammControl1 = new MITETOR.Modules.comanyOrganigrammControl();
+                layoutControlGroupOrganigramm.AddItem(string.Empty, comanyOrganigrammControl1).TextVisible = false;
+            }
+            comanyOrganigrammControl1.loadCompany(selectedParticipant);
+        }
+
+        /// <summary>
+        /// A right click saves the photo to a file.
+        /// </summary>
+        private void picTN_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right) return;
+            if (picTN.Image == null)
+            {
+                XtraMessageBox.Show(this, TLS_Bildhinterlegen);
+                return;
+            }
+            using (SaveFileDialog speichern = new SaveFileDialog())
+            {
+                speichern.Filter = "JPEG (*.jpg)|*.jpg";
+                speichern.FileName = (selectedParticipant != null ? selectedParticipant.DisplayName : "Bild") + ".jpg";
+                if (speichern.ShowDialog(this) == DialogResult.OK)
+                    picTN.Image.Save(speichern.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+        }
+
+        /// <summary>
+        /// Takes a photo from a file; it is stored with the next save.
+        /// </summary>
+        private void btnUploadPicture_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog oeffnen = new OpenFileDialog())
+            {
+                oeffnen.Filter = "Bilder|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
+                if (oeffnen.ShowDialog(this) != DialogResult.OK) return;
+                using (Image bild = Image.FromFile(oeffnen.FileName))
+                {
+                    picTN.Image = new Bitmap(bild);
+                }
+            }
+        }
+
 
      
         private void gridContactDetails_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)

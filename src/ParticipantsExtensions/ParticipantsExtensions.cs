@@ -572,6 +572,685 @@ namespace MITETOR.ParticipantsExtensions
 
         #endregion
 
+        #region Kontextmenü der Liste
+
+        private tblTeilnehmer focusedTeilnehmer()
+        {
+            return customerListUserControl2.gridViewTeilnehmerListe.GetFocusedRow() as tblTeilnehmer;
+        }
+
+        private List<tblTeilnehmer> selectedTeilnehmer()
+        {
+            List<tblTeilnehmer> auswahl = new List<tblTeilnehmer>();
+            foreach (int zeile in customerListUserControl2.gridViewTeilnehmerListe.GetSelectedRows())
+            {
+                tblTeilnehmer tn = customerListUserControl2.gridViewTeilnehmerListe.GetRow(zeile) as tblTeilnehmer;
+                if (tn != null) auswahl.Add(tn);
+            }
+            return auswahl;
+        }
+
+        /// <summary>
+        /// Shows rows in a plain grid window. With editierbar the rows can be changed and the
+        /// result is OK only when the user confirms.
+        /// </summary>
+        private DialogResult showListDialog(string titel, object daten, bool editierbar)
+        {
+            using (Form fenster = new Form())
+            using (DataGridView liste = new DataGridView())
+            using (Button ok = new Button())
+            using (Button abbrechen = new Button())
+            {
+                fenster.Text = titel;
+                fenster.StartPosition = FormStartPosition.CenterParent;
+                fenster.Size = new System.Drawing.Size(900, 500);
+                liste.Dock = DockStyle.Fill;
+                liste.AutoGenerateColumns = true;
+                liste.ReadOnly = !editierbar;
+                liste.AllowUserToAddRows = editierbar;
+                liste.AllowUserToDeleteRows = editierbar;
+                liste.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+                liste.DataSource = daten;
+
+                FlowLayoutPanel knoepfe = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
+                ok.Text = "OK";
+                ok.DialogResult = DialogResult.OK;
+                abbrechen.Text = "Abbrechen";
+                abbrechen.DialogResult = DialogResult.Cancel;
+                knoepfe.Controls.Add(abbrechen);
+                knoepfe.Controls.Add(ok);
+                abbrechen.Visible = editierbar;
+
+                fenster.Controls.Add(liste);
+                fenster.Controls.Add(knoepfe);
+                fenster.AcceptButton = ok;
+                fenster.CancelButton = abbrechen;
+                return fenster.ShowDialog(this);
+            }
+        }
+
+        private void kundennummerKopierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn != null && !string.IsNullOrEmpty(tn.ZusatzID)) Clipboard.SetText(tn.ZusatzID);
+        }
+
+        private void kundennamenKopierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn != null && !string.IsNullOrEmpty(tn.DisplayName)) Clipboard.SetText(tn.DisplayName);
+        }
+
+        private void kundenkontoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (focusedTeilnehmer() == null) return;
+            loadTeilnehmer(false);
+            ShowZahlungshistorie();
+        }
+
+        private void refreshToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            data.xpTeilnehmerIntern.Reload();
+            checkToggleState(true);
+        }
+
+        /// <summary>
+        /// Lists the coming dates a course leader is booked on; the time between them is free.
+        /// </summary>
+        private void verfügbarkeitenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            if (!tn.CourseLeader && !tn.Assistent)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionsehtnichtzurVerfuegung);
+                return;
+            }
+
+            var termine = new XPQuery<tblNMKurseTeilnehmer>(tn.Session)
+                .Where(c => c.RefIDtblTeilnehmer == tn && (c.Teamleiter || c.Assistent) && !c.KursGestrichen && c.RefIDtblKursTimeline != null && c.RefIDtblKursTimeline.StartTime >= DateTime.Today)
+                .OrderBy(c => c.RefIDtblKursTimeline.StartTime)
+                .Select(c => new { Beginn = c.RefIDtblKursTimeline.StartTime, Ende = c.RefIDtblKursTimeline.EndTime, Kurs = c.RefIDtblKursTimeline.DisplayedKursName, Ort = c.RefIDtblKursTimeline.AppointmentLocation })
+                .ToList();
+            showListDialog("Verfügbarkeiten: " + tn.DisplayName, termine, false);
+        }
+
+        private void eMailAdressSelektorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            List<tblTeilnehmer> auswahl = selectedTeilnehmer();
+            if (auswahl.Count == 0) { XtraMessageBox.Show(this, TLS_ErsteeineAuswahltreffen); return; }
+            using (MITETOR.Modules.eMailSelector selektor = new MITETOR.Modules.eMailSelector(auswahl))
+            {
+                selektor.ShowDialog(this);
+            }
+        }
+
+        private void filterLöschenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            customerListUserControl2.gridViewTeilnehmerListe.ApplyFindFilter(string.Empty);
+            customerListUserControl2.gridViewTeilnehmerListe.ActiveFilterString = string.Empty;
+        }
+
+        /// <summary>
+        /// Edits the course-unit account of the focused entry.
+        /// </summary>
+        private void courseUnitEditorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            CourseUnitCounterList einheiten = tn.getCourseUnitCounters();
+            System.ComponentModel.BindingList<CourseUnitCounterItems> zeilen = new System.ComponentModel.BindingList<CourseUnitCounterItems>(einheiten.data);
+            if (showListDialog("Verbrauchseinheiten: " + tn.DisplayName, zeilen, true) != DialogResult.OK) return;
+            einheiten.data = zeilen.ToList();
+            tn.setCourseUnitCounters(einheiten);
+            tn.Save();
+        }
+
+        private void herma4268ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            herma4268FirmaToolStripMenuItem_Click(sender, e);
+        }
+
+        #region Recht auf Vergessen
+        private void anwendenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null || tn.IsMystified) return;
+            if (tn.isFirmenEintrag)
+            {
+                XtraMessageBox.Show(this, TLS_RechtnuraufnatuerlichePersonanwenden);
+                return;
+            }
+            if (XtraMessageBox.Show(this, TLS_RechtaufVergessenanwenden, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+
+            tn.Mystify();
+            tn.IsMystified = true;
+            tn.Save();
+            data.mailingList.Remove(tn);
+            checkToggleState();
+        }
+
+        /// <summary>
+        /// Undoing needs the unlock procedure of the serial service, in which this installation
+        /// takes no part, so the entry stays as it is.
+        /// </summary>
+        private void rückabwickelnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            if (!tn.IsMystified)
+            {
+                XtraMessageBox.Show(this, TLS_Personnochvorhanden);
+                return;
+            }
+            if (XtraMessageBox.Show(this, TLS_RechtaufVergessenrueckabwickeln, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            XtraMessageBox.Show(this, TLS_AnVerfahrenteilnehmen);
+        }
+
+        private void AnsichtVergesseneEinträgeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The forgotten entries are only listed while the mystified rows are not hidden.
+            toggleSwitchMystify.IsOn = false;
+            checkToggleState();
+            customerListUserControl2.gridViewTeilnehmerListe.ActiveFilterString = "[IsMystified] = True";
+        }
+        #endregion
+
+        #region Optionen Veränderungen
+        /// <summary>
+        /// Sets the payment method of the selected entries to the standard method of the global
+        /// payment settings: the account-based one where an account exists, otherwise one that
+        /// needs no account.
+        /// </summary>
+        private void GlobaleZahlartenAktualisierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            List<tblTeilnehmer> auswahl = selectedTeilnehmer();
+            if (auswahl.Count == 0) { XtraMessageBox.Show(this, TLS_ErsteeineAuswahltreffen); return; }
+            var methode = MITETOR.classes.publicProperties.Instance().contactMapper.data.Where(c => c.function == KursOrganizer.classes.detailsToFunction.functionsEnum.PaymentMethod).FirstOrDefault();
+            if (methode == null) return;
+
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Zahlartaufbereiten);
+            try
+            {
+                foreach (tblTeilnehmer tn in auswahl)
+                {
+                    var standard = globalPaymentMethods.Instance(tn.Session).PaymentClient.ClientConfiguration.Where(x => x.SetAsStandardAndFallbackPayment).ToList();
+                    var zahlart = tn.TeilnehmerBank.Count > 0 ? standard.FirstOrDefault(x => x.isSEPABased) : standard.FirstOrDefault(x => !x.isSEPABased && !x.KontoRequired);
+                    if (zahlart == null) continue;
+
+                    tblContactDetails detail = tn.TeilnehmerKontaktDetails.FirstOrDefault(c => c.methodName == methode.methodName);
+                    if (detail == null)
+                    {
+                        detail = new tblContactDetails(tn.Session) { methodName = methode.methodName, RefTotblTeilnehmerCD = tn, repGuid = streamHelper.getGuid() };
+                        tn.TeilnehmerKontaktDetails.Add(detail);
+                    }
+                    detail.itemContent = zahlart.NameDesZahlverfahrens;
+                    detail.Save();
+                }
+            }
+            finally
+            {
+                if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            }
+            XtraMessageBox.Show(this, TLS_Vorgangabgeschlossen);
+        }
+
+        private void beziehungsgruppierungAuflösenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            List<tblTeilnehmer> auswahl = selectedTeilnehmer();
+            if (auswahl.Count == 0) { XtraMessageBox.Show(this, TLS_ErsteeineAuswahltreffen); return; }
+            if (XtraMessageBox.Show(this, TLS_Beziehungsgruppierung, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+
+            foreach (tblTeilnehmer tn in auswahl)
+            {
+                tn.Reference = 0;
+                tn.RelationToParent = string.Empty;
+                tn.GroupIndex = 0;
+                tn.ReferenceRepGuid = string.Empty;
+                tn.GroupIndexRepGuid = string.Empty;
+                tn.Payer = true;
+                if (globWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTeilnehmer, replikationsStatus.repStatus.Update, tn.repGuid);
+                tn.Save();
+            }
+            customerListUserControl2.dGVTeilnehmerliste.RefreshDataSource();
+            XtraMessageBox.Show(this, TLS_Vorgangabgeschlossen);
+        }
+
+        /// <summary>
+        /// Filters the list to the entries whose NACE code starts with the code entered.
+        /// </summary>
+        private void nACECodeSelektionToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (changeText eingabe = new changeText())
+            {
+                eingabe.Text = "NACE Code";
+                eingabe.textFuerBox = string.Empty;
+                eingabe.loadForm();
+                if (eingabe.ShowDialog(this) != DialogResult.OK || string.IsNullOrWhiteSpace(eingabe.textFuerBox)) return;
+                customerListUserControl2.gridViewTeilnehmerListe.ActiveFilterString = "StartsWith([NaceCode], '" + eingabe.textFuerBox.Trim().Replace("'", "''") + "')";
+            }
+        }
+        #endregion
+
+        private void versionshistorieToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            using (MITETOR.Booking.AuditTrailViewer viewer = new MITETOR.Booking.AuditTrailViewer(tn))
+            {
+                viewer.ShowDialog(this);
+            }
+        }
+
+        #region Webdaten und Accounts
+        private void webAccountsErzeugenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            createWebAccounts(false);
+        }
+
+        private void webAccountMitNeuenDatenÜberschreibenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            createWebAccounts(true);
+        }
+
+        /// <summary>
+        /// Gives the selected entries a web login with their e-mail address as user name and a
+        /// new password; existing logins are replaced only with ueberschreiben.
+        /// </summary>
+        private void createWebAccounts(bool ueberschreiben)
+        {
+            List<tblTeilnehmer> auswahl = selectedTeilnehmer();
+            if (auswahl.Count == 0) { XtraMessageBox.Show(this, TLS_ErsteeineAuswahltreffen); return; }
+
+            foreach (tblTeilnehmer tn in auswahl)
+            {
+                if (tn.IsMystified) continue;
+                if (!ueberschreiben && tn.AuthMethod != tblTeilnehmer.authenticationType.notUsed) continue;
+                string eMail = tn.getEMail;
+                if (string.IsNullOrWhiteSpace(eMail))
+                {
+                    XtraMessageBox.Show(this, tn.DisplayName + ": " + TLS_KontakthatkeineEmailAdresse);
+                    continue;
+                }
+                tn.UserName = eMail.Trim().Replace(" ", "");
+                tn.Pwd = Crypto.EncryptStringAES(neuesPasswort(), tblTeilnehmer.cryptPWD);
+                tn.AuthMethod = tblTeilnehmer.authenticationType.password_pcExtern;
+                tn.CanNotLogin = false;
+                tn.Save();
+            }
+            XtraMessageBox.Show(this, TLS_Vorgangabgeschlossen);
+        }
+
+        private static string neuesPasswort()
+        {
+            const string zeichen = "abcdefghkmnpqrstuvwxyzABCDEFGHKLMNPQRSTUVWXYZ23456789";
+            byte[] zufall = new byte[10];
+            using (System.Security.Cryptography.RandomNumberGenerator rng = System.Security.Cryptography.RandomNumberGenerator.Create())
+                rng.GetBytes(zufall);
+            return new string(zufall.Select(b => zeichen[b % zeichen.Length]).ToArray());
+        }
+
+        /// <summary>
+        /// Sets user name and, when one is entered, a new password of the focused entry.
+        /// </summary>
+        private void usernameUndPasswortEditorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+
+            using (changeText name = new changeText())
+            {
+                name.Text = "Username";
+                name.textFuerBox = tn.UserName;
+                name.loadForm();
+                if (name.ShowDialog(this) != DialogResult.OK) return;
+                using (changeText passwort = new changeText())
+                {
+                    passwort.Text = "Neues Passwort (leer lassen, um es zu behalten)";
+                    passwort.textFuerBox = string.Empty;
+                    passwort.loadForm();
+                    if (passwort.ShowDialog(this) != DialogResult.OK) return;
+
+                    tn.UserName = name.textFuerBox.Trim();
+                    if (!string.IsNullOrEmpty(passwort.textFuerBox))
+                        tn.Pwd = Crypto.EncryptStringAES(passwort.textFuerBox, tblTeilnehmer.cryptPWD);
+                    if (!string.IsNullOrEmpty(tn.UserName) && tn.AuthMethod == tblTeilnehmer.authenticationType.notUsed)
+                        tn.AuthMethod = tblTeilnehmer.authenticationType.password_pcExtern;
+                    tn.Save();
+                }
+            }
+        }
+
+        private void k3InternalSeriennummernUndRechteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            if (string.IsNullOrEmpty(tn.SNUsername))
+            {
+                XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+                return;
+            }
+            using (SerialEditForm serials = new SerialEditForm(tn.SNUsername))
+            {
+                serials.ShowDialog(this);
+            }
+        }
+
+        private void webAccountsRightsmanagementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ChangeRightsmanagementOnSelection();
+        }
+
+        private void WebAccountsKundensichtToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            using (CustomersBackendView ansicht = new CustomersBackendView(tn))
+            {
+                ansicht.ShowDialog(this);
+            }
+        }
+        #endregion
+
+        #region Export und Import
+        /// <summary>
+        /// The SAP interface is not part of this installation.
+        /// </summary>
+        private void sAPImportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        }
+
+        /// <summary>
+        /// Writes the course leaders with their e-mail address to an XML file for the newsletter.
+        /// </summary>
+        private void exportKursleiterXMLFürNewsletterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog speichern = new SaveFileDialog())
+            {
+                speichern.Filter = "XML (*.xml)|*.xml";
+                speichern.FileName = "Kursleiter.xml";
+                if (speichern.ShowDialog(this) != DialogResult.OK) return;
+
+                System.Xml.Linq.XElement wurzel = new System.Xml.Linq.XElement("Kursleiter");
+                foreach (tblTeilnehmer tn in data.xpTeilnehmerIntern.Where(c => c.CourseLeader && !c.IsMystified))
+                {
+                    wurzel.Add(new System.Xml.Linq.XElement("Kursleiter",
+                        new System.Xml.Linq.XElement("Kundennummer", tn.ZusatzID ?? string.Empty),
+                        new System.Xml.Linq.XElement("Anrede", tn.Anrede ?? string.Empty),
+                        new System.Xml.Linq.XElement("Vorname", tn.Vorname ?? string.Empty),
+                        new System.Xml.Linq.XElement("Nachname", tn.Nachname ?? string.Empty),
+                        new System.Xml.Linq.XElement("eMail", tn.getEMail ?? string.Empty),
+                        new System.Xml.Linq.XElement("Newsletter", tn.NewsletterEintraege ?? string.Empty)));
+                }
+                new System.Xml.Linq.XDocument(wurzel).Save(speichern.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Hours of the focused course leader per month of a chosen year.
+        /// </summary>
+        private void stundenreportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            if (!tn.CourseLeader && !tn.Assistent)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionsehtnichtzurVerfuegung);
+                return;
+            }
+
+            int jahr;
+            using (DropDownDecision auswahl = new DropDownDecision())
+            {
+                auswahl.Text = TLS_Jahrwaehlen;
+                for (int j = DateTime.Today.Year; j > DateTime.Today.Year - 10; j--) auswahl.comboList.Add(j.ToString());
+                auswahl.loadForm(0);
+                if (auswahl.ShowDialog(this) != DialogResult.OK || !int.TryParse(auswahl.selectedValue, out jahr)) return;
+            }
+
+            var termine = new XPQuery<tblNMKurseTeilnehmer>(tn.Session)
+                .Where(c => c.RefIDtblTeilnehmer == tn && (c.Teamleiter || c.Assistent) && !c.KursGestrichen && c.RefIDtblKursTimeline != null && c.RefIDtblKursTimeline.StartTime.Year == jahr)
+                .Select(c => c.RefIDtblKursTimeline)
+                .ToList();
+            var bericht = termine
+                .GroupBy(t => t.StartTime.Month)
+                .OrderBy(g => g.Key)
+                .Select(g => new { Monat = new DateTime(jahr, g.Key, 1).ToString("MMMM"), Termine = g.Count(), Stunden = Math.Round(g.Sum(t => (t.EndTime - t.StartTime).TotalHours), 2) })
+                .ToList();
+            showListDialog("Stundenreport " + jahr + ": " + tn.DisplayName, bericht, false);
+        }
+
+        private void einzelnenEintragInDerKarteAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            showMap(new List<int> { tn.TNID });
+        }
+
+        private void alleGefiltertenEinträgeInDerKarteAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Datenwerdenausgelesen);
+            List<int> tnids = new List<int>();
+            var view = customerListUserControl2.gridViewTeilnehmerListe;
+            for (int i = 0; i < view.RowCount; i++)
+            {
+                tblTeilnehmer tn = view.GetRow(i) as tblTeilnehmer;
+                if (tn != null) tnids.Add(tn.TNID);
+            }
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+
+            if (tnids.Count > 5000)
+            {
+                XtraMessageBox.Show(this, TLS_Maximal5000Eintraege);
+                return;
+            }
+            showMap(tnids);
+        }
+
+        /// <summary>
+        /// The map module reads the addresses of the entries handed over in KartenAdressen.
+        /// </summary>
+        private void showMap(List<int> tnids)
+        {
+            data.KartenAdressen.Clear();
+            data.KartenAdressen.AddRange(tnids);
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Kartewirdvirtualisiert);
+            try
+            {
+                DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.centralMappingModul>(this);
+            }
+            finally
+            {
+                if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Information on the stored data of a person: the positive report lists everything kept
+        /// about the person, the negative one states that nothing is kept.
+        /// </summary>
+        private void personenAuskunftToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null || tn.IsMystified)
+            {
+                XtraMessageBox.Show(this, TLS_Nichtmoeglich);
+                return;
+            }
+
+            System.Text.StringBuilder bericht = new System.Text.StringBuilder();
+            bericht.AppendLine("Auskunft über gespeicherte Daten vom " + DateTime.Today.ToShortDateString());
+            bericht.AppendLine();
+            if (XtraMessageBox.Show(this, TLS_PositivBericht, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                bericht.AppendLine("Person: " + tn.DisplayNameFullTitels);
+                if (!string.IsNullOrEmpty(tn.OrganisationName)) bericht.AppendLine("Firma: " + tn.OrganisationName);
+                if (tn.Birthday != DateTime.MinValue) bericht.AppendLine("Geburtstag: " + tn.Birthday.ToShortDateString());
+                bericht.AppendLine("Kundennummer: " + tn.ZusatzID);
+                bericht.AppendLine("Erfasst am: " + tn.createDate.ToShortDateString());
+                bericht.AppendLine();
+                bericht.AppendLine("Adressen:");
+                foreach (tblAdresse adresse in tn.TeilnehmerAdresse)
+                    bericht.AppendLine("  " + adresse.Adressart + ": " + adresse.Strasse + " " + adresse.Hausnummer + ", " + adresse.PLZ + " " + adresse.Ort + " " + adresse.Landeskennzeichen);
+                bericht.AppendLine("Kontaktdaten:");
+                foreach (tblContactDetails detail in tn.TeilnehmerKontaktDetails.Where(c => !string.IsNullOrEmpty(c.itemContent)))
+                    bericht.AppendLine("  " + detail.methodName + ": " + detail.itemContent);
+                bericht.AppendLine("Bankverbindungen:");
+                foreach (tblKonto konto in tn.TeilnehmerBank)
+                    bericht.AppendLine("  " + konto.KontoInhaber + ", " + konto.Bank + ", " + konto.IBANCode);
+                bericht.AppendLine("Buchungen:");
+                foreach (tblTarifeTeilnehmer vertrag in tn.TarifeTeilnehmer)
+                    bericht.AppendLine("  " + vertrag.DisplayedKursName + " " + vertrag.FromDate.ToShortDateString() + " - " + vertrag.ToDate.ToShortDateString());
+                bericht.AppendLine("Dokumente:");
+                foreach (centralGeneratedDocuments dokument in tn.TeilnehmerGeneratedDocuments)
+                    bericht.AppendLine("  " + dokument.docDate.ToShortDateString() + " " + dokument.DocName);
+            }
+            else
+            {
+                bericht.AppendLine("Zu der angefragten Person werden keine personenbezogenen Daten gespeichert.");
+            }
+
+            using (frmMemoTextEdit anzeige = new frmMemoTextEdit())
+            {
+                anzeige.loadForm(bericht.ToString());
+                anzeige.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Shows the stored mails of the focused entry in the document list.
+        /// </summary>
+        private void eMailsAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (focusedTeilnehmer() == null) return;
+            loadTeilnehmer(false);
+            tabbedControlGroupTabGroup.SelectedTabPageIndex = 1;
+            layoutControlGroupTabs.Expanded = true;
+            gridDocs.ActiveFilterString = "[isFromIMAP] = True";
+        }
+
+        /// <summary>
+        /// Lists the documents of the company the focused entry belongs to.
+        /// </summary>
+        private void unternehmensdokumenteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer tn = focusedTeilnehmer();
+            if (tn == null) return;
+            tblTeilnehmer firma = tn.isFirmenEintrag ? tn : (tn.CompanyGrouping ?? tn.GetSuperiorOrParent());
+            if (firma == null)
+            {
+                XtraMessageBox.Show(this, TLS_FunktionsehtnichtzurVerfuegung);
+                return;
+            }
+            var dokumente = data.getCustomerDocuments(firma, new List<string>(), false)
+                .Select(d => new { d.docDate, d.topic, d.docExt, d.Creator })
+                .ToList();
+            showListDialog("Unternehmensdokumente: " + firma.DisplayName, dokumente, false);
+        }
+
+        /// <summary>
+        /// The marketing tool's document patch is not part of this installation.
+        /// </summary>
+        private void marketingDokumentePatchenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        }
+        #endregion
+
+        #region Nace Code
+        private void toolStripMenuItemNewNaceCode_Click(object sender, EventArgs e)
+        {
+            editNaceCode(string.Empty);
+        }
+
+        private void toolStripMenuItemEditNaceCode_Click(object sender, EventArgs e)
+        {
+            if (selectedParticipant == null) return;
+            editNaceCode(selectedParticipant.NaceCode);
+        }
+
+        private void editNaceCode(string vorgabe)
+        {
+            if (selectedParticipant == null)
+            {
+                XtraMessageBox.Show(this, TLS_AuswahltreffenAdressbuch);
+                return;
+            }
+            using (changeText eingabe = new changeText())
+            {
+                eingabe.Text = "NACE Code";
+                eingabe.textFuerBox = vorgabe;
+                eingabe.loadForm();
+                if (eingabe.ShowDialog(this) != DialogResult.OK) return;
+                selectedParticipant.NaceCode = eingabe.textFuerBox.Trim();
+                selectedParticipant.Save();
+                lblNaceCode.Text = selectedParticipant.NaceCode;
+            }
+        }
+
+        /// <summary>
+        /// Gives every subordinate entry the NACE code of the selected one.
+        /// </summary>
+        private void übertragenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (selectedParticipant == null || string.IsNullOrEmpty(selectedParticipant.NaceCode)) return;
+            List<tblTeilnehmer> untergeordnet = new XPQuery<tblTeilnehmer>(selectedParticipant.Session).Where(c => c.Reference == selectedParticipant.TNID && c.TNID != selectedParticipant.TNID).ToList();
+            if (untergeordnet.Count == 0) return;
+            if (XtraMessageBox.Show(this, TLS_Veraenderunguebernehmen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            foreach (tblTeilnehmer tn in untergeordnet)
+            {
+                tn.NaceCode = selectedParticipant.NaceCode;
+                tn.Save();
+            }
+        }
+        #endregion
+
+        #region Kursbedarf
+        /// <summary>
+        /// Only one course need can be the standard; checking one unchecks the others.
+        /// </summary>
+        private void repositoryItemIsStandardKursartCheckEdit_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckEdit edit = sender as CheckEdit;
+            if (edit == null || !edit.Checked) return;
+            tblAssociatedCourseTypes aktuell = gridViewCourseTypesParticipants.GetFocusedRow() as tblAssociatedCourseTypes;
+            foreach (tblAssociatedCourseTypes zeile in kursbedarfZeilen())
+            {
+                if (zeile != aktuell) zeile.IsStandardValue = false;
+            }
+            gridViewCourseTypesParticipants.RefreshData();
+        }
+
+        /// <summary>
+        /// Lists the course leaders that offer the course type of the focused course need.
+        /// </summary>
+        private void repositoryItemButtonEditRunCoachSearch_Click(object sender, EventArgs e)
+        {
+            tblAssociatedCourseTypes bedarf = gridViewCourseTypesParticipants.GetFocusedRow() as tblAssociatedCourseTypes;
+            if (bedarf == null || string.IsNullOrEmpty(bedarf.RepGuidFromtblKursPool))
+            {
+                XtraMessageBox.Show(this, TLS_Kurszuordnen, TLS_KursbedarfAngaben);
+                return;
+            }
+            var kursleiter = new XPQuery<tblAssociatedCourseTypes>(XpoDefault.Session)
+                .Where(c => c.RepGuidFromtblKursPool == bedarf.RepGuidFromtblKursPool && c.ConnectionForAssociation == tblAssociatedCourseTypes.SourceOfConnection.CourseManagementImport && c.RefTotblAssociatedTeilnehmer != null)
+                .Select(c => c.RefTotblAssociatedTeilnehmer)
+                .ToList()
+                .Where(t => t.CourseLeader && !t.IsMystified)
+                .Distinct()
+                .Select(t => new { Kursleiter = t.DisplayName, Ort = t.getPLZ, eMail = t.getEMail })
+                .ToList();
+            showListDialog("Kursleiter", kursleiter, false);
+        }
+        #endregion
+
+        #endregion
+
     }
 
 }

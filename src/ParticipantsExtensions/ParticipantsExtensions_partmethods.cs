@@ -1132,6 +1132,729 @@ namespace MITETOR.ParticipantsExtensions
             unlockControlsNewParticipant();
         }
 
+    
+
+        /// <summary>
+        /// Loads the participant focused in the list into the form. With neuLaden the record is
+        /// read again from the database first.
+        /// </summary>
+        private void loadTeilnehmer(bool neuLaden)
+        {
+            tblTeilnehmer teilnehmer = (tblTeilnehmer)customerListUserControl2.gridViewTeilnehmerListe.GetFocusedRow();
+            if (teilnehmer == null) return;
+
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                if (neuLaden) teilnehmer.Reload();
+                selectedParticipant = teilnehmer;
+                globWerte.lastTeilnehmerAdressbuch = teilnehmer;
+                dataStatus = DataStatus.editMode;
+
+                setControls(teilnehmer);
+                setDataSources(false, teilnehmer, neuLaden);
+                unlockControls();
+                unlockControlsNewParticipant();
+
+                if (K3Daten.ImportClasses.ICAS_PLZ.list.Any(IsPlzOfSelectedParticipant))
+                    XtraMessageBox.Show(this, TLS_Datensatzkannnichtgenutztwerden);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, string.Format(TLS_DatensatzFehler, ex.Message));
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        /// <summary>
+        /// Clears the list's filters and focuses the row of the given participant; with laden the
+        /// participant is also loaded into the form.
+        /// </summary>
+        public void refreshGridAndSelectTeilnehmer(tblTeilnehmer teilnehmer, bool laden)
+        {
+            if (teilnehmer == null) return;
+
+            var view = customerListUserControl2.gridViewTeilnehmerListe;
+            view.ApplyFindFilter(string.Empty);
+            view.ActiveFilterString = string.Empty;
+
+            int handle = findRowOfTeilnehmer(teilnehmer.TNID);
+            if (handle < 0)
+            {
+                // A record stored since the list was loaded is only found after a reload.
+                data.xpTeilnehmerIntern.Reload();
+                checkToggleState();
+                handle = findRowOfTeilnehmer(teilnehmer.TNID);
+            }
+            if (handle < 0) return;
+
+            view.FocusedRowHandle = handle;
+            if (laden) loadTeilnehmer(false);
+        }
+
+        private int findRowOfTeilnehmer(int tnid)
+        {
+            var view = customerListUserControl2.gridViewTeilnehmerListe;
+            for (int i = 0; i < view.RowCount; i++)
+            {
+                tblTeilnehmer row = view.GetRow(i) as tblTeilnehmer;
+                if (row != null && row.TNID == tnid) return i;
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Shows the stored values of the participant in the edit controls; null empties them for
+        /// a new entry.
+        /// </summary>
+        private void setControls(tblTeilnehmer teilnehmer)
+        {
+            loadEvent = true;
+            try
+            {
+                tblTeilnehmer tn = teilnehmer ?? new tblTeilnehmer(new Session()) { Payer = true };
+
+                cboAnrede.EditValue = tn.Anrede;
+                cboVorgestellterTitel.Text = tn.Titels;
+                cboNachgestellterTitel.Text = tn.TitelsBehindTheName;
+                txtForename.Text = tn.Vorname;
+                txtSurename.Text = tn.Nachname;
+                txtBirthname.Text = tn.birthName;
+                if (tn.Birthday == DateTime.MinValue) dateBirthday.EditValue = null;
+                else dateBirthday.DateTime = tn.Birthday;
+
+                chkPrivatOrBusiness.Checked = !string.IsNullOrEmpty(tn.OrganisationName);
+                txtCompanyName.Text = tn.OrganisationName;
+                txtFirmenZusatz.Text = tn.FirmenzusatzText;
+                lookUpEditAnsprechpartnerFirma.EditValue = tn.AnsprechpartnerFirma != null ? (object)tn.AnsprechpartnerFirma.TNID : null;
+                lookUpEditCompanyGrouping.EditValue = tn.CompanyGrouping != null ? (object)tn.CompanyGrouping.TNID : null;
+
+                lookUpEditKrankenkasse.EditValue = tn.KrankenkassenAdresse != null ? (object)tn.KrankenkassenAdresse.TNID : null;
+                txtVersichertennummer.Text = tn.Versichertennummer;
+                txtKarteGültigBis.Text = tn.VersicherungGueltigBis;
+                txtKRankenkassenstatus.Text = tn.StatusVersicherung;
+
+                chkSelfpayer.Checked = tn.Payer;
+                lePaymentReference.EditValue = tn.Reference > 0 ? (object)tn.Reference : null;
+                cboReferenceBy.EditValue = tn.RelationToParent;
+                chkHaupteintragImWebSichtbar.Checked = tn.isVisibleOnWebSelection;
+                chkKursleiterImWeb.Checked = tn.imWebAktiv;
+                txtZusatzID.Text = tn.ZusatzID;
+                lookUpEditSprache.EditValue = tn.CustomerLanguage;
+                chkUseVideoLink.Checked = tn.UseVideoLink;
+                txtVideoLink.Text = tn.VideoLink;
+
+                foreach (CheckedListBoxItem item in cbRoles.Properties.GetItems())
+                {
+                    bool rolle = false;
+                    switch (item.Value.ToString())
+                    {
+                        case "Participant": rolle = tn.Participant; break;
+                        case "Courseleader": rolle = tn.CourseLeader; break;
+                        case "Assistence": rolle = tn.Assistent; break;
+                        case "Interessted": rolle = tn.Interested; break;
+                        case "HealthInsurance": rolle = tn.isKrankenkasse; break;
+                        case "Coworker": rolle = tn.internerMitarbeiter; break;
+                        case "Veranstalter": rolle = tn.isVeranstalter; break;
+                        case "NoRole": rolle = tn.NoRole; break;
+                    }
+                    item.CheckState = rolle ? CheckState.Checked : CheckState.Unchecked;
+                }
+
+                setCheckedItems(cbNewsletter, tn.NewsletterEintraege);
+                setCheckedItems(cbCategoryItems, tn.MultiplikatorBeschreibung);
+                setCheckedItems(cboQualifications, tn.Qualifikationen);
+                setCheckedItems(cboAdditionalQualifications, tn.QualifikationenZusatz);
+
+                setRichText(reBemerkung, tn.NotizSonstiges);
+                setRichText(richEditControlExtensionTExt, tn.NotizExtension);
+                picTN.Image = tn.Passbild;
+                lblNaceCode.Text = tn.NaceCode;
+
+                extendedRelationshipManager1.DataSource = tn.getExtendedRelationships(tn.extendedRelationshipMapping);
+
+                chkPrivatOrBusiness_CheckedChanged(chkPrivatOrBusiness, EventArgs.Empty);
+                chkSelfpayer_CheckedChanged(chkSelfpayer, EventArgs.Empty);
+            }
+            finally
+            {
+                loadEvent = false;
+            }
+        }
+
+        /// <summary>
+        /// Checks the items of a checked combo whose untranslated value is in the semicolon list.
+        /// </summary>
+        private static void setCheckedItems(CheckedComboBoxEdit combo, string semicolonList)
+        {
+            addMissingItems(combo, semicolonList);
+            List<string> werte = new List<string>((semicolonList ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries));
+            foreach (CheckedListBoxItem item in combo.Properties.GetItems())
+            {
+                bool gesetzt = werte.Contains(LocalizeExtension.TranslateSingleTextBack(item.Value.ToString()));
+                item.CheckState = gesetzt ? CheckState.Checked : CheckState.Unchecked;
+            }
+        }
+
+        /// <summary>
+        /// Notes are stored as RTF; plain text from older records is shown as text.
+        /// </summary>
+        private static void setRichText(RichEditControl editor, string inhalt)
+        {
+            if (string.IsNullOrWhiteSpace(inhalt)) editor.Text = string.Empty;
+            else if (inhalt.TrimStart().StartsWith(@"{\rtf")) editor.RtfText = inhalt;
+            else editor.Text = inhalt;
+        }
+
+        /// <summary>
+        /// Binds the grids, the address text and the FiBu fields to the participant. With leeren,
+        /// or without a participant, everything is emptied; neuLaden reads the collections again.
+        /// </summary>
+        private void setDataSources(bool leeren, tblTeilnehmer teilnehmer, bool neuLaden)
+        {
+            if (leeren || teilnehmer == null)
+            {
+                lblAdresses.Text = string.Empty;
+                dGVContactDetails.DataSource = null;
+                dGVBank.DataSource = null;
+                dGVDocs.DataSource = null;
+                gridControlMarketingDocs.DataSource = null;
+                dGVKursHistorie.DataSource = null;
+                dgvCoursTypesParticipants.DataSource = null;
+                dgvAssociatedCoursesForCourseleaders.DataSource = null;
+                listBoxControl_hierarchiekonfig.Items.Clear();
+                vorgesetztenlisteFuerListbox = null;
+                setFibuControls(null);
+                return;
+            }
+
+            if (neuLaden)
+            {
+                teilnehmer.TeilnehmerAdresse.Reload();
+                teilnehmer.TeilnehmerBank.Reload();
+                teilnehmer.TeilnehmerKontaktDetails.Reload();
+                teilnehmer.TeilnehmerGeneratedDocuments.Reload();
+                teilnehmer.DebitorenKreditoren.Reload();
+            }
+
+            // Addresses
+            List<string> adressen = new List<string>();
+            foreach (tblAdresse adresse in teilnehmer.TeilnehmerAdresse)
+                adressen.Add("<b>" + adresse.Adressart + "</b><br>" + adresse.htmlAdress);
+            lblAdresses.Text = string.Join("<br><br>", adressen);
+
+            dGVContactDetails.DataSource = teilnehmer.TeilnehmerKontaktDetails;
+            dGVBank.DataSource = teilnehmer.TeilnehmerBank;
+
+            // Documents, with the mails of every address the collectors know for the participant
+            List<string> allEmails = new List<string>();
+            foreach (K3Daten.Data.GlobalEMailCollector glb in K3Daten.Data.GlobalEMailCollectorList.allEMailsList)
+            {
+                string tempMail = string.Empty;
+                glb.mailingList.TryGetValue(teilnehmer, out tempMail);
+                if (!string.IsNullOrEmpty(tempMail)) allEmails.Add(tempMail);
+            }
+            List<K3Daten.Data.customerDocumentsRepresentation> dokumente = data.getCustomerDocuments(teilnehmer, allEmails, true);
+            dGVDocs.BeginUpdate();
+            dGVDocs.DataSource = dokumente;
+            dGVDocs.EndUpdate();
+
+            dGVKursHistorie.DataSource = procHelper.dtMapTarifHistory(teilnehmer.TNID, false, this.ToString());
+
+            // Course types: imported course-management links belong to the course leader list,
+            // every other link is the participant's course need.
+            List<tblAssociatedCourseTypes> kursarten = new XPQuery<tblAssociatedCourseTypes>(teilnehmer.Session).Where(c => c.RefTotblAssociatedTeilnehmer == teilnehmer).ToList();
+            dgvAssociatedCoursesForCourseleaders.DataSource = kursarten.Where(c => c.ConnectionForAssociation == tblAssociatedCourseTypes.SourceOfConnection.CourseManagementImport).ToList();
+            dgvCoursTypesParticipants.DataSource = new System.ComponentModel.BindingList<tblAssociatedCourseTypes>(kursarten.Where(c => c.ConnectionForAssociation != tblAssociatedCourseTypes.SourceOfConnection.CourseManagementImport).ToList());
+
+            // Superiors, from the direct one upwards
+            vorgesetztenlisteFuerListbox = new List<tblTeilnehmer>();
+            listBoxControl_hierarchiekonfig.Items.Clear();
+            tblTeilnehmer vorgesetzter = teilnehmer.GetSuperiorOrParent();
+            string einzug = string.Empty;
+            while (vorgesetzter != null && vorgesetzter.TNID != teilnehmer.TNID && !vorgesetztenlisteFuerListbox.Contains(vorgesetzter))
+            {
+                vorgesetztenlisteFuerListbox.Add(vorgesetzter);
+                listBoxControl_hierarchiekonfig.Items.Add(einzug + vorgesetzter.DisplayNameReverse);
+                einzug += "    ";
+                vorgesetzter = vorgesetzter.GetSuperiorOrParent();
+            }
+
+            setFibuControls(teilnehmer.DebitorenKreditoren.Count > 0 ? teilnehmer.DebitorenKreditoren[0] : null);
+        }
+
+        /// <summary>
+        /// Shows the first FiBu record of the participant, or empty fields when there is none.
+        /// </summary>
+        private void setFibuControls(tblDebitorenKreditorenManagement fibu)
+        {
+            if (fibu == null)
+            {
+                radioGroupKreditorenDebitoren.SelectedIndex = 0;
+                txtDebt1.Text = string.Empty;
+                txtDebt2.Text = string.Empty;
+                txtSteuernummer.Text = string.Empty;
+                txtUStID.Text = string.Empty;
+                chkVorsteuerAbzug.Checked = false;
+                spinKursleiterHonorar.EditValue = 0m;
+                spinAssistentenHonorar.EditValue = 0m;
+                spinEditVerkaufspreis.EditValue = 0m;
+                spinEditKursleiterProzent.EditValue = 0m;
+                spinEditGebietsleiterInProzent.EditValue = 0m;
+                spinKrankenkasseMaxBetrag.EditValue = 0m;
+                spinKrankenkassenquaote.EditValue = 0m;
+                chkNutzeReduziertesHonorar.Checked = false;
+                chkKeinTrainerHonorar.Checked = false;
+                chkUseOverrideRuleCourseleaderPayment.Checked = false;
+                cbUmsatzsteuerKursleiter.EditValue = 0m;
+                return;
+            }
+
+            radioGroupKreditorenDebitoren.SelectedIndex = fibu.Debitor ? 0 : 1;
+            txtDebt1.Text = fibu.Debitor ? fibu.Debitorennummer1 : fibu.Kreditorennummer1;
+            txtDebt2.Text = fibu.Debitor ? fibu.Debitorennummer2 : fibu.Kreditorennummer2;
+            txtSteuernummer.Text = fibu.Steuernummer;
+            txtUStID.Text = fibu.Umsatzsteuernummer;
+            chkVorsteuerAbzug.Checked = fibu.Vorsteuerabzug;
+            spinKursleiterHonorar.EditValue = fibu.TeamleaderHonorarJeStunde;
+            spinAssistentenHonorar.EditValue = fibu.AssistentenHonorarJeStunde;
+            spinEditVerkaufspreis.EditValue = fibu.HonorarKalkulation;
+            spinEditKursleiterProzent.EditValue = fibu.KursleiterHonorarInProzent;
+            spinEditGebietsleiterInProzent.EditValue = fibu.KursleiterverwaltungInProzent;
+            spinKrankenkasseMaxBetrag.EditValue = fibu.KrankenkasseMaxZuzahlungshöhe;
+            spinKrankenkassenquaote.EditValue = fibu.KrankenkassenProzentsatzVerrechnung;
+            chkNutzeReduziertesHonorar.Checked = fibu.nutzeReduziertenHonorarbetragAusKursPool;
+            chkKeinTrainerHonorar.Checked = fibu.nutzeKeineHonorarAbrechnung;
+            chkUseOverrideRuleCourseleaderPayment.Checked = fibu.UseOverrideRuleCourseLeaderPament;
+            cbUmsatzsteuerKursleiter.EditValue = fibu.VATCourseleader;
+        }
+
+        /// <summary>
+        /// Starts a new entry: empties the form and locks what needs a stored record. A sub entry
+        /// (untereintrag) takes teilFuerUnterEintrag as its payer reference.
+        /// </summary>
+        public void newParticipant()
+        {
+            selectedParticipant = null;
+            dataStatus = DataStatus.newMode;
+            setControls(null);
+            setDataSources(true, null, false);
+
+            if (untereintrag && teilFuerUnterEintrag != null)
+            {
+                chkSelfpayer.Checked = false;
+                lePaymentReference.EditValue = teilFuerUnterEintrag.TNID;
+                if (teilFuerUnterEintrag.TeilnehmerAdresse.Count == 1) SelAdress = teilFuerUnterEintrag.TeilnehmerAdresse[0];
+                if (teilFuerUnterEintrag.TeilnehmerBank.Count > 0) SelKonto = teilFuerUnterEintrag.TeilnehmerBank[0];
+            }
+
+            // Addresses, bank data, documents and histories need the stored record.
+            layoutControlGroupAdressenUndKontaktdaten.Enabled = false;
+            layoutControlGroupTabs.Enabled = false;
+            layoutControlGroupDebitorenKreditoren.Enabled = false;
+        }
+
+        /// <summary>
+        /// Opens the base data for editing.
+        /// </summary>
+        private void unlockControls()
+        {
+            layoutControlGroupMainControl.Enabled = true;
+            lblSave.Enabled = true;
+            btnSaveGrunddaten.Enabled = true;
+        }
+
+        /// <summary>
+        /// Opens what newParticipant locked, once the entry is stored.
+        /// </summary>
+        private void unlockControlsNewParticipant()
+        {
+            if (selectedParticipant == null || dataStatus == DataStatus.newMode) return;
+            layoutControlGroupAdressenUndKontaktdaten.Enabled = true;
+            layoutControlGroupTabs.Enabled = true;
+            try
+            {
+                if (Rechte.UserPropertiesFile.KreditorenDebitorenKontoVeraenderungAdressbuch == KursOrganizer.UserProperties.Rechte.Nein) return;
+            }
+            catch
+            { }
+            layoutControlGroupDebitorenKreditoren.Enabled = true;
+        }
+
+        /// <summary>
+        /// Prepares a new entry from other data; "Location" takes the address of a chosen course
+        /// location for the first address.
+        /// </summary>
+        private void loadForSpecialData(string art)
+        {
+            switch (art)
+            {
+                case "Location":
+                    List<tblKursstandorte> standorte = new XPQuery<tblKursstandorte>(XpoDefault.Session).Where(c => c.Aktiv).ToList();
+                    if (standorte.Count == 0) return;
+                    using (DropDownDecision auswahl = new DropDownDecision())
+                    {
+                        foreach (tblKursstandorte standort in standorte) auswahl.comboList.Add(standort.Standortname);
+                        auswahl.loadForm(0);
+                        if (auswahl.ShowDialog(this) != DialogResult.OK || auswahl.selectedIndex < 0) return;
+                        selectedStandort = standorte[auswahl.selectedIndex];
+                        strPredifinedOrt = selectedStandort.Standortname;
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Checks the form and stores the new or edited entry through setDBEntries.
+        /// </summary>
+        private void saveItem()
+        {
+            if (dataStatus == DataStatus.undisclosed)
+            {
+                XtraMessageBox.Show(this, TLS_NeuenDatensatzstarten);
+                return;
+            }
+            if (dataStatus == DataStatus.editMode && selectedParticipant == null)
+            {
+                XtraMessageBox.Show(this, TLS_KeinDatensatzgewaehlt);
+                return;
+            }
+
+            string fehler = checkEingaben();
+            if (!string.IsNullOrEmpty(fehler))
+            {
+                XtraMessageBox.Show(this, fehler + TLS_Eintraegeueberpruefen);
+                return;
+            }
+            if (!checkKursbedarf()) return;
+            if (!checkDoubletten()) return;
+
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                if (dataStatus == DataStatus.newMode)
+                {
+                    tblTeilnehmer neu = new tblTeilnehmer(data.xpTeilnehmerIntern.Session);
+                    setDBEntries(neu, true);
+                }
+                else
+                {
+                    setDBEntries(selectedParticipant, false);
+                }
+                saveKursbedarf(selectedParticipant);
+                customerListUserControl2.dGVTeilnehmerliste.RefreshDataSource();
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        /// <summary>
+        /// Returns the first thing the form lacks, or an empty string.
+        /// </summary>
+        private string checkEingaben()
+        {
+            if (cboAnrede.EditValue == null || string.IsNullOrEmpty(cboAnrede.Text) || cboAnrede.Text == "<Null>") return TLS_Anrede;
+            if (chkPrivatOrBusiness.Checked)
+            {
+                if (string.IsNullOrWhiteSpace(txtCompanyName.Text)) return TLS_Firmenname;
+            }
+            else
+            {
+                if (txtForename.Text.Trim().Length < 2) return TLS_Vorname;
+                if (txtSurename.Text.Trim().Length < 2) return TLS_Nachname;
+                if (dateBirthday.EditValue != null && (dateBirthday.DateTime > DateTime.Today || dateBirthday.DateTime.Year < 1900)) return TLS_Geburtstag;
+            }
+            if (txtForename.Text.Contains("/") || txtSurename.Text.Contains("/") || txtCompanyName.Text.Contains("/")) return TLS_SchraegstricheFehler;
+
+            bool rolle = false;
+            foreach (CheckedListBoxItem item in cbRoles.Properties.GetItems())
+                if (item.CheckState == CheckState.Checked) rolle = true;
+            if (!rolle) return TLS_Status;
+
+            if (!chkSelfpayer.Checked && (lePaymentReference.EditValue == null || lePaymentReference.ItemIndex < 0)) return TLS_Selbstzahler;
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// A course need lists every course type once, each with a course, and exactly one
+        /// standard entry that names the school.
+        /// </summary>
+        private bool checkKursbedarf()
+        {
+            gridViewCourseTypesParticipants.PostEditor();
+            gridViewCourseTypesParticipants.UpdateCurrentRow();
+            List<tblAssociatedCourseTypes> bedarf = kursbedarfZeilen();
+            if (bedarf.Count == 0) return true;
+
+            string fehler = string.Empty;
+            if (bedarf.Any(c => string.IsNullOrEmpty(c.RepGuidFromtblKursPool))) fehler = TLS_Kurszuordnen;
+            else if (bedarf.Count(c => c.IsStandardValue) == 0) fehler = TLS_Kursbedarfmarkieren;
+            else if (bedarf.Count(c => c.IsStandardValue) > 1) fehler = TLS_NureinenKursmarkieren;
+            else if (bedarf.GroupBy(c => c.RepGuidFromtblKursPool).Any(g => g.Count() > 1)) fehler = TLS_JedeKursartnureinmalwaehlen;
+            else if (string.IsNullOrWhiteSpace(bedarf.First(c => c.IsStandardValue).Note)) fehler = TLS_Schuleeintragen;
+
+            if (string.IsNullOrEmpty(fehler)) return true;
+            XtraMessageBox.Show(this, fehler, TLS_KursbedarfAngaben);
+            return false;
+        }
+
+        private List<tblAssociatedCourseTypes> kursbedarfZeilen()
+        {
+            List<tblAssociatedCourseTypes> zeilen = new List<tblAssociatedCourseTypes>();
+            for (int i = 0; i < gridViewCourseTypesParticipants.DataRowCount; i++)
+            {
+                tblAssociatedCourseTypes zeile = gridViewCourseTypesParticipants.GetRow(i) as tblAssociatedCourseTypes;
+                if (zeile != null) zeilen.Add(zeile);
+            }
+            return zeilen;
+        }
+
+        /// <summary>
+        /// Stores the course need rows with the participant they were entered for.
+        /// </summary>
+        private void saveKursbedarf(tblTeilnehmer teilnehmer)
+        {
+            if (teilnehmer == null) return;
+            foreach (tblAssociatedCourseTypes zeile in kursbedarfZeilen())
+            {
+                zeile.RefTotblAssociatedTeilnehmer = teilnehmer;
+                if (string.IsNullOrEmpty(zeile.repGuid)) zeile.repGuid = streamHelper.getGuid();
+                zeile.Save();
+            }
+        }
+
+        /// <summary>
+        /// A new private entry with the name and birthday of a stored one is refused; entries
+        /// with the same name only are shown, and the user decides.
+        /// </summary>
+        private bool checkDoubletten()
+        {
+            if (dataStatus != DataStatus.newMode || chkPrivatOrBusiness.Checked) return true;
+
+            string vorname = txtForename.Text.Trim();
+            string nachname = txtSurename.Text.Trim();
+            List<tblTeilnehmer> gleicheNamen = data.xpTeilnehmerIntern.Where(c => !c.IsMystified && string.Equals(c.Vorname, vorname, StringComparison.OrdinalIgnoreCase) && string.Equals(c.Nachname, nachname, StringComparison.OrdinalIgnoreCase)).ToList();
+            if (gleicheNamen.Count == 0) return true;
+
+            if (dateBirthday.EditValue != null)
+            {
+                tblTeilnehmer gleich = gleicheNamen.FirstOrDefault(c => c.Birthday.Date == dateBirthday.DateTime.Date);
+                if (gleich != null)
+                {
+                    XtraMessageBox.Show(this, string.Format(TLS_DoppelterEintrag, Application.ProductName, gleich.Nachname, gleich.Vorname, gleich.Birthday.ToShortDateString(), Environment.NewLine));
+                    return false;
+                }
+            }
+
+            string liste = string.Empty;
+            foreach (tblTeilnehmer tn in gleicheNamen)
+                liste += string.Format(TLS_Geborenam, tn.Vorname + " ", tn.Nachname, tn.Birthday == DateTime.MinValue ? "-" : tn.Birthday.ToShortDateString(), Environment.NewLine);
+            return XtraMessageBox.Show(this, string.Format(TLS_MoeglicheDoubletten, Environment.NewLine + liste, Environment.NewLine), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes;
+        }
+
+        /// <summary>
+        /// Adds an address to the selected participant through the address dialog.
+        /// </summary>
+        private void addAdress()
+        {
+            if (dataStatus == DataStatus.newMode || selectedParticipant == null)
+            {
+                XtraMessageBox.Show(this, TLS_Grundeintragspeichern);
+                return;
+            }
+
+            tblAdresse adresse = new tblAdresse(selectedParticipant.Session);
+            frmAdress dialog = new frmAdress();
+            dialog.initForm(adresse, globWerte.dsLegacy.Tables[TLS_Adressart], ZeigezusatzFeldAdressen, (int)_propertiesKO.Landeskennzeichen);
+            if (dialog.ShowDialog(this) != DialogResult.OK) return;
+
+            adresse = dialog.tbladresse;
+            adresse.RefToTblTeilnehmerAd = selectedParticipant;
+            if (globWerte.nutzeReplikation)
+            {
+                adresse.repGuid = streamHelper.getGuid();
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblAdresse, replikationsStatus.repStatus.newEntry, adresse.repGuid);
+            }
+            adresse.Save();
+            selectedParticipant.TeilnehmerAdresse.Add(adresse);
+            setDataSources(false, selectedParticipant, false);
+        }
+
+        /// <summary>
+        /// Deletes one address of the selected participant after confirmation; with several the
+        /// user chooses which.
+        /// </summary>
+        private void deleteAdress()
+        {
+            if (selectedParticipant == null || selectedParticipant.TeilnehmerAdresse.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_Befehlnichtgestattet);
+                return;
+            }
+
+            tblAdresse adresse = chooseAdress();
+            if (adresse == null) return;
+
+            if (XtraMessageBox.Show(this, string.Format(TLS_Eintragloeschen, adresse.Adressart, adresse.Strasse + " " + adresse.Hausnummer + ",", adresse.PLZ + " " + adresse.Ort), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+
+            if (globWerte.nutzeReplikation)
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblAdresse, replikationsStatus.repStatus.delete, adresse.repGuid);
+            selectedParticipant.TeilnehmerAdresse.Remove(adresse);
+            adresse.Delete();
+            setDataSources(false, selectedParticipant, false);
+        }
+
+        /// <summary>
+        /// The only address of the selected participant, or the one the user picks; null when
+        /// there is none or the choice is cancelled.
+        /// </summary>
+        private tblAdresse chooseAdress()
+        {
+            if (selectedParticipant == null || selectedParticipant.TeilnehmerAdresse.Count == 0) return null;
+            if (selectedParticipant.TeilnehmerAdresse.Count == 1) return selectedParticipant.TeilnehmerAdresse[0];
+
+            MITETOR.helperForms.LookupEditSelector auswahl = new MITETOR.helperForms.LookupEditSelector(MITETOR.helperForms.LookupEditSelector.selection.Adresses, selectedParticipant.TNID, GetSession);
+            auswahl.Text = TLS_Adressewaehlen;
+            if (auswahl.ShowDialog(this) != DialogResult.OK) return null;
+            return (tblAdresse)auswahl.leAdressSelector.Properties.GetDataSourceRowByKeyValue(auswahl.leAdressSelector.EditValue);
+        }
+
+        /// <summary>
+        /// Adds the bank account of the selected participant; only one account per person is
+        /// kept. Dependent entries may take the same account.
+        /// </summary>
+        private void addBankData()
+        {
+            if (publicProperties.Instance().UserPropertiesFile.KontodatenAendern == UserProperties.Rechte.gesperrt)
+            {
+                XtraMessageBox.Show(this, TLS_Rechtfehlt);
+                return;
+            }
+            if (dataStatus == DataStatus.newMode || selectedParticipant == null)
+            {
+                XtraMessageBox.Show(this, string.Format(TLS_Dateneintragspeichern, Application.ProductName));
+                return;
+            }
+            tblTeilnehmer tn = selectedParticipant;
+            if (tn.TeilnehmerBank.Count > 0)
+            {
+                XtraMessageBox.Show(this, TLS_NureineBankverbindungmoeglich);
+                return;
+            }
+
+            tblKonto konto = new tblKonto(tn.Session) { KontoInhaber = tn.DisplayName };
+            bankAccount dialog = new bankAccount();
+            if (tn.TeilnehmerAdresse.Count > 0) dialog.LaenderCode = tn.TeilnehmerAdresse[0].Landeskennzeichen;
+            dialog.initForm(konto, dbconnect);
+            if (dialog.ShowDialog(this) != DialogResult.OK) return;
+
+            konto = dialog.getKonto;
+            konto.RefTotblTeilnehmerKTO = tn;
+            if (globWerte.nutzeReplikation)
+            {
+                konto.repGuid = streamHelper.getGuid();
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKonto, replikationsStatus.repStatus.newEntry, konto.repGuid);
+            }
+            konto.Save();
+            tn.TeilnehmerBank.Add(konto);
+
+            foreach (tblTeilnehmer abhaengig in new XPQuery<tblTeilnehmer>(tn.Session).Where(c => c.Reference == tn.TNID && c.TNID != tn.TNID).ToList())
+            {
+                if (abhaengig.TeilnehmerBank.Count > 0) continue;
+                if (XtraMessageBox.Show(this, string.Format(TLS_Bankdatenhinterlegen, abhaengig.DisplayName), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) continue;
+                tblKonto kopie = copyKonto(konto, abhaengig);
+                abhaengig.TeilnehmerBank.Add(kopie);
+            }
+            setDataSources(false, tn, false);
+        }
+
+        private tblKonto copyKonto(tblKonto quelle, tblTeilnehmer ziel)
+        {
+            tblKonto kopie = new tblKonto(ziel.Session)
+            {
+                Bank = quelle.Bank,
+                Blz = quelle.Blz,
+                Konto = quelle.Konto,
+                KontoInhaber = quelle.KontoInhaber,
+                Ort = quelle.Ort,
+                BICCode = quelle.BICCode,
+                IBANCode = quelle.IBANCode,
+                SEPAMandatsReferenz = quelle.SEPAMandatsReferenz,
+                SEPAMandatsReferenzCreatedOn = quelle.SEPAMandatsReferenzCreatedOn,
+                RefTotblTeilnehmerKTO = ziel
+            };
+            if (globWerte.nutzeReplikation)
+            {
+                kopie.repGuid = streamHelper.getGuid();
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKonto, replikationsStatus.repStatus.newEntry, kopie.repGuid);
+            }
+            kopie.Save();
+            return kopie;
+        }
+
+        /// <summary>
+        /// Deletes the selected list entries that nothing else refers to, with their addresses,
+        /// accounts and contact details.
+        /// </summary>
+        private void deletePersons()
+        {
+            int[] zeilen = customerListUserControl2.gridViewTeilnehmerListe.GetSelectedRows();
+            List<tblTeilnehmer> auswahl = new List<tblTeilnehmer>();
+            foreach (int zeile in zeilen)
+            {
+                tblTeilnehmer tn = customerListUserControl2.gridViewTeilnehmerListe.GetRow(zeile) as tblTeilnehmer;
+                if (tn != null) auswahl.Add(tn);
+            }
+            if (auswahl.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_ErstEintragwaehlen);
+                return;
+            }
+
+            foreach (tblTeilnehmer tn in auswahl)
+            {
+                if (tn.TarifeTeilnehmer.Count > 0) { XtraMessageBox.Show(this, tn.DisplayName + ": " + TLS_Loeschennichtmoeglich); continue; }
+                if (tn.TeilnehmerGeneratedDocuments.Count > 0) { XtraMessageBox.Show(this, tn.DisplayName + ": " + TLS_Loeschennichtmoeglich2); continue; }
+                if (tn.DebitorenKreditoren.Count > 0) { XtraMessageBox.Show(this, tn.DisplayName + ": " + TLS_Erstnummerentfernen); continue; }
+                if (new XPQuery<tblTeilnehmer>(tn.Session).Any(c => c.Reference == tn.TNID && c.TNID != tn.TNID)) { XtraMessageBox.Show(this, tn.DisplayName + ": " + TLS_Eintraegeentfernen); continue; }
+                if (new XPQuery<tblTarifeTeilnehmer>(tn.Session).Any(c => c.Besteller == tn)) { XtraMessageBox.Show(this, tn.DisplayName + ": " + TLS_Eintraghinterlegt); continue; }
+                if (new XPQuery<tblTeilnehmer>(tn.Session).Any(c => c.AnsprechpartnerFirma == tn || c.KrankenkassenAdresse == tn)) { XtraMessageBox.Show(this, tn.DisplayName + ": " + TLS_Eintraghinterlegt2); continue; }
+
+                if (XtraMessageBox.Show(this, string.Format(TLS_Eintragwirklichloeschen, tn.DisplayName), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) continue;
+
+                foreach (tblAdresse adresse in tn.TeilnehmerAdresse.ToList()) adresse.Delete();
+                foreach (tblKonto konto in tn.TeilnehmerBank.ToList()) konto.Delete();
+                foreach (tblContactDetails detail in tn.TeilnehmerKontaktDetails.ToList()) detail.Delete();
+                if (globWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTeilnehmer, replikationsStatus.repStatus.delete, tn.repGuid);
+                data.mailingList.Remove(tn);
+                if (selectedParticipant == tn)
+                {
+                    selectedParticipant = null;
+                    dataStatus = DataStatus.undisclosed;
+                    setControls(null);
+                    setDataSources(true, null, false);
+                }
+                tn.Delete();
+            }
+            data.xpTeilnehmerIntern.Reload();
+            checkToggleState();
+        }
+
+        /// <summary>
+        /// Hands a changed contact detail on to the connected school administration service.
+        /// </summary>
+        private void SyncICas(tblTeilnehmer teilnehmer)
+        {
+            if (teilnehmer == null || !publicProperties.Instance().PropertiesClass.ICasUsage) return;
+            KontaktInterface.UpdateCustomerInService(teilnehmer);
+        }
+
     }
 
 }
