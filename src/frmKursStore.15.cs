@@ -1,5 +1,4 @@
 using System;
-using MITETOR.Classes;
 using K3Daten;
 using KontactInterface;
 using Subsembly.Sepa;
@@ -16,7 +15,6 @@ using Zennonix.Classes;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraScheduler;
-using MITETOR.UtilityClasses;
 using DevExpress.XtraCharts;
 using System.Windows.Forms;
 using System.Security.Policy;
@@ -65,16 +63,6 @@ namespace MITETOR
                 get { return _Leistungsmerkmal; }
                 set { _Leistungsmerkmal = value; }
             }
-        }
-
-        /// <summary>
-        /// The explicit numbers 0 and 1 keep the mode stable if it is cast to int or stored. A new
-        /// template starts in newMode, and editMode applies once it exists.
-        /// </summary>
-        private enum DataStatus
-        {
-            newMode = 0,
-            editMode = 1
         }
 
         #region Sprachvariablen

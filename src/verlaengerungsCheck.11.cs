@@ -21,7 +21,6 @@ using MITETOR.classes;
 using K3Daten;
 using MITETOR.helperForms;
 using K3.DLK;
-using MITETOR.helperForms.rf;
 using KursOrganizer;
 using KursOrganizer.classes;
 
@@ -98,7 +97,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }
@@ -120,7 +119,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }
@@ -325,7 +324,7 @@ namespace MITETOR
 
                 // die Termine vom Teilnehmer anzeigen
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = Teilnehmer;
-                Navigation.GoTo<AnwesenheitsListe>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<AnwesenheitsListe>(this);
                 globaleWerte.Instance().DatensatzzwischenspeicherTeilnehmer = null;
                 splashScreenManager1.CloseWaitForm();
             }

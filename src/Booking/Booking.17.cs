@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using MITETOR.UI.CommonControls;
 using MITETOR.Word;
 using K3Daten;
 using K3Daten.Data;
@@ -77,7 +76,7 @@ namespace MITETOR.Booking
             this.data.getTermineDesKursesKalender(this.globalWerte.kursGuidID);
             this.data.getTermineDesKurses(this.globalWerte.kursGuidID);
 
-            Navigation.GoTo<TReportControl>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<TReportControl>(this);
             setGroupCaption();
         }
 
@@ -112,7 +111,7 @@ namespace MITETOR.Booking
                 globText.teilnehmerIDListe.Add(selectedTn.TNID);
             }
             globText.TeilnehmerRecord = selectedTn;
-            Navigation.GoTo<MITETOR.Word.K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Word.K3WordEdit>(this);
         }
     }
 

@@ -14,8 +14,6 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraPrinting;
 
 using K3Daten;
-using MITETOR.Data;
-using MITETOR.GeneratorGridprintData.Alles;
 using K3GlobaleKonstanten;
 
 using CLokalisierung;
@@ -29,7 +27,6 @@ namespace MITETOR.Booking
     /// Ansicht zur Buchung von an der Schule angemeldeten Personen/Unternehmen
     /// </summary>
     
-    [System.Drawing.ToolboxBitmap(typeof(DevExpress.XtraEditors.XtraUserControl))]
     public partial class WebAnmeldungBuchenNewInterface : DevExpress.XtraEditors.XtraUserControl
     {
         /// <summary>
@@ -37,7 +34,6 @@ namespace MITETOR.Booking
         /// birth date and bank details from it.
         /// </summary>
         public K3Daten.webanmeldung Anmeldung;
-        public CheckBox verarbeitet;
         /// <summary>
         /// Choice made after the duplicate check: carry on with a selected duplicate address
         /// record, or use none of them.
