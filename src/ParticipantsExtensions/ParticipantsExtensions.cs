@@ -818,18 +818,13 @@ namespace MITETOR.ParticipantsExtensions
         }
 
         /// <summary>
-        /// Filters the list to the entries whose NACE code starts with the code entered.
+        /// Filters the list to the entries that carry the chosen NACE code.
         /// </summary>
         private void nACECodeSelektionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (changeText eingabe = new changeText())
-            {
-                eingabe.Text = "NACE Code";
-                eingabe.textFuerBox = string.Empty;
-                eingabe.loadForm();
-                if (eingabe.ShowDialog(this) != DialogResult.OK || string.IsNullOrWhiteSpace(eingabe.textFuerBox)) return;
-                customerListUserControl2.gridViewTeilnehmerListe.ActiveFilterString = "StartsWith([NaceCode], '" + eingabe.textFuerBox.Trim().Replace("'", "''") + "')";
-            }
+            MITETOR.classes.naceClass code = chooseNaceCode();
+            if (code == null) return;
+            customerListUserControl2.gridViewTeilnehmerListe.ActiveFilterString = "Contains([colNaceCode], '" + code.baseCode.Replace("'", "''") + ";')";
         }
         #endregion
 
@@ -1162,48 +1157,72 @@ namespace MITETOR.ParticipantsExtensions
         #endregion
 
         #region Nace Code
+        /// <summary>
+        /// Lets the user pick one industry code of the loaded NACE list; null when cancelled.
+        /// </summary>
+        private MITETOR.classes.naceClass chooseNaceCode()
+        {
+            List<MITETOR.classes.naceClass> codes = MITETOR.classes.naceHandler.publicNaceList.data;
+            if (codes.Count == 0) return null;
+            using (DropDownDecision auswahl = new DropDownDecision())
+            {
+                auswahl.Text = "NACE Code";
+                foreach (MITETOR.classes.naceClass code in codes) auswahl.comboList.Add(code.baseCode + " " + code.Name);
+                auswahl.loadForm(0);
+                if (auswahl.ShowDialog(this) != DialogResult.OK || auswahl.selectedIndex < 0) return null;
+                return codes[auswahl.selectedIndex];
+            }
+        }
+
+        private void showNaceCodes(tblTeilnehmer teilnehmer)
+        {
+            lblNaceCode.Text = teilnehmer == null ? string.Empty : string.Join(Environment.NewLine, teilnehmer.getSelectedNaceValues().data.Select(n => n.baseCode + " " + n.Name));
+        }
+
         private void toolStripMenuItemNewNaceCode_Click(object sender, EventArgs e)
-        {
-            editNaceCode(string.Empty);
-        }
-
-        private void toolStripMenuItemEditNaceCode_Click(object sender, EventArgs e)
-        {
-            if (selectedParticipant == null) return;
-            editNaceCode(selectedParticipant.NaceCode);
-        }
-
-        private void editNaceCode(string vorgabe)
         {
             if (selectedParticipant == null)
             {
                 XtraMessageBox.Show(this, TLS_AuswahltreffenAdressbuch);
                 return;
             }
-            using (changeText eingabe = new changeText())
-            {
-                eingabe.Text = "NACE Code";
-                eingabe.textFuerBox = vorgabe;
-                eingabe.loadForm();
-                if (eingabe.ShowDialog(this) != DialogResult.OK) return;
-                selectedParticipant.NaceCode = eingabe.textFuerBox.Trim();
-                selectedParticipant.Save();
-                lblNaceCode.Text = selectedParticipant.NaceCode;
-            }
+            MITETOR.classes.naceClass code = chooseNaceCode();
+            if (code == null) return;
+            MITETOR.classes.naceList gewaehlt = selectedParticipant.getSelectedNaceValues();
+            if (gewaehlt.data.Any(n => n.baseCode == code.baseCode)) return;
+            gewaehlt.data.Add(code);
+            selectedParticipant.setSelectedNaceValues(gewaehlt);
+            selectedParticipant.Save();
+            showNaceCodes(selectedParticipant);
         }
 
         /// <summary>
-        /// Gives every subordinate entry the NACE code of the selected one.
+        /// Shows the codes of the selected entry; codes removed from the list are dropped.
+        /// </summary>
+        private void toolStripMenuItemEditNaceCode_Click(object sender, EventArgs e)
+        {
+            if (selectedParticipant == null) return;
+            MITETOR.classes.naceList gewaehlt = selectedParticipant.getSelectedNaceValues();
+            System.ComponentModel.BindingList<MITETOR.classes.naceClass> zeilen = new System.ComponentModel.BindingList<MITETOR.classes.naceClass>(gewaehlt.data) { AllowNew = false };
+            if (showListDialog("NACE Codes: " + selectedParticipant.DisplayName, zeilen, true) != DialogResult.OK) return;
+            gewaehlt.data = zeilen.ToList();
+            selectedParticipant.setSelectedNaceValues(gewaehlt);
+            selectedParticipant.Save();
+            showNaceCodes(selectedParticipant);
+        }
+
+        /// <summary>
+        /// Gives every subordinate entry the NACE codes of the selected one.
         /// </summary>
         private void übertragenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (selectedParticipant == null || string.IsNullOrEmpty(selectedParticipant.NaceCode)) return;
+            if (selectedParticipant == null) return;
             List<tblTeilnehmer> untergeordnet = new XPQuery<tblTeilnehmer>(selectedParticipant.Session).Where(c => c.Reference == selectedParticipant.TNID && c.TNID != selectedParticipant.TNID).ToList();
             if (untergeordnet.Count == 0) return;
             if (XtraMessageBox.Show(this, TLS_Veraenderunguebernehmen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
             foreach (tblTeilnehmer tn in untergeordnet)
             {
-                tn.NaceCode = selectedParticipant.NaceCode;
+                tn.setSelectedNaceValues(selectedParticipant.getSelectedNaceValues());
                 tn.Save();
             }
         }

@@ -1272,7 +1272,7 @@ namespace MITETOR.ParticipantsExtensions
                 setRichText(reBemerkung, tn.NotizSonstiges);
                 setRichText(richEditControlExtensionTExt, tn.NotizExtension);
                 picTN.Image = tn.Passbild;
-                lblNaceCode.Text = tn.NaceCode;
+                showNaceCodes(teilnehmer);
 
                 extendedRelationshipManager1.DataSource = tn.getExtendedRelationships(tn.extendedRelationshipMapping);
 
@@ -1475,6 +1475,7 @@ namespace MITETOR.ParticipantsExtensions
             if (selectedParticipant == null || dataStatus == DataStatus.newMode) return;
             layoutControlGroupAdressenUndKontaktdaten.Enabled = true;
             layoutControlGroupTabs.Enabled = true;
+            toolStripMenuItemNewNaceCode.Enabled = true;
             try
             {
                 if (Rechte.UserPropertiesFile.KreditorenDebitorenKontoVeraenderungAdressbuch == KursOrganizer.UserProperties.Rechte.Nein) return;
