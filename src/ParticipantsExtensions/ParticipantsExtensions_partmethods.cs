@@ -1856,6 +1856,14 @@ namespace MITETOR.ParticipantsExtensions
             KontaktInterface.UpdateCustomerInService(teilnehmer);
         }
 
+        /// <summary>
+        /// The school types the connected school administration service knows.
+        /// </summary>
+        public List<SchoolType> GetSchoolTypes()
+        {
+            return KontaktInterface.GetSchoolTypes();
+        }
+
     }
 
 }
