@@ -5,12 +5,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
-using HierarchyAPIWrapper;
 using MITETOR.classes;
 using K3Daten;
 using K3Daten.Data;
 using KursOrganizer;
-using Stammdaten;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -321,6 +319,24 @@ namespace MITETOR
             // list.
             gridViewMonatsAbrechnung.RefreshRow(
                 gridViewMonatsAbrechnung.FocusedRowHandle);
+        }
+
+        /// <summary>
+        /// Applies the sick-pay rule to the freshly mapped rows not billed yet: a sick day is paid
+        /// at LohnHoeheImKrankheitsFallInProzent of its amount and carries no surcharge.
+        /// </summary>
+        private void processIllnessAndAdditionalFees()
+        {
+            foreach (abrechnungsWrapper zeile in data.AbrechnungsList)
+            {
+                if (zeile.inAbrechnungEingetragen || zeile.Datensatz == null || zeile.Datensatz.AbwesenheitsGrund != "Krank") continue;
+
+                zeile.isKrankheitstag = true;
+                zeile.KrankheitsText = "Krank";
+                zeile.Anwesend = false;
+                zeile.genutzerBetrag = zeile.genutzerBetrag * (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
+                zeile.Zuschlag = 0;
+            }
         }
     }
 }

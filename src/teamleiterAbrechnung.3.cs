@@ -494,5 +494,33 @@ namespace MITETOR
                 gridControlMonatsAbrechnung.DataSource = lstAbrechnung;
             }
         }
+
+        /// <summary>
+        /// Settles the period like createAbrechnungMonat(); billed over invoice fees, the person's
+        /// earlier dates still open (procHelper.nachberechnungen) are settled with it, so the
+        /// payout's period then starts at the earliest of them.
+        /// </summary>
+        private void createAbrechnungMonat(bool mitNachberechnungen)
+        {
+            DateTime periodenBeginn = Startdt;
+            if (mitNachberechnungen)
+            {
+                var offen = K3Daten.procHelper.nachberechnungen.Data.Select(c => c.Data).Where(nm => !data.AbrechnungsList.Any(z => z.Datensatz == nm));
+                foreach (K3Daten.Data.abrechnungsWrapper zeile in abrechnungsZeilen(offen))
+                {
+                    data.AbrechnungsList.Add(zeile);
+                    if (zeile.StartTime < Startdt) Startdt = zeile.StartTime;
+                }
+            }
+
+            try
+            {
+                createAbrechnungMonat();
+            }
+            finally
+            {
+                Startdt = periodenBeginn;
+            }
+        }
     }
 }

@@ -9,7 +9,6 @@ namespace MITETOR
     using MITETOR.Modules;
     using K3Daten;
     using K3Daten.Data;
-    using K3Daten.schuelereAbrechnungXLS;
     using KursOrganizer;
     using System;
     using System.Collections.Generic;
@@ -372,7 +371,7 @@ namespace MITETOR
             // from here.
             globaleWerte.Instance().CallerCashTermine = globaleWerte.cashTermineCaller.fromOP;
 
-            Navigation.GoTo<ctlOffenePostenBuchen>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<ctlOffenePostenBuchen>(this);
             splashScreenManager1.CloseWaitForm();
         }
 

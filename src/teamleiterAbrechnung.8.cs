@@ -12,7 +12,6 @@ using DevExpress.Metro.Navigation;
 using MITETOR.helperForms;
 using MITETOR.Modules;
 using K3Daten;
-using K3Daten.DataHandler;
 using K3Daten.Data;
 using MITETOR.classes;
 using DevExpress.XtraEditors.Repository;
@@ -137,7 +136,7 @@ namespace MITETOR {
                 // opened from.
                 globaleWerte.Instance().CallerCashTermine = globaleWerte.cashTermineCaller.showinTeilnehmerDetail;
 
-                Navigation.GoTo<ctlOffenePostenBuchen>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<ctlOffenePostenBuchen>(this);
                 splashScreenManager1.CloseWaitForm();
             } catch (Exception ex) {
                 return;

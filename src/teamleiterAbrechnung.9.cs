@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using MITETOR;
-using KontactInterface;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

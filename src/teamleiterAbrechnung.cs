@@ -21,6 +21,123 @@ namespace MITETOR
 
     public partial class teamleiterAbrechnung : XtraUserControl
     {
+        private centralTempDataStore data = centralTempDataStore.Instance();
+        private MITETOR.classes.publicProperties PropertiesK3 = MITETOR.classes.publicProperties.Instance();
+        private MITETOR.classes.Benutzerrechte Rechte = MITETOR.classes.Benutzerrechte.Instance();
+        private KursOrganizer.CZuschlaegeWochentage ZuschlaegeWochentage = new KursOrganizer.CZuschlaegeWochentage();
+        private List<abrechnungsWrapper> AbrechnungsListOriginal = new List<abrechnungsWrapper>();
+        private XPCollection<centralStorageEngine> cent;
+        private DataTable dtOP = new DataTable();
+        private DataTable dtOPToShow = new DataTable();
+        private DataTable Monate = new DataTable();
+        private bool lookupeditEnabled;
+        private DateTime Startdt;
+        private DateTime Enddt;
+        private DateTime StartdtGebietsleiter;
+        private DateTime EnddtGebietsleiter;
+
+        public teamleiterAbrechnung()
+        {
+            InitializeComponent();
+            K3Daten.LocalizeExtension.LocalizeNow(this);
+        }
+
+        /// <summary>
+        /// Reads the sick-pay rules, fills the overview, the lookups and the saved grid layouts
+        /// anew; runs each time the control is shown.
+        /// </summary>
+        private void loadForm()
+        {
+            ZuschlaegeWochentage = ladeZuschlaegeWochentage();
+            dtOP = createdtOP();
+            dGVOP.DataSource = dtOP;
+            loadData();
+            loadFiles();
+        }
+
+        /// <summary>
+        /// The sick-pay rules as the settings screen saves them (xml\Wochentage.zuschlaege), or
+        /// the defaults while none are saved.
+        /// </summary>
+        private static KursOrganizer.CZuschlaegeWochentage ladeZuschlaegeWochentage()
+        {
+            string datei = Path.Combine(streamHelper.AssemblyDirectory, "xml", "Wochentage.zuschlaege");
+            if (!File.Exists(datei))
+            {
+                return new KursOrganizer.CZuschlaegeWochentage();
+            }
+
+            try
+            {
+                using (FileStream fs = File.OpenRead(datei))
+                {
+                    return (KursOrganizer.CZuschlaegeWochentage)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(fs);
+                }
+            }
+            catch
+            {
+                return new KursOrganizer.CZuschlaegeWochentage();
+            }
+        }
+
+        /// <summary>
+        /// The overview: one row per date a course leader or assistant was booked on, with its
+        /// amount and billing state. The bool... columns repeat Anwesend and
+        /// inAbrechnungEingetragen for the filters of the booking batch.
+        /// </summary>
+        private DataTable createdtOP()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("AutoIDNMKursTeilnehmer", typeof(int));
+            dt.Columns.Add("DisplayName", typeof(string));
+            dt.Columns.Add("Vorname", typeof(string));
+            dt.Columns.Add("Nachname", typeof(string));
+            dt.Columns.Add("StartTime", typeof(DateTime));
+            dt.Columns.Add("Anwesend", typeof(bool));
+            dt.Columns.Add("boolAnwesend", typeof(bool));
+            dt.Columns.Add("inAbrechnungEingetragen", typeof(bool));
+            dt.Columns.Add("boolInAbrechnungEingetragen", typeof(bool));
+            dt.Columns.Add("genutzerBetrag", typeof(decimal));
+            dt.Columns.Add("Zuschlag", typeof(decimal));
+            dt.Columns.Add("Kursname", typeof(string));
+            dt.Columns.Add("Kursnummer", typeof(string));
+            dt.Columns.Add("isTeamleiter", typeof(bool));
+            dt.Columns.Add("isAssistent", typeof(bool));
+            dt.Columns.Add("KrankheitsText", typeof(string));
+            dt.Columns.Add("isKrankheitstag", typeof(bool));
+            dt.Columns.Add("Abrechnungsnummer", typeof(int));
+            dt.Columns.Add("kursStatus", typeof(int));
+
+            var buchungen = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session)
+                .Where(c => (c.Teamleiter || c.Assistent) && c.RefIDtblTeilnehmer != null && c.RefIDtblKursTimeline != null);
+            foreach (abrechnungsWrapper z in abrechnungsZeilen(buchungen))
+            {
+                dt.Rows.Add(z.Datensatz.AutoIDNMKursTeilnehmer, z.DisplayName, z.Vorname, z.Nachname, z.StartTime, z.Anwesend, z.Anwesend,
+                    z.inAbrechnungEingetragen, z.inAbrechnungEingetragen, z.genutzerBetrag, z.Zuschlag, z.Kursname, z.Kursnummer,
+                    z.isTeamleiter, z.isAssistent, z.KrankheitsText, z.isKrankheitstag, z.Abrechnungsnummer, (int)z.kursStatus);
+            }
+
+            return dt;
+        }
+
+        /// <summary>One billing row per course-leader booking, with its amount as the data store works it out.</summary>
+        private List<abrechnungsWrapper> abrechnungsZeilen(IEnumerable<tblNMKurseTeilnehmer> buchungen)
+        {
+            Dictionary<int, tblKursPool> kursarten = new XPQuery<tblKursPool>(XpoDefault.Session).ToList()
+                .GroupBy(k => k.IDKursPool).ToDictionary(g => g.Key, g => g.First());
+            Dictionary<int, tblDebitorenKreditorenManagement> konten = new XPQuery<tblDebitorenKreditorenManagement>(XpoDefault.Session).ToList()
+                .Where(d => d.RefTotblTeilnehmerDeKr != null).GroupBy(d => d.RefTotblTeilnehmerDeKr.TNID).ToDictionary(g => g.Key, g => g.First());
+            List<abrechnungsWrapper> zeilen = new List<abrechnungsWrapper>();
+            foreach (tblNMKurseTeilnehmer nm in buchungen)
+            {
+                abrechnungsWrapper z = new abrechnungsWrapper();
+                data.copyAbrechnungsWrapper(z, nm, kursarten, konten);
+                zeilen.Add(z);
+            }
+
+            return zeilen;
+        }
+
         private void loadData()
         {
             // The distinct participants are taken from the list before it is cleared and refilled.
