@@ -22,30 +22,10 @@ namespace MITETOR.Booking
 {
   public partial class frmBookingSpecificationsNewPriceModel : XtraForm
       {
-          private CDBAL dbconnect;
-          private CheckedListBoxControl lstAbrechnung;
-          private GridControl dGVTarifeTeilnehmer;
-          private ComboBoxEdit cboBuchungsmethode;
-          private DateEdit dateEditBeginnMitgliedschaft;
   
           private CheckedListBoxControl chkLstRabattkarten; //Rabattkarten ChecklistBox
           private LayoutControlGroup layoutControlGroupRabattmoeglichkeiten; //Rabattkarten Gruppe
-          private LayoutControlItem layoutControlItemBtnPreisAenderung;
-          private LayoutControlItem layoutControlItemPreisAenderung;
-          private LayoutControlItem layoutControlItemGutscheinCode;
           
-          private LayoutControlItem layoutControlItemAttentionMoreThanOneContract;
-          private LookUpEdit cboPriceModell;
-          public LookUpEdit leInvoiceReceiver;
-          private LookUpEdit leApplicant;
-          private LayoutControlItem layoutControlItemANBuchung;
-          private LayoutControlItem layoutControlItemInvoiceReceiver;
-          private LookUpEdit lookUpEditSprache;
-          private List<string> listVerfuegbareTarifeDesTeilnehmers = new List<string>();
-          private bool noCheck;
-          private CProperties PropertiesKO;
-          private bool noRabattkartenChange;
-          public bool inRabattkartenListeEnthalten { get; set; }
           public bool SpezielleRabatte { get; set; }
           public int RabattMultiplikator { get; set; }
   

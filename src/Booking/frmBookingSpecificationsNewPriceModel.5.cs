@@ -19,21 +19,9 @@ using K3CommonHelper;
 
 namespace MITETOR.Booking
 {
-    public class frmBookingSpecificationsNewPriceModel : DevExpress.XtraEditors.XtraForm
+    public partial class frmBookingSpecificationsNewPriceModel : DevExpress.XtraEditors.XtraForm
     {
-        private DevExpress.XtraEditors.ComboBoxEdit cboZahlart;
-        private DevExpress.XtraEditors.CheckEdit chkReduzierterSonderpreis;
-
-        private DevExpress.XtraEditors.LookUpEdit cboPriceModell;
-        public DevExpress.XtraEditors.LookUpEdit leInvoiceReceiver;
-        private DevExpress.XtraEditors.LookUpEdit leApplicant;
-        private DevExpress.XtraEditors.LookUpEdit lookUpEditSprache;
-        public K3Daten.tblTarifeTeilnehmer lastContract;
         #region Fremdsprachen
-        /// <summary>
-        /// Stringtable=frm_NewPriceModel_German_Default Eintrag=TLS_TarifausListewaehlen_Text Wert=Bitte wählen Sie erst ein Tarif aus die Liste aus, um den TN
-        /// </summary>
-        static string TLS_TarifausListewaehlen;
 
 
 

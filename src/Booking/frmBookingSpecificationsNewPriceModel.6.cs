@@ -28,15 +28,6 @@ namespace MITETOR.Booking
 {
     public partial class frmBookingSpecificationsNewPriceModel : DevExpress.XtraEditors.XtraForm
     {
-        private List<decimal> USt = new List<decimal>();
-
-        private KursOrganizer.CProperties PropertiesKO = new KursOrganizer.CProperties();
-        
-        bool barGeldAbgewickelt;
-
-        private static string TLS_Termineabgleichen;  //TERMINEABGLEICH!!!
-        private static string TLS_Speichernhatnichtgeklappt; //Speichern hat nicht geklappt!!
-
         #region Private Unterprogramme und Funktionen
 
         #region Kapitel - Reversebuchung

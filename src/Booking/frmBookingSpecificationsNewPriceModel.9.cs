@@ -9,12 +9,6 @@ namespace MITETOR.Booking
     public partial class frmBookingSpecificationsNewPriceModel : XtraForm
     {
         /// <summary>
-        /// Text the discount checks compare against; while it is null, only entries whose
-        /// Description is also null match, so it needs setting before those checks run.
-        /// </summary>
-        string relationsRabattDescription;
-
-        /// <summary>
         /// These user messages are static, so every booking window shares one copy; changing one at
         /// run time changes it for all open windows.
         /// </summary>

@@ -439,7 +439,6 @@ namespace MITETOR.Booking {
 		private ImageCollection imageCollection1;
 		private CheckEdit chkRabattFix;
 		private SpinEdit spinRabattInWaehrung;
-		private CheckedListBoxControl chkLstRabattkarten;
 		private LayoutControl layoutControlMain;
 		private LayoutControlGroup layoutControlGroup1;
 		private LayoutControlItem layoutControlItemTarifListe;
@@ -454,7 +453,6 @@ namespace MITETOR.Booking {
 		private LayoutControlItem layoutControlItemchkNutzeFestPReisRabatt;
 		private LayoutControlItem layoutControlItemBuchungsvermerk;
 		private LayoutControlItem layoutControlItemBuchen;
-		private LayoutControlGroup layoutControlGroupRabattmoeglichkeiten;
 		private LayoutControlGroup layoutControlGroupBasisDatenBuchung;
 		private LayoutControlGroup layoutControlGroupBuchungsvermerk;
 		private EmptySpaceItem emptySpaceItem1;

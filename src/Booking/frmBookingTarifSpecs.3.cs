@@ -50,7 +50,6 @@ namespace MITETOR.Booking
         public DataTable dtRabattkartenTabelle { get; set; }
         private bool barGeldAbgewickelt = false;
         bool BargeldErhalten = false;
-        public tblTarifeTeilnehmer stornoTarifReference { get; set; }
 
         private void ZahlungsstromBuchen(tblTarifeTeilnehmer tarifReferenz, DataTable dtAusfuehrung, tblMitgliedschaft main, paymentItem selectedZahlart, frmBookingTarifSpecs specs)
         { 

@@ -30,11 +30,7 @@ namespace MITETOR.Booking
         /// directly.
         /// </summary>
         private static string TLS_Produktaktuellbei = "Dieses Produkt ist noch aktuell bei: ";
-        private static string TLS_AnzahlZahlungstermine = "Bitte überprüfen Sie die Anzahl Zahlungstermine mit der Anzahl möglicher Abbuchungstermine innerhalb";
         private static string TLS_EmpfangGeldbestaetigen = "Möchten Sie direkt den Empfang des Geldes bestätigen?";
-        private static string TLS_SpeichernESRCodeFehler = "Das Speichern der ESR Codes hat leider nicht geklappt. Am wahrscheinlichsten ist es, dass die Kundennummer alphanummerisch ist oder ein negativer Cash Betrag erzeugt wurde. Dies ist nicht erlaubt!";
-        private static string TLS_Kontodatenpruefen = "Bitte überprüfen sie nochmal die Kontodaten des Rechungsempfängers";
-        private static string TLS_UnbekannterFehler = "Unbekannter Fehler - Rechnungsdaten können nicht erstellt werden";
         private static string TLS_AktuellerVertragbesteht = "Es besteht ein aktueller Vertrag - möchten Sie einen zweiten buchen?";
         /// <summary>
         /// Numeric values fix each filter's identity, so renumbering breaks any caller that stores
