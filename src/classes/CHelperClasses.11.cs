@@ -6,7 +6,7 @@ namespace MITETOR.classes {
    /// Helpers that give a record one language entry for each of DE_DE, DE_PL, DE_FA and PL_IN. Each
    /// entry starts with a copy of the record's own texts.
    /// </summary>
-   public class CHelperClasses {
+   public partial class CHelperClasses {
       /// <summary>
 		/// Initialisiert die Sprachen DE_DE, DE_PL, DE_FA, PL_IN für einen bestimmten Teilnehmer
 		/// </summary>

@@ -23,7 +23,7 @@ using System.Windows.Forms;
 
 namespace MITETOR.classes
 {
-    public class CHelperClasses
+    public partial class CHelperClasses
     {
         #region bookingStuff
 

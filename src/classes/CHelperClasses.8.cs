@@ -8,7 +8,7 @@ namespace MITETOR.classes
     /// <summary>
     /// Klasse mit Funktionen um Daten in die Datenbank zu importieren. Außerdem soll diese Klasse auch Hilfsfunktionen bereitstellen
     /// </summary>
-    public class CHelperClasses
+    public partial class CHelperClasses
     {
         public CHelperClasses()
         {

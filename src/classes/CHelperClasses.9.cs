@@ -7,7 +7,7 @@ using DevExpress.Xpo;
 
 namespace MITETOR.classes
 {
-    public class CHelperClasses
+    public partial class CHelperClasses
     {
         /// <summary>
         /// Fills in language data for every course template, then turns the shared

@@ -9,7 +9,7 @@ using KursOrganizer;
 
 namespace MITETOR.classes
 {
-    public class CHelperClasses
+    public partial class CHelperClasses
     {
         static public KursOrganizer.CProperties MainProps;
 

@@ -27,7 +27,7 @@ namespace MITETOR.classes
         /// globText.interneKommunikationAbbruch and returns. The global form-template setting is
         /// changed during the run and restored only if the method reaches its end.
         /// </summary>
-        public static void createDocumentsAndEMail(List<tblTarifeTeilnehmer> dataList, SplashScreenManager splash, CProperties properties, Word.documentsProcessorInterchange.Rechnungsformular formular, IWin32Window window, bool skipLoadingProps, List<tblNMKurseTeilnehmer> dataListWL = null, tblTeilnehmer applicant = null, bool UseApplicantVAlue=false)
+        public static void createDocumentsAndEMail(List<tblTarifeTeilnehmer> dataList, SplashScreenManager splash, CProperties properties, Word.documentsProcessorInterchange.Rechnungsformular formular, IWin32Window window, bool skipLoadingProps = false, List<tblNMKurseTeilnehmer> dataListWL = null, tblTeilnehmer applicant = null, bool UseApplicantVAlue=false)
         {
             PropertiesClass = properties;
 

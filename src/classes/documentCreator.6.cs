@@ -17,21 +17,12 @@ namespace MITETOR.classes
     /// through static shared state: globText, globalWerte and the attachment dictionaries must be
     /// set before any method here is called.
     /// </summary>
-    public class documentCreator
+    public partial class documentCreator
     {
-
-        public static KursOrganizer.CProperties PropertiesClass;
-
-
-        public static DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
-        public static globaleWerteTextEditor globText;
-        public static globaleWerte globalWerte;
         /// <summary>
         /// Paths of the PDF files attached to every mail that Send builds, keyed by document ID.
         /// </summary>
         public static Dictionary<int, String> dictPdfDocs = new Dictionary<int, string>();
-        public static SmtpClient smtp;
-        private static Dictionary<int, String> dictAttachmentsFromCourseBasics = new Dictionary<int, string>();
 
         /// <summary>
         /// Course pool attachment paths used by Send only when attachments are not rebuilt through

@@ -64,13 +64,11 @@ namespace MITETOR.classes
 		public static globaleWerteTextEditor globText = globaleWerteTextEditor.Instance();
 		public static globaleWerte globalWerte = globaleWerte.Instance();
 
-		public static Dictionary<int, string> dictPdfDocs = new Dictionary<int, string>();
 
 		public static Word.documentsProcessorInterchange.Rechnungsformular REFormularNutzung = Word.documentsProcessorInterchange.Rechnungsformular.StandardFormular;
 		
 		private static Dictionary<int, string> dictAttachmentsFromCourseBasics = new Dictionary<int, string>();
 
-		public static Dictionary<int, string> dictPdfDocsFromKursPool = new Dictionary<int, string>();
 
 		public enum documentOutput
 		{
