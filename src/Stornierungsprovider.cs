@@ -15,6 +15,7 @@ using DevExpress.Xpo;
 using System.Data;
 using K3Daten;
 using K3Daten.Data;
+using Data = K3Daten.Data;
 
 
 

@@ -142,9 +142,9 @@ namespace MITETOR.Booking
                         RestgeldInGruppe = selTermin.Restgeld;                   
                         RestgeldMitExtrakosten = selTermin.RestgeldMitExtrakosten;
 
-                        K3Daten.Data.Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = true;
-                        K3Daten.Data.Stornierungsprovider.Rabattkartenbetrag = selTermin.Restgeld;
-                        K3Daten.Data.Stornierungsprovider.RabattkartenbetragMitExtrakosten = selTermin.RestgeldMitExtrakosten;
+                        Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = true;
+                        Stornierungsprovider.Rabattkartenbetrag = selTermin.Restgeld;
+                        Stornierungsprovider.RabattkartenbetragMitExtrakosten = selTermin.RestgeldMitExtrakosten;
                         // An exit date after today still cancels the tariff now. Only the dates
                         // from that day on are removed.
                         if (KursTag > DateTime.Today)
@@ -281,16 +281,16 @@ namespace MITETOR.Booking
                             Stornierungsprovider.Abbruch = false;
                             XtraMessageBox.Show(this, TLS_Stornierunabgebrochen);
 
-                            K3Daten.Data.Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = false;
-                            K3Daten.Data.Stornierungsprovider.Rabattkartenbetrag = 0;
-                            K3Daten.Data.Stornierungsprovider.RabattkartenbetragMitExtrakosten = 0;
+                            Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = false;
+                            Stornierungsprovider.Rabattkartenbetrag = 0;
+                            Stornierungsprovider.RabattkartenbetragMitExtrakosten = 0;
 
                             return;
                         }
 
-                        K3Daten.Data.Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = false;
-                        K3Daten.Data.Stornierungsprovider.Rabattkartenbetrag = 0;
-                        K3Daten.Data.Stornierungsprovider.RabattkartenbetragMitExtrakosten = 0;
+                        Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = false;
+                        Stornierungsprovider.Rabattkartenbetrag = 0;
+                        Stornierungsprovider.RabattkartenbetragMitExtrakosten = 0;
 
                     }
 
