@@ -76,7 +76,7 @@ namespace MITETOR.Modules
                         case ToDoListsForCourses.stateDateToShow.BeforeKursStart:
                             return kurs == null ? DateTime.MinValue : kurs.StartTime.Date.AddDays(-Eintrag.ToDoListDaysBeforeCourseStart);
                         case ToDoListsForCourses.stateDateToShow.AfterKursEnd:
-                            return kurs == null ? DateTime.MinValue : kurs.EndTime.Date.AddDays(Eintrag.ToDoListDaysBeforeCourseEnds);
+                            return kurs == null ? DateTime.MinValue : kurs.EndTime.Date.AddDays(-Eintrag.ToDoListDaysBeforeCourseEnds);
                         default:
                             return Eintrag.FixedScheduledDate;
                     }
