@@ -5,6 +5,7 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 
 namespace MITETOR
 {
@@ -16,13 +17,7 @@ namespace MITETOR
     /// </summary>
     public class AnwesenheitsListe : XtraUserControl, IUpdateStateOnActivate
     {
-        readonly DataGridView grid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView grid = Tabellen.Neu(null, nurLesen: false);
 
         public AnwesenheitsListe()
         {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.Persistent.BaseImpl;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using MITETOR.helperForms;
 
 namespace MITETOR.Booking
 {
@@ -48,14 +49,7 @@ namespace MITETOR.Booking
                     Alt = a.OldValue,
                     Neu = a.NewValue
                 }).ToList();
-            Controls.Add(new DataGridView
-            {
-                Dock = DockStyle.Fill,
-                ReadOnly = true,
-                AllowUserToAddRows = false,
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
-                DataSource = aenderungen
-            });
+            Controls.Add(Tabellen.Neu(aenderungen));
         }
 
         /// <summary>The key of a record as the audit trail writes it: its [Key] property, else Oid.</summary>

@@ -3,22 +3,14 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 
 namespace MITETOR.Booking
 {
     /// <summary>The web shop orders (shopping baskets) of a customer; the chosen order's content is shown below.</summary>
     public class ShoppingBasketsForCustomers : XtraForm
     {
-        readonly DataGridView grid = new DataGridView
-        {
-            Dock = DockStyle.Top,
-            Height = 240,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            MultiSelect = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView grid = Tabellen.Auswahl();
 
         readonly MemoEdit memoInhalt = new MemoEdit { Dock = DockStyle.Fill };
 
@@ -28,6 +20,8 @@ namespace MITETOR.Booking
             Size = new System.Drawing.Size(860, 560);
             StartPosition = FormStartPosition.CenterParent;
             memoInhalt.Properties.ReadOnly = true;
+            grid.Dock = DockStyle.Top;
+            grid.Height = 240;
             string guid = kunde.repGuid;
             var bestellungen = string.IsNullOrEmpty(guid) ? new System.Collections.Generic.List<tblShoppingBasket>()
                 : new XPQuery<tblShoppingBasket>(XpoDefault.Session).Where(b => b.KnownUserID == guid).OrderByDescending(b => b.OrderDate).ToList();

@@ -5,19 +5,14 @@ using Datenbank.DBAL;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 
 namespace MITETOR.Booking
 {
     /// <summary>The current members of a membership tariff: the persons with a running contract of it.</summary>
     public class aktMitgliedsliste : XtraForm
     {
-        readonly DataGridView grid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView grid = Tabellen.Neu();
 
         public aktMitgliedsliste()
         {

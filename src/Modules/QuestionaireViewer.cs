@@ -4,30 +4,16 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 
 namespace MITETOR.Modules
 {
     /// <summary>All filled-in questionnaires: who answered for which course, and the answers of the chosen one.</summary>
     public class QuestionaireViewer : XtraForm
     {
-        readonly DataGridView gridFrageboegen = new DataGridView
-        {
-            Dock = DockStyle.Top,
-            Height = 260,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            MultiSelect = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView gridFrageboegen = Tabellen.Auswahl();
 
-        readonly DataGridView gridAntworten = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView gridAntworten = Tabellen.Neu();
 
         readonly System.Collections.Generic.List<tblSurveyData> frageboegen;
 
@@ -36,6 +22,8 @@ namespace MITETOR.Modules
             Text = "Fragebögen";
             Size = new System.Drawing.Size(900, 600);
             StartPosition = FormStartPosition.CenterParent;
+            gridFrageboegen.Dock = DockStyle.Top;
+            gridFrageboegen.Height = 260;
             frageboegen = new XPQuery<tblSurveyData>(XpoDefault.Session).ToList();
             var personen = new XPQuery<tblTeilnehmer>(XpoDefault.Session).ToList()
                 .Where(t => !string.IsNullOrEmpty(t.repGuid)).GroupBy(t => t.repGuid).ToDictionary(g => g.Key, g => g.First().DisplayName);

@@ -5,6 +5,7 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 
 namespace MITETOR.Modules
 {
@@ -15,13 +16,7 @@ namespace MITETOR.Modules
     public class ToDoListItemsLister : XtraForm, IUpdateStateOnActivate
     {
         readonly CheckEdit chkAuchErledigte = new CheckEdit { Text = "Erledigte anzeigen", Dock = DockStyle.Top };
-        readonly DataGridView grid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView grid = Tabellen.Neu(null, nurLesen: false);
 
         public ToDoListItemsLister()
         {

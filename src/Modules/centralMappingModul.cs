@@ -6,6 +6,7 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 using K3Daten.Data;
 
 namespace MITETOR.Modules
@@ -17,14 +18,7 @@ namespace MITETOR.Modules
     /// </summary>
     public class centralMappingModul : XtraUserControl, IUpdateStateOnActivate
     {
-        readonly DataGridView grid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView grid = Tabellen.Auswahl();
 
         public centralMappingModul()
         {

@@ -6,6 +6,7 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 using MITETOR.classes;
 
 namespace MITETOR.Modules
@@ -16,13 +17,7 @@ namespace MITETOR.Modules
     /// </summary>
     public abstract class reportViewerKursliste : XtraUserControl, IUpdateStateOnActivate
     {
-        readonly DataGridView grid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView grid = Tabellen.Neu();
 
         protected reportViewerKursliste()
         {

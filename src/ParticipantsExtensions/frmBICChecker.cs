@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 
 namespace MITETOR.ParticipantsExtensions
 {
@@ -14,13 +15,7 @@ namespace MITETOR.ParticipantsExtensions
     /// </summary>
     public class frmBICChecker : XtraForm
     {
-        readonly DataGridView grid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView grid = Tabellen.Neu();
 
         List<KeyValuePair<tblKonto, string>> abweichungen = new List<KeyValuePair<tblKonto, string>>();
 

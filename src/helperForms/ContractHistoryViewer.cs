@@ -8,13 +8,7 @@ namespace MITETOR.helperForms
     /// <summary>Shows the history of a contract (bookings, renewals, cancellations, resumptions).</summary>
     public class ContractHistoryViewer : XtraForm
     {
-        readonly DataGridView grid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
+        readonly DataGridView grid = Tabellen.Neu();
 
         public ContractHistoryViewer()
         {

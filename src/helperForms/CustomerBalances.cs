@@ -38,22 +38,15 @@ namespace MITETOR.helperForms
             Text = "Kundenkonto " + (eintraege.FirstOrDefault()?.Besteller?.DisplayName ?? string.Empty);
             Size = new System.Drawing.Size(760, 480);
             StartPosition = FormStartPosition.CenterParent;
-            var grid = new DataGridView
+            var grid = Tabellen.Neu(eintraege.Select(c => new
             {
-                Dock = DockStyle.Fill,
-                ReadOnly = true,
-                AllowUserToAddRows = false,
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
-                DataSource = eintraege.Select(c => new
-                {
-                    Datum = c.Ausfuehrungstermin.ToShortDateString(),
-                    Rechnungsnummer = c.IsGutschrift ? c.GroupForGutschrift : c.GroupForSummaryInt,
-                    Art = c.IsGutschrift ? "Gutschrift" : "Rechnung",
-                    Betrag = c.CashBetrag,
-                    BezahltAm = c.bezahltAm > DateTime.MinValue ? c.bezahltAm.ToShortDateString() : string.Empty,
-                    c.Zahlart
-                }).ToList()
-            };
+                Datum = c.Ausfuehrungstermin.ToShortDateString(),
+                Rechnungsnummer = c.IsGutschrift ? c.GroupForGutschrift : c.GroupForSummaryInt,
+                Art = c.IsGutschrift ? "Gutschrift" : "Rechnung",
+                Betrag = c.CashBetrag,
+                BezahltAm = c.bezahltAm > DateTime.MinValue ? c.bezahltAm.ToShortDateString() : string.Empty,
+                c.Zahlart
+            }).ToList());
             var summen = new LabelControl
             {
                 Dock = DockStyle.Bottom,

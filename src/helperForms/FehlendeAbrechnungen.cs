@@ -27,14 +27,7 @@ namespace MITETOR.helperForms
                     Bis = t.ToDate
                 })
                 .ToList();
-            Controls.Add(new DataGridView
-            {
-                Dock = DockStyle.Fill,
-                ReadOnly = true,
-                AllowUserToAddRows = false,
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
-                DataSource = vertraege
-            });
+            Controls.Add(Tabellen.Neu(vertraege));
         }
     }
 }

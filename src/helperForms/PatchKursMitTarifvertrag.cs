@@ -14,14 +14,7 @@ namespace MITETOR.helperForms
         public PatchKursMitTarifvertrag()
             : base("Kursbuchung verknüpfen", 640)
         {
-            grid = AddRow(new DataGridView
-            {
-                ReadOnly = true,
-                AllowUserToAddRows = false,
-                MultiSelect = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-            }, 300);
+            grid = AddRow(Tabellen.Auswahl(), 300);
             AddButtons();
         }
 

@@ -41,6 +41,7 @@ namespace MITETOR.helperForms
         /// <summary>Puts a control in the next row over the whole width; height 0 keeps its own.</summary>
         protected T AddRow<T>(T control, int height = 0) where T : Control
         {
+            control.Dock = DockStyle.None;
             control.Location = new Point(Gap, nextTop);
             control.Width = ClientSize.Width - 2 * Gap;
             if (height > 0)

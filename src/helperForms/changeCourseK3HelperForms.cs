@@ -15,14 +15,7 @@ namespace MITETOR.helperForms
         public changeCourseK3HelperForms()
             : base("Kurs auswählen", 640)
         {
-            grid = AddRow(new DataGridView
-            {
-                ReadOnly = true,
-                AllowUserToAddRows = false,
-                MultiSelect = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-            }, 320);
+            grid = AddRow(Tabellen.Auswahl(), 320);
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && Accept()) DialogResult = DialogResult.OK; };
             AddButtons();
         }
