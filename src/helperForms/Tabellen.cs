@@ -1,20 +1,7 @@
-using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 namespace MITETOR.helperForms
 {
-    /// <summary>Base of the windows that show a list: title, size, opened over the calling window.</summary>
-    public class ListenFenster : XtraForm
-    {
-        protected ListenFenster(string titel, int breite, int hoehe)
-        {
-            Text = titel;
-            Size = new Size(breite, hoehe);
-            StartPosition = FormStartPosition.CenterParent;
-        }
-    }
-
     /// <summary>The tables of the list windows and screens.</summary>
     public static class Tabellen
     {
