@@ -1,0 +1,69 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit;
+using K3Daten;
+using MITETOR.classes;
+using static MITETOR.Word.documentsProcessorInterchange;
+
+namespace MITETOR.Word
+{
+    /// <summary>Makes the accompanying documents of invoice entries (e-mail texts, dispatch lists) from their templates.</summary>
+    public static class documentsProcessor
+    {
+        /// <summary>
+        /// Fills the template of the form for the invoice entry into <paramref name="server"/>,
+        /// stores the result (globText.docIDZumLaden is its id afterwards; with
+        /// <paramref name="docIDErsetzen"/> the entry is pointed at it) and prints it if asked. Without
+        /// a template set for the form nothing is made and the user is told.
+        /// </summary>
+        public static void createDocument(Rechnungsformular formular, tblCashTermine cash, bool print, bool docIDErsetzen, RichEditDocumentServer server, IWin32Window window, centralGeneratedDocuments.documentType documentType)
+        {
+            string vorlage = Vorlage(formular);
+            if (string.IsNullOrEmpty(vorlage))
+            {
+                XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                return;
+            }
+            globaleWerteTextEditor globText = globaleWerteTextEditor.Instance();
+            tblTeilnehmer person = cash.Besteller ?? cash.ReferenzTeilnehmerTarif?.RefToTeilnehmer;
+            globText.teilnehmerIDListe.Clear();
+            if (person != null) globText.teilnehmerIDListe.Add(person.TNID);
+            globText.CashTermineIDListe.Clear();
+            globText.CashTermineIDListe.Add(cash.AutoIDCashTermin);
+            globText.guidKurs = cash.ReferenzTeilnehmerTarif?.GuidIDFromCourse?.GuidKursID ?? Guid.Empty;
+            globText.isGutschrift = cash.IsGutschrift;
+            globText.interneKommunikationAbbruch = false;
+
+            K3WordEdit editor = K3WordEdit.Instance();
+            editor.VorlagenLadenNoItemChange(vorlage, server);
+            editor.platzhalterErsetzen(false, server);
+            editor.saveRechnung(docIDErsetzen, server, documentType);
+            if (print) editor.printDoc(server);
+        }
+
+        /// <summary>The template the settings name for the form.</summary>
+        private static string Vorlage(Rechnungsformular formular)
+        {
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            switch (formular)
+            {
+                case Rechnungsformular.RechnungsVersandListe:
+                case Rechnungsformular.RechnungsInvoiceEMailFormEmpty:
+                    return einstellungen.eMailVersandVorlageRechnungen;
+                case Rechnungsformular.eMailVersand:
+                case Rechnungsformular.eMailGutschrift:
+                case Rechnungsformular.GutschriftsInvoiceEMailFormEmpty:
+                    return einstellungen.eMailVersandVorlageGutschriften;
+                case Rechnungsformular.eMailMahnung:
+                case Rechnungsformular.reminder:
+                    return einstellungen.eMailVersandvorlageMahnung;
+                case Rechnungsformular.eMailPersonalAbrechnung:
+                case Rechnungsformular.personalAbrechnungInvoiceEMailFormEmpty:
+                    return einstellungen.eMailVersandVorlagePersonalAbrechnung;
+                default:
+                    return null;
+            }
+        }
+    }
+}
