@@ -7,11 +7,9 @@ using K3Daten;
 using Datenbank.DBAL;
 using DevExpress.XtraEditors;
 using System.Text.RegularExpressions;
-using k3Projects;
 using Subsembly.Sepa;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo;
-using KommunikationInKontaktverwaltung;
 
 namespace MITETOR
 {
