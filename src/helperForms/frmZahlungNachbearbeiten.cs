@@ -11,10 +11,7 @@ using KursOrganizer;
 using System.Threading;
 using DevExpress.Spreadsheet;
 using System.Data;
-using side.sockets;
-using IndependentClassLibrary;
 using System.Resources;
-using Logging;
 using CLokalisierung;
 using System.Globalization;
 using MITETOR.classes;
@@ -53,109 +50,6 @@ namespace MITETOR.helperForms
         //Neu zur ausfilterung
         DataTable dtRabattkartenTabelle = new DataTable();
 
-        private System.ComponentModel.IContainer components = null;
-
-        #region Controls
-        private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraEditors.CalcEdit calcEditNaturRabatt;
-        private DevExpress.XtraGrid.GridControl dGVRabattkarten;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridRabattkarten;
-        private DevExpress.XtraEditors.CalcEdit calcEditSockelBetrag;
-        private DevExpress.XtraEditors.CalcEdit calcEditHauptbetrag;
-        private DevExpress.XtraLayout.LayoutControlGroup lcgRoot;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemHauptbetrag;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemEinmalBetrag;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemcalcEditNaturRabatt;
-        private DevExpress.XtraEditors.MemoEdit txtPreisAnzeige;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemtextfeld;
-        private DevExpress.XtraEditors.TextEdit txtEditRabattText;
-        private DevExpress.XtraEditors.TextEdit txtSonderbetrag;
-        private DevExpress.XtraLayout.LayoutControlGroup lcgEinmalSonderSockelbetrag;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemtxtSonderbetrag;
-        private DevExpress.XtraLayout.LayoutControlGroup lcgNatürlicherRabatt;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemtxtEditRabattText;
-        private DevExpress.XtraEditors.ControlNavigator controlNavigatorRabattkarten;
-        private DevExpress.XtraEditors.ControlNavigator controlNavigatorExtraKosten;
-        private DevExpress.XtraEditors.CheckEdit chkEinmalbetrag;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemchkEinmalbetrag;
-        private DevExpress.XtraGrid.GridControl dGVExtraKosten;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewExtraKosten;
-        private DevExpress.XtraGrid.Columns.GridColumn colSelected;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEditSelect;
-        private DevExpress.XtraGrid.Columns.GridColumn colExtraKostenBeschreibung;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
-        private DevExpress.XtraGrid.Columns.GridColumn colExtraKostenJeKurseinheit;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repKostenJeEinheit;
-        private DevExpress.XtraGrid.Columns.GridColumn colExtraKostenUSt;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repUmsatzsteuer;
-        private DevExpress.XtraGrid.Columns.GridColumn colExtraKostenGesamtkosten;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repGesamtKosten;
-        private DevExpress.XtraGrid.Columns.GridColumn colExtraBruttoKosten;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repKostenJeEinheitBrutto;
-        private DevExpress.XtraGrid.Columns.GridColumn colErloeskonto;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
-        private DevExpress.XtraGrid.Columns.GridColumn colKostenstelle;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit3;
-        private DevExpress.XtraGrid.Columns.GridColumn colAnzahlMinus1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEditMinus1;
-        private DevExpress.XtraGrid.Columns.GridColumn colAnz1lesbar;
-        private DevExpress.XtraGrid.Columns.GridColumn colKurseinheiten;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEditEinheitenAnpassen;
-        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit repositoryItemTimeEdit1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repAnzahlMinus1;
-        private DevExpress.XtraGrid.Columns.GridColumn colBeschreibung2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit4;
-        private DevExpress.XtraGrid.Columns.GridColumn colBetrag;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repositoryItemCalcEdit1;
-        private DevExpress.XtraEditors.TextEdit txtKontoInhaber;
-        private DevExpress.XtraEditors.TextEdit txtKontoBLZ;
-        private DevExpress.XtraEditors.TextEdit txtKontoNummer;
-        private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroupSonstiges;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupKontoDaten;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemtxtKontoNummer;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemtxtKontoBLZ;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemtxtKontoInhaber;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupExtrakostenUndRabattkarten;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemExtraKosten;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemdGVRabattkarten;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemNavControlExtraKostenKurse;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemcontrolNavigatorRabattkarten;
-        private DevExpress.XtraEditors.SimpleButton btnKontodatenBearbeiten;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItembtnKontodatenBearbeiten;
-        private DevExpress.XtraLayout.LayoutControlGroup lcgSonstiges;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repRabattkarten;
-        private DevExpress.XtraGrid.GridControl dGVEinzelPreise;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridEinzelPreise;
-        private DevExpress.XtraGrid.Columns.GridColumn colSelected2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit2TarifNutzen;
-        private DevExpress.XtraGrid.Columns.GridColumn colBeschreibung;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit5;
-        private DevExpress.XtraGrid.Columns.GridColumn colEinzelPreisNetto;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repNettoEinzelpreis;
-        private DevExpress.XtraGrid.Columns.GridColumn colEinzelPreisUST;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repEinzelPreisUST;
-        private DevExpress.XtraGrid.Columns.GridColumn colEinzelPreisBrutto;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repositoryItemCalcEdit2;
-        private DevExpress.XtraGrid.Columns.GridColumn colEinzelPreisErloeskonto;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit6;
-        private DevExpress.XtraGrid.Columns.GridColumn colEinzelPreisKostenstelle;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit7;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemTarifExtrakosten;
-        private DevExpress.XtraEditors.ControlNavigator controlNavigatorExtraKostenTarife;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemnavTarivExtras;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraEditors.LabelControl lblNeuCalc;
-        private DevExpress.XtraEditors.LabelControl lblSaveCalc;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemSaveButton;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemlblNeuCalc;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraEditors.LabelControl lblBack;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemlblBack;
-        private DevExpress.XtraEditors.TextEdit txtIBAN;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemtxtIBAN;
-        #endregion
-
         #region Variables
         tblCashTermine _CashTermin;
         ladenFuerBuchungsart _buchungsart;
@@ -184,6 +78,92 @@ namespace MITETOR.helperForms
         {
             get { return _CashTermin; }
             set { _CashTermin = value; }
+        }
+        public decimal PreisBrutto
+        {
+            get { return _PreisBrutto; }
+            set { _PreisBrutto = value; }
+        }
+        public decimal PreisNetto
+        {
+            get { return _PreisNetto; }
+            set { _PreisNetto = value; }
+        }
+        public decimal UmsatzSteuerSatz
+        {
+            get { return _UmsatzSteuerSatz; }
+            set { _UmsatzSteuerSatz = value; }
+        }
+        public string PreisSockelBetragBeschreibung
+        {
+            get { return _PreisSockelBetragBeschreibung; }
+            set { _PreisSockelBetragBeschreibung = value; }
+        }
+        public decimal PreisSockelBetragBrutto
+        {
+            get { return _PreisSockelBetragBrutto; }
+            set { _PreisSockelBetragBrutto = value; }
+        }
+        public decimal PreisSockelBetrag
+        {
+            get { return _PreisSockelBetrag; }
+            set { _PreisSockelBetrag = value; }
+        }
+        public decimal UmsatzSteuerSatzSockelBeitrag
+        {
+            get { return _UmsatzSteuerSatzSonderBeitrag; }
+            set { _UmsatzSteuerSatzSonderBeitrag = value; }
+        }
+        /// <summary>
+        /// Free discount in the currency, without the discount cards.
+        /// </summary>
+        public decimal Rabatt
+        {
+            get { return _Rabatt; }
+            set { _Rabatt = value; }
+        }
+        public string addRabattText
+        {
+            get { return _AddRabattText; }
+            set { _AddRabattText = value; }
+        }
+        /// <summary>
+        /// Selects which extra-cost source loadForm shows: per-product tariff prices or the course
+        /// extra-cost table.
+        /// </summary>
+        public enum ladenFuerBuchungsart
+        {
+            TarifBuchung,
+            KursBuchung,
+        }
+        private static string TLS_NegativeWertenichtgestattet = "Negative Werte sind nicht gestattet";
+
+        /// <summary>
+        /// Books the payment again after a change of VAT rate, without showing the form: loads it,
+        /// puts vatValueNew where vatValueOriginal stood (main amount, one-time amount, extra
+        /// costs), works it out and saves it. A payment already in accounting stays as it is.
+        /// dtUmsatzsteuer1 must be set before.
+        /// </summary>
+        public void loadForm(tblCashTermine cashTOChange, ladenFuerBuchungsart Buchungsart, decimal vatValueOriginal, decimal vatValueNew)
+        {
+            VATChangerContext = true;
+            loadForm(cashTOChange, Buchungsart);
+            if (cashTermin.inBuchhaltungUebertragen)
+                return;
+            if (UmsatzSteuerSatz == vatValueOriginal)
+                UmsatzSteuerSatz = vatValueNew;
+            if (UmsatzSteuerSatzSockelBeitrag == vatValueOriginal)
+                UmsatzSteuerSatzSockelBeitrag = vatValueNew;
+            if (dtExtraKosten.Columns.Contains("Umsatzsteuer"))
+            {
+                foreach (DataRow zeile in dtExtraKosten.Rows)
+                {
+                    if (zeile["Umsatzsteuer"] != DBNull.Value && Convert.ToDecimal(zeile["Umsatzsteuer"]) == vatValueOriginal)
+                        zeile["Umsatzsteuer"] = vatValueNew;
+                }
+            }
+            calculatePreis();
+            saveItem();
         }
         public void loadForm(tblCashTermine cashTOChange, ladenFuerBuchungsart Buchungsart)
         {
@@ -496,6 +476,210 @@ namespace MITETOR.helperForms
 
             lblSaveCalc.Enabled = false;
 
+        }
+        #endregion
+
+        #region EventHandler
+        private void getGrundbetragVomAnzeigeString(string anzeige)
+        {
+            PreisBrutto = ucZahlungBearbeiten.grundbetragAusAnzeige(anzeige, cashTermin.CashBetrag);
+        }
+
+        /// <summary>
+        /// Works the payment out again from the editors and shows the price text. The discount
+        /// editor holds the whole discount, the discount cards included.
+        /// </summary>
+        private void calculatePreis()
+        {
+            PreisBrutto = Convert.ToDecimal(calcEditHauptbetrag.EditValue ?? 0m);
+            PreisNetto = KursOrganizer.classes.BruttoNetto.getCalculatedNettoValue(PreisBrutto, UmsatzSteuerSatz, PropertiesClass);
+            Rabatt = Math.Max(0m, Convert.ToDecimal(calcEditNaturRabatt.EditValue ?? 0m) - ucZahlungBearbeiten.rabattkartenSumme(dtRabattkartenTabelle));
+            addRabattText = txtEditRabattText.Text;
+            PreisSockelBetragBeschreibung = txtSonderbetrag.Text;
+            PreisSockelBetragBrutto = Convert.ToDecimal(calcEditSockelBetrag.EditValue ?? 0m);
+            PreisSockelBetrag = KursOrganizer.classes.BruttoNetto.getCalculatedNettoValue(PreisSockelBetragBrutto, UmsatzSteuerSatzSockelBeitrag, PropertiesClass);
+            _PreisSockelBetragBruttoNachAuswahl = chkEinmalbetrag.Checked ? PreisSockelBetragBrutto : 0m;
+            _PreisSockelBetragNettoNachAuswahl = chkEinmalbetrag.Checked ? PreisSockelBetrag : 0m;
+
+            dtUmsatzsteuer = HelperClassStreamHelper.createdtUmsatzsteuer();
+            txtPreisAnzeige.Text = ucZahlungBearbeiten.berechneZahlung(PreisBrutto, UmsatzSteuerSatz, Rabatt, addRabattText, dtRabattkartenTabelle, _PreisSockelBetragBruttoNachAuswahl, PreisSockelBetragBeschreibung, UmsatzSteuerSatzSockelBeitrag,
+                _buchungsart == ladenFuerBuchungsart.KursBuchung ? dtExtraKosten : null, dtExtrakostenTarif, dtUmsatzsteuer, out _EndBetragBrutto);
+            _EndBetragEnthalteneUST = HelperClassStreamHelper.getUmsatzsteuerComplete(dtUmsatzsteuer);
+            _EndBetragNetto = _EndBetragBrutto - _EndBetragEnthalteneUST;
+            lblSaveCalc.Enabled = true;
+        }
+
+        /// <summary>
+        /// Writes the worked-out amounts into the payment and saves it.
+        /// </summary>
+        private void saveItem()
+        {
+            ucZahlungBearbeiten.betraegeUebernehmen(cashTermin, txtPreisAnzeige.Text, _EndBetragBrutto, _EndBetragNetto, Rabatt, addRabattText, dtRabattkartenTabelle,
+                _PreisSockelBetragNettoNachAuswahl, _PreisSockelBetragBruttoNachAuswahl, PreisSockelBetragBeschreibung, UmsatzSteuerSatz, UmsatzSteuerSatzSockelBeitrag, dtUmsatzsteuer,
+                _buchungsart == ladenFuerBuchungsart.KursBuchung ? dtExtraKosten : null);
+            if (globaleWerte.Instance().nutzeReplikation)
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.Bearbeitet, cashTermin.repGuid);
+            cashTermin.Save();
+        }
+
+        private void lblNeuCalc_Click(object sender, EventArgs e)
+        {
+            calculatePreis();
+        }
+
+        /// <summary>
+        /// Saves once; calculating and saving stay off afterwards.
+        /// </summary>
+        private void lblSaveCalc_Click(object sender, EventArgs e)
+        {
+            saveItem();
+            lblSaveCalc.Enabled = false;
+            lblNeuCalc.Enabled = false;
+        }
+
+        private void lblBack_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Changes the bank details of this payment; the orderer's first account is offered.
+        /// </summary>
+        private void btnKontodatenBearbeiten_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer besteller = dbLookUp.getTeilnehmerByID(cashTermin.Besteller.TNID);
+            using (changeZahlartOffenePosten ch = new changeZahlartOffenePosten())
+            {
+                ch.loadForm(cashTermin, besteller.TeilnehmerBank.Count > 0 ? besteller.TeilnehmerBank[0] : null, "Änderung für: " + besteller.DisplayName + " Datum: " + cashTermin.Ausfuehrungstermin.ToShortDateString(), besteller);
+                if (ch.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
+                    return;
+            }
+            cashTermin.Save();
+            txtKontoBLZ.Text = cashTermin.Blz;
+            txtKontoInhaber.Text = cashTermin.KontoInhaber;
+            txtKontoNummer.Text = cashTermin.Konto;
+            txtIBAN.Text = cashTermin.IBANKunde;
+            btnKontodatenBearbeiten.Enabled = cashTermin.Blz == null || cashTermin.Blz.Length <= 3;
+        }
+
+        private void chkEinmalbetrag_CheckedChanged(object sender, EventArgs e)
+        {
+            txtSonderbetrag.Enabled = chkEinmalbetrag.Checked;
+            calcEditSockelBetrag.Enabled = chkEinmalbetrag.Checked;
+            lblSaveCalc.Enabled = false;
+        }
+
+        private void calcEditNaturRabatt_Properties_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            wertUebernehmen(Convert.ToDecimal(((BaseEdit)sender).EditValue ?? 0m) >= 0, e);
+        }
+
+        private void repKostenJeEinheit_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            wertUebernehmen(ucZahlungBearbeiten.extraKostenZelle(gridViewExtraKosten, "KostenJeEinheit", ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repKostenJeEinheitBrutto_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            wertUebernehmen(ucZahlungBearbeiten.extraKostenZelle(gridViewExtraKosten, "BruttoKosten", ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repUmsatzsteuer_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            wertUebernehmen(ucZahlungBearbeiten.extraKostenZelle(gridViewExtraKosten, "Umsatzsteuer", ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repositoryItemSpinEdit1_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            wertUebernehmen(ucZahlungBearbeiten.extraKostenZelle(gridViewExtraKosten, "AnzahlEinheiten", ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repNettoEinzelpreis_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            wertUebernehmen(ucZahlungBearbeiten.einzelPreisZelle(gridEinzelPreise, false, ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repEinzelPreisUST_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            wertUebernehmen(ucZahlungBearbeiten.einzelPreisZelle(gridEinzelPreise, true, ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void wertUebernehmen(bool gueltig, System.ComponentModel.CancelEventArgs e)
+        {
+            if (!gueltig)
+            {
+                XtraMessageBox.Show(this, TLS_NegativeWertenichtgestattet);
+                e.Cancel = true;
+                return;
+            }
+            lblSaveCalc.Enabled = false;
+        }
+
+        private void repositoryItemCheckEditSelect_CheckedChanged(object sender, EventArgs e)
+        {
+            extraKostenHaken("Selected", ((CheckEdit)sender).Checked);
+        }
+
+        private void repositoryItemCheckEditSelect_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            extraKostenHaken("Selected", Convert.ToBoolean(((BaseEdit)sender).EditValue ?? false));
+        }
+
+        private void repositoryItemCheckEditMinus1_CheckedChanged(object sender, EventArgs e)
+        {
+            extraKostenHaken("anzahlMinus1", ((CheckEdit)sender).Checked);
+        }
+
+        /// <summary>
+        /// Sets a yes/no column (chosen, one unit less) of the focused extra cost row and works
+        /// the row out again.
+        /// </summary>
+        private void extraKostenHaken(string spalte, bool wert)
+        {
+            DataRow dr = gridViewExtraKosten.GetDataRow(gridViewExtraKosten.FocusedRowHandle);
+            if (dr == null)
+                return;
+            if (!dtExtraKosten.Columns.Contains(spalte))
+                dtExtraKosten.Columns.Add(spalte, typeof(bool));
+            dr[spalte] = wert;
+            HelperClassStreamHelper.getCalculatedDataRowExtrakosten(dr);
+            lblSaveCalc.Enabled = false;
+        }
+
+        /// <summary>
+        /// The total cost of an extra cost row is shown as an amount of the currency.
+        /// </summary>
+        private void repGesamtKosten_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
+        {
+            if (e.Value != null && e.Value != DBNull.Value)
+                e.DisplayText = BookingMethods.getCurVal(Convert.ToDecimal(e.Value));
+        }
+
+        /// <summary>
+        /// A new extra cost is chosen, counts one unit and carries the main VAT rate.
+        /// </summary>
+        private void gridViewExtraKosten_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            DataRow dr = gridViewExtraKosten.GetDataRow(e.RowHandle);
+            if (dr == null)
+                return;
+            if (dtExtraKosten.Columns.Contains("Selected"))
+                dr["Selected"] = true;
+            if (dtExtraKosten.Columns.Contains("anzahlMinus1"))
+                dr["anzahlMinus1"] = false;
+            dr["AnzahlEinheiten"] = 1m;
+            dr["KostenJeEinheit"] = 0m;
+            dr["Umsatzsteuer"] = UmsatzSteuerSatz;
+            HelperClassStreamHelper.getCalculatedDataRowExtrakosten(dr);
+        }
+
+        /// <summary>
+        /// Adding, removing or finishing an extra cost asks for a new calculation before saving.
+        /// </summary>
+        private void controlNavigatorExtraKosten_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            if (e.Button.ButtonType == NavigatorButtonType.Append || e.Button.ButtonType == NavigatorButtonType.Remove || e.Button.ButtonType == NavigatorButtonType.EndEdit)
+                lblSaveCalc.Enabled = false;
         }
         #endregion
     }

@@ -302,6 +302,311 @@ namespace MITETOR.helperForms {
             dr = HelperClassStreamHelper.getCalculatedDataRowExtrakosten(dr);
         }
 
+        /// <summary>
+        /// The one-time amount counts only while its box is ticked; a change asks for a new
+        /// calculation before saving.
+        /// </summary>
+        private void chkEinmalbetrag_CheckedChanged(object sender, EventArgs e)
+        {
+            txtSonderbetrag.Enabled = chkEinmalbetrag.Checked;
+            calcEditSockelBetrag.Enabled = chkEinmalbetrag.Checked;
+            lblSaveCalc.Enabled = false;
+        }
+
+        private void calcEditNaturRabatt_Properties_Validating(object sender, CancelEventArgs e)
+        {
+            wertUebernehmen(Convert.ToDecimal(((BaseEdit)sender).EditValue ?? 0m) >= 0, e);
+        }
+
+        private void repKostenJeEinheit_Validating(object sender, CancelEventArgs e)
+        {
+            wertUebernehmen(extraKostenZelle(gridViewExtraKosten, "KostenJeEinheit", ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repKostenJeEinheitBrutto_Validating(object sender, CancelEventArgs e)
+        {
+            wertUebernehmen(extraKostenZelle(gridViewExtraKosten, "BruttoKosten", ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repUmsatzsteuer_Validating(object sender, CancelEventArgs e)
+        {
+            wertUebernehmen(extraKostenZelle(gridViewExtraKosten, "Umsatzsteuer", ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repositoryItemSpinEdit1_Validating(object sender, CancelEventArgs e)
+        {
+            wertUebernehmen(extraKostenZelle(gridViewExtraKosten, "AnzahlEinheiten", ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repNettoEinzelpreis_Validating(object sender, CancelEventArgs e)
+        {
+            wertUebernehmen(einzelPreisZelle(gridEinzelPreise, false, ((BaseEdit)sender).EditValue), e);
+        }
+
+        private void repEinzelPreisUST_Validating(object sender, CancelEventArgs e)
+        {
+            wertUebernehmen(einzelPreisZelle(gridEinzelPreise, true, ((BaseEdit)sender).EditValue), e);
+        }
+
+        /// <summary>
+        /// A negative value is refused (the editor keeps the focus); any other change asks for a
+        /// new calculation before saving.
+        /// </summary>
+        private void wertUebernehmen(bool gueltig, CancelEventArgs e)
+        {
+            if (!gueltig)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_NegativeWertenichtgestattet);
+                e.Cancel = true;
+                return;
+            }
+            lblSaveCalc.Enabled = false;
+        }
+
+        /// <summary>
+        /// Puts a value entered in an extra cost cell into the focused row and works the row out
+        /// again. A gross cost per unit (BruttoKosten) is stored as the net cost per unit at the
+        /// row's VAT rate. False for a negative value, which is not taken.
+        /// </summary>
+        internal static bool extraKostenZelle(GridView view, string spalte, object wert)
+        {
+            decimal betrag = Convert.ToDecimal(wert ?? 0m);
+            if (betrag < 0)
+                return false;
+            DataRow dr = view.GetDataRow(view.FocusedRowHandle);
+            if (dr == null)
+                return true;
+            if (spalte == "BruttoKosten")
+            {
+                decimal ust = dr["Umsatzsteuer"] == DBNull.Value ? 0m : HelperClassStreamHelper.getValidUST(Convert.ToDecimal(dr["Umsatzsteuer"]));
+                dr["KostenJeEinheit"] = BruttoNetto.getCalculatedNettoValue(betrag, ust, MITETOR.classes.publicProperties.Instance().PropertiesClass);
+            }
+            else
+                dr[spalte] = betrag;
+            HelperClassStreamHelper.getCalculatedDataRowExtrakosten(dr);
+            return true;
+        }
+
+        /// <summary>
+        /// Puts a net price (or, with ustGeaendert, a VAT rate) entered for a product of the
+        /// tariff into the focused row and works out its gross price again. False for a negative
+        /// value, which is not taken.
+        /// </summary>
+        internal static bool einzelPreisZelle(GridView view, bool ustGeaendert, object wert)
+        {
+            decimal betrag = Convert.ToDecimal(wert ?? 0m);
+            if (betrag < 0)
+                return false;
+            PreisDetailsOnTarifsAndProducts preis = view.GetFocusedRow() as PreisDetailsOnTarifsAndProducts;
+            if (preis == null)
+                return true;
+            if (ustGeaendert)
+                preis.VAT = betrag;
+            else
+                preis.PreisNetto = betrag;
+            preis.PreisBrutto = BruttoNetto.getCalculatedBruttoValue(preis.PreisNetto, HelperClassStreamHelper.getValidUST(preis.VAT), MITETOR.classes.publicProperties.Instance().PropertiesClass);
+            return true;
+        }
+
+        /// <summary>
+        /// Gives an amount at least two places after the decimal comma, without rounding it.
+        /// </summary>
+        private static decimal enSureKomma(decimal wert)
+        {
+            return wert + 0.00m;
+        }
+
+        /// <summary>
+        /// The gross main amount is the amount of the first line of the stored price text
+        /// ("+ Grundpreis: 120,00 €"); a text without one leaves the booked amount.
+        /// </summary>
+        private void getGrundbetragVomAnzeigeString(string anzeige)
+        {
+            PreisBrutto = grundbetragAusAnzeige(anzeige, cashTermin.CashBetrag);
+        }
+
+        internal static decimal grundbetragAusAnzeige(string anzeige, decimal ohneAngabe)
+        {
+            if (string.IsNullOrEmpty(anzeige) || anzeige.StartsWith("KNr"))
+                return ohneAngabe;
+            string zeile = anzeige.Split('\n')[0];
+            if (zeile.IndexOf(':') < 0)
+                return ohneAngabe;
+            string wert = zeile.Substring(zeile.IndexOf(':') + 1);
+            string ziffern = new string(wert.Where(char.IsDigit).ToArray());
+            if (ziffern.Length == 0)
+                return ohneAngabe;
+            decimal betrag = Convert.ToDecimal(ziffern) / 100;
+            return wert.Contains("-") ? -betrag : betrag;
+        }
+
+        /// <summary>
+        /// Works the instalment out again from the editors and shows the price text; saving is
+        /// possible afterwards.
+        /// </summary>
+        private void calculatePreis()
+        {
+            PreisBrutto = Convert.ToDecimal(calcEditHauptbetrag.EditValue ?? 0m);
+            PreisNetto = BruttoNetto.getCalculatedNettoValue(PreisBrutto, UmsatzSteuerSatz, PropertiesClass);
+            Rabatt = Convert.ToDecimal(calcEditNaturRabatt.EditValue ?? 0m);
+            addRabattText = txtEditRabattText.Text;
+            PreisSockelBetragBeschreibung = txtSonderbetrag.Text;
+            PreisSockelBetragBrutto = Convert.ToDecimal(calcEditSockelBetrag.EditValue ?? 0m);
+            PreisSockelBetrag = BruttoNetto.getCalculatedNettoValue(PreisSockelBetragBrutto, UmsatzSteuerSatzSockelBeitrag, PropertiesClass);
+            PreisSockelBetragBruttoNachAuswahl = chkEinmalbetrag.Checked ? PreisSockelBetragBrutto : 0m;
+            PreisSockelBetragNettoNachAuswahl = chkEinmalbetrag.Checked ? PreisSockelBetrag : 0m;
+
+            dtUmsatzsteuer = HelperClassStreamHelper.createdtUmsatzsteuer();
+            decimal endBrutto;
+            txtPreisAnzeige.Text = berechneZahlung(PreisBrutto, UmsatzSteuerSatz, Rabatt, addRabattText, dtRabattkartenTabelle, PreisSockelBetragBruttoNachAuswahl, PreisSockelBetragBeschreibung, UmsatzSteuerSatzSockelBeitrag,
+                _buchungsart == ladenFuerBuchungsart.KursBuchung ? dtExtraKosten : null, dtExtrakostenTarif, dtUmsatzsteuer, out endBrutto);
+            EndBetragBrutto = endBrutto;
+            EndBetragEnthalteneUST = HelperClassStreamHelper.getUmsatzsteuerComplete(dtUmsatzsteuer);
+            EndBetragNetto = EndBetragBrutto - EndBetragEnthalteneUST;
+            lblSaveCalc.Enabled = true;
+        }
+
+        /// <summary>
+        /// Works out one instalment: the gross main amount less the free discount and the discount
+        /// cards, plus the one-time amount and the chosen extra costs (extraKosten, rows with
+        /// Selected) or product prices (tarifPreise, Selected ones). Adds each share at its VAT
+        /// rate to dtUst and gives the gross end amount and the price text, whose first line is
+        /// the main amount.
+        /// </summary>
+        internal static string berechneZahlung(decimal hauptBrutto, decimal ust, decimal rabatt, string rabattText, DataTable rabattkarten,
+            decimal einmalBrutto, string einmalText, decimal ustEinmal, DataTable extraKosten, AdditionalPricesPerProducts tarifPreise,
+            DataTable dtUst, out decimal endBrutto)
+        {
+            CProperties props = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            decimal karten = rabattkartenSumme(rabattkarten);
+            decimal kursBrutto = hauptBrutto - rabatt - karten;
+            HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUst, BruttoNetto.getCalculatedNettoValue(kursBrutto, ust, props), ust);
+            if (einmalBrutto != 0)
+                HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUst, BruttoNetto.getCalculatedNettoValue(einmalBrutto, ustEinmal, props), ustEinmal);
+
+            decimal extraBrutto = 0m;
+            if (extraKosten != null)
+            {
+                foreach (DataRow zeile in extraKosten.Rows)
+                {
+                    if (zeile.RowState == DataRowState.Deleted || (extraKosten.Columns.Contains("Selected") && !true.Equals(zeile["Selected"])))
+                        continue;
+                    HelperClassStreamHelper.getCalculatedDataRowExtrakosten(zeile);
+                    decimal zeileUst = zeile["Umsatzsteuer"] == DBNull.Value ? 0m : HelperClassStreamHelper.getValidUST(Convert.ToDecimal(zeile["Umsatzsteuer"]));
+                    HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUst, Convert.ToDecimal(zeile["NettoGesamtPreis"]), zeileUst);
+                    extraBrutto += Convert.ToDecimal(zeile["Gesamtkosten"]);
+                }
+            }
+            if (tarifPreise != null)
+            {
+                foreach (PreisDetailsOnTarifsAndProducts preis in tarifPreise.PricesList.Where(p => p.Selected))
+                {
+                    HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUst, preis.PreisNetto, HelperClassStreamHelper.getValidUST(preis.VAT));
+                    extraBrutto += preis.PreisBrutto;
+                }
+            }
+            endBrutto = kursBrutto + einmalBrutto + extraBrutto;
+
+            System.Text.StringBuilder text = new System.Text.StringBuilder();
+            text.AppendLine(BookingMethods.getFormattedPreisLabel("Grundpreis", BookingMethods.getCurVal(hauptBrutto), "+"));
+            if (rabatt != 0)
+                text.AppendLine(BookingMethods.getFormattedPreisLabel(("Rabatt " + rabattText).Trim(), BookingMethods.getCurVal(rabatt), "-"));
+            if (karten != 0)
+                text.AppendLine(BookingMethods.getFormattedPreisLabel("Rabattkarten", BookingMethods.getCurVal(karten), "-"));
+            if (einmalBrutto != 0)
+                text.AppendLine(BookingMethods.getFormattedPreisLabel(string.IsNullOrEmpty(einmalText) ? "Einmalbetrag" : einmalText, BookingMethods.getCurVal(einmalBrutto), "+"));
+            if (extraBrutto != 0)
+                text.AppendLine(BookingMethods.getFormattedPreisLabel("Extrakosten", BookingMethods.getCurVal(extraBrutto), "+"));
+            text.AppendLine(BookingMethods.getFormattedPreisLabel("Gesamtbetrag", BookingMethods.getCurVal(endBrutto), "="));
+            text.Append(BookingMethods.getFormattedPreisLabel("enthaltene USt.", BookingMethods.getCurVal(HelperClassStreamHelper.getUmsatzsteuerComplete(dtUst)), ""));
+            return text.ToString();
+        }
+
+        /// <summary>
+        /// Sum of the positive card amounts (RabattBetrag) of the discount card table.
+        /// </summary>
+        internal static decimal rabattkartenSumme(DataTable rabattkarten)
+        {
+            decimal summe = 0m;
+            foreach (DataRow karte in rabattkarten.Rows)
+            {
+                decimal betrag;
+                if (karte.RowState != DataRowState.Deleted && decimal.TryParse(karte["RabattBetrag"].ToString(), out betrag) && betrag > 0)
+                    summe += betrag;
+            }
+            return summe;
+        }
+
+        /// <summary>
+        /// Writes the worked-out amounts into the payment record: the end amounts, the price text,
+        /// the discount (free discount and cards together), the one-time amount, the VAT rates and
+        /// details, the extra costs (when given) and the discount cards.
+        /// </summary>
+        internal static void betraegeUebernehmen(tblCashTermine ziel, string anzeige, decimal endBrutto, decimal endNetto, decimal rabatt, string rabattText, DataTable rabattkarten,
+            decimal einmalNetto, decimal einmalBrutto, string einmalText, decimal ust, decimal ustEinmal, DataTable dtUst, DataTable extraKosten)
+        {
+            ziel.CashBetrag = endBrutto;
+            ziel.OriginalNetto = endNetto;
+            ziel.AnzeigeString = anzeige;
+            ziel.Rabatt = rabatt + rabattkartenSumme(rabattkarten);
+            ziel.RabattText = rabattText;
+            ziel.RabattkartenSpeicher = HelperClassStreamHelper.getStringFromTabelle(rabattkarten);
+            ziel.SockelBetragNetto = einmalNetto;
+            ziel.SockeBetragBrutto = einmalBrutto;
+            ziel.SockelBetragText = einmalText;
+            ziel.UmsatzSteuerHauptbetrag = ust;
+            ziel.UmsatzSteuerSockelBetrag = ustEinmal;
+            ziel.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(dtUst);
+            if (extraKosten != null)
+                ziel.ExtraKostenTabelle = HelperClassStreamHelper.getStringFromExtraKostenTabelle(extraKosten);
+        }
+
+        /// <summary>
+        /// Saves the worked-out instalment: the original into the loaded record, the copy as a new
+        /// record (a credit note in credit mode, else an invoice under a new number) for the chosen
+        /// recipient. DSID then names the saved record.
+        /// </summary>
+        private void saveItem()
+        {
+            tblCashTermine ziel = cashTermin;
+            bool neu = KopieMarkierung == callKopie.Kopie;
+            if (neu)
+            {
+                ziel = dbMaps.tblCashTermineWriteNew(cashTermin, cashTermin.Session, cashTermin.Session, true);
+                ziel.dateCreateCashTermine = DateTime.Now;
+                ziel.isProcessedCashTermine = false;
+                ziel.isSEPAProcessed = false;
+                ziel.bezahltAm = DateTime.MinValue;
+                ziel.inBuchhaltungUebertragen = false;
+                ziel.inBuchhaltungUebertragenKasse = false;
+                ziel.processedSpecialESR = false;
+                ziel.docID = 0;
+                ziel.receiptDocID = 0;
+                ziel.dokErstelltAm = DateTime.MinValue;
+                ziel.UrsprungsrechungsID = cashTermin.AutoIDCashTermin;
+                ziel.IsGutschrift = IsGutschrift;
+                if (IsGutschrift)
+                {
+                    ziel.GutschriftsVorgaenger = cashTermin.AutoIDCashTermin;
+                    ziel.GroupForSummaryInt = -1;
+                    ziel.GroupForGutschrift = streamHelper.CashGutschriftsnummernCheck(ziel.Session, gutschriftsChooser.gutschriftNummer);
+                }
+                else
+                    ziel.GroupForSummaryInt = streamHelper.CashNummernCheck();
+            }
+            if (leAdress.EditValue != null)
+                ziel.Besteller = dbLookUp.getTeilnehmerByID(Convert.ToInt32(leAdress.EditValue));
+            betraegeUebernehmen(ziel, txtPreisAnzeige.Text, EndBetragBrutto, EndBetragNetto, Rabatt, addRabattText, dtRabattkartenTabelle,
+                PreisSockelBetragNettoNachAuswahl, PreisSockelBetragBruttoNachAuswahl, PreisSockelBetragBeschreibung, UmsatzSteuerSatz, UmsatzSteuerSatzSockelBeitrag, dtUmsatzsteuer,
+                _buchungsart == ladenFuerBuchungsart.KursBuchung ? dtExtraKosten : null);
+            if (globaleWerte.Instance().nutzeReplikation)
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, neu ? replikationsStatus.repStatus.Erstellt : replikationsStatus.repStatus.Bearbeitet, ziel.repGuid);
+            ziel.Save();
+            DSID = ziel.AutoIDCashTermin;
+            if (neu)
+                K3Daten.Data.CashLoaders.Instance().cashWrapperList.Add(K3Daten.Data.CashLoaders.copyCashTerminToWrapper(new K3Daten.Data.cashTermineWrapper(), ziel));
+        }
+
         /// <summary> 
         /// Verwendete Ressourcen bereinigen.
         /// </summary>

@@ -1,19 +1,14 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using K3.helperMethods;
 using KursOrganizer;
 using DevExpress.XtraEditors.Controls;
 using System.Linq.Expressions;
 using DevExpress.XtraBars;
-using roundto2;
 using DevExpress.XtraEditors;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.Xpo;
-using IndependentClassLibrary;
-using KursAnmeldungXMLAnalyser;
 using Subsembly.Sepa;
 using DevExpress.XtraScheduler;
-using SchoolsDataExchangeScheme1;
 using CLokalisierung;
 using System.Net.Mail;
 using DevExpress.Xpo.DB;
@@ -22,8 +17,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace MITETOR.helperForms
 {
-    [ToolboxItem(true)]
-    [DesignTimeVisible(true)]
     public partial class ucZahlungBearbeiten : DevExpress.XtraEditors.XtraUserControl
     {
 
@@ -54,10 +47,6 @@ namespace MITETOR.helperForms
         /// Tells whether the control is opened for the original payment or for a copy of it.
         /// </summary>
         public enum callKopie { Original, Kopie }
-        /// <summary>
-        /// Chooses whether the payment is loaded from a course booking or a tariff booking.
-        /// </summary>
-        public enum ladenFuerBuchungsart { KursBuchung, TarifBuchung }
         #endregion Enumerations
     }
 }

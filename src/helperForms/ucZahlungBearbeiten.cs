@@ -412,10 +412,129 @@ namespace MITETOR.helperForms
 
             }
         }
+        /// <summary>
+        /// Loads one side of an invoice split: the original edits the loaded record, the copy is
+        /// written as a new record when saved. betrag is the gross main amount the side starts
+        /// with. The suggested recipients are the orderer and the participant of the booking.
+        /// </summary>
+        public void loadForm(tblCashTermine cashTOChange, ladenFuerBuchungsart Buchungsart, callKopie kopie, decimal betrag)
+        {
+            KopieMarkierung = kopie;
+            if (dtUmsatzsteuer1 == null)
+                dtUmsatzsteuer1 = globaleWerte.Instance().dsLegacy.Tables["Steuersatz"].Copy();
+            loadForm(cashTOChange, Buchungsart);
+
+            DSID = kopie == callKopie.Original ? cashTOChange.AutoIDCashTermin : 0;
+            PreisBrutto = betrag;
+            PreisNetto = BruttoNetto.getCalculatedNettoValue(betrag, UmsatzSteuerSatz, PropertiesClass);
+            calcEditHauptbetrag.EditValue = betrag;
+
+            neueEmpfaenger.Clear();
+            if (cashTOChange.Besteller != null)
+                neueEmpfaenger.Add(cashTOChange.Besteller);
+            tblTeilnehmer teilnehmer = cashTOChange.ReferenzTeilnehmerTarif == null ? null : cashTOChange.ReferenzTeilnehmerTarif.RefToTeilnehmer;
+            if (teilnehmer != null && !neueEmpfaenger.Contains(teilnehmer))
+                neueEmpfaenger.Add(teilnehmer);
+            leAdress.Properties.DataSource = neueEmpfaenger.ToList();
+            if (kopie == callKopie.Original && cashTOChange.Besteller != null)
+                leAdress.EditValue = cashTOChange.Besteller.TNID;
+
+            lblSaveCalc.Enabled = false;
+        }
+
         public bool IsGutschrift
         {
             get { return this._IsGutschrift; }
             set { this._IsGutschrift = value; }
+        }
+
+        /// <summary>
+        /// Gross main amount of the instalment (before discounts, one-time amount and extra costs).
+        /// </summary>
+        public decimal PreisBrutto
+        {
+            get { return this._PreisBrutto; }
+            set { this._PreisBrutto = value; }
+        }
+        public decimal PreisNetto
+        {
+            get { return this._PreisNetto; }
+            set { this._PreisNetto = value; }
+        }
+        public decimal UmsatzSteuerSatz
+        {
+            get { return this._UmsatzSteuerSatz; }
+            set { this._UmsatzSteuerSatz = value; }
+        }
+        public string PreisSockelBetragBeschreibung
+        {
+            get { return this._PreisSockelBetragBeschreibung; }
+            set { this._PreisSockelBetragBeschreibung = value; }
+        }
+        public decimal PreisSockelBetragBrutto
+        {
+            get { return this._PreisSockelBetragBrutto; }
+            set { this._PreisSockelBetragBrutto = value; }
+        }
+        public decimal PreisSockelBetrag
+        {
+            get { return this._PreisSockelBetrag; }
+            set { this._PreisSockelBetrag = value; }
+        }
+        /// <summary>
+        /// The one-time amount as it goes into the instalment: 0 while the box is not ticked.
+        /// </summary>
+        public decimal PreisSockelBetragBruttoNachAuswahl
+        {
+            get { return this._PreisSockelBetragBruttoNachAuswahl; }
+            set { this._PreisSockelBetragBruttoNachAuswahl = value; }
+        }
+        public decimal PreisSockelBetragNettoNachAuswahl
+        {
+            get { return this._PreisSockelBetragNettoNachAuswahl; }
+            set { this._PreisSockelBetragNettoNachAuswahl = value; }
+        }
+        public decimal UmsatzSteuerSatzSockelBeitrag
+        {
+            get { return this._UmsatzSteuerSatzSonderBeitrag; }
+            set { this._UmsatzSteuerSatzSonderBeitrag = value; }
+        }
+        /// <summary>
+        /// Free discount in the currency, on top of the discount cards.
+        /// </summary>
+        public decimal Rabatt
+        {
+            get { return this._Rabatt; }
+            set { this._Rabatt = value; }
+        }
+        public string addRabattText
+        {
+            get { return this._AddRabattText; }
+            set { this._AddRabattText = value; }
+        }
+        public decimal EndBetragEnthalteneUST
+        {
+            get { return this._EndBetragEnthalteneUST; }
+            set { this._EndBetragEnthalteneUST = value; }
+        }
+        public decimal EndBetragNetto
+        {
+            get { return this._EndBetragNetto; }
+            set { this._EndBetragNetto = value; }
+        }
+        public decimal EndBetragBrutto
+        {
+            get { return this._EndBetragBrutto; }
+            set { this._EndBetragBrutto = value; }
+        }
+        /// <summary>
+        /// Id of the payment record this panel stands for: the loaded one for the original, the
+        /// new one for the copy once it is saved (0 before).
+        /// </summary>
+        public int DSID
+        {
+            get { return this._DSID; }
+            set { this._DSID = value; }
         }
 
         #region EventHandler
