@@ -305,6 +305,11 @@ namespace DevExpress.XtraEditors.Repository
             EndUpdate();
         }
 
+        public void AddRange(ICollection items)
+        {
+            AddRange(items.Cast<object>().ToArray());
+        }
+
         public void BeginUpdate()
         {
             updating++;
