@@ -1,7 +1,6 @@
 using System;
 using MITETOR;
 using DevExpress.Xpo;
-using k3Projects.ERP.Finanzbuchhaltung;
 
 namespace MITETOR
 {

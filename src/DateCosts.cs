@@ -1,5 +1,4 @@
 using System;
-using K3.DataControls;
 
 namespace MITETOR
 {

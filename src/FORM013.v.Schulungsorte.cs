@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using MITETOR;
 using MITETOR.ParticipantsExtensions;
-using K3.WebHelger;
 using K3Daten;
 using KursOrganizer;
 using System;
@@ -17,7 +16,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using unit;
 
 namespace MITETOR
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KontenRahmenListe;
 using System.ServiceModel;
 using System.Data;
 using DevExpress.Xpo;

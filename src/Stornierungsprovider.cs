@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using MITETOR.classes;
 using DevExpress.XtraPrinting;
 using DevExpress.Data.Utils;
-using K3Reporting;
 using Datenbank;
 using DevExpress.Xpo;
 using System.Data;

@@ -11,7 +11,6 @@ using k3Projects;
 using Subsembly.Sepa;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo;
-using KommunikationInKontaktverwaltung;
 
 namespace MITETOR
 {

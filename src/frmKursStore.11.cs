@@ -16,7 +16,6 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.Xpo.DB;
-using DBAL;
 
 namespace MITETOR
 {

@@ -11,7 +11,6 @@ using DevExpress.Data;
 using DataTable = System.Data.DataTable;
 using DevExpress.Data.Filtering;
 using System.Web.Services.Description;
-using Zennonix.Classes;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraScheduler;

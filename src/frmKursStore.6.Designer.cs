@@ -22,11 +22,6 @@ using DevExpress.XtraNavBar.ViewInfo;
 using DevExpress.XtraScheduler.Native;
 
 using MITETOR;
-using K3.CallbackHandlerClass;
-using K3.CustomUserExtentions;
-using K3.FirmData;
-using K3.Schulform;
-using K3.Settings;
 
 
 

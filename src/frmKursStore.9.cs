@@ -18,7 +18,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DBAL;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Subsembly.Sepa;
@@ -35,13 +34,11 @@ using System.Net.Http;
 using DevExpress.XtraScheduler;
 using MITETOR.helperForms;
 using K3Daten;
-using k3projects;
 using KontactInterface;
 using Login;
 using MoodleWrapper;
 using System.Text.Json.Nodes;
 using System.Text.Json;
-using K3ToPortals;
 
 namespace MITETOR
 {

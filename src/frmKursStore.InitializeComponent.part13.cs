@@ -16,19 +16,11 @@ using DevExpress.XtraGrid.Filter;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.Events;
-using K3DataControlsLibrary.Forms;
 using K3Excel;
-using K3ToPortals;
-using K3ToPortals.Exceptions;
-using K3ToPortals.Moodle.Models;
-using K3ToPortals.Moodle.Requests;
-using K3ToPortals.Moodle.Responses;
 using KursOrganizer;
 using Subsembly.Sepa;
 using MoodleWrapper;
-using Programm.Wichtige.Methoden;
 using MITETOR;
-using Programm;
 
 namespace MITETOR;
 

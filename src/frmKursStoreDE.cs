@@ -26,7 +26,6 @@ using K3Daten.AssistentenModule;
 using K3Daten.Data;
 using K3Daten.SharedClasses;
 using K3Daten.SharedClasses.language;
-using MoodleWrapper.moodle;
 using XmlFiles;
 
 

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using KursverwaltungKorrektur;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

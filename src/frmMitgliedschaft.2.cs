@@ -20,18 +20,11 @@ using MITETOR.Word;
 using K3Daten;
 using KursOrganizer;
 using KursOrganizer.classes;
-using K4.AbsenceManagement.ViewModels;
-using K4.AbsenceManagement.Models;
-using K3.ViewModels.ExtendedMitgliedschaftData;
 using Datenbank.DBAL;
 using static MITETOR.globalDelegates;
 using System.Data.SqlClient;
 using static K3Daten.tblMitgliedschaft;
 using K3Daten.Datenanbindung.DBAL;
-using K3.Datenanbindung;
-using K3.Datenanbindung.Nextcloud;
-using K3.ViewModel;
-using K3.ViewModel.Terms;
 
 
 

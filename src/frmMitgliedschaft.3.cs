@@ -1,8 +1,6 @@
 using DevExpress.XtraLayout.Helpers;
 using K3Daten;
 using K3Daten.classes.Salesbooking;
-using K3MifareExtension;
-using K3ToPortals;
 using KursOrganizer.classes;
 using Microsoft.SqlServer.Server;
 using System;

@@ -16,10 +16,6 @@ using MITETOR.Modules;
 using K3Daten;
 using K3Daten.Data;
 using K3Daten.helperClasses;
-using K3MifareExtension;
-using K3ToPortals;
-using Log;
-using Log.helpClasses;
 using Subsembly.Sepa;
 
 namespace MITETOR

@@ -20,16 +20,13 @@ using DevExpress.Xpo;
 using DevExpress.XtraRichEdit;
 
 
-using K3.UserControls;
 using MITETOR.classes;
 using DevExpress.XtraBars.FluentDesignSystem;
 using KursOrganizer;
 using System.Linq;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Xpo.DB;
-using K3.UserControls.DevNavigation;
 using DevExpress.Metro.Navigation;
-using K3.Categories;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 using MITETOR.ParticipantsExtensions;
@@ -37,9 +34,7 @@ using DevExpress.XtraRichEdit.API.Native;
 using System.Security.AccessControl;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using Dranolor.Celera.CRM;
 using DevExpress.Data.Filtering;
-using K3.KPI;
 
 namespace MITETOR
 {

@@ -4,8 +4,6 @@ using K3Daten;
 using K3Daten.Data;
 using DevExpress.Xpo;
 using MITETOR.helperForms;
-using K3Email;
-using K3.forms;
 using DevExpress.Utils;
 
 namespace MITETOR

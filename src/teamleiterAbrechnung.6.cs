@@ -12,22 +12,17 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using K3Daten;
-using K3ToPortals;
 using K3Daten.Data;
 using MITETOR.classes;
 using KursOrganizer;
-using K3.cms;
 using K3Daten.TreeDataLoading;
 using KursOrganizer.classes;
 using k3Projects;
 using K3Daten.Services;
-using K3Word;
 using K3Excel;
-using K3.map;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraCharts;
 using System.Timers;
-using K3DataControlsLibrary;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraTab;
 using System.Data.OleDb;
@@ -35,9 +30,7 @@ using KontactInterface;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraNavBar;
 using System.Media;
-using K3.mifare;
 using DevExpress.XtraPrinting;
-using K3.devEx;
 
 namespace MITETOR
 {

@@ -10,17 +10,13 @@ using DevExpress.Metro.Navigation;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Spreadsheet;
-using HelperClasses;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraGrid.Filter;
-using BibliothekVomChef;
-using K3.Translation;
 using System.Linq;
 using MITETOR.classes;
 using K3Daten;
 using MITETOR.helperForms;
-using K3.DLK;
 using KursOrganizer;
 using KursOrganizer.classes;
 

@@ -6,7 +6,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraScheduler;
 using K3Daten;
 using K3ReportManager;
-using K3ReportManager.KursManager;
 using KursOrganizer;
 using Microsoft.SqlServer.Server;
 using Microsoft.Win32;

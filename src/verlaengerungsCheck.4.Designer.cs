@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using K3.Properties;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -32,7 +32,6 @@ using KursOrganizer.classes;
 
 using DevExpress.Metro.AIDataBrowse;
 // 2.10.2024: Using für ESR Helper dazugekommen. 
-using K3ESR;
 using System.Globalization;
 using K3Daten.Data;
 using static K3Daten.replikationsStatus;

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Metro.Navigation;
 using K3Daten;
 using K3Daten.Data;
-using K3DataControlsLibrary;
 using KursOrganizer.classes;
 
 namespace MITETOR

@@ -27,18 +27,14 @@ using XmlFiles;
 using KontactInterface;
 using K3Daten.Tickets;
 using System.Data;
-using K3NewVersion;
 using System.Security.Policy;
 
 namespace MITETOR.Booking
 {
     using K3Daten;
     using K3Daten.Data;
-    using K3DataControlsLibrary;
-    using k3Projects.classes;
     using System.Net.NetworkInformation;
     using KursOrganizer;
-    using DBConnect;
     using DevExpress.XtraEditors.Repository;
     
 #pragma warning disable 1591

@@ -4,20 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using Framework;
-using Framework.BusinessLogik.ReportGeneratorFramework.K3Report.KursReportsDataSource;
 using K3Daten;
-using K3ToPortals;
-using K3ToPortals.Helper;
 using KursOrganizer;
 using Login;
-using XMLFiles;
 using System.Collections.Generic;
-using Config = Framework.Config;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraNavBar;
-using Framework.BusinessLogik.CustomerFileFramework;
 using K3Daten.DynamicContactProperties;
 
 namespace MITETOR.Booking

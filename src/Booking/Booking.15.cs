@@ -1,5 +1,3 @@
-using CrossPlatformUI.K3Helper;
-using CrossPlatformUILib;
 using MITETOR;
 using System;
 using System.Windows.Forms;

@@ -12,11 +12,8 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraSplashScreen;
 using MITETOR.classes;
-using K3.Document.ExampleBase;
 using MITETOR.Modules;
-using K3.UI.CommonControls;
 using MITETOR.userControls;
-using K3.UserControls.Booking;
 using MITETOR.Word;
 using K3Daten;
 using K3Daten.Data;
@@ -30,7 +27,6 @@ using static MITETOR.UI.CommonControls.CommonDialogs;
 using static K3Daten.procHelper;
 using static K3Daten.Migrations.m202312DatenbankStrukturkorrekturen;
 using static K3Daten.ExceptionHelpers;
-using K3.MarketingTool;
 
 namespace MITETOR.Booking
 {

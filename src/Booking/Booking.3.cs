@@ -8,15 +8,11 @@ using System.Xml.XPath;
 using Datenbank;
 using Datenbank.Login;
 
-using OfflinePosKasse;
 
 using K3Daten;
-using K3ExcelXPS;
-using K3WordXPS;
 
 using MITETOR;
 using MITETOR.classes;
-using K3.Common;
 using KursOrganizer;
 using K3Daten.Data;
 using K3Daten.Data.Extensions;
@@ -37,14 +33,12 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
 
-using K3.BaseForms.Interfaces;
 using System.Linq;
 
 namespace MITETOR.Booking
 {
     using MITETOR.helperForms;
     using K3Daten.Data.Linq;
-    using K3Word;
     using K3Excel;
 
     using DevExpress.XtraGrid.Views.Grid;

@@ -14,12 +14,10 @@ using DevExpress.XtraRichEdit.API.Native;
 using K3Daten.BOreports;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using KontactInterface.classes;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
 using K3Daten.Data;
 using DevExpress.Xpo;
-using K3Word;
 using static K3Daten.BOreports.RSKursteilnehmer;
 
 namespace MITETOR.Booking

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using K3Daten;
-using helpers;
 using DevExpress.Xpo.DB;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
@@ -20,11 +19,9 @@ using helperForms;
 using MITETOR.helperForms;
 
 using KontactInterface;
-using k3Projekt.KontaktProjekte;
 using System.Linq.Expressions;
 using System.Runtime.InteropServices.WindowsRuntime;
 using KursOrganizer;
-using libKurse;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Xpo;
 using HelloMct;

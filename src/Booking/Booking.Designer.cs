@@ -25,16 +25,13 @@ namespace MITETOR.Booking {
     using DevExpress.XtraPrinting;
     using DevExpress.XtraEditors.Repository;
     using MITETOR.classes;
-    using Kontakt.Properties;
     using DevExpress.XtraCharts;
     using MITETOR.ParticipantsExtensions;
     using MITETOR.Word;
     using MITETOR.Modules;
     using Subsembly.Sepa;
     using System.Drawing.Printing;
-    using K3.Mifare;
     using DevExpress.Xpo;
-    using K3.UI.CommonControls;
 
     public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten {
         #region Globale Variablen

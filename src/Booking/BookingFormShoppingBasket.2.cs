@@ -6,16 +6,10 @@ using System.Xml.Serialization;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using MITETOR.classes;
-using K3.Billing;
 using DevExpress.Xpo.DB;
-using K3.ZusatzFormen;
 using K3Daten;
 using BookingFormatXML;
-using Logging.Files;
 using KursOrganizer;
-using K3.XKurse.EmailAutomatic;
-using K3EmailSystem;
-using K3EmailSystem.Data;
 using Organizer = K3Daten.Organizer;
 #pragma warning disable CS0618
 

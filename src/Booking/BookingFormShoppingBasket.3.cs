@@ -18,7 +18,6 @@ using MITETOR.ParticipantsExtensions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using System.Linq;
-using K3SQLFunctions;
 using DevExpress.XtraLayout.Utils;
 using BookingFormatXML;
 using K3Daten.XMLFormat;

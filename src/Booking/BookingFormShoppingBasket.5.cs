@@ -10,8 +10,6 @@ namespace MITETOR.Booking {
     using K3Daten;
     using K3Daten.Data;
     using KursOrganizer;
-    using Loc;
-    using Loc.Properties;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

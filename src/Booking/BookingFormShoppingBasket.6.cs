@@ -21,7 +21,6 @@ namespace MITETOR.Booking
     using MITETOR.ParticipantsExtensions;
     using DevExpress.XtraLayout;
     using static System.DateTime;
-    using K3DataControlsLibrary;
     using System.Data.Common;
     using MarshalByRefObject = System.MarshalByRefObject;
     using MITETOR.Modules;

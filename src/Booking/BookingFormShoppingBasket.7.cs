@@ -3,7 +3,6 @@
 
 using MITETOR.classes;
 using K3Daten;
-using K3Datei;
 using k3PFDFViever;
 using KursOrganizer;
 using System;

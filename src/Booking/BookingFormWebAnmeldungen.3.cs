@@ -15,21 +15,15 @@ using DevExpress.XtraTreeList.ViewInfo;
 using CLokalisierung;
 using K3Daten;
 using K3Daten.Data;
-using K3Rechtschreibpruefung;
 using MITETOR.classes;
 using K3ReportManager;
 using k3Projects;
-using K3Word;
 using KursOrganizer;
-using DBAL;
 using Login;
-using K3MifareExtension;
-using k3.Base.SyncService.Services;
 using System.Drawing.Printing;
 using KontactInterface;
 using DevExpress.XtraReports.UI;
 using DevExpress.Metro.Navigation;
-using K3ToPortals;
 
 namespace MITETOR.Booking
 {

@@ -14,8 +14,6 @@ using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Docking2010.Views;
 using System.Data.Common;
 using DevExpress.Xpo;
-using K3Controls;
-using K3WordProcessing;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
@@ -23,8 +21,6 @@ using System.Runtime.InteropServices;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraGrid.Columns;
 using MITETOR.classes;
-using MoodleManager;
-using OnsiteTeilnehmerListe;
 
 namespace MITETOR.Booking
 {

@@ -1,9 +1,6 @@
 using DevExpress.XtraEditors;
-using K3.model;
-using K3.view;
 using K3Daten;
 using K3Daten.Data;
-using KontactInterface.controller.data;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -12,7 +12,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 using DevExpress.XtraRichEdit;
 using K3Daten;
-using AppointmentBook;
 using System.IO;
 using IndependentClassLibrary;
 using DevExpress.XtraRichEdit.API.Native;

@@ -25,7 +25,6 @@ using System.Data;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraPrinting;
-using K3.globals;
 
 namespace MITETOR.Booking
 {

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraPrinting;
 
 using K3Daten;
-using K3GlobaleKonstanten;
 
 using CLokalisierung;
 

@@ -12,7 +12,6 @@ using DevExpress.XtraTreeList.StyleFormatConditions;
 using MITETOR;
 using MITETOR.classes;
 using K3Daten;
-using K3GVU;
 using KursOrganizer;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using K3Daten;
-using K3CommonHelper;
 
 
 using DevExpress.Xpo.DB;
@@ -12,10 +11,7 @@ using System.IO;
 using DevExpress.XtraEditors;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
-using FCB = FastCodeBuilder;
 
-using MoodleHelperNamespace.HelperClass;
-using K3CommonHelper;
 
 namespace MITETOR.Booking
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraTreeList.Nodes;
 using MITETOR.classes;
 using MITETOR.helperForms;
 using K3Daten;
-using K3DataControlsLibrary;
 using KursOrganizer;
 using System;
 using System.Collections.Generic;
@@ -17,7 +16,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using K3Projekte.contt;
 
 namespace MITETOR.Booking
 {

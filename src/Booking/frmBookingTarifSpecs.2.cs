@@ -2,7 +2,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo.DB;
 using MITETOR.classes;
-using K3.Common.Services;
 using MITETOR.helperForms;
 using K3Daten;
 using K3Daten.Interfaces;

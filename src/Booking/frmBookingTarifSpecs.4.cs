@@ -13,7 +13,6 @@ using DevExpress.Xpo;
 using K3Daten.classes;
 using MITETOR.classes;
 using System.Web.Services.Description;
-using TALRORIA.Replikation.COUCH.Merge;
 using DevExpress.Xpo.DB;
 
 namespace MITETOR.Booking

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using K3.Licence;
 using K3Daten;
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;

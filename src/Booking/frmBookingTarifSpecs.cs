@@ -8,27 +8,9 @@ using MITETOR.classes;
 using Datenbank.DBAL;
 using MITETOR.ParticipantsExtensions;
 using KursOrganizer;
-using K3.Office.Tools;
-using ExtraDatabaseToolsLibrary;
-using K3.Printing.Library;
-using K3.Dialogs;
-using K3.Controls.Grid;
 using DevExpress.XtraEditors.Controls;
-using K3.Grid.Exports;
-using K3.globalLanguage;
-using K3.DBAccess.K3;
-using K3.DBAccess.K3.CashTermine;
-using K3.Controls;
-using K3.Controls.CheckedListPages;
 using DevExpress.Xpo;
-using K3.LemonXML;
 using System.Linq;
-using K3.DBAccess.K3.CashTermine.Model;
-using K3.DBAccess.K3.Teilnehmer;
-using K3.DBAccess.K3.Belege;
-using K3.PaymentProviders.Zempler;
-using K3.PaymentProviders.Stripe;
-using K3.PaymentProviders.Pickpay;
 using static K3Daten.tblMitgliedschaft;
 
 namespace MITETOR.Booking

@@ -7,7 +7,6 @@ using System.Linq;
 using MITETOR.classes;
 using DevExpress.XtraPivotGrid;
 using K3Daten;
-using K3DBAL;
 using KontactInterface;
 using K3Daten.Data;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 
 using MITETOR.classes;
-using K3.helperClasses;
 using MITETOR.userControls;
 using MITETOR.ParticipantsExtensions;
 using MITETOR.Word;

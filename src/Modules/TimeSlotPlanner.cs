@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using K3.UI.CommonControls;
 using K3Daten;
 using K3Daten.AvailabilityHandling;
 using KursOrganizer.Common.DateAndTime;

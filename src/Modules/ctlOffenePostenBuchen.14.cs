@@ -12,7 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using MITETOR.helperForms;
 using DevExpress.Metro.Navigation;
-using K3.ExchangeHelper;
 using MITETOR.classes;
 using K3Daten.Data.Core;
 using DevExpress.Utils;

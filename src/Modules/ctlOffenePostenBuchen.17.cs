@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CPG;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.PivotGridUnboundTypedExtensions;
 using DevExpress.XtraPrinting;
 using DevExpress.Xpo;
-using Kalkulationen.classes;
 using MITETOR.classes;
 using K3Daten;
 using K3Daten.activeRecords;
@@ -18,11 +16,7 @@ using K3Daten.distributedBathesService;
 using K3Daten.domainTables;
 using K3Daten.dxCollections;
 using K3Daten.replObjects;
-using K3Word;
 using KursOrganizer.classes;
-using Replizierung.commands;
-using Replizierung.schnittstellen.datenbanken.c3;
-using K3Projects;
 
 #pragma warning disable 168
 

@@ -4,7 +4,6 @@ using DevExpress.XtraLayout;
 using DevExpress.Xpo;
 using K3Daten;
 using K3Daten.Data;
-using K3DataControlsLibrary;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using KursOrganizer;
-using K3Sepa;
-using SepaToLexwareCombiner;
 using K3Daten.Data;
 
 using K3Daten;
@@ -14,10 +12,8 @@ using MITETOR.classes;
 
 using MITETOR.helperForms;
 using Datenbank.Login;
-using K3AdressenHelper;
 using Datenbank;
 using DevExpress.Spreadsheet;
-using K3AddressLoader;
 
 namespace MITETOR.Modules
 {

@@ -2,7 +2,6 @@ using DevExpress.Data;
 using DevExpress.Metro.Navigation;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using K3.Properties;
 using System.Drawing;
 using System.Windows.Forms;
 

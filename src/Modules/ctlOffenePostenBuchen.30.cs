@@ -1,4 +1,3 @@
-using BankingTools;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -16,7 +15,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using MITETOR.classes;
-using K3.companyStandards;
 using MITETOR.helperForms;
 using System;
 using System.Collections.Generic;
@@ -35,12 +33,10 @@ using K3Daten.Data;
 using K3Daten.Win32Helpers;
 using K3Daten;
 using System.Windows.Forms;
-using K3Projects;
 using DevExpress.DataAccess.Native;
 using DevExpress.Metro.Navigation;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using SepaFormat;
 
 namespace MITETOR.Modules
 {

@@ -28,7 +28,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using XmlFiles;
-using XPDiagRepro;
 
 namespace MITETOR.Modules
 {

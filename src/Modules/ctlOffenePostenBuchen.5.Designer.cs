@@ -15,14 +15,11 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
 using MITETOR;
-using k3Events;
-using K3Projects;
 using KursOrganizer;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using K3DataControlsLibrary.SiteScheduler;
 
 namespace MITETOR.Modules
 {

@@ -9,7 +9,6 @@ using K3Daten;
 
 using K3Daten.Data;
 using KursOrganizer;
-using K3DBALHelper;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -7,16 +7,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using K3.Classes;
-using K3.Forms;
-using K3.Tools;
 using DevExpress.XtraReports.UI;
-using K3.Interfaces;
 using DevExpress.XtraEditors.Repository;
-using Belege_Forms;
-using DBAL;
 using DevExpress.XtraEditors;
-using K3.Report.Templates;
 
 namespace MITETOR.Modules
 {

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 
-using WordHelpers;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -20,25 +19,16 @@ using System.Windows.Forms;
 using K3Daten;
 using DevExpress.XtraBars;
 using K3ReportManager;
-using K3ReportManager.classObjects;
-using K3ToPortals;
-using K3ReportManager.com.b2b.webservice;
-using static K3ReportManager.com.b2b.webservice.WebService;
 using K3Daten.Resources.GIT.UObjects;
 using MITETOR;
-using K3.Module;
 using MITETOR.classes;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using K3Daten.Module;
 using K3Daten.Resources;
 using DevExpress.Utils;
-using K3.Classes;
 using DevExpress.Xpo;
-using K3.checkEngineHelpers;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using SepaTool;
 using DevExpress.XtraGrid.Views.Base;
-using K3DAL;
 using Datenbank.Login;
 
 namespace MITETOR.Modules

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using K3.Application;
-using K3ExcelExtensions;
 using KursOrganizer;
 using System.Globalization;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -18,7 +18,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.Drawing;
 using DevExpress.XtraNavBar;
-using K3.messageBoxes;
 using MITETOR.userControls;
 using MITETOR.classes;
 using MITETOR.helperForms;

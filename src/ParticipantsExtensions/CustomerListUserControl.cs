@@ -12,7 +12,6 @@ using KursOrganizer;
 using K3Daten;
 using K3Daten.Data;
 using MITETOR.classes;
-using K3.Properties;
 using DevExpress.Xpo;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

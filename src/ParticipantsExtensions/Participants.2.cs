@@ -16,8 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using MITETOR.classes;
-using K3.comControl;
-using K3.forms;
 using MITETOR.Modules;
 using K3Daten;
 using K3Daten.Data;
@@ -27,9 +25,7 @@ using System.Data.Linq;
 using K3Daten;
 using DevExpress.XtraGrid.EditForm.Helpers;
 using System.ServiceModel.Description;
-using K3Projects;
 using DevExpress.XtraGrid.Views.Layout;
-using K3.DocEdit;
 using CLokalisierung;
 using System.Xml.Linq;
 using DevExpress.XtraTreeList.ViewInfo;
@@ -45,7 +41,6 @@ using static MITETOR.WebshopParticipantsPanel;
 
 using MITETOR.classes;
 using System.Data;
-using K3.comControl;
 using KursOrganizer;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
@@ -60,21 +55,14 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using MITETOR.classes;
-using K3.DocEdit;
-using K3.forms;
-using K3.forms.subForms;
 using MITETOR.Modules;
 using K3Daten;
 using K3Daten.Data;
-using K3MifareExtension;
-using K3MifareExtension.classes;
-using K3MifareExtension.Classes;
 using Login;
 using MoodleWrapper;
 using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Data.OleDb;
-using K3DataControlsLibrary;
 
 namespace MITETOR.ParticipantsExtensions
 {

@@ -21,12 +21,9 @@ using System.Xml.Serialization;
 using System.IO;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Views.Layout.Events;
-using K3.DataControlsLibrary;
-using K3.Participants;
 using DevExpress.DataAccess.Native;
 using System.Web;
 using DevExpress.XtraEditors.Controls;
-using K3.druckengine.excel;
 using DevExpress.XtraGrid.Columns;
 
 namespace MITETOR.ParticipantsExtensions

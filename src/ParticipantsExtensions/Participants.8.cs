@@ -9,8 +9,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraLayout;
-using static k3Forms;
-using K3EinstellungenVerwalten;
 
 using DevExpress.XtraGrid.Views.Grid;
 using K3Daten.ParticipantManager;
@@ -18,11 +16,8 @@ using System.Runtime.Remoting.Messaging;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraLayout.Customization;
 using System.Drawing;
-using static xmlFiles.T_Krankenkassenliste_XML;
 using System.Diagnostics.Eventing.Reader;
-using K3_MarketingSoftware.products.KursOrganizer.ExtendedKursOrganizer;
 using DevExpress.XtraLayout.Utils;
-using K3KontaktInterestenten;
 
 namespace MITETOR.ParticipantsExtensions
 {

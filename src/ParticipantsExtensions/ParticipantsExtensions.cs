@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Xpo;
 using K3Daten;
-using K3DataControlsLibrary;
-using ListItemCollectionExtension;
 using MITETOR.classes;
 using System.Linq;
 using DevExpress.XtraGrid.Columns;

@@ -18,21 +18,7 @@ using DevExpress.XtraTreeList;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.classes;
-using K3.Customers;
-using K3.Customers.New_customer_registration;
-using K3.Customers.Sepa;
-using K3.Customers.ViewControl;
-using K3.Dateriverwaltung.Datenerfassung;
 using MITETOR.helperForms;
-using K3.MakeUpLessons;
-using K3.Settings;
-using K3.speedcoding;
-using K3.UC;
-using K3.ViewControl;
-using K3.ViewControl.Kursverwaltung;
-using K3.ViewControl.NeueTarifverwaltung;
-using K3.ViewControl.PendingPayment;
-using K3.ViewControl.SpeedCodingControl;
 using K3Daten;
 using KontactInterface;
 using Subsembly.Sepa;
@@ -43,7 +29,6 @@ using System.Data;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using UC.Scheduler;
 
 namespace MITETOR.classes
 {

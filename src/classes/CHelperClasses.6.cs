@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using DevExpress.Schedule;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
-using K3DataControlsLibrary;
 
 namespace MITETOR.classes
 {

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
 using K3Daten;
-using DAL = DBAL.DataInformation;
 using XtraScheduler = DevExpress.XtraScheduler;
 
 using DevExpress.XtraEditors;

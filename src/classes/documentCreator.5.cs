@@ -8,7 +8,6 @@ using MITETOR.userControls;
 using K3Daten;
 using K3Daten.Data;
 using K3FileExchange;
-using K3FileExchangeWrapper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

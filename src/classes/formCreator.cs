@@ -49,7 +49,6 @@ using K3Daten.Data;
 
 using KursOrganizer;
 
-using K3.Classes.Windows.Forms;
 
 
 

@@ -45,7 +45,6 @@ using DevExpress.XtraGrid;
 using K3Daten;
 
 using K3Daten.Data;
-using K3.Classes;
 
 namespace MITETOR.Word
 {

@@ -19,7 +19,6 @@ namespace dorraRex
     using dorraRex.Controls;
 
     using MITETOR.classes;
-    using K3.Properties;
 
     using K3Daten;
     using K3Daten.Data;

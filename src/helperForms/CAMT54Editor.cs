@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using K3.CAMTclasses;
 using MITETOR.classes;
 using K3Daten;
 using K3Daten.Data;

@@ -1,6 +1,5 @@
 using k3Projects;
 using MITETOR.classes;
-using K3.models;
 using System;
 namespace MITETOR.helperForms
 {

@@ -7,7 +7,6 @@ using K3Daten;
 using System.Linq.Expressions;
 using DevExpress.Xpo.Metadata;
 using Datenbank.DBAL;
-using K3DBAL;
 
 namespace MITETOR.helperForms
 {

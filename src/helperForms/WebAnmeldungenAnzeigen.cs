@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using MITETOR.classes;
 using K3Daten;
-using K3ToPortals;
 using System;
 using System.ComponentModel;
 using System.Data;

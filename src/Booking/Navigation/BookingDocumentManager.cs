@@ -7,7 +7,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Docking2010.Views;
 using MITETOR.Booking;
-using K3DataControlsLibrary;
 using k3Projects;
 
 
