@@ -135,7 +135,16 @@ namespace BookingFormatXML
     [Serializable]
     public class bookingsBookinbgItemParticipant : bookingsPerson
     {
+        /// <summary>The shop's id of this participant entry.</summary>
+        public string ItemID { get; set; }
+
         public string Email { get; set; }
+
+        /// <summary>Set once the entry has been booked, so that it is not booked twice.</summary>
+        public bool IsProcessedByBooking { get; set; }
+
+        /// <summary>The extra prices chosen with a product, as stored text.</summary>
+        public string AdditionalPricesPerProduct { get; set; }
 
         [XmlArrayItem("Document")]
         public bookingsDocument[] ParticipantDocuments { get; set; }
