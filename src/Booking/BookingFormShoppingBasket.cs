@@ -487,6 +487,7 @@ namespace MITETOR.Booking
         private globaleWerte globalWerte = globaleWerte.Instance();
         private List<tblKursTimeline> xpTLDates = new List<tblKursTimeline>();
         private Guid fIDGuidFromWarteListe = Guid.Empty;
+        private bool RecurrencingK3AppointmentItemHasChanged;
         #endregion
 
         /// <summary>

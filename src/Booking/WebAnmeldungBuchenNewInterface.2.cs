@@ -29,7 +29,6 @@ using K3.globals;
 
 namespace MITETOR.Booking
 {
-    [ToolboxBitmap(typeof(DevExpress.XtraEditors.XtraUserControl))]
     public partial class WebAnmeldungBuchenNewInterface : DevExpress.XtraEditors.XtraUserControl
     {
         public bool selectedIndexChange { get; set; }
@@ -581,6 +580,82 @@ namespace MITETOR.Booking
         }
 
 
+
+        /// <summary>
+        /// Turns the form into this control's list: the same rows the registration overview shows
+        /// for it (one per course, or one per attendee plus the registrant).
+        /// </summary>
+        private void Anmeldungskonverter(tblAnmeldeformular anmeldungsformular)
+        {
+            webanmeldungenList.Clear();
+            using (MITETOR.helperForms.WebAnmeldungenAnzeigen uebersicht = new MITETOR.helperForms.WebAnmeldungenAnzeigen())
+            {
+                uebersicht.Anmeldungskonverter(anmeldungsformular);
+                foreach (K3Daten.webanmeldung anmeldung in uebersicht.webanmeldungenList)
+                    webanmeldungenList.Add(anmeldung);
+            }
+            multiPersonAnmeldung = webanmeldungenList.Count > 1;
+        }
+
+        /// <summary>
+        /// Fills the newsletter and category lists from the first column of the legacy tables.
+        /// </summary>
+        private void loadLegacyData()
+        {
+            lstNewsletter.Items.Clear();
+            foreach (DataRow row in globalWerte.dsLegacy.Tables["Newsletter"].Rows)
+                lstNewsletter.Items.Add(row[0].ToString());
+            lstZusatzKategorien.Items.Clear();
+            foreach (DataRow row in globalWerte.dsLegacy.Tables["Berufsgruppen"].Rows)
+                lstZusatzKategorien.Items.Add(row[0].ToString());
+        }
+
+        private void lstWebAnmeldungsliste_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Rebinding the list after a booking moves the selection; that is no choice of the user.
+            if (selectedIndexChange)
+                return;
+            SelectedWebanmeldung = lstWebAnmeldungsliste.SelectedItem as K3Daten.webanmeldung;
+        }
+
+        /// <summary>
+        /// Loads the picked entry of a form with several entries. While a loaded entry is not yet
+        /// entered into the address book, no other entry can be picked.
+        /// </summary>
+        private void lstWebAnmeldungsliste_DoubleClick(object sender, EventArgs e)
+        {
+            K3Daten.webanmeldung auswahl = lstWebAnmeldungsliste.SelectedItem as K3Daten.webanmeldung;
+            if (auswahl == null)
+                return;
+            if (Anmeldung != null && Anmeldung != auswahl && webanmeldungenList.Contains(Anmeldung) && layoutControlGroupDatenFeld.Enabled && btnCommitPersons.Enabled)
+            {
+                XtraMessageBox.Show(this, TLS_Personbearbeiten);
+                return;
+            }
+            loadForm(auswahl);
+            layoutControlGroupDatenFeld.Enabled = true;
+            layoutControlGroupTeilnehmerDaten.Enabled = true;
+            btnCommitPersons.Enabled = true;
+            dGVDoublettenTeilnehmer.Enabled = true;
+            labelControl1.Text = "<b>Anweisung:</b></br></br>Bitte bearbeiten Sie die Adressbuchdaten.</br>Wählen Sie bei Bedarf eine Doublette aus und klicken Sie auf:</br><b>Daten übernehmen | anlegen</b>";
+        }
+
+        /// <summary>
+        /// The chosen payment method is used for the booking of this registration.
+        /// </summary>
+        private void cboZahlart_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!zahlArtReload || Anmeldung == null)
+                return;
+            paymentItem zahlart = globalPaymentMethods.Instance().PaymentClient.ClientConfiguration.FirstOrDefault(p => p.NameDesZahlverfahrens == cboZahlart.Text);
+            if (zahlart == null)
+                return;
+            Anmeldung.Zahlart = zahlart.NameDesZahlverfahrens;
+            BookingMethods.selectedZahlart = zahlart;
+            BookingMethods.Zahlungsmethode = zahlart.NameDesZahlverfahrens;
+            BookingMethods.boolZahlungsmethodeExternDefiniert = true;
+            BookingMethods.ktoRequired = zahlart.KontoRequired;
+        }
 
         public string NewsletterString
         {

@@ -56,6 +56,215 @@ namespace MITETOR.Booking
 			selectedIndexChange = false;
 		}
 
+		/// <summary>
+		/// Skips the booking of the loaded entry: it leaves the list unbooked and the next entry of
+		/// the form is loaded.
+		/// </summary>
+		private void btnAbbrechen_Click(object sender, EventArgs e)
+		{
+			if (Anmeldung == null)
+			{
+				return;
+			}
+			if (webanmeldungenList.Count == 1)
+			{
+				Anmeldung.Datensatz.anmeldungVerarbeitet = true;
+				Anmeldung.Datensatz.AnmeldungverarbeitetAm = DateTime.Now;
+				Anmeldung.Datensatz.AnmeldungverarbeitetVon = Datenbank.Login.frm_login.Instance().User;
+				Anmeldung.Datensatz.Save();
+			}
+			bookingAllowed = false;
+			DoVerarbeitet();
+			selectedIndexChange = true;
+			webanmeldungenList.Remove(Anmeldung);
+			lstWebAnmeldungsliste.DataSource = webanmeldungenList;
+			selectedIndexChange = false;
+			if (webanmeldungenList.Count == 0)
+			{
+				webanmeldungssatzGeradeGeladen = false;
+				labelControl1.Text = "Bitte wählen Sie die nächste Anmeldung aus der Hauptliste!";
+				layoutControlGroupDatenFeld.Enabled = false;
+				btnBuchen.Enabled = false;
+				btnAbbrechen.Enabled = false;
+				return;
+			}
+			loadForm(webanmeldungenList[0]);
+			layoutControlGroupTeilnehmerDaten.Enabled = true;
+			btnCommitPersons.Enabled = true;
+			dGVDoublettenTeilnehmer.Enabled = true;
+		}
+
+		/// <summary>
+		/// Opens the second uploaded document the same way as the first one.
+		/// </summary>
+		private void btn2DocumentBetrachten_Click(object sender, EventArgs e)
+		{
+			if (Anmeldung == null || Anmeldung.DateiZusatz == null)
+			{
+				return;
+			}
+			string pfad = GetDocumentPath(Anmeldung.DateinameZusatz + Anmeldung.DateiformatZusatz);
+			if (pfad == null)
+			{
+				return;
+			}
+			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			formatter.Binder = new MemoryStreamOnlyBinder();
+			using (System.IO.MemoryStream gepackt = new System.IO.MemoryStream(Anmeldung.DateiZusatz))
+			using (System.IO.MemoryStream dokument = (System.IO.MemoryStream)formatter.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(gepackt))))
+			{
+				K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream(dokument, pfad);
+			}
+			System.Diagnostics.Process.Start(pfad);
+			if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(pfad))
+			{
+				K3Daten.globaleWerte.Instance().tempSavedFiles.Add(pfad);
+			}
+		}
+
+		/// <summary>
+		/// Shows or hides the dock panel with the message of the registration.
+		/// </summary>
+		private void btnShowMitteilung_Click(object sender, EventArgs e)
+		{
+			if (dockPanel1.Visibility == DevExpress.XtraBars.Docking.DockVisibility.Visible)
+			{
+				dockPanel1.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
+			}
+			else
+			{
+				dockPanel1.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Visible;
+			}
+		}
+
+		/// <summary>
+		/// Stores a note on the chosen duplicate; the star then shows whether open notes exist.
+		/// </summary>
+		private void btnShowNotizenDerDoublette_Click(object sender, EventArgs e)
+		{
+			if (ausgewaehlteDoublette == null)
+			{
+				XtraMessageBox.Show(this, TLS_EintragausListewaehlen);
+				return;
+			}
+			int tnid = ausgewaehlteDoublette.TNID;
+			using (MITETOR.Modules.centralNotizenAdd notiz = new MITETOR.Modules.centralNotizenAdd(K3Daten.tblNotizen.notizGrund.WebanmeldungenTeilnehmerDubletten, tnid))
+			{
+				notiz.ShowDialog(this);
+			}
+			bool offeneNotizen = K3Daten.Data.CashLoaders.Instance().xpNotizen.Any(c => c.datensatzID == tnid && c.notizQuelle == K3Daten.tblNotizen.notizGrund.WebanmeldungenTeilnehmerDubletten && !c.notizErledigt);
+			btnShowNotizenDerDoublette.Appearance.Image = offeneNotizen ? MITETOR.Properties.Resources.ActiveStar : MITETOR.Properties.Resources.InActiveStar;
+		}
+
+		/// <summary>
+		/// The Historie column tells whether the duplicate has booked anything before.
+		/// </summary>
+		private void gridViewTeilnehmerDoubletten_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
+		{
+			if (e.Column.FieldName == "gridColumn4" && e.IsGetData)
+			{
+				K3Daten.tblTeilnehmer teilnehmer = (K3Daten.tblTeilnehmer)e.Row;
+				e.Value = teilnehmer != null && teilnehmer.TarifeTeilnehmer.Count > 0;
+			}
+		}
+
+		private void historieUndNotizenAnschauenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			K3Daten.tblTeilnehmer teilnehmer = (K3Daten.tblTeilnehmer)gridViewTeilnehmerDoubletten.GetFocusedRow();
+			if (teilnehmer == null)
+			{
+				return;
+			}
+			using (MITETOR.helperForms.HistoryViewer historie = new MITETOR.helperForms.HistoryViewer(teilnehmer.TNID))
+			{
+				historie.ShowDialog(this);
+			}
+		}
+
+		private void stammdatenLadenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			stammdatenAnzeigen((K3Daten.tblTeilnehmer)gridViewTeilnehmerDoubletten.GetFocusedRow());
+		}
+
+		private void stammdatenLadenToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			stammdatenAnzeigen(anmelderDatenDatenbankSatz);
+		}
+
+		/// <summary>
+		/// Shows the person in the address book.
+		/// </summary>
+		private void stammdatenAnzeigen(K3Daten.tblTeilnehmer teilnehmer)
+		{
+			if (teilnehmer == null)
+			{
+				return;
+			}
+			K3Daten.globaleWerte werte = K3Daten.globaleWerte.Instance();
+			werte.ParticipantsCaller = K3Daten.globaleWerte.ParticipamtsCallerEnum.Buchung;
+			werte.ParticipantsTNID = teilnehmer.TNID;
+			MITETOR.Booking.Navigation.HelperUtils.MainForm.windowsUIView1.ActivateDocument(MITETOR.Booking.Navigation.HelperUtils.MainForm.participantsDocument);
+			werte.ParticipantsTNID = 0;
+			werte.ParticipantsCaller = K3Daten.globaleWerte.ParticipamtsCallerEnum.Nein;
+		}
+
+		private void adressqualifizierungToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			adressQualifizieren((K3Daten.tblTeilnehmer)gridViewTeilnehmerDoubletten.GetFocusedRow());
+		}
+
+		private void adressqualifizierungToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			adressQualifizieren(anmelderDatenDatenbankSatz);
+		}
+
+		/// <summary>
+		/// Edits and saves newsletters and characteristics of a stored person.
+		/// </summary>
+		private void adressQualifizieren(K3Daten.tblTeilnehmer teilnehmer)
+		{
+			if (teilnehmer == null)
+			{
+				return;
+			}
+			using (MITETOR.helperForms.qualifyingProvider qualifizierung = new MITETOR.helperForms.qualifyingProvider())
+			{
+				qualifizierung.loadForm(teilnehmer);
+				if (qualifizierung.ShowDialog(this) == DialogResult.OK && teilnehmer == ausgewaehlteDoublette)
+				{
+					loadAdditionalInformationFromDoublette(teilnehmer);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Offers the whole address book instead of the duplicates found by name.
+		/// </summary>
+		private void gesamtesAdressbuchAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			dGVDoublettenTeilnehmer.DataSource = K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern;
+			gridViewTeilnehmerDoubletten.OptionsFind.AlwaysVisible = true;
+			layoutControlGroupMoeglicheDoublette.Expanded = true;
+			dGVDoublettenTeilnehmer.RefreshDataSource();
+		}
+
+		/// <summary>
+		/// Shows the additional fields the registrant filled in on the web form.
+		/// </summary>
+		private void btnShowCustomDataExtensionItems_Click(object sender, EventArgs e)
+		{
+			if (Anmeldung == null || Anmeldung.Datensatz == null)
+			{
+				return;
+			}
+			string text = string.Empty;
+			foreach (K3Daten.CustomDataExtensions feld in Anmeldung.Datensatz.getClassStorage(Anmeldung.Datensatz.ClassStorage).CustomDataExtension)
+			{
+				text += feld.Description + ": " + feld.value + Environment.NewLine;
+			}
+			XtraMessageBox.Show(this, string.IsNullOrEmpty(text) ? "-" : text, btnShowCustomDataExtensionItems.Text);
+		}
+
 		private void resetTextMask()
 		{
 			txtKurs.ResetText();

@@ -522,6 +522,312 @@ namespace MITETOR.Booking
         }
 
         /// <summary>
+        /// Enters the loaded registration as a new person into the address book: address, contact
+        /// details, bank account, newsletters and characteristics. With ElternEintragReferenzieren
+        /// and "Haupteintrag" unchecked it is filed under the registrant entered before, with the
+        /// chosen relation.
+        /// </summary>
+        private void PersonSpeichern(mitObereintrag obereintrag, bool sammelrechnungAbfragen)
+        {
+            K3Daten.tblTeilnehmer eltern = null;
+            if (obereintrag == mitObereintrag.ElternEintragReferenzieren && !chkHaupteintrag.Checked)
+                eltern = anmelderDatenDatenbankSatz;
+            if (eltern != null && string.IsNullOrEmpty(cbRelationText.Text))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Beziehungstypwaehlen);
+                return;
+            }
+            if (showSplashScreen.Checked && !splashScreenManager1.IsSplashFormVisible)
+                splashScreenManager1.ShowWaitForm();
+            try
+            {
+                K3Daten.tblTeilnehmer person = new K3Daten.tblTeilnehmer();
+                person.Anrede = Anmeldung.Anrede;
+                person.Vorname = txtVorname.Text;
+                person.Nachname = txtNachname.Text;
+                person.OrganisationName = txtFirmenname.Text;
+                person.isFirmenEintrag = !string.IsNullOrEmpty(txtFirmenname.Text) && string.IsNullOrEmpty(txtNachname.Text);
+                person.Birthday = dateBirthday.DateTime;
+                person.Participant = true;
+                person.Payer = eltern == null;
+                person.NewsletterEintraege = angehakteWerte(lstNewsletter);
+                person.MultiplikatorBeschreibung = angehakteWerte(lstZusatzKategorien);
+                person.Multiplikator = !string.IsNullOrEmpty(person.MultiplikatorBeschreibung);
+                person.createDate = DateTime.Today;
+                person.ErsterKontakt = DateTime.Today;
+                person.Creator = Datenbank.Login.frm_login.Instance().User;
+                person.repGuid = K3Daten.streamHelper.getGuid();
+                foreach (System.Data.DataRow row in K3Daten.globaleWerte.Instance().dsLegacy.Tables["Anrede"].Rows)
+                {
+                    if (row[0].ToString() == person.Anrede)
+                    {
+                        person.BriefAnrede = row[1].ToString();
+                        person.Gender = row[2].ToString();
+                        break;
+                    }
+                }
+                person.Save();
+
+                // A main entry heads its own group; a relation points to the registrant's group.
+                if (eltern != null)
+                {
+                    person.Reference = eltern.TNID;
+                    person.ReferenceRepGuid = eltern.repGuid;
+                    person.RelationToParent = cbRelationText.Text;
+                    person.GroupIndex = eltern.GroupIndex;
+                    person.GroupIndexRepGuid = eltern.GroupIndexRepGuid;
+                }
+                else
+                {
+                    person.Reference = person.TNID;
+                    person.GroupIndex = person.TNID;
+                    person.GroupIndexRepGuid = person.repGuid;
+                }
+                person.ZusatzID = CHelperClasses.Kundennummer(person, PropertiesClass.PKundennummererzeugung, PropertiesClass.TextBeiKundennummer);
+                person.Save();
+                if (K3Daten.globaleWerte.Instance().nutzeReplikation)
+                    K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.Person, K3Daten.replikationsStatus.repStatus.New, person.repGuid, null);
+
+                K3Daten.tblAdresse adr = new K3Daten.tblAdresse();
+                adr.Adressart = "Hauptadresse";
+                adr.Strasse = Anmeldung.Strasse;
+                adr.Hausnummer = Anmeldung.Hausnummer;
+                adr.PLZ = Anmeldung.PLZ;
+                adr.Ort = Anmeldung.Wohnort;
+                adr.Landeskennzeichen = Anmeldung.Landeskennzeichen;
+                adr.RefToTblTeilnehmerAd = person;
+                adr.repGuid = K3Daten.streamHelper.getGuid();
+                adr.Save();
+                if (K3Daten.globaleWerte.Instance().nutzeReplikation)
+                    K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.AdressDaten, K3Daten.replikationsStatus.repStatus.New, adr.repGuid, null);
+
+                // Every contact type gets an entry; telephone, e-mail and mobile are filled into
+                // the first type of their kind.
+                System.Collections.Generic.List<string> gefuellt = new System.Collections.Generic.List<string>();
+                foreach (System.Data.DataRow row in K3Daten.globaleWerte.Instance().dsLegacy.Tables["KontaktArt"].Rows)
+                {
+                    string art = row[0].ToString();
+                    K3Daten.tblContactDetails kontakt = new K3Daten.tblContactDetails();
+                    kontakt.methodName = art;
+                    kontakt.itemContent = kontaktInhalt(art, gefuellt);
+                    kontakt.RefTotblTeilnehmerCD = person;
+                    kontakt.repGuid = K3Daten.streamHelper.getGuid();
+                    kontakt.Save();
+                    if (K3Daten.globaleWerte.Instance().nutzeReplikation)
+                        K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.Kontakt, K3Daten.replikationsStatus.repStatus.New, kontakt.repGuid, null);
+                }
+
+                if (!string.IsNullOrEmpty(Anmeldung.IBAN) || (!string.IsNullOrEmpty(Anmeldung.Konto) && !string.IsNullOrEmpty(Anmeldung.Blz)))
+                {
+                    K3Daten.tblKonto kt = new K3Daten.tblKonto();
+                    kt.Bank = Anmeldung.Bank;
+                    kt.BICCode = Anmeldung.BIC;
+                    kt.Blz = Anmeldung.Blz;
+                    kt.Konto = Anmeldung.Konto;
+                    kt.KontoInhaber = string.IsNullOrEmpty(Anmeldung.KontoInhaber) ? person.DisplayName : Anmeldung.KontoInhaber;
+                    kt.IBANCode = Anmeldung.IBAN;
+                    if (string.IsNullOrEmpty(kt.IBANCode))
+                    {
+                        try
+                        {
+                            kt.IBANCode = new Subsembly.Sepa.SepaIBAN("DE", Anmeldung.Blz, Anmeldung.Konto).ToString();
+                        }
+                        catch
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_IBANWandlungFehler);
+                        }
+                    }
+                    kt.isSEPAChecked = !string.IsNullOrEmpty(kt.IBANCode);
+                    kt.RefTotblTeilnehmerKTO = person;
+                    kt.SEPAMandatsReferenz = K3Daten.HelperClassStreamHelper.CreateSEPAMandatsReferenz(person);
+                    kt.SEPAMandatsReferenzCreatedOn = DateTime.Today;
+                    kt.repGuid = K3Daten.streamHelper.getGuid();
+                    kt.Save();
+                    if (K3Daten.globaleWerte.Instance().nutzeReplikation)
+                        K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.KontoDaten, K3Daten.replikationsStatus.repStatus.New, kt.repGuid, null);
+                }
+
+                K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerIntern.Add(person);
+                zuVerarbeitendePerson = person;
+                if (!multiPersonAnmeldung || Anmeldung.hasBeenSignedAsParent)
+                    anmelderDatenDatenbankSatz = person;
+
+                if (eltern != null && sammelrechnungAbfragen && chkSammelrechnung.Enabled)
+                {
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
+                    chkSammelrechnung.Checked = DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Sammelrechnungsoptionaktivieren, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes;
+                }
+            }
+            finally
+            {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// The registration's telephone, e-mail or mobile for the first contact type of that kind;
+        /// empty for every other type.
+        /// </summary>
+        private string kontaktInhalt(string art, System.Collections.Generic.List<string> gefuellt)
+        {
+            K3Daten.globaleWerte werte = K3Daten.globaleWerte.Instance();
+            string kind = werte.vergleichsListenTelefon.Contains(art) ? "Telefon"
+                : werte.vergleichsListeEmails.Contains(art) ? "eMail"
+                : werte.vergleichsListenMobilTelefon.Contains(art) ? "Mobil" : null;
+            if (kind == null || gefuellt.Contains(kind))
+                return string.Empty;
+            gefuellt.Add(kind);
+            if (kind == "Telefon")
+                return Anmeldung.Telefon ?? string.Empty;
+            if (kind == "eMail")
+                return Anmeldung.Email ?? string.Empty;
+            return Anmeldung.Handy ?? string.Empty;
+        }
+
+        /// <summary>
+        /// The checked entries of the list, each followed by ';' (the format of the stored
+        /// newsletter and characteristics fields).
+        /// </summary>
+        private static string angehakteWerte(DevExpress.XtraEditors.CheckedListBoxControl liste)
+        {
+            string werte = string.Empty;
+            for (int i = 0; i < liste.Items.Count; i++)
+            {
+                if (liste.Items[i].CheckState == CheckState.Checked)
+                    werte += liste.Items[i].Value + ";";
+            }
+            return werte;
+        }
+
+        /// <summary>
+        /// Edits the address of the registration before it is taken over.
+        /// </summary>
+        private void lblAdressenUeberarbeiten_Click(object sender, EventArgs e)
+        {
+            if (Anmeldung == null)
+                return;
+            K3Daten.tblAdresse adresse = new K3Daten.tblAdresse()
+            {
+                Strasse = Anmeldung.Strasse,
+                Hausnummer = Anmeldung.Hausnummer,
+                PLZ = Anmeldung.PLZ,
+                Ort = Anmeldung.Wohnort,
+                Landeskennzeichen = Anmeldung.Landeskennzeichen
+            };
+            using (MITETOR.ParticipantsExtensions.frmAdress frmadr = new MITETOR.ParticipantsExtensions.frmAdress())
+            {
+                frmadr.initForm(adresse, K3Daten.globaleWerte.Instance().dsLegacy.Tables["Adressart"], false, (int)PropertiesClass.Landeskennzeichen);
+                if (frmadr.ShowDialog(this) != DialogResult.OK)
+                    return;
+                Anmeldung.Strasse = frmadr.tbladresse.Strasse;
+                Anmeldung.Hausnummer = frmadr.tbladresse.Hausnummer;
+                Anmeldung.PLZ = frmadr.tbladresse.PLZ;
+                Anmeldung.Wohnort = frmadr.tbladresse.Ort;
+                Anmeldung.Landeskennzeichen = frmadr.tbladresse.Landeskennzeichen;
+            }
+            anmeldungsDatenAnzeigen();
+        }
+
+        /// <summary>
+        /// Chooses per contact detail between the registration's and the stored value.
+        /// </summary>
+        private void lblAbweichendenKontaktVerarbeiten_Click(object sender, EventArgs e)
+        {
+            if (Anmeldung == null)
+                return;
+            using (MITETOR.helperForms.webAnmeldungKontaktDetails kontakte = new MITETOR.helperForms.webAnmeldungKontaktDetails())
+            {
+                kontakte.loadForm(Anmeldung.Email, Anmeldung.Telefon, Anmeldung.Handy, ausgewaehlteDoublette);
+                if (kontakte.ShowDialog(this) != DialogResult.OK)
+                    return;
+                Anmeldung.Email = kontakte.eMailAdresse;
+                Anmeldung.Telefon = kontakte.Telefonnummer;
+                Anmeldung.Handy = kontakte.HandyNummer;
+            }
+            anmeldungsDatenAnzeigen();
+        }
+
+        /// <summary>
+        /// Edits the bank account of the registration before it is taken over.
+        /// </summary>
+        private void labelControlKontodaten_Click(object sender, EventArgs e)
+        {
+            if (Anmeldung == null)
+                return;
+            using (MITETOR.bankAccountForWeb konto = new MITETOR.bankAccountForWeb())
+            {
+                konto.initForm(Anmeldung.Konto, Anmeldung.Blz, Anmeldung.IBAN, Anmeldung.BIC, Anmeldung.Bank, Anmeldung.KontoInhaber);
+                if (konto.ShowDialog(this) != DialogResult.OK)
+                    return;
+                Anmeldung.Konto = konto.kto;
+                Anmeldung.Blz = konto.blz;
+                Anmeldung.IBAN = konto.iban;
+                Anmeldung.BIC = konto.bic;
+                Anmeldung.Bank = konto.institut;
+                Anmeldung.KontoInhaber = konto.inhaber;
+            }
+            anmeldungsDatenAnzeigen();
+        }
+
+        /// <summary>
+        /// Writes address, contact and bank data of the registration into the memo.
+        /// </summary>
+        private void anmeldungsDatenAnzeigen()
+        {
+            memoAdresseUndKontakt.Text = string.Format("{0} {1}\r\n{2} {3}\r\nKontaktdetails:\r\nTelefon: {4}\r\n eMail: {5}\r\nMobil: {6}\r\n----------------------------\r\n\r\nKonto  : {7}\r\nBLZ    : {8}\r\nIBAN   : {9}\r\nBIC    : {10}\r\nInhaber: {11}\r\nBank   : {12}\r\n",
+                Anmeldung.Strasse, Anmeldung.Hausnummer, Anmeldung.PLZ, Anmeldung.Wohnort, Anmeldung.Telefon, Anmeldung.Email, Anmeldung.Handy,
+                Anmeldung.Konto, Anmeldung.Blz, Anmeldung.IBAN, Anmeldung.BIC, Anmeldung.KontoInhaber, Anmeldung.Bank);
+        }
+
+        /// <summary>
+        /// Takes a corrected first name into the registration and searches the duplicates again.
+        /// </summary>
+        private void lblTakeChangeVorname_Click(object sender, EventArgs e)
+        {
+            if (Anmeldung == null)
+                return;
+            Anmeldung.Vorname = txtVorname.Text;
+            doublettenNeuSuchen();
+        }
+
+        private void lblTakeChangedNachname_Click(object sender, EventArgs e)
+        {
+            if (Anmeldung == null)
+                return;
+            Anmeldung.Nachname = txtNachname.Text;
+            doublettenNeuSuchen();
+        }
+
+        private void doublettenNeuSuchen()
+        {
+            ausgewaehlteDoublette = null;
+            dGVDoublettenTeilnehmer.DataSource = check(Anmeldung.Vorname, Anmeldung.Nachname, Anmeldung.Geburtsdatum);
+            dGVDoublettenTeilnehmer.RefreshDataSource();
+            layoutControlGroupMoeglicheDoublette.Expanded = gridViewTeilnehmerDoubletten.RowCount > 0;
+        }
+
+        /// <summary>
+        /// Edits newsletters and characteristics for a person not yet in the address book; they are
+        /// stored with the new entry.
+        /// </summary>
+        private void btnQualifizierungsdaten_Click(object sender, EventArgs e)
+        {
+            using (MITETOR.helperForms.qualifyingProvider qualifizierung = new MITETOR.helperForms.qualifyingProvider())
+            {
+                qualifizierung.NewsletterString = angehakteWerte(lstNewsletter);
+                qualifizierung.zusatzCharakteristikaString = angehakteWerte(lstZusatzKategorien);
+                qualifizierung.loadForm(null);
+                if (qualifizierung.ShowDialog(this) != DialogResult.OK)
+                    return;
+                NewsletterString = qualifizierung.getNewsletter();
+                zusatzCharakteristikaString = qualifizierung.getCharakteristika();
+            }
+            loadAdditionalInformationFromDoublette(null);
+        }
+
+        /// <summary>
         /// Clicking a duplicate row stores its newsletter entries and multiplier description, and
         /// sets doubletteClicked, for use in other parts of this control. A click outside any row
         /// changes nothing.

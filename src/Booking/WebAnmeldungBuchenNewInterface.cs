@@ -110,6 +110,228 @@ namespace MITETOR.Booking
 			}
 		}
 
+		/// <summary>
+		/// Coming back to the screen shows the current state of the registration list.
+		/// </summary>
+		private void WebAnmeldungBuchenNewInterface_VisibleChanged(object sender, EventArgs e)
+		{
+			if (this.Visible && WebSession != null)
+				reloadAnmeldeListe();
+		}
+
+		private void lblRefreshGrid_Click(object sender, EventArgs e)
+		{
+			reloadAnmeldeListe();
+		}
+
+		/// <summary>
+		/// Switches the list between the normal registrations and those still awaiting the approval
+		/// of a superior.
+		/// </summary>
+		private void switchFreigabeprozessToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FreigabeProzessNormalDaten = !FreigabeProzessNormalDaten;
+			lblFreigabeProzessInfo.Text = FreigabeProzessNormalDaten ? "Normale Anmeldungen" : "Anmeldungen im Freigabeprozess";
+			reloadAnmeldeListe();
+		}
+
+		/// <summary>
+		/// Opens the overview of all registration forms, one row per attendee, which exports them.
+		/// </summary>
+		private void exportToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			using (MITETOR.helperForms.WebAnmeldungenAnzeigen anzeige = new MITETOR.helperForms.WebAnmeldungenAnzeigen(WebSession))
+			{
+				anzeige.ShowDialog(this);
+			}
+		}
+
+		/// <summary>
+		/// Saves the layout of the registration list as a view ('.WEBAnsichten') under a name the
+		/// user picks; nothing is written to disk.
+		/// </summary>
+		private void lblSaveAnsicht_Click(object sender, EventArgs e)
+		{
+			using (SaveFileDialog dialog = new SaveFileDialog())
+			{
+				dialog.Filter = K3Daten.globaleWerte.Instance().Produktname + " GridTemplate (*.WEBAnsichten)|*.WEBAnsichten";
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+					return;
+				string name = Path.GetFileNameWithoutExtension(dialog.FileName);
+				K3Daten.centralStorageEngine ansicht = new K3Daten.centralStorageEngine(cent.Session);
+				ansicht.topic = name + ".WEBAnsichten";
+				ansicht.DocName = name + ".WEBAnsichten";
+				ansicht.docExt = ".WEBAnsichten";
+				ansicht.doc = K3Daten.HelperClassStreamHelper.GetBuffer(gridAnmeldungen);
+				ansicht.Save();
+				cent.Add(ansicht);
+			}
+		}
+
+		/// <summary>
+		/// Lists the saved views of the registration list, one menu item per name.
+		/// </summary>
+		private void lblAnsichtenLaden_MouseClick(object sender, MouseEventArgs e)
+		{
+			popupMenu1.ItemLinks.Clear();
+			barDict.Clear();
+			if (cent.IsLoaded)
+				cent.Reload();
+			else
+				cent.Load();
+			foreach (K3Daten.centralStorageEngine ansicht in cent)
+			{
+				string name = ansicht.DocName.Replace(ansicht.docExt, "");
+				if (barDict.ContainsKey(name))
+					continue;
+				barDict.Add(name, name);
+				DevExpress.XtraBars.BarButtonItem item = new DevExpress.XtraBars.BarButtonItem() { Name = name, Tag = name, Caption = name };
+				item.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(Ansicht_ItemClick);
+				barManager1.Items.Add(item);
+				popupMenu1.ItemLinks.Add(item);
+			}
+			popupMenu1.ShowPopup(lblAnsichtenLaden.PointToScreen(new System.Drawing.Point(0, lblAnsichtenLaden.Height)));
+		}
+
+		private void Ansicht_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+			string name = e.Item.Tag.ToString();
+			K3Daten.centralStorageEngine ansicht = cent.Where(c => c.DocName.Replace(c.docExt, "") == name).FirstOrDefault();
+			if (ansicht == null)
+				return;
+			using (MemoryStream ms = new MemoryStream(ansicht.doc))
+			{
+				gridAnmeldungen.RestoreLayoutFromStream(ms);
+			}
+		}
+
+		/// <summary>
+		/// Takes the chosen registration form into work. A form that is processed, or that another
+		/// user loaded less than 30 minutes ago, stays locked.
+		/// </summary>
+		private void gridAnmeldungen_DoubleClick(object sender, EventArgs e)
+		{
+			K3Daten.tblAnmeldeformular formular = (K3Daten.tblAnmeldeformular)gridAnmeldungen.GetFocusedRow();
+			if (formular == null)
+				return;
+			WebSession.Reload(formular);
+			bool vonAnderemGeladen = formular.anmeldungGeladen && formular.anmeldungGeladenVon != Datenbank.Login.frm_login.Instance().User && formular.AnmeldungverarbeitetAm > DateTime.Now.AddMinutes(-30);
+			if (formular.anmeldungVerarbeitet || vonAnderemGeladen)
+			{
+				XtraMessageBox.Show(this, string.Format(TLS_Datensatzverarbeitet, formular.anmeldungGeladenVon));
+				return;
+			}
+
+			if (!splashScreenManager1.IsSplashFormVisible)
+				splashScreenManager1.ShowWaitForm();
+			splashScreenManager1.SetWaitFormDescription(TLS_Kursdatenwerdengeladen);
+			try
+			{
+				anmelderDatenDatenbankSatz = null;
+				anmelderDatenSindEingetragen = false;
+				zuVerarbeitendePerson = null;
+				btnCommitPersons.Enabled = true;
+				dGVDoublettenTeilnehmer.Enabled = true;
+				webanmeldungssatzGeradeGeladen = true;
+				loadForm(formular);
+			}
+			finally
+			{
+				if (splashScreenManager1.IsSplashFormVisible)
+					splashScreenManager1.CloseWaitForm();
+			}
+		}
+
+		/// <summary>
+		/// Accepts an entry that waits for the approval of a superior at once.
+		/// </summary>
+		private void eintragSofortFreigebenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			K3Daten.tblAnmeldeformular formular = (K3Daten.tblAnmeldeformular)gridAnmeldungen.GetFocusedRow();
+			if (formular == null || formular.IsAcceptedFromSuperior)
+				return;
+			formular.IsAcceptedFromSuperior = true;
+			formular.Save();
+			reloadAnmeldeListe();
+		}
+
+		/// <summary>
+		/// Unlocks an entry that was loaded but not finished, so it can be worked on again.
+		/// </summary>
+		private void freigabeFürDieNochmaligeBearbeitungToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			K3Daten.tblAnmeldeformular formular = (K3Daten.tblAnmeldeformular)gridAnmeldungen.GetFocusedRow();
+			if (formular == null)
+				return;
+			if (formular.anmeldungVerarbeitet)
+			{
+				XtraMessageBox.Show(this, TLS_Anmeldungbereitsverbucht);
+				return;
+			}
+			if (XtraMessageBox.Show(this, TLS_Eintragfreischalten, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+				return;
+			anmeldungEntsperren(formular);
+		}
+
+		/// <summary>
+		/// Takes back a manual refusal: the entry can be booked again and counts again as a
+		/// participant of the web course.
+		/// </summary>
+		private void ablehnungZurücknehmenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			K3Daten.tblAnmeldeformular formular = (K3Daten.tblAnmeldeformular)gridAnmeldungen.GetFocusedRow();
+			if (formular == null || !formular.anmeldungVerarbeitet)
+				return;
+			if (string.IsNullOrEmpty(formular.AnmeldungverarbeitetVon) || !formular.AnmeldungverarbeitetVon.EndsWith("MANUELLE ABLEHNUNG"))
+			{
+				XtraMessageBox.Show(this, TLS_Anmeldungbereitsverbucht);
+				return;
+			}
+			if (XtraMessageBox.Show(this, TLS_Eintragfreischalten, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+				return;
+			formular.anmeldungVerarbeitet = false;
+			formular.AnmeldungverarbeitetVon = string.Empty;
+			anmeldungEntsperren(formular);
+			try
+			{
+				K3Daten.tblKursDetailsProc webKurs = K3Daten.dbLookUp.getWebKursByGuid(formular.GuidKurs, WebSession);
+				if (webKurs != null)
+				{
+					WebSession.Reload(webKurs);
+					webKurs.TeilnehmerAnzahl++;
+					webKurs.Save();
+				}
+			}
+			catch
+			{
+			}
+		}
+
+		/// <summary>
+		/// Marks the entry as processed for good without booking it.
+		/// </summary>
+		private void endgültigEntwertenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			K3Daten.tblAnmeldeformular formular = (K3Daten.tblAnmeldeformular)gridAnmeldungen.GetFocusedRow();
+			if (formular == null || formular.anmeldungVerarbeitet)
+				return;
+			if (XtraMessageBox.Show(this, TLS_Eintragverarbeiten, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+				return;
+			formular.anmeldungVerarbeitet = true;
+			formular.AnmeldungverarbeitetAm = DateTime.Now;
+			formular.AnmeldungverarbeitetVon = Datenbank.Login.frm_login.Instance().User;
+			formular.Save();
+			reloadAnmeldeListe();
+		}
+
+		private void anmeldungEntsperren(K3Daten.tblAnmeldeformular formular)
+		{
+			formular.anmeldungGeladen = false;
+			formular.anmeldungGeladenVon = string.Empty;
+			formular.Save();
+			reloadAnmeldeListe();
+		}
+
 		private bool _IsTarifBuchung;
 		public bool isTarifBuchung
 		{
@@ -126,10 +348,43 @@ namespace MITETOR.Booking
 
 		private string _GroupNameForMultiPersonBooking;
 
+		/// <summary>
+		/// The group name of the registration loaded last; empty when it has none.
+		/// </summary>
+		public string GroupNameForMultiPersonBooking
+		{
+			get
+			{
+				return _GroupNameForMultiPersonBooking;
+			}
+
+			set
+			{
+				_GroupNameForMultiPersonBooking = value;
+			}
+		}
+
 		private bool _UseRabatt;
 		private bool _SelectedIndexChange;
 
 		private bool _WebanmeldungssatzGeradeGeladen;
+
+		/// <summary>
+		/// True while a registration form taken from the list is being worked on; false once its
+		/// entries are all booked or skipped.
+		/// </summary>
+		public bool webanmeldungssatzGeradeGeladen
+		{
+			get
+			{
+				return _WebanmeldungssatzGeradeGeladen;
+			}
+
+			set
+			{
+				_WebanmeldungssatzGeradeGeladen = value;
+			}
+		}
 
 		private bool _AnmelderDatenEintragen;
 
