@@ -13,6 +13,11 @@ namespace MITETOR.Booking
 	public partial class frmBookingTarifSpecs : XtraForm
 	{
 		/// <summary>
+		/// The course booking of BookingMethods is already settled: no instalments are written.
+		/// </summary>
+		private bool BereitsAbgerechnet => BookingMethods.BereitsAbgerechnet;
+
+		/// <summary>
 		/// Creates one saved instalment per payment for a booked tariff, but only when the booking
 		/// is not already settled. Each instalment is saved, given Swiss slip codes and a
 		/// replication entry where enabled, then added to the shared cash wrapper list.

@@ -50,6 +50,19 @@ namespace MITETOR.Booking
         public DataTable dtRabattkartenTabelle { get; set; }
         private bool barGeldAbgewickelt = false;
         bool BargeldErhalten = false;
+        private decimal PreisNettoReduzierterBetrag;
+        private decimal OriginalPreis;
+        private decimal gewaehlterPreis;
+        private bool zahlungsstromBuchen;
+        private bool MultipleBuchungen;
+        private DataTable Teminliste;
+        private DataTable dtZahlart;
+        private DateTime getStartDate = DateTime.Today;
+        private string Buchungstext;
+        private string Buchungsart;
+        private PaymentMethodList pList = new PaymentMethodList();
+        private Datenbank.DBAL.CDBAL dbconnect;
+        private System.Globalization.RegionInfo ri;
 
         private void ZahlungsstromBuchen(tblTarifeTeilnehmer tarifReferenz, DataTable dtAusfuehrung, tblMitgliedschaft main, paymentItem selectedZahlart, frmBookingTarifSpecs specs)
         { 

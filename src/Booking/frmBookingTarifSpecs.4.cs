@@ -41,7 +41,7 @@ namespace MITETOR.Booking
         /// more than once below, and the last assignment is the one that gets saved. Moving or
         /// deleting a later line changes what is stored.
         /// </summary>
-        private void rechnungsDetailsErstellen(tblTarifeTeilnehmer tarifReferenz, tblMitgliedschaft mit, frmBookingSpecificationsNewPriceModel specs)
+        private void rechnungsDetailsErstellen(tblTarifeTeilnehmer tarifReferenz, tblMitgliedschaft mit, frmBookingTarifSpecs specs)
         {
             tblRechnungsbetrag adr = new tblRechnungsbetrag();
             adr.Einheiten = 1;
@@ -320,6 +320,69 @@ namespace MITETOR.Booking
                 layoutControlItemBildungsgutscheinCode.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
         }
+        private FilterTarifListe _tlFilter = FilterTarifListe.alleAnzeigen;
+        private static frmBookingTarifSpecs _instance;
+
+        public frmBookingTarifSpecs()
+        {
+            InitializeComponent();
+            K3Daten.LocalizeExtension.LocalizeNow(this);
+
+            PropertiesKO = publicProperties.Instance().PropertiesClass;
+            dtEinzelpreise = new AdditionalPricesPerProducts();
+            dtUmsatzsteuer = HelperClassStreamHelper.createdtUmsatzsteuer();
+            dtRabattkartenTabelle = HelperClassStreamHelper.getRabattkartenFromString(null);
+
+            //Shows the languages connected to the language chooser
+            lookUpEditSprache.Properties.DataSource = System.Enum.GetValues(typeof(languageChoise.languages));
+            lookUpEditSprache.EditValue = languageChoise.languages.DE;
+            if (PropertiesKO.nutzeMultilingualInterface == CProperties.boolVal.no) layoutControlItemSprache.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+
+            // The contact types of a booking (telephone, e-mail, ...) come from the settings tables.
+            DataTable anmeldearten = globaleWerte.Instance().dsLegacy.Tables["Anmeldeart"];
+            if (anmeldearten != null)
+                foreach (DataRow dr in anmeldearten.Rows)
+                    cboBuchungsart.Properties.Items.Add(dr[0].ToString());
+            if (cboBuchungsart.Properties.Items.Count > 0) cboBuchungsart.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// The one shared booking form. What callers set on it (orderer, filter, mass list,
+        /// cancellation values ...) stays until they reset it.
+        /// </summary>
+        public static frmBookingTarifSpecs Instance()
+        {
+            if (_instance == null || _instance.IsDisposed)
+            {
+                _instance = new frmBookingTarifSpecs();
+            }
+            return _instance;
+        }
+
+        public bool mehrfachBuchung { get; set; }
+        public bool isMehrfachBuchung { get; set; }
+        public bool boolNutzeExterneBestellerID { get; set; }
+        public Projects selectedProject { get; set; }
+        /// <summary>
+        /// The products the SpecificIDFilter shows; loadForm empties the list once it is used.
+        /// </summary>
+        public List<int> specificProductList { get; } = new List<int>();
+        /// <summary>
+        /// The persons a mass booking (MassBookingWithSameValues) copies the contract to.
+        /// </summary>
+        public List<tblTeilnehmer> massTeilnehmerBookingList { get; } = new List<tblTeilnehmer>();
+        private bool massBookingWithSameValues;
+        public bool MassBookingWithSameValues
+        {
+            get { return massBookingWithSameValues; }
+            set { massBookingWithSameValues = value; }
+        }
+
+        private DateTime FirstDateOfTheMonth(DateTime datum)
+        {
+            return new DateTime(datum.Year, datum.Month, 1);
+        }
+
         public FilterTarifListe TariflistenFilter
         {
             get

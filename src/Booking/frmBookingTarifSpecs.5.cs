@@ -13,6 +13,16 @@ namespace MITETOR.Booking
 {
   public partial class frmBookingTarifSpecs : XtraForm
   {
+    private List<rabattItems> discountData = new List<rabattItems>();
+    private List<priceDetails> priceData = new List<priceDetails>();
+    private DataTable dtRabattkartenChangeSpeicher = new DataTable("RabattkartenChangeSpeicher");
+    private string RabattkartenAnzeigeText = string.Empty;
+    private DevExpress.Xpo.XPCollection<tblTarifeTeilnehmer> xpRabattKarte;
+    /// <summary>
+    /// The products the form offers, narrowed by loadForm to the TariflistenFilter.
+    /// </summary>
+    private DevExpress.Xpo.XPCollection<tblMitgliedschaft> xpAboBasics = new DevExpress.Xpo.XPCollection<tblMitgliedschaft>();
+
     private void handleRabattkarten(bool NutzeKursPoolDaten)
     {
       // The list is cleared on entry, so the expired-entry loop and the already-added checks below

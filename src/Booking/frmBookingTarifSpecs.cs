@@ -239,6 +239,151 @@ namespace MITETOR.Booking
             calculatePreis();
         }
 
+        /// <summary>
+        /// Fills the form for the product just chosen. With bisherigeAuswahlBehalten the start date
+        /// and payment method chosen so far are kept, otherwise it starts today.
+        /// </summary>
+        private void fillForm(bool bisherigeAuswahlBehalten)
+        {
+            if (bisherigeAuswahlBehalten) fillForm(dateEdit1.DateTime, cboZahlart.Text);
+            else fillForm(DateTime.Today, string.Empty);
+        }
+
+        /// <summary>
+        /// Set by the cancellation: the remaining amounts are shown as the suggested value of the
+        /// discount card booked here, and a card with a free amount starts with the one without
+        /// extra costs.
+        /// </summary>
+        public bool nutzeRabattvorschlag { get; set; }
+        public decimal RestbetragMitExtrakosten { get; set; }
+        public decimal RestbetragOhneExtrakosten { get; set; }
+
+        /// <summary>
+        /// The gross price of the product before discounts: the chosen net price (the reduced one
+        /// while the special price is ticked) with VAT, the entered credit value of a payout
+        /// tariff, or for a cancellation tariff in percent its share of the cancelled amount.
+        /// </summary>
+        public decimal PreisBrutto
+        {
+            get
+            {
+                if (mit != null && mit.isStornoTarif && mit.isProcentualStornoTarif)
+                    return Math.Round(originalAmountForStorno * mit.StornoAmountInPercent, 2);
+                decimal gutschrift = Convert.ToDecimal(txtCustomGutschriftsvalue.EditValue);
+                if (mit != null && gutschrift > 0m && (mit.tarifDefinition == tarifArt.Auszahlungstarif || mit.tarifDefinition == tarifArt.Auszahlungswert))
+                    return KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(gutschrift, UmsatzSteuerSatz, PropertiesKO);
+                if (chkReduzierterSonderpreis.Checked && PreisNettoReduzierterBetrag > 0m)
+                    return KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(PreisNettoReduzierterBetrag, UmsatzSteuerSatzReduzierterHauptBetrag, PropertiesKO);
+                return KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(PreisNetto, UmsatzSteuerSatz, PropertiesKO);
+            }
+        }
+
+        public decimal PreisSockelBetragBrutto
+        {
+            get { return KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(PreisSockelBetrag, UmsatzSteuerSatzSonderBeitrag, PropertiesKO); }
+        }
+
+        /// <summary>
+        /// An amount in the currency of the region loadForm took from the culture, e.g. "12,50 €".
+        /// </summary>
+        private string getCurVal(decimal betrag)
+        {
+            System.Globalization.NumberFormatInfo format = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.CurrentCulture.NumberFormat.Clone();
+            format.CurrencySymbol = (ri ?? BookingMethods.ri).CurrencySymbol;
+            return betrag.ToString("C", format);
+        }
+
+        /// <summary>
+        /// Sets the discount fields for the chosen product: a discountable product takes a fixed
+        /// amount (setting NutzeFestBetragRabatt) or a percentage; a discount card with a free
+        /// amount takes its value in spinRabattFix.
+        /// </summary>
+        private void fillRabatt()
+        {
+            bool festBetrag = PropertiesKO.NutzeFestBetragRabatt == CProperties.boolVal.yes;
+            addRabattText = string.Empty;
+            Rabatt = 0m;
+            spinEditRabattProzent.EditValue = 0m;
+            spinRabattFix.EditValue = 0m;
+            chkRabattFix.Checked = mit.Rabattierbar && festBetrag;
+            chkRabattFix.Enabled = mit.Rabattierbar && festBetrag;
+            spinEditRabattProzent.Enabled = mit.Rabattierbar && !festBetrag;
+            spinRabattFix.Enabled = (mit.Rabattierbar && festBetrag) || mit.RabattkarteFreieBetragsEingabe;
+            if (mit.RabattkarteFreieBetragsEingabe)
+                spinRabattFix.EditValue = nutzeRabattvorschlag ? RestbetragOhneExtrakosten : mit.RabattInWaehrung;
+
+            if (nutzeRabattvorschlag)
+            {
+                lblShowRabattVorschlag.Text = string.Format("Vorschlag Restbetrag: {0} (mit Extrakosten: {1})", getCurVal(RestbetragOhneExtrakosten), getCurVal(RestbetragMitExtrakosten));
+                layoutControlItemShowRabattvorschlag.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            }
+            else layoutControlItemShowRabattvorschlag.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+        }
+
+        /// <summary>
+        /// Computes the amounts of the booking: the gross price less the discount (fixed amount or
+        /// percent) and the ticked discount cards, plus the one-time amount and the ticked extra
+        /// costs. Fills the VAT table, the end amounts, the discount card table and the price text.
+        /// </summary>
+        private void calculatePreis()
+        {
+            if (mit == null) return;
+            OriginalPreis = PreisBrutto;
+            decimal ustHaupt = chkReduzierterSonderpreis.Checked && PreisNettoReduzierterBetrag > 0m ? UmsatzSteuerSatzReduzierterHauptBetrag : UmsatzSteuerSatz;
+
+            decimal rabattBetrag;
+            if (chkRabattFix.Checked && !mit.RabattkarteFreieBetragsEingabe)
+                rabattBetrag = Math.Abs(Convert.ToDecimal(spinRabattFix.EditValue));
+            else
+                rabattBetrag = Math.Round(OriginalPreis * Convert.ToDecimal(spinEditRabattProzent.EditValue) / 100m, 2);
+
+            decimal kartenBetrag = 0m;
+            dtRabattkartenTabelle = HelperClassStreamHelper.getRabattkartenFromString(null);
+            for (int i = 0; i < chkLstRabattkarten.Items.Count; i++)
+            {
+                if (chkLstRabattkarten.Items[i].CheckState != CheckState.Checked || !(chkLstRabattkarten.GetItemValue(i) is rabattItems karte)) continue;
+                karte.basePriceCourse = OriginalPreis;
+                kartenBetrag += karte.DiscountOutput;
+                dtRabattkartenTabelle.Rows.Add(true, karte.Description, karte.DiscountOutput, karte.discountItem == null ? 0 : karte.discountItem.AutoIDNMTeilnehmerTarife);
+            }
+            GesamtRabatt = Math.Min(OriginalPreis, rabattBetrag + kartenBetrag);
+            decimal preisNachRabatt = OriginalPreis - GesamtRabatt;
+            PreisSockelBetragBruttoNachAuswahl = chkNutzeEinmalBetrag.Checked ? PreisSockelBetragBrutto : 0m;
+
+            dtUmsatzsteuer = HelperClassStreamHelper.createdtUmsatzsteuer();
+            HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatzsteuer, KursOrganizer.classes.BruttoNetto.getCalculatedNettoValue(preisNachRabatt, ustHaupt, PropertiesKO), ustHaupt);
+            if (PreisSockelBetragBruttoNachAuswahl != 0m) HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatzsteuer, PreisSockelBetrag, UmsatzSteuerSatzSonderBeitrag);
+
+            // The ticked extra costs; items rebuilt after a change of payment method hold only their text.
+            decimal extraBrutto = 0m;
+            foreach (PreisDetailsOnTarifsAndProducts preis in dtEinzelpreise.PricesList) preis.Selected = false;
+            for (int i = 0; i < chkEinzelpreise.Items.Count; i++)
+            {
+                if (chkEinzelpreise.Items[i].CheckState != CheckState.Checked) continue;
+                object wert = chkEinzelpreise.GetItemValue(i);
+                PreisDetailsOnTarifsAndProducts extra = wert as PreisDetailsOnTarifsAndProducts
+                    ?? dtEinzelpreise.PricesList.FirstOrDefault(p => string.Format("{0} - {1}", p.Description, getCurVal(p.PreisBrutto)) == Convert.ToString(wert));
+                if (extra == null) continue;
+                extra.Selected = true;
+                HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatzsteuer, extra.PreisNetto, HelperClassStreamHelper.getValidUST(extra.VAT));
+                extraBrutto += extra.PreisBrutto;
+            }
+
+            EndBetragBrutto = preisNachRabatt + PreisSockelBetragBruttoNachAuswahl + extraBrutto;
+            EndBetragEnthalteneUST = HelperClassStreamHelper.getUmsatzsteuerComplete(dtUmsatzsteuer);
+            EndBetragNetto = EndBetragBrutto - EndBetragEnthalteneUST;
+
+            System.Text.StringBuilder text = new System.Text.StringBuilder();
+            text.AppendLine(BookingMethods.getFormattedPreisLabel(mit.Description, getCurVal(OriginalPreis), "+"));
+            if (rabattBetrag != 0m) text.AppendLine(BookingMethods.getFormattedPreisLabel("(Rabatt) " + addRabattText, getCurVal(rabattBetrag), "-"));
+            if (kartenBetrag != 0m) text.AppendLine(BookingMethods.getFormattedPreisLabel("Rabattkarten", getCurVal(kartenBetrag), "-"));
+            if (PreisSockelBetragBruttoNachAuswahl != 0m) text.AppendLine(BookingMethods.getFormattedPreisLabel(string.IsNullOrEmpty(PreisSockelBetragBeschreibung) ? "Einmalbetrag" : PreisSockelBetragBeschreibung, getCurVal(PreisSockelBetragBruttoNachAuswahl), "+"));
+            if (extraBrutto != 0m) text.AppendLine(BookingMethods.getFormattedPreisLabel("Zusatzkosten", getCurVal(extraBrutto), "+"));
+            text.AppendLine(BookingMethods.getFormattedPreisLabel("Gesamtbetrag", getCurVal(EndBetragBrutto), "="));
+            text.Append(BookingMethods.getFormattedPreisLabel("enthaltene USt.", getCurVal(EndBetragEnthalteneUST), ""));
+            txtPreisAnzeige.Text = text.ToString();
+        }
+
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             // The placeholder text is added to the combo by fillForm or btnBankData_Click when no
