@@ -1,4 +1,5 @@
 using K3Daten;
+using Data = K3Daten.Data;
 using K3Daten.Base;
 using System;
 using System.Collections.Generic;
@@ -9,7 +10,7 @@ using KursOrganizer;
 
 namespace MITETOR.classes
 {
-    public class CHelperClasses
+    public partial class CHelperClasses
     {
         static public KursOrganizer.CProperties MainProps;
 
