@@ -6,7 +6,6 @@ using MITETOR.classes;
 using K3Daten.Data;
 using DevExpress.Persistent.BaseImpl;
 using System.Linq;
-using DevExpress.XtraPivotGrid.Data;
 
 namespace MITETOR.helperForms
 {

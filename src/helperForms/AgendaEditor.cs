@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using K3Daten;
 using DevExpress.XtraEditors.Controls;
-using K3.CustomDevControls;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Xpo;

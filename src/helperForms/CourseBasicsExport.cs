@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
-using DevExpress.XtraTreeList;
 using K3Daten;
 using KursOrganizer;
 using System;

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using K3Daten;
+using Data = K3Daten.Data;
 using MITETOR;
 using DevExpress.XtraEditors.Controls;
 using MITETOR.classes;

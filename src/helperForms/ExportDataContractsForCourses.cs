@@ -1,6 +1,4 @@
-using k3Projects;
 using MITETOR.classes;
-using K3.models;
 using System;
 namespace MITETOR.helperForms
 {

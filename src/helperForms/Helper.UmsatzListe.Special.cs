@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using K3.UserControls;
 using MITETOR.classes;
 using System.Data;
 using DevExpress.XtraPrinting;
@@ -9,8 +8,6 @@ using System.Linq;
 using System.Drawing;
 
 using K3Daten.Data;
-using K3.Partikel;
-using K3.helperClasses;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms;
