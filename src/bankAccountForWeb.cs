@@ -7,7 +7,6 @@ using K3Daten;
 using Datenbank.DBAL;
 using DevExpress.XtraEditors;
 using System.Text.RegularExpressions;
-using k3Projects;
 using Subsembly.Sepa;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo;

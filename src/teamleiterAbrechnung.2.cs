@@ -320,5 +320,23 @@ namespace MITETOR
             gridViewMonatsAbrechnung.RefreshRow(
                 gridViewMonatsAbrechnung.FocusedRowHandle);
         }
+
+        /// <summary>
+        /// Applies the sick-pay rule to the freshly mapped rows not billed yet: a sick day is paid
+        /// at LohnHoeheImKrankheitsFallInProzent of its amount and carries no surcharge.
+        /// </summary>
+        private void processIllnessAndAdditionalFees()
+        {
+            foreach (abrechnungsWrapper zeile in data.AbrechnungsList)
+            {
+                if (zeile.inAbrechnungEingetragen || zeile.Datensatz == null || zeile.Datensatz.AbwesenheitsGrund != "Krank") continue;
+
+                zeile.isKrankheitstag = true;
+                zeile.KrankheitsText = "Krank";
+                zeile.Anwesend = false;
+                zeile.genutzerBetrag = zeile.genutzerBetrag * (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
+                zeile.Zuschlag = 0;
+            }
+        }
     }
 }

@@ -500,7 +500,7 @@ namespace MITETOR.Booking
             glWerte.BestellerRecordImAngebotsWesen = null;
             glWerte.AnsprechpartnerRecordImAngebotswesen = null;
 
-            Navigation.GoTo<Word.K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<Word.K3WordEdit>(this);
 
             setGroupCaption();
 
@@ -562,7 +562,7 @@ namespace MITETOR.Booking
             glWerte.BestellerRecordImAngebotsWesen = null;
             glWerte.AnsprechpartnerRecordImAngebotswesen = null;
 
-            Navigation.GoTo<Word.K3WordEdit>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<Word.K3WordEdit>(this);
 
             setGroupCaption();
         }

@@ -1,4 +1,3 @@
-using k3Projects;
 using MITETOR.classes;
 using System;
 namespace MITETOR.helperForms
