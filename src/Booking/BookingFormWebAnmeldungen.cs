@@ -410,6 +410,876 @@ namespace MITETOR.Booking
         }
 
 
+        #region Laden und Zustand
+
+        private readonly KursOrganizer.CProperties PropertiesClass = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+        private globaleWerte globalWerte = globaleWerte.Instance();
+        private centralTempDataStore data = centralTempDataStore.Instance();
+
+        /// <summary>
+        /// Session of the web database the registrations come from (the local database when the
+        /// web server does not answer).
+        /// </summary>
+        private Session webSession;
+        private bool UseWebShop;
+        private List<DataRepresentationParticipantslist> dtDistinctTeilnehmer = new List<DataRepresentationParticipantslist>();
+        private XPCollection<tblKursTimeline> xpSelectedTimeLine;
+        private Guid umbuchenGuid;
+        private bool bolNoEvent;
+        private bool noTrackUpdate;
+        private int occCountLoadTeilnehmerlisten;
+        private bool boolUmbuchenInteressentTeilnehmer;
+        private List<tblTeilnehmer> veranstalterListe = new List<tblTeilnehmer>();
+
+        /// <summary>
+        /// "Alle Kurse anzeigen" of the booking screen; this screen has no course list, so the
+        /// check box is not placed on the form.
+        /// </summary>
+        private CheckEdit chkAllDistinctKurse = new CheckEdit();
+
+        public BookingFormWebAnmeldungen()
+        {
+            InitializeComponent();
+            LocalizeExtension.LocalizeNow(this);
+        }
+
+        /// <summary>
+        /// Opens the web database (falling back to the local one when the web server does not
+        /// answer), fills the address book and the organiser choice, and hands the registrations
+        /// to the embedded registration control.
+        /// </summary>
+        private void BookingFormWebAnmeldungen_Load(object sender, EventArgs e)
+        {
+            Rechte = MITETOR.classes.Benutzerrechte.Instance();
+            UseWebShop = globalWerte.NutzeWebShop;
+            try
+            {
+                webSession = globalWerte.WebConnect.GetNewSession();
+            }
+            catch
+            {
+                webSession = globalWerte.dbConnect.GetNewSession();
+            }
+
+            dGVTeilnehmerliste.DataSource = data.xpTeilnehmerIntern.Where(x => !x.IsMystified);
+
+            veranstalterListe.Clear();
+            cbVeranstalterAuswahl.Properties.Items.Clear();
+            foreach (tblTeilnehmer veranstalter in MITETOR.classes.webConnectionStore.webConnetionDictWithSession.Keys)
+            {
+                veranstalterListe.Add(veranstalter);
+                cbVeranstalterAuswahl.Properties.Items.Add(veranstalter.DisplayName);
+            }
+            layoutControlItemVeranstalterAuswahl.Visibility = veranstalterListe.Count > 1 ? LayoutVisibility.Always : LayoutVisibility.Never;
+
+            webAnmeldungBuchenNewInterfaceNeu.WebSession = webSession;
+            webAnmeldungBuchenNewInterfaceNeu.verarbeitet.CheckedChanged += anmeldungVerarbeitet_CheckedChanged;
+            try
+            {
+                webAnmeldungBuchenNewInterfaceNeu.loadForm(webSession);
+                webAnmeldungBuchenNewInterfaceNeu.reloadAnmeldeListe();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// The embedded control toggles its "verarbeitet" box when an entry is done; an entry
+        /// released for booking is booked here into its course.
+        /// </summary>
+        private void anmeldungVerarbeitet_CheckedChanged(object sender, EventArgs e)
+        {
+            WebAnmeldungBuchenNewInterface anmeldung = webAnmeldungBuchenNewInterfaceNeu;
+            if (!anmeldung.bookingAllowed) return;
+            if (anmeldung.txtKurs.Tag is tblMitgliedschaft)
+            {
+                XtraMessageBox.Show(this, TLS_Wirdnichtunterstuetzt);
+                return;
+            }
+            tblTeilnehmer teil = anmeldung.zuVerarbeitendePerson;
+            if (teil == null)
+            {
+                XtraMessageBox.Show(this, TLS_KeinePersonhinterlegt);
+                return;
+            }
+            tblKursTimelineMainEntry main = getMain(true);
+            if (main == null)
+            {
+                XtraMessageBox.Show(this, TLS_Kurswaehlen);
+                return;
+            }
+
+            // With the collective invoice the registrant pays for the persons filed under it.
+            tblTeilnehmer besteller = anmeldung.anmelderDatenDatenbankSatz;
+            BookingMethods.boolNutzeExterneBestellerID = anmeldung.chkSammelrechnung.Checked && besteller != null && besteller != teil;
+            BookingMethods.BestellerID = BookingMethods.boolNutzeExterneBestellerID ? besteller : null;
+
+            xpSelectedTimeLine = main.KursTimeLine;
+            getTeilnehmerlisten(PropertiesClass, main.GuidKursID, main, null);
+            CHelperClasses.addPersonToCourse(xpSelectedTimeLine, teil, main, PropertiesClass, false, FromWarteListe, IDFromWarteListe, IDGuidFromWarteListe, dtDistinctTeilnehmer, splashScreenManager1, this, false, besteller);
+            CHelperClasses.changeKursStatus(main, new List<tblKursTimeline>(main.KursTimeLine));
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+
+            if (BookingMethods.lastContract != null && XtraMessageBox.Show(this, TLS_Bestaetigungsmailversenden, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                bestaetigungSenden(new List<tblTarifeTeilnehmer> { BookingMethods.lastContract }, new List<tblNMKurseTeilnehmer>());
+            gridControl1_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Coming back from another screen shows the current address book.
+        /// </summary>
+        private void Booking_VisibleChanged(object sender, EventArgs e)
+        {
+            if (Visible && dGVTeilnehmerliste.DataSource != null)
+                UpdateStateOnActivateStammdaten();
+        }
+
+        /// <summary>
+        /// Reloads the address book after master data changed elsewhere and focuses the person
+        /// selected before.
+        /// </summary>
+        public void UpdateStateOnActivateStammdaten()
+        {
+            tblTeilnehmer teilnehmer = gridViewTeilnehmerListe.GetFocusedRow() as tblTeilnehmer ?? globalWerte.lastTeilnehmerAdressbuch;
+            data.xpTeilnehmerIntern.Reload();
+            dGVTeilnehmerliste.DataSource = data.xpTeilnehmerIntern.Where(x => !x.IsMystified);
+            if (teilnehmer != null) refreshGridAndSelectTeilnehmer(teilnehmer);
+        }
+
+        /// <summary>
+        /// Another organiser: its web database is shown in the registration list.
+        /// </summary>
+        private void cbVeranstalterAuswahl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int index = cbVeranstalterAuswahl.SelectedIndex;
+            if (index < 0 || index >= veranstalterListe.Count) return;
+            webSession = MITETOR.classes.webConnectionStore.webConnetionDictWithSession[veranstalterListe[index]];
+            webAnmeldungBuchenNewInterfaceNeu.WebSession = webSession;
+            webAnmeldungBuchenNewInterfaceNeu.reloadAnmeldeListeWithOtherSession();
+        }
+
+        /// <summary>
+        /// The course of the registration loaded in the embedded control; with update its
+        /// figures are recalculated and read again first.
+        /// </summary>
+        private tblKursTimelineMainEntry getMain(bool update)
+        {
+            tblKursTimelineMainEntry main = webAnmeldungBuchenNewInterfaceNeu.txtKurs.Tag as tblKursTimelineMainEntry;
+            if (main != null && update)
+            {
+                main.updateCalculatedFields();
+                XpoDefault.Session.Reload(main);
+                KursMaintimelineTempDataStorage.UpdateTimelineDataToDictionarys(main);
+            }
+            return main;
+        }
+
+        /// <summary>
+        /// Reads the participant list of the course; from a date on (date tracker) or, without a
+        /// date, the whole course, which also resets the date tracker to the course's dates.
+        /// </summary>
+        private void getTeilnehmerlisten(KursOrganizer.CProperties properties, Guid kursGuid, tblKursTimelineMainEntry mainEntry, DateTime? abDatum)
+        {
+            occCountLoadTeilnehmerlisten++;
+            if (abDatum.HasValue)
+            {
+                dtDistinctTeilnehmer = procHelper.dtMapDistinctTeilnehmerDatumBookingMaske(kursGuid, abDatum.Value, DateTime.MaxValue);
+                return;
+            }
+            dtDistinctTeilnehmer = loadDistinctTeilnehmer(kursGuid, mainEntry != null && mainEntry.EndTime < DateTime.Today);
+            noTrackUpdate = true;
+            trackDates.Properties.Minimum = 1;
+            trackDates.Properties.Maximum = Math.Max(1, xpSelectedTimeLine == null ? 0 : xpSelectedTimeLine.Count);
+            trackDates.Value = 1;
+            noTrackUpdate = false;
+        }
+
+        /// <summary>
+        /// One row per person of the course; cancelled bookings are added when the settings ask
+        /// for them. For a course already over, the note and contract of every row are read again.
+        /// </summary>
+        private List<DataRepresentationParticipantslist> loadDistinctTeilnehmer(Guid guid, bool schonAbgelaufen)
+        {
+            List<DataRepresentationParticipantslist> liste = procHelper.dtMapDistinctTeilnehmer(guid);
+            if (guid != Guid.Empty && PropertiesClass.TeilnehmerlistenBuchungsmaskeMitStornosAnzeigen == KursOrganizer.CProperties.TeilnehmerlistenMitStornosAnzeigen.YES)
+            {
+                foreach (tblTarifeTeilnehmer storno in new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDFromCourse.GuidKursID == guid && c.Expired && c.Buchungsvermerk.Contains("storno")))
+                {
+                    liste.Add(new DataRepresentationParticipantslist { GuidKursID = guid.ToString(), TNID = storno.RefToTeilnehmer.TNID, Anrede = storno.RefToTeilnehmer.Anrede, Nachname = storno.RefToTeilnehmer.Nachname, Vorname = storno.RefToTeilnehmer.Vorname, SortNR = 999999, storno = true, Buchungsvermerk = storno.Buchungsvermerk, AutoIDNMTeilnehmerTarife = storno.AutoIDNMTeilnehmerTarife, Contract = storno });
+                }
+            }
+            if (schonAbgelaufen)
+            {
+                foreach (DataRepresentationParticipantslist zeile in liste.Where(z => !z.storno))
+                {
+                    tblTarifeTeilnehmer vertrag = dbLookUp.getTarifByIDAndTNID(guid, zeile.TNID.ToString());
+                    if (vertrag == null) continue;
+                    zeile.Buchungsvermerk = vertrag.Buchungsvermerk;
+                    zeile.AutoIDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife;
+                    zeile.Contract = vertrag;
+                }
+            }
+            return liste;
+        }
+
+        private void teilnehmerlisteNeuLaden()
+        {
+            dGVAktuelleAnmeldungen.DataSource = procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer);
+            dGVAktuelleAnmeldungen.RefreshDataSource();
+        }
+
+        /// <summary>
+        /// True while the course takes one more participant; otherwise tells why not. Courses
+        /// that may be overbooked, or users with the overbooking right, always get true.
+        /// </summary>
+        private bool validateFreiePlaetze(tblKursTimelineMainEntry main)
+        {
+            tblKursPool pool = main.KursIDReftblKursPool;
+            int maxTeilnehmer = pool.TeilnehmerUnlimited ? int.MaxValue : pool.TeilnehmerLimit;
+            if (main.OverrideModeParticipants) maxTeilnehmer = main.MaxParticipantPersistent;
+            int teilnehmer = procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer).Count(x => x.Teilnehmer && !x.storno);
+            if (teilnehmer < maxTeilnehmer) return true;
+            if (pool.OnCourseFilled == 0 && !Rechte.UserPropertiesFile.SonderrechtÜberbuchenVonNichtÜberbuchbarenKursen)
+            {
+                XtraMessageBox.Show(this, TLS_Kurstistvoll);
+                return false;
+            }
+            if (pool.OnCourseFilled == 1)
+            {
+                XtraMessageBox.Show(this, TLS_KurszumSplittenhinterlegt);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Makes the person a participant of the course on all its dates (from waiting list or
+        /// interested status). Returns false when nothing was changed.
+        /// </summary>
+        private bool changePersonCourseStatus(int TNID)
+        {
+            tblTeilnehmer teilnehmer = dbLookUp.getTeilnehmerByID(TNID);
+            tblKursTimelineMainEntry main = getMain(false);
+            if (teilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_Personnichtaufzufinden);
+                return false;
+            }
+            if (main == null) return false;
+            bool nachfragen = boolUmbuchenInteressentTeilnehmer;
+            boolUmbuchenInteressentTeilnehmer = false;
+            if (nachfragen && XtraMessageBox.Show(this, string.Format(TLS_VonWartelisteuebernehmen, teilnehmer.Nachname, teilnehmer.Vorname), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return false;
+
+            Guid kurs = main.GuidKursID;
+            foreach (tblNMKurseTeilnehmer zeile in new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDKurs == kurs && c.RefIDtblTeilnehmer.TNID == TNID).ToList())
+            {
+                zeile.Teilnehmer = true;
+                zeile.WarteListe = false;
+                zeile.Unentschlossen = false;
+                zeile.Save();
+                if (globalWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblNMKurseTeilnehmer, replikationsStatus.repStatus.Aendern, zeile.repGuid, null);
+            }
+            CHelperClasses.changeKursStatus(main, new List<tblKursTimeline>(main.KursTimeLine));
+            getTeilnehmerlisten(PropertiesClass, kurs, main, null);
+            teilnehmerlisteNeuLaden();
+            return true;
+        }
+
+        private void showKursDetails()
+        {
+            tblKursTimelineMainEntry main = getMain(false);
+            if (main == null) return;
+            List<DataRepresentationParticipantslist> leiter = procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer).Where(x => x.Leiter).ToList();
+            using (frmCourseLookup f = new frmCourseLookup())
+            {
+                f.loadForm(main.GuidKursID, leiter, main.maxParticipantsInCourse, main.KursIDReftblKursPool.getMaxTeilnehmer);
+                f.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Gives the document of this screen its caption back after another screen was opened
+        /// from it.
+        /// </summary>
+        private void setGroupCaption()
+        {
+            MITETOR.Booking.Navigation.HelperUtils.MainForm.pageGroup1.BeginUpdate();
+            MITETOR.Booking.Navigation.HelperUtils.MainForm.bookingFormWebAnmeldungenDocument.Caption = "Webanmeldungen";
+            MITETOR.Booking.Navigation.HelperUtils.MainForm.pageGroup1.EndUpdate();
+        }
+
+        public void refreshGridAndSelectTeilnehmer(tblTeilnehmer teil)
+        {
+            gridViewTeilnehmerListe.ActiveFilterString = string.Empty;
+            for (int i = 0; i < gridViewTeilnehmerListe.RowCount; i++)
+            {
+                if (gridViewTeilnehmerListe.GetRow(i) is tblTeilnehmer zeile && zeile.TNID == teil.TNID)
+                {
+                    gridViewTeilnehmerListe.FocusedRowHandle = i;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The booking text of an invoice amount: course name and contract period.
+        /// </summary>
+        private string buchungstext(string kursname, tblTarifeTeilnehmer tarifReferenz)
+        {
+            return "Kursname: " + kursname + " - Zeitraum: " + tarifReferenz.FromDate.ToShortDateString() + " - " + tarifReferenz.ToDate.ToShortDateString();
+        }
+
+        #endregion
+
+        #region Adressbuch
+
+        private void dGVTeilnehmerliste_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer teilnehmer = gridViewTeilnehmerListe.GetFocusedRow() as tblTeilnehmer;
+            if (teilnehmer == null) return;
+            globalWerte.lastTeilnehmerAdressbuch = teilnehmer;
+            if (teilnehmer.TNID != IDFromWarteListe)
+            {
+                FromWarteListe = false;
+                IDFromWarteListe = -1;
+            }
+        }
+
+        /// <summary>
+        /// Entries of the address-book menu that have no click handler of their own.
+        /// </summary>
+        private void contextPersonenListe_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            contextPersonenListe.Close();
+            tblTeilnehmer teilnehmer = gridViewTeilnehmerListe.GetFocusedRow() as tblTeilnehmer;
+            if (e.ClickedItem == inDenKursBuchenToolStripMenuItem)
+                personInKursBuchen(teilnehmer);
+            else if (e.ClickedItem == detailsAnseheToolStripMenuItem && teilnehmer != null)
+                adressbuchOeffnen(teilnehmer.TNID, false);
+            else if (e.ClickedItem == personHinzufügenToolStripMenuItem)
+                adressbuchOeffnen(0, true);
+        }
+
+        /// <summary>
+        /// Books a person of the address book into the course of the loaded registration.
+        /// </summary>
+        private void personInKursBuchen(tblTeilnehmer teilnehmer)
+        {
+            tblKursTimelineMainEntry main = getMain(true);
+            if (main == null)
+            {
+                XtraMessageBox.Show(this, TLS_Kurswaehlen);
+                return;
+            }
+            if (teilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErsteinePersonwaehlen);
+                return;
+            }
+            xpSelectedTimeLine = main.KursTimeLine;
+            getTeilnehmerlisten(PropertiesClass, main.GuidKursID, main, null);
+            CHelperClasses.addPersonToCourse(xpSelectedTimeLine, teilnehmer, main, PropertiesClass, false, FromWarteListe, IDFromWarteListe, IDGuidFromWarteListe, dtDistinctTeilnehmer, splashScreenManager1, this);
+            CHelperClasses.changeKursStatus(main, new List<tblKursTimeline>(main.KursTimeLine));
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            gridControl1_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Shows a person (or a new, empty entry) in the address book.
+        /// </summary>
+        private void adressbuchOeffnen(int tnid, bool neuerTeilnehmer)
+        {
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Stammdatenmodulwirdgeladen);
+            globalWerte.ParticipantsCaller = globaleWerte.ParticipamtsCallerEnum.Buchung;
+            globalWerte.ParticipantsTNID = tnid;
+            globalWerte.ParticipantsNeuerTeilnehmer = neuerTeilnehmer;
+            MITETOR.Booking.Navigation.HelperUtils.MainForm.windowsUIView1.ActivateDocument(MITETOR.Booking.Navigation.HelperUtils.MainForm.participantsDocument);
+            globalWerte.ParticipantsTNID = 0;
+            globalWerte.ParticipantsNeuerTeilnehmer = false;
+            globalWerte.ParticipantsCaller = globaleWerte.ParticipamtsCallerEnum.Nein;
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            setGroupCaption();
+        }
+
+        private void toolStripMenuItemHistorie_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer teilnehmer = gridViewTeilnehmerListe.GetFocusedRow() as tblTeilnehmer;
+            if (teilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErsteinePersonwaehlen);
+                return;
+            }
+            using (MITETOR.helperForms.HistoryViewer historie = new MITETOR.helperForms.HistoryViewer(teilnehmer.TNID))
+            {
+                historie.ShowDialog(this);
+            }
+        }
+
+        private void briefFormularSchreibenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            eMailSchreiben();
+        }
+
+        private void briefFormularErzeugenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            eMailSchreiben();
+        }
+
+        private void eMailSchreibenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            eMailSchreiben();
+        }
+
+        /// <summary>
+        /// Group rows of the address book show the name of the group's head.
+        /// </summary>
+        private void gridViewTeilnehmerListe_CustomDrawGroupRow(object sender, DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventArgs e)
+        {
+            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridGroupRowInfo info = e.Info as DevExpress.XtraGrid.Views.Grid.ViewInfo.GridGroupRowInfo;
+            if (info == null || info.Column == null || info.Column.FieldName != "GroupIndex") return;
+            tblTeilnehmer teil = gridViewTeilnehmerListe.GetRow(e.RowHandle) as tblTeilnehmer;
+            if (teil == null) return;
+            tblTeilnehmer kopf = teil.GroupIndex == 0 ? null : dbLookUp.getTeilnehmerByID(teil.GroupIndex);
+            info.GroupText = kopf == null ? "ohne Beziehung" : kopf.DisplayName;
+        }
+
+        private void gridViewTeilnehmerListe_EndGrouping(object sender, EventArgs e)
+        {
+            gridViewTeilnehmerListe.ExpandAllGroups();
+        }
+
+        private void alleEinträgeImAdressbuchFilternToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            adressbuchFiltern(procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer));
+        }
+
+        private void toolStripMenuItemAlleEintraegeImAdressbuchFiltern_Click(object sender, EventArgs e)
+        {
+            adressbuchFiltern(procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer));
+        }
+
+        private void toolStripMenuItemAlleImAdressbuchFiltern_Click(object sender, EventArgs e)
+        {
+            adressbuchFiltern(procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer).Where(x => !x.Leiter && !x.Assi));
+        }
+
+        /// <summary>
+        /// Shows only the given persons in the address book.
+        /// </summary>
+        private void adressbuchFiltern(IEnumerable<DataRepresentationParticipantslist> zeilen)
+        {
+            List<int> tnids = zeilen.Select(x => x.TNID).Distinct().ToList();
+            if (tnids.Count == 0) return;
+            gridViewTeilnehmerListe.ActiveFilterString = string.Join(" OR ", tnids.Select(tn => "[TNID] = " + tn));
+        }
+
+        #endregion
+
+        #region Anmeldeliste
+
+        /// <summary>
+        /// Reloads dates and participant list of the course of the loaded registration.
+        /// </summary>
+        private void layoutControlGroupAnmeldeliste_DoubleClick(object sender, EventArgs e)
+        {
+            gridControl1_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Collapsing the date tracker shows the whole course again; expanding it applies the
+        /// chosen date.
+        /// </summary>
+        private void layoutControlRootOben_GroupExpandChanged(object sender, DevExpress.XtraLayout.Utils.LayoutGroupEventArgs e)
+        {
+            if (bolNoEvent || e.Group != layoutControlGroupDateTracker) return;
+            tblKursTimelineMainEntry main = getMain(false);
+            if (main == null) return;
+            if (layoutControlGroupDateTracker.Expanded)
+            {
+                trackDates_ValueChanged(trackDates, EventArgs.Empty);
+                return;
+            }
+            getTeilnehmerlisten(PropertiesClass, main.GuidKursID, main, null);
+            teilnehmerlisteNeuLaden();
+        }
+
+        /// <summary>
+        /// Shows the participants from the chosen course date on.
+        /// </summary>
+        private void trackDates_ValueChanged(object sender, EventArgs e)
+        {
+            tblKursTimelineMainEntry main = getMain(false);
+            if (bolNoEvent || noTrackUpdate || main == null || xpSelectedTimeLine == null || xpSelectedTimeLine.Count == 0) return;
+            int index = Math.Max(1, Math.Min(trackDates.Value, xpSelectedTimeLine.Count)) - 1;
+            getTeilnehmerlisten(PropertiesClass, main.GuidKursID, main, xpSelectedTimeLine[index].StartTime.Date);
+            teilnehmerlisteNeuLaden();
+        }
+
+        private void trackDates_BeforeShowValueToolTip(object sender, TrackBarValueToolTipEventArgs e)
+        {
+            if (xpSelectedTimeLine == null || xpSelectedTimeLine.Count == 0) return;
+            int index = Math.Max(1, Math.Min(trackDates.Value, xpSelectedTimeLine.Count)) - 1;
+            e.ShowArgs.Text = string.Format("{0}. Termin: {1:g}", index + 1, xpSelectedTimeLine[index].StartTime);
+        }
+
+        /// <summary>
+        /// Entries of the registration-list menu that have no click handler of their own.
+        /// </summary>
+        private void AnmeldungenKontext_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            AnmeldungenKontext.Close();
+        }
+
+        private void toolStripMenuItemListeneditor_Click(object sender, EventArgs e)
+        {
+            gridAktuelleAnmeldungen.ShowCustomization();
+        }
+
+        private void contextKursDetails_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            if (e.ClickedItem != stripKursDetailsPopup) return;
+            contextKursDetails.Close();
+            showKursDetails();
+        }
+
+        /// <summary>
+        /// Prints the participant list of the course.
+        /// </summary>
+        private void teilnehmerlisteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (getMain(false) == null)
+            {
+                XtraMessageBox.Show(this, TLS_EsliegtkeineKursauswahlvor);
+                return;
+            }
+            using (DevExpress.XtraPrinting.PrintableComponentLink druck = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem()))
+            {
+                druck.Component = dGVAktuelleAnmeldungen;
+                druck.Landscape = true;
+                druck.ShowPreviewDialog();
+            }
+        }
+
+        /// <summary>
+        /// The contract of the focused registration row, null for none or an unprocessed web
+        /// registration.
+        /// </summary>
+        private tblTarifeTeilnehmer vertragDerZeile(DataRepresentationParticipantslist zeile)
+        {
+            if (zeile == null || zeile.IsWebAnmeldungUnprocessed) return null;
+            return zeile.Contract ?? dbLookUp.getTarifByID(zeile.AutoIDNMTeilnehmerTarife);
+        }
+
+        private void toolStripMenuItemBemerkung_Click(object sender, EventArgs e)
+        {
+            lblBemerkungTeilnehmer_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Edits the note of the focused booking's contract.
+        /// </summary>
+        private void lblBemerkungTeilnehmer_Click(object sender, EventArgs e)
+        {
+            DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetFocusedRow() as DataRepresentationParticipantslist;
+            tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
+            if (vertrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_ErsteinePersonwaehlen);
+                return;
+            }
+            using (MITETOR.helperForms.frmMemoTextEdit frm = new MITETOR.helperForms.frmMemoTextEdit())
+            {
+                frm.loadForm(vertrag.Buchungsvermerk);
+                if (frm.ShowDialog(this) != DialogResult.OK) return;
+                vertrag.Buchungsvermerk = frm.TextEdit;
+                vertrag.Save();
+                if (globalWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.Aendern, vertrag.repGuid, null);
+                zeile.Buchungsvermerk = frm.TextEdit;
+                gridAktuelleAnmeldungen.RefreshRow(gridAktuelleAnmeldungen.FocusedRowHandle);
+            }
+        }
+
+        private void lblUmbuchen_MouseClick(object sender, MouseEventArgs e)
+        {
+            umbuchen();
+        }
+
+        private void lblUmbuchenSpezial_Click(object sender, EventArgs e)
+        {
+            umbuchenSpezial();
+        }
+
+        private void lblKommunikation_Click(object sender, EventArgs e)
+        {
+            eMailAnAlleSendenToolStripMenuItem_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Sends the registration confirmation for the selected bookings, or the waiting-list
+        /// notice for selected waiting-list entries; both at once is refused.
+        /// </summary>
+        private void lblBestaetigung_Click(object sender, EventArgs e)
+        {
+            if (Rechte.UserPropertiesFile.KommunikationsrechteEmailUndBriefe == KursOrganizer.UserProperties.Rechte.Kein)
+            {
+                XtraMessageBox.Show(this, TLS_EingeschraenkteRechte);
+                return;
+            }
+            if (string.IsNullOrEmpty(globaleWerteTextEditor.Instance().Anmeldebestaetigungsformular))
+            {
+                XtraMessageBox.Show(this, TLS_FunktionstehtnichtzurVerfuegung);
+                return;
+            }
+            List<tblTarifeTeilnehmer> vertraege = new List<tblTarifeTeilnehmer>();
+            List<tblNMKurseTeilnehmer> wartende = new List<tblNMKurseTeilnehmer>();
+            foreach (int index in gridAktuelleAnmeldungen.GetSelectedRows())
+            {
+                DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetRow(index) as DataRepresentationParticipantslist;
+                if (zeile == null || zeile.Leiter || zeile.Assi || zeile.storno) continue;
+                tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
+                if (vertrag != null)
+                    vertraege.Add(vertrag);
+                else if (zeile.WarteListe && zeile.IDNMTable > 0)
+                    wartende.Add(XpoDefault.Session.GetObjectByKey<tblNMKurseTeilnehmer>(zeile.IDNMTable));
+            }
+            if (vertraege.Count > 0 && wartende.Count > 0)
+            {
+                XtraMessageBox.Show(this, TLS_Mischversandnichterlaubt);
+                return;
+            }
+            if (vertraege.Count == 0 && wartende.Count == 0)
+            {
+                XtraMessageBox.Show(this, TLS_KeineDatengefunden);
+                return;
+            }
+            bestaetigungSenden(vertraege, wartende);
+            gridControl1_Click(this, EventArgs.Empty);
+        }
+
+        private void bestaetigungSenden(List<tblTarifeTeilnehmer> vertraege, List<tblNMKurseTeilnehmer> wartende)
+        {
+            if (vertraege.Count > 0)
+            {
+                documentCreator.createDocumentsAndEMail(vertraege, splashScreenManager1, PropertiesClass, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Anmeldebestätigung, this, false);
+                foreach (tblTarifeTeilnehmer vertrag in vertraege)
+                {
+                    vertrag.anmeldungGenerated = true;
+                    vertrag.Save();
+                }
+            }
+            else
+                documentCreator.createDocumentsAndEMail(new List<tblTarifeTeilnehmer>(), splashScreenManager1, PropertiesClass, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Wartelistenbestätigung, this, false, wartende);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        private void toolStripBestaetigung_Click(object sender, EventArgs e)
+        {
+            lblBestaetigung_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Prints the invoice of exactly one selected course booking (not of leaders, assistants or
+        /// bookings settled through a membership).
+        /// </summary>
+        private void lblPrintInvoice_Click(object sender, EventArgs e)
+        {
+            int[] zeilen = gridAktuelleAnmeldungen.GetSelectedRows();
+            if (zeilen.Length > 1)
+            {
+                XtraMessageBox.Show(this, TLS_AnmeldungFehler);
+                return;
+            }
+            DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetFocusedRow() as DataRepresentationParticipantslist;
+            if (zeile == null || zeile.Leiter || zeile.Assi)
+            {
+                XtraMessageBox.Show(this, TLS_GenaueinenDatensatzwaehlen);
+                return;
+            }
+            rechnungsformularErzeugen(vertragDerZeile(zeile));
+        }
+
+        private void toolStripRechnungMitgliedschaft_Click(object sender, EventArgs e)
+        {
+            rechnungsformularErzeugen(vertragDerZeile(gridAktuelleAnmeldungen.GetFocusedRow() as DataRepresentationParticipantslist));
+        }
+
+        private void rechnungsformularErzeugen(tblTarifeTeilnehmer vertrag)
+        {
+            if (vertrag == null)
+            {
+                XtraMessageBox.Show(this, TLS_KeineRechnungenvorhanden);
+                return;
+            }
+            if (vertrag.DurchMitgliedschaftAbgerechnet)
+            {
+                XtraMessageBox.Show(this, TLS_NurKursdatenwerdengeloescht);
+                return;
+            }
+            if (vertrag.documentGenerated && XtraMessageBox.Show(this, TLS_Dokumentschonerzeugt, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Rechnungenschreiben);
+            MITETOR.Word.documentsProcessorInterchange.Rechnungsformular formular = vertrag.GuidIDFromCourse == null ? MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Tarifrechnung : MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.KursRechnung;
+            documentCreator.createDocumentsAndEMail(new List<tblTarifeTeilnehmer> { vertrag }, splashScreenManager1, PropertiesClass, formular, this, false);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            vertrag.documentGenerated = true;
+            vertrag.Save();
+        }
+
+        /// <summary>
+        /// Hands the selected bookings to the ticket interface.
+        /// </summary>
+        private void lblPrintEWVTickets_Click(object sender, EventArgs e)
+        {
+            tblKursTimelineMainEntry main = getMain(false);
+            if (PropertiesClass.NutzeEWVSchnittstelle == KursOrganizer.CProperties.nutzeEWVSchnittstelle.nein || main == null)
+            {
+                XtraMessageBox.Show(this, main == null ? TLS_EsliegtkeineKursauswahlvor : TLS_Wirdnichtunterstuetzt);
+                return;
+            }
+            Guid kurs = main.GuidKursID;
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Ticketserzeugen);
+            foreach (int index in gridAktuelleAnmeldungen.GetSelectedRows())
+            {
+                DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetRow(index) as DataRepresentationParticipantslist;
+                tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
+                if (vertrag == null || zeile.storno) continue;
+                splashScreenManager1.SetWaitFormDescription(TLS_Ticketserzeugenfuer + vertrag.RefToTeilnehmer.DisplayName);
+                int tnid = zeile.TNID;
+                csEWV.addBuchung(vertrag, true, new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDKurs == kurs && c.RefIDtblTeilnehmer.TNID == tnid).ToList(), this);
+            }
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        /// <summary>
+        /// Opens the open items of the selected bookings' contracts.
+        /// </summary>
+        private void lblKursFinanzen_Click(object sender, EventArgs e)
+        {
+            if (Rechte.UserPropertiesFile.BWLOffenePosten == KursOrganizer.UserProperties.Rechte.verboten)
+            {
+                XtraMessageBox.Show(this, TLS_EingeschraenkteRechte);
+                return;
+            }
+            List<int> postenIDs = CashLoaders.Instance().listOffenePostenIDs;
+            postenIDs.Clear();
+            foreach (int index in gridAktuelleAnmeldungen.GetSelectedRows())
+            {
+                tblTarifeTeilnehmer vertrag = vertragDerZeile(gridAktuelleAnmeldungen.GetRow(index) as DataRepresentationParticipantslist);
+                if (vertrag == null) continue;
+                foreach (tblCashTermine termin in vertrag.gebuchteTarifeDesTeilnehmerCashTermine)
+                    if (!postenIDs.Contains(termin.AutoIDCashTermin)) postenIDs.Add(termin.AutoIDCashTermin);
+            }
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Finanzdatenwerdenaufbereitet);
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.ctlOffenePostenBuchen>(this);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            setGroupCaption();
+        }
+
+        /// <summary>
+        /// Cancels the focused booking: its dates from the exit day on are removed and its contract
+        /// ends there.
+        /// </summary>
+        private void lblAuswahlStornieren_MouseClick(object sender, MouseEventArgs e)
+        {
+            DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetFocusedRow() as DataRepresentationParticipantslist;
+            tblKursTimelineMainEntry main = getMain(false);
+            if (zeile == null || zeile.storno)
+            {
+                XtraMessageBox.Show(this, TLS_Personwaehlendiegeloeschtwerdensoll);
+                return;
+            }
+            if (zeile.Leiter || zeile.Assi)
+            {
+                XtraMessageBox.Show(this, TLS_KursleiterloeschenFehler);
+                return;
+            }
+            if (main == null)
+            {
+                XtraMessageBox.Show(this, TLS_EsliegtkeineKursauswahlvor);
+                return;
+            }
+            if (XtraMessageBox.Show(this, string.Format(TLS_WirklichKursloeschen, zeile.Nachname, zeile.Vorname), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.OKCancel) != DialogResult.OK)
+                return;
+
+            DateTime austritt = DateTime.Today;
+            if (main.StartTime < DateTime.Today)
+            {
+                using (MITETOR.helperForms.TerminBuchungshelfer termin = new MITETOR.helperForms.TerminBuchungshelfer(true))
+                {
+                    termin.loadForm(main, ueberBuchung.teilnehmerAustrittOderStorno);
+                    termin.Text = TLS_Austrittsdatumwaehlen;
+                    if (termin.ShowDialog(this) != DialogResult.OK)
+                    {
+                        XtraMessageBox.Show(this, TLS_Stornierungabgebrochen);
+                        return;
+                    }
+                    austritt = termin.selDate.Date;
+                }
+            }
+
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Annulierungdurchfuehren);
+            Guid kurs = main.GuidKursID;
+            int tnid = zeile.TNID;
+            foreach (tblNMKurseTeilnehmer termin in new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDKurs == kurs && c.RefIDtblTeilnehmer.TNID == tnid && c.RefIDtblKursTimeline.StartTime >= austritt).ToList())
+            {
+                if (globalWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblNMKurseTeilnehmer, replikationsStatus.repStatus.Geloescht, termin.repGuid, null);
+                termin.Delete();
+            }
+
+            string hinweis = TLS_NurTerminewerdengeloescht;
+            tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
+            if (vertrag != null && vertrag.DurchMitgliedschaftAbgerechnet)
+                hinweis = TLS_NurKursdatenwerdengeloescht;
+            else if (vertrag != null)
+            {
+                ContracthistoryList historie = vertrag.getContractHistory(vertrag.ContractHistory);
+                historie.Data.Add(new Contracthistory { vertragStart = vertrag.FromDate, vertragEnde = austritt, isKuendigung = true, letzteKuendigungDurch = Datenbank.Login.frm_login.Instance().User });
+                vertrag.setContractHistory(historie);
+                vertrag.ToDate = austritt;
+                vertrag.Expired = true;
+                vertrag.QuitByCustomer = true;
+                vertrag.Buchungsvermerk = vertrag.Buchungsvermerk + " Kursstorno";
+                vertrag.Save();
+                if (globalWerte.nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.Aendern, vertrag.repGuid, null);
+                hinweis = TLS_Buchungwirdbereitsalsstorniertangezeigt;
+            }
+            CHelperClasses.changeKursStatus(main, new List<tblKursTimeline>(main.KursTimeLine));
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            XtraMessageBox.Show(this, hinweis);
+            gridControl1_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Accepts the registration loaded in the embedded control at once, without waiting for
+        /// the superior.
+        /// </summary>
+        private void eintragSofortFreigebenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            webanmeldung anmeldung = webAnmeldungBuchenNewInterfaceNeu.SelectedWebanmeldung;
+            if (anmeldung == null || anmeldung.Datensatz == null || anmeldung.Datensatz.IsAcceptedFromSuperior) return;
+            anmeldung.Datensatz.IsAcceptedFromSuperior = true;
+            anmeldung.Datensatz.Save();
+            webAnmeldungBuchenNewInterfaceNeu.reloadAnmeldeListe();
+        }
+
+        private void dockPanel1_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
         #region Helper Functions 
 
         private void refreshKursAnsicht()
