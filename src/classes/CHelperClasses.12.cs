@@ -7,6 +7,53 @@ namespace MITETOR.classes
 {
     public partial class CHelperClasses
     {
+		/// <summary>
+		/// Gives one course template its language entries (German, English, Spanish and original)
+		/// as setInitLanguageKursPool does for all of them: missing languages become copies of the
+		/// template's own texts and the original entry follows the current texts. The caller saves
+		/// the template.
+		/// </summary>
+		public static void setInitLanguageSingleKursPoolItem(tblKursPool p)
+		{
+			languageChoise.loadOriginalValues = true;
+			AdditionalPrices languageEntries = p.additionalPriceInformation == null ? new AdditionalPrices() : p.getLanguages;
+			foreach (languageChoise.languages sprache in new[] { languageChoise.languages.German, languageChoise.languages.English, languageChoise.languages.Spanish, languageChoise.languages.original })
+			{
+				kursPoolLanguageItems eintrag = languageEntries.LanguageData.FirstOrDefault(x => x.language == sprache);
+				if (eintrag == null)
+				{
+					eintrag = new kursPoolLanguageItems();
+					languageEntries.LanguageData.Add(eintrag);
+				}
+				else if (sprache != languageChoise.languages.original)
+					continue;
+
+				eintrag.language = sprache;
+				eintrag.Kursbezeichung = p.KursBezeichung;
+				eintrag.Bemerkung = p.Bemerkung;
+				eintrag.ReportTextBaustein = p.ReportTextBaustein;
+				eintrag.Kursgruppe = p.Kursgruppe;
+				eintrag.CourseCategory = p.CourseCategory;
+				eintrag.CourseGroupingDetail = p.CourseGroupingDetail;
+				eintrag.Keywords = p.Keywords;
+				eintrag.MetaDescription = p.MetaDescription;
+				eintrag.creditPoints = p.creditPoints;
+				eintrag.DifferentCourseUnits = p.DifferentCourseUnits;
+				eintrag.Zulassungsvoraussetzung = p.Zulassungsvoraussetzung;
+				eintrag.Textbaustein1 = p.TextBaustein1;
+				eintrag.Textbaustein2 = p.TextBaustein2;
+				eintrag.Textbaustein3 = p.TextBaustein3;
+				eintrag.Textbaustein4 = p.TextBaustein4;
+				eintrag.underTitel = p.underTitel;
+				eintrag.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+				eintrag.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
+				eintrag.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
+				eintrag.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;
+			}
+			p.setINITLanguage(languageEntries);
+			languageChoise.loadOriginalValues = false;
+		}
+
 		#region   old multi language classes
 		/// <summary>
 		/// Fills in the per-language entries of a membership. The fixed set is German, English,

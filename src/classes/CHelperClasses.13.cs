@@ -23,6 +23,91 @@ namespace MITETOR.classes
 	public partial class CHelperClasses
 	{
 
+		/// <summary>
+		/// Recalculates, in the background through the given session, the status of every course
+		/// that still has dates from today on (changeKursStatus pauses per course, so the start of
+		/// the program does not wait for it). A failure leaves the remaining courses as they are.
+		/// </summary>
+		public static void setKursStatusAsync(Session session, IWin32Window window)
+		{
+			System.Threading.Tasks.Task.Run(() =>
+			{
+				try
+				{
+					List<tblKursTimelineMainEntry> kurse = new XPQuery<tblKursTimelineMainEntry>(session).ToList()
+						.Where(m => m.KursTimeLine.Any(t => t.EndTime >= DateTime.Today)).ToList();
+					foreach (tblKursTimelineMainEntry main in kurse)
+						changeKursStatus(main, main.KursTimeLine.ToList());
+				}
+				catch
+				{
+				}
+			});
+		}
+
+		/// <summary>
+		/// Puts the text editor's template names back to the standard templates. A document run
+		/// may switch them for its own output and restores them only at its end, so each run
+		/// starts from here.
+		/// </summary>
+		public static void setPropsTextEdit()
+		{
+			globaleWerteTextEditor t = globaleWerteTextEditor.Instance();
+			t.RechnungsFormularNormal = nameof(t.RechnungsFormularNormal);
+			t.RechnungsvorlageKursBuchung = nameof(t.RechnungsvorlageKursBuchung);
+			t.RechnungsvorlageTarifBuchung = nameof(t.RechnungsvorlageTarifBuchung);
+			t.ESRRechnungsvorlage = nameof(t.ESRRechnungsvorlage);
+			t.ESRREchnungsVorlageTarife = nameof(t.ESRREchnungsVorlageTarife);
+			t.ESRRechnungsvorlageTarifSondervorlage = nameof(t.ESRRechnungsvorlageTarifSondervorlage);
+			t.GutschriftsFormularNormal = nameof(t.GutschriftsFormularNormal);
+			t.QuittungFormularNormal = nameof(t.QuittungFormularNormal);
+			t.StornoFormular = nameof(t.StornoFormular);
+			t.Mahnung1 = nameof(t.Mahnung1);
+			t.PersonalAbrechnung = nameof(t.PersonalAbrechnung);
+			t.Anmeldebestaetigungsformular = nameof(t.Anmeldebestaetigungsformular);
+			t.TeilnahmeZertifikatsVorlage = nameof(t.TeilnahmeZertifikatsVorlage);
+			t.WartelistenBestaetigung = nameof(t.WartelistenBestaetigung);
+			t.AutoAnschreibenPDFAnhang = nameof(t.AutoAnschreibenPDFAnhang);
+		}
+
+		/// <summary>
+		/// Strikes one course date after the user has given the reason: the date and its
+		/// participants' bookings are marked as struck today with that reason, and the date counts
+		/// as cancelled from then on. Cancelling the reason dialog changes nothing.
+		/// </summary>
+		public static void setTerminAsCanceled(tblKursTimeline termin, IWin32Window window)
+		{
+			if (termin == null || termin.KursGestrichen)
+				return;
+
+			string grund;
+			using (MITETOR.helperForms.changeText ct = new MITETOR.helperForms.changeText())
+			{
+				ct.Text = "Grund der Terminstreichung";
+				ct.textFuerBox = string.Empty;
+				ct.loadForm();
+				if (ct.ShowDialog(window) != DialogResult.OK)
+					return;
+				grund = ct.textFuerBox;
+			}
+
+			termin.KursGestrichen = true;
+			termin.DateKursstreichung = DateTime.Today;
+			termin.StreichungsGrund = grund;
+			termin.Status = buchungsStatus.abgebrochen;
+			termin.Save();
+			if (globaleWerte.Instance().nutzeReplikation)
+				streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKursTimeline, replikationsStatus.repStatus.Bearbeitet, termin.repGuid);
+
+			foreach (tblNMKurseTeilnehmer buchung in termin.TeilnehmerDesKurses)
+			{
+				buchung.KursGestrichen = true;
+				buchung.DateKursstreichung = DateTime.Today;
+				buchung.StreichungsGrund = grund;
+				buchung.Save();
+			}
+		}
+
         /// <summary>
         /// Writes the participant's course-date rows for a booking, then syncs the billing
         /// interface, waiting-list entries and global waiting-list entries, and offers extra
@@ -31,7 +116,7 @@ namespace MITETOR.classes
         /// </summary>
         public static abschlussDerBuchung terminierungsProcess(frmCheckForTeilnehmerStatus status, XPCollection<tblKursTimeline> xpSelectedTimeLine, bool NoDialogs,
 			bool FromWarteListe, int IDFromWarteListe, Guid IDGuidFromWarteListe, 
-			XPCollection<tblKursTimeline> sell, tblTeilnehmer teil, tblKursTimelineMainEntry main, Guid guid, 
+			IList<tblKursTimeline> sell, tblTeilnehmer teil, tblKursTimelineMainEntry main, Guid guid, 
 			bool boolTeil, bool nachholer, bool boolInteressent, bool boolWarteliste, 
 			DateTime ersterKursTag, IWin32Window window, 
 			SplashScreenManager splash = null, tblTeilnehmer applicant = null)
@@ -59,9 +144,9 @@ namespace MITETOR.classes
 					foreach (var timeline in main.KursTimeLine)
                     {
 						// Without a partial booking every date of the main entry is added to sell,
-						// resolved through sell's own session by repGuid so the collection only
+						// resolved through the main entry's session by repGuid so the list only
 						// holds objects from that session.
-						tblKursTimeline history = sell.Session.FindObject<tblKursTimeline>(new BinaryOperator("repGuid", timeline.repGuid));
+						tblKursTimeline history = main.Session.FindObject<tblKursTimeline>(new BinaryOperator("repGuid", timeline.repGuid));
 						sell.Add(history);
                     }
 				}
@@ -538,6 +623,68 @@ namespace MITETOR.classes
 				}
 
 			}
+		}
+
+		/// <summary>
+		/// First step of the SEPA change-over, run once (marker "SEPAUpgradePhase1"): every
+		/// stored account without a mandate reference gets one, dated today.
+		/// </summary>
+		public static void upgradeSEPAPhase1(SplashScreenManager sp)
+		{
+			Session session = XpoDefault.Session;
+			if (session.FindObject<centralStorageEngine>(new BinaryOperator("DocName", "SEPAUpgradePhase1")) != null)
+				return;
+
+			sp.SetWaitFormDescription("SEPA UPGRADE 1");
+			foreach (tblKonto konto in new XPQuery<tblKonto>(session).Where(k => k.SEPAMandatsReferenz == null || k.SEPAMandatsReferenz == "").ToList())
+			{
+				konto.SEPAMandatsReferenz = HelperClassStreamHelper.CreateSEPAMandatsReferenz(konto.RefTotblTeilnehmerKTO);
+				konto.SEPAMandatsReferenzCreatedOn = DateTime.Today;
+				konto.Save();
+			}
+
+			centralStorageEngine marker = new centralStorageEngine(session);
+			marker.DocName = "SEPAUpgradePhase1";
+			marker.VersionsID = 0;
+			marker.Save();
+		}
+
+		/// <summary>
+		/// Second step of the SEPA change-over, run once (marker "SEPAUpgradePhase2"): every
+		/// booking paid by a SEPA payment method that has no mandate reference takes the one of
+		/// the account it is paid from.
+		/// </summary>
+		public static void upgradeSEPAPhase2(SplashScreenManager sp, IWin32Window window)
+		{
+			Session session = XpoDefault.Session;
+			if (session.FindObject<centralStorageEngine>(new BinaryOperator("DocName", "SEPAUpgradePhase2")) != null)
+				return;
+
+			sp.SetWaitFormDescription("SEPA UPGRADE 2");
+			foreach (tblTarifeTeilnehmer tarif in new XPQuery<tblTarifeTeilnehmer>(session).Where(t => t.SEPAMandatsReference == null || t.SEPAMandatsReference == "").ToList())
+			{
+				if (getZahlungsmethode(tarif.paymentMethod)?.isSEPABased == true)
+					BookingMethods.setSEPAMandatsnummer(tarif);
+			}
+
+			centralStorageEngine marker = new centralStorageEngine(session);
+			marker.DocName = "SEPAUpgradePhase2";
+			marker.VersionsID = 0;
+			marker.Save();
+		}
+
+		/// <summary>
+		/// Makes a computed debit date a possible execution date: a date already past becomes
+		/// today, and a Saturday or Sunday moves on to the Monday after.
+		/// </summary>
+		public static DateTime validateAusfuehrungstermin(DateTime termin)
+		{
+			DateTime datum = termin.Date < DateTime.Today ? DateTime.Today : termin.Date;
+			if (datum.DayOfWeek == DayOfWeek.Saturday)
+				datum = datum.AddDays(2);
+			else if (datum.DayOfWeek == DayOfWeek.Sunday)
+				datum = datum.AddDays(1);
+			return datum;
 		}
 	}
 }

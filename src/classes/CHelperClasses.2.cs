@@ -1071,6 +1071,30 @@ namespace MITETOR.classes
 
         }
 
+        /// <summary>
+        /// Books a tariff for a person through the shared tariff form, which lists the tariffs the
+        /// filter allows (for SpecificIDFilter the given product IDs, with mit added to them). An
+        /// orderer other than the person becomes the invoice recipient. A reference that one of
+        /// the person's bookings already carries as mandate reference is refused with
+        /// referenzDuplikat; a cancelled form gives rejectedData.
+        /// </summary>
+        public static abschlussDerBuchung bookPersonMembership(tblMitgliedschaft mit, tblTeilnehmer teil, KursOrganizer.CProperties properties, frmBookingTarifSpecs.FilterTarifListe filter, tblTeilnehmer besteller, IWin32Window window, List<int> produktIDs, string referenz)
+        {
+            if (teil == null)
+                return abschlussDerBuchung.rejectedData;
+            if (!string.IsNullOrEmpty(referenz) && teil.TarifeTeilnehmer.Any(t => t.SEPAMandatsReference == referenz))
+                return abschlussDerBuchung.referenzDuplikat;
+            if (mit != null && !produktIDs.Contains(mit.AutoIDMitgliedschaft))
+                produktIDs.Add(mit.AutoIDMitgliedschaft);
 
+            frmBookingTarifSpecs specs = frmBookingTarifSpecs.Instance();
+            specs.mehrfachBuchung = false;
+            specs.boolNutzeExterneBestellerID = besteller != null && besteller.TNID != teil.TNID;
+            specs.BestellerID = besteller ?? teil;
+            specs.specificProductList.AddRange(produktIDs);
+            specs.TariflistenFilter = filter;
+            specs.loadForm(teil);
+            return specs.ShowDialog(window) == DialogResult.OK ? abschlussDerBuchung.successfull : abschlussDerBuchung.rejectedData;
+        }
     }
 }

@@ -27,6 +27,115 @@ namespace MITETOR.classes
     public partial class CHelperClasses
     {
         /// <summary>
+        /// Splits a NACE code such as "01.11.0" at its dots into base, category and detail
+        /// numbers. Reading stops at the first part that is not a number, so a section letter
+        /// gives an empty list.
+        /// </summary>
+        public static List<int> getNAceCodeList(string code)
+        {
+            List<int> teile = new List<int>();
+            if (string.IsNullOrEmpty(code))
+                return teile;
+
+            foreach (string teil in code.Trim().Split('.'))
+            {
+                int zahl;
+                if (!int.TryParse(teil, out zahl))
+                    break;
+                teile.Add(zahl);
+            }
+            return teile;
+        }
+
+        /// <summary>
+        /// Adds to the given persons (display name, TNID) everyone who may pay for them: the
+        /// parent entry, its company, the health insurer and the linked accounts. A person already
+        /// in the list by TNID or by name is not added again.
+        /// </summary>
+        public static Dictionary<string, int> getTNsAndReferences(Dictionary<string, int> tnListe)
+        {
+            Dictionary<string, int> ergebnis = new Dictionary<string, int>(tnListe);
+
+            foreach (int tnid in tnListe.Values)
+            {
+                tblTeilnehmer tn = dbLookUp.getTeilnehmerByID(tnid);
+                if (tn == null)
+                    continue;
+
+                tblTeilnehmer elter = tn.Reference != 0 ? dbLookUp.getTeilnehmerByID(tn.Reference) : null;
+                personHinzufuegen(ergebnis, elter);
+                if (elter != null)
+                    personHinzufuegen(ergebnis, elter.CompanyGrouping);
+                personHinzufuegen(ergebnis, tn.KrankenkassenAdresse);
+                foreach (var verknuepft in tn.getExtendedRelationships(tn.extendedRelationshipMapping).Data)
+                    personHinzufuegen(ergebnis, verknuepft.adressBookItem);
+            }
+            return ergebnis;
+        }
+
+        private static void personHinzufuegen(Dictionary<string, int> liste, tblTeilnehmer person)
+        {
+            if (person != null && !liste.ContainsValue(person.TNID) && !liste.ContainsKey(person.DisplayName))
+                liste.Add(person.DisplayName, person.TNID);
+        }
+
+        /// <summary>
+        /// The configured payment method of that name, or null when none is called so.
+        /// </summary>
+        public static paymentItem getZahlungsmethode(string name)
+        {
+            return globalPaymentMethods.Instance().PaymentClient.ClientConfiguration.FirstOrDefault(p => p.NameDesZahlverfahrens == name);
+        }
+
+        /// <summary>
+        /// The payment method of that name from the methods a course or tariff offers; a name the
+        /// list lacks is looked up among all configured methods.
+        /// </summary>
+        public static paymentItem getZahlungsmethode(string name, PaymentMethodList pList)
+        {
+            paymentItem treffer = pList?.ClientConfiguration.FirstOrDefault(p => p.NameDesZahlverfahrens == name);
+            return treffer ?? getZahlungsmethode(name);
+        }
+
+        /// <summary>
+        /// Moves one participant in the web shop's counts from the old course to the new one:
+        /// the old course loses one, the new one gains one. Nothing is done without the web shop.
+        /// Errors of the web database are swallowed, so they never stop the rebooking itself.
+        /// </summary>
+        public static void internetUpdateTeilnehmerBeiUmbuchung(Guid alterKurs, Guid neuerKurs, Session webSession, bool UseWebShop, bool nurAlterKurs)
+        {
+            if (!UseWebShop || webSession == null)
+                return;
+
+            try
+            {
+                webKursTeilnehmerZaehlen(alterKurs, webSession, false);
+                if (!nurAlterKurs)
+                    webKursTeilnehmerZaehlen(neuerKurs, webSession, true);
+            }
+            catch
+            {
+            }
+        }
+
+        private static void webKursTeilnehmerZaehlen(Guid kurs, Session webSession, bool hinzu)
+        {
+            if (languageChoise.useMultiLanguageSupport)
+            {
+                dbLookUp.updateMultiLingualWebKursGuids(kurs.ToString(), webSession, hinzu);
+                return;
+            }
+
+            tblKursDetailsProc webKurs = dbLookUp.getWebKursByGuid(kurs.ToString(), webSession);
+            if (webKurs == null)
+                return;
+            // Reloaded so the change applies to the stored count, not a cached one.
+            webSession.Reload(webKurs);
+            webKurs.TeilnehmerAnzahl += hinzu ? 1 : -1;
+            webKurs.Save();
+        }
+
+        /// <summary>
         /// Builds a customer number for a participant according to the chosen scheme. The Serie
         /// scheme and any value not handled below return an empty string.
         /// </summary>

@@ -420,6 +420,40 @@ namespace MITETOR.classes
         }
 
         /// <summary>
+        /// Completes the bank data of the stored accounts in the background through the given
+        /// session: an account with a bank code but no BIC or no bank name takes them from the
+        /// bank directory (tblbank). Accounts whose code the directory lacks stay as they are.
+        /// </summary>
+        public static void setBankDataAsync(Session session, IWin32Window window)
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                try
+                {
+                    List<tblKonto> konten = new XPQuery<tblKonto>(session)
+                        .Where(k => k.Blz != null && k.Blz != "" && (k.BICCode == null || k.BICCode == "" || k.Bank == null || k.Bank == ""))
+                        .ToList();
+                    foreach (tblKonto konto in konten)
+                    {
+                        string blz = konto.Blz.Trim();
+                        tblbank bank = new XPQuery<tblbank>(session).FirstOrDefault(b => b.BLZ == blz);
+                        if (bank == null)
+                            continue;
+                        if (string.IsNullOrEmpty(konto.BICCode))
+                            konto.BICCode = bank.bicCode;
+                        if (string.IsNullOrEmpty(konto.Bank))
+                            konto.Bank = bank.Bank;
+                        konto.Save();
+                    }
+                }
+                catch
+                {
+                    // Runs unseen at start-up: a failure leaves the accounts as they were.
+                }
+            });
+        }
+
+        /// <summary>
         /// Kostenarten jenach Variante Rechnung/Überweidung bzw Karte in der Tabelle als Extrakosten hinzufügen oder Entfernen.
         /// </summary>
         /// <param name="item">Name der Zahlungsart</param>

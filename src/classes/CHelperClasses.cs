@@ -42,6 +42,12 @@ namespace MITETOR.classes
         }
 
         /// <summary>
+        /// Set while the booking flow shows its dialogs maximised; the callers reset it once the
+        /// dialog is closed.
+        /// </summary>
+        public static bool ForceMaximizeWindow { get; set; }
+
+        /// <summary>
         /// Copies every distinct person booked on tlOriginal to tlNeu as a fresh booking. The
         /// booking date is now, attendance, billing entry and cancellation are reset, and the price
         /// comes from the new date. Any exception is swallowed and reported as false, and rows
