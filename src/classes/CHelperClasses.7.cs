@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
 using K3Daten;
-using DAL = DBAL.DataInformation;
 using XtraScheduler = DevExpress.XtraScheduler;
 
 using DevExpress.XtraEditors;
@@ -417,6 +416,40 @@ namespace MITETOR.classes
             cstore.DocName = "reOrganizeTimeSheetTable";
             cstore.VersionsID = 0;
             cstore.Save();
+        }
+
+        /// <summary>
+        /// Completes the bank data of the stored accounts in the background through the given
+        /// session: an account with a bank code but no BIC or no bank name takes them from the
+        /// bank directory (tblbank). Accounts whose code the directory lacks stay as they are.
+        /// </summary>
+        public static void setBankDataAsync(Session session, IWin32Window window)
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                try
+                {
+                    List<tblKonto> konten = new XPQuery<tblKonto>(session)
+                        .Where(k => k.Blz != null && k.Blz != "" && (k.BICCode == null || k.BICCode == "" || k.Bank == null || k.Bank == ""))
+                        .ToList();
+                    foreach (tblKonto konto in konten)
+                    {
+                        string blz = konto.Blz.Trim();
+                        tblbank bank = new XPQuery<tblbank>(session).FirstOrDefault(b => b.BLZ == blz);
+                        if (bank == null)
+                            continue;
+                        if (string.IsNullOrEmpty(konto.BICCode))
+                            konto.BICCode = bank.bicCode;
+                        if (string.IsNullOrEmpty(konto.Bank))
+                            konto.Bank = bank.Bank;
+                        konto.Save();
+                    }
+                }
+                catch
+                {
+                    // Runs unseen at start-up: a failure leaves the accounts as they were.
+                }
+            });
         }
 
         /// <summary>
