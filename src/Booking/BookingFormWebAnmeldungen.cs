@@ -759,9 +759,9 @@ namespace MITETOR.Booking
             if (e.ClickedItem == inDenKursBuchenToolStripMenuItem)
                 personInKursBuchen(teilnehmer);
             else if (e.ClickedItem == detailsAnseheToolStripMenuItem && teilnehmer != null)
-                adressbuchOeffnen(teilnehmer.TNID, false);
+                stammdatenAnzeigen(teilnehmer.TNID, false);
             else if (e.ClickedItem == personHinzufügenToolStripMenuItem)
-                adressbuchOeffnen(0, true);
+                stammdatenAnzeigen(0, true);
         }
 
         /// <summary>
@@ -791,17 +791,11 @@ namespace MITETOR.Booking
         /// <summary>
         /// Shows a person (or a new, empty entry) in the address book.
         /// </summary>
-        private void adressbuchOeffnen(int tnid, bool neuerTeilnehmer)
+        private void stammdatenAnzeigen(int tnid, bool neuerTeilnehmer)
         {
             if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
             splashScreenManager1.SetWaitFormDescription(TLS_Stammdatenmodulwirdgeladen);
-            globalWerte.ParticipantsCaller = globaleWerte.ParticipamtsCallerEnum.Buchung;
-            globalWerte.ParticipantsTNID = tnid;
-            globalWerte.ParticipantsNeuerTeilnehmer = neuerTeilnehmer;
-            MITETOR.Booking.Navigation.HelperUtils.MainForm.windowsUIView1.ActivateDocument(MITETOR.Booking.Navigation.HelperUtils.MainForm.participantsDocument);
-            globalWerte.ParticipantsTNID = 0;
-            globalWerte.ParticipantsNeuerTeilnehmer = false;
-            globalWerte.ParticipantsCaller = globaleWerte.ParticipamtsCallerEnum.Nein;
+            adressbuchOeffnen(tnid, neuerTeilnehmer);
             if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
             setGroupCaption();
         }
@@ -855,27 +849,17 @@ namespace MITETOR.Booking
 
         private void alleEinträgeImAdressbuchFilternToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            adressbuchFiltern(procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer));
+            adressbuchFiltern(gridViewTeilnehmerListe, procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer));
         }
 
         private void toolStripMenuItemAlleEintraegeImAdressbuchFiltern_Click(object sender, EventArgs e)
         {
-            adressbuchFiltern(procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer));
+            adressbuchFiltern(gridViewTeilnehmerListe, procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer));
         }
 
         private void toolStripMenuItemAlleImAdressbuchFiltern_Click(object sender, EventArgs e)
         {
-            adressbuchFiltern(procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer).Where(x => !x.Leiter && !x.Assi));
-        }
-
-        /// <summary>
-        /// Shows only the given persons in the address book.
-        /// </summary>
-        private void adressbuchFiltern(IEnumerable<DataRepresentationParticipantslist> zeilen)
-        {
-            List<int> tnids = zeilen.Select(x => x.TNID).Distinct().ToList();
-            if (tnids.Count == 0) return;
-            gridViewTeilnehmerListe.ActiveFilterString = string.Join(" OR ", tnids.Select(tn => "[TNID] = " + tn));
+            adressbuchFiltern(gridViewTeilnehmerListe, procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer).Where(x => !x.Leiter && !x.Assi));
         }
 
         #endregion
@@ -922,9 +906,7 @@ namespace MITETOR.Booking
 
         private void trackDates_BeforeShowValueToolTip(object sender, TrackBarValueToolTipEventArgs e)
         {
-            if (xpSelectedTimeLine == null || xpSelectedTimeLine.Count == 0) return;
-            int index = Math.Max(1, Math.Min(trackDates.Value, xpSelectedTimeLine.Count)) - 1;
-            e.ShowArgs.Text = string.Format("{0}. Termin: {1:g}", index + 1, xpSelectedTimeLine[index].StartTime);
+            terminTooltip(e, trackDates.Value, xpSelectedTimeLine);
         }
 
         /// <summary>
@@ -957,22 +939,7 @@ namespace MITETOR.Booking
                 XtraMessageBox.Show(this, TLS_EsliegtkeineKursauswahlvor);
                 return;
             }
-            using (DevExpress.XtraPrinting.PrintableComponentLink druck = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem()))
-            {
-                druck.Component = dGVAktuelleAnmeldungen;
-                druck.Landscape = true;
-                druck.ShowPreviewDialog();
-            }
-        }
-
-        /// <summary>
-        /// The contract of the focused registration row, null for none or an unprocessed web
-        /// registration.
-        /// </summary>
-        private tblTarifeTeilnehmer vertragDerZeile(DataRepresentationParticipantslist zeile)
-        {
-            if (zeile == null || zeile.IsWebAnmeldungUnprocessed) return null;
-            return zeile.Contract ?? dbLookUp.getTarifByID(zeile.AutoIDNMTeilnehmerTarife);
+            listeDrucken(dGVAktuelleAnmeldungen);
         }
 
         private void toolStripMenuItemBemerkung_Click(object sender, EventArgs e)
@@ -985,24 +952,8 @@ namespace MITETOR.Booking
         /// </summary>
         private void lblBemerkungTeilnehmer_Click(object sender, EventArgs e)
         {
-            DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetFocusedRow() as DataRepresentationParticipantslist;
-            tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
-            if (vertrag == null)
-            {
+            if (!bemerkungAendern(this, gridAktuelleAnmeldungen))
                 XtraMessageBox.Show(this, TLS_ErsteinePersonwaehlen);
-                return;
-            }
-            using (MITETOR.helperForms.frmMemoTextEdit frm = new MITETOR.helperForms.frmMemoTextEdit())
-            {
-                frm.loadForm(vertrag.Buchungsvermerk);
-                if (frm.ShowDialog(this) != DialogResult.OK) return;
-                vertrag.Buchungsvermerk = frm.TextEdit;
-                vertrag.Save();
-                if (globalWerte.nutzeReplikation)
-                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.Aendern, vertrag.repGuid, null);
-                zeile.Buchungsvermerk = frm.TextEdit;
-                gridAktuelleAnmeldungen.RefreshRow(gridAktuelleAnmeldungen.FocusedRowHandle);
-            }
         }
 
         private void lblUmbuchen_MouseClick(object sender, MouseEventArgs e)
@@ -1143,19 +1094,7 @@ namespace MITETOR.Booking
                 XtraMessageBox.Show(this, main == null ? TLS_EsliegtkeineKursauswahlvor : TLS_Wirdnichtunterstuetzt);
                 return;
             }
-            Guid kurs = main.GuidKursID;
-            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
-            splashScreenManager1.SetWaitFormDescription(TLS_Ticketserzeugen);
-            foreach (int index in gridAktuelleAnmeldungen.GetSelectedRows())
-            {
-                DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetRow(index) as DataRepresentationParticipantslist;
-                tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
-                if (vertrag == null || zeile.storno) continue;
-                splashScreenManager1.SetWaitFormDescription(TLS_Ticketserzeugenfuer + vertrag.RefToTeilnehmer.DisplayName);
-                int tnid = zeile.TNID;
-                csEWV.addBuchung(vertrag, true, new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDKurs == kurs && c.RefIDtblTeilnehmer.TNID == tnid).ToList(), this);
-            }
-            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            ticketsErzeugen(this, gridAktuelleAnmeldungen, main.GuidKursID, splashScreenManager1, TLS_Ticketserzeugen, TLS_Ticketserzeugenfuer);
         }
 
         /// <summary>
@@ -1168,20 +1107,10 @@ namespace MITETOR.Booking
                 XtraMessageBox.Show(this, TLS_EingeschraenkteRechte);
                 return;
             }
-            List<int> postenIDs = CashLoaders.Instance().listOffenePostenIDs;
-            postenIDs.Clear();
-            foreach (int index in gridAktuelleAnmeldungen.GetSelectedRows())
-            {
-                tblTarifeTeilnehmer vertrag = vertragDerZeile(gridAktuelleAnmeldungen.GetRow(index) as DataRepresentationParticipantslist);
-                if (vertrag == null) continue;
-                foreach (tblCashTermine termin in vertrag.gebuchteTarifeDesTeilnehmerCashTermine)
-                    if (!postenIDs.Contains(termin.AutoIDCashTermin)) postenIDs.Add(termin.AutoIDCashTermin);
-            }
-            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
-            splashScreenManager1.SetWaitFormDescription(TLS_Finanzdatenwerdenaufbereitet);
-            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.ctlOffenePostenBuchen>(this);
-            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
-            setGroupCaption();
+            if (finanzenAnzeigen(this, gridAktuelleAnmeldungen, splashScreenManager1, TLS_Finanzdatenwerdenaufbereitet))
+                setGroupCaption();
+            else
+                XtraMessageBox.Show(this, TLS_KeineRechnungenvorhanden);
         }
 
         /// <summary>
@@ -1278,6 +1207,131 @@ namespace MITETOR.Booking
         {
         }
 
+        #endregion
+
+        #region Gemeinsame Schritte der Webbuchungsmasken
+
+        // The contact form screen (BookingFormWebKontaktForm) shows the same address book and
+        // registration list and uses these steps too.
+
+        /// <summary>
+        /// The contract of a registration row; null for none or an unprocessed web registration.
+        /// </summary>
+        internal static tblTarifeTeilnehmer vertragDerZeile(DataRepresentationParticipantslist zeile)
+        {
+            if (zeile == null || zeile.IsWebAnmeldungUnprocessed) return null;
+            return zeile.Contract ?? dbLookUp.getTarifByID(zeile.AutoIDNMTeilnehmerTarife);
+        }
+
+        internal static IEnumerable<DataRepresentationParticipantslist> ausgewaehlteZeilen(GridView anmeldungen)
+        {
+            return anmeldungen.GetSelectedRows().Select(i => anmeldungen.GetRow(i) as DataRepresentationParticipantslist).Where(z => z != null);
+        }
+
+        /// <summary>
+        /// Shows only the persons of the given rows in the address book.
+        /// </summary>
+        internal static void adressbuchFiltern(GridView adressbuch, IEnumerable<DataRepresentationParticipantslist> zeilen)
+        {
+            List<int> tnids = zeilen.Select(x => x.TNID).Distinct().ToList();
+            if (tnids.Count == 0) return;
+            adressbuch.ActiveFilterString = string.Join(" OR ", tnids.Select(tn => "[TNID] = " + tn));
+        }
+
+        /// <summary>
+        /// Shows a person (or a new, empty entry) in the address book screen.
+        /// </summary>
+        internal static void adressbuchOeffnen(int tnid, bool neuerTeilnehmer)
+        {
+            globaleWerte werte = globaleWerte.Instance();
+            werte.ParticipantsCaller = globaleWerte.ParticipamtsCallerEnum.Buchung;
+            werte.ParticipantsTNID = tnid;
+            werte.ParticipantsNeuerTeilnehmer = neuerTeilnehmer;
+            MITETOR.Booking.Navigation.HelperUtils.MainForm.windowsUIView1.ActivateDocument(MITETOR.Booking.Navigation.HelperUtils.MainForm.participantsDocument);
+            werte.ParticipantsTNID = 0;
+            werte.ParticipantsNeuerTeilnehmer = false;
+            werte.ParticipantsCaller = globaleWerte.ParticipamtsCallerEnum.Nein;
+        }
+
+        /// <summary>
+        /// Edits the note of the focused registration's contract. False when the row has no
+        /// contract.
+        /// </summary>
+        internal static bool bemerkungAendern(IWin32Window fenster, GridView anmeldungen)
+        {
+            DataRepresentationParticipantslist zeile = anmeldungen.GetFocusedRow() as DataRepresentationParticipantslist;
+            tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
+            if (vertrag == null) return false;
+            using (MITETOR.helperForms.frmMemoTextEdit frm = new MITETOR.helperForms.frmMemoTextEdit())
+            {
+                frm.loadForm(vertrag.Buchungsvermerk);
+                if (frm.ShowDialog(fenster) != DialogResult.OK) return true;
+                vertrag.Buchungsvermerk = frm.TextEdit;
+                vertrag.Save();
+                if (globaleWerte.Instance().nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.Aendern, vertrag.repGuid, null);
+                zeile.Buchungsvermerk = frm.TextEdit;
+                anmeldungen.RefreshRow(anmeldungen.FocusedRowHandle);
+            }
+            return true;
+        }
+
+        internal static void listeDrucken(DevExpress.XtraGrid.GridControl liste)
+        {
+            using (DevExpress.XtraPrinting.PrintableComponentLink druck = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem()))
+            {
+                druck.Component = liste;
+                druck.Landscape = true;
+                druck.ShowPreviewDialog();
+            }
+        }
+
+        /// <summary>
+        /// Hands the selected bookings of the course to the ticket interface.
+        /// </summary>
+        internal static void ticketsErzeugen(IWin32Window fenster, GridView anmeldungen, Guid kurs, DevExpress.XtraSplashScreen.SplashScreenManager splash, string text, string textFuer)
+        {
+            if (!splash.IsSplashFormVisible) splash.ShowWaitForm();
+            splash.SetWaitFormDescription(text);
+            foreach (DataRepresentationParticipantslist zeile in ausgewaehlteZeilen(anmeldungen).Where(z => !z.storno))
+            {
+                tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
+                if (vertrag == null) continue;
+                splash.SetWaitFormDescription(textFuer + vertrag.RefToTeilnehmer.DisplayName);
+                int tnid = zeile.TNID;
+                csEWV.addBuchung(vertrag, true, new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.GuidIDKurs == kurs && c.RefIDtblTeilnehmer.TNID == tnid).ToList(), fenster);
+            }
+            if (splash.IsSplashFormVisible) splash.CloseWaitForm();
+        }
+
+        /// <summary>
+        /// Opens the open items of the selected registrations' contracts. False when none of them
+        /// has a contract.
+        /// </summary>
+        internal static bool finanzenAnzeigen(Control fenster, GridView anmeldungen, DevExpress.XtraSplashScreen.SplashScreenManager splash, string text)
+        {
+            List<int> postenIDs = CashLoaders.Instance().listOffenePostenIDs;
+            postenIDs.Clear();
+            List<tblTarifeTeilnehmer> vertraege = ausgewaehlteZeilen(anmeldungen).Select(vertragDerZeile).Where(v => v != null).ToList();
+            if (vertraege.Count == 0) return false;
+            foreach (tblCashTermine termin in vertraege.SelectMany(v => v.gebuchteTarifeDesTeilnehmerCashTermine))
+                if (!postenIDs.Contains(termin.AutoIDCashTermin)) postenIDs.Add(termin.AutoIDCashTermin);
+            if (!splash.IsSplashFormVisible) splash.ShowWaitForm();
+            splash.SetWaitFormDescription(text);
+            DevExpress.Metro.Navigation.Navigation.GoTo<MITETOR.Modules.ctlOffenePostenBuchen>(fenster);
+            if (splash.IsSplashFormVisible) splash.CloseWaitForm();
+            return true;
+        }
+
+        /// <summary>
+        /// One list line per course date of the tracker: "n. Termin: start".
+        /// </summary>
+        internal static void terminTooltip(DevExpress.XtraEditors.TrackBarValueToolTipEventArgs e, int wert, IList<tblKursTimeline> termine)
+        {
+            if (termine == null || termine.Count == 0) return;
+            int index = Math.Max(1, Math.Min(wert, termine.Count)) - 1;
+            e.ShowArgs.Text = string.Format("{0}. Termin: {1:g}", index + 1, termine[index].StartTime);
+        }
         #endregion
 
         #region Helper Functions 

@@ -200,12 +200,7 @@ namespace MITETOR.Booking
 			{
 				return;
 			}
-			K3Daten.globaleWerte werte = K3Daten.globaleWerte.Instance();
-			werte.ParticipantsCaller = K3Daten.globaleWerte.ParticipamtsCallerEnum.Buchung;
-			werte.ParticipantsTNID = teilnehmer.TNID;
-			MITETOR.Booking.Navigation.HelperUtils.MainForm.windowsUIView1.ActivateDocument(MITETOR.Booking.Navigation.HelperUtils.MainForm.participantsDocument);
-			werte.ParticipantsTNID = 0;
-			werte.ParticipantsCaller = K3Daten.globaleWerte.ParticipamtsCallerEnum.Nein;
+			BookingFormWebAnmeldungen.adressbuchOeffnen(teilnehmer.TNID, false);
 		}
 
 		private void adressqualifizierungToolStripMenuItem1_Click(object sender, EventArgs e)
