@@ -12,6 +12,7 @@ namespace MITETOR.Word
             Anmeldebestätigung,
             AnmeldebestätigungEMail,
             AutoPDFAnhangAnschreiben,
+            AutoPDFAnhangAnschreibenEMail,
             BenachrichtigungWarteliste,
             BestätigungPDFAnhang,
             Booking,

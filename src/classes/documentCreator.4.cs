@@ -626,7 +626,7 @@ namespace MITETOR.classes
         /// Erstellt ein Formular für einen Wartelisteneintrag
         /// </summary>
         public static void createRechnungen(Rechnungsformular formular, K3Daten.tblNMKurseTeilnehmer WLItem, bool print, RichEditDocumentServer _edit
-        , IWin32Window window, documentType documentType)
+        , IWin32Window window, documentType documentType = documentType.Analyse)
         {
 
 

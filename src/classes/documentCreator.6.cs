@@ -130,6 +130,88 @@ namespace MITETOR.classes
                 K3WordEdit.Instance().saveRechnung(docIDErsetzen, _edit, documentType);
         }
 
+        /// <summary>
+        /// Builds the e-mail text of a booking (confirmation, cancellation, letter with PDF
+        /// attachment, registration confirmation) from its configured e-mail template, filled
+        /// with the data of the tariff booking, and stores it for the participant;
+        /// globText.docIDZumLaden holds the stored document afterwards. Without a template the
+        /// user is told to check the templates and nothing is stored.
+        /// </summary>
+        public static void createDocument(Rechnungsformular formular, tblTarifeTeilnehmer tarif, bool print, bool docIDErsetzen, DevExpress.XtraRichEdit.RichEditDocumentServer _edit, IWin32Window window, centralGeneratedDocuments.documentType documentType)
+        {
+            tarifAnTextEditor(tarif, globaleWerteTextEditor.FormCaller.CourseBooking);
+            buchungsDokumentSpeichern(formular, print, _edit, window, documentType);
+        }
+
+        /// <summary>
+        /// Hands the tariff booking, its participant and its course to the text editor as the
+        /// data of the next document; records of an earlier document are cleared.
+        /// </summary>
+        private static void tarifAnTextEditor(tblTarifeTeilnehmer tarif, globaleWerteTextEditor.FormCaller caller)
+        {
+            XpoDefault.Session.Reload(tarif);
+            tblKursTimelineMainEntry maintimeline = tarif.GuidIDFromCourse;
+
+            globText.ResetBookingValues(caller, false);
+            globText.guidKurs = maintimeline != null ? maintimeline.GuidKursID : Guid.Empty;
+            globText.MainTimelineRecord = maintimeline;
+            globText.nutzeTarifRecord = true;
+            globText.TarifRecord = tarif;
+            globText.TeilnehmerRecord = tarif.RefToTeilnehmer;
+            globText.teilnehmerIDListe.Add(tarif.RefToTeilnehmer.TNID);
+        }
+
+        /// <summary>
+        /// The same for a waiting-list entry, filled with the data of the entry and its course.
+        /// </summary>
+        public static void createDocument(Rechnungsformular formular, tblNMKurseTeilnehmer wartelistenEintrag, bool print, bool docIDErsetzen, DevExpress.XtraRichEdit.RichEditDocumentServer _edit, IWin32Window window, centralGeneratedDocuments.documentType documentType)
+        {
+            XpoDefault.Session.Reload(wartelistenEintrag);
+            tblKursTimelineMainEntry maintimeline = wartelistenEintrag.RefIDtblKursTimeline?.GuidKursID;
+
+            globText.ResetBookingValues(globaleWerteTextEditor.FormCaller.CourseBooking, false);
+            globText.guidKurs = wartelistenEintrag.GuidIDKurs;
+            globText.MainTimelineRecord = maintimeline;
+            globText.NMKurseTeilnehmerInfo = wartelistenEintrag;
+            globText.TeilnehmerRecord = wartelistenEintrag.RefIDtblTeilnehmer;
+            globText.teilnehmerIDListe.Add(wartelistenEintrag.RefIDtblTeilnehmer.TNID);
+
+            buchungsDokumentSpeichern(formular, print, _edit, window, documentType);
+        }
+
+        private static void buchungsDokumentSpeichern(Rechnungsformular formular, bool print, DevExpress.XtraRichEdit.RichEditDocumentServer _edit, IWin32Window window, centralGeneratedDocuments.documentType documentType)
+        {
+            KursOrganizer.CProperties einstellungen = publicProperties.Instance().PropertiesClass;
+            string vorlage = string.Empty;
+            switch (formular)
+            {
+                case Rechnungsformular.AnmeldebestätigungEMail:
+                    vorlage = einstellungen.VorlageEMailAnmeldebestaetigung;
+                    break;
+                case Rechnungsformular.reglog_bestätigung:
+                    vorlage = einstellungen.VorlageEMailZertifikat;
+                    break;
+                case Rechnungsformular.StornoEMail:
+                    vorlage = string.IsNullOrEmpty(einstellungen.eMailVersandvorlageStornoOderAbsageBestaetigung) ? einstellungen.VorlageStornoOderAbsage : einstellungen.eMailVersandvorlageStornoOderAbsageBestaetigung;
+                    break;
+                case Rechnungsformular.AutoPDFAnhangAnschreibenEMail:
+                    vorlage = einstellungen.eMAilAnschreibenAutoPDFAnhang;
+                    break;
+            }
+
+            if (string.IsNullOrEmpty(vorlage))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                return;
+            }
+
+            K3WordEdit.Instance().VorlagenLaden(vorlage, _edit);
+            K3WordEdit.Instance().platzhalterErsetzen(false, _edit);
+            K3WordEdit.Instance().saveAnmeldebestaetigung(_edit, formular, documentType);
+            if (print)
+                K3WordEdit.Instance().printDoc(_edit);
+        }
+
         public static void createRechnungen(MITETOR.Word.documentsProcessorInterchange.Rechnungsformular formular, tblCashTermine cash, bool print, DevExpress.XtraRichEdit.RichEditDocumentServer _edit, DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1, IWin32Window window, centralGeneratedDocuments.documentType documentType)
         {
             //Prüfung auf bereits gefertigte Dokumente

@@ -511,5 +511,31 @@ namespace MITETOR.classes
                     break;
             }
         }
+
+        /// <summary>
+        /// Builds the registration confirmation (or, for zertifikat, the certificate) of one
+        /// tariff booking from the template chosen in globText, stores it for the participant and
+        /// notes it on the booking as its certificate document. False, after telling the user,
+        /// when no template is set.
+        /// </summary>
+        private static bool createCertificate(Rechnungsformular formular, tblTarifeTeilnehmer tarif, bool print, RichEditDocumentServer _edit, IWin32Window window, documentType documentType)
+        {
+            string vorlage = formular == Rechnungsformular.zertifikat ? globText.TeilnahmeZertifikatsVorlage : globText.Anmeldebestaetigungsformular;
+            if (string.IsNullOrEmpty(vorlage))
+            {
+                XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                return false;
+            }
+
+            tarifAnTextEditor(tarif, FormCaller.creator);
+            K3WordEdit.Instance().VorlagenLaden(vorlage, _edit);
+            K3WordEdit.Instance().platzhalterErsetzen(false, _edit);
+            K3WordEdit.Instance().saveAnmeldebestaetigung(_edit, formular, documentType);
+            tarif.CertificateDocID = globText.docIDZumLaden;
+            tarif.Save();
+            if (print)
+                K3WordEdit.Instance().printDoc(_edit);
+            return true;
+        }
     }
 }

@@ -129,6 +129,30 @@ namespace MITETOR.classes
             }
         }
 
+		/// <summary>
+		/// The templates of one setting, which may name several separated by ';'. Empty parts are
+		/// kept, so an empty setting gives one empty entry.
+		/// </summary>
+		private static List<string> getFormulare(string vorlagen)
+		{
+			return new List<string>((vorlagen ?? string.Empty).Split(';'));
+		}
+
+		/// <summary>
+		/// Writes the whole stream to the file, replacing it; an empty stream writes nothing.
+		/// </summary>
+		public static void SaveStreamToFile(string fileFullPath, Stream stream)
+		{
+			if (stream.Length == 0)
+				return;
+			stream.Position = 0;
+			using (FileStream datei = File.Create(fileFullPath))
+			{
+				stream.CopyTo(datei);
+			}
+			stream.Position = 0;
+		}
+
         #endregion
 
 
