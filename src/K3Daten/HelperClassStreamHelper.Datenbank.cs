@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -201,6 +202,42 @@ namespace K3Daten
                 namen = convertToList(eigene);
             }
             return namen.Count == 0 ? alle : alle.Where(p => namen.Contains(p.NameDesZahlverfahrens)).ToList();
+        }
+
+        /// <summary>
+        /// A course type's or tariff's own payment methods kept as XML text; with none of its own
+        /// (or an older list of names) those of the installation (with those names).
+        /// </summary>
+        public static KursOrganizer.PaymentMethodList getPaymentMethodList(string text)
+        {
+            KursOrganizer.PaymentMethodList alle = KursOrganizer.globalPaymentMethods.Instance().PaymentClient;
+            if (string.IsNullOrWhiteSpace(text)) return alle;
+            try
+            {
+                return Deserialize<KursOrganizer.PaymentMethodList>(text);
+            }
+            catch (InvalidOperationException)
+            {
+                List<string> namen = convertToList(text);
+                KursOrganizer.PaymentMethodList liste = new KursOrganizer.PaymentMethodList();
+                foreach (KursOrganizer.paymentItem p in alle.ClientConfiguration.Where(p => namen.Contains(p.NameDesZahlverfahrens))) liste.ClientConfiguration.Add(p);
+                return liste;
+            }
+        }
+
+        /// <summary>The payment methods as a table, one row per method.</summary>
+        public static DataTable getPaymentMethodsTable(KursOrganizer.PaymentMethodList liste)
+        {
+            DataTable tabelle = new DataTable("Zahlungsmethoden");
+            tabelle.Columns.Add("NameDesZahlverfahrens", typeof(string));
+            tabelle.Columns.Add("anzahlZahlungen", typeof(int));
+            tabelle.Columns.Add("KontoRequired", typeof(bool));
+            tabelle.Columns.Add("BearbeitungskostenZahlungsmethode", typeof(decimal));
+            tabelle.Columns.Add("UmsatzsteuerBearbeitungskosten", typeof(decimal));
+            tabelle.Columns.Add("isSEPABased", typeof(bool));
+            foreach (KursOrganizer.paymentItem p in liste.ClientConfiguration)
+                tabelle.Rows.Add(p.NameDesZahlverfahrens, p.anzahlZahlungen, p.KontoRequired, p.BearbeitungskostenZahlungsmethode, p.UmsatzsteuerBearbeitungskosten, p.isSEPABased);
+            return tabelle;
         }
 
         /// <summary>Stores the file as a document of the person (packed as the stored documents are) and returns the new document.</summary>

@@ -42,20 +42,31 @@ namespace K3Daten
             Software48
         }
 
+        /// <summary>
+        /// Which contracts the contract screen works on. The callers name one mode in several
+        /// ways; names of one mode share its value: 0 tariffs and memberships (the classic mask),
+        /// 1 course contracts, 2 discount cards (the new mask).
+        /// </summary>
         public enum vertragsMaskenDarstellung
         {
-            Klasisch,
-            Kursvertraege,
-            Mitgliedschaften,
-            Neu,
-            NurVertragsProdukte,
-            Rabattkarten,
-            alteMaske,
-            kursVertrag,
-            neueMaske,
-            rabattCardVertrag,
-            tarifVertrag,
-            uebersichtNeu
+            tarifVertrag = 0,
+            Mitgliedschaften = 0,
+            alteMaske = 0,
+            Klasisch = 0,
+            kursVertrag = 1,
+            Kursvertraege = 1,
+            rabattCardVertrag = 2,
+            Rabattkarten = 2,
+            neueMaske = 2,
+            Neu = 2,
+            NurVertragsProdukte = 3,
+            uebersichtNeu = 4
+        }
+
+        /// <summary>The contract screen's mode with one contract variant per person: tariffs and memberships.</summary>
+        public static class cVertragsMaskenFunktion
+        {
+            public const vertragsMaskenDarstellung SingleVariant = vertragsMaskenDarstellung.tarifVertrag;
         }
 
         public enum ParticipamtsCallerEnum

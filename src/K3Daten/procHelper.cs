@@ -428,8 +428,25 @@ namespace K3Daten
             if (!mitStundenUmrechnung)
                 foreach (abrechnungsWrapper zeile in liste.Where(z => z.Datensatz.AbrechnungsbetragKursleiter == 0)) zeile.genutzerBetrag = 0;
             nachberechnungen.Data.Clear();
-            foreach (tblNMKurseTeilnehmer termin in termine.Where(n => n.RefIDtblKursTimeline.StartTime < start && n.Anwesend && !n.InAbrechnungEingetragen && !n.isProcessedCourseLeaderPayment))
+            foreach (tblNMKurseTeilnehmer termin in termine.Where(n => n.RefIDtblKursTimeline.StartTime < start && n.Anwesend && !n.InAbrechnungEingetragen))
                 nachberechnungen.Data.Add(new sonderTermineAbrechnung { Data = termin });
+        }
+
+        /// <summary>
+        /// Fills the billing rows (centralTempDataStore.AbrechnungsList) with every date of the
+        /// course with this number that a course leader or assistant led, hours worked out.
+        /// </summary>
+        public static void MapTeamleiterAbrechnung(Session session, string Kursnummer)
+        {
+            List<tblNMKurseTeilnehmer> termine = new XPQuery<tblNMKurseTeilnehmer>(sitzung(session))
+                .Where(n => (n.Teamleiter || n.Assistent) && n.RefIDtblTeilnehmer != null && n.RefIDtblKursTimeline != null)
+                .ToList()
+                .Where(n => n.RefIDtblKursTimeline.Kursnummer == Kursnummer || (n.RefIDtblKursTimeline.GuidKursID != null && n.RefIDtblKursTimeline.GuidKursID.Kursnummer == Kursnummer))
+                .OrderBy(n => n.RefIDtblKursTimeline.StartTime)
+                .ToList();
+            List<abrechnungsWrapper> liste = centralTempDataStore.Instance().AbrechnungsList;
+            liste.Clear();
+            abrechnungsZeilen(session, termine, liste, null);
         }
 
         /// <summary>As above for the course leader (with the hours worked out), the period given by its end first.</summary>

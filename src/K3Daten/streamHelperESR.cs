@@ -45,6 +45,11 @@ namespace K3Daten
             return waehrung == Waehrung.CHF || waehrung == Waehrung.Schweiz;
         }
 
+        private static bool inFranken(KursOrganizer.CProperties.Waehrung waehrung)
+        {
+            return waehrung == KursOrganizer.CProperties.Waehrung.CHF;
+        }
+
         /// <summary>
         /// The reference number of a customer and a document number.
         /// </summary>
@@ -70,15 +75,15 @@ namespace K3Daten
         /// </summary>
         public static string ESRLang(string kundennummer, string belegnummer, string betrag, Waehrung waehrung, string konto)
         {
-            return codierzeile(ESRKurz(kundennummer, belegnummer), betrag, waehrung, konto);
+            return codierzeile(ESRKurz(kundennummer, belegnummer), betrag, inFranken(waehrung), konto);
         }
 
-        public static string ESRLang(DateTime ausfuehrung, string kundennummer, string belegnummer, string betrag, Waehrung waehrung, string konto, string rechnungsnummer)
+        public static string ESRLang(DateTime ausfuehrung, string kundennummer, string belegnummer, string betrag, KursOrganizer.CProperties.Waehrung waehrung, string konto, string rechnungsnummer)
         {
-            return codierzeile(ESRKurz(ausfuehrung, kundennummer, belegnummer, rechnungsnummer), betrag, waehrung, konto);
+            return codierzeile(ESRKurz(ausfuehrung, kundennummer, belegnummer, rechnungsnummer), betrag, inFranken(waehrung), konto);
         }
 
-        private static string codierzeile(string referenznummer, string betrag, Waehrung waehrung, string konto)
+        private static string codierzeile(string referenznummer, string betrag, bool franken, string konto)
         {
             decimal wert;
             if (!decimal.TryParse(betrag, NumberStyles.Any, CultureInfo.CurrentCulture, out wert))
@@ -86,15 +91,21 @@ namespace K3Daten
                 decimal.TryParse(betrag, NumberStyles.Any, CultureInfo.InvariantCulture, out wert);
             }
             long rappen = (long)Math.Round(wert * 100M, 0, MidpointRounding.AwayFromZero);
-            string kopf = (inFranken(waehrung) ? "01" : "21") + rappen.ToString(CultureInfo.InvariantCulture).PadLeft(10, '0');
-            return kopf + Pruefziffer(kopf) + ">" + referenznummer + "+ " + ESREigeneReferenznummer(konto, waehrung) + ">";
+            string kopf = (franken ? "01" : "21") + rappen.ToString(CultureInfo.InvariantCulture).PadLeft(10, '0');
+            return kopf + Pruefziffer(kopf) + ">" + referenznummer + "+ " + eigeneReferenznummer(konto, franken, false) + ">";
         }
 
         /// <summary>
         /// The nine digit participant number of an ESR account ("01-1628-3" gives 010016283);
-        /// with <paramref name="formatiert"/> in its written form (01-001628-3).
+        /// with <paramref name="nurKontonummernSchreiben"/> the account number in its written form
+        /// (01-001628-3) as printed on the slip.
         /// </summary>
-        public static string ESREigeneReferenznummer(string konto, Waehrung waehrung, bool formatiert = false)
+        public static string ESREigeneReferenznummer(string konto, KursOrganizer.CProperties.Waehrung waehrung, bool nurKontonummernSchreiben = false)
+        {
+            return eigeneReferenznummer(konto, inFranken(waehrung), nurKontonummernSchreiben);
+        }
+
+        private static string eigeneReferenznummer(string konto, bool franken, bool formatiert)
         {
             string[] teile = (konto ?? string.Empty).Split('-');
             string ziffern;
@@ -105,7 +116,7 @@ namespace K3Daten
             else
             {
                 ziffern = nurZiffern(konto);
-                if (ziffern.Length < 9) ziffern = (inFranken(waehrung) ? "01" : "03") + rechtsBuendig(ziffern, 7);
+                if (ziffern.Length < 9) ziffern = (franken ? "01" : "03") + rechtsBuendig(ziffern, 7);
                 ziffern = rechtsBuendig(ziffern, 9);
             }
             if (!formatiert) return ziffern;

@@ -394,6 +394,29 @@ namespace K3Daten
             return HelperClassStreamHelper.getStringFromTabelle(dt);
         }
 
+        /// <summary>
+        /// The gross price of the course type: GesamtPreis with its VAT (UmsatzsteuerWert), rounded
+        /// as the invoices are. The organizer the price is billed for does not change it.
+        /// </summary>
+        public decimal getBruttoPreis(tblTeilnehmer veranstalter = null)
+        {
+            return KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(GesamtPreis, UmsatzsteuerWert, MITETOR.classes.publicProperties.Instance().PropertiesClass);
+        }
+
+        /// <summary>
+        /// The payment methods the course type offers, kept as XML text (paymentMethods); with
+        /// none of its own, those of the installation.
+        /// </summary>
+        public KursOrganizer.PaymentMethodList getPaymentMethods(string text)
+        {
+            return HelperClassStreamHelper.getPaymentMethodList(text);
+        }
+
+        public void setPaymentMethods(KursOrganizer.PaymentMethodList list)
+        {
+            paymentMethods = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
         public List<string> getZielgruppenList()
         {
             return HelperClassStreamHelper.convertToList(Zielgruppen);
@@ -452,6 +475,11 @@ namespace K3Daten
         public void setToDoListInformation(toDoList list)
         {
             ToDoListInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        public void SetUnitLengthDetailsListJson(UnitLengthDetailsList list)
+        {
+            setUnitsLengthListPerLesson(list);
         }
 
         public void SetToDoListJson(toDoList list)

@@ -49,6 +49,7 @@ namespace K3Daten
 
         public Image RaumIcon { get; set; }
 
+        [Association("StandortDetails")]
         public tblKursstandorte refTotblKurstandorte { get; set; }
 
         public int Reihenfolge { get; set; }
@@ -67,6 +68,15 @@ namespace K3Daten
         public KursOrganizer.CWeeklyTimeTableList getWeekTimeTable()
         {
             return string.IsNullOrEmpty(Nutzungszeiten) ? new KursOrganizer.CWeeklyTimeTableList() : HelperClassStreamHelper.Deserialize<KursOrganizer.CWeeklyTimeTableList>(Nutzungszeiten);
+        }
+
+        /// <summary>
+        /// The opening times in the older form: a table (day, start and end of the day, start and
+        /// end of the afternoon) kept as DataSet XML in Nutzungszeiten.
+        /// </summary>
+        public System.Data.DataTable getTimeSheetFromString()
+        {
+            return HelperClassStreamHelper.getDataTableFromString(Nutzungszeiten);
         }
 
         public void setTimeTable(KursOrganizer.CWeeklyTimeTableList zeiten)

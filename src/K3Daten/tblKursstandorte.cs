@@ -88,7 +88,11 @@ namespace K3Daten
 
         public string webPage { get; set; }
 
-        public string xpStandortDetails { get; set; }
+        [Association("StandortDetails")]
+        public XPCollection<tblKursortDetails> xpStandortDetails
+        {
+            get { return GetCollection<tblKursortDetails>(nameof(xpStandortDetails)); }
+        }
 
         public string Zusatzbeschreibung { get; set; }
 
@@ -99,6 +103,17 @@ namespace K3Daten
         public string ZusatzbeschreibungIT { get; set; }
 
         public string ZusatzInfo { get; set; }
+
+        /// <summary>The region of the location, kept as XML text (GebietsInformation); empty when none.</summary>
+        public KursOrganizer.GebietsLocationsList getRegionInformation(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new KursOrganizer.GebietsLocationsList() : HelperClassStreamHelper.Deserialize<KursOrganizer.GebietsLocationsList>(text);
+        }
+
+        public void setRegionInformation(KursOrganizer.GebietsLocationsList information)
+        {
+            GebietsInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(information);
+        }
 
         public enum kindOfLocation
         {

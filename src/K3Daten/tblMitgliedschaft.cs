@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.Xpo;
 
@@ -47,7 +48,7 @@ namespace K3Daten
 
         public int CountSingleEvents { get; set; }
 
-        public string courseUnitCreditMeasurement { get; set; }
+        public courseCreditMeasurementUnits courseUnitCreditMeasurement { get; set; }
 
         public decimal courseUnitCredits { get; set; }
 
@@ -55,7 +56,7 @@ namespace K3Daten
 
         public double daysUntilExpires { get; set; }
 
-        public DateTime DefienedStartDate { get; set; }
+        public DateTime? DefienedStartDate { get; set; }
 
         public string Description { get; set; }
 
@@ -213,11 +214,17 @@ namespace K3Daten
 
         public string VoucherCode { get; set; }
 
-        public string VoucherValidation { get; set; }
+        /// <summary>The target groups of the tariff, each followed by ';' ("a;b;").</summary>
+        public string Zielgruppen { get; set; }
 
-        public DateTime VoucherValidFrom { get; set; }
+        /// <summary>The single prices of the tariff's extra products, kept as XML text.</summary>
+        public string AdditionalPricesPerProduct { get; set; }
 
-        public DateTime VoucherValidTill { get; set; }
+        public specialVoucherValidation VoucherValidation { get; set; }
+
+        public DateTime? VoucherValidFrom { get; set; }
+
+        public DateTime? VoucherValidTill { get; set; }
 
         public enum tarifArt
         {
@@ -260,7 +267,49 @@ namespace K3Daten
             nichtErlaubt,
             nurBeiKursbuchung,
             nurFuerDiesenKurs,
-            festenStichtagWählen
+            festenStichtagWählen,
+            Probekurs,
+            Veranstaltung,
+            MitgliedschaftTerminplanung,
+            Nachholer
+        }
+
+        /// <summary>The tariff types of events and trial courses (names the product lists use for tarifArt values).</summary>
+        public static class EnumTarifDefinition
+        {
+            public const tarifArt Sonderpreis = tarifArt.Sondereintrittspreis;
+
+            public const tarifArt probekurs = tarifArt.Probekurs;
+
+            public const tarifArt Veranstal = tarifArt.Veranstaltung;
+        }
+
+        /// <summary>The tariff type of memberships booked through date planning.</summary>
+        public static class TarifDefinition
+        {
+            public const tarifArt MitgliedschaftTerminplanung = tarifArt.MitgliedschaftTerminplanung;
+        }
+
+        /// <summary>The tariff type that make-up dates (Nachholer) are booked with.</summary>
+        public static class tariftyp
+        {
+            public const tarifArt Nachholer = tarifArt.Nachholer;
+        }
+
+        /// <summary>How the course-unit credit of a tariff is counted.</summary>
+        public enum courseCreditMeasurementUnits
+        {
+            Einheiten,
+            Minuten,
+            Stunden
+        }
+
+        /// <summary>Extra rules for when a voucher may be redeemed.</summary>
+        public enum specialVoucherValidation
+        {
+            keineEinschraenkung,
+            nurImGueltigkeitszeitraum,
+            nurEinmalig
         }
 
         public enum prolongueOnDateInMonth
@@ -269,6 +318,42 @@ namespace K3Daten
             first_Day_of_month,
             The_15_th,
             prolongueDateInMonthInMonth
+        }
+
+        /// <summary>
+        /// The payment methods the tariff offers, kept as XML text (paymentMethods); with none of
+        /// its own, those of the installation.
+        /// </summary>
+        public KursOrganizer.PaymentMethodList getPaymentMethods(string text)
+        {
+            return HelperClassStreamHelper.getPaymentMethodList(text);
+        }
+
+        public void setPaymentMethods(KursOrganizer.PaymentMethodList list)
+        {
+            paymentMethods = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        /// <summary>The payment methods the tariff offers as a table, one row per method.</summary>
+        public System.Data.DataTable getPaymentMethodsSheetFromString()
+        {
+            return HelperClassStreamHelper.getPaymentMethodsTable(getPaymentMethods(paymentMethods));
+        }
+
+        public List<string> getZielgruppenList()
+        {
+            return HelperClassStreamHelper.convertToList(Zielgruppen);
+        }
+
+        /// <summary>The single prices of the extra products kept as XML text (AdditionalPricesPerProduct); empty when none.</summary>
+        public AdditionalPricesPerProducts GetAdditionalPricesPerProduct()
+        {
+            return string.IsNullOrEmpty(AdditionalPricesPerProduct) ? new AdditionalPricesPerProducts() : HelperClassStreamHelper.Deserialize<AdditionalPricesPerProducts>(AdditionalPricesPerProduct);
+        }
+
+        public void SerializeAdditionalPricesPerProduct(AdditionalPricesPerProducts prices)
+        {
+            AdditionalPricesPerProduct = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
         }
 
         /// <summary>The prices for persons with a characteristic, extra questions and texts per language, kept as XML text (additionalPriceInformation); empty when none.</summary>

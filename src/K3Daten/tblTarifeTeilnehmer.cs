@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -26,6 +27,8 @@ namespace K3Daten
 
         public bool anmeldungGenerated { get; set; }
 
+        public bool CertificateGenerated { get; set; }
+
         public tblTeilnehmer Applicant { get; set; }
 
         public Projects AttachedProject { get; set; }
@@ -50,6 +53,8 @@ namespace K3Daten
 
         public string ContractQuitReason { get; set; }
 
+        public ContractState ContractsState { get; set; }
+
         public int CountDatesLeft { get; set; }
 
         public string Creator { get; set; }
@@ -58,9 +63,9 @@ namespace K3Daten
 
         public DateTime dateCreate { get; set; }
 
-        public DateTime dateQuitedOutOfConract { get; set; }
+        public DateTime? dateQuitedOutOfConract { get; set; }
 
-        public DateTime DateToCancelTheContract { get; set; }
+        public DateTime? DateToCancelTheContract { get; set; }
 
         public string Description { get; set; }
 
@@ -100,6 +105,9 @@ namespace K3Daten
 
         public int GroupIndex { get; set; }
 
+        /// <summary>The credit-note entries (AutoIDCashTermin) settled against this contract, each followed by ';'.</summary>
+        public string GutschriftstarifVerrechnungsIDs { get; set; }
+
         public tblKursTimelineMainEntry GuidIDFromCourse { get; set; }
 
         public string GutscheinCode { get; set; }
@@ -127,6 +135,12 @@ namespace K3Daten
         public string OfferInformation { get; set; }
 
         public string paymentMethod { get; set; }
+
+        public DateTime PauseStart { get; set; }
+
+        public DateTime PauseEnde { get; set; }
+
+        public string PauseGrund { get; set; }
 
         public string PreDocumentedVoucherCodes { get; set; }
 
@@ -170,6 +184,87 @@ namespace K3Daten
         public string vorGemerkteVerbrauchteEinheiten { get; set; }
 
         public bool ZurVerrechnungGenutzt { get; set; }
+
+        /// <summary>Whether a pause of the contract (PauseStart to PauseEnde) overlaps the period von to bis.</summary>
+        public bool willPauseInPeriod(DateTime von, DateTime bis)
+        {
+            return PauseStart > DateTime.MinValue && PauseStart.Date <= bis.Date && PauseEnde.Date >= von.Date;
+        }
+
+        /// <summary>
+        /// The kind of the booked tariff: its stored type, else the type its flags stand for
+        /// (discount card, personal billing, cancellation, retroactive billing, course-defined).
+        /// </summary>
+        [NonPersistent]
+        public tblMitgliedschaft.tarifArt tarifKind
+        {
+            get
+            {
+                tblMitgliedschaft tarif = RefIDToTarif;
+                if (tarif == null) return tblMitgliedschaft.tarifArt.none;
+                if (tarif.tarifDefinition != tblMitgliedschaft.tarifArt.none) return tarif.tarifDefinition;
+                if (tarif.Rabattkarte) return tblMitgliedschaft.tarifArt.Rabattkarte;
+                if (tarif.isPersonalabrechnung) return tblMitgliedschaft.tarifArt.Personalabrechnung;
+                if (tarif.isStornoTarif) return tblMitgliedschaft.tarifArt.Storno;
+                if (tarif.isRueckwirkendeKursAbrechnung) return tblMitgliedschaft.tarifArt.RueckwirkendeKursabrechnung;
+                if (tarif.AsDefinedByCourse) return tblMitgliedschaft.tarifArt.KursDefiniert;
+                return tblMitgliedschaft.tarifArt.none;
+            }
+        }
+
+        /// <summary>Whether the booked tariff is paid per single event (a number of dates) rather than for a duration.</summary>
+        [NonPersistent]
+        public bool PaymentForSingleEvents
+        {
+            get { return RefIDToTarif != null && RefIDToTarif.PaymentForSingleEvents; }
+        }
+
+        /// <summary>The name of who receives the invoices: the orderer, else the participant.</summary>
+        [NonPersistent]
+        public string invoiceReceiver
+        {
+            get { return (Besteller ?? RefToTeilnehmer)?.DisplayName; }
+        }
+
+        /// <summary>The invoice (tblRechnungsbetrag Oid) the contract was billed with last; 0 when none.</summary>
+        [NonPersistent]
+        public int refToBill
+        {
+            get { return gebuchteTarifeDesTeilnehmerRechnung.Count == 0 ? 0 : gebuchteTarifeDesTeilnehmerRechnung.Max(r => r.Oid); }
+        }
+
+        /// <summary>Whether the booking was cancelled: its course booking annulled, or a course cancellation ended it.</summary>
+        public bool IsStorno()
+        {
+            string vermerk = Buchungsvermerk ?? string.Empty;
+            return vermerk.Contains(" Kursbuchung annuliert") || (vermerk.Contains("Kursstorno") && Expired);
+        }
+
+        private string gebuchteTarifExtras;
+
+        /// <summary>The selected extras of the booking (from AdditionalPricesPerProduct) as one text.</summary>
+        [NonPersistent]
+        public string getGebuchteTarifExtras
+        {
+            get
+            {
+                if (gebuchteTarifExtras == null) reloadGebuchteTarifExtras();
+                return gebuchteTarifExtras;
+            }
+        }
+
+        /// <summary>Builds the text of the booked extras anew from the stored prices.</summary>
+        public void reloadGebuchteTarifExtras()
+        {
+            gebuchteTarifExtras = string.Join("; ", GetAdditionalPricesPerProduct().PricesList.Where(p => p.Selected).Select(p => p.Display));
+        }
+
+        /// <summary>The tickets printed for the booking by the EWV ticket interface (EWVInformation); null when none.</summary>
+        [NonPersistent]
+        public EWVTicketInformation getEWVInformation
+        {
+            get { return string.IsNullOrEmpty(EWVInformation) ? null : HelperClassStreamHelper.Deserialize<EWVTicketInformation>(EWVInformation); }
+        }
 
         /// <summary>The history of the contract kept as XML text (ContractHistory); empty when none.</summary>
         public ContracthistoryList getContractHistory(string text)

@@ -22,7 +22,8 @@ namespace K3Daten.Data
 
         public bool isAssistent { get; set; }
 
-        public Guid GuidIDKurs { get; set; }
+        /// <summary>The course's Guid as text (the course lookups hand it on as a string).</summary>
+        public string GuidIDKurs { get; set; }
 
         public string Kursnummer { get; set; }
 

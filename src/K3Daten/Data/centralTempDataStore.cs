@@ -611,7 +611,7 @@ namespace K3Daten.Data
             zeile.Abrechnungsnummer = nm.AbrechnungsID;
             zeile.Zuschlag = nm.AbrechnungsBetragKursleiterZuschlag;
             zeile.provisionsBetrag = nm.ProvisionsGebuehr;
-            zeile.GuidIDKurs = nm.GuidIDKurs;
+            zeile.GuidIDKurs = nm.GuidIDKurs.ToString();
             if (termin != null)
             {
                 zeile.StartTime = termin.StartTime;
@@ -620,7 +620,7 @@ namespace K3Daten.Data
                 zeile.Kursname = termin.Kursname;
                 if (termin.GuidKursID != null)
                 {
-                    zeile.GuidIDKurs = termin.GuidKursID.GuidKursID;
+                    zeile.GuidIDKurs = termin.GuidKursID.GuidKursID.ToString();
                     if (string.IsNullOrEmpty(zeile.Kursnummer)) zeile.Kursnummer = termin.GuidKursID.Kursnummer;
                 }
                 if (mitStatus) zeile.kursStatus = nm.KursGestrichen || termin.KursGestrichen ? buchungsStatus.In_Pruefung_Kurs_Gestrichen : termin.Status;
@@ -639,7 +639,7 @@ namespace K3Daten.Data
                 decimal stundenSatz = nm.Assistent ? dk.AssistentenHonorarJeStunde : dk.TeamleaderHonorarJeStunde;
                 betrag = Math.Round(stundenSatz * (decimal)zeile.DauerInStunden, 2);
             }
-            zeile.genutzerBetrag = zeile.isKrankheitstag ? 0 : betrag;
+            zeile.genutzerBetrag = betrag;
         }
     }
 }
