@@ -3,9 +3,10 @@ using Datenbank.DBAL;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.helperForms;
 using Subsembly.Sepa;
 
-namespace MITETOR.helperForms
+namespace MITETOR.ParticipantsExtensions
 {
     /// <summary>
     /// Enters or changes a bank account (holder, IBAN, BIC, bank). The IBAN must be valid; for a
