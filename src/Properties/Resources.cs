@@ -63,6 +63,7 @@ namespace MITETOR.Properties
         internal static SvgImage clearheaderandfooter => BlankSvg();
         internal static SvgImage column => BlankSvg();
         internal static SvgImage copy => BlankSvg();
+        internal static SvgImage copy1 => BlankSvg();
         internal static SvgImage copy2 => BlankSvg();
         internal static SvgImage editconnection => BlankSvg();
         internal static SvgImage fitboundstocontainer => BlankSvg();

@@ -2,13 +2,14 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
+using DevExpress.XtraSplashScreen;
 using K3Daten;
 using MITETOR.classes;
 using static MITETOR.Word.documentsProcessorInterchange;
 
 namespace MITETOR.Word
 {
-    /// <summary>Makes the accompanying documents of invoice entries (e-mail texts, dispatch lists) from their templates.</summary>
+    /// <summary>Makes the documents of invoice entries (invoices, e-mail texts, dispatch lists) from their templates.</summary>
     public static class documentsProcessor
     {
         /// <summary>
@@ -19,7 +20,23 @@ namespace MITETOR.Word
         /// </summary>
         public static void createDocument(Rechnungsformular formular, tblCashTermine cash, bool print, bool docIDErsetzen, RichEditDocumentServer server, IWin32Window window, centralGeneratedDocuments.documentType documentType)
         {
-            string vorlage = Vorlage(formular);
+            Erzeugen(Vorlage(formular), cash, print, docIDErsetzen, server, window, documentType);
+        }
+
+        /// <summary>
+        /// Makes the invoice (or credit note) document of the invoice entry from the template the
+        /// editor state names for the form, and points the entry at it. The last argument is kept
+        /// for the callers; the document is made the same way either way.
+        /// </summary>
+        public static void createRechnungen(Rechnungsformular formular, tblCashTermine cash, bool print, RichEditDocumentServer server, SplashScreenManager splashScreenManager, IWin32Window window, centralGeneratedDocuments.documentType documentType, bool mitAuswahl)
+        {
+            globaleWerteTextEditor globText = globaleWerteTextEditor.Instance();
+            string vorlage = cash.IsGutschrift ? globText.GutschriftsFormularNormal : globText.RechnungsFormularNormal;
+            Erzeugen(vorlage, cash, print, true, server, window, documentType);
+        }
+
+        private static void Erzeugen(string vorlage, tblCashTermine cash, bool print, bool docIDErsetzen, RichEditDocumentServer server, IWin32Window window, centralGeneratedDocuments.documentType documentType)
+        {
             if (string.IsNullOrEmpty(vorlage))
             {
                 XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
