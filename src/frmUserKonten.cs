@@ -1,0 +1,45 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using K3Daten;
+using MITETOR.helperForms;
+
+namespace MITETOR
+{
+    /// <summary>The user accounts (logins): add, change and delete them; a change is saved when its row is left.</summary>
+    public class frmUserKonten : XtraForm
+    {
+        readonly DataGridView grid = Tabellen.Neu(null, nurLesen: false);
+        readonly XPCollection<tbl_login> logins = new XPCollection<tbl_login>(XpoDefault.Session);
+
+        public frmUserKonten()
+        {
+            Text = "Benutzerverwaltung";
+            Size = new System.Drawing.Size(820, 480);
+            grid.AutoGenerateColumns = false;
+            grid.AllowUserToAddRows = true;
+            grid.AllowUserToDeleteRows = true;
+            Spalte(nameof(tbl_login.Loginname), "Benutzer");
+            Spalte(nameof(tbl_login.Passwort), "Passwort");
+            Spalte(nameof(tbl_login.InstitutKuerzel), "Institut");
+            Spalte(nameof(tbl_login.GroupAssociation), "Gruppen");
+            grid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = nameof(tbl_login.isKursleiter), HeaderText = "Kursleiter" });
+            grid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = nameof(tbl_login.Gebietsleiter), HeaderText = "Gebietsleiter" });
+            grid.DataSource = new System.ComponentModel.BindingList<tbl_login>(logins.ToList()) { AllowNew = true };
+            grid.RowValidated += (s, e) => { if (e.RowIndex >= 0 && grid.Rows[e.RowIndex].DataBoundItem is tbl_login login && !string.IsNullOrEmpty(login.Loginname)) login.Save(); };
+            grid.UserDeletingRow += (s, e) =>
+            {
+                if (!(e.Row.DataBoundItem is tbl_login login)) return;
+                if (XtraMessageBox.Show(this, "Den Benutzer " + login.Loginname + " löschen?", TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) e.Cancel = true;
+                else login.Delete();
+            };
+            Controls.Add(grid);
+        }
+
+        private void Spalte(string feld, string titel)
+        {
+            grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = feld, HeaderText = titel });
+        }
+    }
+}
