@@ -1050,6 +1050,92 @@ namespace MITETOR
                 }
 
             }
+
+            /// <summary>
+            /// Appends one line (ended by CRLF) to the file, creating it if absent.
+            /// </summary>
+            private static void WriteFile(string sFilename, string sLines)
+            {
+                File.AppendAllText(sFilename, sLines + "\r\n");
+            }
+
+            /// <summary>
+            /// Upgrade step "spontanBuchungKursPool": the new yes/no column isSpontanNutzbar of
+            /// the course templates gets a value.
+            /// </summary>
+            private static void spontanBuchungKursPool(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblKursPool>(uow, x => x.isSpontanNutzbar, x => x.isSpontanNutzbar = false);
+                upgradeMarkerSchreiben(uow, "spontanBuchungKursPool");
+            }
+
+            /// <summary>
+            /// Upgrade step "NeueSpontanBuchung": the new yes/no column isSpontanBuchung of the
+            /// courses and their dates gets a value.
+            /// </summary>
+            private static void spontanBuchungAngepeasst(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblKursTimelineMainEntry>(uow, x => x.isSpontanBuchung, x => x.isSpontanBuchung = false);
+                neueJaNeinSpalteSchreiben<K3Daten.tblKursTimeline>(uow, x => x.isSpontanBuchung, x => x.isSpontanBuchung = false);
+                upgradeMarkerSchreiben(uow, "NeueSpontanBuchung");
+            }
+
+            /// <summary>
+            /// Upgrade step "UpdgradePersonalAbrechnung": the new yes/no column
+            /// isPersonalabrechnung of the tariffs gets a value.
+            /// </summary>
+            private static void checkPersonalAbrechungsBool(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblMitgliedschaft>(uow, x => x.isPersonalabrechnung, x => x.isPersonalabrechnung = false);
+                upgradeMarkerSchreiben(uow, "UpdgradePersonalAbrechnung");
+            }
+
+            /// <summary>
+            /// Upgrade step "StornoTarifAnpassungen": the new yes/no column isStornoTarif of the
+            /// tariffs gets a value.
+            /// </summary>
+            private static void checkStornoTarif(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblMitgliedschaft>(uow, x => x.isStornoTarif, x => x.isStornoTarif = false);
+                upgradeMarkerSchreiben(uow, "StornoTarifAnpassungen");
+            }
+
+            /// <summary>
+            /// Upgrade step "IsInvoiceCapable": the new yes/no column IsInvoiceCapable of the
+            /// tariffs gets a value.
+            /// </summary>
+            private static void setTarifOptionsToInvoiceTarifsettings(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblMitgliedschaft>(uow, x => x.IsInvoiceCapable, x => x.IsInvoiceCapable = false);
+                upgradeMarkerSchreiben(uow, "IsInvoiceCapable");
+            }
+
+            /// <summary>
+            /// As the other column upgrades of CommonUpdates do: rows that read false are saved
+            /// with false, so a newly added column holds a value; rows set to true stay as they
+            /// are. Committed once at the end.
+            /// </summary>
+            private static void neueJaNeinSpalteSchreiben<T>(UnitOfWork uow, Func<T, bool> lesen, Action<T> aufFalseSetzen) where T : XPBaseObject
+            {
+                foreach (T zeile in new XPQuery<T>(uow).ToList())
+                {
+                    if (!lesen(zeile))
+                    {
+                        aufFalseSetzen(zeile);
+                        zeile.Save();
+                    }
+                }
+                uow.CommitChanges();
+            }
+
+            private static void upgradeMarkerSchreiben(UnitOfWork uow, string marker)
+            {
+                K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                neu.DocName = marker;
+                neu.VersionsID = 0;
+                neu.Save();
+                uow.CommitChanges();
+            }
         }
     }
 }

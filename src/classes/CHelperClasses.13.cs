@@ -686,5 +686,55 @@ namespace MITETOR.classes
 				datum = datum.AddDays(1);
 			return datum;
 		}
+
+		static string TLS_Kursdarfnichtueberbuchtsein = "Der Kurs ist voll und darf nicht überbucht werden. Interessentenstatus und Wartelistenstatus ist erlaubt. Sollten Sie eine Person aus dem Kurs ausgebucht haben, ist diese Mitteilung nur wichtig, falls noch Personen in der Warteliste sind.";
+		static string TLS_MaxTeilnehmerZahlerreicht = "Im Aufgabencontainer in der Kursplanung ist der Kurs zum Splitten hinterlegt, weil die max Teilnehmerzahl erreicht ist. Bitte nutzen Sie den Interessenten- oder Wartelistenstatus. Wenn Sie eine Person aus dem Kurs ausgebucht haben entsteht kein weiterer Eintrag";
+
+		/// <summary>
+		/// Whether one more participant may join the course. The limits are the template's (no
+		/// upper one for unlimited courses, 1000 as ceiling), a room's own limits where the
+		/// template has them, or the course's own override. A full course that may not be
+		/// overbooked (or is to be split) answers false after telling the user; otherwise setAsFull
+		/// and setAsBooked tell whether the booking fills the course and reaches its minimum.
+		/// </summary>
+		public static bool validateFreiePlaetze(tblKursTimelineMainEntry main, List<DataRepresentationParticipantslist> dtDistinctTeilnehmer, IWin32Window window)
+		{
+			tblKursPool pool = main.KursIDReftblKursPool;
+			int minTeilis = pool.TeilnehmerMin;
+			int maxTeils = pool.TeilnehmerUnlimited ? 1000 : pool.TeilnehmerLimit;
+			try
+			{
+				var raum = globaleWerteZentral.Instance().AbweichendeMaxTNLocations(pool.AbweichendeMaxTeilnehmer).ClientConfiguration.FirstOrDefault(c => c.locID == main.KursRaumID.IDtblStandortDetails);
+				if (raum != null)
+				{
+					if (raum.MinAnzahlTeilnehmer > 0) minTeilis = raum.MinAnzahlTeilnehmer;
+					if (raum.anzahlTeilnehmer > 1) maxTeils = raum.anzahlTeilnehmer;
+				}
+			}
+			catch
+			{
+				// Without readable room limits the template's limits apply.
+			}
+			if (main.OverrideModeParticipants)
+			{
+				minTeilis = main.MinParticipantPersistent;
+				maxTeils = main.MaxParticipantPersistent;
+			}
+
+			int mitNeuem = dtDistinctTeilnehmer.Count(x => x.Teilnehmer) + 1;
+			if (mitNeuem > maxTeils && pool.OnCourseFilled == 0 && !Benutzerrechte.Instance().UserPropertiesFile.SonderrechtÜberbuchenVonNichtÜberbuchbarenKursen)
+			{
+				XtraMessageBox.Show(window, TLS_Kursdarfnichtueberbuchtsein);
+				return false;
+			}
+			if (mitNeuem > maxTeils && pool.OnCourseFilled == 1)
+			{
+				XtraMessageBox.Show(window, TLS_MaxTeilnehmerZahlerreicht);
+				return false;
+			}
+			setAsFull = mitNeuem > maxTeils;
+			setAsBooked = mitNeuem >= minTeilis;
+			return true;
+		}
 	}
 }

@@ -42,6 +42,13 @@ namespace MITETOR.classes
         }
 
         /// <summary>
+        /// Course leaders and rooms of the dates of a course, noted by weekday before the dates
+        /// are scheduled anew, so they can be given back to the new dates.
+        /// </summary>
+        static private List<reterminationServiceCourseleaderHolder> terminationServices = new List<reterminationServiceCourseleaderHolder>();
+        static private List<reterminationServiceLocationsHolder> terminationServicesLocations = new List<reterminationServiceLocationsHolder>();
+
+        /// <summary>
         /// Set while the booking flow shows its dialogs maximised; the callers reset it once the
         /// dialog is closed.
         /// </summary>
