@@ -11,7 +11,7 @@ namespace K3Daten
     /// </summary>
     public static class dbMaps
     {
-        public static tblCashTermine tblCashTermineWriteNew(tblCashTermine original, Session quelle, Session ziel, bool neueRepGuid)
+        public static tblCashTermine tblCashTermineWriteNew(tblCashTermine original, Session quelle, Session ziel, bool neueRepGuid = true)
         {
             return kopie(original, new tblCashTermine(ziel ?? quelle), neueRepGuid);
         }

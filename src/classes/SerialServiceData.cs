@@ -176,6 +176,26 @@ namespace MITETOR.classes
                 "userCookie", authCookie);
             }
 
+        /// <summary>
+        /// Every request to the licence service carries the cookie Authorize received.
+        /// </summary>
+        private static void Serial_SendingRequest2(object sender, SendingRequest2EventArgs e)
+            {
+            e.RequestMessage.SetHeader("userCookie", authCookie);
+            }
+
+        /// <summary>
+        /// Starts the entity bookkeeping of a new service connection: the entity set asked for
+        /// (Serials) is noted, annotations of an earlier connection are dropped.
+        /// </summary>
+        private static void GetAnnotation()
+            {
+            annotations.Clear();
+            properyValuesGetter.Clear();
+            entities.Clear();
+            entities["Serials"] = serial.Serials;
+            }
+
         
 
 
