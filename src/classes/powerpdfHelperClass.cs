@@ -107,6 +107,12 @@ namespace MITETOR.Word
         public bool? Superscript;
         public DevExpress.XtraRichEdit.API.Native.UnderlineType? Underline;
         public Color? UnderlineColor;
+        /// <summary>A style keeps character formatting only, so the paragraph is left as it is.</summary>
+        public void UseStyle(DevExpress.XtraRichEdit.API.Native.ParagraphProperties paragraphProperties, DevExpress.XtraRichEdit.API.Native.CharacterProperties characterProperties)
+        {
+            UseStyle(characterProperties);
+        }
+
         public void UseStyle(DevExpress.XtraRichEdit.API.Native.CharacterProperties characterProperties)
         {
             if (this.AllCaps != null)

@@ -97,6 +97,20 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>The user control a view may use as its edit form.</summary>
     public class EditFormUserControl : DevExpress.XtraEditors.XtraUserControl
     {
+        private readonly System.Collections.Generic.Dictionary<System.Windows.Forms.Control, string> boundFieldNames = new System.Collections.Generic.Dictionary<System.Windows.Forms.Control, string>();
+        private readonly System.Collections.Generic.Dictionary<System.Windows.Forms.Control, string> boundPropertyNames = new System.Collections.Generic.Dictionary<System.Windows.Forms.Control, string>();
+
+        /// <summary>The field of the edited row that the control shows and edits.</summary>
+        public void SetBoundFieldName(System.Windows.Forms.Control control, string fieldName)
+        {
+            boundFieldNames[control] = fieldName;
+        }
+
+        /// <summary>The property of the control that carries the field's value.</summary>
+        public void SetBoundPropertyName(System.Windows.Forms.Control control, string propertyName)
+        {
+            boundPropertyNames[control] = propertyName;
+        }
     }
 
     public class GridViewAppearances
