@@ -763,5 +763,365 @@ namespace MITETOR.Booking
         private void toolStripBestaetigung_Click(object sender, EventArgs e)
         {
         }
+
+        #region Laden und Zustand
+
+        private readonly KursOrganizer.CProperties PropertiesClass = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+        private DevExpress.Xpo.XPCollection<tblKursTimeline> xpSelectedTimeLine;
+
+        /// <summary>
+        /// The course dates the date tracker steps through; startDate is the date chosen with it.
+        /// </summary>
+        private DevExpress.Xpo.XPCollection<tblKursTimeline> xpTLDates;
+        private DateTime startDate = DateTime.Today;
+        private bool noTrackUpdate;
+        private bool bolNoEvent;
+
+        /// <summary>
+        /// Stored layouts of the address book ('.TLAnsichten').
+        /// </summary>
+        private DevExpress.Xpo.XPCollection<centralStorageEngine> cent;
+        private GridHitInfo hitInfo;
+        private dragNDropFrom dropFrom;
+        private bool fFromWarteListe;
+        private int fIDFromWarteListe = -1;
+        private Guid fIDGuidFromWarteListe = Guid.Empty;
+
+        public BookingFormWebKontaktForm()
+        {
+            InitializeComponent();
+            LocalizeExtension.LocalizeNow(this);
+        }
+
+        private void BookingFormWebKontaktForm_Load(object sender, EventArgs e)
+        {
+            dGVTeilnehmerliste.DataSource = centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => !x.IsMystified);
+            cent = new DevExpress.Xpo.XPCollection<centralStorageEngine>(DevExpress.Xpo.XpoDefault.Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("docExt like '.TLAnsichten'"));
+            centralStorageEngine startAnsicht = cent.FirstOrDefault(c => c.isStartAnsicht);
+            if (startAnsicht != null)
+            {
+                using (MemoryStream ms = new MemoryStream(startAnsicht.doc))
+                {
+                    gridViewTeilnehmerListe.RestoreLayoutFromStream(ms);
+                }
+            }
+        }
+
+        private void Booking_VisibleChanged(object sender, EventArgs e)
+        {
+            if (Visible && dGVTeilnehmerliste.DataSource != null)
+                UpdateStateOnActivateStammdaten();
+        }
+
+        /// <summary>
+        /// Reloads the address book after master data changed elsewhere and focuses the person
+        /// selected before.
+        /// </summary>
+        public void UpdateStateOnActivateStammdaten()
+        {
+            tblTeilnehmer teilnehmer = gridViewTeilnehmerListe.GetFocusedRow() as tblTeilnehmer;
+            centralTempDataStore.Instance().xpTeilnehmerIntern.Reload();
+            dGVTeilnehmerliste.DataSource = centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => !x.IsMystified);
+            if (teilnehmer != null) refreshGridAndSelectTeilnehmer(teilnehmer);
+        }
+
+        /// <summary>
+        /// The course of the contact-form request loaded in the embedded control.
+        /// </summary>
+        private tblKursTimelineMainEntry getMain()
+        {
+            return webAnmeldungBuchen1.txtKurs.Tag as tblKursTimelineMainEntry;
+        }
+
+        /// <summary>
+        /// The registrations of the course, from the date chosen with the date tracker on while
+        /// the tracker is shown.
+        /// </summary>
+        private void teilnehmerlisteLaden()
+        {
+            tblKursTimelineMainEntry main = getMain();
+            if (main == null) return;
+            DateTime ab = layoutControlGroupDateTracker.Visibility == LayoutVisibility.Always && layoutControlGroupDateTracker.Expanded ? startDate.Date : DateTime.MinValue;
+            dGVAktuelleAnmeldungen.DataSource = procHelper.dtMapDistinctTeilnehmerDatumBookingMaske(main.GuidKursID, ab, DateTime.MaxValue);
+            dGVAktuelleAnmeldungen.RefreshDataSource();
+        }
+
+        private void addNewTeilnehmer()
+        {
+            if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
+            splashScreenManager1.SetWaitFormDescription(TLS_Stammdatenmodulwirdgeladen);
+            BookingFormWebAnmeldungen.adressbuchOeffnen(0, true);
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+        }
+
+        #endregion
+
+        #region Adressbuch und Anmeldeliste
+
+        /// <summary>
+        /// Entries of the address-book menu that have no click handler of their own.
+        /// </summary>
+        private void contextPersonenListe_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            contextPersonenListe.Close();
+            tblTeilnehmer teilnehmer = gridViewTeilnehmerListe.GetFocusedRow() as tblTeilnehmer;
+            if (e.ClickedItem == inDenKursBuchenToolStripMenuItem)
+                personInKursBuchen(teilnehmer);
+            else if (e.ClickedItem == detailsAnseheToolStripMenuItem && teilnehmer != null)
+                BookingFormWebAnmeldungen.adressbuchOeffnen(teilnehmer.TNID, false);
+            else if (e.ClickedItem == personHinzufügenToolStripMenuItem)
+                addNewTeilnehmer();
+        }
+
+        /// <summary>
+        /// Books a person into the course of the loaded request.
+        /// </summary>
+        private void personInKursBuchen(tblTeilnehmer teilnehmer)
+        {
+            tblKursTimelineMainEntry main = getMain();
+            if (main == null || teilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_KeineDatengefunden);
+                return;
+            }
+            List<DataRepresentationParticipantslist> liste = procHelper.dtMapDistinctTeilnehmer(main.GuidKursID);
+            MITETOR.classes.CHelperClasses.addPersonToCourse(main.KursTimeLine, teilnehmer, main, PropertiesClass, false, FromWarteListe, IDFromWarteListe, IDGuidFromWarteListe, liste, splashScreenManager1, this);
+            MITETOR.classes.CHelperClasses.changeKursStatus(main, new List<tblKursTimeline>(main.KursTimeLine));
+            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+            teilnehmerlisteLaden();
+        }
+
+        private void dGVAktuelleAnmeldungen_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = dropFrom == dragNDropFrom.TNListe ? DragDropEffects.Copy : DragDropEffects.None;
+        }
+
+        /// <summary>
+        /// A person dragged from the address book onto the registration list is booked into the
+        /// course.
+        /// </summary>
+        private void dGVAktuelleAnmeldungen_DragDrop(object sender, DragEventArgs e)
+        {
+            if (dropFrom != dragNDropFrom.TNListe || hitInfo == null || !hitInfo.InRow) return;
+            personInKursBuchen(gridViewTeilnehmerListe.GetRow(hitInfo.RowHandle) as tblTeilnehmer);
+        }
+
+        private void gridAktuelleAnmeldungen_Click(object sender, EventArgs e)
+        {
+            DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetFocusedRow() as DataRepresentationParticipantslist;
+            tblTeilnehmer teilnehmer = zeile == null ? null : dbLookUp.getTeilnehmerByID(zeile.TNID);
+            if (teilnehmer != null) refreshGridAndSelectTeilnehmer(teilnehmer);
+        }
+
+        /// <summary>
+        /// The role boxes of the list apply at once.
+        /// </summary>
+        private void gridAktuelleAnmeldungen_CellValueChanging(object sender, CellValueChangedEventArgs e)
+        {
+            gridAktuelleAnmeldungen.SetRowCellValue(e.RowHandle, e.Column, e.Value);
+        }
+
+        private void repTeilnehmer_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((CheckEdit)sender).Checked) statusAendern(true);
+        }
+
+        private void repUnentschlossen_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((CheckEdit)sender).Checked) statusAendern(false);
+        }
+
+        private void alsTeilnehmerBuchenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            statusAendern(true);
+        }
+
+        /// <summary>
+        /// Makes the focused person participant (only while the course has room) or interested
+        /// on all dates of the course.
+        /// </summary>
+        private void statusAendern(bool alsTeilnehmer)
+        {
+            DataRepresentationParticipantslist zeile = gridAktuelleAnmeldungen.GetFocusedRow() as DataRepresentationParticipantslist;
+            tblKursTimelineMainEntry main = getMain();
+            if (bolNoEvent || zeile == null || main == null || zeile.Leiter || zeile.Assi) return;
+            if (dbLookUp.getTeilnehmerByID(zeile.TNID) == null)
+            {
+                XtraMessageBox.Show(this, TLS_Personnichtaufzufinden);
+                return;
+            }
+            tblKursPool pool = main.KursIDReftblKursPool;
+            List<DataRepresentationParticipantslist> liste = procHelper.dtMapDistinctTeilnehmer(main.GuidKursID);
+            if (alsTeilnehmer && !zeile.Teilnehmer && !pool.TeilnehmerUnlimited && liste.Count(x => x.Teilnehmer && !x.storno) >= pool.TeilnehmerLimit)
+            {
+                XtraMessageBox.Show(this, pool.OnCourseFilled == 1 ? TLS_Kurszumsplittenhinterlegt : TLS_Kursistvoll);
+                teilnehmerlisteLaden();
+                return;
+            }
+            Guid kurs = main.GuidKursID;
+            int tnid = zeile.TNID;
+            foreach (tblNMKurseTeilnehmer termin in new DevExpress.Xpo.XPQuery<tblNMKurseTeilnehmer>(DevExpress.Xpo.XpoDefault.Session).Where(c => c.GuidIDKurs == kurs && c.RefIDtblTeilnehmer.TNID == tnid).ToList())
+            {
+                termin.Teilnehmer = alsTeilnehmer;
+                termin.Unentschlossen = !alsTeilnehmer;
+                termin.WarteListe = false;
+                termin.Save();
+                if (globaleWerte.Instance().nutzeReplikation)
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblNMKurseTeilnehmer, replikationsStatus.repStatus.Aendern, termin.repGuid, null);
+            }
+            MITETOR.classes.CHelperClasses.changeKursStatus(main, new List<tblKursTimeline>(main.KursTimeLine));
+            teilnehmerlisteLaden();
+        }
+
+        private void toolStripMenuItemHistorie_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer teilnehmer = gridViewTeilnehmerListe.GetFocusedRow() as tblTeilnehmer;
+            if (teilnehmer == null) return;
+            using (MITETOR.helperForms.HistoryViewer historie = new MITETOR.helperForms.HistoryViewer(teilnehmer.TNID))
+            {
+                historie.ShowDialog(this);
+            }
+        }
+
+        private void toolStripMenuItemAlleEintraegeImAdressbuchFiltern_Click(object sender, EventArgs e)
+        {
+            BookingFormWebAnmeldungen.adressbuchFiltern(gridViewTeilnehmerListe, BookingFormWebAnmeldungen.ausgewaehlteZeilen(gridAktuelleAnmeldungen));
+        }
+
+        private void toolStripMenuItemAlleImAdressbuchFiltern_Click(object sender, EventArgs e)
+        {
+            if (dGVAktuelleAnmeldungen.DataSource is IEnumerable<DataRepresentationParticipantslist> zeilen)
+                BookingFormWebAnmeldungen.adressbuchFiltern(gridViewTeilnehmerListe, zeilen.Where(x => !x.Leiter && !x.Assi));
+        }
+
+        private void toolStripMenuItemListeneditor_Click(object sender, EventArgs e)
+        {
+            gridAktuelleAnmeldungen.ShowCustomization();
+        }
+
+        private void teilnehmerlisteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            BookingFormWebAnmeldungen.listeDrucken(dGVAktuelleAnmeldungen);
+        }
+
+        /// <summary>
+        /// Entries of the registration-list menu that have no click handler of their own.
+        /// </summary>
+        private void AnmeldungenKontext_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            AnmeldungenKontext.Close();
+        }
+
+        private void contextKursDetails_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            tblKursTimelineMainEntry main = getMain();
+            if (e.ClickedItem != stripKursDetailsPopup || main == null) return;
+            contextKursDetails.Close();
+            using (frmCourseLookup f = new frmCourseLookup())
+            {
+                f.loadForm(main.GuidKursID, procHelper.dtMapDistinctTeilnehmer(main.GuidKursID).Where(x => x.Leiter).ToList(), main.maxParticipantsInCourse, main.KursIDReftblKursPool.getMaxTeilnehmer);
+                f.ShowDialog(this);
+            }
+        }
+
+        private void layoutControlGroupAnmeldeliste_DoubleClick(object sender, EventArgs e)
+        {
+            gridControl1_Click(sender, e);
+            teilnehmerlisteLaden();
+        }
+
+        private void layoutControlRootOben_GroupExpandChanged(object sender, DevExpress.XtraLayout.Utils.LayoutGroupEventArgs e)
+        {
+            if (!bolNoEvent && e.Group == layoutControlGroupDateTracker)
+                teilnehmerlisteLaden();
+        }
+
+        private void trackDates_ValueChanged(object sender, EventArgs e)
+        {
+            if (bolNoEvent || noTrackUpdate || xpTLDates == null || xpTLDates.Count == 0) return;
+            startDate = xpTLDates[Math.Max(1, Math.Min(trackDates.Value, xpTLDates.Count)) - 1].StartTime;
+            teilnehmerlisteLaden();
+        }
+
+        private void trackDates_BeforeShowValueToolTip(object sender, TrackBarValueToolTipEventArgs e)
+        {
+            BookingFormWebAnmeldungen.terminTooltip(e, trackDates.Value, xpTLDates);
+        }
+
+        private void toolStripMenuItemBemerkung_Click(object sender, EventArgs e)
+        {
+            lblBemerkungTeilnehmer_Click(sender, e);
+        }
+
+        private void lblBemerkungTeilnehmer_Click(object sender, EventArgs e)
+        {
+            if (!BookingFormWebAnmeldungen.bemerkungAendern(this, gridAktuelleAnmeldungen))
+                XtraMessageBox.Show(this, TLS_KeineAnmeldunggefunden);
+        }
+
+        private void lblKommunikation_Click(object sender, EventArgs e)
+        {
+            eMailSchreiben();
+        }
+
+        private void lblPrintEWVTickets_Click(object sender, EventArgs e)
+        {
+            tblKursTimelineMainEntry main = getMain();
+            if (main == null || PropertiesClass.NutzeEWVSchnittstelle == KursOrganizer.CProperties.nutzeEWVSchnittstelle.nein)
+            {
+                XtraMessageBox.Show(this, TLS_Wirdnichtunterstuezt);
+                return;
+            }
+            BookingFormWebAnmeldungen.ticketsErzeugen(this, gridAktuelleAnmeldungen, main.GuidKursID, splashScreenManager1, TLS_Ticketserzeugen, TLS_Ticketserzeugenfuer);
+        }
+
+        private void lblKursFinanzen_Click(object sender, EventArgs e)
+        {
+            if (MITETOR.classes.Benutzerrechte.Instance().UserPropertiesFile.BWLOffenePosten == KursOrganizer.UserProperties.Rechte.verboten)
+            {
+                XtraMessageBox.Show(this, TLS_EingeschraenkteRechte);
+                return;
+            }
+            if (!BookingFormWebAnmeldungen.finanzenAnzeigen(this, gridAktuelleAnmeldungen, splashScreenManager1, TLS_Datenaufbereitung))
+                XtraMessageBox.Show(this, TLS_KeineAnmeldunggefunden);
+        }
+
+        /// <summary>
+        /// Rebooking, cancelling and successor courses are done in the booking screen; this screen
+        /// no longer offers them.
+        /// </summary>
+        private void lblUmbuchen_MouseClick(object sender, MouseEventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        }
+
+        private void lblUmbuchenSpezial_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        }
+
+        private void lblAuswahlStornieren_MouseClick(object sender, MouseEventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        }
+
+        private void lblNachfolgekurs_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Funktionnichtverfuegbar);
+        }
+
+        /// <summary>
+        /// Contact-form requests need no approval of a superior.
+        /// </summary>
+        private void eintragSofortFreigebenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            XtraMessageBox.Show(this, TLS_Wirdnichtunterstuezt);
+        }
+
+        private void dockPanel1_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
     }
 }
