@@ -26,7 +26,7 @@ namespace K3Daten
 
         public string IDFibu { get; set; }
 
-        public int KindoFRelation { get; set; }
+        public typeOfAccountingRelation KindoFRelation { get; set; }
 
         public decimal KrankenkasseMaxZuzahlungshöhe { get; set; }
 
@@ -61,12 +61,14 @@ namespace K3Daten
 
         public bool Vorsteuerabzug { get; set; }
 
+        /// <summary>Debtor (a customer), creditor, or both; in the order of the choice on the account screen.</summary>
         public enum typeOfAccountingRelation
         {
-            debitor,
-            kreditor,
-            Debitor,
-            Customer
+            debitor = 0,
+            Debitor = 0,
+            Customer = 0,
+            kreditor = 1,
+            both = 2
         }
     }
 }

@@ -17,7 +17,8 @@ namespace K3Daten
         [Key(true)]
         public int id_user { get; set; }
 
-        public string BuchhaltungsSchnittstelle { get; set; }
+        /// <summary>Whether the user may use the accounting interfaces (DATEV, Lexware).</summary>
+        public bool BuchhaltungsSchnittstelle { get; set; }
 
         public byte[] DBVerbindung { get; set; }
 
@@ -35,12 +36,29 @@ namespace K3Daten
 
         public string Passwort { get; set; }
 
-        public string PropertiesFile { get; set; }
+        /// <summary>The user's settings (KursOrganizer.UserProperties) as written by the BinaryFormatter.</summary>
+        public byte[] PropertiesFile { get; set; }
+
+        /// <summary>The user's settings as JSON text, written instead of the binary form.</summary>
+        public string UserPropertiesJson { get; set; }
+
+        /// <summary>The regions an area manager looks after, each followed by ';'.</summary>
+        public string GebietsInformation { get; set; }
 
         public string repGuid { get; set; }
 
         public string SkinName { get; set; }
 
         public string SVGPalette { get; set; }
+
+        public System.Collections.Generic.List<string> getGebietsList()
+        {
+            return HelperClassStreamHelper.convertToList(GebietsInformation);
+        }
+
+        public void SetUserPropertiesJson(KursOrganizer.UserProperties properties)
+        {
+            UserPropertiesJson = Newtonsoft.Json.JsonConvert.SerializeObject(properties);
+        }
     }
 }

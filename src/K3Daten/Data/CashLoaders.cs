@@ -42,7 +42,7 @@ namespace K3Daten.Data
 
         public List<cashTermineWrapper> cashWrapperList { get; } = new List<cashTermineWrapper>();
 
-        /// <summary>IDs of the entries that have a note.</summary>
+        /// <summary>IDs of the entries the open-items screen is to show, set by the screen that opens it; empty shows all. Loading leaves it as it is.</summary>
         public List<int> listOffenePostenIDs { get; } = new List<int>();
 
         /// <summary>TNIDs of the persons marked in the booking screen, for the open-items screen.</summary>
@@ -159,9 +159,6 @@ namespace K3Daten.Data
                     notizen.TryGetValue(notiz.datensatzID, out offen);
                     notizen[notiz.datensatzID] = offen || !notiz.notizErledigt;
                 }
-                listOffenePostenIDs.Clear();
-                listOffenePostenIDs.AddRange(notizen.Keys);
-
                 cashWrapperList.Clear();
                 foreach (tblCashTermine termin in _xpCashTermine)
                 {

@@ -153,7 +153,7 @@ namespace K3Daten.Data
         /// <summary>The courses running now or later and the planned ones; null until loadCourses(true).</summary>
         public XPCollection<tblKursTimelineMainEntry> coursesWithPlanned { get; private set; }
 
-        public XPCollection<tblKursTimelineMainEntry> allCourses { get; private set; }
+        public XPCollection<tblKursTimelineMainEntry> allCourses { get; set; }
 
         /// <summary>The in-house courses (bound to a customer); null until loadInhouseCourses.</summary>
         public XPCollection<tblKursTimelineMainEntry> coursesInHouse { get; private set; }
@@ -306,6 +306,40 @@ namespace K3Daten.Data
             }
         }
 
+        /// <summary>The accounts and cost centres of the accounting settings (read by loadAccountingClasses).</summary>
+        public MITETOR.classes.AccountingClasses accountingClassesPublic { get; private set; } = new MITETOR.classes.AccountingClasses();
+
+        /// <summary>Reads the accounting settings stored under "Accounting" in the central storage.</summary>
+        public void loadAccountingClasses()
+        {
+            centralStorageEngine eintrag = new XPQuery<centralStorageEngine>(sitzung).FirstOrDefault(c => c.DocName == "Accounting");
+            if (eintrag == null || string.IsNullOrEmpty(eintrag.JsonValuesFromClasses)) return;
+            accountingClassesPublic = Newtonsoft.Json.JsonConvert.DeserializeObject<MITETOR.classes.AccountingClasses>(eintrag.JsonValuesFromClasses) ?? new MITETOR.classes.AccountingClasses();
+        }
+
+        /// <summary>Reads the bookings again through the session and rebuilds the booked extras each shows.</summary>
+        public void loadAdditionalDataTarife(Session session)
+        {
+            _dataTarife = new XPCollection<tblTarifeTeilnehmer>(session ?? sitzung);
+            _dataTarife.Load();
+            foreach (tblTarifeTeilnehmer tarif in _dataTarife) tarif.reloadGebuchteTarifExtras();
+        }
+
+        /// <summary>
+        /// Gives the payment entries that have no invoice number (GroupForSummaryInt 0; not the
+        /// credit notes) the next free numbers, in the order they were created.
+        /// </summary>
+        public void CorrectBuchungsnummernOnStartUp()
+        {
+            List<tblCashTermine> ohneNummer = new XPQuery<tblCashTermine>(sitzung).Where(c => c.GroupForSummaryInt == 0 && !c.IsGutschrift).ToList()
+                .OrderBy(c => c.dateCreateCashTermine).ThenBy(c => c.AutoIDCashTermin).ToList();
+            foreach (tblCashTermine termin in ohneNummer)
+            {
+                termin.GroupForSummaryInt = HelperClassStreamHelper.CashNummernCheck(0, 0, termin.Session);
+                termin.Save();
+            }
+        }
+
         /// <summary>Adds the course-leader bookings of a person (just written) to xpKursTermineLeiterIntern.</summary>
         public void addCourseLeaderDatesToCommonCollection(tblTeilnehmer kursleiter, Session session)
         {
@@ -331,12 +365,12 @@ namespace K3Daten.Data
                 ziel[termin.Key] = string.Join(", ", termin.Select(n => n.RefIDtblTeilnehmer.DisplayName).Distinct());
         }
 
-        /// <summary>Loads the course coordinators of the area (participants whose area text names it).</summary>
+        /// <summary>Loads the course coordinators of the areas (the organisers of the locations in those regions, by region code).</summary>
         public void loadKurskoordinatoren(List<string> gebiete)
         {
             Kurskoordinatoren.Clear();
             if (gebiete == null || gebiete.Count == 0) return;
-            foreach (tblKursstandorte standort in new XPQuery<tblKursstandorte>(sitzung).ToList().Where(s => !string.IsNullOrEmpty(s.GebietsInformation) && gebiete.Contains(s.GebietsInformation)))
+            foreach (tblKursstandorte standort in new XPQuery<tblKursstandorte>(sitzung).ToList().Where(s => s.getRegionInformation(s.GebietsInformation).Data.Any(g => g != null && gebiete.Contains(g.Code))))
                 if (standort.VeranstalterAdresse != null && !Kurskoordinatoren.Contains(standort.VeranstalterAdresse)) Kurskoordinatoren.Add(standort.VeranstalterAdresse);
         }
 
@@ -384,7 +418,7 @@ namespace K3Daten.Data
                 contactDetails.Add(methode.Key);
                 GlobalContactDetailsCollector collector = new GlobalContactDetailsCollector { CollectionNameOfEmailIdentifier = methode.Key };
                 foreach (tblContactDetails detail in methode.OrderBy(c => c.Order))
-                    if (!collector.mailingList.ContainsKey(detail.RefTotblTeilnehmerCD)) collector.mailingList.Add(detail.RefTotblTeilnehmerCD, detail.itemContent);
+                    if (!collector.mailingList.ContainsKey(detail.RefTotblTeilnehmerCD.TNID)) collector.mailingList.Add(detail.RefTotblTeilnehmerCD.TNID, detail.itemContent);
                 GlobalContactDetailsCollectorList.internalList.Add(collector);
             }
         }
