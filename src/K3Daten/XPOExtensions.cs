@@ -15,5 +15,12 @@ namespace K3Daten
         {
             SkipChangesOnStartup = skip;
         }
+
+        /// <summary>Loads the collection (when not loaded yet) and returns its item at the index.</summary>
+        public static T Load<T>(this XPCollection<T> collection, int index)
+        {
+            if (!collection.IsLoaded) collection.Load();
+            return collection[index];
+        }
     }
 }

@@ -23,6 +23,15 @@ namespace K3Daten
 
         public string Anrede { get; set; }
 
+        /// <summary>The key the personal data of forgotten persons (Mystify) is encrypted with. The program's own key is not part of the sources; it stays empty until the installation sets one.</summary>
+        public static string cryptPWD = string.Empty;
+
+        /// <summary>The company group the entry belongs to.</summary>
+        public tblTeilnehmer CompanyGrouping { get; set; }
+
+        /// <summary>The name of the payment method the customer chose (one of the installation's methods).</summary>
+        public string ChoosenPaymentMethod { get; set; }
+
         public tblTeilnehmer AnsprechpartnerFirma { get; set; }
 
         public bool Assistent { get; set; }
@@ -126,6 +135,9 @@ namespace K3Daten
         public string Pwd { get; set; }
 
         public string Qualifikationen { get; set; }
+
+        /// <summary>The industry codes (NACE) chosen for the entry, kept as XML text.</summary>
+        public string selectedNaceValues { get; set; }
 
         public string QualifikationenZusatz { get; set; }
 
@@ -302,6 +314,92 @@ namespace K3Daten
         {
             var detail = TeilnehmerKontaktDetails.OrderBy(c => c.Order).Skip(stelle).FirstOrDefault();
             return detail?.itemContent ?? string.Empty;
+        }
+
+        /// <summary>The same as TNID (the older name of the key).</summary>
+        [NonPersistent]
+        public int AutoIDTeilnehmer
+        {
+            get { return TNID; }
+        }
+
+        /// <summary>The installation's payment method the customer chose; null when none is chosen or it no longer exists.</summary>
+        [NonPersistent]
+        public KursOrganizer.paymentItem CustomersChoosenPaymentMethod
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(ChoosenPaymentMethod)) return null;
+                return KursOrganizer.globalPaymentMethods.Instance(Session).PaymentClient.ClientConfiguration.FirstOrDefault(p => p.NameDesZahlverfahrens == ChoosenPaymentMethod);
+            }
+        }
+
+        /// <summary>The industry codes chosen for the entry; empty when none.</summary>
+        public MITETOR.classes.naceList getSelectedNaceValues()
+        {
+            return string.IsNullOrEmpty(selectedNaceValues) ? new MITETOR.classes.naceList() : HelperClassStreamHelper.Deserialize<MITETOR.classes.naceList>(selectedNaceValues);
+        }
+
+        public void setSelectedNaceValues(MITETOR.classes.naceList list)
+        {
+            selectedNaceValues = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        /// <summary>The further persons and accounts linked to the entry, kept as XML text (extendedRelationshipMapping); empty when none.</summary>
+        public ExtendedRelationships getExtendedRelationships(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new ExtendedRelationships() : HelperClassStreamHelper.Deserialize<ExtendedRelationships>(text);
+        }
+
+        public void setExtendedRelationsships(ExtendedRelationships relationships)
+        {
+            extendedRelationshipMapping = HelperClassStreamHelper.SerializeWithoutNameSpaces(relationships ?? new ExtendedRelationships());
+        }
+
+        /// <summary>
+        /// The right to be forgotten: encrypts the names, the street of each address and every
+        /// contact detail with cryptPWD, so only who holds the key can read them again.
+        /// </summary>
+        public void Mystify()
+        {
+            Nachname = Crypto.EncryptStringAES(Nachname, cryptPWD);
+            Vorname = Crypto.EncryptStringAES(Vorname, cryptPWD);
+            DisplayName = Nachname + ", " + Vorname;
+            DisplayNameReverse = Vorname + " " + Nachname;
+            DisplayNameFullTitels = DisplayName;
+            DisplayNameFullTitelsReverse = DisplayNameReverse;
+            foreach (tblAdresse adresse in TeilnehmerAdresse)
+            {
+                adresse.Strasse = Crypto.EncryptStringAES(adresse.Strasse, cryptPWD);
+                adresse.Save();
+            }
+            foreach (tblContactDetails detail in TeilnehmerKontaktDetails)
+            {
+                detail.itemContent = Crypto.EncryptStringAES(detail.itemContent, cryptPWD);
+                detail.Save();
+            }
+        }
+
+        /// <summary>Creates a location (tblKursstandorte) from the company entry and its first address; the company is its organiser.</summary>
+        public tblKursstandorte CreateStandort()
+        {
+            tblAdresse adresse = ersteAdresse();
+            tblKursstandorte standort = new tblKursstandorte(Session)
+            {
+                Standortname = DisplayName,
+                Standort = adresse?.Ort,
+                Strasse = adresse?.Strasse,
+                STHausnummer = adresse?.Hausnummer,
+                PLZ = adresse?.PLZ,
+                Landeskennzeichen = adresse?.Landeskennzeichen,
+                VeranstalterAdresse = this,
+                VeranstalterTNID = TNID,
+                Aktiv = true,
+                LocationsGuid = Guid.NewGuid().ToString(),
+                repGuid = streamHelper.getGuid()
+            };
+            standort.Save();
+            return standort;
         }
 
         /// <summary>The texts per language, kept as XML text in languagesInformation; empty when none.</summary>
