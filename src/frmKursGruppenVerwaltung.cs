@@ -1,0 +1,79 @@
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using K3Daten;
+using MITETOR.helperForms;
+
+namespace MITETOR
+{
+    /// <summary>
+    /// Keeps one of the lists course types and tariffs are sorted by (groups, categories, group
+    /// details): new and changed entries are saved on OK, a deleted entry is removed at once.
+    /// </summary>
+    public class frmKursGruppenVerwaltung : PlainDialog
+    {
+        public enum tarifOderKurs
+        {
+            Kursgruppen,
+            KursCategories,
+            KursgruppenDetails,
+            Tarifgruppen,
+            TarifCategories
+        }
+
+        readonly DataGridView grid;
+        readonly IBindingList eintraege;
+
+        public frmKursGruppenVerwaltung(tarifOderKurs liste)
+            : base(Titel(liste), 700)
+        {
+            switch (liste)
+            {
+                case tarifOderKurs.Kursgruppen: eintraege = Laden<tblKursGruppen>(); break;
+                case tarifOderKurs.KursCategories: eintraege = Laden<tblCourseCategory>(); break;
+                case tarifOderKurs.KursgruppenDetails: eintraege = Laden<tblCoursGroupingDetailed>(); break;
+                case tarifOderKurs.Tarifgruppen: eintraege = Laden<tblTarifGruppen>(); break;
+                default: eintraege = Laden<tblTarifCategories>(); break;
+            }
+            grid = AddRow(Tabellen.Neu(eintraege, nurLesen: false), 360);
+            grid.AllowUserToAddRows = true;
+            grid.AllowUserToDeleteRows = true;
+            grid.UserDeletingRow += (s, e) => (e.Row.DataBoundItem as XPBaseObject)?.Delete();
+            grid.DataBindingComplete += (s, e) =>
+            {
+                foreach (string verborgen in new[] { "repGuid", "languagesInformation", "BeschreibungsTextFormatiert" })
+                    if (grid.Columns.Contains(verborgen)) grid.Columns[verborgen].Visible = false;
+            };
+            AddButtons();
+        }
+
+        /// <summary>The language the entries are edited in.</summary>
+        public languageChoise.languages choosenLanguage { get; set; }
+
+        private static string Titel(tarifOderKurs liste)
+        {
+            switch (liste)
+            {
+                case tarifOderKurs.Kursgruppen: return "Kursgruppen";
+                case tarifOderKurs.KursCategories: return "Kurskategorien";
+                case tarifOderKurs.KursgruppenDetails: return "Kursgruppen (Details)";
+                case tarifOderKurs.Tarifgruppen: return "Tarifgruppen";
+                default: return "Tarifkategorien";
+            }
+        }
+
+        private static IBindingList Laden<T>() where T : XPBaseObject
+        {
+            return new BindingList<T>(new XPQuery<T>(XpoDefault.Session).ToList()) { AllowNew = true };
+        }
+
+        protected override bool Accept()
+        {
+            grid.EndEdit();
+            foreach (XPBaseObject eintrag in eintraege)
+                eintrag.Save();
+            return true;
+        }
+    }
+}
