@@ -624,5 +624,72 @@ namespace MITETOR.Modules
             }
         }
         #endregion
+
+        /// <summary>
+        /// Takes the amounts of the finished payment entry into the fields its price text is built
+        /// from: the main amount before the discounts, the discounts, the one-off amount, the extra
+        /// costs and the VAT.
+        /// </summary>
+        private void prepareTextSettings(K3Daten.tblCashTermine cashTermin)
+        {
+            KursOrganizer.CProperties props = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+
+            _UmsatzSteuerSatz = cashTermin.UmsatzSteuerHauptbetrag;
+            _UmsatzSteuerSatzSonderBeitrag = cashTermin.UmsatzSteuerSockelBetrag;
+
+            _PreisSockelBetragBeschreibung = cashTermin.SockelBetragText;
+            _PreisSockelBetrag = cashTermin.SockelBetragNetto;
+            _PreisSockelBetragBrutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(_PreisSockelBetrag, _UmsatzSteuerSatzSonderBeitrag, props);
+            chkEinmalbetrag = _PreisSockelBetrag != 0;
+            _PreisSockelBetragBruttoNachAuswahl = chkEinmalbetrag ? _PreisSockelBetragBrutto : 0;
+
+            // The stored discount rows (text and amount) of this entry.
+            dtRabattkartenTabelle = new DataTable("RabattkartenTabelle");
+            dtRabattkartenTabelle.Columns.Add("RabattkartenText", typeof(string));
+            dtRabattkartenTabelle.Columns.Add("RabattBetrag", typeof(decimal));
+            _Rabatt = 0;
+            DataTable gespeicherteRabatte = K3Daten.HelperClassStreamHelper.getDataTableFromString(cashTermin.RabattkartenSpeicher);
+            if (gespeicherteRabatte.Columns.Contains("RabattBetrag"))
+            {
+                foreach (DataRow row in gespeicherteRabatte.Rows)
+                {
+                    decimal betrag;
+                    decimal.TryParse(row["RabattBetrag"].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture, out betrag);
+                    string text = gespeicherteRabatte.Columns.Contains("RabattkartenText") ? row["RabattkartenText"].ToString() : string.Empty;
+                    dtRabattkartenTabelle.Rows.Add(text, betrag);
+                    _Rabatt += betrag;
+                }
+            }
+
+            // The entry keeps its extra costs with decimal commas; they are read back with points.
+            string extraKosten = cashTermin.ExtraKostenTabelle;
+            dtExtraKosten = K3Daten.HelperClassStreamHelper.getExtraKostenTabelleFromString(extraKosten == null ? null : extraKosten.Replace(",", "."));
+            ExtraKostenGesamtBrutto = K3Daten.HelperClassStreamHelper.getExtraKostenBruttoSumme(dtExtraKosten);
+
+            _EndBetragBrutto = cashTermin.CashBetrag;
+            _PreisBrutto = _EndBetragBrutto + _Rabatt - _PreisSockelBetragBruttoNachAuswahl - ExtraKostenGesamtBrutto;
+
+            dtUmsatzsteuer = K3Daten.BookingMethods.dtUmsatzsteuer.Copy();
+            _EndBetragEnthalteneUST = K3Daten.HelperClassStreamHelper.getUmsatzsteuerComplete(dtUmsatzsteuer);
+        }
+
+        /// <summary>
+        /// The price text of the entry from the fields prepareTextSettings filled: main amount,
+        /// each discount, one-off amount, extra costs, total and the VAT it contains.
+        /// </summary>
+        private string calculatePreis(K3Daten.tblCashTermine cashTermin)
+        {
+            System.Text.StringBuilder text = new System.Text.StringBuilder();
+            text.AppendLine(K3Daten.BookingMethods.getFormattedPreisLabel("Grundpreis", K3Daten.BookingMethods.getCurVal(_PreisBrutto), "+"));
+            foreach (DataRow row in dtRabattkartenTabelle.Rows)
+                text.AppendLine(K3Daten.BookingMethods.getFormattedPreisLabel(row["RabattkartenText"].ToString(), K3Daten.BookingMethods.getCurVal((decimal)row["RabattBetrag"]), "-"));
+            if (_PreisSockelBetragBruttoNachAuswahl != 0)
+                text.AppendLine(K3Daten.BookingMethods.getFormattedPreisLabel(string.IsNullOrEmpty(_PreisSockelBetragBeschreibung) ? "Einmalbetrag" : _PreisSockelBetragBeschreibung, K3Daten.BookingMethods.getCurVal(_PreisSockelBetragBruttoNachAuswahl), "+"));
+            if (ExtraKostenGesamtBrutto != 0)
+                text.AppendLine(K3Daten.BookingMethods.getFormattedPreisLabel("Extrakosten", K3Daten.BookingMethods.getCurVal(ExtraKostenGesamtBrutto), "+"));
+            text.AppendLine(K3Daten.BookingMethods.getFormattedPreisLabel("Gesamtbetrag", K3Daten.BookingMethods.getCurVal(_EndBetragBrutto), "="));
+            text.Append(K3Daten.BookingMethods.getFormattedPreisLabel("enthaltene USt.", K3Daten.BookingMethods.getCurVal(_EndBetragEnthalteneUST), ""));
+            return text.ToString();
+        }
     }
 }

@@ -626,5 +626,59 @@ namespace MITETOR.Modules
                 }
             }
         }
+
+        /// <summary>The next free invoice number.</summary>
+        private static int CashNummernCheck()
+        {
+            return HelperClassStreamHelper.CashNummernCheck();
+        }
+
+        /// <summary>
+        /// The amount a discount card takes off the gross sum: its own value, else the percentage
+        /// or the fixed amount of its tariff; never more than the sum.
+        /// </summary>
+        private decimal ProcessRabattValue(tblTarifeTeilnehmer rabattkarte, decimal bruttoSumme)
+        {
+            if (rabattkarte == null)
+                return 0;
+
+            decimal wert = 0;
+            if (rabattkarte.abweichenderRabattkartenwert > 0)
+                wert = rabattkarte.abweichenderRabattkartenwert;
+            else if (rabattkarte.RefIDToTarif != null && rabattkarte.RefIDToTarif.RabattkarteProzent)
+                wert = Math.Round(bruttoSumme * rabattkarte.RefIDToTarif.RabattInProzent / 100, 2);
+            else if (rabattkarte.RefIDToTarif != null)
+                wert = rabattkarte.RefIDToTarif.RabattInWaehrung;
+
+            return Math.Max(0, Math.Min(wert, bruttoSumme));
+        }
+
+        /// <summary>Adds the discount card as a row (text, amount) to the discount table.</summary>
+        private DataTable ProcessRabatt(DataTable rabatte, tblTarifeTeilnehmer rabattkarte, decimal bruttoSumme)
+        {
+            if (rabattkarte == null)
+                return rabatte;
+
+            string text = rabattkarte.RabattKartentext;
+            if (string.IsNullOrEmpty(text))
+                text = rabattkarte.RefIDToTarif != null ? rabattkarte.RefIDToTarif.Description : rabattkarte.Description;
+
+            DataRow workRow = rabatte.NewRow();
+            workRow[0] = text;
+            workRow[1] = ProcessRabattValue(rabattkarte, bruttoSumme);
+            rabatte.Rows.Add(workRow);
+            return rabatte;
+        }
+
+        /// <summary>
+        /// Appends one line to the invoicing protocol (Abrechnungsprotokoll.txt on the desktop).
+        /// </summary>
+        private void WriteProtocolFile(string time, string doing)
+        {
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            string final = String.Format("{0}\\{1}", path, "Abrechnungsprotokoll.txt");
+
+            System.IO.File.AppendAllText(final, doing + " " + time + "\r\n");
+        }
     }
 }

@@ -1,3 +1,4 @@
+using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using MITETOR.classes;
 using K3Daten;
@@ -7,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace MITETOR.Modules
 {
@@ -81,6 +83,20 @@ namespace MITETOR.Modules
             // Runs after InitializeComponent so the controls exist when their texts are localized.
             this.LocalizeNow();
         }
+
+        /// <summary>
+        /// Billing of the bookings of one course: the date range starts on the course's dates and
+        /// only its bookings are loaded.
+        /// </summary>
+        public CreateInvoicesFormBookings(tblKursTimelineMainEntry kurs) : this()
+        {
+            selectedCourseToProcess = kurs;
+            if (kurs != null)
+            {
+                dateEdit1.DateTime = kurs.StartTime.Date;
+                dateEdit2.DateTime = kurs.EndTime.Date;
+            }
+        }
         private void CreateInvoicesFormBookings_Load(object sender, EventArgs e)
         {
             // Copies the contact mapper entries into a new list, so later changes to that list do
@@ -128,6 +144,61 @@ namespace MITETOR.Modules
             // table into the list a second time.
             rabattkartenList.Add(dataTableRabatte);
             #endregion Rabatte
+        }
+
+        /// <summary>
+        /// Loads the bookings still waiting for their invoice (later invoicing set on the
+        /// participant's course entry) of the courses that start in the date range and have ended.
+        /// </summary>
+        private void btnCreateData_Click(object sender, EventArgs e)
+        {
+            DateTime von = dateEdit1.DateTime.Date;
+            DateTime bis = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59);
+
+            var offen = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session)
+                .Where(c => c.NachtraeglicheRechnungslegung && c.RefIDtblKursTimeline != null && c.RefIDtblTeilnehmer != null)
+                .ToList()
+                .Where(c => c.RefIDtblKursTimeline.GuidKursID != null)
+                .Select(c => new { kurs = c.RefIDtblKursTimeline.GuidKursID, tn = c.RefIDtblTeilnehmer.repGuid })
+                .ToList();
+
+            teilnehmerToShow = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session)
+                .Where(c => c.GuidIDFromCourse != null && c.RefToTeilnehmer != null)
+                .ToList()
+                .Where(c => c.GuidIDFromCourse.StartTime >= von && c.GuidIDFromCourse.StartTime <= bis && c.GuidIDFromCourse.EndTime <= DateTime.Now
+                    && (selectedCourseToProcess == null || c.GuidIDFromCourse == selectedCourseToProcess)
+                    && offen.Any(o => o.kurs == c.GuidIDFromCourse && o.tn == c.RefToTeilnehmer.repGuid))
+                .ToList();
+
+            gridControl1.DataSource = teilnehmerToShow;
+            gridView1.RefreshData();
+        }
+
+        /// <summary>Bills the bookings ticked in the list.</summary>
+        private void btnInvoiceSelectedData_Click(object sender, EventArgs e)
+        {
+            List<tblTarifeTeilnehmer> auswahl = gridView1.GetSelectedRows().Select(h => gridView1.GetRow(h) as tblTarifeTeilnehmer).Where(t => t != null).ToList();
+            abrechnen(auswahl);
+        }
+
+        /// <summary>Bills all loaded bookings.</summary>
+        private void btnProcessInvoices_Click(object sender, EventArgs e)
+        {
+            abrechnen(teilnehmerToShow.ToList());
+        }
+
+        /// <summary>
+        /// After the user's consent the bookings are billed (payment entries booked) and the list
+        /// is loaded again, so the billed ones drop out of it.
+        /// </summary>
+        private void abrechnen(List<tblTarifeTeilnehmer> buchungen)
+        {
+            if (XtraMessageBox.Show(this, TLS_Durchführen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+
+            teilnehmerToShow = buchungen;
+            DoInvoicing();
+            btnCreateData_Click(this, EventArgs.Empty);
         }
     }
 }

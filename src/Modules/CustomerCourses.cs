@@ -7,6 +7,7 @@ using K3Daten;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Data = K3Daten.Data;
 
 namespace MITETOR.Modules
 {
