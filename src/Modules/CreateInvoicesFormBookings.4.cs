@@ -30,6 +30,15 @@ namespace MITETOR.Modules
         static string TLS_Rabattkarteerstellen = "Möchten Sie eine Rabattkarte über das Restguthaben erstellen lassen?";
         static string TLS_Durchführen = "Möchten Sie die Abrechnung nun erstellen lassen?";
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// The collection filter "[GuidIDFromCourse] Is Not Null" keeps out bookings without a
         /// course, so the course number, name and date columns always have a course to read from.
