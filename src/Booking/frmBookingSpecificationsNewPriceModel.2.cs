@@ -26,8 +26,8 @@ namespace MITETOR.Booking
           private CheckedListBoxControl chkLstRabattkarten; //Rabattkarten ChecklistBox
           private LayoutControlGroup layoutControlGroupRabattmoeglichkeiten; //Rabattkarten Gruppe
           
-          public bool SpezielleRabatte { get; set; }
-          public int RabattMultiplikator { get; set; }
+          public bool SpezielleRabatte { get { return _SpezielleRabatte; } set { _SpezielleRabatte = value; } }
+          public int RabattMultiplikator { get { return _RabattMultiplikator; } set { _RabattMultiplikator = value; } }
   
           /// <summary>
           /// Recomputes the unit counters on BookingMethods from the selected timeline and the
@@ -404,8 +404,8 @@ namespace MITETOR.Booking
               fillRabattBox();
               fillZahlart(bookingType.fromKurs, null);
               fillRabatt(bookingType.fromKurs, null);
-              // The discount from fillRabatt is multiplied before calculatePreis. If
-              // RabattMultiplikator was never set it is 0, which zeroes the discount.
+              // The discount from fillRabatt is multiplied before calculatePreis.
+              // RabattMultiplikator starts at 1.
               BookingMethods.Rabatt *= RabattMultiplikator;
               calculatePreis();
               noCheck = false;

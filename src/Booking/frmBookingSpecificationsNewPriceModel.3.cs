@@ -217,5 +217,77 @@ namespace MITETOR.Booking
             gruppe = BookingMethods.selectedZahlart.TerminGroup.ToString();
             BookingMethods.Teminliste = tarifHandling.createDate(startMonth, anzahlZahlungen, gruppe, neueTabelle).Copy();
         }
+
+        /// <summary>
+        /// Loads the form for the course dates chosen (the whole course or the days of a partial
+        /// booking): they become BookingMethods.xpSelectedTimeLine, from which the units and the
+        /// price are counted.
+        /// </summary>
+        public void loadForm(tblTeilnehmer _teil, tblKursTimelineMainEntry _main, System.Collections.Generic.IEnumerable<tblKursTimeline> xpTL)
+        {
+            timeline = new DevExpress.Xpo.XPCollection<tblKursTimeline>(DevExpress.Xpo.XpoDefault.Session) { LoadingEnabled = false };
+            foreach (tblKursTimeline termin in xpTL)
+                timeline.Add(termin);
+            BookingMethods.xpSelectedTimeLine = timeline;
+            loadForm(_teil, _main);
+        }
+
+        /// <summary>
+        /// Takes the course's session for the lookups of the booking and clears the discount cards
+        /// a previous booking billed to a third party. BookingMethods.main must be set.
+        /// </summary>
+        private void setProps()
+        {
+            BookingMethods.SessionToUse = BookingMethods.main.Session;
+            BookingMethods.RabattKartenMitWeiterberechnung.Clear();
+        }
+
+        /// <summary>
+        /// Shows the balance of the person's course-unit account beside the units this booking
+        /// takes (only with the course-unit counter of the settings).
+        /// </summary>
+        private void setCourseUnitHints(tblTeilnehmer teil)
+        {
+            if (!PropertiesKO.nutzeCourseUnitCounterOnBookingForm) return;
+            decimal kontostand = 0m;
+            foreach (K3Daten.CourseUnitCounterItems eintrag in teil.getCourseUnitCounters().data)
+                kontostand += eintrag.courseUnits;
+            lblUECounter.Text = string.Format("Kurseinheiten-Konto: <b>{0:0.##}</b> UE - diese Buchung: <b>{1}</b> UE", kontostand, BookingMethods.courseUnitsForCalculation);
+        }
+
+        /// <summary>
+        /// Starts the discount of a booking at none. For a booking of a membership (fromTarif) its
+        /// discountable flag decides which discount fields can be used.
+        /// </summary>
+        private void fillRabatt(bookingType type, tblMitgliedschaft mitgliedschaft)
+        {
+            BookingMethods.Rabatt = 0m;
+            BookingMethods.addRabattText = string.Empty;
+            spinRabattInProzent.EditValue = 0m;
+            spinRabattInWaehrung.EditValue = 0m;
+            if (type == bookingType.fromTarif && mitgliedschaft != null) handlecheckBoxesRabatt(mitgliedschaft);
+        }
+
+        /// <summary>
+        /// The day of a date without its time, as the contract periods are compared.
+        /// </summary>
+        private static DateTime normalDate(DateTime datum)
+        {
+            return datum.Date;
+        }
+
+        /// <summary>
+        /// The next cash group number; CashNummernCheck and RENummernCheck draw from the same
+        /// counter.
+        /// </summary>
+        private static int CashNummernCheck()
+        {
+            return HelperClassStreamHelper.CashNummernCheck();
+        }
+
+        private static int RENummernCheck()
+        {
+            return HelperClassStreamHelper.CashNummernCheck();
+        }
     }
 }

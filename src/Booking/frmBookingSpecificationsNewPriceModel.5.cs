@@ -245,12 +245,12 @@ namespace MITETOR.Booking
 
                 bool hatDynamischeErweiterung = false;
 
-                if ((Data.centralTempDataStore.Instance().dynamicExtensionsFromXmlFormat != null) && (Data.centralTempDataStore.Instance().dynamicExtensionsFromXmlFormat.Count > 0))
+                if ((K3Daten.Data.centralTempDataStore.Instance().dynamicExtensionsFromXmlFormat != null) && (K3Daten.Data.centralTempDataStore.Instance().dynamicExtensionsFromXmlFormat.Count > 0))
                 {
 
                     // Only custom fields entered for this course and this participant, matched by
                     // the participant's replication GUID, are copied to the contract.
-                    var clDaten = Data.centralTempDataStore.Instance().dynamicExtensionsFromXmlFormat.Where(c => (c.KursID == ttNew.GuidIDFromCourse.GuidKursID.ToString()) && (c.TeilnehmerRepGuid == teil.repGuid));
+                    var clDaten = K3Daten.Data.centralTempDataStore.Instance().dynamicExtensionsFromXmlFormat.Where(c => (c.KursID == ttNew.GuidIDFromCourse.GuidKursID.ToString()) && (c.TeilnehmerRepGuid == teil.repGuid));
 
                     ClassStorage cs = new ClassStorage();
                     foreach (CustomDataExtensionsForParticipants cl in clDaten)
@@ -340,6 +340,46 @@ namespace MITETOR.Booking
                 // Exposes the finished contract to the rest of the booking flow.
                 BookingMethods.lastContract = ttNew;
             }
+        }
+
+        /// <summary>
+        /// The membership the course is settled with (boolShareWithTarif): without a running
+        /// contract of it (BookingMethods.VerrechnungsID) one is made from BookingMethods.getStartDate,
+        /// without payments, and settles the course contract booked next. With meldungAnzeigen the
+        /// user is told that the settlement went through.
+        /// </summary>
+        public void bookPersonMembership(tblMitgliedschaft mit, tblTeilnehmer teil, bool meldungAnzeigen, frmBookingSpecificationsNewPriceModel specs)
+        {
+            if (BookingMethods.VerrechnungsID == null)
+            {
+                tblTarifeTeilnehmer vertrag = new tblTarifeTeilnehmer();
+                vertrag.RefToTeilnehmer = vertrag.Session.GetObjectByKey<tblTeilnehmer>(teil.TNID);
+                vertrag.RefIDToTarif = K3Daten.dbLookUp.getMitgliedschaftByID(mit.AutoIDMitgliedschaft, vertrag.Session);
+                vertrag.Besteller = BookingMethods.BestellerID == null ? vertrag.RefToTeilnehmer : vertrag.Session.GetObjectByKey<tblTeilnehmer>(BookingMethods.BestellerID.TNID);
+                vertrag.FromDate = BookingMethods.getStartDate;
+                if (mit.PaymentForSingleEvents)
+                {
+                    vertrag.CountDatesLeft = mit.CountSingleEvents;
+                    vertrag.ToDate = vertrag.FromDate.AddDays(mit.daysUntilExpires);
+                }
+                else vertrag.ToDate = vertrag.FromDate.AddDays(mit.PaymentDuration);
+                vertrag.Expired = false;
+                vertrag.Buchungsvermerk = BookingMethods.Buchungstext;
+                vertrag.Anmeldeart = BookingMethods.Buchungsart;
+                vertrag.paymentMethod = cboZahlart.Text;
+                vertrag.Creator = Datenbank.Login.frm_login.Instance().User;
+                vertrag.dateCreate = DateTime.Today;
+                if (K3Daten.globaleWerte.Instance().nutzeReplikation)
+                {
+                    vertrag.repGuid = K3Daten.streamHelper.getGuid();
+                    K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.tblTarifeTeilnehmer, K3Daten.replikationsStatus.repStatus.toBeInserted, vertrag.repGuid);
+                }
+                vertrag.Save();
+                BookingMethods.setSEPAMandatsnummer(vertrag);
+                BookingMethods.VerrechnungsID = vertrag;
+            }
+
+            if (meldungAnzeigen) XtraMessageBox.Show(this, TLS_Tarifhatfunktioniert);
         }
 
         /// <summary>

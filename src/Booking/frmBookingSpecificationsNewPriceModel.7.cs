@@ -22,6 +22,59 @@ namespace MITETOR.Booking
         /// Each term is then added to the in-memory cash lists. Nothing is booked if the booking is
         /// already settled or will be invoiced later.
         /// </summary>
+        /// <summary>
+        /// Writes the invoice record of the course booking from the amounts of BookingMethods,
+        /// numbered with the invoice group drawn for the booking. With no contract it only shows a
+        /// message and saves nothing.
+        /// </summary>
+        private void rechnungsDetailsErstellen(tblTarifeTeilnehmer tarifReferenz, tblKursTimelineMainEntry time, frmBookingSpecificationsNewPriceModel specs)
+        {
+            if (tarifReferenz == null)
+            {
+                XtraMessageBox.Show(this, TLS_UnbekannterFehler);
+                return;
+            }
+
+            tblRechnungsbetrag re = new tblRechnungsbetrag();
+            re.Einheiten = 1;
+            re.Rechnung = true;
+            re.Processed = false;
+            re.ReferenzTeilnehmerTarif = tarifReferenz;
+            re.Rabatt = BookingMethods.Rabatt;
+            re.NettoBetrag = BookingMethods.EndBetragNetto;
+            re.Steuer = BookingMethods.UmsatzSteuerSatz;
+            re.UmsatzSteuerHauptbetrag = BookingMethods.UmsatzSteuerSatz;
+            re.UmsatzSteuerSockelBetrag = BookingMethods.UmsatzSteuerSatzSonderBeitrag;
+            re.UmsatzsteuerWertWaehrung = BookingMethods.EndBetragEnthalteneUST;
+            re.SockelBetragText = BookingMethods.PreisSockelBetragBeschreibung;
+            re.SockelBetragNetto = BruttoNetto.getCalculatedNettoValue(BookingMethods.PreisSockelBetragBruttoNachAuswahl, BookingMethods.UmsatzSteuerSatzSonderBeitrag, PropertiesKO);
+            re.Buchungstextbasal = string.Format("Kursname: {0} - Zeitraum: {1} - {2}", time.Kursname, tarifReferenz.FromDate.ToShortDateString(), tarifReferenz.ToDate.ToShortDateString());
+            re.Abrechnungstag = DateTime.Today;
+            re.Bareinnahme = BookingMethods.Bareinnahme;
+            re.CreatorRE = Datenbank.Login.frm_login.Instance().User;
+            re.dateCreateRE = DateTime.Today;
+            re.Zahlungsart = BookingMethods.Zahlungsmethode;
+            re.Besteller = tarifReferenz.Besteller;
+            re.GuidDesKurses = time.GuidKursID.ToString();
+
+            int nummer = BookingMethods.MehrfachbuchungRechungsGruppenNummer;
+            re.FortlaufendeRENumb = nummer;
+            if (PropertiesKO.Rechnungsmodus == CProperties.Rechnungsstellungsmodus.Sofort)
+            {
+                re.Processed = true;
+                re.ProcessID = PropertiesKO.TextVorRechnungsnummer == CProperties.RechnungsnummerPlusText.ja ? PropertiesKO.DerTextVorRechnungsnummer + nummer : nummer.ToString();
+            }
+
+            re.RabattkartenSpeicher = HelperClassStreamHelper.getStringFromTabelle(BookingMethods.dtRabattkartenTabelle);
+            re.AnzeigeString = txtPreisAnzeige.Text;
+            if (globaleWerte.Instance().nutzeReplikation)
+            {
+                re.repGuid = streamHelper.getGuid();
+                streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblRechnungsbetrag, replikationsStatus.repStatus.nichtsemden, re.repGuid, null);
+            }
+            re.Save();
+        }
+
         private void ZahlungsstromBuchen(tblTarifeTeilnehmer tarifReferenz, DataTable dtAusfuehrung, tblKursTimelineMainEntry main, KursOrganizer.paymentItem selectedZahlart, frmBookingSpecificationsNewPriceModel specs)
         {
             if (BookingMethods.BereitsAbgerechnet)

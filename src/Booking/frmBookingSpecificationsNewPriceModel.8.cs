@@ -664,6 +664,259 @@ namespace MITETOR.Booking
 
         }
 
+        /// <summary>
+        /// False while a confirmation of the booking did not go through: the dialog then stays open
+        /// (frmBookingSpecifications_FormClosing).
+        /// </summary>
+        private bool formclose = true;
+
+        private void frmBookingSpecifications_Load(object sender, EventArgs e)
+        {
+            // The booking dialogs of CHelperClasses.addPersonToCourse open maximized while it says so.
+            if (MITETOR.classes.CHelperClasses.ForceMaximizeWindow) this.WindowState = FormWindowState.Maximized;
+        }
+
+        private void frmBookingSpecifications_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult == DialogResult.OK && !formclose) e.Cancel = true;
+        }
+
+        /// <summary>
+        /// Takes the entered gross amount as the price of this booking: a price model
+        /// "Preisänderung" is added to the price list and chosen.
+        /// </summary>
+        private void btnGetPriceAenderung_Click(object sender, EventArgs e)
+        {
+            decimal brutto = Convert.ToDecimal(txtPreisAenderung.EditValue);
+            K3Daten.priceDetails aenderung = K3Daten.BookingMethods.priceData.FirstOrDefault(c => c.Description == "Preisänderung");
+            if (aenderung == null)
+            {
+                aenderung = new K3Daten.priceDetails() { Description = "Preisänderung", courseUnits = 1, isCourseUnitBased = false };
+                K3Daten.BookingMethods.priceData.Add(aenderung);
+            }
+            aenderung.VAT = K3Daten.BookingMethods.UmsatzSteuerSatz;
+            aenderung.baseAmountNetto = KursOrganizer.classes.BruttoNetto.getCalculatedNettoValue(brutto, K3Daten.BookingMethods.UmsatzSteuerSatz, PropertiesKO);
+
+            cboPriceModell.Properties.DataSource = null;
+            cboPriceModell.Properties.DataSource = K3Daten.BookingMethods.priceData;
+            if ((string)cboPriceModell.EditValue == aenderung.Description) cboPriceModell_EditValueChanged(sender, e);
+            else cboPriceModell.EditValue = aenderung.Description;
+        }
+
+        /// <summary>
+        /// Enters or changes the bank account of the invoice recipient; the payment methods are
+        /// then offered anew, those needing an account too.
+        /// </summary>
+        private void simpleButton2_Click(object sender, EventArgs e)
+        {
+            tblTeilnehmer zahler = K3Daten.BookingMethods.BestellerID ?? K3Daten.BookingMethods.teil;
+            bool neu = zahler.TeilnehmerBank.Count == 0;
+            tblKonto konto = neu ? new tblKonto(zahler.Session) { KontoInhaber = zahler.DisplayName } : zahler.TeilnehmerBank[0];
+
+            bankAccount dialog = new bankAccount();
+            if (zahler.TeilnehmerAdresse.Count > 0) dialog.LaenderCode = zahler.TeilnehmerAdresse[0].Landeskennzeichen;
+            dialog.initForm(konto, dbconnect);
+            if (dialog.ShowDialog(this) != DialogResult.OK) return;
+
+            konto = dialog.getKonto;
+            if (neu)
+            {
+                konto.RefTotblTeilnehmerKTO = zahler;
+                if (K3Daten.globaleWerte.Instance().nutzeReplikation) konto.repGuid = K3Daten.streamHelper.getGuid();
+            }
+            if (K3Daten.globaleWerte.Instance().nutzeReplikation)
+                K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.Konto, neu ? K3Daten.replikationsStatus.repStatus.New : K3Daten.replikationsStatus.repStatus.updated, konto.repGuid);
+            konto.Save();
+            if (neu)
+            {
+                zahler.TeilnehmerBank.Add(konto);
+                zahler.Save();
+            }
+
+            K3Daten.BookingMethods.ktoRequired = zahler.TeilnehmerBank.Count > 0;
+            fillZahlart(bookingType.fromKurs, null);
+            calculatePreis();
+        }
+
+        private void cboZahlart_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (noCheck) return;
+            // The handling fee of the method chosen is taken into the extra costs.
+            K3Daten.BookingMethods.selectedZahlart = MITETOR.classes.CHelperClasses.getZahlungsmethode(cboZahlart.Text, pList);
+            try
+            {
+                K3Daten.BookingMethods.dtExtraKosten = MITETOR.classes.CHelperClasses.setBearbeitungskostenInExtrakosten(cboZahlart.Text, K3Daten.BookingMethods.dtExtraKosten);
+            }
+            catch
+            {
+            }
+            calculatePreis();
+        }
+
+        private void cboBuchungsmethode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            K3Daten.BookingMethods.Buchungsart = cboBuchungsmethode.Text;
+        }
+
+        /// <summary>
+        /// One tariff settles the booking: ticking one unticks the others.
+        /// </summary>
+        private void lstAbrechnung_ItemChecking(object sender, DevExpress.XtraEditors.Controls.ItemCheckingEventArgs e)
+        {
+            if (noCheck || e.NewValue != CheckState.Checked) return;
+            noCheck = true;
+            for (int a = 0; a < lstAbrechnung.ItemCount; a++)
+            {
+                if (a != e.Index) lstAbrechnung.SetItemCheckState(a, CheckState.Unchecked);
+            }
+            noCheck = false;
+        }
+
+        /// <summary>
+        /// The ticked tariff becomes the membership the course is booked with.
+        /// </summary>
+        private void lstAbrechnung_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
+        {
+            if (noCheck) return;
+            if (e.State == CheckState.Checked)
+            {
+                tblMitgliedschaft mitgliedschaft = K3Daten.BookingMethods.xpAktuelleTarife[e.Index].RefIDToTarif;
+                K3Daten.BookingMethods.BuchungsIDMitgliedschaft = mitgliedschaft;
+                K3Daten.BookingMethods.IDMitgliedschaft = mitgliedschaft.AutoIDMitgliedschaft;
+                K3Daten.BookingMethods.DefinedByCourse = mitgliedschaft.AsDefinedByCourse;
+            }
+            else if (lstAbrechnung.CheckedItems.Count == 0)
+            {
+                K3Daten.BookingMethods.BuchungsIDMitgliedschaft = null;
+                K3Daten.BookingMethods.IDMitgliedschaft = 0;
+            }
+            calculatePreis();
+        }
+
+        /// <summary>
+        /// The double-clicked running contract settles the booking; its tariff is ticked.
+        /// </summary>
+        private void dGVTarifeTeilnehmer_DoubleClick(object sender, EventArgs e)
+        {
+            tblTarifeTeilnehmer vertrag = gridTarifeTeilnehmer.GetFocusedRow() as tblTarifeTeilnehmer;
+            if (vertrag == null) return;
+            K3Daten.BookingMethods.VerrechnungsID = vertrag;
+            K3Daten.BookingMethods.verrechnungsIDDurchAuswahlVergeben = true;
+            for (int a = 0; a < lstAbrechnung.ItemCount; a++)
+            {
+                if (K3Daten.BookingMethods.xpAktuelleTarife[a].RefIDToTarif == vertrag.RefIDToTarif)
+                {
+                    lstAbrechnung.SetItemCheckState(a, CheckState.Checked);
+                    break;
+                }
+            }
+            calculatePreis();
+        }
+
+        /// <summary>
+        /// Settles the booking with the one running contract the grid shows.
+        /// </summary>
+        private void selectGeradeGebuchtenTarif()
+        {
+            gridTarifeTeilnehmer.FocusedRowHandle = 0;
+            dGVTarifeTeilnehmer_DoubleClick(this, EventArgs.Empty);
+        }
+
+        private void lstExtraKosten_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
+        {
+            // The list shows the rows of dtExtraKosten in their order; only ticked ones are charged.
+            if (e.Index < K3Daten.BookingMethods.dtExtraKosten.Rows.Count && K3Daten.BookingMethods.dtExtraKosten.Columns.Contains("Selected"))
+                K3Daten.BookingMethods.dtExtraKosten.Rows[e.Index]["Selected"] = e.State == CheckState.Checked;
+            calculatePreis();
+        }
+
+        /// <summary>
+        /// Ticking is refused while the discounts are locked (the licence or the course allow none).
+        /// </summary>
+        private void chkLstRabattkarten_ItemChecking(object sender, DevExpress.XtraEditors.Controls.ItemCheckingEventArgs e)
+        {
+            if (!layoutControlGroupRabattmoeglichkeiten.Enabled || !chkLstRabattkarten.Enabled) e.Cancel = true;
+        }
+
+        /// <summary>
+        /// Takes the ticked discount cards into the price. A card whose tariff is billed to a third
+        /// party is noted for that billing (BookingMethods.RabattKartenMitWeiterberechnung).
+        /// </summary>
+        private void chkLstRabattkarten_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
+        {
+            if (!noRabattkartenChange) return;
+            if (chkLstRabattkarten.GetItemValue(e.Index) is rabattItems karte)
+            {
+                karte.Selected = e.State == CheckState.Checked;
+                K3Daten.BookingMethods.RabattKartenMitWeiterberechnung.RemoveAll(c => c.Datensatz == karte.discountItem);
+                if (karte.Selected && karte.discountItem != null && karte.discountItem.RefIDToTarif != null && karte.discountItem.RefIDToTarif.nutze3rdParty)
+                {
+                    decimal betrag = karte.DiscountOutput;
+                    decimal hoechstens = karte.discountItem.RefIDToTarif.MaxAmountForThirdPartyAmountOnRabattcard;
+                    if (hoechstens > 0 && betrag > hoechstens) betrag = hoechstens;
+                    K3Daten.BookingMethods.RabattKartenMitWeiterberechnung.Add(new AbrechnungAnDritteParteiRabattkarte() { Datensatz = karte.discountItem, Amount = betrag });
+                }
+            }
+            calculatePreis();
+        }
+
+        private void chkLstRabattkarten_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void chkLstRabattkarten_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void chkNutzeEinmalBetrag_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!noCheck) calculatePreis();
+        }
+
+        /// <summary>
+        /// The special price is the price model "reduzierter Preis" where the course has one.
+        /// </summary>
+        private void chkReduzierterSonderpreis_CheckedChanged(object sender, EventArgs e)
+        {
+            if (noCheck) return;
+            string preis = chkReduzierterSonderpreis.Checked && K3Daten.BookingMethods.priceData.Any(c => c.Description == "reduzierter Preis") ? "reduzierter Preis" : "Normalpreis";
+            if ((string)cboPriceModell.EditValue == preis) calculatePreis();
+            else cboPriceModell.EditValue = preis;
+        }
+
+        /// <summary>
+        /// A fixed discount is entered in currency, otherwise in percent.
+        /// </summary>
+        private void chkRabattFix_CheckedChanged(object sender, EventArgs e)
+        {
+            spinRabattInWaehrung.Enabled = chkRabattFix.Checked;
+            spinRabattInProzent.Enabled = !chkRabattFix.Checked;
+            if (!noCheck) calculatePreis();
+        }
+
+        private void spinEdit1_EditValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void spinRabattInProzent_Validated(object sender, EventArgs e)
+        {
+            K3Daten.BookingMethods.Rabatt = Math.Min(100m, Math.Round(Math.Abs(Convert.ToDecimal(spinRabattInProzent.EditValue)), 1));
+            calculatePreis();
+        }
+
+        /// <summary>
+        /// The discount is kept in percent (BookingMethods.Rabatt): the amount is turned into its
+        /// share of the gross price chosen.
+        /// </summary>
+        private void spinRabattInWaehrung_Validated(object sender, EventArgs e)
+        {
+            decimal betrag = Math.Abs(Convert.ToDecimal(spinRabattInWaehrung.EditValue, CultureInfo.InvariantCulture));
+            K3Daten.priceDetails preis = getSelectedPriceItem;
+            decimal grundBrutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(preis != null ? preis.AmountNetto : K3Daten.BookingMethods.PreisNetto, K3Daten.BookingMethods.UmsatzSteuerSatz, PropertiesKO);
+            K3Daten.BookingMethods.Rabatt = grundBrutto == 0m ? 0m : Math.Min(100m, betrag / grundBrutto * 100m);
+            calculatePreis();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -50,6 +50,9 @@ namespace MITETOR.Booking
             "Möchten Sie den vorhandenen oder gerade gebuchten Tarif zur Verrechnung nutzen?";
 
         static string TLS_AktiveRabattkartenentwerten = "Möchten Sie alle aktiven Rabattkarten entwerten?";
+
+        static string TLS_UmbuchungWertguthabenspeicher =
+            "Möchten Sie den Betrag mit dem Wertguthabenspeicher verrechnen (Umbuchung vom Wertguthaben)?";
         private static IWin32Window UnderLyingWindow = null;
         
         /// <summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using K3Daten;
 using MITETOR.classes;
+using MITETOR.helperForms;
 using Datenbank.DBAL;
 using MITETOR.ParticipantsExtensions;
 using KursOrganizer;
