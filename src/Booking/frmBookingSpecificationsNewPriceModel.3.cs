@@ -172,7 +172,7 @@ namespace MITETOR.Booking
             BookingMethods.DefinedByCourse = false;
             for (int a = 0; a < lstAbrechnung.ItemCount; a++)
             {
-                tblMitgliedschaft mit = (tblMitgliedschaft)lstAbrechnung.GetItemValue(a);
+                tblMitgliedschaft mit = ((tblNMKurseTarife)lstAbrechnung.GetItemValue(a)).RefIDToTarif;
                 if (mit.AsDefinedByCourse)
                 {
                     BookingMethods.DefinedByCourse = mit.AsDefinedByCourse;
