@@ -7,7 +7,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.Xpo;
-using IndependentClassLibrary;
 using Subsembly.Sepa;
 using DevExpress.XtraScheduler;
 using CLokalisierung;
@@ -18,8 +17,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace MITETOR.helperForms
 {
-    [ToolboxItem(true)]
-    [DesignTimeVisible(true)]
     public partial class ucZahlungBearbeiten : DevExpress.XtraEditors.XtraUserControl
     {
 
@@ -50,10 +47,6 @@ namespace MITETOR.helperForms
         /// Tells whether the control is opened for the original payment or for a copy of it.
         /// </summary>
         public enum callKopie { Original, Kopie }
-        /// <summary>
-        /// Chooses whether the payment is loaded from a course booking or a tariff booking.
-        /// </summary>
-        public enum ladenFuerBuchungsart { KursBuchung, TarifBuchung }
         #endregion Enumerations
     }
 }
