@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraLayout.Customization.Controls;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.helperForms;
@@ -16,7 +15,6 @@ using System.Drawing;
 using System.Linq;
 using System.Security.Principal;
 using System.Windows.Forms;
-using static K3Daten.HauptF;
 
 namespace MITETOR.Booking
 {

@@ -16,10 +16,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using KursOrganizer;
-using static K3Daten.ExcelSemanticMethods;
 using DataTable = System.Data.DataTable;
 using DevExpress.XtraGrid.Columns;
-using K3Daten.sqlHelper;
 
 namespace MITETOR.Booking {
 

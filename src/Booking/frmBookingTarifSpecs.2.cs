@@ -4,7 +4,6 @@ using DevExpress.Xpo.DB;
 using MITETOR.classes;
 using MITETOR.helperForms;
 using K3Daten;
-using K3Daten.Interfaces;
 using KontactInterface;
 using KursOrganizer;
 using KursOrganizer.classes;

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Globalization;
 using DevExpress.Xpo;
-using K3Daten.classes;
 using MITETOR.classes;
 using System.Web.Services.Description;
 using DevExpress.Xpo.DB;
