@@ -333,7 +333,6 @@ namespace MITETOR.Booking
 
             //Shows the languages connected to the language chooser
             lookUpEditSprache.Properties.DataSource = System.Enum.GetValues(typeof(languageChoise.languages));
-            lookUpEditSprache.EditValue = languageChoise.languages.DE;
             if (PropertiesKO.nutzeMultilingualInterface == CProperties.boolVal.no) layoutControlItemSprache.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
             // The contact types of a booking (telephone, e-mail, ...) come from the settings tables.
