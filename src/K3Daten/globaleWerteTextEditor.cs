@@ -181,5 +181,9 @@ namespace K3Daten
         public string Anmeldebestaetigungsformular { get; set; } = "Anmeldebestaetigungsformular";
 
         public string TeilnahmeZertifikatsVorlage { get; set; } = "TeilnahmeZertifikatsVorlage";
+
+        public string WartelistenBestaetigung { get; set; } = "WartelistenBestaetigung";
+
+        public string AutoAnschreibenPDFAnhang { get; set; } = "AutoAnschreibenPDFAnhang";
     }
 }
