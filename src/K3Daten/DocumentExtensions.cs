@@ -36,7 +36,7 @@ namespace K3Daten
         }
 
         /// <summary>Whether the file is a PDF with at least one page.</summary>
-        public static bool PdfHasContent(string dateiName)
+        public static bool PdfHasContent(this string dateiName)
         {
             if (!File.Exists(dateiName)) return false;
             using (FileStream stream = File.OpenRead(dateiName))
@@ -46,7 +46,7 @@ namespace K3Daten
         }
 
         /// <summary>Whether the stream holds a PDF with at least one page (the position is kept).</summary>
-        public static bool PdfHasContent(Stream stream)
+        public static bool PdfHasContent(this Stream stream)
         {
             if (stream == null || !stream.CanRead || stream.Length == 0) return false;
             long position = stream.CanSeek ? stream.Position : 0;

@@ -8,7 +8,7 @@ namespace K3Daten
         /// <summary>
         /// Writes German umlauts and ß out (ä gives ae, ß gives ss), for file and user names.
         /// </summary>
-        public static string Umlaute(string text)
+        public static string Umlaute(this string text)
         {
             if (string.IsNullOrEmpty(text)) return text;
             return text.Replace("ä", "ae").Replace("ö", "oe").Replace("ü", "ue")

@@ -6,7 +6,6 @@ using MITETOR.classes;
 using MITETOR.helperForms;
 using K3Daten;
 using K3Daten.Data;
-using K3Daten.tblKursortDetailsNamespace;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

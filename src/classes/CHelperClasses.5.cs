@@ -283,7 +283,7 @@ namespace MITETOR.classes
 
                     splashScreenManager1.SetWaitFormDescription(TranslationStrings.TLS_Stammdatenwerdenvorbereitet);
                     globaleWerte.Instance().DatensatzZwischenSpeicher = n.DatensatzRueckgabe;
-                    Navigation.GoTo<Participants>(form);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<Participants>(form);
                     globaleWerte.Instance().DatensatzZwischenSpeicher = 0;
                     splashScreenManager1.CloseWaitForm();
 
@@ -299,7 +299,7 @@ namespace MITETOR.classes
                     CashLoaders.Instance().listOffenePostenIDs.Add(n.DatensatzRueckgabe);
                     globaleWerte.Instance().DatensatzZwischenSpeicher = n.DatensatzRueckgabe;
                     globaleWerte.Instance().CallerCashTermine = globaleWerte.cashTermineCaller.CashCenter;
-                    Navigation.GoTo<Modules.ctlOffenePostenBuchen>(form);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<Modules.ctlOffenePostenBuchen>(form);
 
                     globaleWerte.Instance().DatensatzZwischenSpeicher = 0;
                     splashScreenManager1.CloseWaitForm();
@@ -316,7 +316,7 @@ namespace MITETOR.classes
                         {
                             globaleWerte.Instance().DatensatzZwischenSpeicher = n.DatensatzRueckgabe;
                             globaleWerte.Instance().KursPlanungsmaskenCaller = globaleWerte.KursplanungsCaller.Erweitert;
-                            Navigation.GoTo<SchedulerGenerateEvents>(form);
+                            DevExpress.Metro.Navigation.Navigation.GoTo<SchedulerGenerateEvents>(form);
                             globaleWerte.Instance().KursPlanungsmaskenCaller = globaleWerte.KursplanungsCaller.Fixdatum;
                             globaleWerte.Instance().DatensatzZwischenSpeicher = 0;
                         }
@@ -347,7 +347,7 @@ namespace MITETOR.classes
                     // The contract ID is handed over for the duration of the navigation only and
                     // is reset to 0 afterwards.
                     g.vertragsMaskenID = y.AutoIDNMTeilnehmerTarife;
-                    Navigation.GoTo<verlaengerungsCheck>(form);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<verlaengerungsCheck>(form);
                     g.vertragsMaskenID = 0;
 
                     splashScreenManager1.CloseWaitForm();
@@ -381,7 +381,7 @@ namespace MITETOR.classes
                     splashScreenManager1.SetWaitFormDescription(TranslationStrings.TLS_Stammdatenwerdenvorbereitet);
                     globaleWerte.Instance().DatensatzZwischenSpeicher = n.DatensatzRueckgabe;
 
-                    Navigation.GoTo<Participants>(form);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<Participants>(form);
 
                     globaleWerte.Instance().DatensatzZwischenSpeicher = 0;
                     splashScreenManager1.CloseWaitForm();
@@ -396,7 +396,7 @@ namespace MITETOR.classes
                     CashLoaders.Instance().listOffenePostenIDs.Add(n.DatensatzRueckgabe);
                     globaleWerte.Instance().DatensatzZwischenSpeicher = n.DatensatzRueckgabe;
                     globaleWerte.Instance().CallerCashTermine = globaleWerte.cashTermineCaller.CashCenter;
-                    Navigation.GoTo<Modules.ctlOffenePostenBuchen>(form);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<Modules.ctlOffenePostenBuchen>(form);
 
                     globaleWerte.Instance().DatensatzZwischenSpeicher = 0;
                     splashScreenManager1.CloseWaitForm();
@@ -411,7 +411,7 @@ namespace MITETOR.classes
                             globaleWerte.Instance().DatensatzZwischenSpeicher = n.DatensatzRueckgabe;
                             globaleWerte.Instance().KursPlanungsmaskenCaller = globaleWerte.KursplanungsCaller.Erweitert;
 
-                            Navigation.GoTo<SchedulerGenerateEvents>(form);
+                            DevExpress.Metro.Navigation.Navigation.GoTo<SchedulerGenerateEvents>(form);
                             globaleWerte.Instance().KursPlanungsmaskenCaller = globaleWerte.KursplanungsCaller.Fixdatum;
 
                             globaleWerte.Instance().DatensatzZwischenSpeicher = 0;
@@ -436,7 +436,7 @@ namespace MITETOR.classes
                     if (y.RefIDToTarif.RabattkarteGet == false && y.RefIDToTarif.AsDefinedByCourse == false)
                         g.VertragsMaskenFunktion = globaleWerte.vertragsMaskenDarstellung.Klasisch;
                     g.vertragsMaskenID = y.AutoIDNMTeilnehmerTarife;
-                    Navigation.GoTo<verlaengerungsCheck>(form);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<verlaengerungsCheck>(form);
 
                     g.vertragsMaskenID = 0;
 

@@ -1,6 +1,5 @@
 using K3Daten;
 using Data = K3Daten.Data;
-using K3Daten.Base;
 using System;
 using System.Collections.Generic;
 using System.Data;

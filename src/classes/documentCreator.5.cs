@@ -462,7 +462,7 @@ namespace MITETOR.classes
                 {
                     MITETOR.Word.K3WordEdit.Instance().loadFormForKonfigurationFromOffenePosten();
                     MITETOR.Word.K3WordEdit.Instance().loadDocID(MassenVersandList[0].docID);
-                    Navigation.GoTo<K3WordEditorWrapperFinanzen>(offenePosten);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>(offenePosten);
                     // Mache die Statusbar und Ladeoberfläche unsichtbar
                     if (splashScreenManager1.IsSplashFormVisible)
                     {

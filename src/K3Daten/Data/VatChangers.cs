@@ -1,5 +1,4 @@
 using MITETOR.classes;
-using K3Daten.ExtensionFunctions;
 using KursOrganizer.classes;
 using System;
 using System.Data;
