@@ -53,5 +53,18 @@ namespace K3Daten
             }
             return sb.ToString();
         }
+
+        /// <summary>
+        /// Replaces the signs a document's file name may not hold (\ / : * ? " &lt; &gt; | and
+        /// control characters such as line breaks) by an underscore.
+        /// </summary>
+        public static string replaceUnSupportedSignsForDocNames(this string text)
+        {
+            if (string.IsNullOrEmpty(text)) return text;
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in text)
+                sb.Append(char.IsControl(c) || "\\/:*?\"<>|".IndexOf(c) >= 0 ? '_' : c);
+            return sb.ToString();
+        }
     }
 }
