@@ -8,7 +8,7 @@ namespace K3Daten
         /// <summary>
         /// Writes German umlauts and ß out (ä gives ae, ß gives ss), for file and user names.
         /// </summary>
-        public static string Umlaute(string text)
+        public static string Umlaute(this string text)
         {
             if (string.IsNullOrEmpty(text)) return text;
             return text.Replace("ä", "ae").Replace("ö", "oe").Replace("ü", "ue")
@@ -51,6 +51,19 @@ namespace K3Daten
                 bool erlaubt = (c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z') || (c >= '0' && c <= '9') || "/-?:().,'+ ".IndexOf(c) >= 0;
                 sb.Append(erlaubt ? c : ' ');
             }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Replaces the signs a document's file name may not hold (\ / : * ? " &lt; &gt; | and
+        /// control characters such as line breaks) by an underscore.
+        /// </summary>
+        public static string replaceUnSupportedSignsForDocNames(this string text)
+        {
+            if (string.IsNullOrEmpty(text)) return text;
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in text)
+                sb.Append(char.IsControl(c) || "\\/:*?\"<>|".IndexOf(c) >= 0 ? '_' : c);
             return sb.ToString();
         }
     }
