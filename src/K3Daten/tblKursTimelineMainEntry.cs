@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -35,6 +36,21 @@ namespace K3Daten
         public decimal BruttoPreis { get; set; }
 
         public string CourseGrouping { get; set; }
+
+        /// <summary>The cost centre the course is booked to (0: none yet).</summary>
+        public int CostCentre { get; set; }
+
+        /// <summary>The revenue account the course is booked to (0: none yet).</summary>
+        public int revenueAccount { get; set; }
+
+        /// <summary>The approval of an in-house course by the area manager (or by staff in his place).</summary>
+        public SuperiorApproval Genehmigung { get; set; }
+
+        /// <summary>Whether the course has a psychological price (e.g. 99.00 instead of 100.00).</summary>
+        public bool hatPsychologischenPreis { get; set; }
+
+        /// <summary>The psychological price (gross).</summary>
+        public decimal PsychologischerPreis { get; set; }
 
         public string DisplayedKursName { get; set; }
 
@@ -106,6 +122,11 @@ namespace K3Daten
 
         public string spezielleWebBemerkung { get; set; }
 
+        /// <summary>Whether the course is the main course of a course split into sections (of the same CourseGrouping) or one of its sections.</summary>
+        public SplitStatusCourse SplitMarkerForSegmentedCourses { get; set; }
+
+        public string ToDoListInformation { get; set; }
+
         public DateTime StartTime { get; set; }
 
         public DateTime StartTimePersistent { get; set; }
@@ -161,6 +182,98 @@ namespace K3Daten
         public static string getStringFromExtraKostenTabelle(DataTable dt)
         {
             return HelperClassStreamHelper.getStringFromExtraKostenTabelle(dt);
+        }
+
+        /// <summary>The to-do items of the course, kept as XML text (ToDoListInformation); empty when none.</summary>
+        public toDoList getToDoListInformation(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new toDoList() : HelperClassStreamHelper.Deserialize<toDoList>(text);
+        }
+
+        public void setToDoListInformation(toDoList list)
+        {
+            ToDoListInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        /// <summary>The number of course units: the dates of the course that are not cancelled.</summary>
+        [NonPersistent]
+        public int anzEinheiten
+        {
+            get { return KursTimeLine.Count(t => !t.KursGestrichen); }
+        }
+
+        /// <summary>How many participants a date takes: the course's own limit when it overrides, else its course type's (unlimited: no limit).</summary>
+        [NonPersistent]
+        public int maxPlaetzeJeTermin
+        {
+            get
+            {
+                if (OverrideModeParticipants) return MaxParticipantPersistent;
+                if (KursIDReftblKursPool == null || KursIDReftblKursPool.TeilnehmerUnlimited) return int.MaxValue;
+                return KursIDReftblKursPool.TeilnehmerLimit;
+            }
+        }
+
+        private static bool istTeilnehmer(tblNMKurseTeilnehmer n)
+        {
+            return n.Teilnehmer && !n.WarteListe && !n.Teamleiter && !n.Assistent;
+        }
+
+        private bool hatFreienPlatz(tblKursTimeline termin)
+        {
+            return termin.TeilnehmerDesKurses.Count(istTeilnehmer) < maxPlaetzeJeTermin;
+        }
+
+        private IEnumerable<tblKursTimeline> kuenftigeTermine(DateTime ab)
+        {
+            return KursTimeLine.Where(t => !t.KursGestrichen && t.StartTime >= ab).OrderBy(t => t.StartTime);
+        }
+
+        /// <summary>
+        /// Works out the values kept with the course from its dates and bookings: first and last
+        /// day, the participants (each person once, all dates and from today), the waiting list
+        /// and whether it is full; then saves it.
+        /// </summary>
+        public void updateCalculatedFields()
+        {
+            if (KursTimeLine.Count > 0)
+            {
+                StartTimePersistent = KursTimeLine.Min(t => t.StartTime);
+                EndTimePersistent = KursTimeLine.Max(t => t.EndTime);
+            }
+            List<tblNMKurseTeilnehmer> buchungen = KursTimeLine.SelectMany(t => t.TeilnehmerDesKurses).Where(n => n.RefIDtblTeilnehmer != null).ToList();
+            Func<IEnumerable<tblNMKurseTeilnehmer>, int> personen = liste => liste.Select(n => n.RefIDtblTeilnehmer.TNID).Distinct().Count();
+            maxParticipantsInCourse = personen(buchungen.Where(istTeilnehmer));
+            maxParticipantsInCourseFromTodayOn = personen(buchungen.Where(n => istTeilnehmer(n) && n.RefIDtblKursTimeline.StartTime >= DateTime.Today));
+            maxWaitingListCandidatesInCourse = personen(buchungen.Where(n => n.WarteListe));
+            isFull = maxParticipantsInCourse >= maxPlaetzeJeTermin;
+            Save();
+        }
+
+        /// <summary>Whether any coming date of the course still has a free place.</summary>
+        public bool CourseHasAnyOpenSpaceInFuture()
+        {
+            return kuenftigeTermine(DateTime.Now).Any(hatFreienPlatz);
+        }
+
+        /// <summary>Whether every date of the course from start on still has a free place (and there is one).</summary>
+        public bool CourseHasConsecutiveOpenSpaceFromGivenStart(DateTime start)
+        {
+            List<tblKursTimeline> termine = kuenftigeTermine(start).ToList();
+            return termine.Count > 0 && termine.All(hatFreienPlatz);
+        }
+
+        /// <summary>The coming dates of the course that still have a free place.</summary>
+        public List<tblKursTimeline> GetDatesWithFreeSpaceInFuture()
+        {
+            return kuenftigeTermine(DateTime.Now).Where(hatFreienPlatz).ToList();
+        }
+
+        /// <summary>The start of the next date with a free place; null when there is none.</summary>
+        public DateTime? GetNextFreeDate()
+        {
+            tblKursTimeline termin = kuenftigeTermine(DateTime.Now).FirstOrDefault(hatFreienPlatz);
+            return termin?.StartTime;
         }
 
         /// <summary>The start of the earliest date of the course, else StartTime.</summary>
