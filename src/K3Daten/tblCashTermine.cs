@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Collections.Generic;
 using System.Data;
 using DevExpress.Xpo;
 
@@ -20,6 +22,9 @@ namespace K3Daten
         public int AutoIDCashTermin { get; set; }
 
         public int AnzahlZahlungen { get; set; }
+
+        /// <summary>The single prices of the entry's extra products, kept as XML text.</summary>
+        public string AdditionalPricesPerProduct { get; set; }
 
         public string AnzeigeString { get; set; }
 
@@ -81,11 +86,20 @@ namespace K3Daten
 
         public int GutschriftsVorgaenger { get; set; }
 
+        /// <summary>The booking (AutoIDNMTeilnehmerTarife) a credit-note tariff entry is settled against.</summary>
+        public string GutschriftsTarifIDs { get; set; }
+
         public string IBANKunde { get; set; }
 
         public bool inBuchhaltungUebertragen { get; set; }
 
         public bool inBuchhaltungUebertragenKasse { get; set; }
+
+        /// <summary>Whether the settlements of the entry were handed to the accounting.</summary>
+        public bool inBuchhaltungUebertragenVerrechnungen { get; set; }
+
+        /// <summary>The totals printed on the invoice document, kept as XML text.</summary>
+        public string InvoicePrintingValues { get; set; }
 
         public bool IsGutschrift { get; set; }
 
@@ -106,6 +120,9 @@ namespace K3Daten
         public DateTime lastCreatedReceiptDate { get; set; }
 
         public decimal MahngebuerGesamt { get; set; }
+
+        /// <summary>A note printed on the invoice.</summary>
+        public string NoteForInvoice { get; set; }
 
         public int Mahnstufe { get; set; }
 
@@ -135,6 +152,9 @@ namespace K3Daten
         public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
 
         public string repGuid { get; set; }
+
+        /// <summary>The earlier course-leader dates billed with this payout, kept as XML text; null when none.</summary>
+        public string RestTermineKundenabrechnung { get; set; }
 
         public bool RuecklastschriftVerbuchen { get; set; }
 
@@ -206,6 +226,56 @@ namespace K3Daten
         public void setPaymentAmountStatusList(CPaymentAmountStatusList list)
         {
             paymentAmountStatus = HelperClassStreamHelper.SerializeWithoutNameSpaces(list);
+        }
+
+        /// <summary>The single prices of the extra products kept as XML text (AdditionalPricesPerProduct); empty when none.</summary>
+        public AdditionalPricesPerProducts GetAdditionalPricesPerProduct()
+        {
+            return HelperClassStreamHelper.GetAdditionalPricesPerProduct(AdditionalPricesPerProduct);
+        }
+
+        public void SerializeAdditionalPricesPerProduct(AdditionalPricesPerProducts prices)
+        {
+            AdditionalPricesPerProduct = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+        }
+
+        /// <summary>Keeps the earlier dates billed with this payout (each with the course leader's amount).</summary>
+        public void setRestTermineKundenabrechnung(sonderTermineAbrechnungList termine)
+        {
+            CAbrechnungsdatenJeTermin liste = new CAbrechnungsdatenJeTermin();
+            foreach (sonderTermineAbrechnung termin in termine.Data.Where(t => t.Data != null))
+                liste.Data.Add(new CAbrechnungsdatenJeTerminItem { AutoIDNMTeilnehmerKurse = termin.Data.AutoIDNMKursTeilnehmer, Abrechnungsbetrag = termin.Data.AbrechnungsbetragKursleiter });
+            RestTermineKundenabrechnung = HelperClassStreamHelper.SerializeWithoutNameSpaces(liste);
+        }
+
+        /// <summary>The totals printed on the invoice document (InvoicePrintingValues); empty when it was not printed with totals.</summary>
+        public InvoiceTotalValues getValuesfromInvoicePrintig()
+        {
+            return string.IsNullOrEmpty(InvoicePrintingValues) ? new InvoiceTotalValues() : HelperClassStreamHelper.Deserialize<InvoiceTotalValues>(InvoicePrintingValues);
+        }
+
+        /// <summary>The discount cards used on the entry (the chosen rows of RabattkartenSpeicher): text and amount.</summary>
+        [NonPersistent]
+        public List<KeyValuePair<string, decimal>> rabattCardClassFromDataTable
+        {
+            get
+            {
+                List<KeyValuePair<string, decimal>> karten = new List<KeyValuePair<string, decimal>>();
+                foreach (DataRow zeile in HelperClassStreamHelper.getRabattkartenFromString(RabattkartenSpeicher).Rows)
+                {
+                    if (zeile["Selected"] is bool gewaehlt && !gewaehlt) continue;
+                    decimal betrag = zeile["RabattBetrag"] is decimal d ? d : 0M;
+                    karten.Add(new KeyValuePair<string, decimal>(zeile["RabattkartenText"] as string, betrag));
+                }
+                return karten;
+            }
+        }
+
+        /// <summary>Every entry of the same invoice (same invoice number, credit notes apart), this one included.</summary>
+        public List<tblCashTermine> GetAllInvoiceData()
+        {
+            if (GroupForSummaryInt == 0) return new List<tblCashTermine> { this };
+            return new XPQuery<tblCashTermine>(Session).Where(c => c.GroupForSummaryInt == GroupForSummaryInt && c.IsGutschrift == IsGutschrift).ToList();
         }
 
         /// <summary>The VAT amounts of the entry, kept as table text in UmsatzsteuerDetailBetraege.</summary>

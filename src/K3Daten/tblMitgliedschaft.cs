@@ -348,7 +348,7 @@ namespace K3Daten
         /// <summary>The single prices of the extra products kept as XML text (AdditionalPricesPerProduct); empty when none.</summary>
         public AdditionalPricesPerProducts GetAdditionalPricesPerProduct()
         {
-            return string.IsNullOrEmpty(AdditionalPricesPerProduct) ? new AdditionalPricesPerProducts() : HelperClassStreamHelper.Deserialize<AdditionalPricesPerProducts>(AdditionalPricesPerProduct);
+            return HelperClassStreamHelper.GetAdditionalPricesPerProduct(AdditionalPricesPerProduct);
         }
 
         public void SerializeAdditionalPricesPerProduct(AdditionalPricesPerProducts prices)

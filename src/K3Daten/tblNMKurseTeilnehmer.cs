@@ -127,5 +127,17 @@ namespace K3Daten
         {
             PriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
         }
+    
+        /// <summary>The earlier dates billed with this one (termineTrainerAbrechnung); empty when none.</summary>
+        public CAbrechnungsdatenJeTermin getTermineKundenabrechnung(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new CAbrechnungsdatenJeTermin() : HelperClassStreamHelper.Deserialize<CAbrechnungsdatenJeTermin>(text);
+        }
+
+        /// <summary>The answers given in the web registration (CustomDataExtensionStorage, JSON); null when none.</summary>
+        public ClassStorage GetClassStorageFromJson()
+        {
+            return string.IsNullOrEmpty(CustomDataExtensionStorage) ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<ClassStorage>(CustomDataExtensionStorage);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -19,6 +20,12 @@ namespace K3Daten
         public bool DiscountIsSetInCurrency { get; set; }
 
         public decimal Quantity { get; set; }
+
+        /// <summary>The product ordered.</summary>
+        public tblProducts Product { get; set; }
+
+        /// <summary>The project template the line was created from (Guid.Empty: none).</summary>
+        public Guid ProjectBaseTemplateID { get; set; }
 
         [Association("ReferenceOrderToTarif")]
         public tblTarifeTeilnehmer ReferenceToTarif { get; set; }
