@@ -227,5 +227,33 @@ namespace K3Daten
         {
             return nachFeld<tblDebitorenKreditorenManagement>("Kreditorennummer1", nummer, session);
         }
+    
+        public static tblProducts getProductByID(Guid id, Session session = null)
+        {
+            return id == Guid.Empty ? null : sitzung(session).GetObjectByKey<tblProducts>(id);
+        }
+
+        /// <summary>The course's entry in the web shop database (the session of that database); null when it is not published.</summary>
+        public static tblKursDetailsProc getWebKursByGuid(string kursGuid, Session webSession)
+        {
+            if (webSession == null || string.IsNullOrEmpty(kursGuid)) return null;
+            return new XPQuery<tblKursDetailsProc>(webSession).Where(k => k.GuidKursID == kursGuid).OrderBy(k => k.Oid).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Counts a participant on (a booking) or, with negativeDirection false, off (a
+        /// cancellation) in every language entry of the course in the web shop database.
+        /// authPkw is passed by the web registrations and changes nothing here.
+        /// </summary>
+        public static void updateMultiLingualWebKursGuids(string kursGuid, Session webSession, bool negativeDirection = true, bool authPkw = true)
+        {
+            if (webSession == null || string.IsNullOrEmpty(kursGuid)) return;
+            foreach (tblKursDetailsProc webKurs in new XPQuery<tblKursDetailsProc>(webSession).Where(k => k.GuidKursID == kursGuid).ToList())
+            {
+                webSession.Reload(webKurs);
+                webKurs.TeilnehmerAnzahl = negativeDirection ? webKurs.TeilnehmerAnzahl + 1 : Math.Max(0, webKurs.TeilnehmerAnzahl - 1);
+                webKurs.Save();
+            }
+        }
     }
 }
