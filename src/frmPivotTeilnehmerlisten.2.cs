@@ -12,7 +12,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Xpo;
 using MITETOR;
@@ -27,10 +26,6 @@ namespace MITETOR {
 
 
 
-        private static string TLS_PivotGrid = K3Daten.TranslationStrings.TLS_msgCapionplzWait;
-        private static string TLS_Datenwerdenaufbereitet = K3Daten.TranslationStrings.TLS_Datenwerdenaufbereitet;
-        private static string TLS_DatenwerdenaufbereitetKarte = K3Daten.TranslationStrings.TLS_DatenwerdenaufbereitetKarte;
-        private static string TLS_Dokumentoeffnen = K3Daten.TranslationStrings.TLS_Q_Dokumentoeffnen;
 
         #endregion
 

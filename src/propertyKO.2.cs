@@ -3,12 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using KursOrganizer;
-using DevExpress.XtraTreeList.Columns;
 using K3Daten;
 using DevExpress.XtraBars;
 using System.Xml.Serialization;
 using System.IO;
-using static K3Daten.nodeKO;
 using CrashReporterDotNET;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolBar;
 

@@ -22,7 +22,7 @@ namespace dorraRex
 
     using K3Daten;
     using K3Daten.Data;
-    using K3Daten.replikationsStatus;
+    using static K3Daten.replikationsStatus;
 
     /// <summary>
     /// Scheduler module for staff and internal appointments. New appointments are not kept by the
