@@ -15,7 +15,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraScheduler;
 using K3Daten.XpoObjectLoaders;

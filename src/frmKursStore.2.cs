@@ -21,7 +21,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraRichEdit.API.Native;
 using K3Daten;
 using K3Daten.shared;

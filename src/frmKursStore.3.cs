@@ -19,8 +19,6 @@ using DevExpress.Data.Filtering;
 using System.Xml.Serialization;
 using System.Security.Policy;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.BrickExporters;
-using DevExpress.XtraPivotGrid.Print;
 using DevExpress.XtraCharts;
 using System.Runtime.CompilerServices;
 using System.Web;

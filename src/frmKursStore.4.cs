@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using MITETOR;
 using static MITETOR.userControls.docManager;
 using K3Bal.Classes;

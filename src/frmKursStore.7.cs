@@ -14,7 +14,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraLayout.Utils;
 using K3Daten;
 using K3Procs;

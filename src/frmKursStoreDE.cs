@@ -15,7 +15,6 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Resizing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Menu;
 using KontactInterface;

@@ -1,10 +1,8 @@
-using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using KursverwaltungKorrektur;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Filtering;

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraLayout.Customization.Controls;
 using DevExpress.XtraPrinting;
 using MITETOR.classes;
 using static MITETOR.userControls.docManager;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using DevExpress.XtraTreeList.Data;
 using DevExpress.Xpo;
 using MITETOR.classes;
 using MITETOR.Word;

@@ -1,4 +1,3 @@
-using DevExpress.XtraLayout.Helpers;
 using K3Daten;
 using K3Daten.classes.Salesbooking;
 using K3MifareExtension;

@@ -12,7 +12,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Xpo;
 using MITETOR;

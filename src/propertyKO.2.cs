@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using KursOrganizer;
 using DravinoFunction;
-using DevExpress.XtraTreeList.Columns;
 using K3Daten;
 using DevExpress.XtraBars;
 using System.Xml.Serialization;

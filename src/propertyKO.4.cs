@@ -7,7 +7,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using Newtonsoft.Json;
 
 

@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraTreeList.Columns;
 using MITETOR.helperForms;
 using K3Daten;
 using K3Daten.Data;

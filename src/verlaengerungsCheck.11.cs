@@ -13,7 +13,6 @@ using DevExpress.Spreadsheet;
 using HelperClasses;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraGrid.Filter;
 using BibliothekVomChef;
 using K3.Translation;
 using System.Linq;

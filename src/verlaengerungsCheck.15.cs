@@ -11,10 +11,7 @@ using DevExpress.Metro.Navigation;
 
 using System.Security.Cryptography;
 
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList;
 using System.Linq.Expressions;
-using static DevExpress.XtraPivotGrid.ConditionFormatting.FormatConditionRules;
 using DevExpress.XtraEditors.Repository;
 using MITETOR.classes;
 using K3.Code.Miscellanious;

@@ -30,7 +30,6 @@ using Datenbank.Login;
 
 using KursOrganizer.classes;
 
-using DevExpress.Metro.AIDataBrowse;
 // 2.10.2024: Using für ESR Helper dazugekommen. 
 using K3ESR;
 using System.Globalization;

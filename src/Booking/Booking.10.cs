@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Menu;
 using K3Daten;
 using MITETOR.Modules;
 using DevExpress.XtraGrid.Views.BandedGrid;

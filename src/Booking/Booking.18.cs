@@ -18,8 +18,6 @@ using K3DataStore;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.ServiceModel;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraTreeList.Nodes;
 using System.Xml.Serialization;
 using System.Reflection;
 using DevExpress.XtraScheduler.Drawing;

@@ -14,8 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using CrossLanguageDictionary;
 using K3.Extensions;
 using K3.booking.Datenklassen;

@@ -17,7 +17,6 @@ namespace MITETOR.Booking
     using DevExpress.XtraScheduler;
     using DevExpress.XtraSplashScreen;
     using DevExpress.Utils;
-    using DevExpress.XtraTreeList;
     using MITETOR;
     using MITETOR.Booking;
     using DevExpress.Metro.Navigation;

@@ -12,10 +12,8 @@ namespace MITETOR.Booking {
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Menu;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Customization;
     using DevExpress.XtraEditors;
     using K3Daten;
     using Data = K3Daten.Data;

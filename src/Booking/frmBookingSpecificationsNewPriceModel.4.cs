@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraLayout.Customization.Controls;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.helperForms;

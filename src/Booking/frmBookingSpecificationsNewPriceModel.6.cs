@@ -7,9 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Controls;
@@ -20,7 +17,6 @@ using CLokalisierung;
 using KursOrganizer.classes;
 
 using DevExpress.XtraTab;
-using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraGrid.Views.Grid;
 
 

@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraCharts;
-using DevExpress.XtraTreeList.Nodes;
 using MITETOR.classes;
 using MITETOR.helperForms;
 using K3Daten;

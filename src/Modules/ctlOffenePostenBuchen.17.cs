@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CPG;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.PivotGridUnboundTypedExtensions;
 using DevExpress.XtraPrinting;
 using DevExpress.Xpo;
 using Kalkulationen.classes;

@@ -20,7 +20,6 @@ using K3Datacontrols;
 using k3Webmodule.Modelle;
 using k3Webmodule;
 using IndependentClassLibrary.m;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using Subsembly.Sepa;
@@ -63,7 +62,6 @@ using TransactionScope = System.Transactions.TransactionScope;
 using System.ServiceModel.Configuration;
 using DevExpress.Metro.Navigation;
 using k3Projects.tasks.Error;
-using DevExpress.Metro.UI.Internal;
 using DevExpress.XtraWaitForm;
 using System.ServiceModel;
 

@@ -1,7 +1,6 @@
 namespace MITETOR.Modules {
     using DevExpress.Spreadsheet;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraTreeList;
     using MITETOR;
     using System;
     using System.Collections.Generic;

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
@@ -20,8 +19,6 @@ using K3Projects;
 using KursOrganizer;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
 using K3DataControlsLibrary.SiteScheduler;
 
 namespace MITETOR.Modules

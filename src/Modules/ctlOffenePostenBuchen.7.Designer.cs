@@ -17,8 +17,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 

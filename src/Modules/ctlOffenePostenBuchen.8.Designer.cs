@@ -35,7 +35,6 @@ using DevExpress.Utils;
 using K3.Classes;
 using DevExpress.Xpo;
 using K3.checkEngineHelpers;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using SepaTool;
 using DevExpress.XtraGrid.Views.Base;
 using K3DAL;

@@ -16,20 +16,11 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.DragDrop;
-using DevExpress.XtraGrid.Editors;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Data;
-using DevExpress.XtraTreeList.Localization;
-using DevExpress.XtraTreeList.StyleFormatConditions;
-using DevExpress.XtraTreeList.ViewInfo;
 
 
 namespace MITETOR.Modules

@@ -25,8 +25,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.ViewInfo;
 using MITETOR.Modules;
 
 namespace MITETOR.Modules {

@@ -9,15 +9,10 @@ using DevExpress.Utils;
 
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout.Resizing;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.ButtonsPanelControl;
 using DevExpress.XtraTab;
-using DevExpress.XtraLayout.Localization;
-using DevExpress.XtraLayout.HitInfo;
-using DevExpress.XtraLayout.Serializing;
-using DevExpress.XtraLayout.Customization;
 using System.ComponentModel.Design;
 
 

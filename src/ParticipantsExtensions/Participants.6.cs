@@ -20,7 +20,6 @@ using MITETOR.classes;
 using System.Xml.Serialization;
 using System.IO;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using K3.DataControlsLibrary;
 using K3.Participants;
 using DevExpress.DataAccess.Native;

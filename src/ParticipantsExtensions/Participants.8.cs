@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using K3Daten.ParticipantManager;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraLayout.Customization;
 using System.Drawing;
 using static xmlFiles.T_Krankenkassenliste_XML;
 using System.Diagnostics.Eventing.Reader;

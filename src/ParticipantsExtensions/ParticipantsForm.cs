@@ -21,7 +21,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Configuration;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;

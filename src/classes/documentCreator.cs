@@ -33,7 +33,6 @@ using DevExpress.XtraPrinting;
 using System.Reflection.Emit;
 using DevExpress.XtraEditors.Controls;
 using static MITETOR.classes.DocumentWaitList;
-using DevExpress.XtraTreeList.Columns;
 using static K3Daten.globaleWerte;
 using K3Daten.Data;
 using K3Daten.sqlClasses;

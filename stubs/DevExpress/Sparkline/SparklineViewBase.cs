@@ -1,9 +1,19 @@
-// Stand-in for DevExpress WinForms (DevExpress.Sparkline), written from the program's calls: a bare
-// declaration added by the editors issue for the sparkline editor's View; the issue that owns
-// this namespace may fill it.
+// Stand-in for DevExpress WinForms (DevExpress.Sparkline), written from the program's calls: the
+// settings of the sparkline editor's View; the stand-in draws no sparkline.
 namespace DevExpress.Sparkline
 {
     public abstract class SparklineViewBase
     {
+    }
+
+    public class LineSparklineView : SparklineViewBase
+    {
+        public int MarkerSize { get; set; }
+
+        public int MaxPointMarkerSize { get; set; }
+
+        public float ScaleFactor { get; set; } = 1F;
+
+        public bool ShowMarkers { get; set; }
     }
 }

@@ -232,6 +232,15 @@ namespace DevExpress.Xpo
 
         public T GetObjectByKey<T>(object id) => (T)GetObjectByKey(typeof(T), id);
 
+        /// <summary>With alwaysGetFromDb the object's values are read again from its row.</summary>
+        public T GetObjectByKey<T>(object id, bool alwaysGetFromDb)
+        {
+            var obj = GetObjectByKey<T>(id);
+            if (alwaysGetFromDb && obj != null)
+                Reload(obj);
+            return obj;
+        }
+
         public object FindObject(Type classType, CriteriaOperator criteria)
         {
             var evaluator = new ExpressionEvaluator(criteria);

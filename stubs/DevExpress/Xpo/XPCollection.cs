@@ -341,6 +341,13 @@ namespace DevExpress.Xpo
         /// <summary>The object at the index, as the program calls the indexer by its accessor name.</summary>
         public T get_Object(int index) => this[index];
 
+        /// <summary>Loads the collection and gives the object at the index, as the program calls it.</summary>
+        public T Load(int index)
+        {
+            Load();
+            return this[index];
+        }
+
         public new T Lookup(object key) => (T)base.Lookup(key);
 
         public void Add(T newObject) => base.Add(newObject);

@@ -5,6 +5,6 @@ namespace DevExpress.XtraDataLayout
     public class DataLayoutControl : DevExpress.XtraLayout.LayoutControl
     {
         public object DataSource { get; set; }
-        public bool AllowGeneratingNestedGroups { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGeneratingNestedGroups { get; set; }
     }
 }

@@ -54,6 +54,12 @@ namespace DevExpress.XtraDiagram
             SelectionChanged?.Invoke(this, new DiagramSelectionChangedEventArgs());
         }
 
+        /// <summary>The stand-in lists the items, so a layout shows the list again.</summary>
+        public void ApplyTreeLayout(LayoutDirection direction)
+        {
+            ShowItems();
+        }
+
         internal void ShowItems()
         {
             list.Items.Clear();
@@ -112,6 +118,14 @@ namespace DevExpress.XtraDiagram
 
     public class DiagramSelectionChangedEventArgs : EventArgs
     {
+    }
+
+    public enum LayoutDirection
+    {
+        TopToBottom,
+        BottomToTop,
+        LeftToRight,
+        RightToLeft
     }
 }
 

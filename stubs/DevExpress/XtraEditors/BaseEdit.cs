@@ -185,6 +185,8 @@ namespace DevExpress.XtraEditors
                 box.ReadOnly = properties.ReadOnly;
             else
                 Inner.Enabled = !properties.ReadOnly;
+            if (properties.ContextMenuStrip != null)
+                Inner.ContextMenuStrip = properties.ContextMenuStrip;
         }
 
         protected void ShowValue()

@@ -297,7 +297,7 @@ namespace DevExpress.XtraEditors.Repository
 
         internal event Action Changed;
 
-        public void AddRange(object[] items)
+        public void AddRange(ICollection items)
         {
             BeginUpdate();
             foreach (var item in items)

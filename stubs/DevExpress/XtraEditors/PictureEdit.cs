@@ -285,7 +285,7 @@ namespace DevExpress.XtraEditors.Repository
         public InterpolationMode PictureInterpolationMode { get; set; }
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public int ZoomPercent { get; set; } = 100;
+        public double ZoomPercent { get; set; } = 100;
     }
 
     public class RepositoryItemImageEdit : RepositoryItemPopupBase

@@ -21,6 +21,11 @@ namespace DevExpress.XtraEditors
                 if (Spin.Text.Trim().Length == 0)
                     InnerValueChanged(null);
             };
+            Spin.MouseWheel += (s, e) =>
+            {
+                if (!Properties.AllowMouseWheel && e is HandledMouseEventArgs wheel)
+                    wheel.Handled = true;
+            };
             ShowLimits();
             Spin.Text = "";
         }
@@ -117,6 +122,9 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get => maxValue; set { maxValue = value; OnPropertiesChanged(); } }
         public decimal Increment { get => increment; set { increment = value; OnPropertiesChanged(); } }
         public bool IsFloatValue { get; set; } = true;
+
+        /// <summary>False: turning the mouse wheel over the editor leaves the value as it is.</summary>
+        public bool AllowMouseWheel { get; set; } = true;
 
         /// <summary>The decimals shown: from the mask ("n2", "c4", "#,##0.00"), else 0 for whole numbers.</summary>
         internal virtual int DecimalPlaces

@@ -143,6 +143,12 @@ namespace DevExpress.XtraLayout
         {
         }
 
+        /// <summary>Shows the item again as it now is on the layout control.</summary>
+        public void Update()
+        {
+            Changed();
+        }
+
         internal void Changed()
         {
             Owner?.UpdateItem(this);
@@ -221,7 +227,7 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class EmptySpaceItem : BaseLayoutItem
+    public class EmptySpaceItem : LayoutControlItem
     {
     }
 
@@ -451,7 +457,7 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        public bool MultiLine { get; set; }
+        public DefaultBoolean MultiLine { get; set; }
 
         public TabbedGroupTransition Transition { get; } = new TabbedGroupTransition();
 

@@ -12,6 +12,11 @@ using DevExpress.XtraRichEdit;
 
 namespace DevExpress.XtraPrinting
 {
+    /// <summary>A control a module hands to printing as its printable part.</summary>
+    public interface IPrintable
+    {
+    }
+
     public class PrintingSystem : Component
     {
         public Margins PageMargins { get; set; } = new Margins(100, 100, 100, 100);

@@ -252,7 +252,7 @@ namespace DevExpress.XtraScheduler
     {
     }
 
-    public class SchedulerControl : Control, System.ComponentModel.ISupportInitialize
+    public class SchedulerControl : Control, System.ComponentModel.ISupportInitialize, DevExpress.XtraPrinting.IPrintable
 
     {
 

@@ -21,6 +21,9 @@ namespace DevExpress.Data.Filtering
 
         public override string ToString() => Helpers.CriteriaWriter.Write(this);
 
+        /// <summary>The criteria text; the stand-in writes one format only.</summary>
+        public string LegacyToString() => ToString();
+
         public static CriteriaOperator operator &(CriteriaOperator left, CriteriaOperator right) => And(left, right);
 
         public static CriteriaOperator operator |(CriteriaOperator left, CriteriaOperator right) => Or(left, right);

@@ -14,6 +14,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItem : Component, ISupportInitialize
     {
         bool readOnly;
+        int updating;
+        System.Windows.Forms.ContextMenuStrip contextMenuStrip;
 
         /// <summary>The standalone editor these settings belong to, if any.</summary>
         internal BaseEdit OwnerEdit { get; set; }
@@ -38,6 +40,13 @@ namespace DevExpress.XtraEditors.Repository
         {
             get => readOnly;
             set { readOnly = value; OnPropertiesChanged(); }
+        }
+
+        /// <summary>The menu the editor shows on a right click.</summary>
+        public System.Windows.Forms.ContextMenuStrip ContextMenuStrip
+        {
+            get => contextMenuStrip;
+            set { contextMenuStrip = value; OnPropertiesChanged(); }
         }
 
         public event EventHandler EditValueChanged;
@@ -71,7 +80,20 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Lets the standalone editor show a changed setting.</summary>
         protected void OnPropertiesChanged()
         {
-            OwnerEdit?.OnPropertiesChanged();
+            if (updating == 0)
+                OwnerEdit?.OnPropertiesChanged();
+        }
+
+        /// <summary>Holds back showing changed settings until the matching EndUpdate.</summary>
+        public void BeginUpdate()
+        {
+            updating++;
+        }
+
+        public void EndUpdate()
+        {
+            if (updating > 0 && --updating == 0)
+                OnPropertiesChanged();
         }
 
         internal void RaiseEditValueChanged(object sender, EventArgs e)

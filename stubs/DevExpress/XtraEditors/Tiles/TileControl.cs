@@ -68,7 +68,7 @@ namespace DevExpress.XtraEditors
         public int ColumnCount { get; set; }
         public int RowCount { get; set; }
         public int ItemSize { get; set; } = 120;
-        public int ItemPadding { get; set; }
+        public System.Windows.Forms.Padding ItemPadding { get; set; }
 
         public Orientation Orientation
         {

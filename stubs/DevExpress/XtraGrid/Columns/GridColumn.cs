@@ -166,7 +166,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public RepositoryItem ColumnEdit { get; set; }
 
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
 
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
 
@@ -312,6 +312,12 @@ namespace DevExpress.XtraGrid.Columns
             base.ClearItems();
             view.OnColumnChanged();
         }
+    }
+
+    /// <summary>A column header's image; it lines up within the header like text.</summary>
+    public class GridColumnImageOptions : ImageOptions
+    {
+        public new System.Drawing.StringAlignment Alignment { get; set; }
     }
 
     public class OptionsColumn

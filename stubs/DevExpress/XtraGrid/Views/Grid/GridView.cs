@@ -191,6 +191,39 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>The column chooser: a small window listing the columns, checked ones shown.</summary>
+        public void ShowCustomization()
+        {
+            var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+            foreach (GridColumn column in Columns)
+            {
+                list.Items.Add(new ColumnChoice(column), column.Visible);
+            }
+            list.ItemCheck += (s, e) => ((ColumnChoice)list.Items[e.Index]).Column.Visible = e.NewValue == CheckState.Checked;
+            var form = new Form
+            {
+                Text = "Customization",
+                FormBorderStyle = FormBorderStyle.SizableToolWindow,
+                StartPosition = FormStartPosition.CenterParent,
+                Size = CustomizationFormBounds.Size.IsEmpty ? new Size(220, 300) : CustomizationFormBounds.Size,
+                ShowInTaskbar = false
+            };
+            form.Controls.Add(list);
+            form.Show(GridControl?.FindForm());
+        }
+
+        sealed class ColumnChoice
+        {
+            public ColumnChoice(GridColumn column)
+            {
+                Column = column;
+            }
+
+            public GridColumn Column { get; }
+
+            public override string ToString() => string.IsNullOrEmpty(Column.CustomizationCaption) ? Column.GetCaption() : Column.CustomizationCaption;
+        }
+
         public override void ShowPrintPreview()
         {
             GridPrinting.Preview(this);
