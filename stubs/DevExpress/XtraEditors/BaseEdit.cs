@@ -185,6 +185,8 @@ namespace DevExpress.XtraEditors
                 box.ReadOnly = properties.ReadOnly;
             else
                 Inner.Enabled = !properties.ReadOnly;
+            if (properties.AccessibleName != null)
+                Inner.AccessibleName = properties.AccessibleName;
             if (properties.ContextMenuStrip != null)
                 Inner.ContextMenuStrip = properties.ContextMenuStrip;
         }

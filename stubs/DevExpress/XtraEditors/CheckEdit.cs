@@ -200,6 +200,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayValueChecked { get; set; }
         public string DisplayValueUnchecked { get; set; }
         public string DisplayValueGrayed { get; set; }
+        public VertAlignment GlyphVerticalAlignment { get; set; }
         public CheckStyles CheckStyle { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
         public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();

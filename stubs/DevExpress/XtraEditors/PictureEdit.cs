@@ -249,6 +249,7 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             Bar.Minimum = Properties.Minimum;
             Bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
+            Bar.Orientation = Properties.Orientation;
             ShowValue();
         }
     }
@@ -300,10 +301,14 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTrackBar : RepositoryItem
     {
         int minimum, maximum = 10;
+        Orientation orientation;
 
         public int Minimum { get => minimum; set { minimum = value; OnPropertiesChanged(); } }
         public int Maximum { get => maximum; set { maximum = value; OnPropertiesChanged(); } }
         public bool ShowValueToolTip { get; set; }
+        public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
+
+        public Orientation Orientation { get => orientation; set { orientation = value; OnPropertiesChanged(); } }
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem

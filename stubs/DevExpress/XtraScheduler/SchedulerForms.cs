@@ -49,11 +49,178 @@ namespace DevExpress.XtraScheduler
 
 namespace DevExpress.XtraScheduler.UI
 {
-    public class AppointmentForm : DevExpress.XtraEditors.XtraForm
+    using DevExpress.XtraEditors;
+
+    /// <summary>
+    /// The base of an appointment form: its editors stand on the form for a derived form's
+    /// designer to place; OK closes with OK, Delete with Abort.
+    /// </summary>
+    public class AppointmentForm : XtraForm
     {
+        protected LabelControl lblSubject, lblLocation, lblLabel, lblStartTime, lblEndTime, lblShowTimeAs, lblResource, lblPercentComplete, lblPercentCompleteValue;
+        protected TextEdit tbSubject, tbLocation;
+        protected MemoEdit tbDescription;
+        protected DateEdit edtStartDate, edtEndDate;
+        protected TimeEdit edtStartTime, edtEndTime;
+        protected CheckEdit chkAllDay, chkReminder;
+        protected ComboBoxEdit cbReminder;
+        protected AppointmentLabelEdit edtLabel;
+        protected AppointmentStatusEdit edtShowTimeAs;
+        protected AppointmentResourceEdit edtResource;
+        protected AppointmentResourcesEdit edtResources;
+        protected SimpleButton btnOk, btnCancel, btnDelete, btnRecurrence;
+        protected PanelControl panel1;
+        protected Panel progressPanel;
+        protected TrackBarControl tbProgress;
+
+        public AppointmentForm()
+        {
+            int row = 0;
+            Control Place(Control label, Control editor)
+            {
+                label.SetBounds(8, 8 + row * 26, 90, 20);
+                editor.SetBounds(100, 8 + row * 26, 260, 20);
+                row++;
+                Controls.Add(label);
+                Controls.Add(editor);
+                return editor;
+            }
+            Place(lblSubject = new LabelControl { Text = "Subject:" }, tbSubject = new TextEdit());
+            Place(lblLocation = new LabelControl { Text = "Location:" }, tbLocation = new TextEdit());
+            Place(lblLabel = new LabelControl { Text = "Label:" }, edtLabel = new AppointmentLabelEdit());
+            Place(lblStartTime = new LabelControl { Text = "Start time:" }, edtStartDate = new DateEdit());
+            Place(lblEndTime = new LabelControl { Text = "End time:" }, edtEndDate = new DateEdit());
+            Place(lblShowTimeAs = new LabelControl { Text = "Show time as:" }, edtShowTimeAs = new AppointmentStatusEdit());
+            Place(lblResource = new LabelControl { Text = "Resource:" }, edtResource = new AppointmentResourceEdit());
+            edtStartTime = new TimeEdit();
+            edtEndTime = new TimeEdit();
+            edtStartTime.SetBounds(370, edtStartDate.Top, 100, 20);
+            edtEndTime.SetBounds(370, edtEndDate.Top, 100, 20);
+            chkAllDay = new CheckEdit();
+            chkAllDay.Properties.Caption = "All day event";
+            chkAllDay.SetBounds(480, edtStartDate.Top, 120, 20);
+            edtResources = new AppointmentResourcesEdit();
+            edtResources.SetBounds(370, edtResource.Top, 230, 60);
+            chkReminder = new CheckEdit();
+            chkReminder.Properties.Caption = "Reminder";
+            cbReminder = new ComboBoxEdit();
+            tbDescription = new MemoEdit();
+            tbDescription.SetBounds(8, 8 + row * 26 + 70, 592, 120);
+            lblPercentComplete = new LabelControl();
+            lblPercentCompleteValue = new LabelControl();
+            tbProgress = new TrackBarControl();
+            progressPanel = new Panel { Visible = false };
+            progressPanel.Controls.AddRange(new Control[] { lblPercentComplete, tbProgress, lblPercentCompleteValue });
+            panel1 = new PanelControl { Visible = false };
+            panel1.Controls.AddRange(new Control[] { chkReminder, cbReminder });
+            btnOk = new SimpleButton { Text = "OK" };
+            btnCancel = new SimpleButton { Text = "Cancel", DialogResult = DialogResult.Cancel };
+            btnDelete = new SimpleButton { Text = "Delete" };
+            btnRecurrence = new SimpleButton { Text = "Recurrence" };
+            int x = 8;
+            foreach (var button in new[] { btnOk, btnCancel, btnDelete, btnRecurrence })
+            {
+                button.SetBounds(x, tbDescription.Bottom + 8, 90, 24);
+                x += 96;
+            }
+            btnOk.Click += (s, e) => OnOkButton();
+            btnDelete.Click += (s, e) => OnDeleteButton();
+            btnRecurrence.Click += (s, e) => OnRecurrenceButton();
+            Controls.AddRange(new Control[] { edtStartTime, edtEndTime, chkAllDay, edtResources, tbDescription, progressPanel, panel1, btnOk, btnCancel, btnDelete, btnRecurrence });
+        }
+
         protected virtual AppointmentFormController CreateController(SchedulerControl control, Appointment apt)
         {
             return new AppointmentFormController(control, apt);
+        }
+
+        /// <summary>The stand-in has no icons of its own to load.</summary>
+        protected virtual void LoadIcons()
+        {
+        }
+
+        protected virtual void OnOkButton()
+        {
+            DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>Closes with Abort: the caller deletes the appointment.</summary>
+        protected virtual void OnDeleteButton()
+        {
+            DialogResult = DialogResult.Abort;
+        }
+
+        /// <summary>The stand-in has no recurrence editor; the appointment keeps its pattern.</summary>
+        protected virtual void OnRecurrenceButton()
+        {
+        }
+    }
+
+    /// <summary>A choice of the storage's appointment statuses by their index.</summary>
+    public class AppointmentStatusEdit : ImageComboBoxEdit
+    {
+        SchedulerStorage storage;
+
+        public SchedulerStorage Storage
+        {
+            get => storage;
+            set
+            {
+                storage = value;
+                Properties.Items.Clear();
+                var statuses = value?.Appointments.Statuses;
+                for (int i = 0; i < (statuses?.Count ?? 0); i++)
+                    Properties.Items.Add(statuses[i].DisplayName, i, -1);
+            }
+        }
+    }
+
+    /// <summary>A choice of appointment labels by their index; the stand-in's storage keeps no labels.</summary>
+    public class AppointmentLabelEdit : ImageComboBoxEdit
+    {
+        public SchedulerStorage Storage { get; set; }
+    }
+
+    /// <summary>A choice of the storage's resources; the edit value is the resource's Id.</summary>
+    public class AppointmentResourceEdit : ImageComboBoxEdit
+    {
+        SchedulerStorage storage;
+
+        public SchedulerControl SchedulerControl { get; set; }
+
+        public SchedulerStorage Storage
+        {
+            get => storage;
+            set
+            {
+                storage = value;
+                Properties.Items.Clear();
+                foreach (Resource r in value?.Resources.Items ?? Enumerable.Empty<Resource>())
+                    Properties.Items.Add(r.Caption, r.Id, -1);
+            }
+        }
+
+        public object ResourceId
+        {
+            get => EditValue;
+            set => EditValue = value;
+        }
+    }
+
+    /// <summary>The resources of an appointment to be checked in a list.</summary>
+    public class AppointmentResourcesEdit : PopupBaseEdit
+    {
+        public ResourcesCheckedListBoxControl ResourcesCheckedListBoxControl => (ResourcesCheckedListBoxControl)Inner;
+
+        public SchedulerControl SchedulerControl
+        {
+            get => ResourcesCheckedListBoxControl.SchedulerControl;
+            set => ResourcesCheckedListBoxControl.SchedulerControl = value;
+        }
+
+        protected override Control CreateInner()
+        {
+            return new ResourcesCheckedListBoxControl();
         }
     }
 

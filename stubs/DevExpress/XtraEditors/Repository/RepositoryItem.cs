@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         bool readOnly;
         int updating;
+        string accessibleName;
         System.Windows.Forms.ContextMenuStrip contextMenuStrip;
 
         /// <summary>The standalone editor these settings belong to, if any.</summary>
@@ -35,6 +36,13 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
+
+        /// <summary>The editor's name for accessibility tools.</summary>
+        public string AccessibleName
+        {
+            get => accessibleName;
+            set { accessibleName = value; OnPropertiesChanged(); }
+        }
 
         public bool ReadOnly
         {
