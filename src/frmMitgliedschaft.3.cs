@@ -1,7 +1,5 @@
 using K3Daten;
 using K3Daten.classes.Salesbooking;
-using K3MifareExtension;
-using K3ToPortals;
 using KursOrganizer.classes;
 using Microsoft.SqlServer.Server;
 using System;

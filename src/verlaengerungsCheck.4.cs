@@ -31,7 +31,6 @@ using Datenbank.Login;
 using KursOrganizer.classes;
 
 // 2.10.2024: Using für ESR Helper dazugekommen. 
-using K3ESR;
 using System.Globalization;
 using K3Daten.Data;
 using static K3Daten.replikationsStatus;

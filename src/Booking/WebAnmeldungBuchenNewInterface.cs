@@ -9,7 +9,6 @@ using DevExpress.XtraSplashScreen;
 using MITETOR;
 using MITETOR.classes;
 using K3Daten;
-using K3GVU;
 using KursOrganizer;
 using System;
 using System.Collections.Generic;

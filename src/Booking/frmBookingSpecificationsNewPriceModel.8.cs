@@ -5,7 +5,6 @@ using DevExpress.XtraCharts;
 using MITETOR.classes;
 using MITETOR.helperForms;
 using K3Daten;
-using K3DataControlsLibrary;
 using KursOrganizer;
 using System;
 using System.Collections.Generic;
@@ -16,7 +15,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using K3Projekte.contt;
 
 namespace MITETOR.Booking
 {

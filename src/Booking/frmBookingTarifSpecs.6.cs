@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using K3.Licence;
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using K3Daten;
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;

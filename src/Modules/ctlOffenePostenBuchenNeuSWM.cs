@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraNavBar;
-using K3.messageBoxes;
 using MITETOR.userControls;
 using MITETOR.classes;
 using MITETOR.helperForms;

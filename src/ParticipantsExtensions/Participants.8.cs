@@ -9,19 +9,14 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraLayout;
-using static k3Forms;
-using K3EinstellungenVerwalten;
 
 using DevExpress.XtraGrid.Views.Grid;
 using K3Daten.ParticipantManager;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.Utils.Menu;
 using System.Drawing;
-using static xmlFiles.T_Krankenkassenliste_XML;
 using System.Diagnostics.Eventing.Reader;
-using K3_MarketingSoftware.products.KursOrganizer.ExtendedKursOrganizer;
 using DevExpress.XtraLayout.Utils;
-using K3KontaktInterestenten;
 
 namespace MITETOR.ParticipantsExtensions
 {

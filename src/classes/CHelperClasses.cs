@@ -42,6 +42,19 @@ namespace MITETOR.classes
         }
 
         /// <summary>
+        /// Course leaders and rooms of the dates of a course, noted by weekday before the dates
+        /// are scheduled anew, so they can be given back to the new dates.
+        /// </summary>
+        static private List<reterminationServiceCourseleaderHolder> terminationServices = new List<reterminationServiceCourseleaderHolder>();
+        static private List<reterminationServiceLocationsHolder> terminationServicesLocations = new List<reterminationServiceLocationsHolder>();
+
+        /// <summary>
+        /// Set while the booking flow shows its dialogs maximised; the callers reset it once the
+        /// dialog is closed.
+        /// </summary>
+        public static bool ForceMaximizeWindow { get; set; }
+
+        /// <summary>
         /// Copies every distinct person booked on tlOriginal to tlNeu as a fresh booking. The
         /// booking date is now, attendance, billing entry and cancellation are reset, and the price
         /// comes from the new date. Any exception is swallowed and reported as false, and rows

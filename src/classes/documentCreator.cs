@@ -1,20 +1,15 @@
-using K3ToPortals;
 using KursOrganizer;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
 using K3Daten;
-using DSV;
 using DevExpress.Xpo;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 using Datenbank.Login;
-using Portals.classes;
-using K3.forms;
 using System.IO;
 using DevExpress.XtraEditors.Popup;
-using Portals.DSV.Formulare;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using MITETOR.helperForms;
@@ -26,7 +21,6 @@ using static MITETOR.Word.documentsProcessorInterchange;
 using static K3Daten.centralGeneratedDocuments;
 using static MITETOR.Word.documentsProcessorInterchange.Rechnungsformular;
 using static MITETOR.forms.DropDownDecision;
-using K3Word;
 using DevExpress.Spreadsheet;
 using K3ReportManager;
 using DevExpress.XtraPrinting;
@@ -39,12 +33,7 @@ using K3Daten.sqlClasses;
 using K3FileExchange;
 using System.Threading;
 using static DevExpress.XtraPrinting.BrickExporter;
-using IndependentClassLibrary.K3ContactExchange;
 using DevExpress.XtraGrid.Columns;
-using Utilities.Network;
-using static Portals.classes.PackageExtension;
-using moodleAPI;
-using K3ReportManager.RepClasses;
 using System.IO.Compression;
 using K3Daten.helper;
 using System.ServiceModel;
@@ -509,6 +498,32 @@ namespace MITETOR.classes
                     globText.AutoAnschreibenPDFAnhang = defAnmeldeformular;
                     break;
             }
+        }
+
+        /// <summary>
+        /// Builds the registration confirmation (or, for zertifikat, the certificate) of one
+        /// tariff booking from the template chosen in globText, stores it for the participant and
+        /// notes it on the booking as its certificate document. False, after telling the user,
+        /// when no template is set.
+        /// </summary>
+        private static bool createCertificate(Rechnungsformular formular, tblTarifeTeilnehmer tarif, bool print, RichEditDocumentServer _edit, IWin32Window window, documentType documentType)
+        {
+            string vorlage = formular == Rechnungsformular.zertifikat ? globText.TeilnahmeZertifikatsVorlage : globText.Anmeldebestaetigungsformular;
+            if (string.IsNullOrEmpty(vorlage))
+            {
+                XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                return false;
+            }
+
+            tarifAnTextEditor(tarif, FormCaller.creator);
+            K3WordEdit.Instance().VorlagenLaden(vorlage, _edit);
+            K3WordEdit.Instance().platzhalterErsetzen(false, _edit);
+            K3WordEdit.Instance().saveAnmeldebestaetigung(_edit, formular, documentType);
+            tarif.CertificateDocID = globText.docIDZumLaden;
+            tarif.Save();
+            if (print)
+                K3WordEdit.Instance().printDoc(_edit);
+            return true;
         }
     }
 }
