@@ -297,7 +297,7 @@ namespace DevExpress.XtraEditors.Repository
 
         internal event Action Changed;
 
-        public void AddRange(ICollection items)
+        public void AddRange(object[] items)
         {
             BeginUpdate();
             foreach (var item in items)
