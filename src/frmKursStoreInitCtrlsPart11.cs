@@ -1,9 +1,7 @@
-using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Filtering;

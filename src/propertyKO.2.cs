@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using KursOrganizer;
-using DevExpress.XtraTreeList.Columns;
 using K3Daten;
 using DevExpress.XtraBars;
 using System.Xml.Serialization;

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraGrid.Filter;
 using System.Linq;
 using MITETOR.classes;
 using K3Daten;

@@ -13,8 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using Datenbank.DBAL;
 using System.Web.Services;
 using MITETOR.classes;

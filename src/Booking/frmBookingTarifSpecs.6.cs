@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using K3Daten;
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;

@@ -12,7 +12,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 using System.Diagnostics.Eventing.Reader;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using Subsembly.Sepa;
@@ -39,7 +38,6 @@ using c = DevExpress.Xpo;
 using TransactionScope = System.Transactions.TransactionScope;
 using System.ServiceModel.Configuration;
 using DevExpress.Metro.Navigation;
-using DevExpress.Metro.UI.Internal;
 using DevExpress.XtraWaitForm;
 using System.ServiceModel;
 

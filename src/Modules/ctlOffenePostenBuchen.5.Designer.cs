@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
@@ -18,8 +17,6 @@ using MITETOR;
 using KursOrganizer;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
 
 namespace MITETOR.Modules
 {

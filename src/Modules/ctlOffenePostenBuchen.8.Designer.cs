@@ -27,7 +27,6 @@ using K3Daten.Module;
 using K3Daten.Resources;
 using DevExpress.Utils;
 using DevExpress.Xpo;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using Datenbank.Login;
 

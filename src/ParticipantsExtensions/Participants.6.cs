@@ -20,7 +20,6 @@ using MITETOR.classes;
 using System.Xml.Serialization;
 using System.IO;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.DataAccess.Native;
 using System.Web;
 using DevExpress.XtraEditors.Controls;
