@@ -15,8 +15,16 @@ namespace DevExpress.XtraCharts
     public enum LegendAlignmentVertical { Top, Center, Bottom, TopOutside, BottomOutside }
     public enum LegendDirection { TopToBottom, BottomToTop, LeftToRight, RightToLeft }
 
-    public class Series
+    public class Series : ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public string Name { get; set; }
         public bool Visible { get; set; } = true;
         public string ArgumentDataMember { get; set; }
@@ -37,8 +45,16 @@ namespace DevExpress.XtraCharts
         public string VisibleInPanesSerializable { get; set; }
     }
 
-    public class XYDiagram
+    public class XYDiagram : ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public Axis AxisX { get; } = new Axis();
         public Axis AxisY { get; } = new Axis();
     }
