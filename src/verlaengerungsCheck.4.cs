@@ -30,7 +30,6 @@ using Datenbank.Login;
 
 using KursOrganizer.classes;
 
-using DevExpress.Metro.AIDataBrowse;
 // 2.10.2024: Using für ESR Helper dazugekommen. 
 using System.Globalization;
 using K3Daten.Data;

@@ -23,18 +23,14 @@ using KursOrganizer;
 using DevExpress.Xpo;
 using System.Data.Linq;
 using K3Daten;
-using DevExpress.XtraGrid.EditForm.Helpers;
 using System.ServiceModel.Description;
 using DevExpress.XtraGrid.Views.Layout;
 using CLokalisierung;
 using System.Xml.Linq;
-using DevExpress.XtraTreeList.ViewInfo;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Columns.Implementation;
 
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
-using DevExpress.XtraPivotGrid.Data;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using System.Security.Cryptography;
 using static MITETOR.WebshopParticipantsPanel;
