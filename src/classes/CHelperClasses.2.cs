@@ -14,7 +14,6 @@ using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
-using DevExpress.XtraTreeList;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.classes;

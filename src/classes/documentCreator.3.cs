@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraCharts;
 using CLokalisierung;
 using MITETOR.helperForms;

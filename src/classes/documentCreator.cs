@@ -25,7 +25,6 @@ using K3ReportManager;
 using DevExpress.XtraPrinting;
 using System.Reflection.Emit;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTreeList.Columns;
 using static K3Daten.globaleWerte;
 using K3Daten.Data;
 using K3FileExchange;

@@ -20,7 +20,6 @@ using DevExpress.Data.Filtering;
 
 
 
-using DevExpress.XtraTreeList;
 
 
 using DevExpress.XtraBars.Ribbon;
