@@ -664,8 +664,8 @@ namespace MITETOR.Booking
                 if (tarife.Count == 0 && Contracts.Count > 0)
                 {
                     // For the waiting-list notice the tariff list is empty, and the recipients
-                    // come from refAnmeldungen with isStorno false.
-                    MITETOR.classes.documentCreator.createDocumentsAndEMail(tarife, splashScreenManager1, PropertiesClass, Word.documentsProcessorInterchange.Rechnungsformular.BenachrichtigungWarteliste, this, isStorno: false, refAnmeldung: refAnmeldungen);
+                    // come from refAnmeldungen.
+                    MITETOR.classes.documentCreator.createDocumentsAndEMail(tarife, splashScreenManager1, PropertiesClass, Word.documentsProcessorInterchange.Rechnungsformular.BenachrichtigungWarteliste, this, false, refAnmeldungen);
 
                 }
                 #endregion
