@@ -40,6 +40,8 @@ namespace K3Daten
 
         public int ToDoListDaysBeforeCourseStart { get; set; }
 
+        public CustomDataExtensions.datatypes valueType { get; set; }
+
         public ToDoListsForCourses.stateDateToShow UsedOutPut { get; set; }
 
         public enum stateDateToShow

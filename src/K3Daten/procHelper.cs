@@ -184,25 +184,59 @@ namespace K3Daten
             foreach (tblTarifeTeilnehmer vertrag in new XPQuery<tblTarifeTeilnehmer>(sitzung(session)).Where(t => t.RefToTeilnehmer != null && t.RefToTeilnehmer.TNID == tnid).OrderByDescending(t => t.FromDate).ThenByDescending(t => t.AutoIDNMTeilnehmerTarife))
             {
                 if (nurTarifvertraege && (vertrag.GuidIDFromCourse != null || vertrag.RefIDToTarif == null)) continue;
-                List<tblCashTermine> rechnungen = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.Where(c => !c.IsGutschrift && !c.entwertet && c.Mahnstufe == 0).ToList();
-                BookingHistory zeile = new BookingHistory
-                {
-                    Contract = vertrag,
-                    AutoIDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife,
-                    Beschriftung_neu = vertrag.GuidIDFromCourse != null ? vertrag.GuidIDFromCourse.DisplayedKursName : (vertrag.RefIDToTarif?.Description ?? vertrag.Description),
-                    FromDate = vertrag.FromDate,
-                    ToDate = vertrag.ToDate,
-                    abgelaufen = vertrag.Expired || (vertrag.ToDate > DateTime.MinValue && vertrag.ToDate < DateTime.Today),
-                    Storno = vertrag.QuitByCustomer || vertrag.docIDStornoDoc > 0,
-                    bestanden = vertrag.passFailTest,
-                    CustomerLanguage = vertrag.CustomerLanguage,
-                    UnpaidInvoice = rechnungen.Any(c => !c.isProcessedCashTermine),
-                    InternalNote = vertrag.InternalNote
-                };
-                if (mitLetztemPreis && rechnungen.Count > 0) zeile.letzterVerkaufspreis = rechnungen.OrderByDescending(c => c.Ausfuehrungstermin).First().CashBetrag;
+                liste.Add(historienZeile(new BookingHistory(), vertrag, mitLetztemPreis));
+            }
+            return liste;
+        }
+
+        private static T historienZeile<T>(T zeile, tblTarifeTeilnehmer vertrag, bool mitLetztemPreis) where T : BookingHistory
+        {
+            List<tblCashTermine> rechnungen = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.Where(c => !c.IsGutschrift && !c.entwertet && c.Mahnstufe == 0).ToList();
+            zeile.Contract = vertrag;
+            zeile.AutoIDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife;
+            zeile.Beschriftung_neu = vertrag.GuidIDFromCourse != null ? vertrag.GuidIDFromCourse.DisplayedKursName : (vertrag.RefIDToTarif?.Description ?? vertrag.Description);
+            zeile.FromDate = vertrag.FromDate;
+            zeile.ToDate = vertrag.ToDate;
+            zeile.abgelaufen = vertrag.Expired || (vertrag.ToDate > DateTime.MinValue && vertrag.ToDate < DateTime.Today);
+            zeile.Storno = vertrag.QuitByCustomer || vertrag.docIDStornoDoc > 0;
+            zeile.bestanden = vertrag.passFailTest;
+            zeile.CustomerLanguage = vertrag.CustomerLanguage;
+            zeile.UnpaidInvoice = rechnungen.Any(c => !c.isProcessedCashTermine);
+            zeile.InternalNote = vertrag.InternalNote;
+            if (mitLetztemPreis && rechnungen.Count > 0) zeile.letzterVerkaufspreis = rechnungen.OrderByDescending(c => c.Ausfuehrungstermin).First().CashBetrag;
+            return zeile;
+        }
+
+        /// <summary>
+        /// The bookings of the persons (TNIDs) and the bookings the persons with these replication
+        /// guids ordered for others, newest first, for the customer's online view; each with the
+        /// person and the products ordered with it (names from internalProductList, loaded by the
+        /// caller).
+        /// </summary>
+        public static List<BookingHistoryForWeb> dtMapTarifHistoryForweb(List<int> tnids, bool mitLetztemPreis, Session session, DevExpress.XtraSplashScreen.SplashScreenManager warteAnzeige, List<string> bestellerRepGuids)
+        {
+            List<int> personen = tnids ?? new List<int>();
+            List<string> besteller = bestellerRepGuids ?? new List<string>();
+            List<BookingHistoryForWeb> liste = new List<BookingHistoryForWeb>();
+            List<tblTarifeTeilnehmer> vertraege = new XPQuery<tblTarifeTeilnehmer>(sitzung(session)).Where(t => t.RefToTeilnehmer != null).ToList()
+                .Where(t => personen.Contains(t.RefToTeilnehmer.TNID) || (t.Besteller != null && besteller.Contains(t.Besteller.repGuid)))
+                .OrderByDescending(t => t.FromDate).ThenByDescending(t => t.AutoIDNMTeilnehmerTarife).ToList();
+            foreach (tblTarifeTeilnehmer vertrag in vertraege)
+            {
+                if (warteAnzeige != null && warteAnzeige.IsSplashFormVisible) warteAnzeige.SetWaitFormDescription(vertrag.RefToTeilnehmer.DisplayName);
+                BookingHistoryForWeb zeile = historienZeile(new BookingHistoryForWeb(), vertrag, mitLetztemPreis);
+                zeile.TNID = vertrag.RefToTeilnehmer.TNID;
+                zeile.Teilnehmer = vertrag.RefToTeilnehmer.DisplayName;
+                zeile.Produkte = string.Join(", ", vertrag.ReferenceOrderToTarif.Where(o => o.Product != null)
+                    .Select(o => internalProductList.FirstOrDefault(p => p.ID == o.Product.ID)?.ProductName ?? o.Product.ProductName));
                 liste.Add(zeile);
             }
             return liste;
+        }
+
+        public static List<BookingHistoryForWeb> dtMapTarifHistoryForweb(int tnid, bool mitLetztemPreis)
+        {
+            return dtMapTarifHistoryForweb(new List<int> { tnid }, mitLetztemPreis, null, null, null);
         }
 
         /// <summary>The contact persons of the location (0: none) with name, mail and business phone.</summary>
