@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using K3Daten.ParticipantManager;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraLayout.Customization;
 using System.Drawing;
 using System.Diagnostics.Eventing.Reader;
 using DevExpress.XtraLayout.Utils;
