@@ -18,7 +18,6 @@ using DevExpress.XtraLayout.Utils;
 using K3Daten;
 using KursOrganizer;
 using KursOrganizer.classes;
-using static MITETOR.frmOrganizeKurse;
 using static K3Daten.replikationsStatus;
 using static KursOrganizer.CProperties;
 using Font = System.Drawing.Font;

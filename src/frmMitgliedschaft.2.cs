@@ -20,7 +20,6 @@ using K3Daten;
 using KursOrganizer;
 using KursOrganizer.classes;
 using Datenbank.DBAL;
-using static MITETOR.globalDelegates;
 using System.Data.SqlClient;
 using static K3Daten.tblMitgliedschaft;
 using K3Daten.Datenanbindung.DBAL;

@@ -4,6 +4,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using MITETOR.UI.CommonControls;
 using MITETOR.Word;
 using K3Daten;
 using K3Daten.Data;
