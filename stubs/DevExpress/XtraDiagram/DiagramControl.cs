@@ -42,7 +42,7 @@ namespace DevExpress.XtraDiagram
 
         public List<DiagramItem> Items { get; } = new List<DiagramItem>();
 
-        public IEnumerable<DiagramItem> SelectedItems => list.SelectedItems.Cast<DiagramItem>();
+        public IList<DiagramItem> SelectedItems => list.SelectedItems.Cast<DiagramItem>().ToList();
 
         public event EventHandler<DiagramSelectionChangedEventArgs> SelectionChanged;
 
