@@ -23,7 +23,8 @@ namespace K3Daten
             }
         }
 
-        private static string TranslateSingleText(string text)
+        /// <summary>The text in the user's language; with no translation table the German text as it is.</summary>
+        public static string TranslateSingleText(this string text)
         {
             return text;
         }

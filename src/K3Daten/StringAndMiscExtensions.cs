@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
@@ -52,6 +54,107 @@ namespace K3Daten
                 sb.Append(erlaubt ? c : ' ');
             }
             return sb.ToString();
+        }
+    
+        /// <summary>Whether the text consists of digits only (an empty text does too).</summary>
+        public static bool IsDigitsOnly(this string text)
+        {
+            return (text ?? string.Empty).All(c => c >= '0' && c <= '9');
+        }
+
+        /// <summary>
+        /// The German salutation of one the web shop sent in another language (Mr, Monsieur,
+        /// Signor... give "Herr"; Mrs, Ms, Madame, Signora... give "Frau"); any other stays as it is.
+        /// </summary>
+        public static string setGermanValue(this string anrede)
+        {
+            if (string.IsNullOrWhiteSpace(anrede)) return anrede;
+            string wert = anrede.Trim().TrimEnd('.').ToLowerInvariant();
+            switch (wert)
+            {
+                case "mr":
+                case "mister":
+                case "male":
+                case "m":
+                case "monsieur":
+                case "m.":
+                case "signor":
+                case "signore":
+                case "sig":
+                case "herr":
+                    return "Herr";
+                case "mrs":
+                case "ms":
+                case "miss":
+                case "female":
+                case "f":
+                case "w":
+                case "madame":
+                case "mme":
+                case "mademoiselle":
+                case "signora":
+                case "sig.ra":
+                case "frau":
+                    return "Frau";
+                default:
+                    return anrede;
+            }
+        }
+
+        /// <summary>The last second of the day (23:59:59).</summary>
+        public static DateTime To235959(this DateTime datum)
+        {
+            return datum.Date.AddDays(1).AddSeconds(-1);
+        }
+
+        /// <summary>The element with the largest key (the first of several); default when there are none.</summary>
+        public static T MaxBy<T, TKey>(this IEnumerable<T> liste, Func<T, TKey> schluessel)
+        {
+            Comparer<TKey> vergleich = Comparer<TKey>.Default;
+            T bestes = default(T);
+            TKey besterSchluessel = default(TKey);
+            bool gefunden = false;
+            foreach (T element in liste)
+            {
+                TKey wert = schluessel(element);
+                if (!gefunden || vergleich.Compare(wert, besterSchluessel) > 0)
+                {
+                    bestes = element;
+                    besterSchluessel = wert;
+                    gefunden = true;
+                }
+            }
+            return bestes;
+        }
+
+        /// <summary>
+        /// The results of the selector that are not null; removeMultipleAppearances leaves out
+        /// repeated results, respectImplicitFilter leaves out items that are null themselves
+        /// instead of handing them to the selector.
+        /// </summary>
+        public static IEnumerable<TResult> SelectNotNull<T, TResult>(this IEnumerable<T> liste, Func<T, TResult> auswahl, bool removeMultipleAppearances = false, bool respectImplicitFilter = false)
+            where TResult : class
+        {
+            IEnumerable<T> quelle = respectImplicitFilter ? liste.Where(e => e != null) : liste;
+            IEnumerable<TResult> ergebnis = quelle.Select(auswahl).Where(r => r != null);
+            return removeMultipleAppearances ? ergebnis.Distinct() : ergebnis;
+        }
+
+        /// <summary>
+        /// The chosen value of each checked item, each followed by ';' ("a;b;"); leereAuslassen
+        /// leaves out items whose value is empty.
+        /// </summary>
+        public static string AggregateCheckedItemsToString(this DevExpress.XtraEditors.CheckedListBoxControl liste, Func<DevExpress.XtraEditors.Controls.CheckedListBoxItem, object> wert, bool leereAuslassen)
+        {
+            StringBuilder text = new StringBuilder();
+            foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in liste.Items)
+            {
+                if (item.CheckState != System.Windows.Forms.CheckState.Checked) continue;
+                string eintrag = Convert.ToString(wert(item));
+                if (leereAuslassen && string.IsNullOrEmpty(eintrag)) continue;
+                text.Append(eintrag).Append(';');
+            }
+            return text.ToString();
         }
     }
 }

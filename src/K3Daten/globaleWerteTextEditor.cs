@@ -181,5 +181,10 @@ namespace K3Daten
         public string Anmeldebestaetigungsformular { get; set; } = "Anmeldebestaetigungsformular";
 
         public string TeilnahmeZertifikatsVorlage { get; set; } = "TeilnahmeZertifikatsVorlage";
+
+        public string WartelistenBestaetigung { get; set; } = "WartelistenBestaetigung";
+
+        /// <summary>The form sent as a PDF attachment with the automatic letters; empty when none is stored.</summary>
+        public string AutoAnschreibenPDFAnhang { get; set; } = "AutoAnschreibenPDFAnhang";
     }
 }
