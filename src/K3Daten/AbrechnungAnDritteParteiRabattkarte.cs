@@ -4,5 +4,8 @@ namespace K3Daten
     public class AbrechnungAnDritteParteiRabattkarte
     {
         public tblTarifeTeilnehmer Datensatz { get; set; }
+
+        /// <summary>The amount (gross) billed to the third party for the card's use.</summary>
+        public decimal Amount { get; set; }
     }
 }

@@ -32,5 +32,17 @@ namespace K3Daten
         public DateTime StartTimeAgenda { get; set; }
 
         public tblKursTimeline TimelineReference { get; set; }
+    
+        /// <summary>The agenda texts per language, kept as XML text in languagesInformation; empty when none.</summary>
+        [NonPersistent]
+        public AgendaLanguages getLanguages
+        {
+            get { return string.IsNullOrEmpty(languagesInformation) ? new AgendaLanguages() : HelperClassStreamHelper.Deserialize<AgendaLanguages>(languagesInformation); }
+        }
+
+        public void SetINITLanguage(AgendaLanguages languages)
+        {
+            languagesInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(languages);
+        }
     }
 }

@@ -34,6 +34,9 @@ namespace K3Daten
 
         public bool anmeldungGeladen { get; set; }
 
+        /// <summary>The user who loaded the registration for processing.</summary>
+        public string anmeldungGeladenVon { get; set; }
+
         public bool anmeldungVerarbeitet { get; set; }
 
         public DateTime AnmeldungverarbeitetAm { get; set; }
@@ -176,6 +179,12 @@ namespace K3Daten
         public CWebanmeldung DeserializeCourseDetails(string text)
         {
             return string.IsNullOrEmpty(text) ? new CWebanmeldung() : HelperClassStreamHelper.Deserialize<CWebanmeldung>(text);
+        }
+    
+        /// <summary>The answers to the extra questions sent with the registration, kept as XML text (ClassStorage); empty when none.</summary>
+        public ClassStorage getClassStorage(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new ClassStorage() : HelperClassStreamHelper.Deserialize<ClassStorage>(text);
         }
     }
 }

@@ -26,5 +26,16 @@ namespace K3Daten
         public string JsonClassString { get; set; }
 
         public string repGuid { get; set; }
+    
+        /// <summary>The questions of the questionnaire, kept as XML text (ClassStorage); empty when none.</summary>
+        public CustomDataExtensionListWithWorkFlow getClassStorage(string text)
+        {
+            return string.IsNullOrEmpty(text) ? new CustomDataExtensionListWithWorkFlow() : HelperClassStreamHelper.Deserialize<CustomDataExtensionListWithWorkFlow>(text);
+        }
+
+        public void setClassStorages(CustomDataExtensionListWithWorkFlow questions)
+        {
+            ClassStorage = HelperClassStreamHelper.SerializeWithoutNameSpaces(questions);
+        }
     }
 }
