@@ -184,6 +184,7 @@ namespace K3Daten
 
         public string WartelistenBestaetigung { get; set; } = "WartelistenBestaetigung";
 
+        /// <summary>The form sent as a PDF attachment with the automatic letters; empty when none is stored.</summary>
         public string AutoAnschreibenPDFAnhang { get; set; } = "AutoAnschreibenPDFAnhang";
     }
 }
