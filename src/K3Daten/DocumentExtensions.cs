@@ -11,6 +11,38 @@ namespace K3Daten
             return new MemoryStream(daten ?? new byte[0]);
         }
 
+        /// <summary>The content of a stored document (unpacked from the form documents are kept in, see HelperClassStreamHelper.convertToCompressedByte).</summary>
+        public static MemoryStream GetMemoryStream(this centralGeneratedDocuments dokument)
+        {
+            if (dokument?.doc == null || dokument.doc.Length == 0) return new MemoryStream();
+            byte[] entpackt = HelperClassStreamHelper.Decompress(new MemoryStream(dokument.doc));
+            MemoryStream inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(entpackt));
+            inhalt.Position = 0;
+            return inhalt;
+        }
+
+        /// <summary>The content of a stored Word document (.docx), for the editor.</summary>
+        public static MemoryStream GetMemoryStreamDocX(this centralGeneratedDocuments dokument)
+        {
+            return dokument.GetMemoryStream();
+        }
+
+        /// <summary>Writes the document to a file of its name in the temporary folder and returns the file's path.</summary>
+        public static string GetFilePath(this centralGeneratedDocuments dokument)
+        {
+            string name = string.IsNullOrEmpty(dokument.DocName) ? dokument.centralStorageID.ToString() : Path.GetFileNameWithoutExtension(dokument.DocName);
+            string endung = string.IsNullOrEmpty(dokument.docExt) ? Path.GetExtension(dokument.DocName ?? string.Empty) : dokument.docExt;
+            if (!string.IsNullOrEmpty(endung) && !endung.StartsWith(".")) endung = "." + endung;
+            foreach (char c in Path.GetInvalidFileNameChars()) name = name.Replace(c, '_');
+            string pfad = Path.Combine(Path.GetTempPath(), name + endung);
+            using (MemoryStream inhalt = dokument.GetMemoryStream())
+            using (FileStream datei = File.Create(pfad))
+            {
+                inhalt.CopyTo(datei);
+            }
+            return pfad;
+        }
+
         /// <summary>The file's bytes, compressed (GZip).</summary>
         public static byte[] ConvertFileToCompressedArray(string dateiName)
         {
@@ -67,7 +99,7 @@ namespace K3Daten
         }
 
         /// <summary>Stores a copy of the document with the person's superior (company or parent), if there is one.</summary>
-        public static void SaveDocToSuperior(centralGeneratedDocuments dokument)
+        public static void SaveDocToSuperior(this centralGeneratedDocuments dokument)
         {
             tblTeilnehmer vorgesetzter = dokument?.RefTotblTeilnehmerGD?.GetSuperiorOrParent();
             if (vorgesetzter == null || vorgesetzter == dokument.RefTotblTeilnehmerGD) return;

@@ -14,6 +14,9 @@ namespace K3Daten
         {
         }
 
+        /// <summary>The audited change this property change belongs to (which record of which table).</summary>
+        public AuditInfo Audit { get; set; }
+
         public string OldValue { get; set; }
 
         public string PropertyName { get; set; }

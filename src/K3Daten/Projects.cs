@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -23,5 +24,27 @@ namespace K3Daten
         public string Description { get; set; }
 
         public string Headline { get; set; }
+
+        /// <summary>The TNIDs of the persons attached to the project, each followed by ';'.</summary>
+        public string AttachedTeilnehmerIDs { get; set; }
+
+        private System.Collections.ObjectModel.ObservableCollection<tblTeilnehmer> attachedTeilnehmer;
+
+        /// <summary>The persons attached to the project; adding or removing one keeps AttachedTeilnehmerIDs in step.</summary>
+        [NonPersistent]
+        public System.Collections.ObjectModel.ObservableCollection<tblTeilnehmer> AttachedTeilnehmerForProjectReference
+        {
+            get
+            {
+                if (attachedTeilnehmer == null)
+                {
+                    attachedTeilnehmer = new System.Collections.ObjectModel.ObservableCollection<tblTeilnehmer>(
+                        HelperClassStreamHelper.convertToList(AttachedTeilnehmerIDs).Select(id => dbLookUp.getTeilnehmerByID(id, Session)).Where(t => t != null));
+                    attachedTeilnehmer.CollectionChanged += (sender, e) =>
+                        AttachedTeilnehmerIDs = string.Concat(attachedTeilnehmer.Where(t => t != null).Select(t => t.TNID + ";"));
+                }
+                return attachedTeilnehmer;
+            }
+        }
     }
 }

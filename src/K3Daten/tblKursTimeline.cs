@@ -133,5 +133,28 @@ namespace K3Daten
         {
             PriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
         }
+    
+        /// <summary>A description table of the lessons (Nummer, Lerninhalt, Materialien, Sonstiges) with one row not yet filled in.</summary>
+        public static DataTable createStundenbeschreibung()
+        {
+            DataTable tabelle = new DataTable("Stundenbeschreibung");
+            tabelle.Columns.Add("Nummer", typeof(int));
+            tabelle.Columns.Add("Lerninhalt", typeof(string));
+            tabelle.Columns.Add("Materialien", typeof(string));
+            tabelle.Columns.Add("Sonstiges", typeof(string));
+            tabelle.Rows.Add(1, "n.A.", "n.A.", "n.A.");
+            return tabelle;
+        }
+
+        /// <summary>The plain text of an RTF text; a text that is no RTF is returned as it is.</summary>
+        public static string ConvertRtfToTxt(string rtf)
+        {
+            if (string.IsNullOrEmpty(rtf) || !rtf.TrimStart().StartsWith(@"{\rtf", System.StringComparison.Ordinal)) return rtf;
+            using (System.Windows.Forms.RichTextBox box = new System.Windows.Forms.RichTextBox())
+            {
+                box.Rtf = rtf;
+                return box.Text;
+            }
+        }
     }
 }

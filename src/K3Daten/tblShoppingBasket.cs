@@ -50,6 +50,13 @@ namespace K3Daten
 
         public string TempUserID { get; set; }
 
+        /// <summary>The order as the web shop sent it (OrderXML); null when there is none.</summary>
+        [NonPersistent]
+        public BookingFormatXML.bookings getOrderClass
+        {
+            get { return string.IsNullOrEmpty(OrderXML) ? null : HelperClassStreamHelper.Deserialize<BookingFormatXML.bookings>(OrderXML); }
+        }
+
         public enum processKind
         {
             new_proccess,

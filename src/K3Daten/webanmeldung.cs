@@ -39,6 +39,9 @@ namespace K3Daten
 
         public bool istVerarbeitet { get; set; }
 
+        /// <summary>The first extra field of the form (a category the registration names).</summary>
+        public string Sonderfeld1 { get; set; }
+
         public DateTime AnmeldungVom { get; set; }
 
         public string Anrede { get; set; }
