@@ -419,6 +419,53 @@ namespace MITETOR.classes
         }
 
         /// <summary>
+        /// Gives the stored views, once (marker "ReplaceOutdatedColumnNames"), the current names
+        /// of the grid elements that were renamed in the designers: course-list views
+        /// (.KLAnsichten) by the booking screen's list, address-list views (.TLAnsichten) by the
+        /// customer list's, open-items views (.kogtl, .SOPkogtl, .GUkogtl, .MAkogtl) by the
+        /// open-items screen's. A name is replaced only where it stands whole as a value, in one
+        /// pass, so a new name is never renamed again.
+        /// </summary>
+        public void ReplaceOutdatedColumnNames()
+        {
+            Session session = XpoDefault.Session;
+            if (session.FindObject<centralStorageEngine>(new DevExpress.Data.Filtering.BinaryOperator("DocName", "ReplaceOutdatedColumnNames")) != null)
+                return;
+
+            if (OutdatedAndNewColumnNamesDictionaries.BookingDesignerDict.Count == 0)
+                OutdatedAndNewColumnNamesDictionaries.filldicts();
+            Dictionary<string, Dictionary<string, string>> namenJeAnsicht = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase)
+            {
+                { ".KLAnsichten", OutdatedAndNewColumnNamesDictionaries.BookingDesignerDict },
+                { ".TLAnsichten", OutdatedAndNewColumnNamesDictionaries.CustomerListUserControlDesignerDict },
+                { ".kogtl", OutdatedAndNewColumnNamesDictionaries.CentralOffenePostenBuchenDesignerDict },
+                { ".SOPkogtl", OutdatedAndNewColumnNamesDictionaries.CentralOffenePostenBuchenDesignerDict },
+                { ".GUkogtl", OutdatedAndNewColumnNamesDictionaries.CentralOffenePostenBuchenDesignerDict },
+                { ".MAkogtl", OutdatedAndNewColumnNamesDictionaries.CentralOffenePostenBuchenDesignerDict }
+            };
+
+            foreach (centralStorageEngine ansicht in new XPQuery<centralStorageEngine>(session).ToList())
+            {
+                Dictionary<string, string> namen;
+                if (ansicht.doc == null || ansicht.docExt == null || !namenJeAnsicht.TryGetValue(ansicht.docExt, out namen))
+                    continue;
+                string layout = System.Text.Encoding.UTF8.GetString(ansicht.doc);
+                string umbenannt = System.Text.RegularExpressions.Regex.Replace(layout, "(?<=[>\"])[A-Za-z0-9_]+(?=[<\"])",
+                    m => namen.TryGetValue(m.Value, out string neu) ? neu : m.Value);
+                if (umbenannt != layout)
+                {
+                    ansicht.doc = System.Text.Encoding.UTF8.GetBytes(umbenannt);
+                    ansicht.Save();
+                }
+            }
+
+            centralStorageEngine marker = new centralStorageEngine(session);
+            marker.DocName = "ReplaceOutdatedColumnNames";
+            marker.VersionsID = 0;
+            marker.Save();
+        }
+
+        /// <summary>
         /// Completes the bank data of the stored accounts in the background through the given
         /// session: an account with a bank code but no BIC or no bank name takes them from the
         /// bank directory (tblbank). Accounts whose code the directory lacks stay as they are.
