@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.PivotGridUnboundTypedExtensions;
 using DevExpress.XtraPrinting;
 using DevExpress.Xpo;
 using MITETOR.classes;
