@@ -1060,6 +1060,43 @@ namespace MITETOR
             }
 
             /// <summary>
+            /// Upgrade step "MultiLingualDictionary": the translation dictionary of the basic
+            /// lists starts with one entry per professional group, qualification, relation and
+            /// contact type of xml\Legacy.xml, each language holding the German text until it is
+            /// translated. It is kept in the central storage as the settings' dictionary button
+            /// keeps it (BinaryFormatter and JSON) and is in use at once.
+            /// </summary>
+            private static void setMultiLinugualDict()
+            {
+                LegacyData basislisten = new LegacyData();
+                basislisten.ReadXml(Path.Combine(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "xml"), "Legacy.xml"));
+
+                KursOrganizer.classes.multiLingualDictionary woerterbuch = new KursOrganizer.classes.multiLingualDictionary();
+                foreach (KursOrganizer.classes.multiLingualDictionaryItem.sourceItem liste in new[] { KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Berufsgruppen, KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Qualifikationen, KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Relation, KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.KontaktArt })
+                {
+                    if (!basislisten.Tables.Contains(liste.ToString()))
+                        continue;
+                    foreach (DataRow zeile in basislisten.Tables[liste.ToString()].Rows)
+                    {
+                        string text = zeile[0].ToString();
+                        woerterbuch.data.Add(new KursOrganizer.classes.multiLingualDictionaryItem { itemSource = liste, descriptionDE = text, descriptionEN = text, descriptionFR = text, descriptionIT = text });
+                    }
+                }
+
+                K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine();
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ms, woerterbuch);
+                    neu.doc = ms.ToArray();
+                }
+                neu.JsonValuesFromClasses = Newtonsoft.Json.JsonConvert.SerializeObject(woerterbuch, Newtonsoft.Json.Formatting.Indented);
+                neu.DocName = "MultiLingualDictionary";
+                neu.VersionsID = 0;
+                neu.Save();
+                K3Daten.languageChoise.languageDictionary = woerterbuch;
+            }
+
+            /// <summary>
             /// Upgrade step "spontanBuchungKursPool": the new yes/no column isSpontanNutzbar of
             /// the course templates gets a value.
             /// </summary>
