@@ -333,6 +333,39 @@ namespace MITETOR
         }
 
         /// <summary>
+        /// Set a status of all teamleaders who where already selected for this course
+        /// </summary>
+        private void setdtTeilnehmerChecked()
+        {
+            this.setDtTeilnehmerUnchecked();
+            List<string> lLDoppelt = new List<string>();
+
+            if (data.xpKursTermineLeiterIntern.Count == 0) return;
+
+            var amount = data.xpKursTermineLeiterIntern.Where(c => c.RefIDtblKursTimeline.AutoIDKursDates == KusDateID && c.Teamleiter == true);
+            foreach (var item in amount)
+            {
+                foreach (var item2 in dtKursleiter)
+                {
+                    if (item2.TNID.ToString() == item.RefIDtblTeilnehmer.TNID.ToString() && !lLDoppelt.Contains(item2.TNID.ToString()))
+                    {
+                        lLDoppelt.Add(item2.TNID.ToString());
+                        item2.Selected = true;
+                        break;
+                    }
+                }
+            }
+            this.gridGruppenleiter.RefreshData();
+        }
+
+        private void LoadIcons()
+        {
+            // No art of its own: both kinds of date show the form's icon.
+            normalIcon = this.Icon;
+            recurringIcon = this.Icon;
+        }
+
+        /// <summary>
         /// Setzt die Felder auf Readonly oder wieder bearbeitbar
         /// </summary>
         private void enableForm(Boolean enable)
