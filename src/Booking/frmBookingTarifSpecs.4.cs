@@ -10,7 +10,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Globalization;
 using DevExpress.Xpo;
-using K3Daten.classes;
 using MITETOR.classes;
 using System.Web.Services.Description;
 using DevExpress.Xpo.DB;
@@ -334,7 +333,6 @@ namespace MITETOR.Booking
 
             //Shows the languages connected to the language chooser
             lookUpEditSprache.Properties.DataSource = System.Enum.GetValues(typeof(languageChoise.languages));
-            lookUpEditSprache.EditValue = languageChoise.languages.DE;
             if (PropertiesKO.nutzeMultilingualInterface == CProperties.boolVal.no) layoutControlItemSprache.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
             // The contact types of a booking (telephone, e-mail, ...) come from the settings tables.
