@@ -494,6 +494,106 @@ namespace MITETOR
             }
         }
 
+        /// <summary>
+        /// Reads every settings object anew and binds it to its page. What was never saved yet
+        /// starts empty.
+        /// </summary>
+        private void loadForm()
+        {
+            bformatter = new BinaryFormatter();
+
+            PropertiesClass = publicProperties.Instance().PropertiesClass;
+            propertyGridControlEinstellungen.SelectedObject = PropertiesClass;
+            ZuschlaegeWochentage = ausDatei<CZuschlaegeWochentage>(fileWochenTagsZuschlaege) ?? new CZuschlaegeWochentage();
+            propertyGridZuschlaegeWochentage.SelectedObject = ZuschlaegeWochentage;
+            Kontenrahmen = ausDatei<KursOrganizer.CKontenRahmen>(fileKontenrahmen) ?? new KursOrganizer.CKontenRahmen();
+            propertyGridControlDatev.SelectedObject = Kontenrahmen;
+
+            EWVClients = ausSpeicher<EWVClientBindiglist>("EWVSettings") ?? new EWVClientBindiglist();
+            DgvEWV.DataSource = EWVClients.ClientConfiguration;
+            labelControlMACID.Text = "MAC-ID: " + HelperClassStreamHelper.GetMac();
+            GebieteClient = ausSpeicher<GebieteBindiglist>("GebietsSettings") ?? new GebieteBindiglist();
+            dGV_Gebiete.DataSource = GebieteClient.ClientConfiguration;
+            pList = ausSpeicher<PaymentMethodList>("Paymentmethods") ?? new PaymentMethodList();
+            dGVPayments.DataSource = pList.ClientConfiguration;
+            excludedClientList = ausSpeicher<WebShopExcludedClients>("WebShopExcludedClientList") ?? new WebShopExcludedClients();
+            dGV_ExcludedWebshopClients.DataSource = excludedClientList.ClientConfiguration;
+            accountingClasses = ausSpeicher<AccountingClasses>("Accounting") ?? new AccountingClasses();
+            dgv_Erloeskonten.DataSource = accountingClasses.Accounts;
+            dgv_Kostenstellen.DataSource = accountingClasses.CostCentres;
+
+            contactsMapper = publicProperties.Instance().contactMapper;
+            PropertyGridContactMapper.SelectedObject = contactsMapper;
+            contactsOrdering = publicProperties.Instance().ContactsOrdering;
+            bindingSourceContactsOrder.DataSource = contactsOrdering.Configuration;
+
+            dGVTExtFormats.DataSource = MITETOR.Word.fonthelper.styles.knownFormats;
+            dGVMultiLingualDict.DataSource = K3Daten.languageChoise.languageDictionary.data;
+            gridControlMultiSelectPrimary.DataSource = K3Daten.multiPurposeItems.multiSelectableItemsList.dataMultiSelectablePrimary;
+            gridControlMultiSelectableSecondary.DataSource = K3Daten.multiPurposeItems.multiSelectableItemsList.dataMultiSelectableSecondary;
+            gridControlMultiSelectTertiary.DataSource = K3Daten.multiPurposeItems.multiSelectableItemsList.dataMultiSelectableTertiary;
+            gridControlMultiSelectQuaternary.DataSource = K3Daten.multiPurposeItems.multiSelectableItemsList.dataMultiSelectableQuaternary;
+
+            dienstgruppen_liste = listeAusSpeicher<K3Daten.Data.Dienstgruppen>("dienstgruppen");
+            dienstgruppenBindingSource.DataSource = dienstgruppen_liste;
+            Unternehmensabschnitt_liste = listeAusSpeicher<K3Daten.Data.Unternehmensabschnitt>("Unternehmensabschnitt_cent");
+            unternehmensabschnittBindingSource.DataSource = Unternehmensabschnitt_liste;
+
+            // Saved views are the stored documents named with a file extension (".koChartMoney",
+            // ".kopktl", ...); the settings blobs carry a bare docExt.
+            AnsichtenSpeicher = new XPCollection<K3Daten.centralStorageEngine>(DevExpress.Xpo.XpoDefault.Session, CriteriaOperator.Parse("docExt like '.%'"));
+            dGVAnsichten.DataSource = AnsichtenSpeicher;
+            xpCollectionPublicEnums.Reload();
+            xpCollectionCommonData.Reload();
+        }
+
+        /// <summary>
+        /// The object stored with BinaryFormatter under the document name; null when there is none
+        /// or it cannot be read.
+        /// </summary>
+        private T ausSpeicher<T>(string docName) where T : class
+        {
+            K3Daten.centralStorageEngine eintrag = new XPQuery<K3Daten.centralStorageEngine>(SessionToUse).Where(c => c.DocName.Contains(docName)).FirstOrDefault();
+            if (eintrag == null || eintrag.doc == null || eintrag.doc.Length == 0)
+                return null;
+            try
+            {
+                using (MemoryStream ms = new MemoryStream(eintrag.doc))
+                    return bformatter.Deserialize(ms) as T;
+            }
+            catch (System.Runtime.Serialization.SerializationException)
+            {
+                return null;
+            }
+        }
+
+        private T ausDatei<T>(string datei) where T : class
+        {
+            if (!File.Exists(datei))
+                return null;
+            try
+            {
+                using (Stream fs = File.Open(datei, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    return fs.Length > 0 ? bformatter.Deserialize(fs) as T : null;
+            }
+            catch (System.Runtime.Serialization.SerializationException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The list saved as JSON under the document name (see simpleButton_dienstgruppen_Click);
+        /// an empty list when there is none.
+        /// </summary>
+        private BindingList<T> listeAusSpeicher<T>(string docName)
+        {
+            K3Daten.centralStorageEngine eintrag = new XPQuery<K3Daten.centralStorageEngine>(SessionToUse).Where(c => c.DocName == docName).FirstOrDefault();
+            if (eintrag == null || string.IsNullOrEmpty(eintrag.JsonValuesFromClasses))
+                return new BindingList<T>();
+            return JsonConvert.DeserializeObject<BindingList<T>>(eintrag.JsonValuesFromClasses) ?? new BindingList<T>();
+        }
+
         #endregion Methods (Common)
 
         #region Eventhandler
