@@ -108,7 +108,7 @@ namespace MITETOR.Modules
                     K3WordEdit.Instance().loadFormForKonfigurationFromOffenePosten();
 
                     K3WordEdit.Instance().loadDocID(cash.docID);
-                    Navigation.GoTo<K3WordEditorWrapperFinanzen>(this);
+                    DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>(this);
 
                     splashScreenManager1.CloseWaitForm();
 
@@ -349,7 +349,7 @@ namespace MITETOR.Modules
             // rows below are linked to that same ID.
             K3WordEdit.Instance().loadDocID(globText.docIDZumLaden);      
             K3WordEdit.Instance().reloadDocList(apt.TNID);
-            Navigation.GoTo<K3WordEditorWrapperFinanzen>(this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>(this);
             splashScreenManager1.CloseWaitForm();
             // Direct printing is offered only after the editor with the new document is shown.
             if (XtraMessageBox.Show(this, TLS_DirektdruckenFrage, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)

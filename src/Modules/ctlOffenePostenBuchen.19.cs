@@ -7,7 +7,6 @@ using MITETOR.classes;
 using MITETOR.helperForms;
 using K3Daten;
 using K3Daten.Data;
-using K3Daten.helperForms;
 using System;
 using System.Collections.Generic;
 using System.Linq;

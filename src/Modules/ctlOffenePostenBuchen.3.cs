@@ -13,7 +13,6 @@ using MITETOR.classes;
 using MITETOR.helperForms;
 using K3Daten;
 using K3Daten.Data;
-using K3Daten.helperForms;
 using static K3Daten.replikationsStatus;
 using KursOrganizer;
 

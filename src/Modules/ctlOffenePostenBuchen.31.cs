@@ -115,7 +115,7 @@ namespace MITETOR.Modules
             // This is set before navigating so that the export window sees it.
             centralTempDataStore.BMDRechnungenEntwerten = true;
 
-            Navigation.GoTo<BMDSchnittstelle.frmBMDSchnittstelle>(this, dataToList);
+            DevExpress.Metro.Navigation.Navigation.GoTo<BMDSchnittstelle.frmBMDSchnittstelle>(this, dataToList);
 
             if (splashScreenManager1.IsSplashFormVisible)
                 splashScreenManager1.CloseWaitForm();

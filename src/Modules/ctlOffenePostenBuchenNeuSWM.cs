@@ -344,7 +344,7 @@ namespace MITETOR.Modules
                     Word.K3WordEdit.Instance().loadDocID(cash.docID);
 
                     if (Word.documentsProcessorInterchange.winformsUsage)
-                        Navigation.GoTo<Word.userControls.K3WordEditorWrapperFinanzen>(this);
+                        DevExpress.Metro.Navigation.Navigation.GoTo<Word.userControls.K3WordEditorWrapperFinanzen>(this);
                     splashScreenManager1.CloseWaitForm();
                     return;
                 }
@@ -501,7 +501,7 @@ namespace MITETOR.Modules
 
             if (Word.documentsProcessorInterchange.winformsUsage)
             {
-                Navigation.GoTo<userControls.K3WordEditorWrapperFinanzen>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<userControls.K3WordEditorWrapperFinanzen>(this);
                 splashScreenManager1.CloseWaitForm();
                 if (XtraMessageBox.Show(this, TLS_Direktdrucken, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
                     Word.K3WordEdit.Instance().printLoadedDocumentDirect();
