@@ -3,10 +3,9 @@ using Datenbank.DBAL;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
-using MITETOR.helperForms;
 using Subsembly.Sepa;
 
-namespace MITETOR.ParticipantsExtensions
+namespace MITETOR.helperForms
 {
     /// <summary>
     /// Enters or changes a bank account (holder, IBAN, BIC, bank). The IBAN must be valid; for a
