@@ -13,7 +13,7 @@ namespace dorraRex.Controls
     public class ucCalendar : XtraUserControl
     {
         private readonly DateNavigator dateNavigator = new DateNavigator { Dock = DockStyle.Top, Height = 180 };
-        private readonly CheckedListBox resourcesList = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+        private readonly CheckedListBox resourcesList = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, DisplayMember = "Caption" };
         private SchedulerStorage storage;
 
         public ucCalendar()
@@ -36,7 +36,7 @@ namespace dorraRex.Controls
             storage = schedulerStorage;
             resourcesList.Items.Clear();
             foreach (Resource resource in storage.Resources.Items)
-                resourcesList.Items.Add(new ResourceEintrag(resource), true);
+                resourcesList.Items.Add(resource, true);
         }
 
         /// <summary>The panel carries no commands of its own for the scheduler: the module's ribbon has them.</summary>
@@ -48,28 +48,13 @@ namespace dorraRex.Controls
         public List<int> GetSelectedResourceIds()
         {
             List<int> ids = new List<int>();
-            foreach (ResourceEintrag eintrag in resourcesList.CheckedItems.Cast<ResourceEintrag>())
+            foreach (Resource resource in resourcesList.CheckedItems.Cast<Resource>())
             {
                 int id;
-                if (int.TryParse(eintrag.Resource.Id?.ToString(), out id))
+                if (int.TryParse(resource.Id?.ToString(), out id))
                     ids.Add(id);
             }
             return ids;
-        }
-
-        private class ResourceEintrag
-        {
-            public ResourceEintrag(Resource resource)
-            {
-                Resource = resource;
-            }
-
-            public Resource Resource { get; }
-
-            public override string ToString()
-            {
-                return Resource.Caption;
-            }
         }
     }
 }
