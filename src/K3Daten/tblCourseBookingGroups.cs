@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -22,15 +21,17 @@ namespace K3Daten
         public string groupGuidCollection { get; set; }
 
         public string repGuid { get; set; }
-
-        /// <summary>The course guids held in groupGuidCollection, whatever separates them.</summary>
+    
+        /// <summary>The courses of the group (groupGuidCollection: their Guids, each followed by ';').</summary>
         public List<Guid> getGroupList()
         {
-            List<Guid> liste = new List<Guid>();
-            if (string.IsNullOrEmpty(groupGuidCollection)) return liste;
-            foreach (Match m in Regex.Matches(groupGuidCollection, "[0-9a-fA-F]{8}-[0-9a-fA-F]{4}-[0-9a-fA-F]{4}-[0-9a-fA-F]{4}-[0-9a-fA-F]{12}"))
-                liste.Add(new Guid(m.Value));
-            return liste;
+            List<Guid> kurse = new List<Guid>();
+            foreach (string text in HelperClassStreamHelper.convertToList(groupGuidCollection))
+            {
+                Guid kurs;
+                if (Guid.TryParse(text, out kurs)) kurse.Add(kurs);
+            }
+            return kurse;
         }
     }
 }
