@@ -527,6 +527,8 @@ namespace MITETOR
             contactsOrdering = publicProperties.Instance().ContactsOrdering;
             bindingSourceContactsOrder.DataSource = contactsOrdering.Configuration;
 
+            if (MITETOR.Word.fonthelper.styles == null)
+                MITETOR.Word.fonthelper.styles = new MITETOR.Word.FormatStyles { knownFormats = MITETOR.Word.fonthelper.getAllFormats(DevExpress.Xpo.XpoDefault.Session) };
             dGVTExtFormats.DataSource = MITETOR.Word.fonthelper.styles.knownFormats;
             dGVMultiLingualDict.DataSource = K3Daten.languageChoise.languageDictionary.data;
             gridControlMultiSelectPrimary.DataSource = K3Daten.multiPurposeItems.multiSelectableItemsList.dataMultiSelectablePrimary;
