@@ -361,7 +361,7 @@ namespace DevExpress.XtraPivotGrid
 
         public bool Visible { get; set; } = true;
 
-        public PivotSummaryType SummaryType { get; set; }
+        public PivotSummaryType SummaryType { get; set; } = PivotSummaryType.Sum;
 
         public PivotTotalsVisibility TotalsVisibility { get; set; }
 
