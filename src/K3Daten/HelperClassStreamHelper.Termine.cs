@@ -17,11 +17,17 @@ namespace K3Daten
         /// </summary>
         public static bool isInRessourceTime(CWeeklyTimeTableList oeffnungszeiten, DateTime start, DateTime ende, IWin32Window fenster)
         {
+            return isInRessourceTime(oeffnungszeiten, start, ende, true, fenster);
+        }
+
+        /// <summary>As above; with meldung false the user is not told.</summary>
+        public static bool isInRessourceTime(CWeeklyTimeTableList oeffnungszeiten, DateTime start, DateTime ende, bool meldung, IWin32Window fenster)
+        {
             if (oeffnungszeiten == null || oeffnungszeiten.Data.Count == 0) return true;
             string[] namen = { CultureInfo.CurrentCulture.DateTimeFormat.GetDayName(start.DayOfWeek), new CultureInfo("de-DE").DateTimeFormat.GetDayName(start.DayOfWeek), start.DayOfWeek.ToString() };
             WeekTimeSheet tag = oeffnungszeiten.Data.FirstOrDefault(d => namen.Any(n => string.Equals(n, d.day, StringComparison.OrdinalIgnoreCase)));
             bool offen = tag != null && (imFenster(tag.startTimeDayString, tag.endTimeDayString, start, ende) || imFenster(tag.startTimeAfternoonString, tag.endTimeAfternoonString, start, ende));
-            if (!offen) XtraMessageBox.Show(fenster, string.Format("Der Raum ist am {0:dddd, dd.MM.yyyy} von {0:HH:mm} bis {1:HH:mm} nicht geöffnet.", start, ende), TranslationStrings.TLS_MessageBoxTitleH);
+            if (!offen && meldung) XtraMessageBox.Show(fenster, string.Format("Der Raum ist am {0:dddd, dd.MM.yyyy} von {0:HH:mm} bis {1:HH:mm} nicht geöffnet.", start, ende), TranslationStrings.TLS_MessageBoxTitleH);
             return offen;
         }
 

@@ -158,6 +158,8 @@ namespace K3Daten
     /// <summary>A discount granted in an offer (net amount).</summary>
     public class DiscountItems
     {
+        public bool Selected { get; set; }
+
         public string discountDescription { get; set; }
 
         public decimal discountAmount { get; set; }

@@ -156,5 +156,11 @@ namespace K3Daten
             }
             return text.ToString();
         }
+    
+        /// <summary>Whether the time lies in the room's opening times (see HelperClassStreamHelper.isInRessourceTime); meldung tells the user when not.</summary>
+        public static bool isInRessourceTime(this KursOrganizer.CWeeklyTimeTableList oeffnungszeiten, DateTime start, DateTime ende, bool meldung, System.Windows.Forms.IWin32Window fenster)
+        {
+            return HelperClassStreamHelper.isInRessourceTime(oeffnungszeiten, start, ende, meldung, fenster);
+        }
     }
 }

@@ -210,6 +210,7 @@ namespace K3Daten.Data
             if (wrapper == null || termin == null) return;
             wrapper.Datensatz = termin;
             wrapper.ReferenzTeilnehmerTarif = termin.ReferenzTeilnehmerTarif;
+            wrapper.AutoIDKursDates = termin.ReferenzTeilnehmerTarif?.GuidIDFromCourse?.AutoIDKursDates ?? 0;
             wrapper.dateCreateCashTermine = termin.dateCreateCashTermine;
             wrapper.paymentManuallyDocumented = termin.paymentManuallyDocumented;
             wrapper.esrKursOhneLeerzeichen = termin.ESRCodierZeileKurz?.Replace(" ", string.Empty);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace K3Daten.Data
 {
@@ -12,6 +14,36 @@ namespace K3Daten.Data
         public tblCashTermine Datensatz { get; set; }
 
         public tblTarifeTeilnehmer ReferenzTeilnehmerTarif { get; set; }
+
+        /// <summary>The course (its AutoIDKursDates) the entry's booking is for; 0 for other bookings.</summary>
+        public int AutoIDKursDates { get; set; }
+
+        /// <summary>The state of the entry: 0 open, 1 paid, 2 open with a reminder, 3 voided.</summary>
+        public int IndexStatus
+        {
+            get
+            {
+                if (entwertet) return 3;
+                if (isProcessedCashTermine) return 1;
+                return Mahnstufe > 0 ? 2 : 0;
+            }
+        }
+
+        /// <summary>The number of the entry's payment method: its place in the installation's list of payment methods (-1 when it is not in it).</summary>
+        public int Zahlungsweise
+        {
+            get
+            {
+                List<KursOrganizer.paymentItem> methoden = KursOrganizer.globalPaymentMethods.Instance().PaymentClient.ClientConfiguration.ToList();
+                return methoden.FindIndex(m => m.NameDesZahlverfahrens == Zahungsmethode);
+            }
+        }
+
+        /// <summary>The invoices (tblRechnungsbetrag Oids) of the entry's booking.</summary>
+        public List<int> billList
+        {
+            get { return ReferenzTeilnehmerTarif == null ? new List<int>() : ReferenzTeilnehmerTarif.gebuchteTarifeDesTeilnehmerRechnung.Select(r => r.Oid).ToList(); }
+        }
 
         public DateTime dateCreateCashTermine { get; set; }
 
