@@ -191,7 +191,8 @@ namespace K3Daten
 
         public static int OrignialAnzahlKurseinheiten;
 
-        public static int courseUnitsForCalculation;
+        /// <summary>The course units the price is worked out for (0: all dates chosen).</summary>
+        public static decimal courseUnitsForCalculation;
 
         public static int MehrfachBuchungLaufendeNummer;
 
@@ -414,7 +415,7 @@ namespace K3Daten
             tblTeilnehmer veranstalter = kurs?.VeranstalterAdresse ?? kursart.VeranstalterAdresse;
             decimal ust = kursart.UmsatzsteuerWert.vatTranslator(veranstalter);
             bool jeEinheit = kursart.PreisBasiertAufEinzelstunden;
-            int einheiten = courseUnitsForCalculation > 0 ? courseUnitsForCalculation : (kurs?.KursTimeLine.Count ?? 1);
+            int einheiten = courseUnitsForCalculation > 0 ? (int)courseUnitsForCalculation : (kurs?.KursTimeLine.Count ?? 1);
             priceData.Add(new priceDetails
             {
                 Description = "Normalpreis",
@@ -531,7 +532,7 @@ namespace K3Daten
             foreach (rabattItems karte in rabatte ?? new List<rabattItems>())
             {
                 karte.basePriceCourse = grundBrutto;
-                if (karte.courseUnits == 0) karte.courseUnits = Math.Max(1, courseUnitsForCalculation);
+                if (karte.courseUnits == 0) karte.courseUnits = Math.Max(1, (int)courseUnitsForCalculation);
                 kartenBetrag += karte.DiscountOutput;
             }
             decimal kursBrutto = Math.Max(0, grundBrutto - rabattBetrag - kartenBetrag);
@@ -616,7 +617,7 @@ namespace K3Daten
                 if (karte.Expired || karte.RefIDToTarif == null && karte.abweichenderRabattkartenwert <= 0) continue;
                 if (discountData.Any(d => d.discountItem == karte)) { anzahl++; continue; }
                 tblMitgliedschaft tarif = karte.RefIDToTarif;
-                rabattItems rabatt = new rabattItems { discountItem = karte, Selected = alleAuswaehlen, basePriceCourse = preisBrutto, courseUnits = Math.Max(1, courseUnitsForCalculation) };
+                rabattItems rabatt = new rabattItems { discountItem = karte, Selected = alleAuswaehlen, basePriceCourse = preisBrutto, courseUnits = Math.Max(1, (int)courseUnitsForCalculation) };
                 if (karte.abweichenderRabattkartenwert > 0 || (tarif != null && !tarif.RabattkarteProzent && tarif.RabattInWaehrung > 0.1m))
                 {
                     rabatt.discountType = rabattItems.discountCalculationBase.fixAmount;

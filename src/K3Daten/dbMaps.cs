@@ -11,7 +11,8 @@ namespace K3Daten
     /// </summary>
     public static class dbMaps
     {
-        public static tblCashTermine tblCashTermineWriteNew(tblCashTermine original, Session quelle, Session ziel, bool neueRepGuid)
+        /// <summary>A copy of the entry; without neueRepGuid it gets a replication guid of its own. The copy always carries every stored value (writeAllFields asks for that).</summary>
+        public static tblCashTermine tblCashTermineWriteNew(tblCashTermine original, Session quelle, Session ziel, bool neueRepGuid = true, bool writeAllFields = true)
         {
             return kopie(original, new tblCashTermine(ziel ?? quelle), neueRepGuid);
         }

@@ -150,7 +150,8 @@ namespace K3Daten
 
         public bool RabattCard { get; set; }
 
-        public string RabattCardUsedWithCourseTarif { get; set; }
+        /// <summary>The course booking (AutoIDNMTeilnehmerTarife) the discount card was used with.</summary>
+        public int RabattCardUsedWithCourseTarif { get; set; }
 
         public string RabattKartentext { get; set; }
 
