@@ -90,10 +90,9 @@ namespace K3Daten
             Session s = sitzung(session);
             foreach (tblTarifeTeilnehmer karte in new XPQuery<tblTarifeTeilnehmer>(s).Where(t => t.RabattCard && !t.Expired && t.RefToTeilnehmer != null))
             {
-                int verwendetMit;
                 tblKursortDetails raum = null;
-                if (int.TryParse(karte.RabattCardUsedWithCourseTarif, out verwendetMit))
-                    raum = s.GetObjectByKey<tblTarifeTeilnehmer>(verwendetMit)?.GuidIDFromCourse?.KursRaumID;
+                if (karte.RabattCardUsedWithCourseTarif > 0)
+                    raum = s.GetObjectByKey<tblTarifeTeilnehmer>(karte.RabattCardUsedWithCourseTarif)?.GuidIDFromCourse?.KursRaumID;
                 decimal wert = karte.abweichenderRabattkartenwert > 0 ? karte.abweichenderRabattkartenwert : (karte.RefIDToTarif?.RabattInWaehrung ?? 0);
                 tabelle.Rows.Add(karte.AutoIDNMTeilnehmerTarife, karte.RefToTeilnehmer.TNID, karte.RefToTeilnehmer.Nachname, karte.RefToTeilnehmer.Vorname,
                     karte.RefIDToTarif?.Description ?? karte.Description, wert, karte.FromDate, karte.ToDate,
