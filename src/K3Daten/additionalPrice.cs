@@ -14,6 +14,11 @@ namespace K3Daten
 
         public decimal VAT { get; set; }
 
+        /// <summary>The period the bookings are counted in for the invoice rules.</summary>
+        public System.DateTime ValidFrom { get; set; }
+
+        public System.DateTime ValidTo { get; set; }
+
         /// <summary>Invoice rules of their own for these persons; none when null.</summary>
         public CustomInvoiceSpecialRules CustomInvoiceSpecialRules { get; set; }
 
@@ -26,8 +31,8 @@ namespace K3Daten
 
     /// <summary>
     /// Invoice rules of an additional price: it applies when the invoice receiver booked between
-    /// PersonsBookedInDefinedPeriodMin and PersonsBookedInDefienedPeriodMax persons (counted per
-    /// calendar year when UseDatesEveryYear is set).
+    /// PersonsBookedInDefinedPeriodMin and PersonsBookedInDefienedPeriodMax persons in the
+    /// price's period (ValidFrom to ValidTo) when UseDatesEveryYear is set.
     /// </summary>
     public class CustomInvoiceSpecialRules
     {
@@ -36,5 +41,8 @@ namespace K3Daten
         public int PersonsBookedInDefinedPeriodMin { get; set; }
 
         public int PersonsBookedInDefienedPeriodMax { get; set; }
+
+        /// <summary>Each person counts once in the period, however often booked.</summary>
+        public bool UsePersonOneTimeInThatPeriod { get; set; }
     }
 }
