@@ -1050,6 +1050,129 @@ namespace MITETOR
                 }
 
             }
+
+            /// <summary>
+            /// Appends one line (ended by CRLF) to the file, creating it if absent.
+            /// </summary>
+            private static void WriteFile(string sFilename, string sLines)
+            {
+                File.AppendAllText(sFilename, sLines + "\r\n");
+            }
+
+            /// <summary>
+            /// Upgrade step "MultiLingualDictionary": the translation dictionary of the basic
+            /// lists starts with one entry per professional group, qualification, relation and
+            /// contact type of xml\Legacy.xml, each language holding the German text until it is
+            /// translated. It is kept in the central storage as the settings' dictionary button
+            /// keeps it (BinaryFormatter and JSON) and is in use at once.
+            /// </summary>
+            private static void setMultiLinugualDict()
+            {
+                LegacyData basislisten = new LegacyData();
+                basislisten.ReadXml(Path.Combine(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "xml"), "Legacy.xml"));
+
+                KursOrganizer.classes.multiLingualDictionary woerterbuch = new KursOrganizer.classes.multiLingualDictionary();
+                foreach (KursOrganizer.classes.multiLingualDictionaryItem.sourceItem liste in new[] { KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Berufsgruppen, KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Qualifikationen, KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Relation, KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.KontaktArt })
+                {
+                    if (!basislisten.Tables.Contains(liste.ToString()))
+                        continue;
+                    foreach (DataRow zeile in basislisten.Tables[liste.ToString()].Rows)
+                    {
+                        string text = zeile[0].ToString();
+                        woerterbuch.data.Add(new KursOrganizer.classes.multiLingualDictionaryItem { itemSource = liste, descriptionDE = text, descriptionEN = text, descriptionFR = text, descriptionIT = text });
+                    }
+                }
+
+                K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine();
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ms, woerterbuch);
+                    neu.doc = ms.ToArray();
+                }
+                neu.JsonValuesFromClasses = Newtonsoft.Json.JsonConvert.SerializeObject(woerterbuch, Newtonsoft.Json.Formatting.Indented);
+                neu.DocName = "MultiLingualDictionary";
+                neu.VersionsID = 0;
+                neu.Save();
+                K3Daten.languageChoise.languageDictionary = woerterbuch;
+            }
+
+            /// <summary>
+            /// Upgrade step "spontanBuchungKursPool": the new yes/no column isSpontanNutzbar of
+            /// the course templates gets a value.
+            /// </summary>
+            private static void spontanBuchungKursPool(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblKursPool>(uow, x => x.isSpontanNutzbar, x => x.isSpontanNutzbar = false);
+                upgradeMarkerSchreiben(uow, "spontanBuchungKursPool");
+            }
+
+            /// <summary>
+            /// Upgrade step "NeueSpontanBuchung": the new yes/no column isSpontanBuchung of the
+            /// courses and their dates gets a value.
+            /// </summary>
+            private static void spontanBuchungAngepeasst(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblKursTimelineMainEntry>(uow, x => x.isSpontanBuchung, x => x.isSpontanBuchung = false);
+                neueJaNeinSpalteSchreiben<K3Daten.tblKursTimeline>(uow, x => x.isSpontanBuchung, x => x.isSpontanBuchung = false);
+                upgradeMarkerSchreiben(uow, "NeueSpontanBuchung");
+            }
+
+            /// <summary>
+            /// Upgrade step "UpdgradePersonalAbrechnung": the new yes/no column
+            /// isPersonalabrechnung of the tariffs gets a value.
+            /// </summary>
+            private static void checkPersonalAbrechungsBool(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblMitgliedschaft>(uow, x => x.isPersonalabrechnung, x => x.isPersonalabrechnung = false);
+                upgradeMarkerSchreiben(uow, "UpdgradePersonalAbrechnung");
+            }
+
+            /// <summary>
+            /// Upgrade step "StornoTarifAnpassungen": the new yes/no column isStornoTarif of the
+            /// tariffs gets a value.
+            /// </summary>
+            private static void checkStornoTarif(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblMitgliedschaft>(uow, x => x.isStornoTarif, x => x.isStornoTarif = false);
+                upgradeMarkerSchreiben(uow, "StornoTarifAnpassungen");
+            }
+
+            /// <summary>
+            /// Upgrade step "IsInvoiceCapable": the new yes/no column IsInvoiceCapable of the
+            /// tariffs gets a value.
+            /// </summary>
+            private static void setTarifOptionsToInvoiceTarifsettings(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblMitgliedschaft>(uow, x => x.IsInvoiceCapable, x => x.IsInvoiceCapable = false);
+                upgradeMarkerSchreiben(uow, "IsInvoiceCapable");
+            }
+
+            /// <summary>
+            /// As the other column upgrades of CommonUpdates do: rows that read false are saved
+            /// with false, so a newly added column holds a value; rows set to true stay as they
+            /// are. Committed once at the end.
+            /// </summary>
+            private static void neueJaNeinSpalteSchreiben<T>(UnitOfWork uow, Func<T, bool> lesen, Action<T> aufFalseSetzen) where T : XPBaseObject
+            {
+                foreach (T zeile in new XPQuery<T>(uow).ToList())
+                {
+                    if (!lesen(zeile))
+                    {
+                        aufFalseSetzen(zeile);
+                        zeile.Save();
+                    }
+                }
+                uow.CommitChanges();
+            }
+
+            private static void upgradeMarkerSchreiben(UnitOfWork uow, string marker)
+            {
+                K3Daten.centralStorageEngine neu = new K3Daten.centralStorageEngine(uow);
+                neu.DocName = marker;
+                neu.VersionsID = 0;
+                neu.Save();
+                uow.CommitChanges();
+            }
         }
     }
 }

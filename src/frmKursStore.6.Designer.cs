@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Card;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Card;
@@ -22,11 +21,6 @@ using DevExpress.XtraNavBar.ViewInfo;
 using DevExpress.XtraScheduler.Native;
 
 using MITETOR;
-using K3.CallbackHandlerClass;
-using K3.CustomUserExtentions;
-using K3.FirmData;
-using K3.Schulform;
-using K3.Settings;
 
 
 

@@ -9,16 +9,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Popup;
-using DevExpress.XtraGrid.LookAndFeel;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
-using DBAL;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Subsembly.Sepa;
@@ -35,13 +31,11 @@ using System.Net.Http;
 using DevExpress.XtraScheduler;
 using MITETOR.helperForms;
 using K3Daten;
-using k3projects;
 using KontactInterface;
 using Login;
 using MoodleWrapper;
 using System.Text.Json.Nodes;
 using System.Text.Json;
-using K3ToPortals;
 
 namespace MITETOR
 {

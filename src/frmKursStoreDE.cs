@@ -15,7 +15,6 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Resizing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Menu;
 using KontactInterface;
@@ -26,7 +25,6 @@ using K3Daten.AssistentenModule;
 using K3Daten.Data;
 using K3Daten.SharedClasses;
 using K3Daten.SharedClasses.language;
-using MoodleWrapper.moodle;
 using XmlFiles;
 
 

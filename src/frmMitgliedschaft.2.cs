@@ -13,25 +13,17 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using DevExpress.XtraTreeList.Data;
 using DevExpress.Xpo;
 using MITETOR.classes;
 using MITETOR.Word;
 using K3Daten;
 using KursOrganizer;
 using KursOrganizer.classes;
-using K4.AbsenceManagement.ViewModels;
-using K4.AbsenceManagement.Models;
-using K3.ViewModels.ExtendedMitgliedschaftData;
 using Datenbank.DBAL;
 using static MITETOR.globalDelegates;
 using System.Data.SqlClient;
 using static K3Daten.tblMitgliedschaft;
 using K3Daten.Datenanbindung.DBAL;
-using K3.Datenanbindung;
-using K3.Datenanbindung.Nextcloud;
-using K3.ViewModel;
-using K3.ViewModel.Terms;
 
 
 

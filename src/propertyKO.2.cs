@@ -3,14 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using KursOrganizer;
-using DravinoFunction;
-using DevExpress.XtraTreeList.Columns;
 using K3Daten;
 using DevExpress.XtraBars;
 using System.Xml.Serialization;
 using System.IO;
-using K3DBBaseClasses;
-using static K3Daten.nodeKO;
 using CrashReporterDotNET;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolBar;
 

@@ -11,27 +11,16 @@ using DevExpress.Metro.Navigation;
 
 using System.Security.Cryptography;
 
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList;
 using System.Linq.Expressions;
-using static DevExpress.XtraPivotGrid.ConditionFormatting.FormatConditionRules;
 using DevExpress.XtraEditors.Repository;
 using MITETOR.classes;
-using K3.Code.Miscellanious;
 using DevExpress.XtraGrid.Localization;
-using K3.curr;
 using System.Data.Common;
-using K3.TeilnehmerTransfer;
-using K3.sonstiges;
-using K3.Referent;
 using System.IO.Packaging;
 using System.Security.Policy;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
-using Contact;
-using K3.Module.PasswordEditor;
-using K3.Notifications;
 using DevExpress.XtraEditors.Controls;
 using System.Web.UI.WebControls;
 

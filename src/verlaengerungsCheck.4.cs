@@ -30,9 +30,7 @@ using Datenbank.Login;
 
 using KursOrganizer.classes;
 
-using DevExpress.Metro.AIDataBrowse;
 // 2.10.2024: Using für ESR Helper dazugekommen. 
-using K3ESR;
 using System.Globalization;
 using K3Daten.Data;
 using static K3Daten.replikationsStatus;

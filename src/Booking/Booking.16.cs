@@ -4,19 +4,13 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraSplashScreen;
 using MITETOR.classes;
-using K3.Document.ExampleBase;
 using MITETOR.Modules;
-using K3.UI.CommonControls;
 using MITETOR.userControls;
-using K3.UserControls.Booking;
 using MITETOR.Word;
 using K3Daten;
 using K3Daten.Data;
@@ -30,7 +24,6 @@ using static MITETOR.UI.CommonControls.CommonDialogs;
 using static K3Daten.procHelper;
 using static K3Daten.Migrations.m202312DatenbankStrukturkorrekturen;
 using static K3Daten.ExceptionHelpers;
-using K3.MarketingTool;
 
 namespace MITETOR.Booking
 {

@@ -4,12 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 
 using K3Daten;
-using helpers;
 using DevExpress.Xpo.DB;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
@@ -20,11 +18,9 @@ using helperForms;
 using MITETOR.helperForms;
 
 using KontactInterface;
-using k3Projekt.KontaktProjekte;
 using System.Linq.Expressions;
 using System.Runtime.InteropServices.WindowsRuntime;
 using KursOrganizer;
-using libKurse;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Xpo;
 using HelloMct;

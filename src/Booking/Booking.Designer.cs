@@ -12,10 +12,8 @@ namespace MITETOR.Booking {
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Menu;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Customization;
     using DevExpress.XtraEditors;
     using K3Daten;
     using Data = K3Daten.Data;
@@ -25,16 +23,13 @@ namespace MITETOR.Booking {
     using DevExpress.XtraPrinting;
     using DevExpress.XtraEditors.Repository;
     using MITETOR.classes;
-    using Kontakt.Properties;
     using DevExpress.XtraCharts;
     using MITETOR.ParticipantsExtensions;
     using MITETOR.Word;
     using MITETOR.Modules;
     using Subsembly.Sepa;
     using System.Drawing.Printing;
-    using K3.Mifare;
     using DevExpress.Xpo;
-    using K3.UI.CommonControls;
 
     public partial class Booking : DevExpress.XtraEditors.XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate, DevExpress.Metro.Navigation.IUpdateStateOnActivateStammaten {
         #region Globale Variablen

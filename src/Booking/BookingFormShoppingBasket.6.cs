@@ -21,7 +21,6 @@ namespace MITETOR.Booking
     using MITETOR.ParticipantsExtensions;
     using DevExpress.XtraLayout;
     using static System.DateTime;
-    using K3DataControlsLibrary;
     using System.Data.Common;
     using MarshalByRefObject = System.MarshalByRefObject;
     using MITETOR.Modules;
@@ -665,8 +664,8 @@ namespace MITETOR.Booking
                 if (tarife.Count == 0 && Contracts.Count > 0)
                 {
                     // For the waiting-list notice the tariff list is empty, and the recipients
-                    // come from refAnmeldungen with isStorno false.
-                    MITETOR.classes.documentCreator.createDocumentsAndEMail(tarife, splashScreenManager1, PropertiesClass, Word.documentsProcessorInterchange.Rechnungsformular.BenachrichtigungWarteliste, this, isStorno: false, refAnmeldung: refAnmeldungen);
+                    // come from refAnmeldungen.
+                    MITETOR.classes.documentCreator.createDocumentsAndEMail(tarife, splashScreenManager1, PropertiesClass, Word.documentsProcessorInterchange.Rechnungsformular.BenachrichtigungWarteliste, this, false, refAnmeldungen);
 
                 }
                 #endregion

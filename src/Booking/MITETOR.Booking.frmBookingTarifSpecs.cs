@@ -1,9 +1,6 @@
 using DevExpress.XtraEditors;
-using K3.model;
-using K3.view;
 using K3Daten;
 using K3Daten.Data;
-using KontactInterface.controller.data;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -12,6 +9,11 @@ namespace MITETOR.Booking
 {
 	public partial class frmBookingTarifSpecs : XtraForm
 	{
+		/// <summary>
+		/// The course booking of BookingMethods is already settled: no instalments are written.
+		/// </summary>
+		private bool BereitsAbgerechnet => BookingMethods.BereitsAbgerechnet;
+
 		/// <summary>
 		/// Creates one saved instalment per payment for a booked tariff, but only when the booking
 		/// is not already settled. Each instalment is saved, given Swiss slip codes and a

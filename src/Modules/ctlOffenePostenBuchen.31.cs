@@ -28,7 +28,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using XmlFiles;
-using XPDiagRepro;
 
 namespace MITETOR.Modules
 {
@@ -116,7 +115,7 @@ namespace MITETOR.Modules
             // This is set before navigating so that the export window sees it.
             centralTempDataStore.BMDRechnungenEntwerten = true;
 
-            Navigation.GoTo<BMDSchnittstelle.frmBMDSchnittstelle>(this, dataToList);
+            DevExpress.Metro.Navigation.Navigation.GoTo<BMDSchnittstelle.frmBMDSchnittstelle>(this, dataToList);
 
             if (splashScreenManager1.IsSplashFormVisible)
                 splashScreenManager1.CloseWaitForm();

@@ -9,7 +9,6 @@ using K3Daten;
 
 using K3Daten.Data;
 using KursOrganizer;
-using K3DBALHelper;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -17,8 +16,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 

@@ -3,10 +3,6 @@ using System.ServiceModel.Description;
 using System.Web;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using KursAdmin.WEBCTLAMLAW;
-using KursAdmin.WEBCTLAMLAW.Messaging;
-using K3DBAL;
-using K3DBALHelper;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
@@ -25,8 +21,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.ViewInfo;
 using MITETOR.Modules;
 
 namespace MITETOR.Modules {

@@ -14,11 +14,8 @@ using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 using DevExpress.XtraNavBar;
-using K3.messageBoxes;
 using MITETOR.userControls;
 using MITETOR.classes;
 using MITETOR.helperForms;
@@ -26,12 +23,10 @@ using K3Daten;
 using K3Daten.Data;
 using DevExpress.Xpo;
 using KontactInterface;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.Persistent.BaseImpl;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraSplashScreen;
 using System.Diagnostics.Eventing.Reader;
-using DevExpress.XtraGrid.Registrator;
 using Microsoft.Win32;
 using System.Data;
 using DevExpress.Metro.Navigation;
@@ -349,7 +344,7 @@ namespace MITETOR.Modules
                     Word.K3WordEdit.Instance().loadDocID(cash.docID);
 
                     if (Word.documentsProcessorInterchange.winformsUsage)
-                        Navigation.GoTo<Word.userControls.K3WordEditorWrapperFinanzen>(this);
+                        DevExpress.Metro.Navigation.Navigation.GoTo<Word.userControls.K3WordEditorWrapperFinanzen>(this);
                     splashScreenManager1.CloseWaitForm();
                     return;
                 }
@@ -506,7 +501,7 @@ namespace MITETOR.Modules
 
             if (Word.documentsProcessorInterchange.winformsUsage)
             {
-                Navigation.GoTo<userControls.K3WordEditorWrapperFinanzen>(this);
+                DevExpress.Metro.Navigation.Navigation.GoTo<userControls.K3WordEditorWrapperFinanzen>(this);
                 splashScreenManager1.CloseWaitForm();
                 if (XtraMessageBox.Show(this, TLS_Direktdrucken, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
                     Word.K3WordEdit.Instance().printLoadedDocumentDirect();

@@ -14,25 +14,10 @@ using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
-using DevExpress.XtraTreeList;
 using MITETOR;
 using MITETOR.Booking;
 using MITETOR.classes;
-using K3.Customers;
-using K3.Customers.New_customer_registration;
-using K3.Customers.Sepa;
-using K3.Customers.ViewControl;
-using K3.Dateriverwaltung.Datenerfassung;
 using MITETOR.helperForms;
-using K3.MakeUpLessons;
-using K3.Settings;
-using K3.speedcoding;
-using K3.UC;
-using K3.ViewControl;
-using K3.ViewControl.Kursverwaltung;
-using K3.ViewControl.NeueTarifverwaltung;
-using K3.ViewControl.PendingPayment;
-using K3.ViewControl.SpeedCodingControl;
 using K3Daten;
 using KontactInterface;
 using Subsembly.Sepa;
@@ -43,7 +28,6 @@ using System.Data;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using UC.Scheduler;
 
 namespace MITETOR.classes
 {
@@ -1071,6 +1055,30 @@ namespace MITETOR.classes
 
         }
 
+        /// <summary>
+        /// Books a tariff for a person through the shared tariff form, which lists the tariffs the
+        /// filter allows (for SpecificIDFilter the given product IDs, with mit added to them). An
+        /// orderer other than the person becomes the invoice recipient. A reference that one of
+        /// the person's bookings already carries as mandate reference is refused with
+        /// referenzDuplikat; a cancelled form gives rejectedData.
+        /// </summary>
+        public static abschlussDerBuchung bookPersonMembership(tblMitgliedschaft mit, tblTeilnehmer teil, KursOrganizer.CProperties properties, frmBookingTarifSpecs.FilterTarifListe filter, tblTeilnehmer besteller, IWin32Window window, List<int> produktIDs, string referenz)
+        {
+            if (teil == null)
+                return abschlussDerBuchung.rejectedData;
+            if (!string.IsNullOrEmpty(referenz) && teil.TarifeTeilnehmer.Any(t => t.SEPAMandatsReference == referenz))
+                return abschlussDerBuchung.referenzDuplikat;
+            if (mit != null && !produktIDs.Contains(mit.AutoIDMitgliedschaft))
+                produktIDs.Add(mit.AutoIDMitgliedschaft);
 
+            frmBookingTarifSpecs specs = frmBookingTarifSpecs.Instance();
+            specs.mehrfachBuchung = false;
+            specs.boolNutzeExterneBestellerID = besteller != null && besteller.TNID != teil.TNID;
+            specs.BestellerID = besteller ?? teil;
+            specs.specificProductList.AddRange(produktIDs);
+            specs.TariflistenFilter = filter;
+            specs.loadForm(teil);
+            return specs.ShowDialog(window) == DialogResult.OK ? abschlussDerBuchung.successfull : abschlussDerBuchung.rejectedData;
+        }
     }
 }

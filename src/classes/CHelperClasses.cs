@@ -1,6 +1,5 @@
 using K3Daten;
 using Data = K3Daten.Data;
-using K3Daten.Base;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -40,6 +39,19 @@ namespace MITETOR.classes
             get { return useTerminationService; }
             set { useTerminationService = value; }
         }
+
+        /// <summary>
+        /// Course leaders and rooms of the dates of a course, noted by weekday before the dates
+        /// are scheduled anew, so they can be given back to the new dates.
+        /// </summary>
+        static private List<reterminationServiceCourseleaderHolder> terminationServices = new List<reterminationServiceCourseleaderHolder>();
+        static private List<reterminationServiceLocationsHolder> terminationServicesLocations = new List<reterminationServiceLocationsHolder>();
+
+        /// <summary>
+        /// Set while the booking flow shows its dialogs maximised; the callers reset it once the
+        /// dialog is closed.
+        /// </summary>
+        public static bool ForceMaximizeWindow { get; set; }
 
         /// <summary>
         /// Copies every distinct person booked on tlOriginal to tlNeu as a fresh booking. The

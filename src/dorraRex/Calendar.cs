@@ -19,11 +19,10 @@ namespace dorraRex
     using dorraRex.Controls;
 
     using MITETOR.classes;
-    using K3.Properties;
 
     using K3Daten;
     using K3Daten.Data;
-    using K3Daten.replikationsStatus;
+    using static K3Daten.replikationsStatus;
 
     /// <summary>
     /// Scheduler module for staff and internal appointments. New appointments are not kept by the

@@ -42,7 +42,7 @@ namespace DevExpress.XtraDiagram
 
         public List<DiagramItem> Items { get; } = new List<DiagramItem>();
 
-        public IEnumerable<DiagramItem> SelectedItems => list.SelectedItems.Cast<DiagramItem>();
+        public IList<DiagramItem> SelectedItems => list.SelectedItems.Cast<DiagramItem>().ToList();
 
         public event EventHandler<DiagramSelectionChangedEventArgs> SelectionChanged;
 
@@ -52,6 +52,12 @@ namespace DevExpress.XtraDiagram
             list.SelectedItem = item;
             selecting = false;
             SelectionChanged?.Invoke(this, new DiagramSelectionChangedEventArgs());
+        }
+
+        /// <summary>The stand-in lists the items, so a layout shows the list again.</summary>
+        public void ApplyTreeLayout(LayoutDirection direction)
+        {
+            ShowItems();
         }
 
         internal void ShowItems()
@@ -112,6 +118,14 @@ namespace DevExpress.XtraDiagram
 
     public class DiagramSelectionChangedEventArgs : EventArgs
     {
+    }
+
+    public enum LayoutDirection
+    {
+        TopToBottom,
+        BottomToTop,
+        LeftToRight,
+        RightToLeft
     }
 }
 
