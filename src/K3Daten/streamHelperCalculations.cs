@@ -43,6 +43,39 @@ namespace K3Daten
             eintrag.UmsatzsteuerWertWaehrung = HelperClassStreamHelper.getUmsatzsteuerComplete(ust);
         }
 
+        /// <summary>
+        /// Moves the entry's VAT from one rate to another with its gross amounts kept: the VAT
+        /// rows of the old rate get the new rate and their net and VAT worked out anew, the main
+        /// rate and the entry's VAT amount follow; then the entry is saved.
+        /// </summary>
+        public static void calculatePreisVATChanger(tblCashTermine eintrag, decimal alterSatz, decimal neuerSatz)
+        {
+            if (eintrag == null) return;
+            KursOrganizer.CProperties einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            DataTable ust = eintrag.getUmsatzsteuerDetailBetraegeFromString();
+            if (ust.Rows.Count > 0 && ust.Columns.Contains("UST"))
+            {
+                foreach (DataRow zeile in ust.Rows)
+                {
+                    if (wert(zeile, "UST") != alterSatz) continue;
+                    decimal brutto = wert(zeile, "BruttoBetrag");
+                    decimal netto = KursOrganizer.classes.BruttoNetto.getCalculatedNettoValue(brutto, neuerSatz, einstellungen);
+                    zeile["UST"] = neuerSatz;
+                    zeile["NettoBetrag"] = netto;
+                    zeile["USTBetrag"] = brutto - netto;
+                }
+                ust.TableName = "UmsatzsteuerDetails";
+                eintrag.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(ust);
+                eintrag.UmsatzsteuerWertWaehrung = HelperClassStreamHelper.getUmsatzsteuerComplete(ust);
+            }
+            if (eintrag.UmsatzSteuerHauptbetrag == alterSatz)
+            {
+                eintrag.UmsatzSteuerHauptbetrag = neuerSatz;
+                eintrag.OriginalNetto = KursOrganizer.classes.BruttoNetto.getCalculatedNettoValue(eintrag.CashBetrag, neuerSatz, einstellungen);
+            }
+            eintrag.Save();
+        }
+
         private static decimal wert(DataRow zeile, string spalte)
         {
             if (!zeile.Table.Columns.Contains(spalte) || zeile[spalte] == System.DBNull.Value) return 0M;

@@ -26,6 +26,12 @@ namespace K3Daten
         /// <summary>The key the personal data of forgotten persons (Mystify) is encrypted with. The program's own key is not part of the sources; it stays empty until the installation sets one.</summary>
         public static string cryptPWD = string.Empty;
 
+        /// <summary>The department of the person in the company's organisation chart.</summary>
+        public string Abteilung { get; set; }
+
+        /// <summary>The superior of the person in the company's organisation chart (null: at its top).</summary>
+        public tblTeilnehmer ParentInOrganisation { get; set; }
+
         /// <summary>The company group the entry belongs to.</summary>
         public tblTeilnehmer CompanyGrouping { get; set; }
 

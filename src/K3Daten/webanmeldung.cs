@@ -144,7 +144,8 @@ namespace K3Daten
 
         public bool bookingProhibited { get; set; }
 
-        public string customData { get; set; }
+        /// <summary>The answers to the extra questions sent with the registration.</summary>
+        public webanmeldungCustomData customData { get; set; } = new webanmeldungCustomData();
 
         public string languageSource { get; set; }
 
@@ -169,5 +170,11 @@ namespace K3Daten
     public class CWebanmeldung
     {
         public List<webanmeldung> Data { get; set; } = new List<webanmeldung>();
+    }
+
+    /// <summary>The answers to the extra questions of a web registration.</summary>
+    public class webanmeldungCustomData
+    {
+        public System.ComponentModel.BindingList<CustomDataExtensions> data { get; set; } = new System.ComponentModel.BindingList<CustomDataExtensions>();
     }
 }
