@@ -17,6 +17,21 @@ namespace K3Daten
         [Key(true)]
         public int internID { get; set; }
 
-        public string mailMessage { get; set; }
+        /// <summary>The mail as it was received (the MIME text).</summary>
+        public byte[] OriginalMessage { get; set; }
+
+        /// <summary>The mail read from OriginalMessage by getOriginalMessage; null before.</summary>
+        [NonPersistent]
+        public MimeKit.MimeMessage mailMessage { get; private set; }
+
+        /// <summary>Reads the stored mail (OriginalMessage) into mailMessage.</summary>
+        public void getOriginalMessage()
+        {
+            if (OriginalMessage == null || OriginalMessage.Length == 0) return;
+            using (System.IO.MemoryStream inhalt = new System.IO.MemoryStream(OriginalMessage))
+            {
+                mailMessage = MimeKit.MimeMessage.Load(inhalt);
+            }
+        }
     }
 }

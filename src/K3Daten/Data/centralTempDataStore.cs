@@ -477,41 +477,26 @@ namespace K3Daten.Data
             }
             List<string> gesucht = (adressen ?? new List<string>()).Where(a => !string.IsNullOrEmpty(a)).Select(a => a.Trim().ToLowerInvariant()).Distinct().ToList();
             if (!mitMails || gesucht.Count == 0) return liste;
-            foreach (tblEMails mail in new XPQuery<tblEMails>(sitzung).Where(m => m.mailMessage != null))
+            foreach (tblEMails mail in new XPQuery<tblEMails>(sitzung).Where(m => m.OriginalMessage != null))
             {
-                string text = mail.mailMessage.ToLowerInvariant();
-                if (!gesucht.Any(a => text.Contains(a))) continue;
+                mail.getOriginalMessage();
+                MimeKit.MimeMessage nachricht = mail.mailMessage;
+                if (nachricht == null) continue;
+                List<string> beteiligte = nachricht.From.Mailboxes.Concat(nachricht.To.Mailboxes).Concat(nachricht.Cc.Mailboxes)
+                    .Select(m => (m.Address ?? string.Empty).Trim().ToLowerInvariant()).ToList();
+                if (!gesucht.Any(a => beteiligte.Contains(a))) continue;
                 liste.Add(new customerDocumentsRepresentation
                 {
                     internID = mail.internID,
                     isFromIMAP = true,
-                    topic = mailKopf(mail.mailMessage, "Subject:"),
-                    docDate = mailDatum(mail.mailMessage),
+                    topic = nachricht.Subject,
+                    docDate = nachricht.Date == DateTimeOffset.MinValue ? DateTime.MinValue : nachricht.Date.LocalDateTime,
                     docExt = ".eml",
-                    Creator = mailKopf(mail.mailMessage, "From:"),
+                    Creator = nachricht.From.ToString(),
                     DocType = "eMail"
                 });
             }
             return liste;
-        }
-
-        private static string mailKopf(string nachricht, string kopf)
-        {
-            foreach (string zeile in nachricht.Split('\n'))
-            {
-                if (zeile.Trim().Length == 0) break;
-                if (zeile.StartsWith(kopf, StringComparison.OrdinalIgnoreCase)) return zeile.Substring(kopf.Length).Trim();
-            }
-            return string.Empty;
-        }
-
-        private static DateTime mailDatum(string nachricht)
-        {
-            DateTime datum;
-            string text = mailKopf(nachricht, "Date:");
-            int klammer = text.IndexOf('(');
-            if (klammer > 0) text = text.Substring(0, klammer).Trim();
-            return DateTime.TryParse(text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out datum) ? datum : DateTime.MinValue;
         }
 
         /// <summary>
