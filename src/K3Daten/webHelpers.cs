@@ -51,6 +51,36 @@ namespace K3Daten
         }
 
         /// <summary>
+        /// Writes the tariffs (all when none are given) into the web shop database of webConnect,
+        /// found there by their replication guid or made new, with every stored value but the key
+        /// and the links to other records. nurAktive leaves out inactive tariffs,
+        /// nurImWebSichtbare those not offered on the web; fertigMelden tells the user when all
+        /// is written. Without a web database nothing is written.
+        /// </summary>
+        public static void EintragKursListeOnlineProductsOnly(IEnumerable<tblMitgliedschaft> tarife, Datenbank.DBAL.CDBAL webConnect, SplashScreenManager splash, IWin32Window owner, bool nurAktive = true, bool nurImWebSichtbare = true, bool fertigMelden = true)
+        {
+            if (webConnect == null) return;
+            List<tblMitgliedschaft> liste = (tarife ?? new XPQuery<tblMitgliedschaft>(XpoDefault.Session).ToList())
+                .Where(t => t != null && (!nurAktive || t.aktiv) && (!nurImWebSichtbare || t.isVisibleOnWebSelection)).ToList();
+            System.Reflection.PropertyInfo[] werte = typeof(tblMitgliedschaft).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly)
+                .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && !p.IsDefined(typeof(KeyAttribute), true) && !p.IsDefined(typeof(NonPersistentAttribute), true)
+                    && !typeof(PersistentBase).IsAssignableFrom(p.PropertyType) && !typeof(XPBaseCollection).IsAssignableFrom(p.PropertyType))
+                .ToArray();
+            using (UnitOfWork web = webConnect.GetNewUnitOfWork())
+            {
+                foreach (tblMitgliedschaft tarif in liste.Where(t => !string.IsNullOrEmpty(t.repGuid)))
+                {
+                    if (splash != null && splash.IsSplashFormVisible) splash.SetWaitFormDescription(tarif.Description);
+                    tblMitgliedschaft eintrag = new XPQuery<tblMitgliedschaft>(web).FirstOrDefault(t => t.repGuid == tarif.repGuid) ?? new tblMitgliedschaft(web);
+                    foreach (System.Reflection.PropertyInfo p in werte) p.SetValue(eintrag, p.GetValue(tarif, null), null);
+                    eintrag.Save();
+                }
+                web.CommitChanges();
+            }
+            if (fertigMelden && owner != null) MessageBox.Show(owner, "Fertig");
+        }
+
+        /// <summary>
         /// Fills the web entry of a course type offered without dates from the course type (name,
         /// gross price, limit); teilnehmerZuruecksetzen starts its participant count at 0.
         /// </summary>
