@@ -9,6 +9,7 @@ using Xunit;
 namespace MITETOR.Tests
 {
     /// <summary>The XPO stand-in keeps the program's persistent objects in MariaDB (database mitetor_test).</summary>
+    [Collection("Programm")]
     public class XpoMariaDbTests
     {
         static IDataLayer Layer() => XpoDefault.GetDataLayer(

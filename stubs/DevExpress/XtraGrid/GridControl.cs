@@ -158,7 +158,19 @@ namespace DevExpress.XtraGrid
             {
                 return null;
             }
-            return ListBindingHelper.GetList(dataSource, dataMember) as IList;
+            object list = ListBindingHelper.GetList(dataSource, dataMember);
+            if (list is IList || !(list is IEnumerable rows) || list is string)
+            {
+                return list as IList;
+            }
+            // A query (the program binds LINQ results) is read into a list of its item type.
+            Type item = ListBindingHelper.GetListItemType(list);
+            IList copy = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(item));
+            foreach (object row in rows)
+            {
+                copy.Add(row);
+            }
+            return copy;
         }
 
         public void RefreshDataSource()

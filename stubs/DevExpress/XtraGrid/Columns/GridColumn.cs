@@ -241,7 +241,8 @@ namespace DevExpress.XtraGrid.Columns
             this.view = view;
         }
 
-        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
+        /// <summary>The column of the field; the program also names a column by its Name here.</summary>
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
 
         public GridColumn ColumnByFieldName(string fieldName)
         {

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Linq;
+using Datenbank.DBAL;
+using Datenbank.Login;
+using Datenbank.MySQL;
+using DevExpress.Xpo;
+using K3Daten;
+using MITETOR.classes;
+using XmlFiles;
+using Xunit;
+
+namespace MITETOR.Tests
+{
+    /// <summary>
+    /// What MainFrm does behind the licence check, once for all tests of the collection "Programm":
+    /// the profile named in xml\persistent.xml, CMySQL on it with the seed, the login typed into
+    /// frm_login and looked up in tbl_login as selectUser does, the login state stored, then the
+    /// database profile of the login (here: the same server, database mitetor_test, emptied at
+    /// start) connected as setdbConnect does.
+    /// </summary>
+    public class Programmstart
+    {
+        public readonly SettingsFile Settings;
+        public readonly tbl_login Benutzer;
+        public readonly Guid SitzungsGuid;
+        public readonly CDBAL Verbindung;
+
+        public Programmstart()
+        {
+            Settings = new SettingsFileReader().GetSettingsFile(new PersistentSettingFileReader().GetProfileName());
+            CDBAL dbConnectInit = new CMySQL(Settings.GetServerNameAlternative, Settings.GetDatabase(), Settings.GetDbUser(), Settings.GetDbPassword(), Settings.GetMediaDatabase(), Settings.GetDbPort());
+            Session webSession = new Session(dbConnectInit.dbSessionDL());
+            webSession.ExecuteQuery(File.ReadAllText(Path.Combine(SettingsFileReader.XmlDirectory, "seed.sql")));
+            webSession.ExecuteQuery("DROP DATABASE IF EXISTS mitetor_test");
+
+            frm_login pLogin = frm_login.Instance();
+            pLogin.Setup(Lokalisierung.ImportLokal.CImportLocal.Instance().ImportGlobals("Form_Login"), "admin", globaleWerte.Instance().Produktname);
+            pLogin.Controls["txtPwd"].Text = "admin";
+            Benutzer = new XPQuery<tbl_login>(webSession).Where(c => c.Passwort.Equals(pLogin.get_pwd) && c.Loginname.Equals(pLogin.get_user)).FirstOrDefault();
+            login_helper.UserDictionary[System.Diagnostics.Process.GetCurrentProcess().SessionId.ToString()] = Benutzer.Loginname;
+            globaleWerte.Instance().loggedInUser = Benutzer.Loginname;
+            pLogin.User = Benutzer.Loginname;
+            SitzungsGuid = Guid.Parse(streamHelper.getGuid());
+            loginStates sessionProperty = new loginStates(webSession);
+            sessionProperty.LoginName = pLogin.User;
+            sessionProperty.LoginTime = DateTime.Now;
+            sessionProperty.UserSession = SitzungsGuid;
+            sessionProperty.Save();
+
+            PersistentClassStorage.Datenbankprofil1 = new CBenutzerkonto
+            {
+                DatenbankTyp = CBenutzerkonto.Datenbanken.MySQL,
+                ServerAdresse = Settings.GetServerName(),
+                abweichenderPort = Settings.GetDbPort(),
+                Datenbankname = "mitetor_test",
+                Benutzername = Settings.GetDbUser(),
+                Passwort = Settings.GetDbPassword(),
+                MediaDataBase = Settings.GetMediaDatabase(),
+            };
+            CBenutzerkonto profil = PersistentClassStorage.Datenbankprofil1;
+            Verbindung = new CMySQL(profil.ServerAdresse, profil.Datenbankname, profil.Benutzername, profil.Passwort, profil.MediaDataBase, profil.abweichenderPort);
+            XpoDefault.DataLayer = Verbindung.DataLayer;
+            XpoDefault.Session = Verbindung.GetNewSession();
+            XpoDefault.Session.LockingOption = LockingOption.None;
+            XpoDefault.Session.IdentityMapBehavior = IdentityMapBehavior.Strong;
+            globaleWerte.Instance().dbConnect = Verbindung;
+            K3Daten.Data.centralTempDataStore.loadFieldList();
+            dbConnectHelper.Instance().initUst(7, 19, Verbindung);
+        }
+    }
+
+    [CollectionDefinition("Programm")]
+    public class ProgrammSammlung : ICollectionFixture<Programmstart>
+    {
+    }
+}
