@@ -68,6 +68,13 @@ namespace MITETOR.Tests
             K3Daten.Data.centralTempDataStore.loadFieldList();
             dbConnectHelper.Instance().initUst(7, 19, Verbindung);
         }
+
+        /// <summary>A session on a connection of its own: it reads what the program stored in the database.</summary>
+        public Session AusDerDatenbank()
+        {
+            CBenutzerkonto profil = PersistentClassStorage.Datenbankprofil1;
+            return new CMySQL(profil.ServerAdresse, profil.Datenbankname, profil.Benutzername, profil.Passwort, profil.MediaDataBase, profil.abweichenderPort).GetNewSession();
+        }
     }
 
     [CollectionDefinition("Programm")]

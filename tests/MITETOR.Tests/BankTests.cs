@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using K3Daten;
+using K3Daten.Data;
+using MITETOR.CAMTclasses;
+using MITETOR.classes;
+using MITETOR.helperForms;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>Bank statements (camt.053/054) and SEPA debits booked against the open items.</summary>
+    [Collection("Programm")]
+    public class BankTests
+    {
+        readonly Programmstart start;
+
+        public BankTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>An open invoice of a customer as the booking writes it; the open items are loaded again as the screen does.</summary>
+        static tblCashTermine Rechnung(int nummer, decimal betrag, Action<tblCashTermine> mehr = null)
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Kunde " + nummer };
+            var termin = new tblCashTermine(session)
+            {
+                GroupForSummaryInt = nummer,
+                CashBetrag = betrag,
+                Ausfuehrungstermin = DateTime.Today,
+                ReferenzTeilnehmerTarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde },
+            };
+            mehr?.Invoke(termin);
+            kunde.Save();
+            termin.ReferenzTeilnehmerTarif.Save();
+            termin.Save();
+            CashLoaders.Instance().loadCashTermine(DateTime.Today.AddDays(-40), DateTime.Today, false);
+            return termin;
+        }
+
+        tblCashTermine Gespeichert(tblCashTermine termin) => start.AusDerDatenbank().GetObjectByKey<tblCashTermine>(termin.AutoIDCashTermin);
+
+        static int Zeilen(Form form, string grid) => ((DevExpress.XtraGrid.Views.Base.ColumnView)Feld<GridControl>(form, grid).MainView).RowCount;
+
+        [Fact]
+        public void Camt053PaymentMatchedByEndToEndReferenceBooksItsInvoicePaid()
+        {
+            var rechnung = Rechnung(53001, 120m, t => t.SEPAUsedEndToEndReference = "E2E-53001");
+            var gebucht = new DateTime(2024, 3, 4);
+            camtToClassStorage.storage53New.Clear();
+            camtToClassStorage.storage53New.Add(new camt53ToClassConverterNew { state = "Credit", endToEnd = "E2E-53001", amount = 120m, BookingDateGeneral = gebucht });
+            camtToClassStorage.storage53New.Add(new camt53ToClassConverterNew { state = "Credit", endToEnd = "E2E-fremd", amount = 15m, BookingDateGeneral = gebucht });
+
+            using (var editor = Zeige(new CAMT53Editor(null, new List<Subsembly.Sepa.SepaDocument>())))
+            {
+                Assert.Equal(1, Zeilen(editor, "gridAssignedInvoices"));
+                Assert.Equal(1, Zeilen(editor, "gridControl1"));
+                Assert.Equal("Kunde 53001", camtToClassStorage.storage53New[0].assignedCustomersName);
+                Assert.Single(MitDialogen(() => Klick(editor, "btn"), DialogResult.No));
+            }
+
+            var bezahlt = Gespeichert(rechnung);
+            Assert.True(bezahlt.isProcessedCashTermine);
+            Assert.Equal(gebucht, bezahlt.bezahltAm);
+            Assert.Equal("Datei eingelesen", bezahlt.ProcessIDCashTermine);
+        }
+
+        [Fact]
+        public void Camt054EsrPaymentsAreSortedByAmountAndPriorPaymentAndOnlyExactOnesAreBooked()
+        {
+            var genau = Rechnung(54001, 100m);
+            var teilweise = Rechnung(54002, 100m);
+            var schonBezahlt = Rechnung(54003, 100m, t => { t.isProcessedCashTermine = true; t.ProcessIDCashTermine = "Datei eingelesen"; });
+            var gebucht = new DateTime(2024, 5, 6);
+            camtToClassStorage.storage54.Clear();
+            foreach (var (referenz, betrag) in new[] { ("RE 54001", 100m), ("RE 54002", 60m), ("RE 54003", 100m), ("RE 99999", 10m) })
+                camtToClassStorage.storage54.Add(new camt54ToClassConverter { state = "CRDT", referenz = referenz, amount = betrag, BookingDateGeneral = gebucht });
+
+            publicProperties.Instance().PropertiesClass.nutzeESR = true;
+            try
+            {
+                using (var editor = Zeige(new CAMT54Editor(null, new List<MITETOR.CAMTclasses54.Document>())))
+                {
+                    Assert.Equal(1, Zeilen(editor, "gridAssignedInvoices"));
+                    Assert.Equal(1, Zeilen(editor, "gridControl2"));
+                    Assert.Equal(1, Zeilen(editor, "gridControlBereitsbezahlt"));
+                    Assert.Equal(1, Zeilen(editor, "gridControl1"));
+                    Assert.Equal(40m, camtToClassStorage.storage54[1].AmountDifference);
+                    MitDialogen(() => Klick(editor, "btn"), DialogResult.No);
+                }
+            }
+            finally
+            {
+                publicProperties.Instance().PropertiesClass.nutzeESR = false;
+            }
+
+            Assert.Equal(gebucht, Gespeichert(genau).bezahltAm);
+            Assert.True(Gespeichert(genau).isProcessedCashTermine);
+            Assert.False(Gespeichert(teilweise).isProcessedCashTermine);
+            Assert.NotEqual(gebucht, Gespeichert(schonBezahlt).bezahltAm);
+        }
+
+        [Fact]
+        public void SepaReconciliationBooksTheUnpaidDebitsOfTheLatestDebitDayAndLeavesPaidOnes()
+        {
+            DateTime tag = DateTime.Today.AddDays(-3);
+            var offen = Rechnung(60001, 50m, t => { t.isSEPAProcessed = true; t.calculatedPaymentDay = tag; t.SEPAUsedEndToEndReference = "E2E-60001"; });
+            var bezahlt = Rechnung(60002, 50m, t => { t.isSEPAProcessed = true; t.calculatedPaymentDay = tag; t.isProcessedCashTermine = true; t.bezahltAm = tag; });
+            publicProperties.Instance().PropertiesClass.KontoNummernFuerOposListe = "DE02120300000000202051; DE88100900001234567892";
+
+            using (var abgleich = Zeige(new frmSEPAKontenabgleich()))
+            {
+                Assert.Equal(tag.ToShortDateString(), Feld<Control>(abgleich, "cbAbbuchungsdatum").Text);
+                Klick(abgleich, "btnÜbernehmen");
+                Assert.Equal(DialogResult.OK, abgleich.DialogResult);
+            }
+
+            Assert.True(Gespeichert(offen).isProcessedCashTermine);
+            Assert.Equal(DateTime.Today, Gespeichert(offen).bezahltAm);
+            Assert.Equal("DE02120300000000202051", Gespeichert(offen).KontonummerBankabgleich);
+            Assert.Equal(tag, Gespeichert(bezahlt).bezahltAm);
+            Assert.Null(Gespeichert(bezahlt).KontonummerBankabgleich);
+        }
+    }
+}
