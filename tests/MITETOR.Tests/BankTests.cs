@@ -127,5 +127,24 @@ namespace MITETOR.Tests
             Assert.Equal(tag, Gespeichert(bezahlt).bezahltAm);
             Assert.Null(Gespeichert(bezahlt).KontonummerBankabgleich);
         }
+    
+
+        /// <summary>The coding line of the ESR standard's own example: amount 3949.75, reference 12 00000 00000 23447 89432 16899, account 01-162-8.</summary>
+        [Fact]
+        public void EsrCoderBuildsTheReferenceAndCodingLineWithCheckDigits()
+        {
+            using (var coder = new ESRCoder { Kundennummer = "1200000000", Belegnummer = "0023447894321689", Betrag = 3949.75m.ToString(), Kontonummer = "01-162-8" })
+            {
+                coder.loadForm();
+                Zeige(coder);
+                Klick(coder, "btnConvert");
+                Klick(coder, "btnSave");
+
+                Assert.Equal("120000000000234478943216899", coder.EsrKurz);
+                Assert.Equal("0100003949753>120000000000234478943216899+ 010001628>", coder.EsrLang);
+                Assert.Equal(coder.EsrLang, Feld<Control>(coder, "txtESRLang").Text);
+                Assert.Equal(DialogResult.OK, coder.DialogResult);
+            }
+        }
     }
 }

@@ -50,6 +50,17 @@ namespace DevExpress.Xpo
             Session.Reload(this);
         }
 
+        /// <summary>The objects added to its association collections and not yet written: saving it saves them too.</summary>
+        internal List<PersistentBase> NewInCollections()
+        {
+            var neue = new List<PersistentBase>();
+            foreach (var c in collections.Values)
+                foreach (var o in c)
+                    if (o is PersistentBase p && p.IsNew && !p.IsDeleted)
+                        neue.Add(p);
+            return neue;
+        }
+
         /// <summary>The objects of T whose [Association] reference of the same name points at this one.</summary>
         protected XPCollection<T> GetCollection<T>(string propertyName)
         {

@@ -265,6 +265,8 @@ namespace DevExpress.Xpo
                     if (p.IsNew)
                         Insert(p);
                     Update(p);
+                    foreach (var neu in p.NewInCollections())
+                        Save(neu);
                 });
         }
 

@@ -1,0 +1,139 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using K3Daten;
+using K3Daten.Data;
+using MITETOR.helperForms;
+using MITETOR.ParticipantsExtensions;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The address book's helper dialogs: choosing, merging, contact details, history.</summary>
+    [Collection("Programm")]
+    public class AdressenTests
+    {
+        readonly Programmstart start;
+
+        public AdressenTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        static tblTeilnehmer Person(string name, Action<tblTeilnehmer> mehr = null)
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name, Nachname = name };
+            mehr?.Invoke(person);
+            person.Save();
+            return person;
+        }
+
+        [Fact]
+        public void PeopleHelperOffersOnlyPayersWhoAreNoCourseLeadersAndReturnsTheChosenOne()
+        {
+            var zahler = Person("Zahler " + Guid.NewGuid(), p => p.Payer = true);
+            var leiter = Person("Leiter " + Guid.NewGuid(), p => { p.Payer = true; p.CourseLeader = true; });
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+
+            using (var auswahl = Zeige(new frmPeopleHelper(true)))
+            {
+                var liste = Feld<LookUpEdit>(auswahl, "leAdress");
+                Assert.Single(MitDialogen(() => Klick(auswahl, "btnOK")));
+                Assert.NotEqual(DialogResult.OK, auswahl.DialogResult);
+
+                liste.Text = leiter.DisplayName;
+                Assert.Null(liste.EditValue);
+                liste.Text = zahler.DisplayName;
+                Klick(auswahl, "btnOK");
+
+                Assert.Equal(DialogResult.OK, auswahl.DialogResult);
+                Assert.Equal(zahler.TNID, auswahl.teilnehmerAuswahl.TNID);
+            }
+        }
+
+        [Fact]
+        public void MergingKeepsTheChosenAddressAndCanTakeOverTheLoginOfTheDuplicate()
+        {
+            var bestand = new tblAdresse(XpoDefault.Session) { htmlAdress = "<b>Hauptstr. 1</b>" };
+            var doppelt = new tblAdresse(XpoDefault.Session) { htmlAdress = "<b>Nebenweg 2</b>" };
+            using (var merge = Zeige(new MergeAdress(bestand, doppelt)))
+            {
+                Assert.Equal(doppelt.htmlAdress, Feld<Control>(merge, "labelControlZuLoeschendeAdresse").Text);
+                Klick(merge, "btnAuszulöschendemEintragübernehmen");
+                Assert.Same(doppelt, merge.AdressSelection);
+            }
+
+            var behalten = Person("Behalten", p => { p.UserName = "alt"; p.Pwd = "a"; });
+            var loeschen = Person("Löschen", p => { p.UserName = "neu"; p.Pwd = "n"; p.SNUsername = "sn"; p.AuthMethod = tblTeilnehmer.authenticationType.password_pcExtern; });
+            using (var merger = Zeige(new UserAccountMerger(behalten, loeschen)))
+            {
+                Klick(merger, "btnzuLöschendeDatenübernehmen");
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(behalten.TNID);
+            Assert.Equal(("neu", "n", "sn", tblTeilnehmer.authenticationType.password_pcExtern), (gespeichert.UserName, gespeichert.Pwd, gespeichert.SNUsername, gespeichert.AuthMethod));
+        }
+
+        [Fact]
+        public void ContactDetailsOfferTheConfiguredKindsAndSaveANewDetailWithThePerson()
+        {
+            DataSet legacy = globaleWerte.Instance().dsLegacy;
+            if (legacy.Tables["KontaktArt"] == null)
+            {
+                DataTable arten = legacy.Tables.Add("KontaktArt");
+                arten.Columns.Add("KontaktArt");
+                arten.Rows.Add("E-Mail");
+                arten.Rows.Add("Telefon");
+            }
+            var person = Person("Kontakt");
+            using (var details = new frm_ContactDetails())
+            {
+                details.loadForm(person, legacy);
+                Zeige(details);
+                var art = Feld<ComboBoxEdit>(details, "cboContactMethod");
+                Assert.Equal(new object[] { "E-Mail", "Telefon" }, art.Properties.Items.Cast<object>());
+                art.Text = "Telefon";
+                Feld<Control>(details, "textEdit1").Text = "+41 44 123 45 67";
+                Klick(details, "btnSaveContactDetails");
+                Assert.Equal("", art.Text);
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerKontaktDetails.Single();
+            Assert.Equal(("Telefon", "+41 44 123 45 67"), (gespeichert.methodName, gespeichert.itemContent));
+        }
+
+        [Fact]
+        public void HistoryListsEachCourseOnceWithItsFirstDateAndTheRolesTaken()
+        {
+            Session session = XpoDefault.Session;
+            var person = Person("Historie");
+            foreach (var (name, tage, leiter) in new[] { ("Yoga", new[] { 3, 10 }, false), ("Pilates", new[] { 20 }, true) })
+            {
+                var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = name, DisplayedKursName = name };
+                kurs.Save();
+                foreach (int tag in tage)
+                {
+                    var termin = new tblKursTimeline(session) { GuidKursID = kurs, StartTime = new DateTime(2024, 1, tag) };
+                    termin.Save();
+                    new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = !leiter, Teamleiter = leiter }.Save();
+                }
+            }
+
+            using (var historie = new TeilnehmerHistorie())
+            {
+                historie.loadForm(procHelper.dtMapDistinctTeilnehmerHistory(person.TNID));
+                Zeige(historie);
+                var zeilen = (ColumnView)Feld<GridControl>(historie, "dGVHistorie").MainView;
+                Assert.Equal(2, zeilen.RowCount);
+                var yoga = Enumerable.Range(0, 2).Single(i => (string)zeilen.GetRowCellValue(i, "DisplayedKursName") == "Yoga");
+                Assert.Equal(new DateTime(2024, 1, 3), zeilen.GetRowCellValue(yoga, "StartTime"));
+                Assert.Equal(false, zeilen.GetRowCellValue(yoga, "Teamleiter"));
+                Assert.Equal(true, zeilen.GetRowCellValue(1 - yoga, "Teamleiter"));
+            }
+        }
+    }
+}
