@@ -14,7 +14,7 @@ namespace MITETOR.classes
         /// its sales price) for the contract. Gives the orders made; none when the contract has no
         /// course or the course type names no products.
         /// </summary>
-        public static List<tblOrders> CreateProductBookingOnAutomaticProductBookingWithCourse(tblTarifeTeilnehmer vertrag)
+        public static List<tblOrders> CreateProductBookingOnAutomaticProductBookingWithCourse(this tblTarifeTeilnehmer vertrag)
         {
             var bestellungen = new List<tblOrders>();
             tblKursPool kursart = vertrag?.GuidIDFromCourse?.KursIDReftblKursPool;
@@ -43,7 +43,7 @@ namespace MITETOR.classes
         /// number above the highest in use within the range. False when the receiver has one
         /// already or the range is used up.
         /// </summary>
-        public static bool AddDebitorenKontoToInvoiceReceiverIfNotExists(tblTarifeTeilnehmer vertrag, int obergrenze, int untergrenze)
+        public static bool AddDebitorenKontoToInvoiceReceiverIfNotExists(this tblTarifeTeilnehmer vertrag, int obergrenze, int untergrenze)
         {
             tblTeilnehmer empfaenger = vertrag?.Besteller ?? vertrag?.RefToTeilnehmer;
             if (empfaenger == null) return false;
