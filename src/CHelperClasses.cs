@@ -1148,6 +1148,534 @@ namespace MITETOR
             }
 
             /// <summary>
+            /// Step "Fortschreibungen aktivieren2", run for each participant: the expiry of the
+            /// participant's memberships (contracts not bound to a course) is brought up to the
+            /// given day. A membership whose tariff is not prolonged automatically (or that was
+            /// quit or cancelled) and whose end lies before that day is marked expired;
+            /// automatically prolonged ones are left to the renewal screen.
+            /// </summary>
+            private static void setMitgliedschaftFortschreibung(K3Daten.tblTeilnehmer teilnehmer, Session session, DateTime stichtag)
+            {
+                List<K3Daten.tblTarifeTeilnehmer> mitgliedschaften = new XPQuery<K3Daten.tblTarifeTeilnehmer>(session)
+                    .Where(t => t.RefToTeilnehmer == teilnehmer && t.GuidIDFromCourse == null && t.RefIDToTarif != null && !t.Expired).ToList();
+                foreach (K3Daten.tblTarifeTeilnehmer vertrag in mitgliedschaften)
+                {
+                    bool wirdFortgeschrieben = vertrag.RefIDToTarif.AutomaticProlongue && !vertrag.QuitByCustomer && !vertrag.IsStorno();
+                    if (!wirdFortgeschrieben && vertrag.ToDate.Date < stichtag.Date)
+                    {
+                        vertrag.Expired = true;
+                        vertrag.Save();
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Upgrade step "UmsatzSteuerAngepasst1": the VAT rates kept beside the main rate of
+            /// tariffs (reduced main amount, special contribution) and course types (special
+            /// contribution) that read 0 while the main rate is set take the main rate.
+            /// </summary>
+            private static void checkUmsatzsteuer(UnitOfWork uow)
+            {
+                foreach (K3Daten.tblMitgliedschaft tarif in new XPQuery<K3Daten.tblMitgliedschaft>(uow).ToList())
+                {
+                    if (tarif.UmsatzsteuerWert == 0m)
+                        continue;
+                    if (tarif.UmsatzsteuerWertReduzierterHauptBetrag != 0m && tarif.UmsatzsteuerWertSonderbeitrag != 0m)
+                        continue;
+                    if (tarif.UmsatzsteuerWertReduzierterHauptBetrag == 0m)
+                        tarif.UmsatzsteuerWertReduzierterHauptBetrag = tarif.UmsatzsteuerWert;
+                    if (tarif.UmsatzsteuerWertSonderbeitrag == 0m)
+                        tarif.UmsatzsteuerWertSonderbeitrag = tarif.UmsatzsteuerWert;
+                    tarif.Save();
+                }
+
+                foreach (K3Daten.tblKursPool kursart in new XPQuery<K3Daten.tblKursPool>(uow).ToList())
+                {
+                    if (kursart.UmsatzsteuerWert != 0m && kursart.UmsatzsteuerWertSonderbeitrag == 0m)
+                    {
+                        kursart.UmsatzsteuerWertSonderbeitrag = kursart.UmsatzsteuerWert;
+                        kursart.Save();
+                    }
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, "UmsatzSteuerAngepasst1");
+            }
+
+            /// <summary>
+            /// Upgrade step "AktivAngepasst": the tariffs are active from the start (the lists of
+            /// tariffs offer only active ones), so every tariff that reads inactive is switched on
+            /// once.
+            /// </summary>
+            private static void checkUmsatzsteuer3(UnitOfWork uow)
+            {
+                zeilenBerichtigen<K3Daten.tblMitgliedschaft>(uow, "AktivAngepasst", tarif =>
+                {
+                    if (tarif.aktiv)
+                        return false;
+                    tarif.aktiv = true;
+                    return true;
+                });
+            }
+
+            /// <summary>
+            /// Upgrade step "ReplikationsUpdate": courses and course dates without a replication
+            /// key (repGuid) get one.
+            /// </summary>
+            private static void checkReplikationsUpdate(UnitOfWork uow, SplashScreenManager sp)
+            {
+                foreach (K3Daten.tblKursTimelineMainEntry kurs in new XPQuery<K3Daten.tblKursTimelineMainEntry>(uow).ToList().Where(k => ohneRepGuid(k.repGuid)))
+                {
+                    sp.SetWaitFormDescription("Replikationsschlüssel: " + kurs.Kursnummer);
+                    kurs.repGuid = K3Daten.streamHelper.getGuid();
+                    kurs.Save();
+                }
+
+                foreach (K3Daten.tblKursTimeline termin in new XPQuery<K3Daten.tblKursTimeline>(uow).ToList().Where(t => ohneRepGuid(t.repGuid)))
+                {
+                    sp.SetWaitFormDescription("Replikationsschlüssel: " + termin.AutoIDKursDates.ToString());
+                    termin.repGuid = K3Daten.streamHelper.getGuid();
+                    termin.Save();
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, "ReplikationsUpdate");
+            }
+
+            private static bool ohneRepGuid(string repGuid)
+            {
+                return string.IsNullOrEmpty(repGuid) || repGuid == Guid.Empty.ToString();
+            }
+
+            /// <summary>
+            /// Upgrade step "checkRGOffenStatus3": a course booking still marked "RG-offen"
+            /// (NachtraeglicheRechnungslegung) loses the mark when the participant's contract for
+            /// that course already has an invoice.
+            /// </summary>
+            private static void checkRGOffenStatus(UnitOfWork uow)
+            {
+                HashSet<string> abgerechnet = new HashSet<string>();
+                foreach (K3Daten.tblCashTermine rechnung in new XPQuery<K3Daten.tblCashTermine>(uow).ToList())
+                {
+                    K3Daten.tblTarifeTeilnehmer vertrag = rechnung.ReferenzTeilnehmerTarif;
+                    if (vertrag != null && vertrag.GuidIDFromCourse != null && vertrag.RefToTeilnehmer != null)
+                        abgerechnet.Add(vertrag.GuidIDFromCourse.GuidKursID.ToString() + "|" + vertrag.RefToTeilnehmer.TNID.ToString());
+                }
+
+                foreach (K3Daten.tblNMKurseTeilnehmer buchung in new XPQuery<K3Daten.tblNMKurseTeilnehmer>(uow).ToList().Where(b => b.NachtraeglicheRechnungslegung && b.RefIDtblTeilnehmer != null))
+                {
+                    if (abgerechnet.Contains(buchung.GuidIDKurs.ToString() + "|" + buchung.RefIDtblTeilnehmer.TNID.ToString()))
+                    {
+                        buchung.NachtraeglicheRechnungslegung = false;
+                        buchung.Save();
+                    }
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, "checkRGOffenStatus3");
+            }
+
+            /// <summary>
+            /// Upgrade step "addInitialValues": contracts whose noted used course units
+            /// (vorGemerkteVerbrauchteEinheiten) are empty start at 0.
+            /// </summary>
+            private static void setaddInitialValues(UnitOfWork uow)
+            {
+                zeilenBerichtigen<K3Daten.tblTarifeTeilnehmer>(uow, "addInitialValues", vertrag =>
+                {
+                    if (!string.IsNullOrWhiteSpace(vertrag.vorGemerkteVerbrauchteEinheiten))
+                        return false;
+                    vertrag.vorGemerkteVerbrauchteEinheiten = "0";
+                    return true;
+                });
+            }
+
+            /// <summary>
+            /// Upgrade step "coTrainer": the new yes/no column Assistent (co-trainer) of the
+            /// course bookings gets a value.
+            /// </summary>
+            private static void CoTrainer(UnitOfWork uow)
+            {
+                neueJaNeinSpalteSchreiben<K3Daten.tblNMKurseTeilnehmer>(uow, x => x.Assistent, x => x.Assistent = false);
+                upgradeMarkerSchreiben(uow, "coTrainer");
+            }
+
+            /// <summary>
+            /// Upgrade step "KursOrtListeSortieren": the rooms of each location are numbered
+            /// 1, 2, 3 ... (Reihenfolge) in their present order, rooms without a number after the
+            /// numbered ones, each by name.
+            /// </summary>
+            private static void KursOrtListeSortieren(UnitOfWork uow)
+            {
+                var raeumeJeOrt = new XPQuery<K3Daten.tblKursortDetails>(uow).ToList()
+                    .GroupBy(r => r.refTotblKurstandorte != null ? r.refTotblKurstandorte.KursStandortID : r.KursOrtID);
+                foreach (var ort in raeumeJeOrt)
+                {
+                    int nummer = 0;
+                    foreach (K3Daten.tblKursortDetails raum in ort.OrderBy(r => r.Reihenfolge > 0 ? 0 : 1).ThenBy(r => r.Reihenfolge).ThenBy(r => r.Raum ?? r.DisplayName ?? string.Empty))
+                    {
+                        nummer++;
+                        if (raum.Reihenfolge != nummer)
+                        {
+                            raum.Reihenfolge = nummer;
+                            raum.Save();
+                        }
+                    }
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, "KursOrtListeSortieren");
+            }
+
+            /// <summary>
+            /// Upgrade step "PLZUpgrade": addresses that still carry an old postal code of the
+            /// postal code list (oldPostalCodes) take its present code, where the old code names
+            /// one present code only and is not itself a present code.
+            /// </summary>
+            private static void checkPostleizahlenUpgrade(UnitOfWork uow)
+            {
+                List<K3Daten.tblPostalCodes> plzListe = new XPQuery<K3Daten.tblPostalCodes>(uow).ToList();
+                HashSet<string> aktuelle = new HashSet<string>(plzListe.Where(p => !string.IsNullOrEmpty(p.postalCode)).Select(p => p.postalCode.Trim()));
+                Dictionary<string, K3Daten.tblPostalCodes> alteCodes = plzListe
+                    .Where(p => !string.IsNullOrWhiteSpace(p.oldPostalCodes) && !string.IsNullOrWhiteSpace(p.postalCode) && p.oldPostalCodes.Trim() != p.postalCode.Trim() && !aktuelle.Contains(p.oldPostalCodes.Trim()))
+                    .GroupBy(p => p.oldPostalCodes.Trim())
+                    .Where(g => g.Select(p => p.postalCode.Trim()).Distinct().Count() == 1)
+                    .ToDictionary(g => g.Key, g => g.First());
+
+                foreach (K3Daten.tblAdresse adresse in new XPQuery<K3Daten.tblAdresse>(uow).ToList())
+                {
+                    if (string.IsNullOrWhiteSpace(adresse.PLZ))
+                        continue;
+                    K3Daten.tblPostalCodes neu;
+                    if (!alteCodes.TryGetValue(adresse.PLZ.Trim(), out neu))
+                        continue;
+                    if (!string.IsNullOrEmpty(adresse.Landeskennzeichen) && !string.IsNullOrEmpty(neu.countryCode) && adresse.Landeskennzeichen != neu.countryCode)
+                        continue;
+                    adresse.PLZ = neu.postalCode.Trim();
+                    adresse.Save();
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, "PLZUpgrade");
+            }
+
+            /// <summary>
+            /// Upgrade step "GKVPraevention": the new column PraeventionNachGKV of the course
+            /// types gets a value; course types that read "not defined" are saved so.
+            /// </summary>
+            private static void checkGKVPraevention(UnitOfWork uow)
+            {
+                zeilenBerichtigen<K3Daten.tblKursPool>(uow, "GKVPraevention", kursart =>
+                {
+                    if (kursart.PraeventionNachGKV != K3Daten.tblKursPool.gkvPraeventionsListe.NichtDefiniert)
+                        return false;
+                    kursart.PraeventionNachGKV = K3Daten.tblKursPool.gkvPraeventionsListe.NichtDefiniert;
+                    return true;
+                });
+            }
+
+            /// <summary>
+            /// Upgrade step "KursgruppenImWebAktiv": courses without a course group
+            /// (CourseGrouping), by which the web shop groups them, take the group of their course
+            /// type. Group texts of two characters or fewer count as unset, as on the course type
+            /// screen.
+            /// </summary>
+            private static void checkKursgruppenImWebAktiv(UnitOfWork uow)
+            {
+                zeilenBerichtigen<K3Daten.tblKursTimelineMainEntry>(uow, "KursgruppenImWebAktiv", kurs =>
+                {
+                    if (!string.IsNullOrEmpty(kurs.CourseGrouping) || kurs.KursIDReftblKursPool == null)
+                        return false;
+                    string gruppe = kurs.KursIDReftblKursPool.Kursgruppe;
+                    if (gruppe == null || gruppe.Length <= 2)
+                        return false;
+                    kurs.CourseGrouping = gruppe;
+                    return true;
+                });
+            }
+
+            /// <summary>
+            /// Upgrade step "fixedExtrakostenInMultilingualEnviroment": the extra cost table each
+            /// language of a course keeps takes the amounts, units, VAT and choice of the course's
+            /// own table row by row; only the descriptions of the language stay (where the
+            /// language has a row at that place).
+            /// </summary>
+            private static void checkMultiLanuageExtraKosten(UnitOfWork uow, IWin32Window window)
+            {
+                foreach (K3Daten.tblKursTimelineMainEntry kurs in new XPQuery<K3Daten.tblKursTimelineMainEntry>(uow).ToList())
+                {
+                    if (string.IsNullOrEmpty(kurs.languagesInformation))
+                        continue;
+                    DataTable kosten = kurs.getExtraKostenTabelleFromString();
+                    K3Daten.tblKurstimeLineMainEntryLanguages sprachen = kurs.getLanguages;
+                    bool geaendert = false;
+                    foreach (K3Daten.tblKurstimeLineMainEntryLanguageItems sprache in sprachen.data)
+                    {
+                        DataTable uebersetzt = K3Daten.HelperClassStreamHelper.getExtraKostenTabelleFromString(sprache.ExtraKostenTabelle);
+                        if (kosten.Rows.Count == 0 && uebersetzt.Rows.Count == 0)
+                            continue;
+                        DataTable neu = kosten.Copy();
+                        for (int i = 0; i < neu.Rows.Count && i < uebersetzt.Rows.Count; i++)
+                        {
+                            string beschreibung = Convert.ToString(uebersetzt.Rows[i]["Beschreibung"]);
+                            if (!string.IsNullOrEmpty(beschreibung))
+                                neu.Rows[i]["Beschreibung"] = beschreibung;
+                        }
+                        string text = K3Daten.HelperClassStreamHelper.getStringFromExtraKostenTabelle(neu);
+                        if (text != sprache.ExtraKostenTabelle)
+                        {
+                            sprache.ExtraKostenTabelle = text;
+                            geaendert = true;
+                        }
+                    }
+                    if (geaendert)
+                    {
+                        kurs.setINITLanguage(sprachen);
+                        kurs.Save();
+                    }
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, "fixedExtrakostenInMultilingualEnviroment");
+            }
+
+            /// <summary>
+            /// Upgrade step "NULLValuesContactDetails": contact details without a kind or content
+            /// (NULL) hold an empty text instead.
+            /// </summary>
+            private static void checkContactNullValues(UnitOfWork uow)
+            {
+                zeilenBerichtigen<K3Daten.tblContactDetails>(uow, "NULLValuesContactDetails", kontakt =>
+                {
+                    if (kontakt.itemContent != null && kontakt.methodName != null)
+                        return false;
+                    kontakt.itemContent = kontakt.itemContent ?? string.Empty;
+                    kontakt.methodName = kontakt.methodName ?? string.Empty;
+                    return true;
+                });
+            }
+
+            /// <summary>
+            /// Upgrade step "StartEntwertungsMurcks": contracts whose booking note says the course
+            /// booking was annulled but that were left running (not expired, or with dates left)
+            /// get the annulment again: expired, no dates left.
+            /// </summary>
+            private static void redoAnnulierungen(UnitOfWork uow)
+            {
+                zeilenBerichtigen<K3Daten.tblTarifeTeilnehmer>(uow, "StartEntwertungsMurcks", vertrag =>
+                {
+                    if (vertrag.Buchungsvermerk == null || !vertrag.Buchungsvermerk.Contains(" Kursbuchung annuliert"))
+                        return false;
+                    if (vertrag.Expired && vertrag.CountDatesLeft == 0)
+                        return false;
+                    vertrag.Expired = true;
+                    vertrag.CountDatesLeft = 0;
+                    return true;
+                });
+            }
+
+            /// <summary>
+            /// Upgrade step "ReorganizeAccountingStructure": the debtor number of a person and its
+            /// accounting records agree. A person with a debtor number but no accounting record
+            /// gets a debtor record with it (or its only records without a debtor number take
+            /// it); a person without one takes the debtor number of its records.
+            /// </summary>
+            private static void redoKreditorenDebitorenSetup(UnitOfWork uow)
+            {
+                List<K3Daten.tblDebitorenKreditorenManagement> konten = new XPQuery<K3Daten.tblDebitorenKreditorenManagement>(uow).ToList();
+                foreach (K3Daten.tblTeilnehmer person in new XPQuery<K3Daten.tblTeilnehmer>(uow).ToList())
+                {
+                    List<K3Daten.tblDebitorenKreditorenManagement> eigene = konten.Where(k => k.RefTotblTeilnehmerDeKr == person).ToList();
+                    if (!string.IsNullOrEmpty(person.DebitorenNummer1))
+                    {
+                        if (eigene.Count == 0)
+                        {
+                            K3Daten.tblDebitorenKreditorenManagement neu = new K3Daten.tblDebitorenKreditorenManagement(uow);
+                            neu.Debitorennummer1 = person.DebitorenNummer1;
+                            neu.KindoFRelation = K3Daten.tblDebitorenKreditorenManagement.typeOfAccountingRelation.debitor;
+                            neu.RefTotblTeilnehmerDeKr = person;
+                            neu.repGuid = K3Daten.streamHelper.getGuid();
+                            neu.Save();
+                        }
+                        else if (eigene.All(k => string.IsNullOrEmpty(k.Debitorennummer1)))
+                        {
+                            eigene[0].Debitorennummer1 = person.DebitorenNummer1;
+                            eigene[0].Save();
+                        }
+                    }
+                    else
+                    {
+                        K3Daten.tblDebitorenKreditorenManagement mitNummer = eigene.FirstOrDefault(k => !string.IsNullOrEmpty(k.Debitorennummer1));
+                        if (mitNummer != null)
+                        {
+                            person.DebitorenNummer1 = mitNummer.Debitorennummer1;
+                            person.Save();
+                        }
+                    }
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, "ReorganizeAccountingStructure");
+            }
+
+            /// <summary>
+            /// Upgrade step "setKursVerlängerungsWartelistenKandidaten": a waiting-list entry on a
+            /// course date stays a candidate only while the person is not booked on that date; the
+            /// entries of persons already booked there are marked processed.
+            /// </summary>
+            private static void setKursVerlängerungsWartelistenKandidaten(UnitOfWork uow)
+            {
+                List<K3Daten.tblNMKurseTeilnehmer> buchungen = new XPQuery<K3Daten.tblNMKurseTeilnehmer>(uow).ToList()
+                    .Where(b => b.RefIDtblTeilnehmer != null && b.RefIDtblKursTimeline != null).ToList();
+                HashSet<string> gebucht = new HashSet<string>(buchungen.Where(b => b.Teilnehmer && !b.WarteListe)
+                    .Select(b => b.RefIDtblKursTimeline.AutoIDKursDates.ToString() + "|" + b.RefIDtblTeilnehmer.TNID.ToString()));
+
+                foreach (K3Daten.tblNMKurseTeilnehmer warteliste in buchungen.Where(b => b.WarteListe && !b.WarteListeProcessed))
+                {
+                    if (gebucht.Contains(warteliste.RefIDtblKursTimeline.AutoIDKursDates.ToString() + "|" + warteliste.RefIDtblTeilnehmer.TNID.ToString()))
+                    {
+                        warteliste.WarteListeProcessed = true;
+                        warteliste.Save();
+                    }
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, "setKursVerlängerungsWartelistenKandidaten");
+            }
+
+            /// <summary>
+            /// Upgrade step "paymentRedone": tariffs and course types without payment methods of
+            /// their own take the installation's payment methods, where the installation has any.
+            /// </summary>
+            private static void setNewPaymentmethods(UnitOfWork uow)
+            {
+                KursOrganizer.PaymentMethodList zahlverfahren = KursOrganizer.globalPaymentMethods.Instance(uow).PaymentClient;
+                if (zahlverfahren.ClientConfiguration.Count > 0)
+                {
+                    foreach (K3Daten.tblMitgliedschaft tarif in new XPQuery<K3Daten.tblMitgliedschaft>(uow).ToList().Where(t => string.IsNullOrWhiteSpace(t.paymentMethods)))
+                    {
+                        tarif.setPaymentMethods(zahlverfahren);
+                        tarif.Save();
+                    }
+                    foreach (K3Daten.tblKursPool kursart in new XPQuery<K3Daten.tblKursPool>(uow).ToList().Where(k => string.IsNullOrWhiteSpace(k.paymentMethods)))
+                    {
+                        kursart.setPaymentMethods(zahlverfahren);
+                        kursart.Save();
+                    }
+                    uow.CommitChanges();
+                }
+                upgradeMarkerSchreiben(uow, "paymentRedone");
+            }
+
+            /// <summary>
+            /// Upgrade step "Mr. Gutscheincode": the voucher module's placeholder entry in the
+            /// address book ("Mr. Gutscheincode", without a role) is created unless it exists.
+            /// </summary>
+            private static void checkMrGutscheinCode(UnitOfWork uow)
+            {
+                const string platzhalter = "Mr. Gutscheincode";
+                if (!new XPQuery<K3Daten.tblTeilnehmer>(uow).ToList().Any(t => t.DisplayName == platzhalter))
+                {
+                    K3Daten.tblTeilnehmer eintrag = new K3Daten.tblTeilnehmer(uow);
+                    eintrag.Anrede = "Mr.";
+                    eintrag.Nachname = "Gutscheincode";
+                    eintrag.DisplayName = platzhalter;
+                    eintrag.DisplayNameReverse = "Gutscheincode, Mr.";
+                    eintrag.NoRole = true;
+                    eintrag.Birthday = new DateTime(1901, 1, 1);
+                    eintrag.createDate = DateTime.Today;
+                    eintrag.ErsterKontakt = DateTime.Today;
+                    eintrag.Creator = "Gutscheinmodul";
+                    eintrag.repGuid = K3Daten.streamHelper.getGuid();
+                    eintrag.Save();
+                    uow.CommitChanges();
+                }
+                upgradeMarkerSchreiben(uow, "Mr. Gutscheincode");
+            }
+
+            /// <summary>
+            /// Upgrade step "checkTarifeTeilnehmer": contracts lacking the participant's name, the
+            /// course number or the shown course name take them from the participant and the
+            /// course.
+            /// </summary>
+            private static void checkTarifeTeilnehmer(UnitOfWork uow)
+            {
+                zeilenBerichtigen<K3Daten.tblTarifeTeilnehmer>(uow, "checkTarifeTeilnehmer", vertrag =>
+                {
+                    bool geaendert = false;
+                    if (string.IsNullOrEmpty(vertrag.participantName) && vertrag.RefToTeilnehmer != null && !string.IsNullOrEmpty(vertrag.RefToTeilnehmer.DisplayName))
+                    {
+                        vertrag.participantName = vertrag.RefToTeilnehmer.DisplayName;
+                        geaendert = true;
+                    }
+                    K3Daten.tblKursTimelineMainEntry kurs = vertrag.GuidIDFromCourse;
+                    if (kurs != null && string.IsNullOrEmpty(vertrag.Kursnummer) && !string.IsNullOrEmpty(kurs.Kursnummer))
+                    {
+                        vertrag.Kursnummer = kurs.Kursnummer;
+                        geaendert = true;
+                    }
+                    if (kurs != null && string.IsNullOrEmpty(vertrag.DisplayedKursName) && !string.IsNullOrEmpty(kurs.DisplayedKursName))
+                    {
+                        vertrag.DisplayedKursName = kurs.DisplayedKursName;
+                        geaendert = true;
+                    }
+                    return geaendert;
+                });
+            }
+
+            /// <summary>
+            /// Upgrade step "KursleiterUpgrade": the bookings of course leaders and co-trainers
+            /// carry the course (GuidIDKurs) of the date they are booked on.
+            /// </summary>
+            private static void upgradeMainTimelineWithCourseLeaders(UnitOfWork uow)
+            {
+                zeilenBerichtigen<K3Daten.tblNMKurseTeilnehmer>(uow, "KursleiterUpgrade", buchung =>
+                {
+                    if (!(buchung.Teamleiter || buchung.Assistent) || buchung.RefIDtblKursTimeline == null || buchung.RefIDtblKursTimeline.GuidKursID == null)
+                        return false;
+                    Guid kurs = buchung.RefIDtblKursTimeline.GuidKursID.GuidKursID;
+                    if (buchung.GuidIDKurs == kurs)
+                        return false;
+                    buchung.GuidIDKurs = kurs;
+                    return true;
+                });
+            }
+
+            /// <summary>
+            /// Run at each start: course contracts without a start or end date (none, or before
+            /// 1901) take the first and last day of their course.
+            /// </summary>
+            public static void getCourseTarifeWithoutDates()
+            {
+                DateTime leer = new DateTime(1901, 1, 2);
+                foreach (K3Daten.tblTarifeTeilnehmer vertrag in new XPQuery<K3Daten.tblTarifeTeilnehmer>(XpoDefault.Session).ToList().Where(t => t.GuidIDFromCourse != null && (t.FromDate < leer || t.ToDate < leer)))
+                {
+                    if (vertrag.FromDate < leer)
+                        vertrag.FromDate = vertrag.GuidIDFromCourse.getRealFirstDate;
+                    if (vertrag.ToDate < leer)
+                        vertrag.ToDate = vertrag.GuidIDFromCourse.getRealLastDate;
+                    vertrag.Save();
+                }
+            }
+
+            /// <summary>
+            /// Once per database (marker "AAILoginsUpgrade"): address book entries that have web
+            /// login data (user name and password) but no authentication method log in by
+            /// password through the web shop (password_pcExtern), as new registrations do.
+            /// </summary>
+            public static void upgradeAAILogins()
+            {
+                if (new XPQuery<K3Daten.centralStorageEngine>(XpoDefault.Session).ToList().Any(c => c.DocName == "AAILoginsUpgrade"))
+                    return;
+
+                foreach (K3Daten.tblTeilnehmer person in new XPQuery<K3Daten.tblTeilnehmer>(XpoDefault.Session).ToList())
+                {
+                    if (person.AuthMethod == K3Daten.tblTeilnehmer.authenticationType.notUsed && !string.IsNullOrEmpty(person.UserName) && !string.IsNullOrEmpty(person.Pwd))
+                    {
+                        person.AuthMethod = K3Daten.tblTeilnehmer.authenticationType.password_pcExtern;
+                        person.Save();
+                    }
+                }
+
+                K3Daten.centralStorageEngine marker = new K3Daten.centralStorageEngine();
+                marker.DocName = "AAILoginsUpgrade";
+                marker.VersionsID = 0;
+                marker.Save();
+            }
+
+            /// <summary>
             /// As the other column upgrades of CommonUpdates do: rows that read false are saved
             /// with false, so a newly added column holds a value; rows set to true stay as they
             /// are. Committed once at the end.
@@ -1163,6 +1691,21 @@ namespace MITETOR
                     }
                 }
                 uow.CommitChanges();
+            }
+
+            /// <summary>
+            /// Saves each row of T that berichtigen changed (returned true), commits once and
+            /// writes the step's marker.
+            /// </summary>
+            private static void zeilenBerichtigen<T>(UnitOfWork uow, string marker, Func<T, bool> berichtigen) where T : XPBaseObject
+            {
+                foreach (T zeile in new XPQuery<T>(uow).ToList())
+                {
+                    if (berichtigen(zeile))
+                        zeile.Save();
+                }
+                uow.CommitChanges();
+                upgradeMarkerSchreiben(uow, marker);
             }
 
             private static void upgradeMarkerSchreiben(UnitOfWork uow, string marker)

@@ -259,6 +259,154 @@ namespace MITETOR.classes
             BookingMethods.MehrfachbuchungCashNummer = 0;
         }
 
+        static string TLS_PlatzhalterAnlegen = "Das Angebot enthält {0} Platzhalter-Person(en). Sollen dafür neue Einträge im Adressbuch angelegt werden?";
+
+        /// <summary>
+        /// Before an offer is booked, each placeholder person of it (one without an address book
+        /// entry) becomes a new address book entry ("Platzhalter 1", "Platzhalter 2" ...) in the
+        /// group of the invoice receiver. The user is asked first; declining returns false and
+        /// creates nothing.
+        /// </summary>
+        private static bool checkAndCreateForNewtblTeilnehmerFormPlaceholders(InhouseOffer offer, IWin32Window window)
+        {
+            List<InhouseOfferPerson> platzhalter = offer.inhouseOfferPersonsList.Where(p => p.tblTeilnehmerObject == null).ToList();
+            if (platzhalter.Count == 0)
+                return true;
+            if (XtraMessageBox.Show(window, string.Format(TLS_PlatzhalterAnlegen, platzhalter.Count), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return false;
+
+            tblTeilnehmer rechnungsempfaenger = offer.InvoiceReceiverTblTeilnehmer;
+            int nummer = 0;
+            foreach (InhouseOfferPerson person in platzhalter)
+            {
+                nummer++;
+                tblTeilnehmer neu = new tblTeilnehmer();
+                neu.Nachname = "Platzhalter " + nummer;
+                neu.DisplayName = neu.Nachname;
+                neu.DisplayNameReverse = neu.Nachname;
+                neu.Participant = true;
+                neu.GroupIndex = rechnungsempfaenger != null ? rechnungsempfaenger.GroupIndex : 0;
+                neu.Birthday = new DateTime(1901, 1, 1);
+                neu.createDate = DateTime.Today;
+                neu.ErsterKontakt = DateTime.Today;
+                neu.Creator = frm_login.Instance().User;
+                neu.repGuid = streamHelper.getGuid();
+                neu.Save();
+                person.personRepGuid = neu.repGuid;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Books a person of a confirmed offer whose price is one sum: the person is booked on the
+        /// course (see angebotsPersonBuchen); with mitRechnung the invoice receiver gets one
+        /// invoice for the offer's total (fixed amount, the persons' amounts and the general
+        /// extra costs, less the general discounts) at the offer's VAT. The further persons are
+        /// booked without an invoice.
+        /// </summary>
+        private static void doBookingProcessOnFixedCalculations(InhouseOffer offer, tblTeilnehmer teilnehmer, tblTeilnehmer rechnungsempfaenger, IWin32Window window, bool mitRechnung = true)
+        {
+            tblTarifeTeilnehmer vertrag = angebotsPersonBuchen(offer, teilnehmer, rechnungsempfaenger, window);
+            if (vertrag != null && mitRechnung)
+                angebotsRechnungAnlegen(vertrag, rechnungsempfaenger, offer.totalTotalAmount, offer.VATMain);
+        }
+
+        /// <summary>
+        /// Books a person of a confirmed offer with its own price: the person is booked on the
+        /// course (see angebotsPersonBuchen) and the invoice receiver gets one invoice for the
+        /// person's amount (price, chosen extra costs, less discounts) at the person's VAT.
+        /// </summary>
+        private static void doBookingProcessOnVariableCalculations(InhouseOffer offer, tblTeilnehmer teilnehmer, tblTeilnehmer rechnungsempfaenger, InhouseOfferPerson person, IWin32Window window)
+        {
+            tblTarifeTeilnehmer vertrag = angebotsPersonBuchen(offer, teilnehmer, rechnungsempfaenger, window);
+            if (vertrag != null)
+                angebotsRechnungAnlegen(vertrag, rechnungsempfaenger, person.AmountReturnValue, person.VAT);
+        }
+
+        /// <summary>
+        /// A contract of the offer (the offer's tariff, the course's first to last day, billed to
+        /// the invoice receiver, the offer kept with it) and a participant booking on each date of
+        /// the course that is not cancelled and not yet booked by the person.
+        /// </summary>
+        private static tblTarifeTeilnehmer angebotsPersonBuchen(InhouseOffer offer, tblTeilnehmer teilnehmer, tblTeilnehmer rechnungsempfaenger, IWin32Window window)
+        {
+            tblKursTimelineMainEntry kurs = offer.courseObject;
+            if (kurs == null)
+            {
+                XtraMessageBox.Show(window, TranslationStrings.TLS_bitteKurswaehlen);
+                return null;
+            }
+            if (teilnehmer == null)
+                return null;
+
+            tblTarifeTeilnehmer vertrag = new tblTarifeTeilnehmer();
+            vertrag.RefToTeilnehmer = teilnehmer;
+            vertrag.Besteller = rechnungsempfaenger ?? teilnehmer;
+            vertrag.GuidIDFromCourse = kurs;
+            vertrag.RefIDToTarif = dbLookUp.getMitgliedschaftDefault();
+            vertrag.FromDate = kurs.getRealFirstDate;
+            vertrag.ToDate = kurs.getRealLastDate;
+            vertrag.dateCreate = DateTime.Now;
+            vertrag.Creator = frm_login.Instance().User;
+            vertrag.CustomerLanguage = teilnehmer.CustomerLanguage;
+            vertrag.Kursnummer = kurs.Kursnummer;
+            vertrag.DisplayedKursName = kurs.DisplayedKursName;
+            vertrag.participantName = teilnehmer.DisplayName;
+            vertrag.repGuid = streamHelper.getGuid();
+            vertrag.setOfferInformation(offer);
+            vertrag.Save();
+
+            foreach (tblKursTimeline termin in kurs.KursTimeLine.Where(t => !t.KursGestrichen).ToList())
+            {
+                if (termin.TeilnehmerDesKurses.Any(n => n.RefIDtblTeilnehmer == teilnehmer))
+                    continue;
+                tblNMKurseTeilnehmer buchung = new tblNMKurseTeilnehmer();
+                buchung.RefIDtblKursTimeline = termin;
+                buchung.RefIDtblTeilnehmer = teilnehmer;
+                buchung.GuidIDKurs = kurs.GuidKursID;
+                buchung.Teilnehmer = true;
+                buchung.BookingDate = DateTime.Today;
+                buchung.PriceInformation = termin.PriceInformation;
+                buchung.VerrechnungsID = vertrag;
+                buchung.repGuid = streamHelper.getGuid();
+                buchung.Save();
+            }
+            kurs.updateCalculatedFields();
+            return vertrag;
+        }
+
+        /// <summary>
+        /// One invoice of the contract to the invoice receiver over the net amount at the VAT
+        /// rate, due at once; none for a zero amount unless zero invoices are allowed.
+        /// </summary>
+        private static void angebotsRechnungAnlegen(tblTarifeTeilnehmer vertrag, tblTeilnehmer rechnungsempfaenger, decimal netto, decimal ust)
+        {
+            KursOrganizer.CProperties einstellungen = publicProperties.Instance().PropertiesClass;
+            if (netto == 0m && !einstellungen.ErlaubeNULLRechnungen)
+                return;
+
+            tblCashTermine rechnung = new tblCashTermine();
+            rechnung.ReferenzTeilnehmerTarif = vertrag;
+            rechnung.Besteller = rechnungsempfaenger ?? vertrag.RefToTeilnehmer;
+            rechnung.VeranstalterAdresse = vertrag.GuidIDFromCourse.VeranstalterAdresse;
+            rechnung.AnzahlZahlungen = 1;
+            rechnung.zahlungsNummerTeilzahlung = 0;
+            rechnung.CreatorCashTermin = frm_login.Instance().User;
+            rechnung.dateCreateCashTermine = DateTime.Now;
+            rechnung.Ausfuehrungstermin = validateAusfuehrungstermin(DateTime.Today);
+            rechnung.OriginalNetto = netto;
+            rechnung.UmsatzSteuerHauptbetrag = ust;
+            rechnung.UmsatzsteuerWertWaehrung = KursOrganizer.classes.BruttoNetto.getCalculatedUmsatzsteuerValue(netto, ust, einstellungen);
+            rechnung.CashBetrag = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(netto, ust, einstellungen);
+            rechnung.Barzahlung = true;
+            rechnung.Buchungsvermerk1 = "Rechnung";
+            rechnung.Buchungsvermerk2 = "BNr " + vertrag.AutoIDNMTeilnehmerTarife;
+            rechnung.AnzeigeString = "0";
+            rechnung.Mahnstufe = 0;
+            rechnung.repGuid = streamHelper.getGuid();
+            rechnung.Save();
+        }
+
         public static bool copyKursTimeline(tblKursTimeline alteTimeline, System.DateTime neuerStart, System.DateTime neuesEnde)
         {
             tblKursTimeline neuerTimeline = new tblKursTimeline();

@@ -445,5 +445,108 @@ namespace MITETOR.classes
             K3Daten.tblKursTimelineMainEntry mt = dbLookUp.getMaintimelineByGuid(main.GuidKursID);
             return true;
         }
+
+        /// <summary>
+        /// The prices of one course date of a course with anzahlTermine dates, as kept in its
+        /// PriceInformation: first the base price (normal and reduced, net and gross, with the
+        /// course type's VAT), per lesson when the course type prices by lesson, else the course
+        /// price shared over the dates; then, unless nurGrundpreis, one entry per extra cost row
+        /// with its net and gross cost per unit, VAT, choice and "one unit less" mark.
+        /// </summary>
+        public static CBasePriceCourseUnit calculateUnitBasePrices(tblKursTimeline termin, bool nurGrundpreis, int anzahlTermine, DataTable extraKosten)
+        {
+            KursOrganizer.CProperties einstellungen = publicProperties.Instance().PropertiesClass;
+            CBasePriceCourseUnit preise = new CBasePriceCourseUnit();
+            tblKursPool kursart = termin.KursIDReftblKursPool;
+            if (kursart == null)
+                return preise;
+
+            int termine = Math.Max(anzahlTermine, 1);
+            decimal netto = kursart.PreisBasiertAufEinzelstunden ? kursart.BasispreisEinheit : kursart.GesamtPreis / termine;
+            decimal nettoReduziert = kursart.PreisBasiertAufEinzelstunden ? kursart.ReduzierterBetragEinzelstunden : kursart.ReduzierterBetragNetto / termine;
+            netto = HelperClassStreamHelper.checkForRoundedValue(netto);
+            nettoReduziert = HelperClassStreamHelper.checkForRoundedValue(nettoReduziert);
+            preise.Data.Add(new basePriceCourseUnit
+            {
+                BasePriceDescription = kursart.KursBezeichung,
+                basePriceNetto = netto,
+                basePriceBrutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(netto, kursart.UmsatzsteuerWert, einstellungen),
+                basePriceNettoReduced = nettoReduziert,
+                basePriceBruttoReduced = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(nettoReduziert, kursart.UmsatzsteuerWert, einstellungen),
+                basePriceVAT = kursart.UmsatzsteuerWert,
+                baseUnits = 1,
+                isExtrakostenData = false
+            });
+
+            if (nurGrundpreis || extraKosten == null)
+                return preise;
+
+            foreach (DataRow zeile in extraKosten.Rows)
+            {
+                if (zeile.RowState == DataRowState.Deleted)
+                    continue;
+                decimal kostenNetto = zahlAusZeile(zeile, "KostenJeEinheit");
+                decimal ust = zahlAusZeile(zeile, "Umsatzsteuer");
+                bool ausgewaehlt = !extraKosten.Columns.Contains("Selected") || zeile["Selected"] == DBNull.Value || Convert.ToBoolean(zeile["Selected"]);
+                bool minusEins = extraKosten.Columns.Contains("anzahlMinus1") && zeile["anzahlMinus1"] != DBNull.Value && Convert.ToBoolean(zeile["anzahlMinus1"]);
+                preise.Data.Add(new basePriceCourseUnit
+                {
+                    BasePriceDescription = Convert.ToString(zeile["Beschreibung"]),
+                    basePriceNetto = kostenNetto,
+                    basePriceBrutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(kostenNetto, ust, einstellungen),
+                    basePriceNettoReduced = kostenNetto,
+                    basePriceBruttoReduced = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(kostenNetto, ust, einstellungen),
+                    basePriceVAT = ust,
+                    baseUnits = 1,
+                    isExtrakostenData = true,
+                    selectedExtrakosten = ausgewaehlt,
+                    isMinusOne = minusEins
+                });
+            }
+            return preise;
+        }
+
+        private static decimal zahlAusZeile(DataRow zeile, string spalte)
+        {
+            if (!zeile.Table.Columns.Contains(spalte) || zeile[spalte] == DBNull.Value)
+                return 0m;
+            return Convert.ToDecimal(zeile[spalte]);
+        }
+
+        /// <summary>
+        /// Works out the gross price of a course (BruttoPreis) anew after its dates changed:
+        /// with prices per lesson, the base prices of its dates that are not cancelled; else the
+        /// course type's gross price; plus the course's extra costs and one-time amount where the
+        /// course books them; then it is saved.
+        /// </summary>
+        public static void berechneKursBetraegeNeu(tblKursTimelineMainEntry kurs, IWin32Window window)
+        {
+            if (kurs == null)
+            {
+                XtraMessageBox.Show(window, TranslationStrings.TLS_bitteKurswaehlen);
+                return;
+            }
+            tblKursPool kursart = kurs.KursIDReftblKursPool;
+            if (kursart == null)
+                return;
+
+            decimal brutto;
+            if (kursart.PreisBasiertAufEinzelstunden)
+            {
+                brutto = kurs.KursTimeLine.Where(t => !t.KursGestrichen)
+                    .Sum(t => t.getPriceInformation(t.PriceInformation).Data.Where(p => !p.isExtrakostenData).Sum(p => p.basePriceBrutto));
+            }
+            else
+            {
+                brutto = kursart.getBruttoPreis(kurs.VeranstalterAdresse);
+            }
+            if (kurs.useExtrakostenTabelleBeiBuchung)
+                brutto += HelperClassStreamHelper.getExtraKostenBruttoSumme(kurs.getExtraKostenTabelleFromString());
+            if (kurs.useEinmalkostenBeiBuchung)
+                brutto += kursart.getEinmalBetragBrutto;
+
+            kurs.BruttoPreis = brutto;
+            kurs.Save();
+        }
     }
 }
