@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Linq;
+using ClosedXML.Excel;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using K3Daten;
+using K3Daten.Data;
+using MITETOR.helperForms;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The course screens: course basics export and views, occupancy preview.</summary>
+    [Collection("Programm")]
+    public class KursTests
+    {
+        static string Datei(string name) => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + name);
+
+        [Fact]
+        public void CourseBasicsAreExportedToAWorkbook()
+        {
+            string kurs = "Aquafit " + Guid.NewGuid().ToString("N");
+            new tblKursPool(XpoDefault.Session) { KursBezeichung = kurs, KursShort = "AQ", Aktiv = true }.Save();
+            string datei = Datei("Kursgrundlagen.xlsx");
+
+            using (var export = Zeige(new CourseBasicsExport()))
+                MitDialogen(() => Klick(export, "lblExport"), datei: datei);
+
+            using (var mappe = new XLWorkbook(datei))
+                Assert.Contains(mappe.Worksheet(1).CellsUsed(), z => z.GetString() == kurs);
+        }
+
+        [Fact]
+        public void ASavedViewIsOfferedAgainAndRestoresItsColumns()
+        {
+            string ansicht = "Kompakt" + Guid.NewGuid().ToString("N");
+            using (var export = Zeige(new CourseBasicsExport()))
+            {
+                var spalte = Feld<GridView>(export, "gridViewExportKursgrundlagen").Columns["KursShort"];
+                spalte.Visible = false;
+                MitDialogen(() => Klick(export, "lblAnsichtSpeichern"), datei: Path.Combine(Path.GetTempPath(), ansicht + ".KursPoolExportAnsichten"));
+                spalte.Visible = true;
+
+                Klick(export, "lblAnsichtLaden");
+                var menue = Feld<PopupMenu>(export, "popupMenu1");
+                KlickAuf(menue.ItemLinks.Single(l => l.Caption == ansicht));
+                Assert.False(spalte.Visible);
+            }
+        }
+
+        [Fact]
+        public void OccupancyPreviewShowsTheDatesFromTodayWithTheirParticipants()
+        {
+            Session session = XpoDefault.Session;
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Auslastung" };
+            kurs.Save();
+            foreach (int tag in new[] { -2, 1 })
+            {
+                var termin = new tblKursTimeline(session) { GuidKursID = kurs, StartTime = DateTime.Today.AddDays(tag).AddHours(9) };
+                termin.Save();
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true }.Save();
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true }.Save();
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, WarteListe = true }.Save();
+            }
+            centralTempDataStore.Instance().loadAuslastungslist(true, 30);
+
+            using (var vorschau = Zeige(new Auslastungsvorschau()))
+            {
+                var zeilen = ((System.Collections.Generic.IEnumerable<auslastungsWrapper>)Feld<DevExpress.XtraPivotGrid.PivotGridControl>(vorschau, "pivotGridControl1").DataSource).Where(z => z.guid == kurs.GuidKursID).ToList();
+                var zeile = Assert.Single(zeilen);
+                Assert.Equal(DateTime.Today.AddDays(1), zeile.DatumOhneZeit);
+                Assert.Equal(2, zeile.Teilnehmer);
+            }
+        }
+    }
+}
