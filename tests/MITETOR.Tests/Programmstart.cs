@@ -10,6 +10,9 @@ using MITETOR.classes;
 using XmlFiles;
 using Xunit;
 
+// The screens share one WinForms thread state: the tests run one after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MITETOR.Tests
 {
     /// <summary>

@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using K3Daten;
+using KursOrganizer;
+using MITETOR.classes;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>SMS to participants and the web publication of a course.</summary>
+    [Collection("Programm")]
+    public class VersandTests
+    {
+        [Fact]
+        public void SmsReceiversGetTheirMobileNumberInInternationalFormAndSendingNeedsTheGatewayAccount()
+        {
+            CProperties einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.SMSServerMobilNummerIdentifier = "Mobil";
+            einstellungen.SMSServerInternationaleVorwahl = "+41";
+            var ids = new List<int>();
+            foreach (var (name, nummer) in new[] { ("Schweiz", "+41 79 123-45 67"), ("Deutschland", "0049 171/234 56"), ("Festnetz", null) })
+            {
+                var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name, Vorname = name };
+                person.Save();
+                if (nummer != null)
+                    new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "Mobil", itemContent = nummer }.Save();
+                ids.Add(person.TNID);
+            }
+
+            using (var sms = new frmSMSSender())
+            {
+                sms.setTNIDs(ids);
+                Assert.Equal(new object[] { "+41791234567", "+04917123456", "" }, new[] { 0, 1, 2 }.Select(i => sms.dtReveiverList.Rows[i]["Nummer"]));
+                Assert.False(Feld<Control>(sms, "btnSend").Enabled);
+            }
+        }
+
+        [Fact]
+        public void WebPublicationDialogsHandBackWhatTheUserEdited()
+        {
+            using (var web = new frmSpecialWebPublishStuff { WebPublishText = "alt", bruttoPreis = 80m, comboList = { "Anna", "Bert" } })
+            {
+                web.loadForm();
+                Zeige(web);
+                web.selectSelectedValue("Bert");
+                Feld<Control>(web, "memoEdit1").Text = "Neu im Programm";
+                Feld<DevExpress.XtraEditors.CheckEdit>(web, "chkWebPublish").Checked = true;
+                Klick(web, "btnSave");
+                Assert.Equal(("Bert", 1, "Neu im Programm", true, 80m), (web.selectedValue, web.selectedIndex, web.WebPublishText, web.isWebPublished, web.bruttoPreis));
+            }
+            using (var web = new frmSpecialWebPublishStuffMultiLingual { WebPublishText = "Kurs", WebPublishTextFrench = "Cours", comboList = { "Anna" } })
+            {
+                web.loadForm();
+                Zeige(web);
+                Feld<Control>(web, "memoEditEnglish").Text = "Course";
+                web.calcEditBruttoPreis.EditValue = 95.5m;
+                Klick(web, "btnSave");
+                Assert.Equal(("Kurs", "Course", "Cours", "Anna", 95.5m), (web.WebPublishText, web.WebPublishTextEnglish, web.WebPublishTextFrench, web.selectedValue, web.bruttoPreis));
+            }
+        }
+    }
+}
