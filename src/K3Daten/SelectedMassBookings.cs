@@ -20,6 +20,21 @@ namespace K3Daten
 
         public string VoucherCode { get; set; }
 
+        /// <summary>The internal note the booking gets.</summary>
+        public string NoteToSet { get; set; }
+
+        /// <summary>The person to be booked; null when no address carries PersonRepGuid.</summary>
+        public tblTeilnehmer Person
+        {
+            get { return dbLookUp.getTeilnehmerByRepID(PersonRepGuid); }
+        }
+
+        /// <summary>The course to be booked on; null when there is none with CourseGuidID.</summary>
+        public tblKursTimelineMainEntry CourseData
+        {
+            get { return dbLookUp.getMaintimelineByGuid(CourseGuidID); }
+        }
+
         public List<SelectedMassBookingsDocument> Documents { get; set; } = new List<SelectedMassBookingsDocument>();
 
         public List<CustomDataExtensionsForParticipants> CustomDataExtensions { get; set; } = new List<CustomDataExtensionsForParticipants>();
