@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid;
 using K3Daten;
 using K3Daten.Data;
+using KursOrganizer.Common.DateAndTime;
 using MITETOR.CAMTclasses;
 using MITETOR.classes;
 using MITETOR.helperForms;
@@ -144,6 +148,51 @@ namespace MITETOR.Tests
                 Assert.Equal("0100003949753>120000000000234478943216899+ 010001628>", coder.EsrLang);
                 Assert.Equal(coder.EsrLang, Feld<Control>(coder, "txtESRLang").Text);
                 Assert.Equal(DialogResult.OK, coder.DialogResult);
+            }
+        }
+    
+
+        [Fact]
+        public void SepaDirectDebitFileCollectsTheInstalmentsOfAnInvoiceIntoOneDebitAndMarksThem()
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Mustermann, Erika", Vorname = "Erika", Nachname = "Mustermann" };
+            var tarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde, SEPAMandatsReference = "MANDAT-7", contractAndSepaConfirmedDate = new DateTime(2023, 1, 15) };
+            kunde.Save();
+            tarif.Save();
+            var raten = new[] { 30m, 20.5m }.Select(betrag => new tblCashTermine(session)
+            {
+                GroupForSummaryInt = 70001, CashBetrag = betrag, ReferenzTeilnehmerTarif = tarif, Besteller = kunde, IBANKunde = "DE89370400440532013000", BICKunde = "COBADEFFXXX",
+                SEPAStateAbbuchungAbfolge = tblCashTermine.sepaStateAbbuchung.First, calculatedPaymentDay = DateTime.Today, Ausfuehrungstermin = DateTime.Today,
+            }).ToList();
+            raten.ForEach(r => r.Save());
+            var einstellungen = new KursOrganizer.CProperties
+            {
+                NameDesKunden = "Kursschule", SEPAGlaeubigerID = "DE98ZZZ09999999999", SEPAIbanFirmenkonto = "DE02120300000000202051", SEPABicFirmenkonto = "BYLADEM1001",
+                UseSEPAMultiInvoiceSetting = true, SEPAVorlaufzeitTypFIRST = 5,
+            };
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "SEPAOutput*.xml");
+
+            Assert.Empty(MitDialogen(() => SEPAPayment.createSEPAFile(raten, einstellungen, 0, null)));
+
+            var datei = Assert.Single(Directory.GetFiles(ordner, "SEPAOutput*.xml").Except(vorher));
+            XNamespace ns = "urn:iso:std:iso:20022:tech:xsd:pain.008.001.02";
+            var lastschrift = Assert.Single(XDocument.Load(datei).Descendants(ns + "DrctDbtTxInf"));
+            File.Delete(datei);
+            Assert.Equal("50.50", (string)lastschrift.Element(ns + "InstdAmt"));
+            Assert.Equal("MANDAT-7-70001", (string)lastschrift.Descendants(ns + "EndToEndId").Single());
+            Assert.Equal("MANDAT-7", (string)lastschrift.Descendants(ns + "MndtId").Single());
+            Assert.Equal("DE89370400440532013000", (string)lastschrift.Element(ns + "DbtrAcct").Descendants(ns + "IBAN").Single());
+            var zahlung = lastschrift.Parent;
+            Assert.Equal("FRST", (string)zahlung.Descendants(ns + "SeqTp").Single());
+            Assert.Equal(DateTime.Today.AddWorkdays(5).ToString("yyyy-MM-dd"), (string)zahlung.Element(ns + "ReqdColltnDt"));
+            foreach (var rate in raten)
+            {
+                var gespeichert = Gespeichert(rate);
+                Assert.True(gespeichert.isSEPAProcessed);
+                Assert.Equal("MANDAT-7-70001", gespeichert.SEPAUsedEndToEndReference);
+                Assert.False(gespeichert.isProcessedCashTermine);
             }
         }
     }

@@ -16,8 +16,8 @@ using Xunit;
 namespace MITETOR.Tests
 {
     /// <summary>
-    /// What MainFrm does behind the licence check, once for all tests of the collection "Programm":
-    /// the profile named in xml\persistent.xml, CMySQL on it with the seed, the login typed into
+    /// What Main and MainFrm do behind the licence check, once for all tests of the collection
+    /// "Programm": the culture of the start argument de-DE, the profile named in xml\persistent.xml, CMySQL on it with the seed, the login typed into
     /// frm_login and looked up in tbl_login as selectUser does, the login state stored, then the
     /// database profile of the login (here: the same server, database mitetor_test, emptied at
     /// start) connected as setdbConnect does.
@@ -31,6 +31,7 @@ namespace MITETOR.Tests
 
         public Programmstart()
         {
+            LocalizationHelper.SetCurrentCulture(new[] { "de-DE" });
             Settings = new SettingsFileReader().GetSettingsFile(new PersistentSettingFileReader().GetProfileName());
             CDBAL dbConnectInit = new CMySQL(Settings.GetServerNameAlternative, Settings.GetDatabase(), Settings.GetDbUser(), Settings.GetDbPassword(), Settings.GetMediaDatabase(), Settings.GetDbPort());
             Session webSession = new Session(dbConnectInit.dbSessionDL());
