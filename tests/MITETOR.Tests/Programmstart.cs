@@ -17,10 +17,11 @@ namespace MITETOR.Tests
 {
     /// <summary>
     /// What Main and MainFrm do behind the licence check, once for all tests of the collection
-    /// "Programm": the culture of the start argument de-DE, the profile named in xml\persistent.xml, CMySQL on it with the seed, the login typed into
-    /// frm_login and looked up in tbl_login as selectUser does, the login state stored, then the
-    /// database profile of the login (here: the same server, database mitetor_test, emptied at
-    /// start) connected as setdbConnect does.
+    /// "Programm": the culture of the start argument de-DE, the profile named in
+    /// xml\persistent.xml, CMySQL on it with the seed, the login typed into frm_login and looked up
+    /// in tbl_login as selectUser does, the login state stored, then the database profile of the
+    /// login (here: the same server, database mitetor_test, emptied at start) connected as
+    /// setdbConnect does.
     /// </summary>
     public class Programmstart
     {
