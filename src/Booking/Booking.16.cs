@@ -24,6 +24,7 @@ using static MITETOR.UI.CommonControls.CommonDialogs;
 using static K3Daten.procHelper;
 using static K3Daten.Migrations.m202312DatenbankStrukturkorrekturen;
 using static K3Daten.ExceptionHelpers;
+using KursOrganizer.Common.DateAndTime;
 
 namespace MITETOR.Booking
 {

@@ -29,6 +29,12 @@ namespace K3Daten
             return text;
         }
 
+        /// <summary>The same as TranslateSingleText, under the short name the TLS_ texts use.</summary>
+        public static string TLS(this string text)
+        {
+            return TranslateSingleText(text);
+        }
+
         /// <summary>
         /// The German original of a text shown in the user's language, as the data keeps it.
         /// </summary>

@@ -7,6 +7,12 @@ namespace K3Daten
 {
     public static class StringAndMiscExtensions
     {
+        /// <summary>The entries of a ';'-separated list (HelperClassStreamHelper.convertToList).</summary>
+        public static List<string> convertToList(this string text)
+        {
+            return HelperClassStreamHelper.convertToList(text);
+        }
+
         /// <summary>
         /// Writes German umlauts and ß out (ä gives ae, ß gives ss), for file and user names.
         /// </summary>

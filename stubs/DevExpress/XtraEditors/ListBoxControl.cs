@@ -513,6 +513,9 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; set; }
         public bool Enabled { get; set; } = true;
 
+        /// <summary>The text the item shows.</summary>
+        public string Caption => ToString();
+
         /// <summary>The data source row the item was made from, if any.</summary>
         internal object Row { get; set; }
 
