@@ -22,7 +22,6 @@ using Datenbank.MySQL;
 using DevExpress.Metro.Navigation;
 using KursOrganizer;
 using System.Security.Cryptography;
-using static MITETOR.Modules.OrganizerControl;
 using static K3Daten.streamHelper;
 
 namespace MITETOR.Modules

@@ -33,7 +33,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using System.Security.Cryptography;
-using static MITETOR.WebshopParticipantsPanel;
 
 using MITETOR.classes;
 using System.Data;
