@@ -15,5 +15,10 @@ namespace K3Daten
         }
 
         public bool ChannelActive { get; set; }
+
+        /// <summary>The channel's key as the products' ChannelSet lists it.</summary>
+        public string ChannelID { get; set; }
+
+        public string ChannelDescription { get; set; }
     }
 }
