@@ -15,13 +15,14 @@ namespace MITETOR
     /// DatensatzZwischenSpeicherKursDesTeilnehmers when one is given. The attendance can be
     /// ticked here; it is saved at once.
     /// </summary>
-    public class AnwesenheitsListe : XtraUserControl, IUpdateStateOnActivate
+    public class AnwesenheitsListe : XtraForm, IUpdateStateOnActivate
     {
         readonly DataGridView grid = Tabellen.Neu(null, nurLesen: false);
 
         public AnwesenheitsListe()
         {
             Text = "Anwesenheiten";
+            Size = new System.Drawing.Size(760, 480);
             grid.CellValueChanged += (s, e) => Speichern(e.RowIndex);
             grid.CurrentCellDirtyStateChanged += (s, e) => grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             Controls.Add(grid);

@@ -10,8 +10,10 @@ using MITETOR.helperForms;
 namespace MITETOR
 {
     /// <summary>The persons whose birthday falls in the chosen period (at first the next 30 days), with the age they turn.</summary>
-    public class Geburtstagsliste : XtraUserControl, IUpdateStateOnActivate
+    public class Geburtstagsliste : XtraForm, IUpdateStateOnActivate
     {
+        static Geburtstagsliste instance;
+
         readonly DateEdit dateVon = new DateEdit { DateTime = DateTime.Today, Location = new System.Drawing.Point(8, 8), Width = 120 };
         readonly DateEdit dateBis = new DateEdit { DateTime = DateTime.Today.AddDays(30), Location = new System.Drawing.Point(140, 8), Width = 120 };
         readonly DataGridView grid = Tabellen.Neu();
@@ -19,6 +21,7 @@ namespace MITETOR
         public Geburtstagsliste()
         {
             Text = "Geburtstagsliste";
+            Size = new System.Drawing.Size(640, 480);
             var kopf = new Panel { Dock = DockStyle.Top, Height = 36 };
             kopf.Controls.Add(dateVon);
             kopf.Controls.Add(dateBis);
@@ -27,6 +30,13 @@ namespace MITETOR
             Controls.Add(grid);
             Controls.Add(kopf);
             UpdateStateOnActivate();
+        }
+
+        /// <summary>The one birthday list window (made anew once it was closed).</summary>
+        public static Geburtstagsliste Instance()
+        {
+            if (instance == null || instance.IsDisposed) instance = new Geburtstagsliste();
+            return instance;
         }
 
         public void UpdateStateOnActivate()
