@@ -272,9 +272,9 @@ namespace K3Daten
         }
 
         /// <summary>The e-invoice data of the entry (ZugFerdInformations); null when it has none.</summary>
-        public MITETOR.Word.ZUGFeRD.ZUGFeRDDocument getZugferdDocument()
+        public ZUGFeRDDocument getZugferdDocument()
         {
-            return string.IsNullOrEmpty(ZugFerdInformations) ? null : HelperClassStreamHelper.Deserialize<MITETOR.Word.ZUGFeRD.ZUGFeRDDocument>(ZugFerdInformations);
+            return string.IsNullOrEmpty(ZugFerdInformations) ? null : HelperClassStreamHelper.Deserialize<ZUGFeRDDocument>(ZugFerdInformations);
         }
 
         /// <summary>Every entry of the same invoice (same invoice number, credit notes apart), this one included.</summary>

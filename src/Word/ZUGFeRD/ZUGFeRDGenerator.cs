@@ -3,6 +3,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using DevExpress.XtraPrinting;
+using K3Daten;
 
 namespace MITETOR.Word.ZUGFeRD
 {

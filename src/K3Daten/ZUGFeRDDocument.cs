@@ -1,7 +1,7 @@
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace MITETOR.Word.ZUGFeRD
+namespace K3Daten
 {
     /// <summary>
     /// The e-invoice data (ZUGFeRD) of an invoice entry, kept as XML text in
