@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
@@ -128,15 +126,7 @@ namespace MITETOR
 
         private void Exportieren()
         {
-            using (var dialog = new SaveFileDialog { Filter = "CSV (*.csv)|*.csv", FileName = "Kursvertraege.csv" })
-            {
-                if (dialog.ShowDialog(this) != DialogResult.OK) return;
-                var zeilen = new StringBuilder();
-                zeilen.AppendLine(string.Join(";", grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)));
-                foreach (DataGridViewRow zeile in grid.Rows)
-                    zeilen.AppendLine(string.Join(";", zeile.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue).Replace(";", ","))));
-                File.WriteAllText(dialog.FileName, zeilen.ToString(), Encoding.UTF8);
-            }
+            Tabellen.AlsCsvSpeichern(grid, this, "Kursvertraege.csv");
         }
     }
 }

@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace MITETOR.helperForms
@@ -26,6 +30,21 @@ namespace MITETOR.helperForms
             tabelle.MultiSelect = false;
             tabelle.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             return tabelle;
+        }
+
+        /// <summary>Asks for a file name and writes the table's rows as CSV (semicolon-separated, UTF-8) with its headers; false when the user cancels.</summary>
+        public static bool AlsCsvSpeichern(DataGridView tabelle, IWin32Window fenster, string dateiname)
+        {
+            using (var dialog = new SaveFileDialog { Filter = "CSV (*.csv)|*.csv", FileName = dateiname })
+            {
+                if (dialog.ShowDialog(fenster) != DialogResult.OK) return false;
+                var zeilen = new StringBuilder();
+                zeilen.AppendLine(string.Join(";", tabelle.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText)));
+                foreach (DataGridViewRow zeile in tabelle.Rows)
+                    zeilen.AppendLine(string.Join(";", zeile.Cells.Cast<DataGridViewCell>().Where(c => c.OwningColumn.Visible).Select(c => Convert.ToString(c.FormattedValue).Replace(";", ","))));
+                File.WriteAllText(dialog.FileName, zeilen.ToString(), Encoding.UTF8);
+                return true;
+            }
         }
     }
 }
