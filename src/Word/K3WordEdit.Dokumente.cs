@@ -148,10 +148,35 @@ namespace MITETOR.Word
             }
         }
 
-        /// <summary>Stores the document of a booking (confirmation, cancellation, waiting list) for the person.</summary>
+        /// <summary>
+        /// Stores the document of a booking (confirmation, cancellation, waiting list) for the
+        /// person; the contract in the editor state (TarifRecord) keeps a confirmation's id in
+        /// docIDBooking, a cancellation's in docIDStornoDoc.
+        /// </summary>
         public void saveAnmeldebestaetigung(RichEditDocumentServer server, Rechnungsformular formular, centralGeneratedDocuments.documentType documentType)
         {
-            DokumentAnlegen(server.RtfText, documentType, Person(), formular.ToString());
+            tblTarifeTeilnehmer vertrag = globText.TarifRecord;
+            var document = DokumentAnlegen(server.RtfText, documentType, vertrag?.RefToTeilnehmer ?? Person(), formular.ToString());
+            if (vertrag == null) return;
+            switch (formular)
+            {
+                case Rechnungsformular.Booking:
+                case Rechnungsformular.Anmeldebestätigung:
+                case Rechnungsformular.Kursanmeldung:
+                case Rechnungsformular.Kursbestätigung:
+                case Rechnungsformular.Tarifbestaetigung:
+                case Rechnungsformular.TarifbestaetigungESR:
+                    vertrag.docIDBooking = document.centralStorageID;
+                    break;
+                case Rechnungsformular.Storno:
+                case Rechnungsformular.Stornorechnung:
+                case Rechnungsformular.KursstornoBestaetigung:
+                    vertrag.docIDStornoDoc = document.centralStorageID;
+                    break;
+                default:
+                    return;
+            }
+            vertrag.Save();
         }
 
         /// <summary>Stores the editor's text as the receipt of the listed invoice entries.</summary>
@@ -221,7 +246,7 @@ namespace MITETOR.Word
                 docDate = DateTime.Now,
                 Creator = Datenbank.Login.frm_login.Instance().User,
                 RefTotblTeilnehmerGD = person,
-                boundToSingleCourseGuid = globText.guidKurs == Guid.Empty ? null : globText.guidKurs.ToString()
+                boundToSingleCourseGuid = globText.guidKurs != Guid.Empty ? globText.guidKurs.ToString() : globText.MainTimelineRecord?.GuidKursID.ToString()
             };
             DokumentInhalt(document, rtf);
             document.Save();
@@ -267,14 +292,20 @@ namespace MITETOR.Word
             }
         }
 
+        /// <summary>The listed invoice entries, and the one in the editor state (CashRecord) where it is to be used.</summary>
         private List<tblCashTermine> CashEintraege()
         {
             List<int> ids = globText.CashTermineIDListe;
-            return new XPQuery<tblCashTermine>(XpoDefault.Session).Where(c => ids.Contains(c.AutoIDCashTermin)).ToList();
+            var eintraege = new XPQuery<tblCashTermine>(XpoDefault.Session).Where(c => ids.Contains(c.AutoIDCashTermin)).ToList();
+            if (globText.nutzeCashRecord && globText.CashRecord != null && !eintraege.Contains(globText.CashRecord))
+                eintraege.Insert(0, globText.CashRecord);
+            return eintraege;
         }
 
+        /// <summary>The person of the editor state (TeilnehmerRecord), else the first listed.</summary>
         private tblTeilnehmer Person()
         {
+            if (globText.TeilnehmerRecord != null) return globText.TeilnehmerRecord;
             if (globText.teilnehmerIDListe.Count == 0) return null;
             int tnid = globText.teilnehmerIDListe[0];
             return new XPQuery<tblTeilnehmer>(XpoDefault.Session).FirstOrDefault(t => t.TNID == tnid);

@@ -22,12 +22,16 @@ namespace MITETOR.Word
             Session session = XpoDefault.Session;
             var werte = new Dictionary<string, string> { { "Datum", DateTime.Today.ToString("dd.MM.yyyy") } };
 
-            tblCashTermine cash = globText.CashTermineIDListe.Count == 0 ? null
+            // The records the caller set in the editor state come first, then the listed ids.
+            tblCashTermine cash = globText.nutzeCashRecord && globText.CashRecord != null ? globText.CashRecord
+                : globText.CashTermineIDListe.Count == 0 ? null
                 : new XPQuery<tblCashTermine>(session).FirstOrDefault(c => c.AutoIDCashTermin == globText.CashTermineIDListe[0]);
-            tblTeilnehmer person = globText.teilnehmerIDListe.Count == 0 ? cash?.Besteller
-                : new XPQuery<tblTeilnehmer>(session).FirstOrDefault(t => t.TNID == globText.teilnehmerIDListe[0]);
-            tblKursTimelineMainEntry kurs = globText.guidKurs == Guid.Empty ? null
-                : new XPQuery<tblKursTimelineMainEntry>(session).FirstOrDefault(k => k.GuidKursID == globText.guidKurs);
+            tblTeilnehmer person = globText.TeilnehmerRecord
+                ?? (globText.teilnehmerIDListe.Count == 0 ? null : new XPQuery<tblTeilnehmer>(session).FirstOrDefault(t => t.TNID == globText.teilnehmerIDListe[0]))
+                ?? globText.TarifRecord?.RefToTeilnehmer ?? cash?.Besteller;
+            tblKursTimelineMainEntry kurs = globText.MainTimelineRecord
+                ?? (globText.guidKurs == Guid.Empty ? null : new XPQuery<tblKursTimelineMainEntry>(session).FirstOrDefault(k => k.GuidKursID == globText.guidKurs))
+                ?? globText.TarifRecord?.GuidIDFromCourse;
 
             tblAdresse adresse = person?.TeilnehmerAdresse.FirstOrDefault();
             werte["Anrede"] = person?.Anrede;
