@@ -3,11 +3,15 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using K3Daten;
+using MITETOR.classes;
 using MITETOR.helperForms;
 
 namespace MITETOR
 {
-    /// <summary>The user accounts (logins): add, change and delete them; a change is saved when its row is left.</summary>
+    /// <summary>
+    /// The user accounts (logins): add, change and delete them; a change is saved when its row is
+    /// left. The rights and settings of the chosen login are edited in a dialog of their own.
+    /// </summary>
     public class frmUserKonten : XtraForm
     {
         readonly DataGridView grid = Tabellen.Neu(null, nurLesen: false);
@@ -34,7 +38,28 @@ namespace MITETOR
                 if (XtraMessageBox.Show(this, "Den Benutzer " + login.Loginname + " löschen?", TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) e.Cancel = true;
                 else login.Delete();
             };
+            var btnRechte = new SimpleButton { Text = "Rechte des gewählten Benutzers bearbeiten", Dock = DockStyle.Bottom };
+            btnRechte.Click += (s, e) => RechteBearbeiten(grid.CurrentRow?.DataBoundItem as tbl_login);
             Controls.Add(grid);
+            Controls.Add(btnRechte);
+        }
+
+        /// <summary>Edits the login's rights; OK keeps them in the login record (binary, as the login reads them, and as JSON).</summary>
+        private void RechteBearbeiten(tbl_login login)
+        {
+            if (login == null || string.IsNullOrEmpty(login.Loginname)) return;
+            KursOrganizer.UserProperties rechte = Benutzerrechte.Lesen(login.PropertiesFile);
+            using (var dialog = new XtraForm { Text = "Rechte von " + login.Loginname, Size = new System.Drawing.Size(560, 640), StartPosition = FormStartPosition.CenterParent })
+            {
+                var ok = new SimpleButton { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                dialog.Controls.Add(new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = rechte, ToolbarVisible = false });
+                dialog.Controls.Add(ok);
+                dialog.AcceptButton = ok;
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+            }
+            login.PropertiesFile = Benutzerrechte.Schreiben(rechte);
+            login.SetUserPropertiesJson(rechte);
+            login.Save();
         }
 
         private void Spalte(string feld, string titel)

@@ -28,14 +28,30 @@ namespace MITETOR.classes
         /// </summary>
         public void load(byte[] propertiesFile)
         {
+            UserPropertiesFile = Lesen(propertiesFile);
+        }
+
+        /// <summary>The rights kept in a login record's properties; those of a new UserProperties when there are none readable.</summary>
+        public static UserProperties Lesen(byte[] propertiesFile)
+        {
             try
             {
                 using (var stream = new MemoryStream(propertiesFile))
-                    UserPropertiesFile = (UserProperties)new BinaryFormatter().Deserialize(stream);
+                    return (UserProperties)new BinaryFormatter().Deserialize(stream);
             }
             catch
             {
-                UserPropertiesFile = new UserProperties();
+                return new UserProperties();
+            }
+        }
+
+        /// <summary>The rights as a login record keeps them.</summary>
+        public static byte[] Schreiben(UserProperties rechte)
+        {
+            using (var stream = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(stream, rechte);
+                return stream.ToArray();
             }
         }
     }
