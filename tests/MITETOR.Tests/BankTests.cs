@@ -195,5 +195,40 @@ namespace MITETOR.Tests
                 Assert.False(gespeichert.isProcessedCashTermine);
             }
         }
+    
+
+        [Fact]
+        public void ReceiptOfPaymentClearsLowerRemindersAndBooksTheRestOfAPartPaidInvoice()
+        {
+            var teilbezahlt = Rechnung(80001, 100m, t =>
+            {
+                var zahlungen = new CPaymentAmountStatusList();
+                zahlungen.Data.Add(new paymentAmountStatus { payedAmount = 40m });
+                t.setPaymentAmountStatusList(zahlungen);
+            });
+            var offen = Rechnung(80001, 50m);
+            var mahnung1 = Rechnung(80001, 5m, t => t.Mahnstufe = 1);
+            var mahnung2 = Rechnung(80001, 10m, t => t.Mahnstufe = 2);
+
+            using (var eingang = Zeige(new frmReceiptOfPayment(80001)))
+            {
+                var posten = Feld<DevExpress.XtraEditors.CheckedListBoxControl>(eingang, "chkAllInvoices");
+                Assert.Equal(4, posten.Items.Count);
+                Klick(eingang, "btnClearAllOverdueNoticesExceptTheLast");
+                Assert.Equal(3, posten.Items.Count);
+
+                Feld<DevExpress.XtraEditors.ComboBoxEdit>(eingang, "cbAccountListing").Text = "Bargeld";
+                posten.Items[1].CheckState = CheckState.Unchecked;
+                Klick(eingang, "btnOK");
+            }
+
+            var bezahlt = Gespeichert(teilbezahlt);
+            Assert.Equal((true, "ROP - Entry", "Bargeld"), (bezahlt.isProcessedCashTermine, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
+            var zahlungenNachher = bezahlt.getPaymentAmountStatusList(bezahlt.paymentAmountStatus);
+            Assert.Equal(new[] { 40m, 60m }, zahlungenNachher.Data.Select(z => z.payedAmount));
+            Assert.False(Gespeichert(offen).isProcessedCashTermine);
+            Assert.Null(Gespeichert(mahnung1));
+            Assert.NotNull(Gespeichert(mahnung2));
+        }
     }
 }
