@@ -17,6 +17,13 @@ namespace MITETOR.Tests
     [Collection("Programm")]
     public class KursTests
     {
+        readonly Programmstart start;
+
+        public KursTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
         static string Datei(string name) => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + name);
 
         [Fact]
@@ -73,6 +80,36 @@ namespace MITETOR.Tests
                 var zeile = Assert.Single(zeilen);
                 Assert.Equal(DateTime.Today.AddDays(1), zeile.DatumOhneZeit);
                 Assert.Equal(2, zeile.Teilnehmer);
+            }
+        }
+    
+
+        [Fact]
+        public void ParticipantNumbersAndRoomLimitsAreSetForAllChosenCourses()
+        {
+            Session session = XpoDefault.Session;
+            var standort = new tblKursstandorte(session) { Standortname = "Zentrum" };
+            standort.Save();
+            var raum = new tblKursortDetails(session) { Aktiv = true, DisplayName = "Saal " + Guid.NewGuid().ToString("N"), Raum = "Saal", refTotblKurstandorte = standort };
+            raum.Save();
+            var kurse = Enumerable.Range(0, 2).Select(i => new tblKursPool(session) { KursBezeichung = "Limit " + i, TeilnehmerMin = 3, TeilnehmerUnlimited = true }).ToList();
+            kurse.ForEach(k => k.Save());
+
+            using (var dialog = Zeige(new KursStoreParticipantsNumberEdit(kurse)))
+            {
+                Feld<DevExpress.XtraEditors.BaseEdit>(dialog, "leAbweichendeTNRaeume").EditValue = raum.IDtblStandortDetails;
+                Klick(dialog, "btnRaumhinzufügen");
+                Feld<DevExpress.XtraEditors.SpinEdit>(dialog, "spinEdit2").Value = 20;
+                MitDialogen(() => Klick(dialog, "simpleButton1"), System.Windows.Forms.DialogResult.Yes);
+            }
+
+            var gelesen = start.AusDerDatenbank();
+            foreach (var kurs in kurse)
+            {
+                var gespeichert = gelesen.GetObjectByKey<tblKursPool>(kurs.IDKursPool);
+                Assert.Equal((3, 20, false), (gespeichert.TeilnehmerMin, gespeichert.TeilnehmerLimit, gespeichert.TeilnehmerUnlimited));
+                var raumLimit = Assert.Single(KursOrganizer.globaleWerteZentral.Instance().AbweichendeMaxTNLocations(gespeichert.AbweichendeMaxTeilnehmer).ClientConfiguration);
+                Assert.Equal((raum.IDtblStandortDetails, standort.KursStandortID, 1), (raumLimit.locID, raumLimit.locOrtID, raumLimit.anzahlTeilnehmer));
             }
         }
     }
