@@ -362,12 +362,13 @@ namespace K3Daten
         }
 
         /// <summary>
-        /// Splits a list kept as text (entries separated by semicolons) into its entries.
+        /// Splits a list kept as text (entries separated by semicolons) into its entries. Lists
+        /// the program writes end in ';', which gives an empty last entry; callers leave it out.
         /// </summary>
         public static List<string> convertToList(string text)
         {
-            if (string.IsNullOrEmpty(text)) return new List<string>();
-            return text.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim()).Where(s => s.Length > 0).ToList();
+            if (text == null) return new List<string>();
+            return text.Split(';').Select(s => s.Trim()).ToList();
         }
 
         #endregion

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
@@ -111,6 +112,72 @@ namespace MITETOR.Tests
                 var raumLimit = Assert.Single(KursOrganizer.globaleWerteZentral.Instance().AbweichendeMaxTNLocations(gespeichert.AbweichendeMaxTeilnehmer).ClientConfiguration);
                 Assert.Equal((raum.IDtblStandortDetails, standort.KursStandortID, 1), (raumLimit.locID, raumLimit.locOrtID, raumLimit.anzahlTeilnehmer));
             }
+        }
+    
+
+        [Fact]
+        public void AreaAssignmentOfACourseDateShowsTheStoredAreasAndReturnsTheNewChoice()
+        {
+            var gebiete = new KursOrganizer.GebieteBindiglist();
+            foreach (string name in new[] { "Nord", "Süd", "West" })
+                gebiete.ClientConfiguration.Add(new KursOrganizer.gebietsEintraege { Gebietsname = name });
+            var speicher = new MemoryStream();
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(speicher, gebiete);
+            new centralStorageEngine(XpoDefault.Session) { DocName = "GebietsSettings", doc = speicher.ToArray() }.Save();
+
+            using (var zuordnung = new changeGebietszuordnung())
+            {
+                zuordnung.loadForm(HelperClassStreamHelper.convertToList("Nord;Süd;"));
+                Zeige(zuordnung);
+                var liste = Feld<DevExpress.XtraEditors.CheckedListBoxControl>(zuordnung, "checkedListBoxControl1");
+                Assert.Equal(new[] { CheckState.Checked, CheckState.Checked, CheckState.Unchecked }, liste.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Select(i => i.CheckState).ToArray());
+                liste.Items[0].CheckState = CheckState.Unchecked;
+                liste.Items[2].CheckState = CheckState.Checked;
+                Klick(zuordnung, "btnOK");
+                Assert.Equal("Süd;West;", zuordnung.rueckgabeWert);
+            }
+        }
+
+        [Fact]
+        public void BillingStateOfABookingIsEditedAndSaved()
+        {
+            var buchung = new tblNMKurseTeilnehmer(XpoDefault.Session) { Teilnehmer = true };
+            buchung.Save();
+            using (var dialog = new changeNMTeilnehmerKurse())
+            {
+                dialog.loadForm(buchung);
+                Zeige(dialog);
+                Feld<DevExpress.XtraEditors.CheckEdit>(dialog, "chkAbgerechnet").Checked = true;
+                Feld<Control>(dialog, "txtRENummer").Text = "RE-2024-17";
+                Klick(dialog, "btnOK");
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblNMKurseTeilnehmer>(buchung.AutoIDNMKursTeilnehmer);
+            Assert.Equal((true, "RE-2024-17"), (gespeichert.InAbrechnungEingetragen, gespeichert.AbrechnungsIDRechnung));
+        }
+
+        [Fact]
+        public void CourseGroupsOfACourseAreOfferedInTurnWithTheirCourses()
+        {
+            Session session = XpoDefault.Session;
+            var kurse = Enumerable.Range(1, 3).Select(i => new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), DisplayedKursName = "Modul " + i }).ToList();
+            kurse.ForEach(k => k.Save());
+            var gruppen = new[] { new[] { 0, 1 }, new[] { 0, 1, 2 } }.Select((g, n) => new tblCourseBookingGroups(session) { GroupDescription = "Paket " + n, groupGuidCollection = string.Concat(g.Select(i => kurse[i].GuidKursID + ";")) }).ToList();
+            gruppen.ForEach(g => g.Save());
+
+            using (var auswahl = new frmCourseGroupingSelection())
+            {
+                auswahl.loadForm(kurse[0].GuidKursID, 0);
+                Zeige(auswahl);
+                Assert.Equal(new[] { "Modul 1", "Modul 2" }, auswahl.courses.Data.Select(c => c.Kursname).OrderBy(n => n));
+                Klick(auswahl, "btnNextItem");
+                Assert.Same(gruppen[1], auswahl.selectedGroup);
+                Assert.Equal(3, auswahl.courses.Data.Count);
+                Klick(auswahl, "btnohneEinzeldatenbestätigung");
+                Assert.Equal((DialogResult.OK, frmCourseGroupingSelection.bookingMechanism.withoutConfirmation), (auswahl.DialogResult, auswahl.Mechanism));
+            }
+            var ohneGruppe = new frmCourseGroupingSelection();
+            ohneGruppe.loadForm(Guid.NewGuid(), 0);
+            Assert.True(ohneGruppe.skip);
         }
     }
 }
