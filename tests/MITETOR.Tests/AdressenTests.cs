@@ -86,7 +86,7 @@ namespace MITETOR.Tests
             if (legacy.Tables["KontaktArt"] == null)
             {
                 DataTable arten = legacy.Tables.Add("KontaktArt");
-                arten.Columns.Add("KontaktArt");
+                arten.Columns.Add("Bezeichnung");
                 arten.Rows.Add("E-Mail");
                 arten.Rows.Add("Telefon");
             }
@@ -133,6 +133,41 @@ namespace MITETOR.Tests
                 Assert.Equal(new DateTime(2024, 1, 3), zeilen.GetRowCellValue(yoga, "StartTime"));
                 Assert.Equal(false, zeilen.GetRowCellValue(yoga, "Teamleiter"));
                 Assert.Equal(true, zeilen.GetRowCellValue(1 - yoga, "Teamleiter"));
+            }
+        }
+    
+
+        [Fact]
+        public void ANewNewsletterIsAddedToTheGeneralListStoredCentrallyAndCanBeChosen()
+        {
+            DataSet legacy = globaleWerte.Instance().dsLegacy;
+            if (legacy.Tables["Newsletter"] == null)
+                legacy.Tables.Add("Newsletter").Columns.Add("NewsletterText");
+            legacy.Tables["Newsletter"].Rows.Add("Monatlich");
+            string datei = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml");
+            try
+            {
+                using (var eintrag = new frmZusatzEintrag())
+                {
+                    eintrag.loadForm(frmZusatzEintrag.zielEintrag.Newsletter, frmZusatzEintrag.funktion.Eintragen);
+                    Zeige(eintrag);
+                    Feld<Control>(eintrag, "textEdit1").Text = "Wöchentlich";
+                    Assert.Equal(2, MitDialogen(() => Klick(eintrag, "btnneuenEintragspeichern"), DialogResult.Yes).Count);
+
+                    var liste = Feld<CheckedListBoxControl>(eintrag, "lstMultiplikatoren");
+                    liste.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Single(i => (string)i.Value == "Wöchentlich").CheckState = CheckState.Checked;
+                    Klick(eintrag, "btnAuswahlfüralleübernehmen");
+                    Assert.Equal("Wöchentlich;", eintrag.AuswahlString);
+                }
+                Assert.Contains("Wöchentlich", System.IO.File.ReadAllText(datei));
+                var zentral = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Single(c => c.docExt == "legacy");
+                var gelesen = new DataSet();
+                gelesen.ReadXml((System.IO.MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new System.IO.MemoryStream(HelperClassStreamHelper.Decompress(new System.IO.MemoryStream(zentral.doc)))));
+                Assert.Contains(gelesen.Tables["Newsletter"].Rows.Cast<DataRow>(), r => Equals(r[0], "Wöchentlich"));
+            }
+            finally
+            {
+                System.IO.File.Delete(datei);
             }
         }
     }
