@@ -182,11 +182,15 @@ namespace K3Daten
         /// </summary>
         public List<string> tempSavedFiles { get; set; } = new List<string>();
 
-        public List<string> vergleichsListeEmails { get; set; } = new List<string>();
+        /// <summary>
+        /// The contact detail kinds (methodName) that hold an e-mail address, a phone number or a
+        /// mobile number, to compare a person's details with a web registration's.
+        /// </summary>
+        public List<string> vergleichsListeEmails { get; set; } = new List<string> { "eMail", "Email" };
 
-        public List<string> vergleichsListenTelefon { get; set; } = new List<string>();
+        public List<string> vergleichsListenTelefon { get; set; } = new List<string> { "Telefon", "Telefon geschäftlich", "Telefon Zentrale", "TelefonZentrale" };
 
-        public List<string> vergleichsListenMobilTelefon { get; set; } = new List<string>();
+        public List<string> vergleichsListenMobilTelefon { get; set; } = new List<string> { "Mobil", "Handy" };
 
         public int rueckblickendeTageTermine { get; set; }
 

@@ -170,5 +170,25 @@ namespace MITETOR.Tests
                 System.IO.File.Delete(datei);
             }
         }
+    
+
+        [Fact]
+        public void WebRegistrationContactsAreComparedWithTheStoredOnesWhichCanBeTakenOver()
+        {
+            var person = Person("Web");
+            foreach (var (art, inhalt) in new[] { ("eMail", "alt@example.org"), ("Telefon geschäftlich", "0711 1234") })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = inhalt }.Save();
+
+            using (var vergleich = new webAnmeldungKontaktDetails())
+            {
+                vergleich.loadForm("neu@example.org", "0711 9999", "0171 5555", person);
+                Zeige(vergleich);
+                Assert.Equal(("alt@example.org", "0711 1234", ""), (Feld<Control>(vergleich, "textEditOldEmail").Text, Feld<Control>(vergleich, "textEditOldTelefon").Text, Feld<Control>(vergleich, "textEditOldHandy").Text));
+                Assert.False(Feld<Control>(vergleich, "simpleButtonTakeOldHandy").Enabled);
+                Klick(vergleich, "simpleButtonTakeOldEMail");
+                Klick(vergleich, "btnOK");
+                Assert.Equal(("alt@example.org", "0711 9999", "0171 5555"), (vergleich.eMailAdresse, vergleich.Telefonnummer, vergleich.HandyNummer));
+            }
+        }
     }
 }
