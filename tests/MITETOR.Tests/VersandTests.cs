@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using K3Daten;
+using K3Daten.Data;
 using KursOrganizer;
 using MITETOR.classes;
 using Xunit;
@@ -60,6 +61,33 @@ namespace MITETOR.Tests
                 web.calcEditBruttoPreis.EditValue = 95.5m;
                 Klick(web, "btnSave");
                 Assert.Equal(("Kurs", "Course", "Cours", "Anna", 95.5m), (web.WebPublishText, web.WebPublishTextEnglish, web.WebPublishTextFrench, web.selectedValue, web.bruttoPreis));
+            }
+        }
+    
+
+        [Fact]
+        public void EMailSelectorPicksTheStandardAddressOrTheFirstOneAndCanSwitchAllToAnotherKind()
+        {
+            Session session = XpoDefault.Session;
+            var anna = new tblTeilnehmer(session) { DisplayName = "Anna", DisplayNameFullTitels = "Anna" };
+            var bert = new tblTeilnehmer(session) { DisplayName = "Bert", DisplayNameFullTitels = "Bert" };
+            anna.Save();
+            bert.Save();
+            foreach (var (person, art, adresse) in new[] { (anna, "eMail", "anna@example.org"), (anna, "eMail2", "anna@privat.example"), (bert, "eMail2", "bert@privat.example") })
+                new tblContactDetails(session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = adresse }.Save();
+            centralTempDataStore.Instance().loadMailsForDifferentEMailMethodNames();
+            publicProperties.Instance().PropertiesClass.StandardEMailMethodeFuerDenVersand = "eMail";
+            var versand = centralTempDataStore.Instance().mailingList;
+
+            using (var auswahl = Zeige(new MITETOR.Modules.eMailSelector(new List<tblTeilnehmer> { anna, bert })))
+            {
+                Klick(auswahl, "btnTakeSelection");
+                Assert.Equal(("anna@example.org", "bert@privat.example"), (versand[anna], versand[bert]));
+
+                Feld<DevExpress.XtraEditors.ComboBoxEdit>(auswahl, "comboBoxEdit1").Text = "eMail2";
+                Klick(auswahl, "btnAssign");
+                Klick(auswahl, "btnTakeSelection");
+                Assert.Equal(("anna@privat.example", "bert@privat.example"), (versand[anna], versand[bert]));
             }
         }
     }
