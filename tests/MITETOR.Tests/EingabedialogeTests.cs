@@ -68,5 +68,17 @@ namespace MITETOR.Tests
                 Assert.Equal((new DateTime(2024, 1, 1), new DateTime(2025, 6, 30), DialogResult.OK), (zeitraum.StartDate, zeitraum.EndDate, zeitraum.DialogResult));
             }
         }
+    
+
+        [Fact]
+        public void PrintOrExportChoiceIsReturnedWithOk()
+        {
+            foreach (var (knopf, wahl) in new[] { ("btnOK", PrintAndExportSelection.printAuswahl.pdf), ("btnExcel", PrintAndExportSelection.printAuswahl.Excel), ("btnDrucken", PrintAndExportSelection.printAuswahl.print) })
+                using (var auswahl = Zeige(new PrintAndExportSelection()))
+                {
+                    Klick(auswahl, knopf);
+                    Assert.Equal((DialogResult.OK, wahl), (auswahl.DialogResult, auswahl.Selection));
+                }
+        }
     }
 }
