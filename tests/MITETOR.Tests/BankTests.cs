@@ -230,5 +230,31 @@ namespace MITETOR.Tests
             Assert.Null(Gespeichert(mahnung1));
             Assert.NotNull(Gespeichert(mahnung2));
         }
+    
+
+        [Fact]
+        public void OpenItemsDroppedIntoTheListAreJoinedUnderANewInvoiceNumber()
+        {
+            var erste = Rechnung(90001, 10m);
+            var zweite = Rechnung(90002, 20m);
+            var posten = CashLoaders.Instance().cashWrapperList.Where(w => w.GroupForSummaryInt >= 90001).OrderBy(w => w.GroupForSummaryInt).ToList();
+
+            using (var umsatz = Zeige(new UmsatzlisteSpecial(posten)))
+            {
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(umsatz, "gridOP");
+                foreach (int zeile in new[] { 0, 1, 1 })
+                {
+                    liste.FocusedRowHandle = zeile;
+                    LegeAb(umsatz, "lstInvoiceCollectionToChange");
+                }
+                Assert.Equal(2, Feld<DevExpress.XtraEditors.ListBoxControl>(umsatz, "lstInvoiceCollectionToChange").Items.Count);
+                MitDialogen(() => Klick(umsatz, "btnOK"), DialogResult.Yes);
+            }
+
+            var neu = new[] { Gespeichert(erste), Gespeichert(zweite) };
+            Assert.True(neu[0].GroupForSummaryInt > 90002);
+            Assert.Equal(neu[0].GroupForSummaryInt, neu[1].GroupForSummaryInt);
+            Assert.Equal(new[] { "oldRE:90001", "oldRE:90002" }, neu.Select(t => t.BuchungsvermerkLong));
+        }
     }
 }
