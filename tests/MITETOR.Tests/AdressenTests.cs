@@ -26,6 +26,20 @@ namespace MITETOR.Tests
             this.start = start;
         }
 
+        /// <summary>A list of the legacy settings (Legacy.xml) with the given entries added.</summary>
+        static void Liste(string tabelle, params string[] eintraege)
+        {
+            DataSet legacy = globaleWerte.Instance().dsLegacy;
+            if (legacy.Tables[tabelle] == null)
+            {
+                DataTable neu = legacy.Tables.Add(tabelle);
+                neu.Columns.Add(tabelle + "Text");
+                neu.Columns.Add("Bemerkung");
+            }
+            foreach (string eintrag in eintraege)
+                legacy.Tables[tabelle].Rows.Add(eintrag, "");
+        }
+
         static tblTeilnehmer Person(string name, Action<tblTeilnehmer> mehr = null)
         {
             var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name, Nachname = name };
@@ -82,14 +96,8 @@ namespace MITETOR.Tests
         [Fact]
         public void ContactDetailsOfferTheConfiguredKindsAndSaveANewDetailWithThePerson()
         {
+            Liste("KontaktArt", "E-Mail", "Telefon");
             DataSet legacy = globaleWerte.Instance().dsLegacy;
-            if (legacy.Tables["KontaktArt"] == null)
-            {
-                DataTable arten = legacy.Tables.Add("KontaktArt");
-                arten.Columns.Add("Bezeichnung");
-                arten.Rows.Add("E-Mail");
-                arten.Rows.Add("Telefon");
-            }
             var person = Person("Kontakt");
             using (var details = new frm_ContactDetails())
             {
@@ -140,10 +148,7 @@ namespace MITETOR.Tests
         [Fact]
         public void ANewNewsletterIsAddedToTheGeneralListStoredCentrallyAndCanBeChosen()
         {
-            DataSet legacy = globaleWerte.Instance().dsLegacy;
-            if (legacy.Tables["Newsletter"] == null)
-                legacy.Tables.Add("Newsletter").Columns.Add("NewsletterText");
-            legacy.Tables["Newsletter"].Rows.Add("Monatlich");
+            Liste("Newsletter", "Monatlich");
             string datei = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml");
             try
             {
@@ -189,6 +194,27 @@ namespace MITETOR.Tests
                 Klick(vergleich, "btnOK");
                 Assert.Equal(("alt@example.org", "0711 9999", "0171 5555"), (vergleich.eMailAdresse, vergleich.Telefonnummer, vergleich.HandyNummer));
             }
+        }
+    
+
+        [Fact]
+        public void NewslettersAndCharacteristicsOfAPersonAreShownCheckedAndSavedAsChanged()
+        {
+            Liste("Newsletter", "Kursprogramm", "Sommerakademie");
+            Liste("Berufsgruppen", "Lehrkraft", "Pflege");
+            var person = Person("Qualifiziert", p => p.NewsletterEintraege = "Kursprogramm;");
+            using (var auswahl = new qualifyingProvider())
+            {
+                auswahl.loadForm(person);
+                Zeige(auswahl);
+                var newsletter = Feld<CheckedListBoxControl>(auswahl, "lstNewsletter").Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().ToList();
+                Assert.Equal(CheckState.Checked, newsletter.Single(i => (string)i.Value == "Kursprogramm").CheckState);
+                newsletter.Single(i => (string)i.Value == "Sommerakademie").CheckState = CheckState.Checked;
+                Feld<CheckedListBoxControl>(auswahl, "lstZusatzKategorien").Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Single(i => (string)i.Value == "Pflege").CheckState = CheckState.Checked;
+                Klick(auswahl, "btnSave");
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
+            Assert.Equal(("Kursprogramm;Sommerakademie;", "Pflege;", true), (gespeichert.NewsletterEintraege, gespeichert.MultiplikatorBeschreibung, gespeichert.Multiplikator));
         }
     }
 }
