@@ -179,5 +179,28 @@ namespace MITETOR.Tests
             ohneGruppe.loadForm(Guid.NewGuid(), 0);
             Assert.True(ohneGruppe.skip);
         }
+    
+
+        [Fact]
+        public void PartnerListGroupNumbersTypedInTheGridAreSavedForTheActiveBookings()
+        {
+            Session session = XpoDefault.Session;
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Tanzkurs" };
+            kurs.Save();
+            var buchungen = new[] { false, false, true }.Select((abgelaufen, i) => new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, Expired = abgelaufen, RefToTeilnehmer = new tblTeilnehmer(session) { DisplayName = "Tänzer " + i } }).ToList();
+            buchungen.ForEach(b => { b.RefToTeilnehmer.Save(); b.Save(); });
+
+            using (var partner = new ctlPartnerlisten())
+            {
+                partner.loadForm(kurs.GuidKursID);
+                Zeige(partner);
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(partner, "dGVPartnerlisten");
+                var liste = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                Assert.Equal(2, liste.RowCount);
+                int zeile = Enumerable.Range(0, 2).Single(i => ((tblTarifeTeilnehmer)liste.GetRow(i)).AutoIDNMTeilnehmerTarife == buchungen[1].AutoIDNMTeilnehmerTarife);
+                Tippe(grid, zeile, "KursGruppenBildung", "4");
+            }
+            Assert.Equal(4, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(buchungen[1].AutoIDNMTeilnehmerTarife).KursGruppenBildung);
+        }
     }
 }

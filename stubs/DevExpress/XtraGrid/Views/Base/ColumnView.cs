@@ -846,6 +846,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellMouseDoubleClick += OnCellMouseDoubleClick;
             grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             grid.RowValidating += OnRowValidating;
+            grid.RowLeave += OnRowLeave;
             grid.CellBeginEdit += OnCellBeginEdit;
             grid.ColumnWidthChanged += OnColumnWidthChanged;
             grid.KeyUp += OnKeyUp;
@@ -868,6 +869,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellMouseDoubleClick -= OnCellMouseDoubleClick;
             grid.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
             grid.RowValidating -= OnRowValidating;
+            grid.RowLeave -= OnRowLeave;
             grid.CellBeginEdit -= OnCellBeginEdit;
             grid.ColumnWidthChanged -= OnColumnWidthChanged;
             grid.KeyUp -= OnKeyUp;
@@ -1039,6 +1041,17 @@ namespace DevExpress.XtraGrid.Views.Base
                 int previous = focusedRowHandle;
                 focusedRowHandle = handle;
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+            }
+        }
+
+        private static readonly bool ohneRowValidating = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>Mono's DataGridView raises no RowValidating: there an edited row is validated when it is left.</summary>
+        private void OnRowLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            if (ohneRowValidating)
+            {
+                OnRowValidating(sender, new DataGridViewCellCancelEventArgs(e.ColumnIndex, e.RowIndex));
             }
         }
 
