@@ -202,5 +202,33 @@ namespace MITETOR.Tests
             }
             Assert.Equal(4, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(buchungen[1].AutoIDNMTeilnehmerTarife).KursGruppenBildung);
         }
+    
+
+        [Fact]
+        public void RotatingCourseListsEveryUnitWithItsAreaRoomAndLessonContent()
+        {
+            var gebiete = new KursOrganizer.GebietKursZuordnung();
+            gebiete.ClientConfiguration.Add(new KursOrganizer.GebietsZuordnungKurseinheiten { NameDerGebietszuordnung = "Theorie", RaumName = "Saal" });
+            gebiete.ClientConfiguration.Add(new KursOrganizer.GebietsZuordnungKurseinheiten { NameDerGebietszuordnung = "Praxis", RaumName = "Halle" });
+            var stunden = tblKursTimeline.createStundenbeschreibung();
+            stunden.Rows[0]["Lerninhalt"] = "Einführung";
+            var kurs = new tblKursPool(XpoDefault.Session)
+            {
+                AnzahlEinheiten = 3,
+                StundenZuordnungFachgebiete = KursOrganizer.globaleWerteZentralGebiete.Instance().convertGebietsKursZuordnung(gebiete),
+                StundenEinzelbeschreibungen = tblKursPool.getStringFromStundenbeschreibungen(stunden),
+            };
+
+            using (var auswahl = new frmRoulierendeErsteEinheitWaehlen())
+            {
+                auswahl.loadForm(kurs);
+                Zeige(auswahl);
+                var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(auswahl, "dGVGebietsZuordnung").MainView;
+                Assert.Equal(3, zeilen.RowCount);
+                Assert.Equal(new object[] { "Theorie", "Praxis", "" }, Enumerable.Range(0, 3).Select(i => zeilen.GetRowCellValue(i, "NameDerGebietszuordnung")));
+                Assert.Equal(new object[] { "Einführung", "n.A.", "n.A." }, Enumerable.Range(0, 3).Select(i => zeilen.GetRowCellValue(i, "Lerninhalt")));
+                Assert.Equal("Halle", zeilen.GetRowCellValue(1, "RaumName"));
+            }
+        }
     }
 }
