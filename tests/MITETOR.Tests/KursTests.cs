@@ -230,5 +230,42 @@ namespace MITETOR.Tests
                 Assert.Equal("Halle", zeilen.GetRowCellValue(1, "RaumName"));
             }
         }
+    
+
+        [Fact]
+        public void DateCostsShowTheBaseAmountAndFlatFeeAndChangedValuesGoToTheDateAndItsParticipants()
+        {
+            Session session = XpoDefault.Session;
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Kosten" };
+            kurs.Save();
+            var termin = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Kosten", StartTime = DateTime.Today };
+            var preise = new CBasePriceCourseUnit();
+            preise.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 40m });
+            preise.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Raumpauschale", basePriceNetto = 5m, selectedExtrakosten = true, isExtrakostenData = true });
+            termin.setPriceInformation(preise);
+            termin.Save();
+            var teilnehmer = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true };
+            var leiter = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teamleiter = true };
+            teilnehmer.Save();
+            leiter.Save();
+
+            using (var kosten = Zeige(new CheckDateCosts()))
+            {
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(kosten, "gridControl1");
+                var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                int zeile = Enumerable.Range(0, zeilen.RowCount).Single(i => (int)zeilen.GetRowCellValue(i, "id") == termin.AutoIDKursDates);
+                Assert.Equal((40m, 5m), ((decimal)zeilen.GetRowCellValue(zeile, "Basisbetrag"), (decimal)zeilen.GetRowCellValue(zeile, "Umlage")));
+                DoppelKlick(grid, zeile);
+                Assert.Equal(40m, Feld<DevExpress.XtraEditors.CalcEdit>(kosten, "calcEditBasisbetrag").Value);
+                Feld<DevExpress.XtraEditors.CalcEdit>(kosten, "calcEditKundenumlage").Value = 7.5m;
+                Klick(kosten, "btnTakeValues");
+            }
+
+            Session gelesen = start.AusDerDatenbank();
+            var gespeichert = gelesen.GetObjectByKey<tblKursTimeline>(termin.AutoIDKursDates);
+            Assert.Equal(new[] { 40m, 7.5m }, gespeichert.getPriceInformation(gespeichert.PriceInformation).Data.Select(p => p.basePriceNetto));
+            Assert.Equal(gespeichert.PriceInformation, gelesen.GetObjectByKey<tblNMKurseTeilnehmer>(teilnehmer.AutoIDNMKursTeilnehmer).PriceInformation);
+            Assert.Null(gelesen.GetObjectByKey<tblNMKurseTeilnehmer>(leiter.AutoIDNMKursTeilnehmer).PriceInformation);
+        }
     }
 }
