@@ -256,5 +256,32 @@ namespace MITETOR.Tests
             Assert.Equal(neu[0].GroupForSummaryInt, neu[1].GroupForSummaryInt);
             Assert.Equal(new[] { "oldRE:90001", "oldRE:90002" }, neu.Select(t => t.BuchungsvermerkLong));
         }
+    
+
+        [Fact]
+        public void WebRegistrationBankAccountGetsIbanAndBicFromBankCodeOrAccountFromIban()
+        {
+            new tblbank(XpoDefault.Session) { BLZ = "37040044", Bank = "Commerzbank", bicCode = "COBADEFFXXX" }.Save();
+            using (var konto = new bankAccountForWeb())
+            {
+                konto.initForm("532013000", "37040044", "", "", "Commerzbank", "Erika Mustermann");
+                Zeige(konto);
+                Klick(konto, "btnSaveAcc");
+                Assert.Equal(DialogResult.OK, konto.DialogResult);
+                Assert.Equal(("DE89370400440532013000", "COBADEFFXXX"), (konto.iban.Replace(" ", ""), konto.bic));
+            }
+            using (var konto = new bankAccountForWeb())
+            {
+                konto.initForm("", "", "DE00123", "BYLADEM1001", "", "Erika Mustermann");
+                Zeige(konto);
+                Feld<DevExpress.XtraEditors.CheckButton>(konto, "checkButton1").Checked = true;
+                Assert.Single(MitDialogen(() => Klick(konto, "btnSaveAcc")));
+                Assert.NotEqual(DialogResult.OK, konto.DialogResult);
+
+                Feld<Control>(konto, "txtIBAN").Text = "DE02120300000000202051";
+                Klick(konto, "btnSaveAcc");
+                Assert.Equal((DialogResult.OK, "12030000", "202051"), (konto.DialogResult, konto.blz, konto.kto.TrimStart('0')));
+            }
+        }
     }
 }
