@@ -283,5 +283,26 @@ namespace MITETOR.Tests
                 Assert.Equal((DialogResult.OK, "12030000", "202051"), (konto.DialogResult, konto.blz, konto.kto.TrimStart('0')));
             }
         }
+    
+
+        [Fact]
+        public void RevenueStatisticsSumTheNonVoidedAmountsPerCourseAndExportThem()
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Statistikkurs" };
+            kurs.Save();
+            foreach (var (nummer, betrag, entwertet) in new[] { (95001, 111m, false), (95002, 9m, false), (95003, 222m, true) })
+                Rechnung(nummer, betrag, t => { t.entwertet = entwertet; t.ReferenzTeilnehmerTarif.GuidIDFromCourse = kurs; });
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+
+            DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null);
+            using (var statistik = Application.OpenForms.OfType<frmPivotTeilnehmerlisten>().Single())
+                Assert.Single(MitDialogen(() => Klick(statistik, "lblExportUmsatzNachExcel"), DialogResult.No, datei));
+
+            using (var mappe = new ClosedXML.Excel.XLWorkbook(File.OpenRead(datei)))
+            {
+                var zeile = mappe.Worksheet(1).RowsUsed().Single(r => r.Cell(1).GetString() == "Statistikkurs");
+                Assert.Equal(120m, decimal.Parse(zeile.Cell(2).GetString()));
+            }
+        }
     }
 }
