@@ -26,6 +26,20 @@ namespace MITETOR.Tests
             this.start = start;
         }
 
+        /// <summary>A list of the legacy settings (Legacy.xml) with the given entries added.</summary>
+        static void Liste(string tabelle, params string[] eintraege)
+        {
+            DataSet legacy = globaleWerte.Instance().dsLegacy;
+            if (legacy.Tables[tabelle] == null)
+            {
+                DataTable neu = legacy.Tables.Add(tabelle);
+                neu.Columns.Add(tabelle + "Text");
+                neu.Columns.Add("Bemerkung");
+            }
+            foreach (string eintrag in eintraege)
+                legacy.Tables[tabelle].Rows.Add(eintrag, "");
+        }
+
         static tblTeilnehmer Person(string name, Action<tblTeilnehmer> mehr = null)
         {
             var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name, Nachname = name };
@@ -82,14 +96,8 @@ namespace MITETOR.Tests
         [Fact]
         public void ContactDetailsOfferTheConfiguredKindsAndSaveANewDetailWithThePerson()
         {
+            Liste("KontaktArt", "E-Mail", "Telefon");
             DataSet legacy = globaleWerte.Instance().dsLegacy;
-            if (legacy.Tables["KontaktArt"] == null)
-            {
-                DataTable arten = legacy.Tables.Add("KontaktArt");
-                arten.Columns.Add("KontaktArt");
-                arten.Rows.Add("E-Mail");
-                arten.Rows.Add("Telefon");
-            }
             var person = Person("Kontakt");
             using (var details = new frm_ContactDetails())
             {
@@ -134,6 +142,79 @@ namespace MITETOR.Tests
                 Assert.Equal(false, zeilen.GetRowCellValue(yoga, "Teamleiter"));
                 Assert.Equal(true, zeilen.GetRowCellValue(1 - yoga, "Teamleiter"));
             }
+        }
+    
+
+        [Fact]
+        public void ANewNewsletterIsAddedToTheGeneralListStoredCentrallyAndCanBeChosen()
+        {
+            Liste("Newsletter", "Monatlich");
+            string datei = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml");
+            try
+            {
+                using (var eintrag = new frmZusatzEintrag())
+                {
+                    eintrag.loadForm(frmZusatzEintrag.zielEintrag.Newsletter, frmZusatzEintrag.funktion.Eintragen);
+                    Zeige(eintrag);
+                    Feld<Control>(eintrag, "textEdit1").Text = "Wöchentlich";
+                    Assert.Equal(2, MitDialogen(() => Klick(eintrag, "btnneuenEintragspeichern"), DialogResult.Yes).Count);
+
+                    var liste = Feld<CheckedListBoxControl>(eintrag, "lstMultiplikatoren");
+                    liste.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Single(i => (string)i.Value == "Wöchentlich").CheckState = CheckState.Checked;
+                    Klick(eintrag, "btnAuswahlfüralleübernehmen");
+                    Assert.Equal("Wöchentlich;", eintrag.AuswahlString);
+                }
+                Assert.Contains("Wöchentlich", System.IO.File.ReadAllText(datei));
+                var zentral = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Single(c => c.docExt == "legacy");
+                var gelesen = new DataSet();
+                gelesen.ReadXml((System.IO.MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new System.IO.MemoryStream(HelperClassStreamHelper.Decompress(new System.IO.MemoryStream(zentral.doc)))));
+                Assert.Contains(gelesen.Tables["Newsletter"].Rows.Cast<DataRow>(), r => Equals(r[0], "Wöchentlich"));
+            }
+            finally
+            {
+                System.IO.File.Delete(datei);
+            }
+        }
+    
+
+        [Fact]
+        public void WebRegistrationContactsAreComparedWithTheStoredOnesWhichCanBeTakenOver()
+        {
+            var person = Person("Web");
+            foreach (var (art, inhalt) in new[] { ("eMail", "alt@example.org"), ("Telefon geschäftlich", "0711 1234") })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = inhalt }.Save();
+
+            using (var vergleich = new webAnmeldungKontaktDetails())
+            {
+                vergleich.loadForm("neu@example.org", "0711 9999", "0171 5555", person);
+                Zeige(vergleich);
+                Assert.Equal(("alt@example.org", "0711 1234", ""), (Feld<Control>(vergleich, "textEditOldEmail").Text, Feld<Control>(vergleich, "textEditOldTelefon").Text, Feld<Control>(vergleich, "textEditOldHandy").Text));
+                Assert.False(Feld<Control>(vergleich, "simpleButtonTakeOldHandy").Enabled);
+                Klick(vergleich, "simpleButtonTakeOldEMail");
+                Klick(vergleich, "btnOK");
+                Assert.Equal(("alt@example.org", "0711 9999", "0171 5555"), (vergleich.eMailAdresse, vergleich.Telefonnummer, vergleich.HandyNummer));
+            }
+        }
+    
+
+        [Fact]
+        public void NewslettersAndCharacteristicsOfAPersonAreShownCheckedAndSavedAsChanged()
+        {
+            Liste("Newsletter", "Kursprogramm", "Sommerakademie");
+            Liste("Berufsgruppen", "Lehrkraft", "Pflege");
+            var person = Person("Qualifiziert", p => p.NewsletterEintraege = "Kursprogramm;");
+            using (var auswahl = new qualifyingProvider())
+            {
+                auswahl.loadForm(person);
+                Zeige(auswahl);
+                var newsletter = Feld<CheckedListBoxControl>(auswahl, "lstNewsletter").Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().ToList();
+                Assert.Equal(CheckState.Checked, newsletter.Single(i => (string)i.Value == "Kursprogramm").CheckState);
+                newsletter.Single(i => (string)i.Value == "Sommerakademie").CheckState = CheckState.Checked;
+                Feld<CheckedListBoxControl>(auswahl, "lstZusatzKategorien").Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Single(i => (string)i.Value == "Pflege").CheckState = CheckState.Checked;
+                Klick(auswahl, "btnSave");
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
+            Assert.Equal(("Kursprogramm;Sommerakademie;", "Pflege;", true), (gespeichert.NewsletterEintraege, gespeichert.MultiplikatorBeschreibung, gespeichert.Multiplikator));
         }
     }
 }

@@ -195,5 +195,114 @@ namespace MITETOR.Tests
                 Assert.False(gespeichert.isProcessedCashTermine);
             }
         }
+    
+
+        [Fact]
+        public void ReceiptOfPaymentClearsLowerRemindersAndBooksTheRestOfAPartPaidInvoice()
+        {
+            var teilbezahlt = Rechnung(80001, 100m, t =>
+            {
+                var zahlungen = new CPaymentAmountStatusList();
+                zahlungen.Data.Add(new paymentAmountStatus { payedAmount = 40m });
+                t.setPaymentAmountStatusList(zahlungen);
+            });
+            var offen = Rechnung(80001, 50m);
+            var mahnung1 = Rechnung(80001, 5m, t => t.Mahnstufe = 1);
+            var mahnung2 = Rechnung(80001, 10m, t => t.Mahnstufe = 2);
+
+            using (var eingang = Zeige(new frmReceiptOfPayment(80001)))
+            {
+                var posten = Feld<DevExpress.XtraEditors.CheckedListBoxControl>(eingang, "chkAllInvoices");
+                Assert.Equal(4, posten.Items.Count);
+                Klick(eingang, "btnClearAllOverdueNoticesExceptTheLast");
+                Assert.Equal(3, posten.Items.Count);
+
+                Feld<DevExpress.XtraEditors.ComboBoxEdit>(eingang, "cbAccountListing").Text = "Bargeld";
+                posten.Items[1].CheckState = CheckState.Unchecked;
+                Klick(eingang, "btnOK");
+            }
+
+            var bezahlt = Gespeichert(teilbezahlt);
+            Assert.Equal((true, "ROP - Entry", "Bargeld"), (bezahlt.isProcessedCashTermine, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
+            var zahlungenNachher = bezahlt.getPaymentAmountStatusList(bezahlt.paymentAmountStatus);
+            Assert.Equal(new[] { 40m, 60m }, zahlungenNachher.Data.Select(z => z.payedAmount));
+            Assert.False(Gespeichert(offen).isProcessedCashTermine);
+            Assert.Null(Gespeichert(mahnung1));
+            Assert.NotNull(Gespeichert(mahnung2));
+        }
+    
+
+        [Fact]
+        public void OpenItemsDroppedIntoTheListAreJoinedUnderANewInvoiceNumber()
+        {
+            var erste = Rechnung(90001, 10m);
+            var zweite = Rechnung(90002, 20m);
+            var posten = CashLoaders.Instance().cashWrapperList.Where(w => w.GroupForSummaryInt >= 90001).OrderBy(w => w.GroupForSummaryInt).ToList();
+
+            using (var umsatz = Zeige(new UmsatzlisteSpecial(posten)))
+            {
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(umsatz, "gridOP");
+                foreach (int zeile in new[] { 0, 1, 1 })
+                {
+                    liste.FocusedRowHandle = zeile;
+                    LegeAb(umsatz, "lstInvoiceCollectionToChange");
+                }
+                Assert.Equal(2, Feld<DevExpress.XtraEditors.ListBoxControl>(umsatz, "lstInvoiceCollectionToChange").Items.Count);
+                MitDialogen(() => Klick(umsatz, "btnOK"), DialogResult.Yes);
+            }
+
+            var neu = new[] { Gespeichert(erste), Gespeichert(zweite) };
+            Assert.True(neu[0].GroupForSummaryInt > 90002);
+            Assert.Equal(neu[0].GroupForSummaryInt, neu[1].GroupForSummaryInt);
+            Assert.Equal(new[] { "oldRE:90001", "oldRE:90002" }, neu.Select(t => t.BuchungsvermerkLong));
+        }
+    
+
+        [Fact]
+        public void WebRegistrationBankAccountGetsIbanAndBicFromBankCodeOrAccountFromIban()
+        {
+            new tblbank(XpoDefault.Session) { BLZ = "37040044", Bank = "Commerzbank", bicCode = "COBADEFFXXX" }.Save();
+            using (var konto = new bankAccountForWeb())
+            {
+                konto.initForm("532013000", "37040044", "", "", "Commerzbank", "Erika Mustermann");
+                Zeige(konto);
+                Klick(konto, "btnSaveAcc");
+                Assert.Equal(DialogResult.OK, konto.DialogResult);
+                Assert.Equal(("DE89370400440532013000", "COBADEFFXXX"), (konto.iban.Replace(" ", ""), konto.bic));
+            }
+            using (var konto = new bankAccountForWeb())
+            {
+                konto.initForm("", "", "DE00123", "BYLADEM1001", "", "Erika Mustermann");
+                Zeige(konto);
+                Feld<DevExpress.XtraEditors.CheckButton>(konto, "checkButton1").Checked = true;
+                Assert.Single(MitDialogen(() => Klick(konto, "btnSaveAcc")));
+                Assert.NotEqual(DialogResult.OK, konto.DialogResult);
+
+                Feld<Control>(konto, "txtIBAN").Text = "DE02120300000000202051";
+                Klick(konto, "btnSaveAcc");
+                Assert.Equal((DialogResult.OK, "12030000", "202051"), (konto.DialogResult, konto.blz, konto.kto.TrimStart('0')));
+            }
+        }
+    
+
+        [Fact]
+        public void RevenueStatisticsSumTheNonVoidedAmountsPerCourseAndExportThem()
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Statistikkurs" };
+            kurs.Save();
+            foreach (var (nummer, betrag, entwertet) in new[] { (95001, 111m, false), (95002, 9m, false), (95003, 222m, true) })
+                Rechnung(nummer, betrag, t => { t.entwertet = entwertet; t.ReferenzTeilnehmerTarif.GuidIDFromCourse = kurs; });
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+
+            DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null);
+            using (var statistik = Application.OpenForms.OfType<frmPivotTeilnehmerlisten>().Single())
+                Assert.Single(MitDialogen(() => Klick(statistik, "lblExportUmsatzNachExcel"), DialogResult.No, datei));
+
+            using (var mappe = new ClosedXML.Excel.XLWorkbook(File.OpenRead(datei)))
+            {
+                var zeile = mappe.Worksheet(1).RowsUsed().Single(r => r.Cell(1).GetString() == "Statistikkurs");
+                Assert.Equal(120m, decimal.Parse(zeile.Cell(2).GetString()));
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
@@ -17,6 +18,13 @@ namespace MITETOR.Tests
     [Collection("Programm")]
     public class KursTests
     {
+        readonly Programmstart start;
+
+        public KursTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
         static string Datei(string name) => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + name);
 
         [Fact]
@@ -74,6 +82,190 @@ namespace MITETOR.Tests
                 Assert.Equal(DateTime.Today.AddDays(1), zeile.DatumOhneZeit);
                 Assert.Equal(2, zeile.Teilnehmer);
             }
+        }
+    
+
+        [Fact]
+        public void ParticipantNumbersAndRoomLimitsAreSetForAllChosenCourses()
+        {
+            Session session = XpoDefault.Session;
+            var standort = new tblKursstandorte(session) { Standortname = "Zentrum" };
+            standort.Save();
+            var raum = new tblKursortDetails(session) { Aktiv = true, DisplayName = "Saal " + Guid.NewGuid().ToString("N"), Raum = "Saal", refTotblKurstandorte = standort };
+            raum.Save();
+            var kurse = Enumerable.Range(0, 2).Select(i => new tblKursPool(session) { KursBezeichung = "Limit " + i, TeilnehmerMin = 3, TeilnehmerUnlimited = true }).ToList();
+            kurse.ForEach(k => k.Save());
+
+            using (var dialog = Zeige(new KursStoreParticipantsNumberEdit(kurse)))
+            {
+                Feld<DevExpress.XtraEditors.BaseEdit>(dialog, "leAbweichendeTNRaeume").EditValue = raum.IDtblStandortDetails;
+                Klick(dialog, "btnRaumhinzufügen");
+                Feld<DevExpress.XtraEditors.SpinEdit>(dialog, "spinEdit2").Value = 20;
+                MitDialogen(() => Klick(dialog, "simpleButton1"), System.Windows.Forms.DialogResult.Yes);
+            }
+
+            var gelesen = start.AusDerDatenbank();
+            foreach (var kurs in kurse)
+            {
+                var gespeichert = gelesen.GetObjectByKey<tblKursPool>(kurs.IDKursPool);
+                Assert.Equal((3, 20, false), (gespeichert.TeilnehmerMin, gespeichert.TeilnehmerLimit, gespeichert.TeilnehmerUnlimited));
+                var raumLimit = Assert.Single(KursOrganizer.globaleWerteZentral.Instance().AbweichendeMaxTNLocations(gespeichert.AbweichendeMaxTeilnehmer).ClientConfiguration);
+                Assert.Equal((raum.IDtblStandortDetails, standort.KursStandortID, 1), (raumLimit.locID, raumLimit.locOrtID, raumLimit.anzahlTeilnehmer));
+            }
+        }
+    
+
+        [Fact]
+        public void AreaAssignmentOfACourseDateShowsTheStoredAreasAndReturnsTheNewChoice()
+        {
+            var gebiete = new KursOrganizer.GebieteBindiglist();
+            foreach (string name in new[] { "Nord", "Süd", "West" })
+                gebiete.ClientConfiguration.Add(new KursOrganizer.gebietsEintraege { Gebietsname = name });
+            var speicher = new MemoryStream();
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(speicher, gebiete);
+            new centralStorageEngine(XpoDefault.Session) { DocName = "GebietsSettings", doc = speicher.ToArray() }.Save();
+
+            using (var zuordnung = new changeGebietszuordnung())
+            {
+                zuordnung.loadForm(HelperClassStreamHelper.convertToList("Nord;Süd;"));
+                Zeige(zuordnung);
+                var liste = Feld<DevExpress.XtraEditors.CheckedListBoxControl>(zuordnung, "checkedListBoxControl1");
+                Assert.Equal(new[] { CheckState.Checked, CheckState.Checked, CheckState.Unchecked }, liste.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Select(i => i.CheckState).ToArray());
+                liste.Items[0].CheckState = CheckState.Unchecked;
+                liste.Items[2].CheckState = CheckState.Checked;
+                Klick(zuordnung, "btnOK");
+                Assert.Equal("Süd;West;", zuordnung.rueckgabeWert);
+            }
+        }
+
+        [Fact]
+        public void BillingStateOfABookingIsEditedAndSaved()
+        {
+            var buchung = new tblNMKurseTeilnehmer(XpoDefault.Session) { Teilnehmer = true };
+            buchung.Save();
+            using (var dialog = new changeNMTeilnehmerKurse())
+            {
+                dialog.loadForm(buchung);
+                Zeige(dialog);
+                Feld<DevExpress.XtraEditors.CheckEdit>(dialog, "chkAbgerechnet").Checked = true;
+                Feld<Control>(dialog, "txtRENummer").Text = "RE-2024-17";
+                Klick(dialog, "btnOK");
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblNMKurseTeilnehmer>(buchung.AutoIDNMKursTeilnehmer);
+            Assert.Equal((true, "RE-2024-17"), (gespeichert.InAbrechnungEingetragen, gespeichert.AbrechnungsIDRechnung));
+        }
+
+        [Fact]
+        public void CourseGroupsOfACourseAreOfferedInTurnWithTheirCourses()
+        {
+            Session session = XpoDefault.Session;
+            var kurse = Enumerable.Range(1, 3).Select(i => new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), DisplayedKursName = "Modul " + i }).ToList();
+            kurse.ForEach(k => k.Save());
+            var gruppen = new[] { new[] { 0, 1 }, new[] { 0, 1, 2 } }.Select((g, n) => new tblCourseBookingGroups(session) { GroupDescription = "Paket " + n, groupGuidCollection = string.Concat(g.Select(i => kurse[i].GuidKursID + ";")) }).ToList();
+            gruppen.ForEach(g => g.Save());
+
+            using (var auswahl = new frmCourseGroupingSelection())
+            {
+                auswahl.loadForm(kurse[0].GuidKursID, 0);
+                Zeige(auswahl);
+                Assert.Equal(new[] { "Modul 1", "Modul 2" }, auswahl.courses.Data.Select(c => c.Kursname).OrderBy(n => n));
+                Klick(auswahl, "btnNextItem");
+                Assert.Same(gruppen[1], auswahl.selectedGroup);
+                Assert.Equal(3, auswahl.courses.Data.Count);
+                Klick(auswahl, "btnohneEinzeldatenbestätigung");
+                Assert.Equal((DialogResult.OK, frmCourseGroupingSelection.bookingMechanism.withoutConfirmation), (auswahl.DialogResult, auswahl.Mechanism));
+            }
+            var ohneGruppe = new frmCourseGroupingSelection();
+            ohneGruppe.loadForm(Guid.NewGuid(), 0);
+            Assert.True(ohneGruppe.skip);
+        }
+    
+
+        [Fact]
+        public void PartnerListGroupNumbersTypedInTheGridAreSavedForTheActiveBookings()
+        {
+            Session session = XpoDefault.Session;
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Tanzkurs" };
+            kurs.Save();
+            var buchungen = new[] { false, false, true }.Select((abgelaufen, i) => new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, Expired = abgelaufen, RefToTeilnehmer = new tblTeilnehmer(session) { DisplayName = "Tänzer " + i } }).ToList();
+            buchungen.ForEach(b => { b.RefToTeilnehmer.Save(); b.Save(); });
+
+            using (var partner = new ctlPartnerlisten())
+            {
+                partner.loadForm(kurs.GuidKursID);
+                Zeige(partner);
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(partner, "dGVPartnerlisten");
+                var liste = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                Assert.Equal(2, liste.RowCount);
+                int zeile = Enumerable.Range(0, 2).Single(i => ((tblTarifeTeilnehmer)liste.GetRow(i)).AutoIDNMTeilnehmerTarife == buchungen[1].AutoIDNMTeilnehmerTarife);
+                Tippe(grid, zeile, "KursGruppenBildung", "4");
+            }
+            Assert.Equal(4, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(buchungen[1].AutoIDNMTeilnehmerTarife).KursGruppenBildung);
+        }
+    
+
+        [Fact]
+        public void RotatingCourseListsEveryUnitWithItsAreaRoomAndLessonContent()
+        {
+            var gebiete = new KursOrganizer.GebietKursZuordnung();
+            gebiete.ClientConfiguration.Add(new KursOrganizer.GebietsZuordnungKurseinheiten { NameDerGebietszuordnung = "Theorie", RaumName = "Saal" });
+            gebiete.ClientConfiguration.Add(new KursOrganizer.GebietsZuordnungKurseinheiten { NameDerGebietszuordnung = "Praxis", RaumName = "Halle" });
+            var stunden = tblKursTimeline.createStundenbeschreibung();
+            stunden.Rows[0]["Lerninhalt"] = "Einführung";
+            var kurs = new tblKursPool(XpoDefault.Session)
+            {
+                AnzahlEinheiten = 3,
+                StundenZuordnungFachgebiete = KursOrganizer.globaleWerteZentralGebiete.Instance().convertGebietsKursZuordnung(gebiete),
+                StundenEinzelbeschreibungen = tblKursPool.getStringFromStundenbeschreibungen(stunden),
+            };
+
+            using (var auswahl = new frmRoulierendeErsteEinheitWaehlen())
+            {
+                auswahl.loadForm(kurs);
+                Zeige(auswahl);
+                var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(auswahl, "dGVGebietsZuordnung").MainView;
+                Assert.Equal(3, zeilen.RowCount);
+                Assert.Equal(new object[] { "Theorie", "Praxis", "" }, Enumerable.Range(0, 3).Select(i => zeilen.GetRowCellValue(i, "NameDerGebietszuordnung")));
+                Assert.Equal(new object[] { "Einführung", "n.A.", "n.A." }, Enumerable.Range(0, 3).Select(i => zeilen.GetRowCellValue(i, "Lerninhalt")));
+                Assert.Equal("Halle", zeilen.GetRowCellValue(1, "RaumName"));
+            }
+        }
+    
+
+        [Fact]
+        public void DateCostsShowTheBaseAmountAndFlatFeeAndChangedValuesGoToTheDateAndItsParticipants()
+        {
+            Session session = XpoDefault.Session;
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Kosten" };
+            kurs.Save();
+            var termin = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Kosten", StartTime = DateTime.Today };
+            var preise = new CBasePriceCourseUnit();
+            preise.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 40m });
+            preise.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Raumpauschale", basePriceNetto = 5m, selectedExtrakosten = true, isExtrakostenData = true });
+            termin.setPriceInformation(preise);
+            termin.Save();
+            var teilnehmer = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true };
+            var leiter = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teamleiter = true };
+            teilnehmer.Save();
+            leiter.Save();
+
+            using (var kosten = Zeige(new CheckDateCosts()))
+            {
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(kosten, "gridControl1");
+                var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                int zeile = Enumerable.Range(0, zeilen.RowCount).Single(i => (int)zeilen.GetRowCellValue(i, "id") == termin.AutoIDKursDates);
+                Assert.Equal((40m, 5m), ((decimal)zeilen.GetRowCellValue(zeile, "Basisbetrag"), (decimal)zeilen.GetRowCellValue(zeile, "Umlage")));
+                DoppelKlick(grid, zeile);
+                Assert.Equal(40m, Feld<DevExpress.XtraEditors.CalcEdit>(kosten, "calcEditBasisbetrag").Value);
+                Feld<DevExpress.XtraEditors.CalcEdit>(kosten, "calcEditKundenumlage").Value = 7.5m;
+                Klick(kosten, "btnTakeValues");
+            }
+
+            Session gelesen = start.AusDerDatenbank();
+            var gespeichert = gelesen.GetObjectByKey<tblKursTimeline>(termin.AutoIDKursDates);
+            Assert.Equal(new[] { 40m, 7.5m }, gespeichert.getPriceInformation(gespeichert.PriceInformation).Data.Select(p => p.basePriceNetto));
+            Assert.Equal(gespeichert.PriceInformation, gelesen.GetObjectByKey<tblNMKurseTeilnehmer>(teilnehmer.AutoIDNMKursTeilnehmer).PriceInformation);
+            Assert.Null(gelesen.GetObjectByKey<tblNMKurseTeilnehmer>(leiter.AutoIDNMKursTeilnehmer).PriceInformation);
         }
     }
 }
