@@ -216,5 +216,52 @@ namespace MITETOR.Tests
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
             Assert.Equal(("Kursprogramm;Sommerakademie;", "Pflege;", true), (gespeichert.NewsletterEintraege, gespeichert.MultiplikatorBeschreibung, gespeichert.Multiplikator));
         }
+    
+
+        [Fact]
+        public void AddressBookExportWritesPersonsWithAddressOrContactsAndTheirBankAccountAndMandate()
+        {
+            Session session = XpoDefault.Session;
+            var mitBank = Person("Grün", p => p.Vorname = "Greta");
+            new tblAdresse(session) { RefToTblTeilnehmerAd = mitBank, Adressart = "Hauptadresse", Strasse = "Hauptstr.", Hausnummer = "1", PLZ = "70173", Ort = "Stuttgart" }.Save();
+            new tblAdresse(session) { RefToTblTeilnehmerAd = mitBank, Adressart = "Rechnungsadresse", Strasse = "Postfach", Hausnummer = "9", PLZ = "70001", Ort = "Stuttgart" }.Save();
+            new tblKonto(session) { RefTotblTeilnehmerKTO = mitBank, IBANCode = "DE89370400440532013000", KontoInhaber = "Greta Grün", SEPAMandatsReferenz = "M-7", SEPAMandatsReferenzCreatedOn = new DateTime(2020, 1, 15) }.Save();
+            var nurKontakt = Person("Kontaktlich");
+            new tblContactDetails(session) { RefTotblTeilnehmerCD = nurKontakt, methodName = "Fax", itemContent = "0711 42" }.Save();
+            var anonym = Person("Anonym", p => p.IsMystified = true);
+            new tblAdresse(session) { RefToTblTeilnehmerAd = anonym, Strasse = "Geheim" }.Save();
+            var leer = Person("Leer");
+
+            string vorher = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                using (var export = new grunerexportmaske(new DevExpress.XtraSplashScreen.SplashScreenManager()))
+                {
+                    var has = Csv("HAS.csv");
+                    string Nummer(tblTeilnehmer t) => (1_000_000_000 + t.TNID).ToString();
+                    Assert.DoesNotContain(has, z => z["Adressnummer"] == Nummer(anonym) || z["Adressnummer"] == Nummer(leer));
+                    var gruen = has.Single(z => z["Adressnummer"] == Nummer(mitBank));
+                    Assert.Equal(("Hauptstr. 1", "Postfach 9", "A2"), (gruen["Straße"], gruen["A2Straße"], gruen["Rechnungsadr"]));
+                    Assert.Equal(("0711 42", "A1"), (has.Single(z => z["Adressnummer"] == Nummer(nurKontakt))["Telefax"], has.Single(z => z["Adressnummer"] == Nummer(nurKontakt))["Rechnungsadr"]));
+                    var bank = Csv("BAD.csv").Single(z => z["Adressnr"] == Nummer(mitBank));
+                    var mandat = Csv("MAN.csv").Single(z => z["HAS_ID"] == gruen["ID"]);
+                    Assert.Equal(("DE89370400440532013000", gruen["ID"], "15.01.2020", "15.01.2026"), (bank["IBAN"], bank["HAS_ID"], bank["Gültig_von"], bank["Gültig_bis"]));
+                    Assert.Equal(("M-7", bank["BAD_NR"]), (mandat["Mandatsreferenznummer"], mandat["BAD_NR"]));
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = vorher;
+            }
+        }
+
+        /// <summary>The rows of a ';'-separated file with a header line, by column name.</summary>
+        static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> Csv(string datei)
+        {
+            var zeilen = System.IO.File.ReadAllLines(datei);
+            var kopf = zeilen[0].Split(';');
+            return zeilen.Skip(1).Select(z => z.Split(';').Select((w, i) => (kopf[i], w)).ToDictionary(t => t.Item1, t => t.w)).ToList();
+        }
     }
 }
