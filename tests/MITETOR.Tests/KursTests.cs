@@ -267,5 +267,43 @@ namespace MITETOR.Tests
             Assert.Equal(gespeichert.PriceInformation, gelesen.GetObjectByKey<tblNMKurseTeilnehmer>(teilnehmer.AutoIDNMKursTeilnehmer).PriceInformation);
             Assert.Null(gelesen.GetObjectByKey<tblNMKurseTeilnehmer>(leiter.AutoIDNMKursTeilnehmer).PriceInformation);
         }
+    
+
+        [Fact]
+        public void TariffWindowsListTheIncludedActiveCoursesAndTheCoursesOffsetAgainstAContract()
+        {
+            Session session = XpoDefault.Session;
+            var tarif = new tblMitgliedschaft(session) { Description = "Fitness-Abo" };
+            tarif.Save();
+            foreach (var (name, aktiv) in new[] { ("Spinning", true), ("Alt", false) })
+            {
+                var kursart = new tblKursPool(session) { KursBezeichung = name, Aktiv = aktiv };
+                kursart.Save();
+                new tblNMKurseTarife(session) { RefIDToTarif = tarif, RefToKursPool = kursart }.Save();
+            }
+            using (var details = new MITETOR.frmTarifDetailsWithKursITems())
+            {
+                details.loadForm(tarif.AutoIDMitgliedschaft);
+                Zeige(details);
+                var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(details, "dGVAssigendKurse").MainView;
+                Assert.Equal(1, zeilen.RowCount);
+                Assert.Equal("Spinning", zeilen.GetRowCellValue(0, "RefToKursPool.KursBezeichung"));
+            }
+
+            var person = new tblTeilnehmer(session) { DisplayName = "Vertragsnehmer" };
+            person.Save();
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, RefIDToTarif = tarif };
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursnummer = "K-12", Kursname = "Spinning am Abend" };
+            kurs.Save();
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = new DateTime(2024, 1, 8), ToDate = new DateTime(2024, 3, 25) }.Save();
+            using (var historie = new MITETOR.frmVerrechnungsHistorie())
+            {
+                historie.loadForm(vertrag.AutoIDNMTeilnehmerTarife, globaleWerte.Instance().dbConnect.GetNewUnitOfWork());
+                Zeige(historie);
+                Assert.Equal("Verrechnung mit:\tK-12 - Spinning am Abend\r\nGültig:\t08.01.2024 - 25.03.2024\r\n\r\n", Feld<Control>(historie, "memoEdit1").Text);
+                Assert.EndsWith("Tarif: Fitness-Abo von: Vertragsnehmer", historie.Text);
+            }
+        }
     }
 }
