@@ -77,5 +77,26 @@ namespace MITETOR.Tests
                 }
             }
         }
+    
+
+        [Fact]
+        public void BookingStatusChoiceOffersTheWaitingListForAFullCourseAndPartialBookingWhereAllowed()
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid() };
+            foreach (bool voll in new[] { true, false })
+                using (var status = new MITETOR.Booking.frmCheckForTeilnehmerStatus { main = kurs, ZeigeTeilBuchung = !voll })
+                {
+                    status.setTeilBuchungsstatusAktiv();
+                    status.enableStatus(!voll);
+                    Zeige(status);
+                    var auswahl = Feld<DevExpress.XtraEditors.RadioGroup>(status, "radioBuchenAls");
+                    Assert.Equal((voll ? 2 : 0, !voll, !voll), (status.getStatus, auswahl.Properties.Items[0].Enabled, auswahl.Properties.Items[3].Enabled));
+                    if (voll)
+                        continue;
+                    auswahl.SelectedIndex = 3;
+                    Klick(status, "btnAddToKurs");
+                    Assert.Equal((DialogResult.OK, 3, true), (status.DialogResult, status.getStatus, status.TeilBuchungAusgewaehlt));
+                }
+        }
     }
 }
