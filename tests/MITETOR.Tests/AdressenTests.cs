@@ -263,5 +263,29 @@ namespace MITETOR.Tests
             var kopf = zeilen[0].Split(';');
             return zeilen.Skip(1).Select(z => z.Split(';').Select((w, i) => (kopf[i], w)).ToDictionary(t => t.Item1, t => t.w)).ToList();
         }
+    
+
+        [Fact]
+        public void ContractConfirmationShowsThePersonsStoredAddressBankAndContacts()
+        {
+            Session session = XpoDefault.Session;
+            var firma = Person("Muster", p => p.OrganisationName = "Muster GmbH");
+            new tblAdresse(session) { RefToTblTeilnehmerAd = firma, Strasse = "Weg", Hausnummer = "3", PLZ = "8001", Ort = "Zürich" }.Save();
+            new tblKonto(session) { RefTotblTeilnehmerKTO = firma, IBANCode = "CH9300762011623852957", BICCode = "POFICHBEXXX" }.Save();
+            foreach (var (art, inhalt) in new[] { ("Email", "info@muster.example"), ("Handy", "079 555") })
+                new tblContactDetails(session) { RefTotblTeilnehmerCD = firma, methodName = art, itemContent = inhalt }.Save();
+
+            using (var fenster = new Form())
+            {
+                var bestaetigung = new MITETOR.Modules.ContractConfirmations();
+                fenster.Controls.Add(bestaetigung);
+                bestaetigung.loadForm(firma);
+                Zeige(fenster);
+                string Text(string feld) => Feld<Control>(bestaetigung, feld).Text;
+                Assert.Equal(("Muster GmbH", "Weg", "8001", "Zürich", "CH9300762011623852957", "info@muster.example", "079 555", ""),
+                    (Text("txtFirmenname"), Text("txtStrasse"), Text("txtPLZ"), Text("txtOrt"), Text("txtIBan"), Text("txteMail"), Text("txtMobil"), Text("txtTelefon1")));
+                Assert.False(Feld<Control>(bestaetigung, "txtNachname").Visible);
+            }
+        }
     }
 }

@@ -209,15 +209,20 @@ namespace DevExpress.XtraLayout
         private Control shownControl;
         private bool controlShown;
 
-        /// <summary>Changes the control's visibility only when the layout's verdict on it changes, so a
-        /// control the program hid or showed itself keeps that until its item is hidden or shown.</summary>
+        /// <summary>Changes the control's visibility only when the layout's verdict on it changes (a new
+        /// control starts as shown, as the designer leaves it), so a control the program hid or showed
+        /// itself keeps that until its item is hidden or shown.</summary>
         internal override void Show(bool visible)
         {
             bool show = visible && ContentVisible;
-            if (control != null && (control != shownControl || show != controlShown))
+            if (control != shownControl)
+            {
+                shownControl = control;
+                controlShown = true;
+            }
+            if (control != null && show != controlShown)
             {
                 control.Visible = show;
-                shownControl = control;
                 controlShown = show;
             }
             if (Caption != null)
