@@ -287,5 +287,28 @@ namespace MITETOR.Tests
                 Assert.False(Feld<Control>(bestaetigung, "txtNachname").Visible);
             }
         }
+    
+
+        [Fact]
+        public void HistoryOfAPersonShowsItsContractsNewestFirstAndItsNotes()
+        {
+            Session session = XpoDefault.Session;
+            var person = Person("Verlauf");
+            var tarif = new tblMitgliedschaft(session) { Description = "Zehnerkarte" };
+            tarif.Save();
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(2023, 1, 1) }.Save();
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(2024, 1, 1) }.Save();
+            new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.Teilnehmer, Notiz = "Ruft zurück", notizZeit = DateTime.Now }.Save();
+
+            using (var historie = Zeige(new HistoryViewer(person.TNID)))
+            {
+                var vertraege = (ColumnView)Feld<GridControl>(historie, "dGVBookedMembership").MainView;
+                Assert.Equal(2, vertraege.RowCount);
+                Assert.Equal(new DateTime(2024, 1, 1), ((BookingHistory)vertraege.GetRow(0)).FromDate);
+                Assert.Equal("Zehnerkarte", ((BookingHistory)vertraege.GetRow(0)).Beschriftung_neu);
+                var notizen = (ColumnView)Feld<GridControl>(historie, "gridControl1").MainView;
+                Assert.Equal("Ruft zurück", ((tblNotizen)notizen.GetRow(0)).Notiz);
+            }
+        }
     }
 }
