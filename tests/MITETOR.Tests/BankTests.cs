@@ -304,5 +304,25 @@ namespace MITETOR.Tests
                 Assert.Equal(120m, decimal.Parse(zeile.Cell(2).GetString()));
             }
         }
+    
+
+        /// <summary>With the Abacus chart of accounts for ESR, the customer number in the reference is the debtor account of the surname's first letter.</summary>
+        [Fact]
+        public void EsrCustomerNumberBecomesTheAbacusDebtorAccountOfTheSurnameWhenSoSet()
+        {
+            BuchhaltungsschnittstellenPersistentConfiguration.AbacusKontenrahmenConfig = new AbacusSchnittstelle.CKontenRahmen { M_Debitoren = 1300, Sonderzeichen_Debitoren = 1999 };
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.ESRNutzeKontenrahmenAbacusSchnittstelle;
+            Assert.Equal("4711", BuchhaltungsschnittstellenPersistentConfiguration.kundennummerErsetzung("4711", "Müller"));
+            einstellungen.ESRNutzeKontenrahmenAbacusSchnittstelle = KursOrganizer.CProperties.boolVal.ja;
+            try
+            {
+                Assert.Equal(("1300", "1999"), (BuchhaltungsschnittstellenPersistentConfiguration.kundennummerErsetzung("4711", "müller"), BuchhaltungsschnittstellenPersistentConfiguration.kundennummerErsetzung("4711", "Ärger")));
+            }
+            finally
+            {
+                einstellungen.ESRNutzeKontenrahmenAbacusSchnittstelle = vorher;
+            }
+        }
     }
 }
