@@ -8,8 +8,8 @@ namespace MITETOR.classes
     {
 
         /// <summary>
-        /// Returns an empty string for null or empty input; chars without a mapping are dropped
-        /// from the output.
+        /// Returns an empty string for null or empty input; chars without a mapping or ASCII base
+        /// letter are dropped from the output.
         /// </summary>
         public static string Unidecode(this string input, int? tempStringBuilderCapacity = null)
         {
@@ -33,16 +33,15 @@ namespace MITETOR.classes
                     continue;
                 }
 
-                string[] val;
-                if (characters.TryGetValue(c, out val))
-                    sb.Append(string.Concat(val));
+                sb.Append(c.Unidecode());
             }
 
             return sb.ToString();
         }
 
         /// <summary>
-        /// Returns an empty string when the char has no mapping.
+        /// A letter with accents or umlauts gives its base letter (ü: u); returns an empty string
+        /// when the char has no mapping and no ASCII base letter.
         /// </summary>
         public static string Unidecode(this char c)
         {
@@ -52,7 +51,7 @@ namespace MITETOR.classes
             string[] val;
             if (characters.TryGetValue(c, out val))
                 return string.Concat(val);
-            return "";
+            return new string(c.ToString().Normalize(NormalizationForm.FormD).Where(x => x < 128).ToArray());
         }
     }
 }

@@ -14,6 +14,7 @@ namespace MITETOR.classes
         private static readonly Dictionary<int, string[]> characters = new Dictionary<int, string[]>
         {
             {0xd7, new[] {"x"}},
+            {0xdf, new[] {"ss"}},
             {0xf7, new[] {"/"}},
 
             {0x2013, new[] {"-"}},

@@ -324,5 +324,37 @@ namespace MITETOR.Tests
                 einstellungen.ESRNutzeKontenrahmenAbacusSchnittstelle = vorher;
             }
         }
+    
+
+        [Fact]
+        public void SepaCreditTransferRefundsACreditNoteWithTheNameInTheSepaCharacterSetAndIsNotMadeTwice()
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Weiß, Jörg" };
+            var tarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde };
+            kunde.Save();
+            tarif.Save();
+            var teile = new[] { 15m, 5m }.Select(betrag => new tblCashTermine(session)
+            {
+                IsGutschrift = true, GroupForGutschrift = 77, CashBetrag = betrag, ReferenzTeilnehmerTarif = tarif, Besteller = kunde,
+                IBANKunde = "DE89370400440532013000", BICKunde = "COBADEFFXXX", Ausfuehrungstermin = DateTime.Today,
+            }).ToList();
+            teile.ForEach(t => t.Save());
+            var einstellungen = new KursOrganizer.CProperties { NameDesKunden = "Kursschule", SEPAGlaeubigerID = "DE98ZZZ09999999999", SEPAIbanFirmenkonto = "DE02120300000000202051", SEPABicFirmenkonto = "BYLADEM1001", UseSEPAMultiInvoiceSetting = true };
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "SEPAGutschriftOutput*.xml");
+
+            MitDialogen(() => SEPAPayment.createSEPAFileGutschriften(teile, einstellungen, 0, null));
+
+            var datei = Assert.Single(Directory.GetFiles(ordner, "SEPAGutschriftOutput*.xml").Except(vorher));
+            XNamespace ns = "urn:iso:std:iso:20022:tech:xsd:pain.001.001.03";
+            var ueberweisung = Assert.Single(XDocument.Load(datei).Descendants(ns + "CdtTrfTxInf"));
+            File.Delete(datei);
+            Assert.Equal("20.00", (string)ueberweisung.Descendants(ns + "InstdAmt").Single());
+            Assert.Equal("Weiss, Jorg", (string)ueberweisung.Element(ns + "Cdtr").Element(ns + "Nm"));
+            Assert.All(teile, t => Assert.True(Gespeichert(t).isSEPAProcessed && Gespeichert(t).isProcessedCashTermine));
+
+            Assert.Single(MitDialogen(() => SEPAPayment.createSEPAFileGutschriften(teile, einstellungen, 0, null)));
+        }
     }
 }

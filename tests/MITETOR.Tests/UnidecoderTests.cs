@@ -6,9 +6,9 @@ namespace MITETOR.Tests
     public class UnidecoderTests
     {
         [Fact]
-        public void FoldsMappedCharsJoinsTheirPiecesAndDropsUnmappedOnes()
+        public void FoldsMappedCharsJoinsTheirPiecesAndGivesAccentedLettersTheirBaseLetter()
         {
-            Assert.Equal("a - b <= c [] x Mller", "a \u2013 b \u2264 c \u2610 \u00d7 M\u00fcller".Unidecode());
+            Assert.Equal("a - b <= c [] x Muller Weiss Cote", "a \u2013 b \u2264 c \u2610 \u00d7 M\u00fcller Wei\u00df C\u00f4t\u00e9".Unidecode());
         }
 
         [Fact]
@@ -17,7 +17,7 @@ namespace MITETOR.Tests
             Assert.Equal("Kurs 12", "Kurs 12".Unidecode());
             Assert.Equal("", ((string)null).Unidecode());
             Assert.Equal("*", '\u25a0'.Unidecode());
-            Assert.Equal("", '\u00fc'.Unidecode());
+            Assert.Equal("", '\u4e2d'.Unidecode());
         }
     }
 }
