@@ -216,5 +216,99 @@ namespace MITETOR.Tests
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
             Assert.Equal(("Kursprogramm;Sommerakademie;", "Pflege;", true), (gespeichert.NewsletterEintraege, gespeichert.MultiplikatorBeschreibung, gespeichert.Multiplikator));
         }
+    
+
+        [Fact]
+        public void AddressBookExportWritesPersonsWithAddressOrContactsAndTheirBankAccountAndMandate()
+        {
+            Session session = XpoDefault.Session;
+            var mitBank = Person("Grün", p => p.Vorname = "Greta");
+            new tblAdresse(session) { RefToTblTeilnehmerAd = mitBank, Adressart = "Hauptadresse", Strasse = "Hauptstr.", Hausnummer = "1", PLZ = "70173", Ort = "Stuttgart" }.Save();
+            new tblAdresse(session) { RefToTblTeilnehmerAd = mitBank, Adressart = "Rechnungsadresse", Strasse = "Postfach", Hausnummer = "9", PLZ = "70001", Ort = "Stuttgart" }.Save();
+            new tblKonto(session) { RefTotblTeilnehmerKTO = mitBank, IBANCode = "DE89370400440532013000", KontoInhaber = "Greta Grün", SEPAMandatsReferenz = "M-7", SEPAMandatsReferenzCreatedOn = new DateTime(2020, 1, 15) }.Save();
+            var nurKontakt = Person("Kontaktlich");
+            new tblContactDetails(session) { RefTotblTeilnehmerCD = nurKontakt, methodName = "Fax", itemContent = "0711 42" }.Save();
+            var anonym = Person("Anonym", p => p.IsMystified = true);
+            new tblAdresse(session) { RefToTblTeilnehmerAd = anonym, Strasse = "Geheim" }.Save();
+            var leer = Person("Leer");
+
+            string vorher = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                using (var export = new grunerexportmaske(new DevExpress.XtraSplashScreen.SplashScreenManager()))
+                {
+                    var has = Csv("HAS.csv");
+                    string Nummer(tblTeilnehmer t) => (1_000_000_000 + t.TNID).ToString();
+                    Assert.DoesNotContain(has, z => z["Adressnummer"] == Nummer(anonym) || z["Adressnummer"] == Nummer(leer));
+                    var gruen = has.Single(z => z["Adressnummer"] == Nummer(mitBank));
+                    Assert.Equal(("Hauptstr. 1", "Postfach 9", "A2"), (gruen["Straße"], gruen["A2Straße"], gruen["Rechnungsadr"]));
+                    Assert.Equal(("0711 42", "A1"), (has.Single(z => z["Adressnummer"] == Nummer(nurKontakt))["Telefax"], has.Single(z => z["Adressnummer"] == Nummer(nurKontakt))["Rechnungsadr"]));
+                    var bank = Csv("BAD.csv").Single(z => z["Adressnr"] == Nummer(mitBank));
+                    var mandat = Csv("MAN.csv").Single(z => z["HAS_ID"] == gruen["ID"]);
+                    Assert.Equal(("DE89370400440532013000", gruen["ID"], "15.01.2020", "15.01.2026"), (bank["IBAN"], bank["HAS_ID"], bank["Gültig_von"], bank["Gültig_bis"]));
+                    Assert.Equal(("M-7", bank["BAD_NR"]), (mandat["Mandatsreferenznummer"], mandat["BAD_NR"]));
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = vorher;
+            }
+        }
+
+        /// <summary>The rows of a ';'-separated file with a header line, by column name.</summary>
+        static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> Csv(string datei)
+        {
+            var zeilen = System.IO.File.ReadAllLines(datei);
+            var kopf = zeilen[0].Split(';');
+            return zeilen.Skip(1).Select(z => z.Split(';').Select((w, i) => (kopf[i], w)).ToDictionary(t => t.Item1, t => t.w)).ToList();
+        }
+    
+
+        [Fact]
+        public void ContractConfirmationShowsThePersonsStoredAddressBankAndContacts()
+        {
+            Session session = XpoDefault.Session;
+            var firma = Person("Muster", p => p.OrganisationName = "Muster GmbH");
+            new tblAdresse(session) { RefToTblTeilnehmerAd = firma, Strasse = "Weg", Hausnummer = "3", PLZ = "8001", Ort = "Zürich" }.Save();
+            new tblKonto(session) { RefTotblTeilnehmerKTO = firma, IBANCode = "CH9300762011623852957", BICCode = "POFICHBEXXX" }.Save();
+            foreach (var (art, inhalt) in new[] { ("Email", "info@muster.example"), ("Handy", "079 555") })
+                new tblContactDetails(session) { RefTotblTeilnehmerCD = firma, methodName = art, itemContent = inhalt }.Save();
+
+            using (var fenster = new Form())
+            {
+                var bestaetigung = new MITETOR.Modules.ContractConfirmations();
+                fenster.Controls.Add(bestaetigung);
+                bestaetigung.loadForm(firma);
+                Zeige(fenster);
+                string Text(string feld) => Feld<Control>(bestaetigung, feld).Text;
+                Assert.Equal(("Muster GmbH", "Weg", "8001", "Zürich", "CH9300762011623852957", "info@muster.example", "079 555", ""),
+                    (Text("txtFirmenname"), Text("txtStrasse"), Text("txtPLZ"), Text("txtOrt"), Text("txtIBan"), Text("txteMail"), Text("txtMobil"), Text("txtTelefon1")));
+                Assert.False(Feld<Control>(bestaetigung, "txtNachname").Visible);
+            }
+        }
+    
+
+        [Fact]
+        public void HistoryOfAPersonShowsItsContractsNewestFirstAndItsNotes()
+        {
+            Session session = XpoDefault.Session;
+            var person = Person("Verlauf");
+            var tarif = new tblMitgliedschaft(session) { Description = "Zehnerkarte" };
+            tarif.Save();
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(2023, 1, 1) }.Save();
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(2024, 1, 1) }.Save();
+            new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.Teilnehmer, Notiz = "Ruft zurück", notizZeit = DateTime.Now }.Save();
+
+            using (var historie = Zeige(new HistoryViewer(person.TNID)))
+            {
+                var vertraege = (ColumnView)Feld<GridControl>(historie, "dGVBookedMembership").MainView;
+                Assert.Equal(2, vertraege.RowCount);
+                Assert.Equal(new DateTime(2024, 1, 1), ((BookingHistory)vertraege.GetRow(0)).FromDate);
+                Assert.Equal("Zehnerkarte", ((BookingHistory)vertraege.GetRow(0)).Beschriftung_neu);
+                var notizen = (ColumnView)Feld<GridControl>(historie, "gridControl1").MainView;
+                Assert.Equal("Ruft zurück", ((tblNotizen)notizen.GetRow(0)).Notiz);
+            }
+        }
     }
 }
