@@ -17,7 +17,6 @@ using XmlFiles;
 using CrashReporterDotNET;
 using MITETOR.helperForms;
 using System.Text.Json;
-using K3Daten.Properties;
 using K3Reportmanager;
 
 namespace MITETOR

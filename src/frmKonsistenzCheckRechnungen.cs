@@ -17,7 +17,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraScheduler;
-using K3Daten.XpoObjectLoaders;
 using DevExpress.XtraScheduler.Xml;
 using K3Daten.Data;
 
@@ -67,9 +66,9 @@ namespace MITETOR
 
             // Rows come from participants of course dates that are not cancelled; team leaders of
             // the same dates are loaded separately and matched per course date further down.
-            var kurse = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c=>c.Teilnehmer == true && c.RefIDtblKursTimeline.Status != (int)buchungsStatus.storniert);
+            var kurse = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c=>c.Teilnehmer == true && c.RefIDtblKursTimeline.Status != buchungsStatus.storniert);
 
-            var trainer = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.Teamleiter == true && c.RefIDtblKursTimeline.Status != (int)buchungsStatus.storniert);
+            var trainer = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(c => c.Teamleiter == true && c.RefIDtblKursTimeline.Status != buchungsStatus.storniert);
 
             var tarife = new XPQuery<K3Daten.tblTarifeTeilnehmer>(XpoDefault.Session);
 

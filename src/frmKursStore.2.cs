@@ -23,7 +23,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using DevExpress.XtraRichEdit.API.Native;
 using K3Daten;
-using K3Daten.shared;
 using MITETOR.classes;
 using KursOrganizer;
 using MITETOR.userControls;

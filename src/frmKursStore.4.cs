@@ -18,8 +18,6 @@ using K3Daten;
 using KursOrganizer;
 using KursOrganizer.classes;
 using K3ReportManager;
-using K3Daten.loginStorage;
-using K3Daten.WebStore;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -21,10 +21,7 @@ using KontactInterface;
 using System.Threading;
 using Datenbank.Login;
 using System.Windows.Forms;
-using K3Daten.AssistentenModule;
 using K3Daten.Data;
-using K3Daten.SharedClasses;
-using K3Daten.SharedClasses.language;
 using XmlFiles;
 
 
@@ -159,7 +156,7 @@ namespace MITETOR
                 {
                     // With no entry for the chosen language the method stops here. The values set
                     // on poolItem above are then left unsaved on the object.
-                    var tempItem = poolItem.getLanguages.LanguageData.FirstOrDefault(c => c.language == (int)languageChoise.ChoosenLanguageForEditingKursPool);
+                    var tempItem = poolItem.getLanguages.LanguageData.FirstOrDefault(c => c.language == languageChoise.ChoosenLanguageForEditingKursPool);
                     if (tempItem == null)
                         return false;
                     tempItem.Bemerkung = richEditControl1.RtfText;

@@ -22,7 +22,6 @@ using KursOrganizer.classes;
 using Datenbank.DBAL;
 using System.Data.SqlClient;
 using static K3Daten.tblMitgliedschaft;
-using K3Daten.Datenanbindung.DBAL;
 
 
 

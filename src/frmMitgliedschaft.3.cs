@@ -1,5 +1,4 @@
 using K3Daten;
-using K3Daten.classes.Salesbooking;
 using KursOrganizer.classes;
 using Microsoft.SqlServer.Server;
 using System;

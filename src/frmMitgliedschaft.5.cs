@@ -15,7 +15,6 @@ using MITETOR.helperForms;
 using MITETOR.Modules;
 using K3Daten;
 using K3Daten.Data;
-using K3Daten.helperClasses;
 using Subsembly.Sepa;
 
 namespace MITETOR

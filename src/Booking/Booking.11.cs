@@ -25,7 +25,6 @@ using MoodleWrapper;
 using MITETOR.classes;
 using XmlFiles;
 using KontactInterface;
-using K3Daten.Tickets;
 using System.Data;
 using System.Security.Policy;
 

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraNavBar;
-using K3Daten.DynamicContactProperties;
 
 namespace MITETOR.Booking
 {

@@ -22,8 +22,6 @@ using System.Linq;
 using System.Windows.Forms;
 using static MITETOR.UI.CommonControls.CommonDialogs;
 using static K3Daten.procHelper;
-using static K3Daten.Migrations.m202312DatenbankStrukturkorrekturen;
-using static K3Daten.ExceptionHelpers;
 using KursOrganizer.Common.DateAndTime;
 
 namespace MITETOR.Booking
@@ -306,11 +304,11 @@ namespace MITETOR.Booking
                     if (publicProperties.Instance().PropertiesClass.EMailUebernahmeVonBestellerOderVorgesetztem)
                     {
                         //wenn Web-Anmeldung -> auch hier Email verwenden
-                        if (ParticipantsExtensions.GetContactMethodByNameOfGivenTeilnehmer(ttt.RefToTeilnehmer,"eMail").Contains("seminarverwaltung"))
+                        if (K3Daten.ParticipantsExtensions.GetContactMethodByNameOfGivenTeilnehmer(ttt.RefToTeilnehmer,"eMail").Contains("seminarverwaltung"))
                         {   //Falsche Email -> Besteller/Chef aus 
                             var bestellerEmail = ttt.Applicant?.getEMail;
                             if (string.IsNullOrEmpty(bestellerEmail))
-                                bestellerEmail = ParticipantsExtensions.GetSuperiorEMailByNMRelationsTable(ttt.RefToTeilnehmer);   // in den Konfigurationen -> Verwaltung auf false andernfalls kommt die Fehlermeldung „Das Objekt wurde mit einer anderen Entität synchronisiert.“
+                                bestellerEmail = K3Daten.ParticipantsExtensions.GetSuperiorEMailByNMRelationsTable(ttt.RefToTeilnehmer);   // in den Konfigurationen -> Verwaltung auf false andernfalls kommt die Fehlermeldung „Das Objekt wurde mit einer anderen Entität synchronisiert.“
                             // The same person can appear in several selected rows; writing through
                             // the indexer when the key exists avoids a duplicate-key exception
                             // from Add.
@@ -323,13 +321,13 @@ namespace MITETOR.Booking
                         {
                             // The participant's own address is used when present, and the booker
                             // or superior address only when it is empty.
-                            var wrongEMailAddressFound = ParticipantsExtensions.GetContactMethodByNameOfGivenTeilnehmer(ttt.RefToTeilnehmer,"eMail");
+                            var wrongEMailAddressFound = K3Daten.ParticipantsExtensions.GetContactMethodByNameOfGivenTeilnehmer(ttt.RefToTeilnehmer,"eMail");
 
                             if (string.IsNullOrEmpty(wrongEMailAddressFound))
                             {
                                 var bestellerEmail = ttt.Applicant?.getEMail;
                                 if (string.IsNullOrEmpty(bestellerEmail))
-                                    bestellerEmail = ParticipantsExtensions.GetSuperiorEMailByNMRelationsTable(ttt.RefToTeilnehmer); // in den Konfigurationen -> Verwaltung auf false andernfalls kommt die Fehlermeldung „Das Objekt wurde mit einer anderen Entität synchronisiert.“
+                                    bestellerEmail = K3Daten.ParticipantsExtensions.GetSuperiorEMailByNMRelationsTable(ttt.RefToTeilnehmer); // in den Konfigurationen -> Verwaltung auf false andernfalls kommt die Fehlermeldung „Das Objekt wurde mit einer anderen Entität synchronisiert.“
                                 if (centralTempDataStore.Instance().mailingList.ContainsKey(ttt.RefToTeilnehmer))
                                     centralTempDataStore.Instance().mailingList[ttt.RefToTeilnehmer] = bestellerEmail;
                                 else

@@ -13,16 +13,10 @@ using Login;
 using MoodleWrapper;
 using Subsembly.Sepa;
 using DevExpress.XtraSplashScreen;
-using KursTarifGruppeEnum = K3Daten.KursTarifGruppeEnum;
-using MediaLibrary = K3Daten.MediaLibrary;
-using txtKursDatenTableAdapter = K3Daten.txtKursDatenTableAdapter;
-using drgndrlstwithstornoposition =  K3Daten.Data.dragNDropListWithStornoPosition;
-using kursAuslastung = K3Daten.kursAuslastung;
 using gridControlWithStringRowData = DevExpress.XtraGrid.GridControl;
 using K3Daten;
 using K3Daten.Data;
 using K3Daten.Data.ContactAddressSelection;
-using kw3 = K3Daten.KursOhneWarteliste;
 using DevExpress.XtraEditors.Controls;
 
 namespace MITETOR.Booking

@@ -15,8 +15,6 @@ using MITETOR;
 using MITETOR.classes;
 using KursOrganizer;
 using K3Daten.Data;
-using K3Daten.Data.Extensions;
-using K3Daten.webDataClasses;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
@@ -38,7 +36,6 @@ using System.Linq;
 namespace MITETOR.Booking
 {
     using MITETOR.helperForms;
-    using K3Daten.Data.Linq;
     using K3Excel;
 
     using DevExpress.XtraGrid.Views.Grid;

@@ -32,7 +32,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraVerticalGrid.Events;
 using Subsembly.Sepa;
 using XmlFiles;
-using static K3Daten.K3MessageBox;
 using static K3Daten.replikationsStatus;
 using DevExpress.XtraGrid.Views.Base;
 

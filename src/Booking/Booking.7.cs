@@ -12,14 +12,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraRichEdit.API.Native;
-using K3Daten.BOreports;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
 using K3Daten.Data;
 using DevExpress.Xpo;
-using static K3Daten.BOreports.RSKursteilnehmer;
 
 namespace MITETOR.Booking
 {

@@ -14,7 +14,6 @@ using DevExpress.XtraBars;
 using MITETOR.classes;
 using MITETOR.Properties;
 using System.Diagnostics.Eventing.Reader;
-using helperForms;
 using MITETOR.helperForms;
 
 using KontactInterface;
@@ -323,7 +322,7 @@ namespace MITETOR.Booking
                             T.Save();
                         }
                         // The configured order is applied only after all contact entries exist.
-                        ParticipantsExtensions.SetContactDetailsOrderFromConfig(T);
+                        K3Daten.ParticipantsExtensions.SetContactDetailsOrderFromConfig(T);
                         // Adding to the internal collection lets the refresh below find and select
                         // the new participant.
                         data.xpTeilnehmerIntern.Add(T);

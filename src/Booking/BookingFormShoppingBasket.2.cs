@@ -10,7 +10,6 @@ using DevExpress.Xpo.DB;
 using K3Daten;
 using BookingFormatXML;
 using KursOrganizer;
-using Organizer = K3Daten.Organizer;
 #pragma warning disable CS0618
 
 namespace MITETOR.Booking {

@@ -11,6 +11,12 @@ namespace K3Daten
             return teilnehmer?.GetSuperiorOrParent();
         }
 
+        /// <summary>The content of the person's first contact detail of that kind (any case), else "".</summary>
+        public static string GetContactMethodByNameOfGivenTeilnehmer(tblTeilnehmer teilnehmer, string methodName)
+        {
+            return teilnehmer?.GetContactMethodByNameOfGivenTeilnehmer(methodName) ?? string.Empty;
+        }
+
         /// <summary>The e-mail address of the contact the person refers to, else "".</summary>
         public static string GetSuperiorEMailByNMRelationsTable(tblTeilnehmer teilnehmer)
         {

@@ -36,6 +36,9 @@ namespace K3Daten
 
         public string underTitel { get; set; }
 
+        /// <summary>The extra cost table of the course type in this language (as table text).</summary>
+        public string ExtraKostenTabelle { get; set; }
+
         public string multiSelectableItemsPrimary { get; set; }
 
         public string multiSelectableItemsSecondary { get; set; }

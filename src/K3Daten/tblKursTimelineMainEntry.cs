@@ -141,12 +141,6 @@ namespace K3Daten
 
         public int VeranstalterAdresseID { get; set; }
 
-        public enum state
-        {
-            ACTIVE,
-            DELETED
-        }
-
         /// <summary>The texts of the course per language, kept as XML in languagesInformation.</summary>
         [NonPersistent]
         public tblKurstimeLineMainEntryLanguages getLanguages

@@ -30,7 +30,7 @@ namespace MITETOR.Modules
             List<preisFinderLanmetor> allPersonGroupedCourses = new();
 
             // all bookings inclusive re populated entries from specials
-            var filteredBookings = allbookings.Where(c => c.GuidIDFromCourse != null && repGuidsFromCourse.Contains(c.GuidIDFromCourse.KursIDReftblKursPool.repGuid) && c.GuidIDFromCourse.Status != courseStatus.Storniert && c.GuidIDFromCourse.Status != courseStatus.InPlanung && c.Buchungsvermerk != null && !c.Buchungsvermerk.Contains(" Kursbuchung annuliert") && !c.Buchungsvermerk.Contains("Kursstorno") && c.tarifKind != bookingTypes.Stornokosten && (c.tarifKind == bookingTypes.Buchung && c.QuitByCustomer == false)).ToList();
+            var filteredBookings = allbookings.Where(c => c.GuidIDFromCourse != null && repGuidsFromCourse.Contains(c.GuidIDFromCourse.KursIDReftblKursPool.repGuid) && c.GuidIDFromCourse.Status != buchungsStatus.storniert && c.GuidIDFromCourse.Status != buchungsStatus.geplant && c.Buchungsvermerk != null && !c.Buchungsvermerk.Contains(" Kursbuchung annuliert") && !c.Buchungsvermerk.Contains("Kursstorno") && c.tarifKind != bookingTypes.Stornokosten && (c.tarifKind == bookingTypes.Buchung && c.QuitByCustomer == false)).ToList();
 
             var filteredBookingsNonSpecial = filteredBookings.Where(c => c.Buchungsvermerk != null && !c.Buchungsvermerk.Contains(" Kursbuchung annuliert") && !c.Buchungsvermerk.Contains("Kursstorno") && !c.Buchungsvermerk.ToLower().Contains("storno")).ToList();
 
@@ -40,7 +40,7 @@ namespace MITETOR.Modules
             if (!string.IsNullOrEmpty(publicProperties.Instance().PropertiesClass.Unternehmensname) && publicProperties.Instance().PropertiesClass.Unternehmensname.ToLower().Contains("quabetec"))
             {
                 var an = DateTime.Today.AddYears(-1);
-                var filteredBookingsSpecial = allbookings.Where(c => c.GuidIDFromCourse != null && c.GuidIDFromCourse.StartTime > an && c.GuidIDFromCourse.Status != courseStatus.Storniert && c.GuidIDFromCourse.Status != courseStatus.InPlanung && c.Buchungsvermerk != null && !c.Buchungsvermerk.Contains(" Kursbuchung annuliert") && !c.Buchungsvermerk.Contains("Kursstorno") && c.tarifKind != bookingTypes.Stornokosten && (c.tarifKind == bookingTypes.Buchung && c.QuitByCustomer == false)).ToList();
+                var filteredBookingsSpecial = allbookings.Where(c => c.GuidIDFromCourse != null && c.GuidIDFromCourse.StartTime > an && c.GuidIDFromCourse.Status != buchungsStatus.storniert && c.GuidIDFromCourse.Status != buchungsStatus.geplant && c.Buchungsvermerk != null && !c.Buchungsvermerk.Contains(" Kursbuchung annuliert") && !c.Buchungsvermerk.Contains("Kursstorno") && c.tarifKind != bookingTypes.Stornokosten && (c.tarifKind == bookingTypes.Buchung && c.QuitByCustomer == false)).ToList();
 
                 var filteredBookingsNonSpecialc = filteredBookingsSpecial.Where(c => c.Buchungsvermerk != null && !c.Buchungsvermerk.Contains(" Kursbuchung annuliert") && !c.Buchungsvermerk.Contains("Kursstorno") && !c.Buchungsvermerk.ToLower().Contains("storno")).ToList();
 
@@ -341,8 +341,8 @@ namespace MITETOR.Modules
                         var EndToCheck = onUsage.ValidTo;
                         allbookings = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
                         var filteredPers = allbookings.Where(c => c.GuidIDFromCourse != null && customer.KursproduktRepGuid == c.GuidIDFromCourse.KursIDReftblKursPool.repGuid
-                               && c.GuidIDFromCourse.Status != courseStatus.Storniert &&
-                        c.GuidIDFromCourse.Status != courseStatus.InPlanung && c.Buchungsvermerk != null &&
+                               && c.GuidIDFromCourse.Status != buchungsStatus.storniert &&
+                        c.GuidIDFromCourse.Status != buchungsStatus.geplant && c.Buchungsvermerk != null &&
                         !c.Buchungsvermerk.Contains(" Kursbuchung annuliert") && !c.Buchungsvermerk.Contains("Kursstorno") && c.Besteller == customer.InvoiceReceiver
                         && c.RefIDToTarif.tarifDefinition != bookingTypes.Stornokosten && c.GuidIDFromCourse.StartTime >= startToCheck && c.GuidIDFromCourse.EndTime <= EndToCheck).ToList();
 

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using MITETOR.helperForms;
 using DevExpress.Metro.Navigation;
 using MITETOR.classes;
-using K3Daten.Data.Core;
 using DevExpress.Utils;
 
 namespace MITETOR.Modules

@@ -9,12 +9,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.Xpo;
 using MITETOR.classes;
 using K3Daten;
-using K3Daten.activeRecords;
 using K3Daten.Data;
-using K3Daten.distributedBathesService;
-using K3Daten.domainTables;
-using K3Daten.dxCollections;
-using K3Daten.replObjects;
 using KursOrganizer.classes;
 
 #pragma warning disable 168

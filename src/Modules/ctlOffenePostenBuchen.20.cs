@@ -21,8 +21,6 @@ using static MITETOR.Word.documentsProcessorInterchange;
 using MITETOR.Word.ZUGFeRD;
 using K3Daten;
 using K3Daten.Data;
-using K3Daten.Export;
-using K3Daten.LoadGlobalData;
 using K3Daten.PriceClasses;
 using KursOrganizer;
 using Datenbank.Login;

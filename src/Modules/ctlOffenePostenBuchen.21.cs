@@ -19,7 +19,6 @@ using DevExpress.Xpo;
 using KursOrganizer;
 using K3Daten;
 using K3Daten.Data;
-using K3Daten.Logger;
 using MITETOR.Word;
 using DevExpress.XtraEditors;
 using MITETOR.helperForms;

@@ -95,12 +95,12 @@ namespace MITETOR.Modules
                 }
 
                 cash.RuecklastschriftVerbuchen = false;
-                // Open, not manually documented, dunning level "0" (compared as text),
+                // Open, not manually documented, dunning level 0,
                 // Zahlungsweise 4, not a credit note, no cancellation or repeat flags, and the
                 // same bill as the focused item. The query is deferred, so Count() and the loop
                 // below each evaluate it anew over cashWrapperList.
                 IEnumerable<cashTermineWrapper> enumerable = from crx in CashLoaders.Instance().cashWrapperList
-                                                             where crx.isProcessedCashTermine == false && crx.paymentManuallyDocumented == false && crx.Mahnstufe == "0" && crx.Zahlungsweise == 4 && crx.IsGutschrift == false
+                                                             where crx.isProcessedCashTermine == false && crx.paymentManuallyDocumented == false && crx.Mahnstufe == 0 && crx.Zahlungsweise == 4 && crx.IsGutschrift == false
                                                              where crx.repeatCancellation == false && crx.producedCancellation == false
                                                              where crx.repeatAttempt == false
                                                              where crx.billList.Contains(cash.ReferenzTeilnehmerTarif.refToBill)
@@ -132,10 +132,10 @@ namespace MITETOR.Modules
                     }
                 }
 
-                // Same filter, but for level "1": open dunning notices on the same bill. The user
+                // Same filter, but for level 1: open dunning notices on the same bill. The user
                 // may remove them once the item is paid.
                 enumerable = from cry in CashLoaders.Instance().cashWrapperList
-                             where cry.isProcessedCashTermine == false && cry.paymentManuallyDocumented == false && cry.Mahnstufe == "1" && cry.Zahlungsweise == 4 && cry.IsGutschrift == false
+                             where cry.isProcessedCashTermine == false && cry.paymentManuallyDocumented == false && cry.Mahnstufe == 1 && cry.Zahlungsweise == 4 && cry.IsGutschrift == false
                              where cry.repeatCancellation == false && cry.producedCancellation == false
                              where cry.repeatAttempt == false
                              where cry.billList.Contains(cash.ReferenzTeilnehmerTarif.refToBill)

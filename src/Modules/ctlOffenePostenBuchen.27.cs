@@ -25,7 +25,6 @@ using DevExpress.XtraGrid.Columns;
 using K3Daten.Data;
 using MITETOR.Word.ZUGFeRD;
 using Subsembly.Sepa;
-using static K3Daten.Container.Shared.Enums;
 
 namespace MITETOR.Modules
 {

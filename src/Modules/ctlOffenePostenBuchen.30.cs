@@ -29,7 +29,6 @@ using System.Web;
 using System.Web.Services.Protocols;
 using Datenbank;
 using K3Daten.Data;
-using K3Daten.Win32Helpers;
 using K3Daten;
 using System.Windows.Forms;
 using DevExpress.DataAccess.Native;

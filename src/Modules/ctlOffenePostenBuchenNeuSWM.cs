@@ -30,7 +30,6 @@ using System.Diagnostics.Eventing.Reader;
 using Microsoft.Win32;
 using System.Data;
 using DevExpress.Metro.Navigation;
-using K3Daten.SelectionClasses;
 
 namespace MITETOR.Modules
 {
@@ -344,7 +343,7 @@ namespace MITETOR.Modules
                     Word.K3WordEdit.Instance().loadDocID(cash.docID);
 
                     if (Word.documentsProcessorInterchange.winformsUsage)
-                        DevExpress.Metro.Navigation.Navigation.GoTo<Word.userControls.K3WordEditorWrapperFinanzen>(this);
+                        DevExpress.Metro.Navigation.Navigation.GoTo<userControls.K3WordEditorWrapperFinanzen>(this);
                     splashScreenManager1.CloseWaitForm();
                     return;
                 }

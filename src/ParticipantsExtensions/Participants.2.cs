@@ -278,7 +278,7 @@ next row but one positioned higher or  lower. Thats what RepositoryItemComboBoxC
 
             // Only definitions for the booking-history context that are marked visible become
             // columns.
-            participantslistItems = Session.Where(c => c.UsageContext == (int)tblPublicEnums.formAndControlUsage.TeilnehmerlisteHistorie && c.visible == true).ToList();
+            participantslistItems = Session.Where(c => c.UsageContext == tblPublicEnums.formAndControlUsage.TeilnehmerlisteHistorie && c.visible == true).ToList();
             foreach (tblPublicEnums item in participantslistItems)
             {
                 // FieldName is "f" plus the description; for example "Grade" gives "fGrade". Name

@@ -22,7 +22,6 @@ using System.Windows.Forms;
 using K3Daten;
 using K3Daten.Data;
 #endregion Using directives
-using Article=K3Daten.civi.Article;
 namespace MITETOR.ParticipantsExtensions
 {
 	public partial class Participants : DevExpress.XtraEditors.XtraUserControl, IUpdateStateOnActivateStammaten, IObserver

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraLayout;
 
 using DevExpress.XtraGrid.Views.Grid;
-using K3Daten.ParticipantManager;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.Utils.Menu;
 using System.Drawing;

@@ -19,7 +19,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors.Controls;
 using System.Data;
 using KursOrganizer;
-using K3Daten.XtraDataAdapter;
 using System.Configuration;
 using System.Web;
 using DevExpress.Xpo;
@@ -29,8 +28,6 @@ using DevExpress.XtraScheduler;
 using KontactInterface;
 using DevExpress.Xpo.DB;
 using MoodleWrapper;
-using K3Daten.Excel;
-using K3Daten.Excel.ExcelParticipantCreationBase;
 
 namespace MITETOR.ParticipantsExtensions
 {

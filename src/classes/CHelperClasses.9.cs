@@ -335,7 +335,7 @@ namespace MITETOR.classes
         }
 
         /// <summary>
-        /// Does the same for main course entries that are not marked DELETED. Entries with that
+        /// Does the same for main course entries that are not cancelled (storniert). Entries with that
         /// status are left out and get no language data.
         /// </summary>
         public static void setInitLanguageMainTimeline(UnitOfWork uow)
@@ -349,7 +349,7 @@ namespace MITETOR.classes
             var MainEntries = new XPQuery<tblKursTimelineMainEntry>(XpoDefault.Session);
             // ToList loads the filtered entries into memory first. The loop then works on this
             // fixed list instead of a query that is re-run while commits happen.
-            List<tblKursTimelineMainEntry> CourseItems = MainEntries.Where(c => c.Status != tblKursTimelineMainEntry.state.DELETED).ToList();
+            List<tblKursTimelineMainEntry> CourseItems = MainEntries.Where(c => c.Status != buchungsStatus.storniert).ToList();
 
 
             foreach ( var MainItem in CourseItems)

@@ -96,6 +96,13 @@ namespace K3Daten.Data
 
         public bool paymentManuallyDocumented { get; set; }
 
+        /// <summary>Marks of a debit's follow-up entries (a cancellation made, a repeated attempt, its cancellation): the open-items screen leaves marked entries out when it books the rest of a bill.</summary>
+        public bool producedCancellation { get; set; }
+
+        public bool repeatAttempt { get; set; }
+
+        public bool repeatCancellation { get; set; }
+
         /// <summary>Set while the entry is taken into a SEPA file being written.</summary>
         public bool includedInSepaFile { get; set; }
 
