@@ -108,7 +108,10 @@ namespace DevExpress.Utils.Filtering
         {
         }
 
-        /// <summary>Every field name asked for is a property of the context.</summary>
+        /// <summary>
+        /// Every field name asked for is a property of the context, but for the "&lt;field&gt;IsNull"
+        /// a WinForms binding looks for beside its field: the context has none of those.
+        /// </summary>
         sealed class ValueProperties : PropertyDescriptorCollection
         {
             readonly FilteringUIContext context;
@@ -120,6 +123,8 @@ namespace DevExpress.Utils.Filtering
 
             public override PropertyDescriptor Find(string name, bool ignoreCase)
             {
+                if (name.EndsWith("IsNull", StringComparison.Ordinal) && !context.values.ContainsKey(name))
+                    return null;
                 return base.Find(name, ignoreCase) ?? new ValueProperty(name);
             }
 
