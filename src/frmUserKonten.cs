@@ -7,7 +7,7 @@ using MITETOR.helperForms;
 
 namespace MITETOR
 {
-    /// <summary>The user accounts (logins): add, change and delete them; a change is saved when its row is left.</summary>
+    /// <summary>The user accounts (logins): add, change and delete them; a change is saved when its cell is left.</summary>
     public class frmUserKonten : XtraForm
     {
         readonly DataGridView grid = Tabellen.Neu(null, nurLesen: false);
@@ -27,12 +27,15 @@ namespace MITETOR
             grid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = nameof(tbl_login.isKursleiter), HeaderText = "Kursleiter" });
             grid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = nameof(tbl_login.Gebietsleiter), HeaderText = "Gebietsleiter" });
             grid.DataSource = new System.ComponentModel.BindingList<tbl_login>(logins.ToList()) { AllowNew = true };
-            grid.RowValidated += (s, e) => { if (e.RowIndex >= 0 && grid.Rows[e.RowIndex].DataBoundItem is tbl_login login && !string.IsNullOrEmpty(login.Loginname)) login.Save(); };
-            grid.UserDeletingRow += (s, e) =>
+            grid.CellEndEdit += (s, e) => { if (e.RowIndex >= 0 && grid.Rows[e.RowIndex].DataBoundItem is tbl_login login && !string.IsNullOrEmpty(login.Loginname)) login.Save(); };
+            // The Delete key on a row deletes its user after asking (Mono's grid raises no UserDeletingRow).
+            grid.KeyDown += (s, e) =>
             {
-                if (!(e.Row.DataBoundItem is tbl_login login)) return;
-                if (XtraMessageBox.Show(this, "Den Benutzer " + login.Loginname + " löschen?", TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) e.Cancel = true;
-                else login.Delete();
+                if (e.KeyCode != Keys.Delete || grid.IsCurrentCellInEditMode || !(grid.CurrentRow?.DataBoundItem is tbl_login login)) return;
+                e.Handled = true;
+                if (XtraMessageBox.Show(this, "Den Benutzer " + login.Loginname + " löschen?", TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+                login.Delete();
+                ((System.ComponentModel.BindingList<tbl_login>)grid.DataSource).Remove(login);
             };
             Controls.Add(grid);
         }
