@@ -39,7 +39,15 @@ namespace MITETOR
             grid = AddRow(Tabellen.Neu(eintraege, nurLesen: false), 360);
             grid.AllowUserToAddRows = true;
             grid.AllowUserToDeleteRows = true;
-            grid.UserDeletingRow += (s, e) => (e.Row.DataBoundItem as XPBaseObject)?.Delete();
+            // The Delete key removes the entry, leaving its row first (Mono's grid raises no UserDeletingRow).
+            grid.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode != Keys.Delete || grid.IsCurrentCellInEditMode || !(grid.CurrentRow?.DataBoundItem is XPBaseObject eintrag)) return;
+                e.Handled = true;
+                eintrag.Delete();
+                grid.CurrentCell = null;
+                eintraege.Remove(eintrag);
+            };
             grid.DataBindingComplete += (s, e) =>
             {
                 foreach (string verborgen in new[] { "repGuid", "languagesInformation", "BeschreibungsTextFormatiert" })

@@ -28,13 +28,14 @@ namespace MITETOR
             grid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = nameof(tbl_login.Gebietsleiter), HeaderText = "Gebietsleiter" });
             grid.DataSource = new System.ComponentModel.BindingList<tbl_login>(logins.ToList()) { AllowNew = true };
             grid.CellEndEdit += (s, e) => { if (e.RowIndex >= 0 && grid.Rows[e.RowIndex].DataBoundItem is tbl_login login && !string.IsNullOrEmpty(login.Loginname)) login.Save(); };
-            // The Delete key on a row deletes its user after asking (Mono's grid raises no UserDeletingRow).
+            // The Delete key on a row deletes its user after asking, leaving the row first (Mono's grid raises no UserDeletingRow).
             grid.KeyDown += (s, e) =>
             {
                 if (e.KeyCode != Keys.Delete || grid.IsCurrentCellInEditMode || !(grid.CurrentRow?.DataBoundItem is tbl_login login)) return;
                 e.Handled = true;
                 if (XtraMessageBox.Show(this, "Den Benutzer " + login.Loginname + " löschen?", TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
                 login.Delete();
+                grid.CurrentCell = null;
                 ((System.ComponentModel.BindingList<tbl_login>)grid.DataSource).Remove(login);
             };
             Controls.Add(grid);

@@ -305,5 +305,30 @@ namespace MITETOR.Tests
                 Assert.EndsWith("Tarif: Fitness-Abo von: Vertragsnehmer", historie.Text);
             }
         }
+    
+
+        [Fact]
+        public void CourseGroupsAreRenamedOnOkAndADeletedOneIsRemovedAtOnce()
+        {
+            var yoga = new tblKursGruppen(XpoDefault.Session) { Beschreibung = "Yoga-Gruppe" };
+            var alt = new tblKursGruppen(XpoDefault.Session) { Beschreibung = "Alt-Gruppe" };
+            yoga.Save();
+            alt.Save();
+            using (var gruppen = Zeige(new frmKursGruppenVerwaltung(frmKursGruppenVerwaltung.tarifOderKurs.Kursgruppen)))
+            {
+                var liste = Feld<DataGridView>(gruppen, "grid");
+                DataGridViewCell Zelle(tblKursGruppen g) => liste.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == g).Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Beschreibung");
+                liste.CurrentCell = Zelle(alt);
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(liste, new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Null(start.AusDerDatenbank().GetObjectByKey<tblKursGruppen>(alt.Oid));
+
+                liste.CurrentCell = Zelle(yoga);
+                liste.BeginEdit(true);
+                liste.EditingControl.Text = "Yoga & Pilates";
+                KlickAuf(gruppen.AcceptButton);
+                Assert.Equal(DialogResult.OK, gruppen.DialogResult);
+            }
+            Assert.Equal("Yoga & Pilates", start.AusDerDatenbank().GetObjectByKey<tblKursGruppen>(yoga.Oid).Beschreibung);
+        }
     }
 }
