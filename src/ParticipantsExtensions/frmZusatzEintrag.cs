@@ -102,7 +102,7 @@ namespace MITETOR.ParticipantsExtensions {
 
                     // The whole legacy dataset is written locally first. The database copy below
                     // is read back from this file, so this order must be kept.
-                    globaleWerte.Instance().dsLegacy.WriteXml(Path.Combine(streamHelper.AssemblyDirectory + @"\xml", @"Legacy.xml"));
+                    globaleWerte.Instance().dsLegacy.WriteXml(Path.Combine(streamHelper.AssemblyDirectory + @"\xml", @"Legacy.xml"), XmlWriteMode.WriteSchema);
 
                     using (UnitOfWork MyUOW = globaleWerte.Instance().dbConnect.GetNewUnitOfWork()) {
                         using (XPCollection<centralStorageEngine> _docs = new XPCollection<centralStorageEngine>(MyUOW)) {

@@ -26,18 +26,11 @@ namespace MITETOR.Tests
             this.start = start;
         }
 
-        /// <summary>A list of the legacy settings (Legacy.xml) with the given entries added.</summary>
+        /// <summary>Entries the user added to a list of the shipped basic texts (xml\Legacy.xml).</summary>
         static void Liste(string tabelle, params string[] eintraege)
         {
-            DataSet legacy = globaleWerte.Instance().dsLegacy;
-            if (legacy.Tables[tabelle] == null)
-            {
-                DataTable neu = legacy.Tables.Add(tabelle);
-                neu.Columns.Add(tabelle + "Text");
-                neu.Columns.Add("Bemerkung");
-            }
             foreach (string eintrag in eintraege)
-                legacy.Tables[tabelle].Rows.Add(eintrag, "");
+                globaleWerte.Instance().dsLegacy.Tables[tabelle].Rows.Add(eintrag);
         }
 
         static tblTeilnehmer Person(string name, Action<tblTeilnehmer> mehr = null)
@@ -96,7 +89,6 @@ namespace MITETOR.Tests
         [Fact]
         public void ContactDetailsOfferTheConfiguredKindsAndSaveANewDetailWithThePerson()
         {
-            Liste("KontaktArt", "E-Mail", "Telefon");
             DataSet legacy = globaleWerte.Instance().dsLegacy;
             var person = Person("Kontakt");
             using (var details = new frm_ContactDetails())
@@ -104,7 +96,7 @@ namespace MITETOR.Tests
                 details.loadForm(person, legacy);
                 Zeige(details);
                 var art = Feld<ComboBoxEdit>(details, "cboContactMethod");
-                Assert.Equal(new object[] { "E-Mail", "Telefon" }, art.Properties.Items.Cast<object>());
+                Assert.Equal(new object[] { "Telefon", "Mobil", "eMail", "Fax" }, art.Properties.Items.Cast<object>());
                 art.Text = "Telefon";
                 Feld<Control>(details, "textEdit1").Text = "+41 44 123 45 67";
                 Klick(details, "btnSaveContactDetails");
@@ -150,6 +142,7 @@ namespace MITETOR.Tests
         {
             Liste("Newsletter", "Monatlich");
             string datei = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml");
+            byte[] ausgeliefert = System.IO.File.ReadAllBytes(datei);
             try
             {
                 using (var eintrag = new frmZusatzEintrag())
@@ -164,7 +157,11 @@ namespace MITETOR.Tests
                     Klick(eintrag, "btnAuswahlfüralleübernehmen");
                     Assert.Equal("Wöchentlich;", eintrag.AuswahlString);
                 }
-                Assert.Contains("Wöchentlich", System.IO.File.ReadAllText(datei));
+                var geschrieben = new DataSet();
+                geschrieben.ReadXml(datei);
+                Assert.Contains(geschrieben.Tables["Newsletter"].Rows.Cast<DataRow>(), r => Equals(r[0], "Wöchentlich"));
+                // The lists without entries yet stay in the file.
+                Assert.NotNull(geschrieben.Tables["Zielgruppen"]);
                 var zentral = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Single(c => c.docExt == "legacy");
                 var gelesen = new DataSet();
                 gelesen.ReadXml((System.IO.MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new System.IO.MemoryStream(HelperClassStreamHelper.Decompress(new System.IO.MemoryStream(zentral.doc)))));
@@ -172,7 +169,7 @@ namespace MITETOR.Tests
             }
             finally
             {
-                System.IO.File.Delete(datei);
+                System.IO.File.WriteAllBytes(datei, ausgeliefert);
             }
         }
     
