@@ -4,8 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using K3Daten;
-using MITETOR.helperForms;
 
 namespace MITETOR
 {
@@ -28,15 +29,17 @@ namespace MITETOR
     }
 
     /// <summary>
-    /// Edits the basic texts: a table is chosen and its rows changed, added or deleted; saving
-    /// writes xml\Legacy.xml, puts the texts in force and raises dsLegacyChanged.
+    /// Edits the basic texts: a table is chosen and its rows changed, added (in the empty row at the
+    /// bottom) or deleted (Delete key); saving writes xml\Legacy.xml, puts the texts in force and
+    /// raises dsLegacyChanged.
     /// </summary>
     public class dsBearbeiten1 : XtraForm
     {
         private static dsBearbeiten1 instance;
 
         readonly ComboBoxEdit cmbTabelle = new ComboBoxEdit { Dock = DockStyle.Top };
-        readonly DataGridView grid = Tabellen.Neu(null, nurLesen: false);
+        readonly GridControl grid = new GridControl { Dock = DockStyle.Fill };
+        readonly GridView ansicht = new GridView();
 
         public static dsBearbeiten1 Instance()
         {
@@ -49,11 +52,19 @@ namespace MITETOR
             Text = "Grundlagentexte";
             Size = new System.Drawing.Size(800, 560);
             if (File.Exists(LegacyData.Datei)) ds.ReadXml(LegacyData.Datei);
-            grid.AllowUserToAddRows = true;
-            grid.AllowUserToDeleteRows = true;
+            grid.MainView = ansicht;
+            ansicht.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+            grid.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Delete) ansicht.DeleteSelectedRows();
+            };
             cmbTabelle.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
             cmbTabelle.Properties.Items.AddRange(ds.Tables.Cast<DataTable>().Select(t => t.TableName).OrderBy(n => n).ToArray());
-            cmbTabelle.SelectedIndexChanged += (s, e) => grid.DataSource = cmbTabelle.SelectedItem == null ? null : ds.Tables[cmbTabelle.SelectedItem.ToString()];
+            cmbTabelle.SelectedIndexChanged += (s, e) =>
+            {
+                ansicht.Columns.Clear();
+                grid.DataSource = cmbTabelle.SelectedItem == null ? null : ds.Tables[cmbTabelle.SelectedItem.ToString()];
+            };
             var btnSpeichern = new SimpleButton { Text = "Speichern", Dock = DockStyle.Bottom, Height = 28 };
             btnSpeichern.Click += (s, e) => Speichern();
             Controls.Add(grid);
@@ -69,7 +80,7 @@ namespace MITETOR
 
         private void Speichern()
         {
-            grid.EndEdit();
+            ansicht.UpdateCurrentRow();
             ds.AcceptChanges();
             ds.WriteXml(LegacyData.Datei, XmlWriteMode.WriteSchema);
             globaleWerte.Instance().dsLegacy = ds.Copy();

@@ -2,6 +2,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using K3Daten;
 using MITETOR.helperForms;
 
@@ -9,7 +11,8 @@ namespace MITETOR
 {
     /// <summary>
     /// Keeps one of the lists course types and tariffs are sorted by (groups, categories, group
-    /// details): new and changed entries are saved on OK, a deleted entry is removed at once.
+    /// details): new entries (typed into the empty row at the bottom) and changed ones are saved
+    /// on OK, a deleted entry is removed at once.
     /// </summary>
     public class frmKursGruppenVerwaltung : PlainDialog
     {
@@ -22,7 +25,8 @@ namespace MITETOR
             TarifCategories
         }
 
-        readonly DataGridView grid;
+        readonly GridControl grid = new GridControl();
+        readonly GridView ansicht = new GridView();
         readonly IBindingList eintraege;
 
         public frmKursGruppenVerwaltung(tarifOderKurs liste)
@@ -36,22 +40,19 @@ namespace MITETOR
                 case tarifOderKurs.Tarifgruppen: eintraege = Laden<tblTarifGruppen>(); break;
                 default: eintraege = Laden<tblTarifCategories>(); break;
             }
-            grid = AddRow(Tabellen.Neu(eintraege, nurLesen: false), 360);
-            grid.AllowUserToAddRows = true;
-            grid.AllowUserToDeleteRows = true;
-            // The Delete key removes the entry, leaving its row first (Mono's grid raises no UserDeletingRow).
+            grid.MainView = ansicht;
+            ansicht.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+            grid.DataSource = eintraege;
+            foreach (string verborgen in new[] { "repGuid", "languagesInformation", "BeschreibungsTextFormatiert" })
+                if (ansicht.Columns[verborgen] != null) ansicht.Columns[verborgen].Visible = false;
+            AddRow(grid, 360);
+            // The Delete key removes the entry.
             grid.KeyDown += (s, e) =>
             {
-                if (e.KeyCode != Keys.Delete || grid.IsCurrentCellInEditMode || !(grid.CurrentRow?.DataBoundItem is XPBaseObject eintrag)) return;
+                if (e.KeyCode != Keys.Delete || !(ansicht.GetFocusedRow() is XPBaseObject eintrag)) return;
                 e.Handled = true;
                 eintrag.Delete();
-                grid.CurrentCell = null;
                 eintraege.Remove(eintrag);
-            };
-            grid.DataBindingComplete += (s, e) =>
-            {
-                foreach (string verborgen in new[] { "repGuid", "languagesInformation", "BeschreibungsTextFormatiert" })
-                    if (grid.Columns.Contains(verborgen)) grid.Columns[verborgen].Visible = false;
             };
             AddButtons();
         }
@@ -78,7 +79,7 @@ namespace MITETOR
 
         protected override bool Accept()
         {
-            grid.EndEdit();
+            ansicht.UpdateCurrentRow();
             foreach (XPBaseObject eintrag in eintraege)
                 eintrag.Save();
             return true;

@@ -138,6 +138,34 @@ namespace MITETOR.Tests
     
 
         [Fact]
+        public void ABasicTextTypedIntoTheNewRowIsSavedAndPutInForce()
+        {
+            string datei = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml");
+            byte[] ausgeliefert = System.IO.File.ReadAllBytes(datei);
+            try
+            {
+                using (var texte = Zeige(new MITETOR.dsBearbeiten1()))
+                {
+                    bool geaendert = false;
+                    texte.dsLegacyChanged += (s, e) => geaendert = true;
+                    Feld<ComboBoxEdit>(texte, "cmbTabelle").SelectedItem = "Kuendigungsgruende";
+                    var liste = Feld<GridControl>(texte, "grid");
+                    Tippe(liste, 0, "KuendigungsgruendeText", "Umzug");
+                    KlickAuf(texte.Controls.OfType<SimpleButton>().Single(b => b.Text == "Speichern"));
+                    Assert.True(geaendert);
+                }
+                Assert.Equal(new object[] { "Umzug" }, globaleWerte.Instance().dsLegacy.Tables["Kuendigungsgruende"].Rows.Cast<DataRow>().Select(r => r[0]));
+                var gelesen = new DataSet();
+                gelesen.ReadXml(datei);
+                Assert.Equal(new object[] { "Umzug" }, gelesen.Tables["Kuendigungsgruende"].Rows.Cast<DataRow>().Select(r => r[0]));
+            }
+            finally
+            {
+                System.IO.File.WriteAllBytes(datei, ausgeliefert);
+            }
+        }
+
+        [Fact]
         public void ANewNewsletterIsAddedToTheGeneralListStoredCentrallyAndCanBeChosen()
         {
             Liste("Newsletter", "Monatlich");

@@ -3,6 +3,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Metro.Navigation;
 using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using K3Daten;
 using Xunit;
 using static MITETOR.Tests.Bedienung;
@@ -20,7 +22,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void AChangedUserAccountIsSavedAndADeletedOneIsRemovedAfterConfirmation()
+        public void AUserAccountIsAddedInTheNewRowChangedAndDeletedAfterConfirmation()
         {
             var trainerin = new tbl_login(XpoDefault.Session) { Loginname = "trainerin", Passwort = "alt" };
             var alt = new tbl_login(XpoDefault.Session) { Loginname = "ehemalig", Passwort = "x" };
@@ -29,20 +31,17 @@ namespace MITETOR.Tests
             Navigation.GoTo<frmUserKonten>(null);
             using (var konten = Application.OpenForms.OfType<frmUserKonten>().Single())
             {
-                var liste = Feld<DataGridView>(konten, "grid");
-                int Zeile(tbl_login login) => liste.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == login).Index;
-                liste.CurrentCell = liste.Rows[Zeile(trainerin)].Cells[1];
-                liste.BeginEdit(true);
-                liste.EditingControl.Text = "geheim";
-                liste.EndEdit();
-                liste.CurrentCell = liste.Rows[Zeile(alt)].Cells[0];
-                Application.DoEvents();
-
-                MitDialogen(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(liste, new object[] { new KeyEventArgs(Keys.Delete) }), DialogResult.Yes);
-                Assert.DoesNotContain(liste.Rows.Cast<DataGridViewRow>(), r => r.DataBoundItem == alt);
+                var liste = Feld<GridControl>(konten, "grid");
+                var ansicht = (GridView)liste.MainView;
+                Tippe(liste, ansicht.DataRowCount, "Loginname", "neu");
+                Tippe(liste, ansicht.FindRow(trainerin), "Passwort", "geheim");
+                ansicht.FocusedRowHandle = ansicht.FindRow(alt);
+                MitDialogen(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Feld<DataGridView>(liste, "Grid"), new object[] { new KeyEventArgs(Keys.Delete) }), DialogResult.Yes);
+                Assert.True(ansicht.FindRow(alt) < 0);
             }
 
             var gelesen = new XPQuery<tbl_login>(start.AusDerDatenbank());
+            Assert.NotNull(gelesen.FirstOrDefault(l => l.Loginname == "neu"));
             Assert.Equal("geheim", gelesen.Single(l => l.Loginname == "trainerin").Passwort);
             Assert.Null(gelesen.FirstOrDefault(l => l.Loginname == "ehemalig"));
         }

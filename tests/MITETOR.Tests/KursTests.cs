@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using K3Daten;
 using K3Daten.Data;
@@ -308,7 +310,7 @@ namespace MITETOR.Tests
     
 
         [Fact]
-        public void CourseGroupsAreRenamedOnOkAndADeletedOneIsRemovedAtOnce()
+        public void CourseGroupsAreAddedAndRenamedOnOkAndADeletedOneIsRemovedAtOnce()
         {
             var yoga = new tblKursGruppen(XpoDefault.Session) { Beschreibung = "Yoga-Gruppe" };
             var alt = new tblKursGruppen(XpoDefault.Session) { Beschreibung = "Alt-Gruppe" };
@@ -316,19 +318,20 @@ namespace MITETOR.Tests
             alt.Save();
             using (var gruppen = Zeige(new frmKursGruppenVerwaltung(frmKursGruppenVerwaltung.tarifOderKurs.Kursgruppen)))
             {
-                var liste = Feld<DataGridView>(gruppen, "grid");
-                DataGridViewCell Zelle(tblKursGruppen g) => liste.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == g).Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Beschreibung");
-                liste.CurrentCell = Zelle(alt);
-                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(liste, new object[] { new KeyEventArgs(Keys.Delete) });
+                var liste = Feld<GridControl>(gruppen, "grid");
+                var ansicht = (ColumnView)liste.MainView;
+                ansicht.FocusedRowHandle = ansicht.FindRow(alt);
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Feld<DataGridView>(liste, "Grid"), new object[] { new KeyEventArgs(Keys.Delete) });
                 Assert.Null(start.AusDerDatenbank().GetObjectByKey<tblKursGruppen>(alt.Oid));
 
-                liste.CurrentCell = Zelle(yoga);
-                liste.BeginEdit(true);
-                liste.EditingControl.Text = "Yoga & Pilates";
+                Tippe(liste, ansicht.DataRowCount, "Beschreibung", "Rücken-Gruppe");
+                Tippe(liste, ansicht.FindRow(yoga), "Beschreibung", "Yoga & Pilates");
                 KlickAuf(gruppen.AcceptButton);
                 Assert.Equal(DialogResult.OK, gruppen.DialogResult);
             }
-            Assert.Equal("Yoga & Pilates", start.AusDerDatenbank().GetObjectByKey<tblKursGruppen>(yoga.Oid).Beschreibung);
+            var gelesen = new XPQuery<tblKursGruppen>(start.AusDerDatenbank());
+            Assert.Equal("Yoga & Pilates", gelesen.Single(g => g.Oid == yoga.Oid).Beschreibung);
+            Assert.Single(gelesen, g => g.Beschreibung == "Rücken-Gruppe");
         }
     }
 }

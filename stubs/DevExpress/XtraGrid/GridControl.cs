@@ -272,7 +272,7 @@ namespace DevExpress.XtraGrid
                     Grid.BeginEdit(true);
                     break;
                 case NavigatorButtonType.EndEdit:
-                    Grid.EndEdit();
+                    view.UpdateCurrentRow();
                     break;
                 case NavigatorButtonType.CancelEdit:
                     Grid.CancelEdit();

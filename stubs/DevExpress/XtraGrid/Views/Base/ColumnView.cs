@@ -148,6 +148,9 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool rowEdited;
         private bool columnsDirty = true;
         private bool syncing;
+        private bool adding;
+        // The row added last, kept at the end of the shown rows until it is validated.
+        private object newRow;
 
         protected ColumnView()
         {
@@ -502,12 +505,16 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Reads the data source again, filters and sorts the rows and shows them.</summary>
         public void RefreshData()
         {
+            if (adding)
+            {
+                return;
+            }
             if (Locked)
             {
                 columnsDirty = true;
                 return;
             }
-            object focusedRow = GetFocusedRow();
+            object focusedRow = newRow != null && !IsValidRowHandle(focusedRowHandle) ? newRow : GetFocusedRow();
             int previous = focusedRowHandle;
             list = GridControl?.GetList();
             shown = new List<int>();
@@ -525,6 +532,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     }
                 }
                 SortRows();
+                int added = newRow == null ? -1 : IndexInList(newRow);
+                if (added >= 0)
+                {
+                    shown.Remove(added);
+                    shown.Add(added);
+                }
             }
             int handle = focusedRow == null ? -1 : FindRow(focusedRow);
             focusedRowHandle = handle >= 0 ? handle : (shown.Count > 0 ? Math.Min(Math.Max(focusedRowHandle, 0), shown.Count - 1) : GridControl.InvalidRowHandle);
@@ -759,20 +772,66 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void AddNewRow()
         {
-            IBindingList bindingList = list as IBindingList;
-            if (bindingList == null || !bindingList.AllowNew)
+            object row;
+            adding = true;
+            try
+            {
+                row = CreateListItem();
+            }
+            finally
+            {
+                adding = false;
+            }
+            if (row == null)
             {
                 return;
             }
-            object row = bindingList.AddNew();
+            newRow = row;
+            focusedRowHandle = GridControl.InvalidRowHandle;
             RefreshData();
             int handle = FindRow(row);
             if (handle >= 0)
             {
-                FocusedRowHandle = handle;
+                rowEdited = true;
                 OnInitNewRow(handle);
             }
         }
+
+        /// <summary>A new item added to the data source (a new row of a table, a new object of a collection), or null where none can be added.</summary>
+        private object CreateListItem()
+        {
+            if (list is IBindingList bindingList)
+            {
+                return bindingList.AllowNew ? bindingList.AddNew() : null;
+            }
+            if (list is DevExpress.Xpo.XPBaseCollection collection && collection.ObjectType != null
+                && (collection.BindingBehavior & DevExpress.Xpo.CollectionBindingBehavior.AllowNew) != 0)
+            {
+                object item = Activator.CreateInstance(collection.ObjectType, collection.Session);
+                collection.Add(item);
+                return item;
+            }
+            return null;
+        }
+
+        private int IndexInList(object row)
+        {
+            for (int i = 0; i < list.Count; i++)
+            {
+                if (ReferenceEquals(list[i], row))
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>True while the view shows the empty row at the bottom that a user types a new row into.</summary>
+        internal virtual bool ShowsNewItemRow => false;
+
+        /// <summary>True where a new row can be added to the data source.</summary>
+        internal bool CanAddRows => list is IBindingList bindingList ? bindingList.AllowNew
+            : list is DevExpress.Xpo.XPBaseCollection collection && collection.ObjectType != null && (collection.BindingBehavior & DevExpress.Xpo.CollectionBindingBehavior.AllowNew) != 0;
 
         internal virtual void OnInitNewRow(int rowHandle)
         {
@@ -788,9 +847,10 @@ namespace DevExpress.XtraGrid.Views.Base
             PostEditor();
         }
 
+        /// <summary>Posts the editor's value and the focused row's changes (a new row joins its table).</summary>
         public bool UpdateCurrentRow()
         {
-            return PostEditor();
+            return PostEditor() && ValidateRowChanges(focusedRowHandle);
         }
 
         // ----- showing in the grid control's DataGridView -----
@@ -899,8 +959,13 @@ namespace DevExpress.XtraGrid.Views.Base
                     }
                 }
                 ApplyOptions(grid);
-                int count = grid.ColumnCount > 0 ? shown.Count : 0;
-                if (grid.RowCount != count)
+                int count = grid.ColumnCount > 0 ? shown.Count + (ShowsNewItemRow ? 1 : 0) : 0;
+                if (grid.RowCount > 0 && grid.RowCount < count)
+                {
+                    // Rows are added below the others, also while a cell of the new item row is edited.
+                    grid.RowCount = count;
+                }
+                else if (grid.RowCount != count)
                 {
                     grid.RowCount = 0;
                     grid.RowCount = count;
@@ -1010,6 +1075,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
+            if (ShowsNewItemRow && e.RowIndex == shown.Count)
+            {
+                // Typing into the new item row adds the row the value goes to.
+                AddNewRow();
+            }
             e.Cancel = !AllowEditor();
         }
 
@@ -1035,7 +1105,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             DataGridViewCell cell = GridControl.Grid.CurrentCell;
-            int handle = cell != null && IsValidRowHandle(cell.RowIndex) ? cell.RowIndex : GridControl.InvalidRowHandle;
+            int handle = cell != null && IsValidRowHandle(cell.RowIndex) ? cell.RowIndex
+                : cell != null && ShowsNewItemRow && cell.RowIndex == shown.Count ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
             if (handle != focusedRowHandle)
             {
                 int previous = focusedRowHandle;
@@ -1057,20 +1128,31 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OnRowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if (!rowEdited || !IsValidRowHandle(e.RowIndex))
+            e.Cancel = !ValidateRowChanges(e.RowIndex);
+        }
+
+        /// <summary>Validates an edited row and posts its changes (a new row joins its table); false when ValidateRow refuses it.</summary>
+        private bool ValidateRowChanges(int rowHandle)
+        {
+            if (!rowEdited || !IsValidRowHandle(rowHandle))
             {
-                return;
+                return true;
             }
-            ValidateRowEventArgs args = new ValidateRowEventArgs(e.RowIndex, GetRow(e.RowIndex));
+            ValidateRowEventArgs args = new ValidateRowEventArgs(rowHandle, GetRow(rowHandle));
             ValidateRow?.Invoke(this, args);
             if (!args.Valid)
             {
-                e.Cancel = true;
                 MessageBox.Show(GridControl, args.ErrorText, GridControl.FindForm()?.Text ?? "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
+                return false;
             }
             rowEdited = false;
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, args.Row));
+            if (ReferenceEquals(args.Row, newRow))
+            {
+                newRow = null;
+            }
+            (args.Row as IEditableObject)?.EndEdit();
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(rowHandle, args.Row));
+            return true;
         }
 
         private void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)

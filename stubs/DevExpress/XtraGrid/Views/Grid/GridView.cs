@@ -91,6 +91,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
         }
 
+        internal override bool ShowsNewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None
+            && OptionsBehavior.AllowAddRows != DefaultBoolean.False && Editable && CanAddRows;
+
         internal override void OnInitNewRow(int rowHandle)
         {
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
