@@ -298,10 +298,14 @@ namespace MITETOR.Tests
             using (var statistik = Application.OpenForms.OfType<frmPivotTeilnehmerlisten>().Single())
                 Assert.Single(MitDialogen(() => Klick(statistik, "lblExportUmsatzNachExcel"), DialogResult.No, datei));
 
-            using (var mappe = new ClosedXML.Excel.XLWorkbook(File.OpenRead(datei)))
+            // An old Excel file (BIFF), as its name says.
+            using (var datenstrom = File.OpenRead(datei))
+            using (var mappe = ExcelDataReader.ExcelReaderFactory.CreateBinaryReader(datenstrom))
             {
-                var zeile = mappe.Worksheet(1).RowsUsed().Single(r => r.Cell(1).GetString() == "Statistikkurs");
-                Assert.Equal(120m, decimal.Parse(zeile.Cell(2).GetString()));
+                while (mappe.Read() && !Equals(mappe.GetValue(0), "Statistikkurs"))
+                {
+                }
+                Assert.Equal(120m, decimal.Parse(mappe.GetString(1)));
             }
         }
     

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress WinForms (DevExpress.XtraGrid), written from the program's calls: the
-// view exports write real files: xlsx through ClosedXML, csv as text, pdf through the documents
+// view exports write real files: xlsx through ClosedXML, xls (BIFF) through NPOI, csv as text, pdf through the documents
 // stand-in's PDF writer; printing goes through a PrintDocument. Each writes the visible columns of
 // the shown rows.
 using System;
@@ -46,6 +46,69 @@ namespace DevExpress.XtraGrid
                 {
                     workbook.SaveAs(stream);
                 }
+            }
+        }
+
+        public static void ToXls(ColumnView view, string filePath)
+        {
+            List<GridColumn> columns;
+            List<string[]> texts = view.ExportRows(out columns);
+            List<object[]> values = view.ExportValues(columns);
+            WriteXls(filePath, view.Name, texts[0], values.Select((row, r) => row.Select((value, c) => CellValue(value, texts[r + 1][c])).ToArray()));
+        }
+
+        /// <summary>Writes an old Excel file (.xls): the captions in bold, then one row of values each.</summary>
+        internal static void WriteXls(string filePath, string sheetName, string[] captions, IEnumerable<XLCellValue[]> rows)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet(string.IsNullOrEmpty(sheetName) ? "Sheet1" : sheetName);
+            NPOI.SS.UserModel.ICellStyle bold = workbook.CreateCellStyle();
+            NPOI.SS.UserModel.IFont font = workbook.CreateFont();
+            font.IsBold = true;
+            bold.SetFont(font);
+            NPOI.SS.UserModel.ICellStyle date = workbook.CreateCellStyle();
+            date.DataFormat = workbook.CreateDataFormat().GetFormat("dd.mm.yyyy hh:mm");
+            NPOI.SS.UserModel.IRow header = sheet.CreateRow(0);
+            for (int c = 0; c < captions.Length; c++)
+            {
+                NPOI.SS.UserModel.ICell cell = header.CreateCell(c);
+                cell.SetCellValue(captions[c]);
+                cell.CellStyle = bold;
+            }
+            int r = 1;
+            foreach (XLCellValue[] values in rows)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r++);
+                for (int c = 0; c < values.Length; c++)
+                {
+                    XLCellValue value = values[c];
+                    if (value.IsBlank)
+                    {
+                        continue;
+                    }
+                    NPOI.SS.UserModel.ICell cell = row.CreateCell(c);
+                    if (value.IsBoolean)
+                    {
+                        cell.SetCellValue(value.GetBoolean());
+                    }
+                    else if (value.IsNumber)
+                    {
+                        cell.SetCellValue(value.GetNumber());
+                    }
+                    else if (value.IsDateTime)
+                    {
+                        cell.SetCellValue(value.GetDateTime());
+                        cell.CellStyle = date;
+                    }
+                    else
+                    {
+                        cell.SetCellValue(value.ToString(CultureInfo.CurrentCulture));
+                    }
+                }
+            }
+            using (FileStream stream = File.Create(filePath))
+            {
+                workbook.Write(stream);
             }
         }
 

@@ -264,23 +264,10 @@ namespace DevExpress.XtraPivotGrid
 
         public void ExportToXls(string filePath)
         {
-            using (XLWorkbook workbook = new XLWorkbook())
-            {
-                IXLWorksheet sheet = workbook.Worksheets.Add(string.IsNullOrEmpty(Name) ? "Sheet1" : Name);
-                for (int c = 0; c < grid.ColumnCount; c++)
-                {
-                    sheet.Cell(1, c + 1).Value = grid.Columns[c].HeaderText;
-                    sheet.Cell(1, c + 1).Style.Font.Bold = true;
-                    for (int r = 0; r < grid.RowCount; r++)
-                    {
-                        sheet.Cell(r + 2, c + 1).Value = Convert.ToString(grid[c, r].Value, CultureInfo.CurrentCulture);
-                    }
-                }
-                using (FileStream stream = File.Create(filePath))
-                {
-                    workbook.SaveAs(stream);
-                }
-            }
+            string[] captions = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
+            IEnumerable<XLCellValue[]> rows = Enumerable.Range(0, grid.RowCount)
+                .Select(r => Enumerable.Range(0, grid.ColumnCount).Select(c => (XLCellValue)Convert.ToString(grid[c, r].Value, CultureInfo.CurrentCulture)).ToArray());
+            DevExpress.XtraGrid.GridExport.WriteXls(filePath, Name, captions, rows);
         }
 
         public void ShowPrintPreview()

@@ -1310,7 +1310,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ExportToXls(string filePath)
         {
-            GridExport.ToXlsx(this, filePath);
+            GridExport.ToXls(this, filePath);
         }
 
         public void ExportToCsv(string filePath)
