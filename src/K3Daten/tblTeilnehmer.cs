@@ -157,6 +157,8 @@ namespace K3Daten
 
         public string RightsManagementInformation { get; set; }
 
+        public string P3RightsManagementInformation { get; set; }
+
         public string CourseUnitCounters { get; set; }
 
         public string SNUsername { get; set; }
@@ -429,6 +431,12 @@ namespace K3Daten
         public void SerializeRightsManagement(RightsManagementForCustomers value)
         {
             RightsManagementInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
+        }
+
+        /// <summary>Keeps the role and rights in the online project tracker as XML text (P3RightsManagementInformation).</summary>
+        public void SerializeP3RightsManagement(ProjectTrackerConfig value)
+        {
+            P3RightsManagementInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(value);
         }
 
         /// <summary>The course-unit account of the person, kept as XML text (CourseUnitCounters); empty when none.</summary>

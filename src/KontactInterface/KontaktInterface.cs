@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using K3Daten;
 using Newtonsoft.Json;
 
@@ -53,6 +54,20 @@ namespace KontactInterface
         /// </summary>
         public static void CreateNewContractInService(tblTarifeTeilnehmer contract)
         {
+        }
+
+        /// <summary>
+        /// Hands the changed data of a customer to the tutoring service. As with the contracts, no
+        /// address of the service is set, so the customer's data stay in this program alone.
+        /// </summary>
+        public static void UpdateCustomerInService(tblTeilnehmer customer)
+        {
+        }
+
+        /// <summary>The school types the tutoring service knows; none while no service is reached.</summary>
+        public static List<SchoolType> GetSchoolTypes()
+        {
+            return new List<SchoolType>();
         }
     }
 }

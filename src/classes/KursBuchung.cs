@@ -52,7 +52,7 @@ namespace MITETOR.classes
             vertrag.Save();
             foreach (tblKursTimeline termin in termine)
             {
-                new tblNMKurseTeilnehmer(session)
+                var buchung = new tblNMKurseTeilnehmer(session)
                 {
                     Teilnehmer = true,
                     BookingDate = DateTime.Now,
@@ -61,7 +61,10 @@ namespace MITETOR.classes
                     RefIDtblTeilnehmer = person,
                     VerrechnungsID = vertrag,
                     repGuid = streamHelper.getGuid()
-                }.Save();
+                };
+                // Added through the date's list too, so a list loaded before counts the booking.
+                termin.TeilnehmerDesKurses.Add(buchung);
+                buchung.Save();
             }
             return vertrag;
         }

@@ -26,9 +26,9 @@ namespace MITETOR.helperForms
         /// <summary>The chosen course (after OK).</summary>
         public tblKursTimelineMainEntry toBook { get; private set; }
 
-        public void loadForm(List<tblKursTimelineMainEntry> angebot)
+        public void loadForm(IEnumerable<tblKursTimelineMainEntry> angebot)
         {
-            kurse = angebot ?? new List<tblKursTimelineMainEntry>();
+            kurse = angebot?.ToList() ?? new List<tblKursTimelineMainEntry>();
             grid.DataSource = kurse.Select(k => new
             {
                 k.Kursnummer,
