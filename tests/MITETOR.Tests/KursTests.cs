@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using K3Daten;
 using K3Daten.Data;
@@ -304,6 +306,32 @@ namespace MITETOR.Tests
                 Assert.Equal("Verrechnung mit:\tK-12 - Spinning am Abend\r\nGültig:\t08.01.2024 - 25.03.2024\r\n\r\n", Feld<Control>(historie, "memoEdit1").Text);
                 Assert.EndsWith("Tarif: Fitness-Abo von: Vertragsnehmer", historie.Text);
             }
+        }
+    
+
+        [Fact]
+        public void CourseGroupsAreAddedAndRenamedOnOkAndADeletedOneIsRemovedAtOnce()
+        {
+            var yoga = new tblKursGruppen(XpoDefault.Session) { Beschreibung = "Yoga-Gruppe" };
+            var alt = new tblKursGruppen(XpoDefault.Session) { Beschreibung = "Alt-Gruppe" };
+            yoga.Save();
+            alt.Save();
+            using (var gruppen = Zeige(new frmKursGruppenVerwaltung(frmKursGruppenVerwaltung.tarifOderKurs.Kursgruppen)))
+            {
+                var liste = Feld<GridControl>(gruppen, "grid");
+                var ansicht = (ColumnView)liste.MainView;
+                ansicht.FocusedRowHandle = ansicht.FindRow(alt);
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Feld<DataGridView>(liste, "Grid"), new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Null(start.AusDerDatenbank().GetObjectByKey<tblKursGruppen>(alt.Oid));
+
+                Tippe(liste, ansicht.DataRowCount, "Beschreibung", "Rücken-Gruppe");
+                Tippe(liste, ansicht.FindRow(yoga), "Beschreibung", "Yoga & Pilates");
+                KlickAuf(gruppen.AcceptButton);
+                Assert.Equal(DialogResult.OK, gruppen.DialogResult);
+            }
+            var gelesen = new XPQuery<tblKursGruppen>(start.AusDerDatenbank());
+            Assert.Equal("Yoga & Pilates", gelesen.Single(g => g.Oid == yoga.Oid).Beschreibung);
+            Assert.Single(gelesen, g => g.Beschreibung == "Rücken-Gruppe");
         }
     }
 }
