@@ -20,7 +20,6 @@ using DevExpress.XtraLayout;
 using System.Linq;
 using DevExpress.XtraLayout.Utils;
 using BookingFormatXML;
-using K3Daten.XMLFormat;
 using DevExpress.XtraGrid.Views.Base;
 
 
