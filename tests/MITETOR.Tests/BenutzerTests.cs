@@ -28,7 +28,7 @@ namespace MITETOR.Tests
             var alt = new tbl_login(XpoDefault.Session) { Loginname = "ehemalig", Passwort = "x" };
             trainerin.Save();
             alt.Save();
-            Navigation.GoTo<frmUserKonten>(null);
+            DevExpress.Metro.Navigation.Navigation.GoTo<frmUserKonten>(null);
             using (var konten = Application.OpenForms.OfType<frmUserKonten>().Single())
             {
                 var liste = Feld<GridControl>(konten, "grid");

@@ -30,16 +30,16 @@ namespace MITETOR.Tests
         [Fact]
         public void APageShownAgainIsTheSameOneRefreshedAndHidesTheOthers()
         {
-            Navigation.Host = new Panel();
-            Navigation.GoTo<Vertraege>(null);
-            Navigation.GoTo<Verwaltung>(null);
-            Navigation.GoTo<Vertraege>(null);
+            DevExpress.Metro.Navigation.Navigation.Host = new Panel();
+            DevExpress.Metro.Navigation.Navigation.GoTo<Vertraege>(null);
+            DevExpress.Metro.Navigation.Navigation.GoTo<Verwaltung>(null);
+            DevExpress.Metro.Navigation.Navigation.GoTo<Vertraege>(null);
 
             Assert.Equal(1, Vertraege.Gebaut);
-            Vertraege seite = Assert.Single(Navigation.Host.Controls.OfType<Vertraege>());
+            Vertraege seite = Assert.Single(DevExpress.Metro.Navigation.Navigation.Host.Controls.OfType<Vertraege>());
             Assert.Equal(1, seite.Aktualisiert);
             Assert.True(seite.Visible);
-            foreach (Control andere in Navigation.Host.Controls)
+            foreach (Control andere in DevExpress.Metro.Navigation.Navigation.Host.Controls)
                 if (andere != seite) Assert.False(andere.Visible);
         }
     }
