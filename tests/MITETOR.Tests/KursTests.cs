@@ -22,6 +22,21 @@ namespace MITETOR.Tests
     {
         readonly Programmstart start;
 
+        /// <summary>A participant's booking always belongs to a person and a contract, as the booking screens make it.</summary>
+        static tblTeilnehmer Person(Session session)
+        {
+            var person = new tblTeilnehmer(session) { DisplayName = "Kursteilnehmer", Nachname = "Kursteilnehmer" };
+            person.Save();
+            return person;
+        }
+
+        static tblTarifeTeilnehmer Vertrag(Session session)
+        {
+            var vertrag = new tblTarifeTeilnehmer(session);
+            vertrag.Save();
+            return vertrag;
+        }
+
         public KursTests(Programmstart start)
         {
             this.start = start;
@@ -71,8 +86,8 @@ namespace MITETOR.Tests
             {
                 var termin = new tblKursTimeline(session) { GuidKursID = kurs, StartTime = DateTime.Today.AddDays(tag).AddHours(9) };
                 termin.Save();
-                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true }.Save();
-                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true }.Save();
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true, RefIDtblTeilnehmer = Person(session), VerrechnungsID = Vertrag(session) }.Save();
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true, RefIDtblTeilnehmer = Person(session), VerrechnungsID = Vertrag(session) }.Save();
                 new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, WarteListe = true }.Save();
             }
             centralTempDataStore.Instance().loadAuslastungslist(true, 30);
@@ -143,7 +158,7 @@ namespace MITETOR.Tests
         [Fact]
         public void BillingStateOfABookingIsEditedAndSaved()
         {
-            var buchung = new tblNMKurseTeilnehmer(XpoDefault.Session) { Teilnehmer = true };
+            var buchung = new tblNMKurseTeilnehmer(XpoDefault.Session) { Teilnehmer = true, RefIDtblTeilnehmer = Person(XpoDefault.Session), VerrechnungsID = Vertrag(XpoDefault.Session) };
             buchung.Save();
             using (var dialog = new changeNMTeilnehmerKurse())
             {
@@ -246,7 +261,7 @@ namespace MITETOR.Tests
             preise.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Raumpauschale", basePriceNetto = 5m, selectedExtrakosten = true, isExtrakostenData = true });
             termin.setPriceInformation(preise);
             termin.Save();
-            var teilnehmer = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true };
+            var teilnehmer = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teilnehmer = true, RefIDtblTeilnehmer = Person(session), VerrechnungsID = Vertrag(session) };
             var leiter = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, Teamleiter = true };
             teilnehmer.Save();
             leiter.Save();
