@@ -38,16 +38,11 @@ namespace MITETOR.Tests
         /// <summary>Clicks a tile of the contract menu; returns the contract screen it shows in the hub.</summary>
         static verlaengerungsCheck Oeffne(string kachel)
         {
-            var hub = new Panel { Dock = DockStyle.Fill };
-            new Form { Size = new System.Drawing.Size(1300, 800), Controls = { hub } }.Show();
-            DevExpress.Metro.Navigation.Navigation.Host = hub;
+            NeuerHub();
             var menue = new frmVertagsNavigation { Dock = DockStyle.Fill };
             new Form { Controls = { menue } }.Show();
             typeof(DevExpress.XtraEditors.TileItem).GetMethod("PerformItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Feld<DevExpress.XtraEditors.TileItem>(menue, kachel), null);
-            var seiten = (Dictionary<Type, Control>)typeof(DevExpress.Metro.Navigation.Navigation).GetField("pages", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var seite = (verlaengerungsCheck)seiten[typeof(verlaengerungsCheck)];
-            Assert.True(seite.Visible);
-            return seite;
+            return Seite<verlaengerungsCheck>();
         }
 
         /// <summary>Clicks the link of an entry of a navigation bar, as shown in its expanded group.</summary>
