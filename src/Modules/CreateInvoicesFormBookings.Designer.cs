@@ -676,7 +676,9 @@ namespace MITETOR.Modules
         private void WriteProtocolFile(string time, string doing)
         {
             string path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-            string final = String.Format("{0}\\{1}", path, "Abrechnungsprotokoll.txt");
+            // A user without a desktop folder (a server account) gets one.
+            System.IO.Directory.CreateDirectory(path);
+            string final = System.IO.Path.Combine(path, "Abrechnungsprotokoll.txt");
 
             System.IO.File.AppendAllText(final, doing + " " + time + "\r\n");
         }
