@@ -36,8 +36,17 @@ namespace K3Daten
 
         public string Passwort { get; set; }
 
-        /// <summary>The user's settings (KursOrganizer.UserProperties) as written by the BinaryFormatter.</summary>
-        public byte[] PropertiesFile { get; set; }
+        /// <summary>
+        /// The user's settings (KursOrganizer.UserProperties) as written by the BinaryFormatter; a
+        /// login without stored settings (the seed's first one) has those of a new UserProperties.
+        /// </summary>
+        public byte[] PropertiesFile
+        {
+            get { return propertiesFile ?? MITETOR.classes.Benutzerrechte.Schreiben(new KursOrganizer.UserProperties()); }
+            set { propertiesFile = value; }
+        }
+
+        private byte[] propertiesFile;
 
         /// <summary>The user's settings as JSON text, written instead of the binary form.</summary>
         public string UserPropertiesJson { get; set; }

@@ -73,9 +73,10 @@ namespace DevExpress.Metro.Navigation
                 page?.Dispose();
                 page = Create(typeof(T), parameter);
                 page.Dock = DockStyle.Fill;
+                // Added before it is hidden: pages read their Parent when their visibility changes.
+                Host.Controls.Add(page);
                 page.Visible = false;
                 pages[typeof(T)] = page;
-                Host.Controls.Add(page);
             }
 
             foreach (Control shown in pages.Values.Where(c => c != page && !c.IsDisposed))

@@ -65,6 +65,8 @@ namespace MITETOR.Tests
             };
             CBenutzerkonto profil = PersistentClassStorage.Datenbankprofil1;
             Verbindung = new CMySQL(profil.ServerAdresse, profil.Datenbankname, profil.Benutzername, profil.Passwort, profil.MediaDataBase, profil.abweichenderPort);
+            // A new database gets the first login of the seed, as the database the settings name.
+            Verbindung.GetNewSession().ExecuteQuery(File.ReadAllText(Path.Combine(SettingsFileReader.XmlDirectory, "seed.sql")));
             XpoDefault.DataLayer = Verbindung.DataLayer;
             XpoDefault.Session = Verbindung.GetNewSession();
             XpoDefault.Session.LockingOption = LockingOption.None;
