@@ -1,0 +1,210 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using K3Daten;
+using KursOrganizer;
+using MITETOR.classes;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>
+    /// The start (P00): the main form stops at the licence check; what it does behind the check
+    /// is driven through its own members on a main form that stopped there.
+    /// </summary>
+    [Collection("Programm")]
+    public class StartTests
+    {
+        readonly Programmstart start;
+
+        public StartTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>A main form as the start leaves it when the serial prompt is cancelled.</summary>
+        static MainFrm Abgewiesen(out List<string> dialoge)
+        {
+            MainFrm haupt = null;
+            dialoge = MitDialogen(() => haupt = new MainFrm(false), DialogResult.Cancel);
+            Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(haupt, "splashScreenManager1").CloseWaitForm();
+            return haupt;
+        }
+
+        static object Rufe(object ziel, string methode, params object[] argumente)
+        {
+            try
+            {
+                return ziel.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(ziel, argumente);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        [Fact]
+        public void WithoutASerialTheStartAsksForOneAndCancellingRefusesBeforeTheLogin()
+        {
+            string xml = Path.Combine(streamHelper.AssemblyDirectory, "xml");
+            using (MainFrm haupt = Abgewiesen(out var dialoge))
+            {
+                Assert.Equal(new[] { "Seriennummer" }, dialoge);
+                Assert.Null(Feld<object>(haupt, "pLogin"));
+                Assert.Null(Feld<object>(haupt, "dbconnect"));
+                Assert.False(Feld<Control>(Feld<Control>(haupt, "frmMetroMain1"), "tileControl1").Enabled);
+            }
+            foreach (string datei in new[] { "bypass.key", "chk", "sn.sn" })
+                Assert.False(File.Exists(Path.Combine(xml, datei)), datei);
+        }
+
+        [Fact]
+        public void SelectUserTakesTheLoginsRightsAndCourseLeadersAndRecordsTheLogin()
+        {
+            Session web = start.Verbindung.GetNewSession();
+            var leiterin = new tblTeilnehmer(web) { DisplayName = "Lea Leiter" };
+            leiterin.Save();
+            var vertretung = new tblTeilnehmer(web) { DisplayName = "Vera Vertretung", GroupIndex = leiterin.TNID };
+            vertretung.Save();
+            var selbst = new tblTeilnehmer(web) { DisplayName = "Lea privat", GroupIndex = leiterin.TNID };
+            selbst.Save();
+            selbst.Reference = selbst.TNID;
+            selbst.Save();
+            var rechte = new UserProperties { Mitgliedschaft = UserProperties.Rechte.aus };
+            new tbl_login(web) { Loginname = "lea", Passwort = "geheim", isKursleiter = true, InstitutKuerzel = "LL", LinkToAdresses = leiterin, PropertiesFile = Benutzerrechte.Schreiben(rechte), GebietsInformation = "Nord;" }.Save();
+
+            var anmeldung = Datenbank.Login.frm_login.Instance();
+            string sitzung = System.Diagnostics.Process.GetCurrentProcess().SessionId.ToString();
+            Guid vorher = K3Daten.Data.centralTempDataStore.Instance().SessionGuidLoggedInUser;
+            using (MainFrm haupt = Abgewiesen(out _))
+            {
+                // What the start does behind the check: the login dialog, answered with the new login.
+                typeof(MainFrm).GetField("pLogin", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(haupt, anmeldung);
+                anmeldung.Setup(new Dictionary<string, string>(), "lea", "");
+                anmeldung.Controls["txtPwd"].Text = "geheim";
+                login_helper.UserDictionary.Remove(sitzung);
+                try
+                {
+                    var benutzer = (tbl_login)Rufe(haupt, "selectUser", null, web);
+
+                    Assert.Equal("lea", benutzer?.Loginname);
+                    Assert.Equal(UserProperties.Rechte.aus, Feld<UserProperties>(haupt, "UserPropertiesFile").Mitgliedschaft);
+                    Assert.Equal(("lea", "LL", true, leiterin.TNID), (anmeldung.User, anmeldung.Institut, anmeldung.isKursleiter, anmeldung.KursleiterIDLoggedInUSer));
+                    Assert.Equal(new[] { leiterin.TNID, vertretung.TNID }, anmeldung.KursleiterID);
+                    Assert.Contains("Nord", anmeldung.GebietsSchema);
+                    Assert.Equal(("lea", "lea"), (globaleWerte.Instance().loggedInUser, login_helper.UserDictionary[sitzung]));
+                    var eintrag = start.AusDerDatenbank().FindObject<loginStates>(new DevExpress.Data.Filtering.BinaryOperator("UserSession", K3Daten.Data.centralTempDataStore.Instance().SessionGuidLoggedInUser));
+                    Assert.Equal("lea", eintrag?.LoginName);
+                }
+                finally
+                {
+                    login_helper.UserDictionary[sitzung] = start.Benutzer.Loginname;
+                    globaleWerte.Instance().loggedInUser = start.Benutzer.Loginname;
+                    anmeldung.Setup(new Dictionary<string, string>(), "admin", "");
+                    anmeldung.Controls["txtPwd"].Text = "admin";
+                    anmeldung.User = start.Benutzer.Loginname;
+                    anmeldung.Institut = null;
+                    anmeldung.isKursleiter = false;
+                    anmeldung.KursleiterID = null;
+                    anmeldung.KursleiterIDLoggedInUSer = anmeldung.LoggedInUserTNID = 0;
+                    anmeldung.GebietsSchema = null;
+                    K3Daten.Data.centralTempDataStore.Instance().SessionGuidLoggedInUser = vorher;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs a job on a main form stopped at the check, after setdbConnect has put the default
+        /// session on a login profile of its own (a new, empty database, dropped afterwards), as the start does
+        /// behind the check; afterwards the tests' connection is back.
+        /// </summary>
+        void ImNeuenProfil(Action<MainFrm> job)
+        {
+            CBenutzerkonto profil = PersistentClassStorage.Datenbankprofil1;
+            IDataLayer schicht = XpoDefault.DataLayer;
+            Session sitzung = XpoDefault.Session;
+            var verbindung = globaleWerte.Instance().dbConnect;
+            string datenbank = "mitetor_start_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            PersistentClassStorage.Datenbankprofil1 = new CBenutzerkonto { DatenbankTyp = CBenutzerkonto.Datenbanken.MySQL, ServerAdresse = profil.ServerAdresse, abweichenderPort = profil.abweichenderPort, Datenbankname = datenbank, Benutzername = profil.Benutzername, Passwort = profil.Passwort };
+            // The session the start used before the profile was known; setdbConnect lets it go.
+            XpoDefault.Session = new Session(schicht);
+            using (MainFrm haupt = Abgewiesen(out _))
+            {
+                try
+                {
+                    Rufe(haupt, "setdbConnect");
+                    job(haupt);
+                }
+                finally
+                {
+                    PersistentClassStorage.Datenbankprofil1 = profil;
+                    XpoDefault.DataLayer = schicht;
+                    XpoDefault.Session = sitzung;
+                    globaleWerte.Instance().dbConnect = verbindung;
+                    start.Verbindung.GetNewSession().ExecuteQuery("DROP DATABASE IF EXISTS " + datenbank);
+                }
+            }
+        }
+
+        [Fact]
+        public void SetDbConnectPutsTheDefaultSessionOnTheDatabaseOfTheLoginsProfile()
+        {
+            Session testDatenbank = start.AusDerDatenbank();
+            ImNeuenProfil(haupt =>
+            {
+                var verbindung = Feld<Datenbank.DBAL.CDBAL>(haupt, "dbconnect");
+                Assert.Same(verbindung, globaleWerte.Instance().dbConnect);
+                Assert.Equal((IdentityMapBehavior.Strong, LockingOption.None, false), (XpoDefault.Session.IdentityMapBehavior, XpoDefault.Session.LockingOption, XpoDefault.Session.TrackPropertiesModifications));
+                var person = new tblTeilnehmer { DisplayName = "Im Profil" };
+                person.Save();
+                Assert.Equal("Im Profil", verbindung.GetNewSession().GetObjectByKey<tblTeilnehmer>(person.TNID)?.DisplayName);
+                Assert.Null(testDatenbank.FindObject<tblTeilnehmer>(new DevExpress.Data.Filtering.BinaryOperator("DisplayName", "Im Profil")));
+            });
+        }
+
+        /// <summary>
+        /// The one-time upgrades at start: here the correction of course and booking dates and the
+        /// logins' settings as JSON; each step leaves a marker and does not run again.
+        /// </summary>
+        [Fact]
+        public void CommonUpdatesCorrectCourseAndBookingDatesOnceAndKeepTheLoginsSettingsAsJson()
+        {
+            ImNeuenProfil(haupt =>
+            {
+                var kurs = new tblKursTimelineMainEntry { GuidKursID = Guid.NewGuid(), Kursname = "Yoga", StartTimePersistent = new DateTime(2024, 3, 1) };
+                kurs.Save();
+                foreach (int tag in new[] { 10, 17 })
+                    new tblKursTimeline { GuidKursID = kurs, StartTime = new DateTime(2024, 3, tag, 18, 0, 0), EndTime = new DateTime(2024, 3, tag, 19, 30, 0) }.Save();
+                var tarif = new tblMitgliedschaft { tarifDefinition = tblMitgliedschaft.tarifArt.KursTarif };
+                tarif.Save();
+                var person = new tblTeilnehmer { DisplayName = "Yogi" };
+                person.Save();
+                var buchung = new tblTarifeTeilnehmer { GuidIDFromCourse = kurs, RefIDToTarif = tarif, RefToTeilnehmer = person, FromDate = new DateTime(2024, 3, 1), ToDate = new DateTime(2024, 3, 31) };
+                buchung.Save();
+                var login = new tbl_login { Loginname = "kasse", Passwort = "k", PropertiesFile = Benutzerrechte.Schreiben(new UserProperties { Standorte = UserProperties.Rechte.aus }) };
+                login.Save();
+                var warten = Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(haupt, "splashScreenManager1");
+
+                MitDialogen(() => CHelperClasses.CommonUpdates(globaleWerte.Instance().dbConnect, warten, haupt));
+                warten.CloseWaitForm();
+
+                Session db = globaleWerte.Instance().dbConnect.GetNewSession();
+                var gebucht = db.GetObjectByKey<tblTarifeTeilnehmer>(buchung.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((new DateTime(2024, 3, 10, 18, 0, 0), new DateTime(2024, 3, 17)), (gebucht.FromDate, gebucht.ToDate));
+                Assert.Equal(new DateTime(2024, 3, 10, 18, 0, 0), db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).StartTimePersistent);
+                Assert.Equal(UserProperties.Rechte.aus, Newtonsoft.Json.JsonConvert.DeserializeObject<UserProperties>(db.GetObjectByKey<tbl_login>(login.id_user).UserPropertiesJson).Standorte);
+
+                gebucht.ToDate = new DateTime(2024, 4, 30);
+                gebucht.Save();
+                MitDialogen(() => CHelperClasses.CommonUpdates(globaleWerte.Instance().dbConnect, warten, haupt));
+                warten.CloseWaitForm();
+                Assert.Equal(new DateTime(2024, 4, 30), globaleWerte.Instance().dbConnect.GetNewSession().GetObjectByKey<tblTarifeTeilnehmer>(buchung.AutoIDNMTeilnehmerTarife).ToDate);
+            });
+        }
+    }
+}
