@@ -206,5 +206,96 @@ namespace MITETOR.Tests
                 Assert.Equal(new DateTime(2024, 4, 30), globaleWerte.Instance().dbConnect.GetNewSession().GetObjectByKey<tblTarifeTeilnehmer>(buchung.AutoIDNMTeilnehmerTarife).ToDate);
             });
         }
+
+        /// <summary>
+        /// The administration page as the hub shows it, in a window of its own, while its screens
+        /// open in a page panel of the test's; the job gets the page and the panel.
+        /// </summary>
+        static void Verwaltungsseite(Action<MITETOR.Navigation.frmMetroAdmin, Panel> job)
+        {
+            Control host = DevExpress.Metro.Navigation.Navigation.Host;
+            using (var fenster = new Form { Size = new System.Drawing.Size(1300, 800) })
+            {
+                var seiten = new Panel { Dock = DockStyle.Fill };
+                var admin = new MITETOR.Navigation.frmMetroAdmin { Dock = DockStyle.Fill };
+                fenster.Controls.Add(seiten);
+                seiten.Controls.Add(admin);
+                DevExpress.Metro.Navigation.Navigation.Host = seiten;
+                try
+                {
+                    Zeige(fenster);
+                    job(admin, seiten);
+                }
+                finally
+                {
+                    DevExpress.Metro.Navigation.Navigation.Host = host;
+                }
+            }
+        }
+
+        static List<string> Kachel(MITETOR.Navigation.frmMetroAdmin admin, string kachel, DialogResult antwort = DialogResult.OK)
+        {
+            return MitDialogen(() => KlickAuf(Feld<Button>(Feld<DevExpress.XtraEditors.TileItem>(admin, kachel), "button")), antwort);
+        }
+
+        /// <summary>
+        /// A tile refuses a user without its right; in the Light edition the tiles its licence
+        /// lacks are greyed and refuse even with the right (the certificates always; the entrance
+        /// terminals, which check no right, by the licence alone); the CMS needs a web shop.
+        /// </summary>
+        [Fact]
+        public void AdministrationTilesRefuseWithoutTheRightOrTheLicenceOfTheLightEdition()
+        {
+            const string verboten = "Sie haben eingeschränkte Rechte und dürfen diese Funktion nicht nutzen";
+            var lizenz = SerialServiceData.SerialDataInternal;
+            var vorher = (lizenz.hasLightVersion, lizenz.hasStatisticRights, lizenz.hasEntranceControlInterface);
+            UserProperties rechte = Benutzerrechte.Instance().UserPropertiesFile;
+            try
+            {
+                Benutzerrechte.Instance().load(Benutzerrechte.Schreiben(new UserProperties { Standorte = UserProperties.Rechte.aus }));
+                Verwaltungsseite((admin, seiten) =>
+                {
+                    var fenster = Application.OpenForms.Count;
+                    Assert.Equal(new[] { verboten }, Kachel(admin, "tileItemKursOrte"));
+                    Assert.Equal(new[] { "Sie haben keinen Webshop!" }, Kachel(admin, "tileItemCMS"));
+                    Assert.Equal(fenster, Application.OpenForms.Count);
+                    Assert.Equal(new[] { admin }, seiten.Controls.Cast<Control>());
+                });
+
+                lizenz.hasLightVersion = true;
+                lizenz.hasStatisticRights = false;
+                lizenz.hasEntranceControlInterface = false;
+                Verwaltungsseite((admin, seiten) =>
+                {
+                    var fenster = Application.OpenForms.Count;
+                    foreach (string kachel in new[] { "tileItemStatistikUndGraphik", "tileItemTeilnahmebestaetigung", "tileItemTerminTerminal", "tileItemTerminTerminalBarcode" })
+                        Assert.Equal(new[] { verboten }, Kachel(admin, kachel));
+                    Assert.Equal(fenster, Application.OpenForms.Count);
+                    Assert.Equal(new[] { admin }, seiten.Controls.Cast<Control>());
+                });
+            }
+            finally
+            {
+                (lizenz.hasLightVersion, lizenz.hasStatisticRights, lizenz.hasEntranceControlInterface) = vorher;
+                Benutzerrechte.Instance().load(Benutzerrechte.Schreiben(rechte));
+            }
+        }
+
+        /// <summary>
+        /// Statistics ask first: yes opens the dashboard. Planning opens as called from elsewhere
+        /// and leaves the caller as the course screen expects it.
+        /// </summary>
+        [Fact]
+        public void AdministrationTilesOpenTheDashboardOnYesAndResetWhatTheirScreensRead()
+        {
+            Verwaltungsseite((admin, seiten) =>
+            {
+                Assert.Equal(new[] { "Möchten Sie das neue Dashboard ausprobieren?" }, Kachel(admin, "tileItemStatistikUndGraphik", DialogResult.Yes));
+                Assert.IsType<K3Dashboard.DashboardToShow>(seiten.Controls.Cast<Control>().Single(c => c.Visible && c != admin));
+
+                Assert.Empty(Kachel(admin, "tileItemKursPlanung"));
+                Assert.Equal(globaleWerte.KursplanungsCaller.fromKE, globaleWerte.Instance().KursPlanungsmaskenCaller);
+            });
+        }
     }
 }
