@@ -297,5 +297,205 @@ namespace MITETOR.Tests
                 Assert.Equal(globaleWerte.KursplanungsCaller.fromKE, globaleWerte.Instance().KursPlanungsmaskenCaller);
             });
         }
+
+        /// <summary>
+        /// Closing asks first; no keeps the program open. Yes records the log-off time of this
+        /// session's login and deletes the temporary documents of the session.
+        /// </summary>
+        [Fact]
+        public void ClosingAsksAndThenRecordsTheLogoffAndDeletesTheTemporaryDocuments()
+        {
+            var daten = K3Daten.Data.centralTempDataStore.Instance();
+            Guid vorher = daten.SessionGuidLoggedInUser;
+            var anmeldung = new loginStates(XpoDefault.Session) { LoginName = "admin", LoginTime = DateTime.Now.AddHours(-1), UserSession = Guid.NewGuid() };
+            anmeldung.Save();
+            string brief = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".rtf");
+            string tabelle = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            File.WriteAllText(brief, "{\\rtf1 Brief}");
+            File.WriteAllText(tabelle, "Liste");
+            MainFrm haupt = Abgewiesen(out _);
+            try
+            {
+                typeof(MainFrm).GetField("dbconnect", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(haupt, start.Verbindung);
+                daten.SessionGuidLoggedInUser = anmeldung.UserSession;
+                haupt.docsToDeleteOnClose.Add(brief);
+                globaleWerte.Instance().tempSavedFiles.Add(tabelle);
+                Zeige(haupt);
+
+                Assert.Single(MitDialogen(haupt.Close, DialogResult.No));
+                Assert.True(haupt.Visible);
+                Assert.True(File.Exists(brief));
+
+                Assert.Single(MitDialogen(haupt.Close, DialogResult.Yes));
+                Assert.True(haupt.IsDisposed);
+                Assert.False(File.Exists(brief) || File.Exists(tabelle));
+                Assert.True(start.AusDerDatenbank().GetObjectByKey<loginStates>(anmeldung.UserSession).LogOffTime > anmeldung.LoginTime);
+            }
+            finally
+            {
+                daten.SessionGuidLoggedInUser = vorher;
+                globaleWerte.Instance().tempSavedFiles.Remove(tabelle);
+                haupt.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The data watch of the main form: when another workplace has added persons, course
+        /// dates or financial entries, the lists kept in memory are loaded again and the finance
+        /// screens are told to reload.
+        /// </summary>
+        [Fact]
+        public void TheDataWatchReloadsWhatAnotherWorkplaceAdded()
+        {
+            var daten = K3Daten.Data.centralTempDataStore.Instance();
+            var kasse = K3Daten.Data.CashLoaders.Instance();
+            daten.xpTeilnehmerLoad();
+            daten.xpKursTermineLoad();
+            kasse.loadAdditionalCashTermine();
+            bool neuLaden = kasse.reloadCashData.Checked;
+
+            Session anderer = start.AusDerDatenbank();
+            var person = new tblTeilnehmer(anderer) { DisplayName = "Von nebenan" };
+            person.Save();
+            var termin = new tblKursTimeline(anderer) { StartTime = DateTime.Today.AddHours(9), EndTime = DateTime.Today.AddHours(10) };
+            termin.Save();
+            var zahlung = new tblCashTermine(anderer) { CashBetrag = 30m, Ausfuehrungstermin = DateTime.Today };
+            zahlung.Save();
+
+            using (MainFrm haupt = Abgewiesen(out _))
+                Rufe(haupt, "timerDatenUeberwachung_Tick", null, EventArgs.Empty);
+
+            Assert.Contains(daten.xpTeilnehmerIntern.Cast<tblTeilnehmer>(), t => t.TNID == person.TNID);
+            Assert.Contains(daten.xpKursTermineIntern.Cast<tblKursTimeline>(), t => t.AutoIDKursDates == termin.AutoIDKursDates);
+            Assert.Contains(kasse.xpCashTermine.Cast<tblCashTermine>(), c => c.AutoIDCashTermin == zahlung.AutoIDCashTermin);
+            Assert.NotEqual(neuLaden, kasse.reloadCashData.Checked);
+        }
+
+        /// <summary>At start, persons without a letter salutation get the one of their salutation from the basic texts, with its gender.</summary>
+        [Fact]
+        public void AtStartPersonsWithoutLetterSalutationGetTheOneOfTheirSalutation()
+        {
+            ImNeuenProfil(haupt =>
+            {
+                var frau = new tblTeilnehmer { DisplayName = "Anna", Anrede = "Frau" };
+                var herr = new tblTeilnehmer { DisplayName = "Bert", Anrede = "Herr", BriefAnrede = "Lieber Bert", Gender = "männlich" };
+                frau.Save();
+                herr.Save();
+
+                Rufe(haupt, "linqTests", Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(haupt, "splashScreenManager1"));
+
+                Session db = globaleWerte.Instance().dbConnect.GetNewSession();
+                Assert.Equal(("Sehr geehrte Frau", "weiblich"), (db.GetObjectByKey<tblTeilnehmer>(frau.TNID).BriefAnrede, db.GetObjectByKey<tblTeilnehmer>(frau.TNID).Gender));
+                Assert.Equal("Lieber Bert", db.GetObjectByKey<tblTeilnehmer>(herr.TNID).BriefAnrede);
+            });
+        }
+
+        /// <summary>At start the course types take the setting for flat-rate VAT.</summary>
+        [Fact]
+        public void AtStartTheCourseTypesTakeTheFlatRateVatSetting()
+        {
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.NutzePauschaleVersteuerungsberechnung;
+            ImNeuenProfil(haupt =>
+            {
+                var kurse = new[] { "Yoga", "Pilates" }.Select(n => new tblKursPool { KursBezeichung = n }).ToList();
+                kurse.ForEach(k => k.Save());
+                einstellungen.NutzePauschaleVersteuerungsberechnung = CProperties.pauschalVersteuerung.yes;
+                try
+                {
+                    Rufe(haupt, "setMWSTRegelInKursPool");
+                }
+                finally
+                {
+                    einstellungen.NutzePauschaleVersteuerungsberechnung = vorher;
+                }
+                Session db = globaleWerte.Instance().dbConnect.GetNewSession();
+                Assert.All(kurse, k => Assert.True(db.GetObjectByKey<tblKursPool>(k.IDKursPool).nutzePauschalierteMWST));
+            });
+        }
+
+        /// <summary>
+        /// At start, payments that share one ESR reference because they were coded with the
+        /// number 0 get the reference of their own number (in the coding line too); those of one
+        /// collective invoice keep their shared reference.
+        /// </summary>
+        [Fact]
+        public void AtStartPaymentsSharingAnEsrReferenceGetTheirOwn()
+        {
+            ImNeuenProfil(haupt =>
+            {
+                var tag = new DateTime(2024, 5, 2);
+                string geteilt = streamHelperESR.ESRKurz(tag, "1234", "0", "");
+                var zahlungen = new[] { 0, 0, 7, 7 }.Select(gruppe => new tblCashTermine { Ausfuehrungstermin = tag, CashBetrag = 50m, GroupForSummaryInt = gruppe, ESRCodierZeileKurz = geteilt, ESRCodierZeileLang = "0100000050005>" + geteilt + "+ 010001628>" }).ToList();
+                zahlungen.ForEach(z => z.Save());
+
+                Rufe(haupt, "checkDoubleESRCodes");
+
+                Session db = globaleWerte.Instance().dbConnect.GetNewSession();
+                var gespeichert = zahlungen.Select(z => db.GetObjectByKey<tblCashTermine>(z.AutoIDCashTermin)).ToList();
+                for (int i = 0; i < 2; i++)
+                {
+                    string eigene = streamHelperESR.ESRKurz(tag, "1234", zahlungen[i].AutoIDCashTermin.ToString(), "");
+                    Assert.Equal((eigene, "0100000050005>" + eigene + "+ 010001628>"), (gespeichert[i].ESRCodierZeileKurz, gespeichert[i].ESRCodierZeileLang));
+                }
+                Assert.All(gespeichert.Skip(2), z => Assert.Equal(geteilt, z.ESRCodierZeileKurz));
+            });
+        }
+
+        /// <summary>F4 opens the job advertisements with the personnel records from the web; other keys go on to the form.</summary>
+        [Fact]
+        public void F4OpensTheJobAdvertisementsWithThePersonnelRecordsFromTheWeb()
+        {
+            Control host = DevExpress.Metro.Navigation.Navigation.Host;
+            var seiten = new Panel();
+            DevExpress.Metro.Navigation.Navigation.Host = seiten;
+            var vorher = globaleWerte.PersonalakteLokalOderVomWeb;
+            try
+            {
+                using (MainFrm haupt = Abgewiesen(out _))
+                {
+                    var taste = typeof(MainFrm).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Assert.False((bool)taste.Invoke(haupt, new object[] { new Message(), Keys.F2 }));
+                    globaleWerte.PersonalakteLokalOderVomWeb = globaleWerte.WebConnection.lokal;
+                    MitDialogen(() => taste.Invoke(haupt, new object[] { new Message(), Keys.F4 }));
+                    Assert.Equal(globaleWerte.WebConnection.useWeb, globaleWerte.PersonalakteLokalOderVomWeb);
+                    Assert.IsType<Ausschreibung>(seiten.Controls.Cast<Control>().Single(c => c.Visible));
+                    Assert.False(Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(haupt, "splashScreenManager1").IsSplashFormVisible);
+                }
+            }
+            finally
+            {
+                DevExpress.Metro.Navigation.Navigation.Host = host;
+                globaleWerte.PersonalakteLokalOderVomWeb = vorher;
+            }
+        }
+
+        /// <summary>Once the start is done, a skin the user picks is kept with the login.</summary>
+        [Fact]
+        public void ASkinPickedAfterTheStartIsKeptWithTheLogin()
+        {
+            var login = new tbl_login(XpoDefault.Session) { Loginname = "farbig", Passwort = "f", SkinName = "Office 2019 Colorful" };
+            login.Save();
+            var aussehen = DevExpress.LookAndFeel.UserLookAndFeel.Default;
+            string vorher = aussehen.SkinName;
+            using (MainFrm haupt = Abgewiesen(out _))
+            {
+                typeof(MainFrm).GetField("selLoginUser", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(haupt, login);
+                try
+                {
+                    aussehen.SkinName = "The Bezier";
+                    Rufe(haupt, "Default_StyleChanged", aussehen, EventArgs.Empty);
+                    Assert.Equal("Office 2019 Colorful", start.AusDerDatenbank().GetObjectByKey<tbl_login>(login.id_user).SkinName);
+
+                    typeof(MainFrm).GetField("InitLookAndFeelSetting", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(haupt, false);
+                    Rufe(haupt, "Default_StyleChanged", aussehen, EventArgs.Empty);
+                    Assert.Equal("The Bezier", start.AusDerDatenbank().GetObjectByKey<tbl_login>(login.id_user).SkinName);
+                }
+                finally
+                {
+                    aussehen.SkinName = vorher;
+                }
+            }
+        }
     }
 }
