@@ -50,13 +50,13 @@ namespace DevExpress.Xpo
             Session.Reload(this);
         }
 
-        /// <summary>The objects added to its association collections and not yet written: saving it saves them too.</summary>
+        /// <summary>The objects added to its association collections (or changed there) and not yet written: saving it saves them too.</summary>
         internal List<PersistentBase> NewInCollections()
         {
             var neue = new List<PersistentBase>();
             foreach (var c in collections.Values)
                 foreach (var o in c)
-                    if (o is PersistentBase p && p.IsNew && !p.IsDeleted)
+                    if (o is PersistentBase p && !p.IsDeleted && (p.IsNew || p.Session.IsChanged(p)))
                         neue.Add(p);
             return neue;
         }

@@ -394,6 +394,15 @@ namespace DevExpress.Xpo
             }
         }
 
+        /// <summary>A stored object whose persistent properties differ from those last read or written.</summary>
+        internal bool IsChanged(PersistentBase obj)
+        {
+            if (obj.IsNew || obj.Snapshot == null)
+                return false;
+            var meta = ClassMeta.Get(obj.GetType());
+            return meta.Members.Where((m, i) => m != meta.Key && !Same(m.GetValue(obj), obj.Snapshot[i])).Any();
+        }
+
         /// <summary>Writes the persistent properties whose values differ from those last read or written.</summary>
         internal void Update(PersistentBase obj)
         {
