@@ -24,7 +24,18 @@ namespace K3Daten
 
         public string Hausnummer { get; set; }
 
-        public string htmlAdress { get; set; }
+        private string html;
+
+        /// <summary>
+        /// The address as HTML lines (street and number, postcode and town) for the labels that
+        /// show it; a text set here is shown instead.
+        /// </summary>
+        [NonPersistent]
+        public string htmlAdress
+        {
+            get { return html ?? Strasse + " " + Hausnummer + "<br>" + PLZ + " " + Ort; }
+            set { html = value; }
+        }
 
         public string htmlAdressReduced1 { get; set; }
 
