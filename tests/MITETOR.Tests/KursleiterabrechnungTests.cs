@@ -53,9 +53,7 @@ namespace MITETOR.Tests
             einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung = CProperties.boolVal.ja;
             try
             {
-                NeuerHub();
-                DevExpress.Metro.Navigation.Navigation.GoTo<teamleiterAbrechnung>(null);
-                var seite = Seite<teamleiterAbrechnung>();
+                var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
                 Feld<LookUpEdit>(seite, "lookUpEditSelectMonat").EditValue = monat.Year + "/" + monat.Month;
                 Feld<LookUpEdit>(seite, "lookUpEditPersonenMonat").EditValue = leiter.TNID;
                 Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)Feld<DevExpress.XtraGrid.GridControl>(seite, "gridControlMonatsAbrechnung").MainView).RowCount);

@@ -35,14 +35,14 @@ namespace MITETOR.Tests
             return vertrag;
         }
 
-        /// <summary>Clicks a tile of the contract menu; returns the contract screen it shows in the hub.</summary>
+        /// <summary>Clicks the hub's contract tile, then a tile of the contract menu; returns the contract screen it shows.</summary>
         static verlaengerungsCheck Oeffne(string kachel)
         {
-            NeuerHub();
-            var menue = new frmVertagsNavigation { Dock = DockStyle.Fill };
-            new Form { Controls = { menue } }.Show();
-            typeof(DevExpress.XtraEditors.TileItem).GetMethod("PerformItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Feld<DevExpress.XtraEditors.TileItem>(menue, kachel), null);
-            return Seite<verlaengerungsCheck>();
+            var hub = Hub();
+            Klick(hub, "tileItemVertraege");
+            var seiten = Feld<Panel>(hub, "panelSeiten");
+            Klick(seiten.Controls.OfType<frmVertagsNavigation>().Single(), kachel);
+            return seiten.Controls.OfType<verlaengerungsCheck>().Single(s => s.Visible);
         }
 
         /// <summary>Clicks the link of an entry of a navigation bar, as shown in its expanded group.</summary>
