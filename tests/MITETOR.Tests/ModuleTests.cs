@@ -87,5 +87,46 @@ namespace MITETOR.Tests
             Assert.Equal(courseStatus.Angefordert, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).ApprovalStatusByAdmin);
             Assert.Contains("119,00 € EH-7 - Erste Hilfe | Kunde, Karl", System.IO.File.ReadAllText(protokoll));
         }
+
+        [Fact]
+        public void AnOfferWithTwoPlaceholderPersonsIsSavedAndConfirmedIntoABookedCourse()
+        {
+            Session session = XpoDefault.Session;
+            var kursart = new tblKursPool(session) { KursBezeichung = "Teamtraining", repGuid = Guid.NewGuid().ToString(), GesamtPreis = 500m, UmsatzsteuerWert = 19m, Aktiv = true };
+            var start = DateTime.Today.AddDays(30).AddHours(9);
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Teamtraining", DisplayedKursName = "Teamtraining", Kursnummer = "TT-1", StartTime = start, EndTime = start.AddDays(1).AddHours(8), Status = buchungsStatus.geplant };
+            foreach (int tag in new[] { 0, 1 })
+                new tblKursTimeline(session) { GuidKursID = kurs, KursIDReftblKursPool = kursart, Kursname = kurs.Kursname, StartTime = start.AddDays(tag), EndTime = start.AddDays(tag).AddHours(8), Status = buchungsStatus.geplant }.Save();
+            var firma = new tblTeilnehmer(session) { DisplayName = "Muster AG", Nachname = "Muster AG", repGuid = Guid.NewGuid().ToString() };
+            firma.Save();
+            var kontakt = new tblTeilnehmer(session) { DisplayName = "Meier, Mia", Nachname = "Meier", Vorname = "Mia", GroupIndex = firma.TNID, repGuid = Guid.NewGuid().ToString() };
+            // The offer as createOfferForCourse makes it: invoice receiver and contact person chosen.
+            var angebot = new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, Besteller = firma, RefToTeilnehmer = kontakt, FromDate = kurs.StartTime, ToDate = kurs.EndTime, CountDatesLeft = 1, dateCreate = DateTime.Now, repGuid = Guid.NewGuid().ToString() };
+            angebot.setOfferInformation(new InhouseOffer { courseGuidID = kurs.GuidKursID.ToString(), VATMain = 19m, InvoiceReceiverRepGuid = firma.repGuid, AnsprechpartnerrRepGuid = kontakt.repGuid });
+            angebot.Save();
+            kurs.repGuidIDFromOffer = angebot.repGuid;
+            kurs.Save();
+
+            globaleWerte.Instance().OfferTarif = angebot;
+            var hub = Hub();
+            DevExpress.Metro.Navigation.Navigation.GoTo<Offers>(hub);
+            var seite = Feld<Panel>(hub, "panelSeiten").Controls.OfType<Offers>().Single(o => o.Visible);
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroup2");
+            Application.DoEvents();
+            Klick(seite, "btnAddPlacholderPerson");
+            Klick(seite, "btnAddPlacholderPerson");
+            Leiste(seite, "barButtonItemSaveOffer");
+            Assert.Equal(2, programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(angebot.AutoIDNMTeilnehmerTarife).getOfferInformation.inhouseOfferPersonsList.Count);
+
+            Assert.Contains("2 Platzhalter", Assert.Single(MitDialogen(() => Leiste(seite, "barButtonIConfirm"), DialogResult.Yes)));
+            Session db = programm.AusDerDatenbank();
+            Assert.Equal(buchungsStatus.Kurs, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+            Assert.True(db.GetObjectByKey<tblTarifeTeilnehmer>(angebot.AutoIDNMTeilnehmerTarife).getOfferInformation.isConfirmedOffer);
+            // The contact person and the two persons made from the placeholders are booked on both dates.
+            var gebucht = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.GuidIDKurs == kurs.GuidKursID).ToList().GroupBy(t => t.RefIDtblTeilnehmer.TNID).ToList();
+            Assert.Equal(3, gebucht.Count);
+            Assert.All(gebucht, g => Assert.Equal(2, g.Count()));
+            Assert.Contains(gebucht, g => g.Key == kontakt.TNID);
+        }
     }
 }
