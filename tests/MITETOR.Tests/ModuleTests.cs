@@ -128,5 +128,34 @@ namespace MITETOR.Tests
             Assert.All(gebucht, g => Assert.Equal(2, g.Count()));
             Assert.Contains(gebucht, g => g.Key == kontakt.TNID);
         }
+
+        /// <summary>The course request for a customer, as the booking screen's "Anfrage erstellen" opens it.</summary>
+        [Fact]
+        public void ACourseRequestForACustomerIsStoredOnlyWhenCreatedWithTemplateRoomAndNumber()
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Firma Kursfreund", Nachname = "Kursfreund" };
+            kunde.Save();
+            var vorlage = new tblKursPool(session) { KursBezeichung = "Inhouse Excel", KursShort = "XL", DauerDerEinheit = 90, Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            vorlage.Save();
+            var raum = new tblKursortDetails(session) { DisplayName = "Seminarraum 3", Raum = "Seminarraum 3", Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            raum.Save();
+
+            using (var form = Zeige(new CourseCreator(kunde)))
+            {
+                Feld<SearchLookUpEdit>(form, "searchLookUpEditKurse").EditValue = vorlage.IDKursPool;
+                Feld<SearchLookUpEdit>(form, "searchLookUpEditLocation").EditValue = raum.IDtblStandortDetails;
+                Feld<TextEdit>(form, "txtKursnummer").Text = "XL-2";
+                Assert.False(new XPQuery<tblKursTimelineMainEntry>(programm.AusDerDatenbank()).Any(k => k.KursRaumID.IDtblStandortDetails == raum.IDtblStandortDetails));
+                var kopf = (Panel)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetProperty("Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Feld<DevExpress.XtraLayout.LayoutControlGroup>(form, "layoutControlGroup1"));
+                Assert.Empty(MitDialogen(() => KlickAuf(kopf.Controls.OfType<Button>().Single(b => b.Text == "Anlegen"))));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            var kurs = new XPQuery<tblKursTimelineMainEntry>(programm.AusDerDatenbank()).Single(k => k.KursRaumID.IDtblStandortDetails == raum.IDtblStandortDetails);
+            Assert.Equal(("XL-2", "Inhouse Excel", "XL", kunde.TNID, vorlage.IDKursPool), (kurs.Kursnummer, kurs.Kursname, kurs.Kurskurz, kurs.AttachedCustomer.TNID, kurs.KursIDReftblKursPool.IDKursPool));
+            var termin = Assert.Single(kurs.KursTimeLine);
+            Assert.Equal(("XL-2", raum.IDtblStandortDetails, DateTime.Today.AddHours(8), DateTime.Today.AddHours(9.5)), (termin.Kursnummer, termin.KursRaumID.IDtblStandortDetails, termin.StartTime, termin.EndTime));
+        }
     }
 }
