@@ -157,5 +157,27 @@ namespace MITETOR.Tests
             var termin = Assert.Single(kurs.KursTimeLine);
             Assert.Equal(("XL-2", raum.IDtblStandortDetails, DateTime.Today.AddHours(8), DateTime.Today.AddHours(9.5)), (termin.Kursnummer, termin.KursRaumID.IDtblStandortDetails, termin.StartTime, termin.EndTime));
         }
+
+        /// <summary>The notes of a participant, as the address book opens them (all, done ones too).</summary>
+        [Fact]
+        public void TickingANoteOfTheParticipantDoneStoresWhoAndWhen()
+        {
+            Session session = XpoDefault.Session;
+            var person = new tblTeilnehmer(session) { DisplayName = "Notiz, Nina", Nachname = "Notiz" };
+            person.Save();
+            var notiz = new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Rückruf", Notiz = "Bitte zurückrufen", notizZeit = DateTime.Now, notizAufgenommenVon = "admin", repGuid = Guid.NewGuid().ToString() };
+            notiz.Save();
+            new tblNotizen(session) { datensatzID = person.TNID + 100000, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Andere Person", notizZeit = DateTime.Now }.Save();
+
+            using (var form = Zeige(new centralNotizen(centralNotizen.aufrufendeMaske.Participants, true, person.TNID, true)))
+            {
+                var grid = Feld<GridControl>(form, "gridControl1");
+                var karten = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                Assert.Equal(notiz, karten.GetRow(Assert.Single(Enumerable.Range(0, karten.RowCount))));
+                Ankreuzen(grid, 0, "notizErledigt");
+            }
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblNotizen>(notiz.ID);
+            Assert.Equal((true, "admin", DateTime.Today), (gespeichert.notizErledigt, gespeichert.notizErledigtVon, gespeichert.notizErledigtAm.Date));
+        }
     }
 }

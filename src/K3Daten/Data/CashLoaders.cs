@@ -38,7 +38,17 @@ namespace K3Daten.Data
             }
         }
 
-        public XPCollection<tblNotizen> xpNotizen { get; private set; }
+        private XPCollection<tblNotizen> _xpNotizen;
+
+        /// <summary>All notes; read on first use (the note screens filter it before any open-items load).</summary>
+        public XPCollection<tblNotizen> xpNotizen
+        {
+            get
+            {
+                if (_xpNotizen == null) _xpNotizen = new XPCollection<tblNotizen>(XpoDefault.Session);
+                return _xpNotizen;
+            }
+        }
 
         public List<cashTermineWrapper> cashWrapperList { get; } = new List<cashTermineWrapper>();
 
@@ -135,8 +145,8 @@ namespace K3Daten.Data
 
         public void loadNotizen()
         {
-            if (xpNotizen == null) xpNotizen = new XPCollection<tblNotizen>(XpoDefault.Session);
-            else xpNotizen.Reload();
+            if (_xpNotizen == null) _xpNotizen = new XPCollection<tblNotizen>(XpoDefault.Session);
+            else _xpNotizen.Reload();
         }
 
         private void laden(DateTime start, DateTime ende, bool mitEntwertungen, bool neuLaden)

@@ -1070,6 +1070,14 @@ namespace DevExpress.XtraGrid.Views.Base
             Type type = column.UnboundType == UnboundColumnType.Bound ? FieldAccess.GetFieldType(list, column.FieldName) : null;
             object value = FieldAccess.ConvertTo(e.Value, type);
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
+            if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit haken)
+            {
+                // A check cell is edited by the column's check editor in place: its handlers get
+                // that editor with the new state, before the value reaches the row.
+                var editor = new DevExpress.XtraEditors.CheckEdit { EditValue = value };
+                haken.RaiseCheckedChanged(editor, EventArgs.Empty);
+                haken.RaiseEditValueChanged(editor, EventArgs.Empty);
+            }
             SetRowCellValue(e.RowIndex, column, value);
         }
 

@@ -29,6 +29,15 @@ namespace DevExpress.XtraGrid.Views.Layout
         {
             return new LayoutViewColumn();
         }
+
+        /// <summary>A card shows the fields of its columns but the hidden ones, in the order of the columns.</summary>
+        public override System.Collections.Generic.List<GridColumn> VisibleColumns
+        {
+            get
+            {
+                return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(Columns, c => c.Visible || (c is LayoutViewColumn l && l.LayoutViewField != null && !HiddenItems.Contains(l.LayoutViewField))));
+            }
+        }
     }
 
     public class LayoutViewCard : LayoutControlGroup
