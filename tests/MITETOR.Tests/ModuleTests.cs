@@ -179,5 +179,32 @@ namespace MITETOR.Tests
             var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblNotizen>(notiz.ID);
             Assert.Equal((true, "admin", DateTime.Today), (gespeichert.notizErledigt, gespeichert.notizErledigtVon, gespeichert.notizErledigtAm.Date));
         }
+
+        /// <summary>The availability planner of a course leader: saving checks the plans and merges overlapping slots of a weekday.</summary>
+        [Fact]
+        public void SavingAvailabilityPlansMergesOverlapsAndRefusesAnUnnamedPlan()
+        {
+            DateTime Uhr(double stunde) => new DateTime(2000, 1, 1).AddHours(stunde);
+            var plaene = new K3Daten.AvailabilityHandling.SeriesOfAvailabilityPeriods();
+            var plan = new K3Daten.AvailabilityHandling.AvailabilityPeriod { Description = "Sommer" };
+            plan.WeekdayTimeSlots.Add(new K3Daten.AvailabilityHandling.WeekdayAvailTimeSlot { DayOfWeek = DayOfWeek.Monday, StartTime = Uhr(10), EndTime = Uhr(12) });
+            plan.WeekdayTimeSlots.Add(new K3Daten.AvailabilityHandling.WeekdayAvailTimeSlot { DayOfWeek = DayOfWeek.Tuesday, StartTime = Uhr(9), EndTime = Uhr(10) });
+            plan.WeekdayTimeSlots.Add(new K3Daten.AvailabilityHandling.WeekdayAvailTimeSlot { DayOfWeek = DayOfWeek.Monday, StartTime = Uhr(9), EndTime = Uhr(11) });
+            plaene.AvailabilityPeriods.Add(plan);
+
+            using (var planer = Zeige(new TimeSlotPlanner(plaene)))
+            {
+                Klick(planer, "addNewPlanSimpleButton");
+                var warnung = Assert.Single(MitDialogen(() => Klick(planer, "btnSave")));
+                Assert.Contains("Der Verfügbarkeits-Plan #2 hat keinen Namen", warnung);
+                Assert.Equal(DialogResult.Cancel, planer.DialogResult);
+
+                Feld<TextEdit>(planer, "txtPlanName").Text = "Winter";
+                Assert.Empty(MitDialogen(() => Klick(planer, "btnSave")));
+                Assert.Equal(DialogResult.OK, planer.DialogResult);
+            }
+            Assert.Equal(new[] { (DayOfWeek.Monday, Uhr(9), Uhr(12)), (DayOfWeek.Tuesday, Uhr(9), Uhr(10)) }, plan.WeekdayTimeSlots.Select(t => (t.DayOfWeek, t.StartTime, t.EndTime)));
+            Assert.Equal("Winter", plaene.AvailabilityPeriods[1].Description);
+        }
     }
 }
