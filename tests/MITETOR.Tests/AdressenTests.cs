@@ -119,7 +119,7 @@ namespace MITETOR.Tests
                 {
                     var termin = new tblKursTimeline(session) { GuidKursID = kurs, StartTime = new DateTime(2024, 1, tag) };
                     termin.Save();
-                    new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = !leiter, Teamleiter = leiter, VerrechnungsID = leiter ? null : new tblTarifeTeilnehmer(session) }.Save();
+                    new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = !leiter, Teamleiter = leiter, VerrechnungsID = leiter ? null : new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true } } }.Save();
                 }
             }
 

@@ -38,7 +38,7 @@ namespace MITETOR.Tests
                 GroupForSummaryInt = nummer,
                 CashBetrag = betrag,
                 Ausfuehrungstermin = DateTime.Today,
-                ReferenzTeilnehmerTarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde },
+                ReferenzTeilnehmerTarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Tarif" } },
             };
             mehr?.Invoke(termin);
             kunde.Save();
@@ -157,7 +157,7 @@ namespace MITETOR.Tests
         {
             Session session = XpoDefault.Session;
             var kunde = new tblTeilnehmer(session) { DisplayName = "Mustermann, Erika", Vorname = "Erika", Nachname = "Mustermann" };
-            var tarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde, SEPAMandatsReference = "MANDAT-7", contractAndSepaConfirmedDate = new DateTime(2023, 1, 15) };
+            var tarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Tarif" }, SEPAMandatsReference = "MANDAT-7", contractAndSepaConfirmedDate = new DateTime(2023, 1, 15) };
             kunde.Save();
             tarif.Save();
             var raten = new[] { 30m, 20.5m }.Select(betrag => new tblCashTermine(session)
@@ -335,7 +335,7 @@ namespace MITETOR.Tests
         {
             Session session = XpoDefault.Session;
             var kunde = new tblTeilnehmer(session) { DisplayName = "Weiß, Jörg" };
-            var tarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde };
+            var tarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Tarif" } };
             kunde.Save();
             tarif.Save();
             var teile = new[] { 15m, 5m }.Select(betrag => new tblCashTermine(session)

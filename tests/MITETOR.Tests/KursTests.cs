@@ -32,7 +32,7 @@ namespace MITETOR.Tests
 
         static tblTarifeTeilnehmer Vertrag(Session session)
         {
-            var vertrag = new tblTarifeTeilnehmer(session);
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = Person(session), RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true } };
             vertrag.Save();
             return vertrag;
         }
@@ -204,7 +204,7 @@ namespace MITETOR.Tests
             Session session = XpoDefault.Session;
             var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Tanzkurs" };
             kurs.Save();
-            var buchungen = new[] { false, false, true }.Select((abgelaufen, i) => new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, Expired = abgelaufen, RefToTeilnehmer = new tblTeilnehmer(session) { DisplayName = "Tänzer " + i } }).ToList();
+            var buchungen = new[] { false, false, true }.Select((abgelaufen, i) => new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, Expired = abgelaufen, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true }, RefToTeilnehmer = new tblTeilnehmer(session) { DisplayName = "Tänzer " + i } }).ToList();
             buchungen.ForEach(b => { b.RefToTeilnehmer.Save(); b.Save(); });
 
             using (var partner = new ctlPartnerlisten())
@@ -313,7 +313,7 @@ namespace MITETOR.Tests
             vertrag.Save();
             var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursnummer = "K-12", Kursname = "Spinning am Abend" };
             kurs.Save();
-            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = new DateTime(2024, 1, 8), ToDate = new DateTime(2024, 3, 25) }.Save();
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, RefIDToTarif = tarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = new DateTime(2024, 1, 8), ToDate = new DateTime(2024, 3, 25) }.Save();
             using (var historie = new MITETOR.frmVerrechnungsHistorie())
             {
                 historie.loadForm(vertrag.AutoIDNMTeilnehmerTarife, globaleWerte.Instance().dbConnect.GetNewUnitOfWork());

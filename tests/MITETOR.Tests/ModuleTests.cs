@@ -101,7 +101,7 @@ namespace MITETOR.Tests
             firma.Save();
             var kontakt = new tblTeilnehmer(session) { DisplayName = "Meier, Mia", Nachname = "Meier", Vorname = "Mia", GroupIndex = firma.TNID, repGuid = Guid.NewGuid().ToString() };
             // The offer as createOfferForCourse makes it: invoice receiver and contact person chosen.
-            var angebot = new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, Besteller = firma, RefToTeilnehmer = kontakt, FromDate = kurs.StartTime, ToDate = kurs.EndTime, CountDatesLeft = 1, dateCreate = DateTime.Now, repGuid = Guid.NewGuid().ToString() };
+            var angebot = new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Standard", aktiv = true }, Besteller = firma, RefToTeilnehmer = kontakt, FromDate = kurs.StartTime, ToDate = kurs.EndTime, CountDatesLeft = 1, dateCreate = DateTime.Now, repGuid = Guid.NewGuid().ToString() };
             angebot.setOfferInformation(new InhouseOffer { courseGuidID = kurs.GuidKursID.ToString(), VATMain = 19m, InvoiceReceiverRepGuid = firma.repGuid, AnsprechpartnerrRepGuid = kontakt.repGuid });
             angebot.Save();
             kurs.repGuidIDFromOffer = angebot.repGuid;

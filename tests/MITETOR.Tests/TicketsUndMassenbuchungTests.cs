@@ -30,6 +30,8 @@ namespace MITETOR.Tests
             Session session = XpoDefault.Session;
             var pool = new tblKursPool(session) { TeilnehmerLimit = limit };
             pool.Save();
+            // The course type's booking tariff, as the course templates assign it.
+            new tblNMKurseTarife(session) { RefToKursPool = pool, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true } }.Save();
             var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Schwimmen", KursIDReftblKursPool = pool };
             kurs.Save();
             foreach (int tag in tage)
@@ -147,7 +149,7 @@ namespace MITETOR.Tests
         public void AnInvoiceOfProductsAddsTheirGrossPricesLessDiscountsInCurrency()
         {
             tblTeilnehmer kunde = Person("Kunde");
-            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = kunde, repGuid = streamHelper.getGuid() };
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = kunde, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Produkte" }, repGuid = streamHelper.getGuid() };
             vertrag.Save();
             new tblOrders(XpoDefault.Session) { ReferenceToTarif = vertrag, Quantity = 1, UnitPrice = 100m, VAT = 19m }.Save();
             new tblOrders(XpoDefault.Session) { ReferenceToTarif = vertrag, Quantity = 2, UnitPrice = 50m, VAT = 0.07m, DiscountInCurrency = 10m, DiscountIsSetInCurrency = true }.Save();

@@ -60,15 +60,23 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void OpeningMarksPassedContractsEndedAndRenewingASelectedOneExtendsItAndBillsTheNextMonth()
+        public void TheStartCheckEndsPassedContractsAndRenewingASelectedOneExtendsItAndBillsTheNextMonth()
         {
             var beendet = Mitgliedschaft("Alt, Anton", DateTime.Today.AddDays(-60), DateTime.Today.AddDays(-1));
             var laufend = Mitgliedschaft("Vertrag, Vera", DateTime.Today.AddDays(-25), DateTime.Today.AddDays(5));
             // A month's tariff runs on to the end of the month after the month of its old end.
             var neuesEnde = new DateTime(laufend.ToDate.Year, laufend.ToDate.Month, 1).AddMonths(2).AddDays(-1);
 
+            // The contract status check MainFrm runs at program start.
+            var meldung = MitDialogen(() =>
+            {
+                using (var pruefung = new verlaengerungsCheck(true))
+                    pruefung.loadForm(programm.Verbindung, true, false);
+            });
+            Assert.Contains("abgelaufen", Assert.Single(meldung));
+            Assert.True(programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(beendet.AutoIDNMTeilnehmerTarife).Expired);
+
             var seite = Oeffne("tileItemMitgliedschaften");
-            Assert.True(beendet.Expired);
 
             Feld<DevExpress.XtraEditors.SpinEdit>(seite, "spinEditTageBisEnde").EditValue = 14m;
             Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)2;
@@ -86,6 +94,49 @@ namespace MITETOR.Tests
             Assert.Equal((59.5m, 2, laufend.RefToTeilnehmer.TNID), (zahlungen[1].CashBetrag, zahlungen[1].zahlungsNummerTeilzahlung, zahlungen[1].Besteller.TNID));
             Assert.StartsWith("BNr " + laufend.AutoIDNMTeilnehmerTarife + " (2/", zahlungen[1].Buchungsvermerk2);
             Assert.Equal(1, new XPQuery<tblCashTermine>(db).Count(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == beendet.AutoIDNMTeilnehmerTarife));
+        }
+
+        [Fact]
+        public void TheBasicDataOfAnEndedContractAreRevisedFromItsMenu()
+        {
+            var vertrag = Mitgliedschaft("Ende, Emil", DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-30));
+            vertrag.Expired = true;
+            vertrag.Save();
+
+            var seite = Oeffne("tileItemMitgliedschaften");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupBeendet");
+            Application.DoEvents();
+            var liste = (GridView)Feld<GridControl>(seite, "dGV_Beendet").MainView;
+            liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => liste.GetRow(i) == vertrag);
+            var kuendigungZum = DateTime.Today.AddDays(-31);
+            var rechte = MITETOR.classes.Benutzerrechte.Instance().UserPropertiesFile;
+            Assert.Equal(KursOrganizer.UserProperties.RechteInvers.no, rechte.UeberarbeitungVertragsverwaltung);
+            Assert.Equal(K3Daten.TranslationStrings.TLS_SiehabenKeineRechte, Assert.Single(MitDialogen(() => Menue(seite, "erweiterteÜberarbeitungToolStripMenuItem"))));
+
+            // With the right to revise contracts (user administration) the dialog opens.
+            rechte.UeberarbeitungVertragsverwaltung = KursOrganizer.UserProperties.RechteInvers.erlaubt;
+            List<string> dialoge;
+            try
+            {
+                dialoge = MitDialogen(() => Menue(seite, "erweiterteÜberarbeitungToolStripMenuItem"), f =>
+                {
+                    if (!(f is MITETOR.helperForms.VertragsgrunddatenUeberarbeiten)) return false;
+                    Feld<DevExpress.XtraEditors.CheckEdit>(f, "checkEditDurchKundeGekuendigt").Checked = true;
+                    Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "cbKündigungsgrund").Text = "Umzug";
+                    Feld<DevExpress.XtraEditors.DateEdit>(f, "dateEditKuendigungZum").DateTime = kuendigungZum;
+                    Feld<DevExpress.XtraEditors.CheckEdit>(f, "checkEditFinalAccounted").Checked = true;
+                    Klick(f, "btnOK");
+                    return true;
+                });
+            }
+            finally
+            {
+                rechte.UeberarbeitungVertragsverwaltung = KursOrganizer.UserProperties.RechteInvers.no;
+            }
+            Assert.Single(dialoge);
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal((true, "Umzug", kuendigungZum, true, vertrag.ToDate, true), (gespeichert.QuitByCustomer, gespeichert.ContractQuitReason, gespeichert.DateToCancelTheContract, gespeichert.isFinalAccounted, gespeichert.ToDate, gespeichert.Expired));
         }
     }
 }
