@@ -74,6 +74,24 @@ namespace MITETOR.Tests
             dbConnectHelper.Instance().initUst(7, 19, Verbindung);
         }
 
+        /// <summary>
+        /// The login of the user in the data database with the given rights, as the user accounts
+        /// screen keeps them (binary and JSON), and read as the login does (Benutzerrechte). Screens
+        /// that read the rights from the login record (the finance screen) find them there.
+        /// </summary>
+        public tbl_login MitRechten(Action<KursOrganizer.UserProperties> rechte = null)
+        {
+            tbl_login login = new XPQuery<tbl_login>(XpoDefault.Session).FirstOrDefault(l => l.Loginname == Benutzer.Loginname)
+                ?? new tbl_login(XpoDefault.Session) { Loginname = Benutzer.Loginname, Passwort = Benutzer.Passwort };
+            var eigenschaften = new KursOrganizer.UserProperties();
+            rechte?.Invoke(eigenschaften);
+            login.PropertiesFile = Benutzerrechte.Schreiben(eigenschaften);
+            login.SetUserPropertiesJson(eigenschaften);
+            login.Save();
+            Benutzerrechte.Instance().load(login.PropertiesFile);
+            return login;
+        }
+
         /// <summary>A session on a connection of its own: it reads what the program stored in the database.</summary>
         public Session AusDerDatenbank()
         {

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using K3Daten;
+using K3Daten.Data;
+using MITETOR.classes;
+using MITETOR.Modules;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The finance screen (open items): invoices, reminders, credit notes, payments, SEPA and accounting.</summary>
+    [Collection("Programm")]
+    public class OffenePostenTests
+    {
+        readonly Programmstart start;
+
+        public OffenePostenTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>
+        /// An invoice item of a customer's contract as the booking writes it: the customer is the
+        /// participant and the payer, the item is due in two weeks.
+        /// </summary>
+        static tblCashTermine Rechnung(int nummer, decimal betrag, Action<tblCashTermine> mehr = null)
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Kunde " + nummer, Vorname = "Erika", Nachname = "Kunde " + nummer };
+            var termin = new tblCashTermine(session)
+            {
+                GroupForSummaryInt = nummer,
+                CashBetrag = betrag,
+                Ausfuehrungstermin = DateTime.Today.AddDays(14),
+                Besteller = kunde,
+                AnzeigeString = "Kurs " + nummer,
+                ReferenzTeilnehmerTarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde },
+            };
+            mehr?.Invoke(termin);
+            kunde.Save();
+            termin.ReferenzTeilnehmerTarif.Save();
+            termin.Save();
+            return termin;
+        }
+
+        tblCashTermine Gespeichert(tblCashTermine termin) => start.AusDerDatenbank().GetObjectByKey<tblCashTermine>(termin.AutoIDCashTermin);
+
+        /// <summary>
+        /// The finance screen as the admin tile opens it, after the program loaded the finance
+        /// data at start (settings: all years, no voided entries) for a user with the given rights.
+        /// </summary>
+        ctlOffenePostenBuchen Finanzen(Action<KursOrganizer.UserProperties> rechte = null)
+        {
+            start.MitRechten(rechte);
+            CashLoaders.Instance().listOffenePostenIDs.Clear();
+            CashLoaders.Instance().loadCashTermine(finanzdatenLadenMitJahresverhalten.ohne, finanzdatenEntwertungenLaden.ohne, 0, null, true);
+            DevExpress.Metro.Navigation.Navigation.GoTo<ctlOffenePostenBuchen>(null);
+            return Application.OpenForms.Cast<Form>().Select(f => f.Controls.OfType<ctlOffenePostenBuchen>().FirstOrDefault()).Last(c => c != null);
+        }
+
+        static void Schliessen(ctlOffenePostenBuchen finanzen) => finanzen.FindForm().Dispose();
+
+        /// <summary>The rows a grid view shows (after its filter).</summary>
+        static List<cashTermineWrapper> Zeilen(object screen, string ansicht)
+        {
+            var view = Feld<GridView>(screen, ansicht);
+            return Enumerable.Range(0, view.RowCount).Select(i => (cashTermineWrapper)view.GetRow(i)).ToList();
+        }
+
+        static bool Zeigt(List<cashTermineWrapper> zeilen, tblCashTermine termin) => zeilen.Any(z => z.AutoIDCashTermin == termin.AutoIDCashTermin);
+
+        [Fact]
+        public void EntriesAreSortedIntoInvoicesRemindersAndCreditNotesAndTheTilesFilterTheOpenAndDueOnes()
+        {
+            var offen = Rechnung(100001, 50m);
+            var faellig = Rechnung(100002, 60m, t => t.Ausfuehrungstermin = DateTime.Today.AddDays(-10));
+            var bezahlt = Rechnung(100003, 70m, t => { t.isProcessedCashTermine = true; t.bezahltAm = DateTime.Today; });
+            var mahnung = Rechnung(100002, 5m, t => { t.Mahnstufe = 1; t.UrsprungsIDMahnung = faellig.AutoIDCashTermin.ToString(); });
+            var gutschrift = Rechnung(100004, 30m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 4; });
+            var entwertet = Rechnung(100005, 40m, t => t.entwertet = true);
+
+            var finanzen = Finanzen();
+            try
+            {
+                var rechnungen = Zeilen(finanzen, "gridOP");
+                Assert.True(new[] { offen, faellig, bezahlt }.All(t => Zeigt(rechnungen, t)));
+                Assert.False(new[] { mahnung, gutschrift, entwertet }.Any(t => Zeigt(rechnungen, t)));
+                Assert.True(Zeigt(Zeilen(finanzen, "gridViewMahnungen"), mahnung));
+                Assert.True(Zeigt(Zeilen(finanzen, "gridViewGutschriften"), gutschrift));
+                Assert.False(Zeigt(Zeilen(finanzen, "gridEntwertet"), entwertet));
+
+                Waehle(finanzen, "tileItemOpenInvoices");
+                rechnungen = Zeilen(finanzen, "gridOP");
+                Assert.True(Zeigt(rechnungen, offen) && Zeigt(rechnungen, faellig) && !Zeigt(rechnungen, bezahlt));
+
+                Waehle(finanzen, "tileItemInvoicesWillBePayedSoon");
+                rechnungen = Zeilen(finanzen, "gridOP");
+                Assert.True(Zeigt(rechnungen, faellig) && !Zeigt(rechnungen, offen));
+
+                Waehle(finanzen, "tileItemShowAllInvoices");
+                Assert.True(Zeigt(Zeilen(finanzen, "gridOP"), bezahlt));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+        }
+    }
+}
