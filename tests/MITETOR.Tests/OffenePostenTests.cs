@@ -41,10 +41,16 @@ namespace MITETOR.Tests
                 Ausfuehrungstermin = DateTime.Today.AddDays(14),
                 Besteller = kunde,
                 AnzeigeString = "Kurs " + nummer,
-                ReferenzTeilnehmerTarif = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde },
+                ReferenzTeilnehmerTarif = new tblTarifeTeilnehmer(session)
+                {
+                    RefToTeilnehmer = kunde,
+                    Besteller = kunde,
+                    RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursgebühr", tarifDefinition = tblMitgliedschaft.tarifArt.Seminar, aktiv = true },
+                },
             };
             mehr?.Invoke(termin);
             kunde.Save();
+            termin.ReferenzTeilnehmerTarif.RefIDToTarif.Save();
             termin.ReferenzTeilnehmerTarif.Save();
             termin.Save();
             return termin;
@@ -72,6 +78,27 @@ namespace MITETOR.Tests
         {
             var view = Feld<GridView>(screen, ansicht);
             return Enumerable.Range(0, view.RowCount).Select(i => (cashTermineWrapper)view.GetRow(i)).ToList();
+        }
+
+        /// <summary>Focuses and selects the row of an entry in a grid view, as a click on it does.</summary>
+        static void Markiere(object screen, string ansicht, tblCashTermine termin)
+        {
+            var view = Feld<GridView>(screen, ansicht);
+            int zeile = view.LocateByValue("AutoIDCashTermin", termin.AutoIDCashTermin);
+            Assert.True(zeile >= 0, "row of entry " + termin.AutoIDCashTermin + " not shown");
+            view.ClearSelection();
+            view.FocusedRowHandle = zeile;
+            view.SelectRow(zeile);
+        }
+
+        /// <summary>A template as the text editor stores one (topic Vorlage), under the name the settings give it.</summary>
+        static void Vorlage(string name, string text, centralGeneratedDocuments.documentType typ)
+        {
+            var vorlage = new XPQuery<centralGeneratedDocuments>(XpoDefault.Session).FirstOrDefault(c => c.topic == "Vorlage" && c.DocName == name)
+                ?? new centralGeneratedDocuments(XpoDefault.Session) { DocName = name, topic = "Vorlage", docExt = ".rtf" };
+            vorlage.RtfText = @"{\rtf1\ansi " + text + "}";
+            vorlage.DocumentType = typ;
+            vorlage.Save();
         }
 
         static bool Zeigt(List<cashTermineWrapper> zeilen, tblCashTermine termin) => zeilen.Any(z => z.AutoIDCashTermin == termin.AutoIDCashTermin);
@@ -111,6 +138,61 @@ namespace MITETOR.Tests
             {
                 Schliessen(finanzen);
             }
+        }
+        [Fact]
+        public void ASavedGridLayoutIsStoredCentrallyAndRestoresTheColumnsFromTheLoadMenu()
+        {
+            var finanzen = Finanzen();
+            try
+            {
+                string name = "Ohne Tarif " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                var tarif = Feld<DevExpress.XtraGrid.Columns.GridColumn>(finanzen, "colTarif");
+                tarif.Visible = false;
+                MitDialogen(() => Klick(finanzen, "lblSaveTemplate"), datei: Path.Combine(Path.GetTempPath(), name + ".kogtl"));
+                Assert.False(File.Exists(Path.Combine(Path.GetTempPath(), name + ".kogtl")));
+                Assert.Single(new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.DocName == name + ".kogtl" && c.docExt == ".kogtl"));
+
+                tarif.Visible = true;
+                Klick(finanzen, "lblLoadTemplate");
+                var menu = Feld<DevExpress.XtraBars.PopupMenu>(finanzen, "popupMenu1");
+                KlickAuf(menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Single(l => l.Item.Caption == name));
+                Assert.False(tarif.Visible);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+        }
+
+        [Fact]
+        public void AnInvoiceIsMadeFromTheTemplateForTheWholeInvoiceAndItsItemsPointToIt()
+        {
+            Vorlage("RechnungsvorlageKursBuchung", @"Rechnung [Rechnungsnummer] an [Name] \\par Betrag [Betrag] EUR", centralGeneratedDocuments.documentType.Rechnung);
+            CHelperClasses.setPropsTextEdit();
+            var erste = Rechnung(100010, 50m);
+            var zweite = Rechnung(100010, 25m, t => { t.Besteller = erste.Besteller; t.ReferenzTeilnehmerTarif.RefToTeilnehmer = erste.Besteller; });
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", erste);
+                Assert.Single(MitDialogen(() => Waehle(finanzen, "navBarItemREHauptFormular"), DialogResult.No));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
+                    editor.Dispose();
+            }
+
+            var rechnung = Gespeichert(erste);
+            Assert.True(rechnung.processedSpecialESR);
+            Assert.Equal(rechnung.docID, Gespeichert(zweite).docID);
+            var dokument = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(rechnung.docID);
+            Assert.Equal(centralGeneratedDocuments.documentType.Rechnung, dokument.DocumentType);
+            Assert.Equal(erste.Besteller.TNID, dokument.RefTotblTeilnehmerGD.TNID);
+            Assert.Contains("Rechnung 100010 an Kunde 100010", dokument.RtfText);
+            Assert.Contains("Betrag 50,00 EUR", dokument.RtfText);
         }
     }
 }
