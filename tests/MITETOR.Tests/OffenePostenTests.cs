@@ -67,6 +67,8 @@ namespace MITETOR.Tests
             start.MitRechten(rechte);
             CashLoaders.Instance().listOffenePostenIDs.Clear();
             CashLoaders.Instance().loadCashTermine(finanzdatenLadenMitJahresverhalten.ohne, finanzdatenEntwertungenLaden.ohne, 0, null, true);
+            // In a window of its own, also after a test that showed the hub.
+            DevExpress.Metro.Navigation.Navigation.Host = null;
             DevExpress.Metro.Navigation.Navigation.GoTo<ctlOffenePostenBuchen>(null);
             return Application.OpenForms.Cast<Form>().Select(f => f.Controls.OfType<ctlOffenePostenBuchen>().FirstOrDefault()).Last(c => c != null);
         }
