@@ -64,10 +64,16 @@ namespace K3Daten
 
         public bool UseAsExtraMarkedLocation { get; set; }
 
-        /// <summary>The opening times of the room per weekday, kept as XML text (Nutzungszeiten); empty when none.</summary>
+        /// <summary>
+        /// The opening times per weekday as XML text; kept beside the older table form in
+        /// Nutzungszeiten, from which reOrganizeTimeSheetTable converts them.
+        /// </summary>
+        public string WochenZeiten { get; set; }
+
+        /// <summary>The opening times of the room per weekday; empty when none.</summary>
         public KursOrganizer.CWeeklyTimeTableList getWeekTimeTable()
         {
-            return string.IsNullOrEmpty(Nutzungszeiten) ? new KursOrganizer.CWeeklyTimeTableList() : HelperClassStreamHelper.Deserialize<KursOrganizer.CWeeklyTimeTableList>(Nutzungszeiten);
+            return string.IsNullOrEmpty(WochenZeiten) ? new KursOrganizer.CWeeklyTimeTableList() : HelperClassStreamHelper.Deserialize<KursOrganizer.CWeeklyTimeTableList>(WochenZeiten);
         }
 
         /// <summary>
@@ -81,7 +87,7 @@ namespace K3Daten
 
         public void setTimeTable(KursOrganizer.CWeeklyTimeTableList zeiten)
         {
-            Nutzungszeiten = HelperClassStreamHelper.SerializeWithoutNameSpaces(zeiten);
+            WochenZeiten = HelperClassStreamHelper.SerializeWithoutNameSpaces(zeiten);
         }
     }
 }

@@ -139,6 +139,9 @@ namespace DevExpress.Xpo
 
         public CollectionBindingBehavior BindingBehavior { get; set; } = CollectionBindingBehavior.AllowNewAndRemove;
 
+        /// <summary>Raised when objects are added or removed or the collection is read again, so a grid showing it shows the change.</summary>
+        internal event EventHandler Changed;
+
         List<object> Items
         {
             get
@@ -194,6 +197,7 @@ namespace DevExpress.Xpo
         {
             items = null;
             Load();
+            Changed?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>The loaded object with the given key, or null.</summary>
@@ -219,7 +223,10 @@ namespace DevExpress.Xpo
             if (owner != null)
                 ownerReference.SetValue(newObject, owner, null);
             if (!Items.Contains(newObject))
+            {
                 Items.Add(newObject);
+                Changed?.Invoke(this, EventArgs.Empty);
+            }
             return Items.IndexOf(newObject);
         }
 
@@ -231,7 +238,8 @@ namespace DevExpress.Xpo
 
         public void Remove(object theObject)
         {
-            Items.Remove(theObject);
+            if (Items.Remove(theObject))
+                Changed?.Invoke(this, EventArgs.Empty);
             if (owner != null && ReferenceEquals(ownerReference.GetValue(theObject, null), owner))
                 ownerReference.SetValue(theObject, null, null);
             if (DeleteObjectOnRemove)

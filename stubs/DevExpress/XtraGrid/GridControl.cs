@@ -28,6 +28,7 @@ namespace DevExpress.XtraGrid
         private string dataMember = "";
         private BaseView mainView;
         private IBindingList watched;
+        private DevExpress.Xpo.XPBaseCollection watchedCollection;
         private int initCount;
 
         public GridControl()
@@ -192,6 +193,24 @@ namespace DevExpress.XtraGrid
                     watched.ListChanged += OnListChanged;
                 }
             }
+            var collection = GetList() as DevExpress.Xpo.XPBaseCollection;
+            if (collection != watchedCollection)
+            {
+                if (watchedCollection != null)
+                {
+                    watchedCollection.Changed -= OnCollectionChanged;
+                }
+                watchedCollection = collection;
+                if (watchedCollection != null)
+                {
+                    watchedCollection.Changed += OnCollectionChanged;
+                }
+            }
+            (mainView as ColumnView)?.RefreshData();
+        }
+
+        private void OnCollectionChanged(object sender, EventArgs e)
+        {
             (mainView as ColumnView)?.RefreshData();
         }
 

@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using K3Daten;
+using KursOrganizer;
+using MITETOR.classes;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>Locations, settings, statistics, certificates, SMS and the other screens of P16.</summary>
+    [Collection("Programm")]
+    public class StandorteEinstellungenTests
+    {
+        readonly Programmstart start;
+
+        public StandorteEinstellungenTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>The locations screen as the administration tile opens it.</summary>
+        static frmKursstandorte Standorte()
+        {
+            MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmKursstandorte>(null));
+            return Application.OpenForms.OfType<frmKursstandorte>().Last();
+        }
+
+        /// <summary>Picks a location in the list as the user clicks it.</summary>
+        static List<string> Waehle(frmKursstandorte orte, tblKursstandorte standort)
+        {
+            var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(orte, "gridStandorte");
+            liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => ((tblKursstandorte)liste.GetRow(i)).KursStandortID == standort.KursStandortID);
+            return MitDialogen(() => Klick(orte, "dGVStandorte"));
+        }
+
+        /// <summary>Brings the tab pages holding a control to the front, as the user does before using it.</summary>
+        static void Reiter(object bildschirm, string feld)
+        {
+            for (Control c = Feld<Control>(bildschirm, feld); c != null; c = c.Parent)
+                if (c is TabPage seite && seite.Parent is TabControl reiter)
+                    reiter.SelectedTab = seite;
+            Application.DoEvents();
+        }
+
+        static void Tippe(object bildschirm, string feld, object wert)
+        {
+            Feld<DevExpress.XtraEditors.BaseEdit>(bildschirm, feld).EditValue = wert;
+        }
+
+        [Fact]
+        public void ANewLocationIsSavedWithItsAddressAndThenANewRoomWithItsLimitRentAndOpeningHours()
+        {
+            using (var orte = Standorte())
+            {
+                Klick(orte, "lblNeuerStandort");
+                Tippe(orte, "txtStandortname", "Studio Mitte");
+                Tippe(orte, "txtKurzBezeichnung", "SM");
+                Tippe(orte, "cboLandeskennzeichen", "D");
+                Tippe(orte, "txtPLZ", "10115");
+                Tippe(orte, "txtOrt", "Berlin");
+                Tippe(orte, "txtStrasse", "Invalidenstraße");
+                Tippe(orte, "txtHausnummer", "12");
+                Tippe(orte, "txtTelefon", "030 123456");
+                var texte = MitDialogen(() => Klick(orte, "lblSaveStandort"));
+                Assert.Equal(new[] { "Bitte beachten Sie, dass Sie noch Räume zu dem Standort anlegen müssen, sonst kann dieser Standort nicht weiter verwendet werden." }, texte);
+
+                Session db = start.AusDerDatenbank();
+                var standort = db.FindObject<tblKursstandorte>(new DevExpress.Data.Filtering.BinaryOperator("Standortname", "Studio Mitte"));
+                Assert.Equal(("SM", "D", "10115", "Berlin", "Invalidenstraße", "12", "030 123456", true), (standort.Standortkuerzel, standort.Landeskennzeichen, standort.PLZ, standort.Standort, standort.Strasse, standort.STHausnummer, standort.TelefonZentrale, standort.Aktiv));
+
+                Klick(orte, "lblNewRoom");
+                Tippe(orte, "txtStandortDetailName", "Saal 1");
+                Tippe(orte, "txtTeilnehmerLimit", "12");
+                Tippe(orte, "txtMietpreis", "40");
+                Reiter(orte, "btnBasiskalenderNormaleZeiten");
+                Klick(orte, "btnBasiskalenderNormaleZeiten");
+                Assert.Empty(MitDialogen(() => Klick(orte, "lblSaveRaum")));
+
+                var raum = start.AusDerDatenbank().FindObject<tblKursortDetails>(new DevExpress.Data.Filtering.BinaryOperator("Raum", "Saal 1"));
+                Assert.Equal((standort.KursStandortID, 12, 40m, true), (raum.refTotblKurstandorte.KursStandortID, raum.TeilnehmerLimit, raum.Mietpreis, raum.Aktiv));
+                Assert.All(raum.getWeekTimeTable().Data, t => Assert.Equal(("09:00", "17:00"), (t.startTimeDayString, t.endTimeAfternoonString)));
+            }
+        }
+
+        static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
+    }
+}
