@@ -87,6 +87,48 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>A location as the screen saves it, with rooms.</summary>
+        static tblKursstandorte Standort(string name, params string[] raeume)
+        {
+            var standort = new tblKursstandorte(XpoDefault.Session) { Standortname = name, Standort = "Köln", Standortkuerzel = name.Substring(0, 2), Strasse = "Ring", STHausnummer = "1", PLZ = "50667", Landeskennzeichen = "D", Aktiv = true };
+            standort.Save();
+            foreach (string raum in raeume)
+                new tblKursortDetails(XpoDefault.Session) { Raum = raum, refTotblKurstandorte = standort, tblKursstandorte = standort, TeilnehmerLimit = 10, Aktiv = true }.Save();
+            return standort;
+        }
+
+        static tblKursortDetails Raum(tblKursstandorte standort, string name) =>
+            new XPQuery<tblKursortDetails>(XpoDefault.Session).Single(r => r.Raum == name && r.refTotblKurstandorte.KursStandortID == standort.KursStandortID);
+
+        /// <summary>
+        /// A room the course planning uses is not deleted, an unused one is after the question;
+        /// a location is deleted only once it has no rooms.
+        /// </summary>
+        [Fact]
+        public void ARoomInUseAndALocationWithRoomsAreNotDeletedUnusedOnesAre()
+        {
+            var standort = Standort("Halle Nord", "Halle A", "Halle B");
+            var leer = Standort("Altbau");
+            new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Turnen", KursRaumID = Raum(standort, "Halle A") }.Save();
+
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Tippe(orte, "leDetails", Raum(standort, "Halle A").IDtblStandortDetails);
+                Assert.Equal(new[] { "Möchten Sie den Raum wirklich löschen?", "Dieser Raum ist in der Kursplanung bereits verwendet worden und kann deshalb nicht gelöscht werden." }, MitDialogen(() => Klick(orte, "lblDeleteRaum"), DialogResult.Yes));
+                Tippe(orte, "leDetails", Raum(standort, "Halle B").IDtblStandortDetails);
+                MitDialogen(() => Klick(orte, "lblDeleteRaum"), DialogResult.Yes);
+                Assert.Single(MitDialogen(() => Klick(orte, "lblDeleteStandort"), DialogResult.Yes));
+
+                Waehle(orte, leer);
+                Assert.Equal(new[] { "Möchten Sie den Standort wirklich löschen?" }, MitDialogen(() => Klick(orte, "lblDeleteStandort"), DialogResult.Yes));
+            }
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(new[] { "Halle A" }, new XPQuery<tblKursortDetails>(db).Where(r => r.refTotblKurstandorte.KursStandortID == standort.KursStandortID).Select(r => r.Raum).ToList());
+            Assert.NotNull(db.GetObjectByKey<tblKursstandorte>(standort.KursStandortID));
+            Assert.Null(db.GetObjectByKey<tblKursstandorte>(leer.KursStandortID));
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }

@@ -165,7 +165,8 @@ namespace DevExpress.XtraEditors
         protected override void ShowEditValue()
         {
             var c = Color;
-            Inner.BackColor = c.IsEmpty ? SystemColors.Window : c;
+            // The text box shows the colour opaque; it takes no transparent background.
+            Inner.BackColor = c.IsEmpty ? SystemColors.Window : Color.FromArgb(255, c);
             Inner.Text = c.IsEmpty ? "" : c.IsNamedColor ? c.Name : c.R + "; " + c.G + "; " + c.B;
         }
     }
