@@ -23,9 +23,10 @@ namespace MITETOR.Tests
             this.start = start;
         }
 
-        /// <summary>The locations screen as the administration tile opens it.</summary>
+        /// <summary>The locations screen as the administration tile opens it (with the countries the start lists).</summary>
         static frmKursstandorte Standorte()
         {
+            nations.fillNationsList();
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmKursstandorte>(null));
             return Application.OpenForms.OfType<frmKursstandorte>().Last();
         }
@@ -127,6 +128,65 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { "Halle A" }, new XPQuery<tblKursortDetails>(db).Where(r => r.refTotblKurstandorte.KursStandortID == standort.KursStandortID).Select(r => r.Raum).ToList());
             Assert.NotNull(db.GetObjectByKey<tblKursstandorte>(standort.KursStandortID));
             Assert.Null(db.GetObjectByKey<tblKursstandorte>(leer.KursStandortID));
+        }
+
+        static void TasteLos(object bildschirm, string feld, Keys taste)
+        {
+            typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(Feld<Control>(bildschirm, feld), new object[] { new KeyEventArgs(taste) });
+            Application.DoEvents();
+        }
+
+        /// <summary>A complete postal code brings the towns it has in that country; an unknown one is reported.</summary>
+        [Fact]
+        public void APostalCodeTypedForALocationBringsItsTown()
+        {
+            foreach (var (land, plz, ort) in new[] { ("D", "79098", "Freiburg im Breisgau"), ("CH", "1700", "Fribourg"), ("CH", "1700", "Granges-Paccot") })
+                new tblPostalCodes(XpoDefault.Session) { countryCode = land, postalCode = plz, city = ort }.Save();
+            using (var orte = Standorte())
+            {
+                Klick(orte, "lblNeuerStandort");
+                Tippe(orte, "cboLandeskennzeichen", "CH");
+                Feld<Control>(orte, "txtPLZ").Text = "1700";
+                TasteLos(orte, "txtPLZ", Keys.D0);
+                var stadt = Feld<DevExpress.XtraEditors.MRUEdit>(orte, "txtOrt");
+                Assert.Equal(new[] { "Fribourg", "Granges-Paccot" }, stadt.Properties.Items.Cast<object>().Select(o => o.ToString()).OrderBy(o => o));
+
+                Tippe(orte, "cboLandeskennzeichen", "D");
+                Feld<Control>(orte, "txtPLZ").Text = "7909";
+                TasteLos(orte, "txtPLZ", Keys.D9);
+                Feld<Control>(orte, "txtPLZ").Text = "79098";
+                TasteLos(orte, "txtPLZ", Keys.D8);
+                Assert.Equal("Freiburg im Breisgau", stadt.Text);
+
+                Feld<Control>(orte, "txtPLZ").Text = "79099";
+                Assert.Single(MitDialogen(() => TasteLos(orte, "txtPLZ", Keys.D9)));
+            }
+        }
+
+        /// <summary>A contact person is linked to the location picked and shown with it; the menu removes the link.</summary>
+        [Fact]
+        public void AContactPersonIsLinkedToTheLocationAndRemovedAgain()
+        {
+            var standort = Standort("Haus am See", "Seeraum");
+            var hausmeister = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Hans", Nachname = "Wart", Anrede = "Herr", DisplayName = "Wart, Hans", MultiplikatorBeschreibung = "Hausmeister" };
+            hausmeister.Save();
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Tippe(orte, "leListOfNames", hausmeister.TNID);
+                Reiter(orte, "btnAddAnsprechpartner");
+                Klick(orte, "btnAddAnsprechpartner");
+
+                var verknuepft = new XPQuery<tblNMStandortTeilnehmer>(start.AusDerDatenbank()).Where(n => n.RefIDtblStandort.KursStandortID == standort.KursStandortID).ToList();
+                Assert.Equal(new[] { hausmeister.TNID }, verknuepft.Select(n => n.RefIDtblTeilnehmer));
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(orte, "gridAnsprechpartner");
+                Assert.Equal("Wart", liste.GetDataRow(0)["Nachname"]);
+
+                liste.FocusedRowHandle = 0;
+                Feld<ToolStripMenuItem>(orte, "löschenToolStripMenuItem").PerformClick();
+                Assert.Empty(new XPQuery<tblNMStandortTeilnehmer>(start.AusDerDatenbank()).Where(n => n.RefIDtblStandort.KursStandortID == standort.KursStandortID));
+            }
         }
 
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
