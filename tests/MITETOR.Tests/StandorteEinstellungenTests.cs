@@ -189,6 +189,56 @@ namespace MITETOR.Tests
             }
         }
 
+        static string Preise(decimal pauschale)
+        {
+            var preise = new CBasePriceCourseUnit();
+            preise.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 80m });
+            preise.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Raumpauschale", basePriceNetto = pauschale, isExtrakostenData = true, selectedExtrakosten = true });
+            var termin = new tblKursTimeline();
+            termin.setPriceInformation(preise);
+            return termin.PriceInformation;
+        }
+
+        static decimal Pauschale(string preise) => new tblKursTimeline().getPriceInformation(preise).Data[1].basePriceNetto;
+
+        /// <summary>
+        /// The price adjustment puts the room's new flat fee on its course dates from the day chosen
+        /// on, and on their bookings not yet billed.
+        /// </summary>
+        [Fact]
+        public void ThePriceAdjustmentPutsTheNewFlatFeeOnTheRoomsDatesFromTheChosenDayAndOnUnbilledBookings()
+        {
+            var standort = Standort("Tanzschule", "Spiegelsaal");
+            var raum = Raum(standort, "Spiegelsaal");
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Salsa", KursRaumID = raum };
+            kurs.Save();
+            var termine = new[] { -7, 7 }.Select(t => new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, KursRaumID = raum, StartTime = DateTime.Today.AddDays(t).AddHours(19), EndTime = DateTime.Today.AddDays(t).AddHours(20), PriceInformation = Preise(10m) }).ToList();
+            termine.ForEach(t => t.Save());
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Tänzerin" };
+            person.Save();
+            var offen = new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termine[1], RefIDtblTeilnehmer = person, GuidIDKurs = kurs.GuidKursID, Teilnehmer = true, PriceInformation = Preise(10m) };
+            var abgerechnet = new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termine[1], RefIDtblTeilnehmer = person, GuidIDKurs = kurs.GuidKursID, Teilnehmer = true, InAbrechnungEingetragen = true, PriceInformation = Preise(10m) };
+            offen.Save();
+            abgerechnet.Save();
+
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Tippe(orte, "leDetails", raum.IDtblStandortDetails);
+                Tippe(orte, "txtKundenumlageJeEintritt", "12,50");
+                Reiter(orte, "btnPreisanpassung");
+                var fragen = MitDialogen<helperForms.frmGetDateDialog>(() => Klick(orte, "btnPreisanpassung"), tag =>
+                {
+                    Feld<DevExpress.XtraEditors.DateEdit>(tag, "dateEdit1").DateTime = DateTime.Today;
+                    Klick(tag, "btnOK");
+                }, DialogResult.Yes);
+                Assert.Single(fragen);
+            }
+            Session db = start.AusDerDatenbank();
+            Assert.Equal((10m, 12.5m), (Pauschale(db.GetObjectByKey<tblKursTimeline>(termine[0].AutoIDKursDates).PriceInformation), Pauschale(db.GetObjectByKey<tblKursTimeline>(termine[1].AutoIDKursDates).PriceInformation)));
+            Assert.Equal((12.5m, 10m), (Pauschale(db.GetObjectByKey<tblNMKurseTeilnehmer>(offen.AutoIDNMKursTeilnehmer).PriceInformation), Pauschale(db.GetObjectByKey<tblNMKurseTeilnehmer>(abgerechnet.AutoIDNMKursTeilnehmer).PriceInformation)));
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }
