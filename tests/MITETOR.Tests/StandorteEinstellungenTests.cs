@@ -239,6 +239,50 @@ namespace MITETOR.Tests
             Assert.Equal((12.5m, 10m), (Pauschale(db.GetObjectByKey<tblNMKurseTeilnehmer>(offen.AutoIDNMKursTeilnehmer).PriceInformation), Pauschale(db.GetObjectByKey<tblNMKurseTeilnehmer>(abgerechnet.AutoIDNMKursTeilnehmer).PriceInformation)));
         }
 
+        /// <summary>With regions in use, the region chosen for a location colours its rooms and all its course dates.</summary>
+        [Fact]
+        public void TheRegionOfALocationColoursItsRoomsAndCourseDates()
+        {
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            var vorher = (einstellungen.nutzeLocationGebietserweiterung, einstellungen.LocationsGebietsErweiterung);
+            var sued = new gebietsLocations { Bundesland = "Bayern", Code = "BY", colorCode = System.Drawing.Color.SeaGreen };
+            var standort = Standort("Alpenblick", "Gipfel", "Tal");
+            var termin = new tblKursTimeline(XpoDefault.Session) { KursRaumID = Raum(standort, "Tal"), StartTime = DateTime.Today.AddHours(10), EndTime = DateTime.Today.AddHours(11) };
+            termin.Save();
+            try
+            {
+                einstellungen.nutzeLocationGebietserweiterung = true;
+                einstellungen.LocationsGebietsErweiterung = new System.ComponentModel.BindingList<gebietsLocations> { new gebietsLocations { Bundesland = "Hessen", Code = "HE", colorCode = System.Drawing.Color.Orange }, sued };
+                using (var orte = Standorte())
+                {
+                    Waehle(orte, standort);
+                    Tippe(orte, "leGebiete", "BY");
+                }
+            }
+            finally
+            {
+                (einstellungen.nutzeLocationGebietserweiterung, einstellungen.LocationsGebietsErweiterung) = vorher;
+            }
+            Session db = start.AusDerDatenbank();
+            Assert.All(new XPQuery<tblKursortDetails>(db).Where(r => r.refTotblKurstandorte.KursStandortID == standort.KursStandortID), r => Assert.Equal(sued.colorCode.ToArgb(), r.RaumFarbe));
+            Assert.Equal(sued.colorCode.ToArgb(), db.GetObjectByKey<tblKursTimeline>(termin.AutoIDKursDates).KursFarbe);
+        }
+
+        /// <summary>Without any placeholder the screen makes the "**temp" location with a room, which cannot be opened for editing.</summary>
+        [Fact]
+        public void TheScreenKeepsAPlaceholderLocationThatCannotBeEdited()
+        {
+            foreach (var platzhalter in new XPQuery<tblKursstandorte>(XpoDefault.Session).Where(s => s.Standortname.Contains("**")).ToList())
+                platzhalter.Delete();
+            using (var orte = Standorte())
+            {
+                var platzhalter = new XPQuery<tblKursstandorte>(start.AusDerDatenbank()).Single(s => s.Standortname == "**temp");
+                Assert.Equal(new[] { "**noch zu definieren" }, new XPQuery<tblKursortDetails>(start.AusDerDatenbank()).Where(r => r.refTotblKurstandorte.KursStandortID == platzhalter.KursStandortID).Select(r => r.Raum));
+                Assert.Equal(new[] { "Dieser Standort kann nicht bearbeitet werden" }, Waehle(orte, platzhalter));
+                Assert.Equal("", Feld<Control>(orte, "txtStandortname").Text);
+            }
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }
