@@ -39,13 +39,24 @@ namespace MITETOR.Tests
             return MitDialogen(() => Klick(orte, "dGVStandorte"));
         }
 
-        /// <summary>Brings the tab pages holding a control to the front, as the user does before using it.</summary>
+        /// <summary>Brings the tab pages (of tab controls or of layout groups) holding a control to the front, as the user does before using it.</summary>
         static void Reiter(object bildschirm, string feld)
         {
-            for (Control c = Feld<Control>(bildschirm, feld); c != null; c = c.Parent)
+            Control ziel = Feld<Control>(bildschirm, feld);
+            var element = bildschirm.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                .Select(f => f.GetValue(bildschirm)).OfType<DevExpress.XtraLayout.LayoutControlItem>().FirstOrDefault(i => i.Control == ziel);
+            for (var gruppe = element?.Parent; gruppe != null; gruppe = gruppe.Parent)
+                gruppe.Selected = true;
+            for (Control c = ziel; c != null; c = c.Parent)
                 if (c is TabPage seite && seite.Parent is TabControl reiter)
                     reiter.SelectedTab = seite;
             Application.DoEvents();
+        }
+
+        static void KlickImReiter(object bildschirm, string feld)
+        {
+            Reiter(bildschirm, feld);
+            Klick(bildschirm, feld);
         }
 
         static void Tippe(object bildschirm, string feld, object wert)
@@ -281,6 +292,82 @@ namespace MITETOR.Tests
                 Assert.Equal(new[] { "Dieser Standort kann nicht bearbeitet werden" }, Waehle(orte, platzhalter));
                 Assert.Equal("", Feld<Control>(orte, "txtStandortname").Text);
             }
+        }
+
+        /// <summary>The settings centre as the administration tile shows it: a page that loads what is stored each time it becomes visible.</summary>
+        static void Einstellungen(Action<propertyKO> job)
+        {
+            using (var fenster = new Form { Size = new System.Drawing.Size(1200, 800) })
+            {
+                var einstellungen = new propertyKO { Dock = DockStyle.Fill };
+                fenster.Controls.Add(einstellungen);
+                MitDialogen(() => Zeige(fenster));
+                job(einstellungen);
+            }
+        }
+
+        static void Menue(object bildschirm, string eintrag) => KlickAuf(Feld<List<DevExpress.XtraBars.BarItemLink>>(Feld<DevExpress.XtraBars.BarItem>(bildschirm, eintrag), "links")[0]);
+
+        /// <summary>
+        /// Saving the settings writes them to the settings file and puts them in force; where the
+        /// licence is the Light edition, the module switches follow the licence and the user is told.
+        /// </summary>
+        [Fact]
+        public void SavingTheSettingsWritesTheFileAndInTheLightEditionTheModulesFollowTheLicence()
+        {
+            string datei = Path.Combine(streamHelper.AssemblyDirectory, "xml", "pro.pop");
+            byte[] vorher = File.Exists(datei) ? File.ReadAllBytes(datei) : null;
+            var lizenz = SerialServiceData.SerialDataInternal;
+            var licht = lizenz.hasLightVersion;
+            var inKraft = publicProperties.Instance().PropertiesClass;
+            var gutschein = inKraft.nutzeGutscheinModul;
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    var werte = (CProperties)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridControlEinstellungen").SelectedObject;
+                    werte.nutzeGutscheinModul = CProperties.boolVal.ja;
+                    Assert.Empty(MitDialogen(() => Menue(ko, "barButtonItemSaveProps")));
+                    using (var gespeichert = File.OpenRead(datei))
+                        Assert.Equal(CProperties.boolVal.ja, ((CProperties)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(gespeichert)).nutzeGutscheinModul);
+
+                    lizenz.hasLightVersion = true;
+                    Assert.Equal(new[] { "Durch die Ausgestaltung des gewählten Lizenzmodells können evtl. nicht alle Eingabe übernommen werden." }, MitDialogen(() => Menue(ko, "barButtonItemSaveProps")));
+                    Assert.Equal(CProperties.boolVal.nein, publicProperties.Instance().PropertiesClass.nutzeGutscheinModul);
+                });
+            }
+            finally
+            {
+                lizenz.hasLightVersion = licht;
+                inKraft.nutzeGutscheinModul = gutschein;
+                publicProperties.Instance().PropertiesClass = inKraft;
+                if (vorher == null) File.Delete(datei);
+                else File.WriteAllBytes(datei, vorher);
+            }
+        }
+
+        /// <summary>
+        /// The settings kept in the database (payment methods, regions, duty groups) are stored
+        /// by their pages' save buttons and shown again the next time the settings centre opens.
+        /// </summary>
+        [Fact]
+        public void SettingsKeptInTheDatabaseAreStoredAndShownAgain()
+        {
+            Einstellungen(ko =>
+            {
+                ((PaymentMethodList)Feld<object>(ko, "pList")).ClientConfiguration.Add(new paymentItem { NameDesZahlverfahrens = "Quartalsweise", anzahlZahlungen = 4 });
+                KlickImReiter(ko, "btnSavePaymentMethods");
+                ((GebieteBindiglist)Feld<object>(ko, "GebieteClient")).ClientConfiguration.Add(new gebietsEintraege { Gebietsname = "Tirol" });
+                KlickImReiter(ko, "btnSaveGebietsliste");
+                Feld<System.ComponentModel.BindingList<K3Daten.Data.Dienstgruppen>>(ko, "dienstgruppen_liste").Add(new K3Daten.Data.Dienstgruppen { Dienstgruppe = "Nachtdienst", KstEndung = "07" });
+                KlickImReiter(ko, "simpleButton_dienstgruppen");
+            });
+            Einstellungen(ko =>
+            {
+                Assert.Contains(Feld<PaymentMethodList>(ko, "pList").ClientConfiguration, p => p.NameDesZahlverfahrens == "Quartalsweise" && p.anzahlZahlungen == 4);
+                Assert.Contains(Feld<GebieteBindiglist>(ko, "GebieteClient").ClientConfiguration, g => g.Gebietsname == "Tirol");
+                Assert.Contains(Feld<System.ComponentModel.BindingList<K3Daten.Data.Dienstgruppen>>(ko, "dienstgruppen_liste"), d => d.Dienstgruppe == "Nachtdienst" && d.KstEndung == "07");
+            });
         }
 
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
