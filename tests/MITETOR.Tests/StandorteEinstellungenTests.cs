@@ -370,6 +370,79 @@ namespace MITETOR.Tests
             });
         }
 
+        /// <summary>
+        /// The SEPA tool gives every running booking paid from an account the mandate reference
+        /// of that account (made once per account); expired bookings, discount cards and
+        /// cancellation tariffs stay without.
+        /// </summary>
+        [Fact]
+        public void TheSepaToolGivesRunningBookingsTheMandateReferenceOfTheirAccount()
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Zahlerin" };
+            person.Save();
+            new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = person, IBANCode = "DE02120300000000202051" }.Save();
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { tarifDefinition = tblMitgliedschaft.tarifArt.Mitgliedschaft };
+            var karte = new tblMitgliedschaft(XpoDefault.Session) { Rabattkarte = true };
+            tarif.Save();
+            karte.Save();
+            var buchungen = new[] { (tarif, false), (tarif, false), (tarif, true), (karte, false) }
+                .Select(b => new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, RefIDToTarif = b.Item1, Expired = b.Item2 }).ToList();
+            buchungen.ForEach(b => b.Save());
+
+            Einstellungen(ko => KlickImReiter(ko, "btnSEPAMandatsreferenzenerstellen"));
+
+            Session db = start.AusDerDatenbank();
+            var referenzen = buchungen.Select(b => db.GetObjectByKey<tblTarifeTeilnehmer>(b.AutoIDNMTeilnehmerTarife).SEPAMandatsReference).ToList();
+            string konto = new XPQuery<tblKonto>(db).Single(k => k.RefTotblTeilnehmerKTO.TNID == person.TNID).SEPAMandatsReferenz;
+            Assert.StartsWith(person.TNID + "-", konto);
+            Assert.Equal(new[] { konto, konto, null, null }, referenzen.Select(r => string.IsNullOrEmpty(r) ? null : r));
+        }
+
+        /// <summary>A saved view is deleted after the question, a document view together with its layout partner.</summary>
+        [Fact]
+        public void ASavedViewIsDeletedWithItsLayoutPartner()
+        {
+            var ansichten = new[] { ("Teilnehmer.kopktl", ".kopktl"), ("Teilnehmer.xmlRes", ".xmlRes"), ("Umsatz.koChartMoney", ".koChartMoney") }
+                .Select(a => new centralStorageEngine(XpoDefault.Session) { DocName = a.Item1, docExt = a.Item2 }).ToList();
+            ansichten.ForEach(a => a.Save());
+            Einstellungen(ko =>
+            {
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(ko, "gridAnsichten");
+                foreach (string name in new[] { "Teilnehmer.kopktl", "Umsatz.koChartMoney" })
+                {
+                    liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => ((centralStorageEngine)liste.GetRow(i)).DocName == name);
+                    Assert.Equal(new[] { "Möchten Sie: " + name + " wirklich löschen?" }, MitDialogen(() => KlickImReiter(ko, "btnDeleteAnsicht"), DialogResult.Yes));
+                }
+            });
+            Session db = start.AusDerDatenbank();
+            Assert.All(ansichten, a => Assert.Null(db.GetObjectByKey<centralStorageEngine>(a.Oid)));
+        }
+
+        /// <summary>
+        /// Ordering the contact details gives each kind named in the ordering settings its number
+        /// and every other kind of the basic texts the number 100.
+        /// </summary>
+        [Fact]
+        public void OrderingTheContactDetailsNumbersTheKindsAsSetAndTheOthersLast()
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Kontaktreich" };
+            person.Save();
+            var details = new[] { "Mobil", "eMail", "Fax" }.Select(art => new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = art + "-Wert" }).ToList();
+            details.ForEach(d => d.Save());
+            var reihenfolge = publicProperties.Instance().ContactsOrdering;
+            publicProperties.Instance().ContactsOrdering = new KursOrganizer.classes.ContactsOrderingCollection { Configuration = { new KursOrganizer.classes.ContactOrdering { MethodName = "eMail", OrderNumber = 1 }, new KursOrganizer.classes.ContactOrdering { MethodName = "Mobil", OrderNumber = 2 } } };
+            try
+            {
+                Einstellungen(ko => Assert.Single(MitDialogen(() => KlickImReiter(ko, "btnOrderContactDetails"), DialogResult.Yes)));
+            }
+            finally
+            {
+                publicProperties.Instance().ContactsOrdering = reihenfolge;
+            }
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(new[] { 2, 1, 100 }, details.Select(d => db.GetObjectByKey<tblContactDetails>(d.AutoIDCD).Order));
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }
