@@ -33,7 +33,9 @@ namespace K3Daten
         [NonPersistent]
         public string DisplayNameMitOrtsname { get; set; }
 
-        public int KursOrtID { get; set; }
+        /// <summary>The id of the room's location.</summary>
+        [NonPersistent]
+        public int KursOrtID => refTotblKurstandorte?.KursStandortID ?? 0;
 
         public string KurzNotiz { get; set; }
 

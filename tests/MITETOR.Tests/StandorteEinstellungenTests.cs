@@ -443,6 +443,113 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { 2, 1, 100 }, details.Select(d => db.GetObjectByKey<tblContactDetails>(d.AutoIDCD).Order));
         }
 
+        static frmPivotTeilnehmerlisten Statistik()
+        {
+            MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
+            return Application.OpenForms.OfType<frmPivotTeilnehmerlisten>().Last();
+        }
+
+        /// <summary>Exports a pivot through its label (answering the file dialog and "open it?" with no) and gives the rows of the sheet.</summary>
+        static List<object[]> Export(Form statistik, string knopf)
+        {
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            Reiter(statistik, knopf);
+            MitDialogen(() => Klick(statistik, knopf), DialogResult.No, datei);
+            var zeilen = new List<object[]>();
+            using (var datenstrom = File.OpenRead(datei))
+            using (var mappe = ExcelDataReader.ExcelReaderFactory.CreateBinaryReader(datenstrom))
+                while (mappe.Read())
+                    zeilen.Add(Enumerable.Range(0, mappe.FieldCount).Select(mappe.GetValue).ToArray());
+            return zeilen;
+        }
+
+        /// <summary>
+        /// The discount-card evaluation lists the active cards with their value under the location
+        /// of the course they were used for; the export shows it.
+        /// </summary>
+        [Fact]
+        public void TheDiscountCardEvaluationShowsTheCardsValueUnderTheLocationOfItsCourse()
+        {
+            var standort = Standort("Studio Süd", "Raum Süd");
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Pilates", KursRaumID = Raum(standort, "Raum Süd") };
+            kurs.Save();
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Karteninhaberin", Nachname = "Kartenfrau" };
+            person.Save();
+            var kursbuchung = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs };
+            kursbuchung.Save();
+            var karte = new tblMitgliedschaft(XpoDefault.Session) { Description = "Zehnerkarte Süd", Rabattkarte = true, RabattInWaehrung = 45m };
+            karte.Save();
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, RefIDToTarif = karte, RabattCard = true, RabattCardUsedWithCourseTarif = kursbuchung.AutoIDNMTeilnehmerTarife }.Save();
+
+            using (var statistik = Statistik())
+            {
+                Reiter(statistik, "lblLoadData");
+                Klick(statistik, "lblLoadData");
+                var blatt = Export(statistik, "lblExportRabatteNachExcel");
+                int spalte = Array.FindIndex(blatt[0], w => w?.ToString() == "Studio Süd | Wert");
+                Assert.Equal(45m, Convert.ToDecimal(blatt.Single(z => Equals(z[0], "Zehnerkarte Süd"))[spalte]));
+            }
+        }
+
+        /// <summary>
+        /// The utilisation evaluation counts the participants present on the past dates of a
+        /// course against the places of each date (waiting list and absent not counted); the
+        /// export shows participants, places and utilisation.
+        /// </summary>
+        [Fact]
+        public void TheUtilisationEvaluationCountsThePresentAgainstThePlacesOfEachPastDate()
+        {
+            var standort = Standort("Hallenbad Ost", "Becken");
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Aquafit", DisplayedKursNameLong = "Aquafit Ost", MaxPlaetze = 10 };
+            kurs.Save();
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Schwimmer" };
+            person.Save();
+            foreach (var (tage, anwesend, abwesend) in new[] { (-14, 4, 1), (-7, 2, 0), (7, 9, 0) })
+            {
+                var termin = new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, KursOrtID = standort, StartTime = DateTime.Today.AddDays(tage).AddHours(18), EndTime = DateTime.Today.AddDays(tage).AddHours(19) };
+                termin.Save();
+                for (int i = 0; i < anwesend + abwesend; i++)
+                    new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, GuidIDKurs = kurs.GuidKursID, Teilnehmer = true, Anwesend = i < anwesend }.Save();
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, GuidIDKurs = kurs.GuidKursID, WarteListe = true, Anwesend = true }.Save();
+            }
+
+            using (var statistik = Statistik())
+            {
+                Reiter(statistik, "lblRefreshAuslastung");
+                Klick(statistik, "lblRefreshAuslastung");
+                var blatt = Export(statistik, "lblExportAuslastung");
+                var zeile = blatt.Single(z => z.Contains("Aquafit Ost"));
+                var werte = zeile.Skip(Array.IndexOf(zeile, "Aquafit Ost") + 1).ToList();
+                Assert.Equal((6m, 20m), (Convert.ToDecimal(werte[0]), Convert.ToDecimal(werte[1])));
+                Assert.Equal(0.3m, Convert.ToDecimal(werte[2].ToString().Replace("%", "").Trim()) / (werte[2] is string ? 100m : 1m));
+            }
+        }
+
+        /// <summary>A pivot layout saved under a name is kept in the database, offered in the list of views and restored by a double click.</summary>
+        [Fact]
+        public void APivotLayoutSavedUnderANameIsKeptAndOffered()
+        {
+            using (var statistik = Statistik())
+            {
+                string datei = Path.Combine(Path.GetTempPath(), "Umsatz je Kurs " + Guid.NewGuid().ToString("N").Substring(0, 6) + ".koChartMoney");
+                Reiter(statistik, "lblSave");
+                MitDialogen(() => Klick(statistik, "lblSave"), datei: datei);
+
+                var gespeichert = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Single(c => c.DocName == Path.GetFileName(datei));
+                Assert.Equal(".koChartMoney", gespeichert.docExt);
+                Assert.NotEmpty(gespeichert.doc);
+                Assert.False(File.Exists(datei));
+                var ansichten = Feld<DevExpress.XtraEditors.ListBoxControl>(statistik, "listBoxControl1");
+                Assert.Contains(Path.GetFileNameWithoutExtension(datei), ansichten.Items.Cast<object>().Select(o => o.ToString()));
+
+                var kunde = Feld<DevExpress.XtraPivotGrid.PivotGridField>(statistik, "fieldDisplayNameKunde");
+                kunde.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+                ansichten.SelectedItem = Path.GetFileNameWithoutExtension(datei);
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ansichten, new object[] { EventArgs.Empty });
+                Assert.Equal(DevExpress.XtraPivotGrid.PivotArea.FilterArea, kunde.Area);
+            }
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }
