@@ -189,5 +189,57 @@ namespace MITETOR.Tests
             Assert.Equal("Zweitweg", new XPQuery<tblAdresse>(start.AusDerDatenbank()).Single(a => a.RefToTblTeilnehmerAd.TNID == person.TNID).Strasse);
             Assert.DoesNotContain("Erstallee", Feld<Control>(adressbuch, "lblAdresses").Text);
         }
+
+        /// <summary>Enters an account into the bank dialog and confirms it.</summary>
+        static Func<Form, bool> BankDialog(string inhaber, string iban)
+        {
+            return f =>
+            {
+                if (!(f is MITETOR.helperForms.bankAccount dialog)) return false;
+                Feld<Control>(dialog, "txtInhaber").Text = inhaber;
+                Feld<Control>(dialog, "txtIBAN").Text = iban;
+                ((Button)dialog.AcceptButton).PerformClick();
+                return true;
+            };
+        }
+
+        [Fact]
+        public void ANewAccountOfAPayerIsSavedAndCopiedToItsSubEntriesOnRequest()
+        {
+            var zahler = Person(Name());
+            var kind = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, zahler);
+
+            var texte = MitDialogen(() => Menue(adressbuch, "neuToolStripMenuItem1"), BankDialog("Hans Zahler", "DE89 3704 0044 0532 0130 00"), DialogResult.Yes);
+
+            Assert.Equal(2, texte.Count);
+            Session db = start.AusDerDatenbank();
+            var konto = Assert.Single(db.GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank);
+            Assert.Equal(("Hans Zahler", "DE89370400440532013000", "37040044"), (konto.KontoInhaber, konto.IBANCode, konto.Blz));
+            Assert.Equal("DE89370400440532013000", Assert.Single(db.GetObjectByKey<tblTeilnehmer>(kind.TNID).TeilnehmerBank).IBANCode);
+        }
+
+        [Fact]
+        public void AChangedAccountIsHandedOnToTheSameAccountOfSubEntriesAndTheAccountCanBeDeleted()
+        {
+            var zahler = Person(Name());
+            var kind = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            var andere = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            foreach (var (person, inhaber) in new[] { (zahler, "Hans Zahler"), (kind, "Hans Zahler"), (andere, "Eigenes Konto") })
+                new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = person, KontoInhaber = inhaber, IBANCode = "DE89370400440532013000", Blz = "37040044", Konto = "0532013000" }.Save();
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, zahler);
+
+            MitDialogen(() => Menue(adressbuch, "ändernToolStripMenuItem"), BankDialog("Hans Zahler", "DE02120300000000202051"), DialogResult.Yes);
+
+            Session db = start.AusDerDatenbank();
+            Assert.Equal("DE02120300000000202051", db.GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank.Single().IBANCode);
+            Assert.Equal(("DE02120300000000202051", "12030000"), (db.GetObjectByKey<tblTeilnehmer>(kind.TNID).TeilnehmerBank.Single().IBANCode, db.GetObjectByKey<tblTeilnehmer>(kind.TNID).TeilnehmerBank.Single().Blz));
+            Assert.Equal("DE89370400440532013000", db.GetObjectByKey<tblTeilnehmer>(andere.TNID).TeilnehmerBank.Single().IBANCode);
+
+            Assert.Single(MitDialogen(() => Menue(adressbuch, "löschenToolStripMenuItem2"), DialogResult.Yes));
+            Assert.Empty(start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank);
+        }
     }
 }
