@@ -24,7 +24,8 @@ namespace K3Daten
 
         public decimal HonorarKalkulation { get; set; }
 
-        public string IDFibu { get; set; }
+        /// <summary>The record's id (its key; 0 until it is stored).</summary>
+        public int IDFibu => Oid;
 
         public typeOfAccountingRelation KindoFRelation { get; set; }
 

@@ -241,5 +241,63 @@ namespace MITETOR.Tests
             Assert.Single(MitDialogen(() => Menue(adressbuch, "löschenToolStripMenuItem2"), DialogResult.Yes));
             Assert.Empty(start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank);
         }
+
+        [Fact]
+        public void AnEMailTypedIntoTheContactDetailsIsSavedAndJoinsTheMailingList()
+        {
+            var person = Person(Name());
+            foreach (var art in new[] { "Telefon", "eMail" })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = string.Empty }.Save();
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, person);
+
+            var details = Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVContactDetails");
+            var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)details.MainView;
+            int email = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblContactDetails)zeilen.GetRow(i)).methodName == "eMail");
+            Tippe(details, email, "itemContent", "erika@example.org");
+
+            Assert.Equal("erika@example.org", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerKontaktDetails.Single(k => k.methodName == "eMail").itemContent);
+            Assert.Equal("erika@example.org", K3Daten.Data.centralTempDataStore.Instance().mailingList[person]);
+        }
+
+        [Fact]
+        public void AContactDetailIsDeletedFromItsMenu()
+        {
+            var person = Person(Name());
+            foreach (var art in new[] { "Telefon", "Fax" })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = "0711 1" }.Save();
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, person);
+            var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVContactDetails").MainView;
+            zeilen.FocusedRowHandle = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblContactDetails)zeilen.GetRow(i)).methodName == "Fax");
+
+            Menue(adressbuch, "löschenToolStripMenuItem1");
+
+            Assert.Equal("Telefon", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerKontaktDetails.Single().methodName);
+            Assert.Equal(1, zeilen.RowCount);
+        }
+
+        [Fact]
+        public void TheAccountingButtonOpensTheAccountingRecordOfTheChosenEntry()
+        {
+            var leiter = Person(Name(), p => p.CourseLeader = true);
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, leiter);
+            // The user opens the folded tab group and its accounting tab.
+            Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupTabs").Expanded = true;
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(adressbuch, "tabbedControlGroupTabGroup").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupDebitorenKreditoren");
+
+            MitDialogen(() => Klick(adressbuch, "btnBuchhaltungsundAbrechnungsdatenbearbeiten"), f =>
+            {
+                if (!(f is DebitorenKreditorenManagement konten)) return false;
+                Feld<RadioGroup>(konten, "radioGroup1").SelectedIndex = 1;
+                Feld<Control>(konten, "txtKreditorenAccount1").Text = "70011";
+                Klick(konten, "btnSpeichern");
+                konten.Close();
+                return true;
+            });
+
+            Assert.Equal("70011", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(leiter.TNID).DebitorenKreditoren.Single().Kreditorennummer1);
+        }
     }
 }

@@ -38,6 +38,9 @@ namespace DevExpress.Xpo
 
         static readonly object PendingReference = new object();
 
+        /// <summary>Counts the objects marked deleted, so that loaded collections know when to drop them.</summary>
+        internal static int Deletions;
+
         sealed class ClassCache
         {
             public readonly Dictionary<object, PersistentBase> Objects = new Dictionary<object, PersistentBase>();
@@ -287,6 +290,7 @@ namespace DevExpress.Xpo
             if (p.IsDeleted)
                 return;
             p.IsDeleted = true;
+            Deletions++;
             newObjects.Remove(p);
             if (!p.IsNew)
                 Write(() => Remove(p));
@@ -516,6 +520,7 @@ namespace DevExpress.Xpo
             else if (!p.IsDeleted)
             {
                 p.IsDeleted = true;
+                Deletions++;
                 deleted.Add(p);
             }
         }

@@ -55,6 +55,7 @@ namespace DevExpress.Xpo
         CriteriaOperator criteria;
         CriteriaOperator filter;
         List<object> items;
+        int deletionsSeen;
         bool loadingEnabled = true;
         readonly PersistentBase owner;
         readonly PropertyInfo ownerReference;
@@ -145,6 +146,12 @@ namespace DevExpress.Xpo
             {
                 if (items == null)
                     items = loadingEnabled && ObjectType != null ? Query() : new List<object>();
+                if (deletionsSeen != DevExpress.Xpo.Session.Deletions)
+                {
+                    // A deleted object leaves the collections it was loaded into.
+                    deletionsSeen = DevExpress.Xpo.Session.Deletions;
+                    items.RemoveAll(o => o is PersistentBase p && p.IsDeleted);
+                }
                 return items;
             }
         }
