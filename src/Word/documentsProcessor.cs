@@ -46,8 +46,13 @@ namespace MITETOR.Word
             tblTeilnehmer person = cash.Besteller ?? cash.ReferenzTeilnehmerTarif?.RefToTeilnehmer;
             globText.teilnehmerIDListe.Clear();
             if (person != null) globText.teilnehmerIDListe.Add(person.TNID);
+            globText.TeilnehmerRecord = person;
             globText.CashTermineIDListe.Clear();
             globText.CashTermineIDListe.Add(cash.AutoIDCashTermin);
+            globText.CashRecord = cash;
+            globText.nutzeCashRecord = true;
+            globText.TarifRecord = cash.ReferenzTeilnehmerTarif;
+            globText.MainTimelineRecord = cash.ReferenzTeilnehmerTarif?.GuidIDFromCourse;
             globText.guidKurs = cash.ReferenzTeilnehmerTarif?.GuidIDFromCourse?.GuidKursID ?? Guid.Empty;
             globText.isGutschrift = cash.IsGutschrift;
             globText.interneKommunikationAbbruch = false;

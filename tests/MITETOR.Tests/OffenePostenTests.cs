@@ -194,5 +194,46 @@ namespace MITETOR.Tests
             Assert.Contains("Rechnung 100010 an Kunde 100010", dokument.RtfText);
             Assert.Contains("Betrag 50,00 EUR", dokument.RtfText);
         }
+
+        /// <summary>
+        /// The mail server named in the settings is this machine, where none answers: the invoice
+        /// and its PDF are made and kept, and the user is told that the mail did not go out.
+        /// </summary>
+        [Fact]
+        public void AnInvoiceSentByMailIsMadeWithItsPdfAndTheUserIsToldWhenTheMailServerDoesNotAnswer()
+        {
+            Vorlage("RechnungsFormularNormal", "Rechnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.Rechnung);
+            CHelperClasses.setPropsTextEdit();
+            var rechnung = Rechnung(100020, 80m);
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = rechnung.Besteller, methodName = "eMail", itemContent = "erika@kunde.example", Order = 1 }.Save();
+            centralTempDataStore.Instance().loadMails();
+            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.jaOption;
+            einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = true;
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemREHauptformularPerEmail"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.nein;
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+            }
+
+            Assert.Single(meldungen);
+            var session = start.AusDerDatenbank();
+            var dokument = session.GetObjectByKey<centralGeneratedDocuments>(Gespeichert(rechnung).docID);
+            Assert.Contains("Rechnung 100020 an Kunde 100020", dokument.RtfText);
+            var pdf = new XPQuery<centralGeneratedDocuments>(session).Single(c => c.isAttachedToDocId == dokument.centralStorageID);
+            Assert.True(pdf.isAttachment);
+            Assert.Equal(".pdf", pdf.docExt);
+            Assert.False(File.Exists(Path.Combine(streamHelper.AssemblyDirectory, "documents", pdf.DocName)));
+        }
     }
 }
