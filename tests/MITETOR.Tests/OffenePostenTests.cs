@@ -60,13 +60,15 @@ namespace MITETOR.Tests
 
         /// <summary>
         /// The finance screen as the admin tile opens it, after the program loaded the finance
-        /// data at start (settings: all years, no voided entries) for a user with the given rights.
+        /// data at start (settings: all years, no voided entries) for a user with the given rights;
+        /// without the hub it opens in a window of its own.
         /// </summary>
         ctlOffenePostenBuchen Finanzen(Action<KursOrganizer.UserProperties> rechte = null)
         {
             start.MitRechten(rechte);
             CashLoaders.Instance().listOffenePostenIDs.Clear();
             CashLoaders.Instance().loadCashTermine(finanzdatenLadenMitJahresverhalten.ohne, finanzdatenEntwertungenLaden.ohne, 0, null, true);
+            DevExpress.Metro.Navigation.Navigation.Host = null;
             DevExpress.Metro.Navigation.Navigation.GoTo<ctlOffenePostenBuchen>(null);
             return Application.OpenForms.Cast<Form>().Select(f => f.Controls.OfType<ctlOffenePostenBuchen>().FirstOrDefault()).Last(c => c != null);
         }
@@ -234,6 +236,41 @@ namespace MITETOR.Tests
             Assert.True(pdf.isAttachment);
             Assert.Equal(".pdf", pdf.docExt);
             Assert.False(File.Exists(Path.Combine(streamHelper.AssemblyDirectory, "documents", pdf.DocName)));
+        }
+
+        [Fact]
+        public void TickingThePaidBoxBooksTheWholeInvoiceAndDropsItsRemindersButNotOnceInAccounting()
+        {
+            var erste = Rechnung(100030, 40m);
+            var zweite = Rechnung(100030, 20m);
+            var mahnung = Rechnung(100030, 5m, t => { t.Mahnstufe = 1; t.UrsprungsIDMahnung = erste.AutoIDCashTermin.ToString(); });
+            var uebertragen = Rechnung(100031, 10m, t => t.inBuchhaltungUebertragen = true);
+            publicProperties.Instance().PropertiesClass.KontonummerDesUnternehmens = "DE02120300000000202051";
+
+            var finanzen = Finanzen();
+            List<string> fragen, ablehnung;
+            try
+            {
+                var grid = Feld<GridControl>(finanzen, "genewr");
+                var view = Feld<GridView>(finanzen, "gridOP");
+                fragen = MitDialogen(() => Ankreuzen(grid, view.LocateByValue("AutoIDCashTermin", erste.AutoIDCashTermin), "isProcessedCashTermine"), DialogResult.Yes);
+                ablehnung = MitDialogen(() => Ankreuzen(grid, view.LocateByValue("AutoIDCashTermin", uebertragen.AutoIDCashTermin), "isProcessedCashTermine"));
+                Assert.False(Zeilen(finanzen, "gridOP").Single(z => z.AutoIDCashTermin == uebertragen.AutoIDCashTermin).isProcessedCashTermine);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(2, fragen.Count);
+            Assert.Single(ablehnung);
+            foreach (var termin in new[] { erste, zweite })
+            {
+                var bezahlt = Gespeichert(termin);
+                Assert.Equal((true, DateTime.Today, "manuell - Abgleich Kontoauszug", "DE02120300000000202051"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
+            }
+            Assert.Null(Gespeichert(mahnung));
+            Assert.False(Gespeichert(uebertragen).isProcessedCashTermine);
         }
     }
 }

@@ -516,7 +516,13 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             object focusedRow = newRow != null && !IsValidRowHandle(focusedRowHandle) ? newRow : GetFocusedRow();
             int previous = focusedRowHandle;
+            IList before = list;
             list = GridControl?.GetList();
+            if (list != null && (before == null || ListBindingHelper.GetListItemType(before) != ListBindingHelper.GetListItemType(list)))
+            {
+                // The cells' kinds (check box or text) follow the field types of the rows now bound.
+                columnsDirty = true;
+            }
             shown = new List<int>();
             if (list != null)
             {
@@ -1069,8 +1075,33 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             Type type = column.UnboundType == UnboundColumnType.Bound ? FieldAccess.GetFieldType(list, column.FieldName) : null;
             object value = FieldAccess.ConvertTo(e.Value, type);
+            if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check)
+            {
+                value = InPlaceCheckEdit(check, e.RowIndex, column, value);
+            }
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
             SetRowCellValue(e.RowIndex, column, value);
+        }
+
+        /// <summary>
+        /// A check box ticked in a cell is the column's in-place editor: the handlers of its
+        /// repository item see the editor with the new value before the value goes to the row, and
+        /// the value they leave in the editor is the one posted.
+        /// </summary>
+        private object InPlaceCheckEdit(DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check, int rowHandle, GridColumn column, object value)
+        {
+            using (var editor = new DevExpress.XtraEditors.CheckEdit())
+            {
+                editor.Properties.ValueChecked = check.ValueChecked;
+                editor.Properties.ValueUnchecked = check.ValueUnchecked;
+                editor.Properties.ValueGrayed = check.ValueGrayed;
+                editor.Properties.AllowGrayed = check.AllowGrayed;
+                editor.EditValue = GetRowCellValue(rowHandle, column);
+                editor.EditValue = value;
+                check.RaiseEditValueChanged(editor, EventArgs.Empty);
+                check.RaiseCheckedChanged(editor, EventArgs.Empty);
+                return editor.EditValue;
+            }
         }
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
