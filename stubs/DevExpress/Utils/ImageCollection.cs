@@ -81,8 +81,14 @@ namespace DevExpress.Utils
             keys.Insert(index, key);
         }
 
+        /// <summary>
+        /// Names the image at the index. The designer names each image its stored stream holds;
+        /// where the blank placeholder stream held none, a blank image stands in for it.
+        /// </summary>
         public void SetKeyName(int index, string name)
         {
+            while (Count <= index)
+                Add(new Bitmap(16, 16));
             while (keys.Count <= index)
                 keys.Add(null);
             keys[index] = name;
