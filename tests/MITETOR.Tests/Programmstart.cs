@@ -25,6 +25,9 @@ namespace MITETOR.Tests
     /// </summary>
     public class Programmstart
     {
+        /// <summary>The test database: mitetor_test, or the one MITETOR_TEST_DB names (runs side by side).</summary>
+        public static readonly string Datenbank = Environment.GetEnvironmentVariable("MITETOR_TEST_DB") ?? "mitetor_test";
+
         public readonly SettingsFile Settings;
         public readonly tbl_login Benutzer;
         public readonly Guid SitzungsGuid;
@@ -37,7 +40,7 @@ namespace MITETOR.Tests
             CDBAL dbConnectInit = new CMySQL(Settings.GetServerNameAlternative, Settings.GetDatabase(), Settings.GetDbUser(), Settings.GetDbPassword(), Settings.GetMediaDatabase(), Settings.GetDbPort());
             Session webSession = new Session(dbConnectInit.dbSessionDL());
             webSession.ExecuteQuery(File.ReadAllText(Path.Combine(SettingsFileReader.XmlDirectory, "seed.sql")));
-            webSession.ExecuteQuery("DROP DATABASE IF EXISTS mitetor_test");
+            webSession.ExecuteQuery("DROP DATABASE IF EXISTS " + Datenbank);
 
             frm_login pLogin = frm_login.Instance();
             pLogin.Setup(Lokalisierung.ImportLokal.CImportLocal.Instance().ImportGlobals("Form_Login"), "admin", globaleWerte.Instance().Produktname);
@@ -58,7 +61,7 @@ namespace MITETOR.Tests
                 DatenbankTyp = CBenutzerkonto.Datenbanken.MySQL,
                 ServerAdresse = Settings.GetServerName(),
                 abweichenderPort = Settings.GetDbPort(),
-                Datenbankname = "mitetor_test",
+                Datenbankname = Datenbank,
                 Benutzername = Settings.GetDbUser(),
                 Passwort = Settings.GetDbPassword(),
                 MediaDataBase = Settings.GetMediaDatabase(),

@@ -13,7 +13,7 @@ namespace MITETOR.Tests
     public class XpoMariaDbTests
     {
         static IDataLayer Layer() => XpoDefault.GetDataLayer(
-            MySqlConnectionProvider.GetConnectionString("127.0.0.1", "mitetor", "mitetor", "mitetor_test"), AutoCreateOption.DatabaseAndSchema);
+            MySqlConnectionProvider.GetConnectionString("127.0.0.1", "mitetor", "mitetor", Programmstart.Datenbank), AutoCreateOption.DatabaseAndSchema);
 
         [Fact]
         public void ParticipantsAreStoredChangedQueriedAndDeleted()
