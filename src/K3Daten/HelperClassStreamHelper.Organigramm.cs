@@ -19,7 +19,7 @@ namespace K3Daten
         public List<tblTeilnehmer> GetAllBosses(tblTeilnehmer person)
         {
             List<tblTeilnehmer> kette = new List<tblTeilnehmer>();
-            for (tblTeilnehmer aktuell = person; aktuell != null && !kette.Contains(aktuell); aktuell = aktuell.GetSuperiorOrParent())
+            for (tblTeilnehmer aktuell = person; aktuell != null && !kette.Contains(aktuell); aktuell = aktuell.ParentInOrganisation)
                 kette.Add(aktuell);
             return kette;
         }
@@ -29,7 +29,7 @@ namespace K3Daten
         {
             List<tblTeilnehmer> ergebnis = new List<tblTeilnehmer>();
             if (person == null) return ergebnis;
-            List<tblTeilnehmer> alle = new XPQuery<tblTeilnehmer>(person.Session).Where(t => t.Reference != 0).ToList();
+            List<tblTeilnehmer> alle = new XPQuery<tblTeilnehmer>(person.Session).Where(t => t.ParentInOrganisation != null).ToList();
             Queue<tblTeilnehmer> offen = new Queue<tblTeilnehmer>();
             offen.Enqueue(person);
             while (offen.Count > 0)
@@ -37,7 +37,7 @@ namespace K3Daten
                 tblTeilnehmer aktuell = offen.Dequeue();
                 if (ergebnis.Contains(aktuell)) continue;
                 ergebnis.Add(aktuell);
-                foreach (tblTeilnehmer unterstellt in alle.Where(t => t.Reference == aktuell.TNID)) offen.Enqueue(unterstellt);
+                foreach (tblTeilnehmer unterstellt in alle.Where(t => t.ParentInOrganisation == aktuell)) offen.Enqueue(unterstellt);
             }
             return ergebnis;
         }

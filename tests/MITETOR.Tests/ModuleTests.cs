@@ -206,5 +206,122 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { (DayOfWeek.Monday, Uhr(9), Uhr(12)), (DayOfWeek.Tuesday, Uhr(9), Uhr(10)) }, plan.WeekdayTimeSlots.Select(t => (t.DayOfWeek, t.StartTime, t.EndTime)));
             Assert.Equal("Winter", plaene.AvailabilityPeriods[1].Description);
         }
+
+        /// <summary>The course requests of a customer, as the booking screen's "Anfragen einsehen" shows them; a double-click edits one.</summary>
+        [Fact]
+        public void ACustomersRequestsListOnlyHisCoursesAndADoubleClickEditsOneInTheCourseCreator()
+        {
+            Session session = XpoDefault.Session;
+            var vorlage = new tblKursPool(session) { KursBezeichung = "Inhouse Word", KursShort = "WD", DauerDerEinheit = 60, Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            var raum = new tblKursortDetails(session) { DisplayName = "Raum 5", Raum = "Raum 5", Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            tblKursTimelineMainEntry Anfrage(tblTeilnehmer kunde, string nummer)
+            {
+                var start = DateTime.Today.AddDays(14).AddHours(9);
+                var k = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = vorlage, KursRaumID = raum, AttachedCustomer = kunde, Kursname = vorlage.KursBezeichung, DisplayedKursName = vorlage.KursBezeichung, Kursnummer = nummer, StartTime = start, EndTime = start.AddHours(1), Status = buchungsStatus.geplant };
+                new tblKursTimeline(session) { GuidKursID = k, KursIDReftblKursPool = vorlage, KursRaumID = raum, Kursname = k.Kursname, Kursnummer = nummer, StartTime = start, EndTime = start.AddHours(1), Status = buchungsStatus.geplant }.Save();
+                k.Save();
+                return k;
+            }
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Firma Anfrage", Nachname = "Anfrage" };
+            var anfrage = Anfrage(kunde, "WD-1");
+            Anfrage(new tblTeilnehmer(session) { DisplayName = "Firma Andere", Nachname = "Andere" }, "WD-2");
+            // The calendar's rooms and appointments, as MainFrm sets them up at start.
+            if (K3Daten.Data.SchedulerInitialzer.schedulerData == null)
+                K3Daten.Data.SchedulerInitialzer.InitSchedulerData();
+
+            using (var form = Zeige(new CustomerCourses(kunde)))
+            {
+                var grid = Feld<GridControl>(form, "dGVKursListeAlsListe");
+                var liste = (GridView)grid.MainView;
+                Assert.Equal(anfrage, liste.GetRow(Assert.Single(Enumerable.Range(0, liste.RowCount))));
+                var dialoge = MitDialogen(() => DoppelKlick(grid, 0), f =>
+                {
+                    if (!(f is CourseCreator)) return false;
+                    Feld<TextEdit>(f, "txtKursnummer").Text = "WD-1a";
+                    var kopf = (Panel)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetProperty("Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Feld<DevExpress.XtraLayout.LayoutControlGroup>(f, "layoutControlGroup1"));
+                    KlickAuf(kopf.Controls.OfType<Button>().Single(b => b.Text == "Anlegen"));
+                    return true;
+                });
+                Assert.Single(dialoge);
+                // The row shows the course as stored by the editor.
+                Assert.Equal("WD-1a", liste.GetRowCellDisplayText(0, liste.Columns["Kursnummer"]));
+            }
+            Assert.Equal("WD-1a", programm.AusDerDatenbank().GetObjectByKey<tblKursTimelineMainEntry>(anfrage.GuidKursID).Kursnummer);
+        }
+
+        /// <summary>The survey answers of chosen courses, each with the course's leaders, and their Excel export.</summary>
+        [Fact]
+        public void SurveyStatisticsListTheAnswersOfTheChosenCourseWithItsLeadersAndExportThem()
+        {
+            Session session = XpoDefault.Session;
+            tblKursTimelineMainEntry Kurs(string nummer, string leitung)
+            {
+                var k = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Yoga", DisplayedKursName = "Yoga", Kursnummer = nummer, StartTime = DateTime.Today.AddDays(-7).AddHours(18) };
+                var termin = new tblKursTimeline(session) { GuidKursID = k, Kursname = "Yoga", Kursnummer = nummer, StartTime = k.StartTime, EndTime = k.StartTime.AddHours(1) };
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = new tblTeilnehmer(session) { DisplayName = leitung, CourseLeader = true }, GuidIDKurs = k.GuidKursID, Teamleiter = true }.Save();
+                var antworten = new SurveyDataStorage();
+                antworten.CustomerSurveyData.Add(new CustomDataExtensions { Description = "Zufrieden?", valueType = CustomDataExtensions.datatypes.boolean, value = "Ja" });
+                antworten.CustomerSurveyData.Add(new CustomDataExtensions { Description = "Note", valueType = CustomDataExtensions.datatypes.scale, value = "4" });
+                new tblSurveyData(session) { CourseGuid = k, ParticipantGuid = Guid.NewGuid().ToString(), SurveyData = Newtonsoft.Json.JsonConvert.SerializeObject(antworten) }.Save();
+                return k;
+            }
+            var kurs = Kurs("Y-1", "Lehrer, Lea");
+            Kurs("Y-2", "Anders, Alf");
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+
+            using (var statistik = Zeige(new SurveyStatistics(new List<string> { kurs.GuidKursID.ToString() })))
+            {
+                var liste = (GridView)Feld<GridControl>(statistik, "gridControl1").MainView;
+                var zeilen = Enumerable.Range(0, liste.RowCount).Select(i => (surveyDataStatistics)liste.GetRow(i)).ToList();
+                Assert.Equal(new[] { ("Zufrieden?", "Y-1", "Lehrer, Lea - ", true, 0m), ("Note", "Y-1", "Lehrer, Lea - ", false, 4m) }, zeilen.Select(z => (z.Description, z.Kursnummer, z.CourseleaderName, z.boolValues, z.numberValues)));
+                Assert.Single(MitDialogen(() => Klick(statistik, "lblExportExcel"), DialogResult.No, datei));
+            }
+            using (var datenstrom = System.IO.File.OpenRead(datei))
+            using (var mappe = ExcelDataReader.ExcelReaderFactory.CreateBinaryReader(datenstrom))
+            {
+                var zellen = new List<string>();
+                while (mappe.Read())
+                    zellen.AddRange(Enumerable.Range(0, mappe.FieldCount).Select(i => Convert.ToString(mappe.GetValue(i))));
+                Assert.Contains("Zufrieden?", zellen);
+                Assert.Contains("Lehrer, Lea - ", zellen);
+            }
+        }
+
+        /// <summary>The organisation chart of a company: department and superior are saved; the filters show the chain above and below.</summary>
+        [Fact]
+        public void TheOrgChartSavesDepartmentAndSuperiorAndItsFiltersFollowThatSuperior()
+        {
+            Session session = XpoDefault.Session;
+            string firmaGuid = Guid.NewGuid().ToString();
+            var firma = new tblTeilnehmer(session) { DisplayName = "Orga GmbH", Nachname = "Orga GmbH", isFirmenEintrag = true, GroupIndexRepGuid = firmaGuid };
+            var chefin = new tblTeilnehmer(session) { DisplayName = "Chef, Clara", Nachname = "Chef", GroupIndexRepGuid = firmaGuid };
+            var mitarbeiter = new tblTeilnehmer(session) { DisplayName = "Team, Tom", Nachname = "Team", GroupIndexRepGuid = firmaGuid };
+            new[] { firma, chefin, mitarbeiter }.ToList().ForEach(t => t.Save());
+            new tblTeilnehmer(session) { DisplayName = "Fremd, Fritz", GroupIndexRepGuid = Guid.NewGuid().ToString() }.Save();
+            K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerLoad();
+
+            using (var fenster = new Form())
+            {
+                var chart = new comanyOrganigrammControl { Dock = DockStyle.Fill };
+                fenster.Controls.Add(chart);
+                Zeige(fenster);
+                chart.loadCompany(mitarbeiter);
+                var diagramm = Feld<DevExpress.XtraDiagram.DiagramControl>(chart, "diagramControl1");
+                Assert.Equal(new[] { chefin, mitarbeiter }, diagramm.Items.Select(i => i.DataContext).OrderBy(t => ((tblTeilnehmer)t).TNID));
+
+                Feld<LookUpEdit>(chart, "lookUpEditBearbeitungvon").EditValue = mitarbeiter.TNID;
+                Klick(chart, "simpleButton1");
+                Feld<TextEdit>(chart, "textEdit_Abteilung").Text = "Vertrieb";
+                Feld<LookUpEdit>(chart, "lookUpEdituebergeordnet").EditValue = chefin.TNID;
+                Klick(chart, "simpleButton2");
+                var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(mitarbeiter.TNID);
+                Assert.Equal(("Vertrieb", chefin.TNID), (gespeichert.Abteilung, gespeichert.ParentInOrganisation?.TNID));
+
+                Feld<CheckBox>(chart, "checkBox_nurVorgesetzte").Checked = true;
+                Assert.Equal(new object[] { mitarbeiter, chefin }, diagramm.Items.Select(i => i.DataContext));
+                Feld<CheckBox>(chart, "checkBox_nurVorgesetzte").Checked = false;
+                Assert.Equal(2, diagramm.Items.Count);
+            }
+        }
     }
 }
