@@ -25,12 +25,17 @@ namespace MITETOR.Tests
         /// <summary>A course leader with an hourly fee who led the course on the given days of a month (18:00 to 19:30).</summary>
         static List<tblNMKurseTeilnehmer> Kursleiter(string name, decimal stundensatz, DateTime monat, params int[] tage)
         {
+            return Kursleiter(name, "P-" + name.Length, stundensatz, monat, tage);
+        }
+
+        static List<tblNMKurseTeilnehmer> Kursleiter(string name, string kursnummer, decimal stundensatz, DateTime monat, params int[] tage)
+        {
             Session session = XpoDefault.Session;
             if (!new XPQuery<tblMitgliedschaft>(session).Any(t => t.isPersonalabrechnung))
                 new tblMitgliedschaft(session) { Description = "Personalabrechnung", isPersonalabrechnung = true }.Save();
             var leiter = new tblTeilnehmer(session) { DisplayName = name, Nachname = name.Split(',')[0], Vorname = name.Split(' ').Last(), CourseLeader = true };
             new tblDebitorenKreditorenManagement(session) { RefTotblTeilnehmerDeKr = leiter, TeamleaderHonorarJeStunde = stundensatz }.Save();
-            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Pilates", Kursnummer = "P-" + name.Length };
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Pilates", Kursnummer = kursnummer };
             var termine = new List<tblNMKurseTeilnehmer>();
             foreach (int tag in tage)
             {
@@ -72,6 +77,93 @@ namespace MITETOR.Tests
             Assert.Equal((true, 120m, gespeichert[0].AbrechnungsID), (gutschrift.Auszahlung, gutschrift.CashBetrag, gutschrift.GroupForGutschrift));
             Assert.Equal(2, gutschrift.AnzeigeString.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).Length);
             Assert.True(gutschrift.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung);
+        }
+
+        /// <summary>The month tab of the settlement screen showing the dates of the chosen leader in the chosen month.</summary>
+        static teamleiterAbrechnung Monatsansicht(tblTeilnehmer leiter, DateTime monat)
+        {
+            var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            Feld<LookUpEdit>(seite, "lookUpEditSelectMonat").EditValue = monat.Year + "/" + monat.Month;
+            Feld<LookUpEdit>(seite, "lookUpEditPersonenMonat").EditValue = leiter.TNID;
+            return seite;
+        }
+
+        static DevExpress.XtraGrid.Views.Grid.GridView Monatsliste(teamleiterAbrechnung seite)
+        {
+            return (DevExpress.XtraGrid.Views.Grid.GridView)Feld<DevExpress.XtraGrid.GridControl>(seite, "gridControlMonatsAbrechnung").MainView;
+        }
+
+        [Fact]
+        public void BillingAFinishedCourseGivesItsLeaderOneCreditNoteForAllHisDates()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-2);
+            string nummer = "KB-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var termine = Kursleiter("Kurs, Konrad", nummer, 30m, monat, 5, 12);
+            tblTeilnehmer leiter = termine[0].RefIDtblTeilnehmer;
+            var kurs = termine[0].RefIDtblKursTimeline.GuidKursID;
+            kurs.Status = buchungsStatus.Kurs_Beendet;
+            kurs.Save();
+
+            var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupKursbezogen");
+            Feld<CheckEdit>(seite, "chkAuchBeendeteAnzeigen").Checked = true;
+            Feld<LookUpEdit>(seite, "lookUpEditKurse").EditValue = kurs.GuidKursID;
+            Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)Feld<DevExpress.XtraGrid.GridControl>(seite, "gridControlKursAbrechnung").MainView).RowCount);
+            Assert.Empty(MitDialogen(() => Klick(seite, "lblAbrechnungKursErzeugen")));
+
+            Session db = programm.AusDerDatenbank();
+            var gespeichert = termine.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer)).ToList();
+            Assert.All(gespeichert, t => Assert.Equal((true, 45m), (t.InAbrechnungEingetragen, t.AbrechnungsbetragKursleiter)));
+            var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == leiter.TNID);
+            Assert.Equal((true, 90m, gespeichert[0].AbrechnungsID), (gutschrift.Auszahlung, gutschrift.CashBetrag, gutschrift.GroupForGutschrift));
+        }
+
+        [Fact]
+        public void ASubstituteTakesOverADateOfTheLeaderWhoIsThenAbsent()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-3);
+            var termin = Kursleiter("Fehlt, Frieda", 40m, monat, 7).Single();
+            var vertretung = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Vertretung, Viktor " + Guid.NewGuid().ToString("N").Substring(0, 4), CourseLeader = true };
+            vertretung.Save();
+            K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerLoad();
+
+            var seite = Monatsansicht(termin.RefIDtblTeilnehmer, monat);
+            Monatsliste(seite).FocusedRowHandle = 0;
+            var dialoge = MitDialogen<MITETOR.helperForms.DropDownDecision>(() => Menue(seite, "anderenTrainerNachtragenToolStripMenuItem"), dd =>
+            {
+                Feld<ComboBoxEdit>(dd, "combo").SelectedItem = vertretung.DisplayName;
+                KlickAuf(dd.AcceptButton);
+            });
+            Assert.Empty(dialoge);
+
+            Session db = programm.AusDerDatenbank();
+            Assert.False(db.GetObjectByKey<tblNMKurseTeilnehmer>(termin.AutoIDNMKursTeilnehmer).Anwesend);
+            var neu = new XPQuery<tblNMKurseTeilnehmer>(db).Single(n => n.RefIDtblTeilnehmer.TNID == vertretung.TNID);
+            Assert.Equal((termin.RefIDtblKursTimeline.AutoIDKursDates, true, true, "Vertretung für: Fehlt, Frieda"), (neu.RefIDtblKursTimeline.AutoIDKursDates, neu.Teamleiter, neu.Anwesend, neu.Note));
+        }
+
+        [Fact]
+        public void ASickDayIsRecordedAndAnOwnAmountIsStoredForADate()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-4);
+            var termine = Kursleiter("Krank, Karla", 40m, monat, 2, 9);
+            var seite = Monatsansicht(termine[0].RefIDtblTeilnehmer, monat);
+            var liste = Monatsliste(seite);
+            int Zeile(tblNMKurseTeilnehmer t) => Enumerable.Range(0, liste.RowCount).Single(i => ((K3Daten.Data.abrechnungsWrapper)liste.GetRow(i)).Datensatz.AutoIDNMKursTeilnehmer == t.AutoIDNMKursTeilnehmer);
+
+            liste.FocusedRowHandle = Zeile(termine[0]);
+            Assert.Empty(MitDialogen(() => Menue(seite, "krankheitstagNachtragenToolStripMenuItem")));
+            liste.FocusedRowHandle = Zeile(termine[1]);
+            Assert.Empty(MitDialogen<MITETOR.helperForms.frmBetragseingabeDecimal>(() => Menue(seite, "eigenenBetragDefinierenToolStripMenuItem"), f =>
+            {
+                Feld<SpinEdit>(f, "spinBetrag").Value = 75m;
+                KlickAuf(f.AcceptButton);
+            }));
+
+            Session db = programm.AusDerDatenbank();
+            var krank = db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[0].AutoIDNMKursTeilnehmer);
+            Assert.Equal((false, "Krank"), (krank.Anwesend, krank.AbwesenheitsGrund));
+            Assert.Equal(75m, db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[1].AutoIDNMKursTeilnehmer).AbrechnungsbetragKursleiter);
         }
     }
 }
