@@ -165,5 +165,55 @@ namespace MITETOR.Tests
             Assert.Equal((false, "Krank"), (krank.Anwesend, krank.AbwesenheitsGrund));
             Assert.Equal(75m, db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[1].AutoIDNMKursTeilnehmer).AbrechnungsbetragKursleiter);
         }
+
+        [Fact]
+        public void TheBookingBatchExportsThePastAttendedUnbilledDatesAndMarksThemBilled()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-5);
+            string nummer = "BS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var termine = Kursleiter("Stapel, Stefan", nummer, 40m, monat, 3, 4);
+            termine[1].Anwesend = false;
+            termine[1].Save();
+            var kuenftig = Kursleiter("Stapel, Stefan", nummer, 40m, DateTime.Today.AddDays(10), 1).Single();
+            string datei = "TeamleiterAbrechnung" + DateTime.Today.ToShortDateString().Replace(".", string.Empty) + ".xls";
+            System.IO.File.Delete(datei);
+
+            var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            Assert.Single(MitDialogen(() => Leiste(seite, "barButtonItemInBuchungsstapelübertragen")));
+
+            Session db = programm.AusDerDatenbank();
+            Assert.Equal(new[] { true, false, false }, new[] { termine[0], termine[1], kuenftig }.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).InAbrechnungEingetragen));
+            using (var datenstrom = System.IO.File.OpenRead(datei))
+            using (var mappe = ExcelDataReader.ExcelReaderFactory.CreateBinaryReader(datenstrom))
+            {
+                int zeilen = 0;
+                while (mappe.Read())
+                    zeilen += Enumerable.Range(0, mappe.FieldCount).Any(i => Equals(mappe.GetValue(i), nummer)) ? 1 : 0;
+                Assert.Equal(1, zeilen);
+            }
+            System.IO.File.Delete(datei);
+        }
+
+        [Fact]
+        public void ASavedLayoutOfTheOverviewIsListedRestoresItsColumnsAndIsDeletedAgain()
+        {
+            var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            var spalte = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(seite, "gridOP").Columns["Kursnummer"];
+            string ansicht = "Kompakt" + Guid.NewGuid().ToString("N");
+            spalte.Visible = false;
+            MitDialogen(() => Leiste(seite, "barButtonItemAnsichtSpeichern"), datei: System.IO.Path.Combine(System.IO.Path.GetTempPath(), ansicht + ".kottl"));
+            spalte.Visible = true;
+
+            var liste = Feld<ListBoxControl>(seite, "listBoxControl1");
+            liste.SelectedItem = ansicht;
+            Assert.Equal(ansicht, liste.SelectedItem);
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(liste, new object[] { EventArgs.Empty });
+            Assert.False(spalte.Visible);
+            Assert.True(new XPQuery<centralStorageEngine>(programm.AusDerDatenbank()).Any(c => c.DocName == ansicht + ".kottl"));
+
+            Menue(seite, "löschenToolStripMenuItem");
+            Assert.DoesNotContain(ansicht, liste.Items.Cast<object>().Select(o => o.ToString()));
+            Assert.False(new XPQuery<centralStorageEngine>(programm.AusDerDatenbank()).Any(c => c.DocName == ansicht + ".kottl"));
+        }
     }
 }
