@@ -138,5 +138,140 @@ namespace MITETOR.Tests
             var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
             Assert.Equal((true, "Umzug", kuendigungZum, true, vertrag.ToDate, true), (gespeichert.QuitByCustomer, gespeichert.ContractQuitReason, gespeichert.DateToCancelTheContract, gespeichert.isFinalAccounted, gespeichert.ToDate, gespeichert.Expired));
         }
+
+        /// <summary>Focuses the row of the contract in the grid of the contract screen.</summary>
+        static void Fokus(verlaengerungsCheck seite, string grid, tblTarifeTeilnehmer vertrag)
+        {
+            Application.DoEvents();
+            var liste = (GridView)Feld<GridControl>(seite, grid).MainView;
+            liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => liste.GetRow(i) == vertrag);
+        }
+
+        /// <summary>The contract screen with its tab of ended contracts shown.</summary>
+        static verlaengerungsCheck Beendete()
+        {
+            var seite = Oeffne("tileItemMitgliedschaften");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupBeendet");
+            Application.DoEvents();
+            return seite;
+        }
+
+        [Fact]
+        public void ChangingThePaymentMethodOfARunningContractSwapsItsFeeLine()
+        {
+            var vertrag = Mitgliedschaft("Zahlart, Zora", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+            var zahlverfahren = new KursOrganizer.PaymentMethodList();
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Überweisung" });
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", KontoRequired = true, BearbeitungskostenZahlungsmethode = 2.38m, UmsatzsteuerBearbeitungskosten = 19m });
+            vertrag.RefIDToTarif.setPaymentMethods(zahlverfahren);
+            vertrag.RefIDToTarif.Save();
+            // Direct debit is offered as the payer has a bank account.
+            new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = vertrag.Besteller, IBANCode = "DE02120300000000202051", KontoInhaber = "Zora Zahlart" }.Save();
+
+            var seite = Oeffne("tileItemMitgliedschaften");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupLaufendeVertraege");
+            Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)2;
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            var dialoge = MitDialogen(() => Verweis(seite, "navBarItemZahlungsartAnpassen"), f =>
+            {
+                if (!(f is MITETOR.helperForms.DropDownDecision)) return false;
+                var auswahl = Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo");
+                Assert.Equal(new object[] { "Überweisung", "Lastschrift" }, auswahl.Properties.Items.Cast<object>());
+                auswahl.SelectedItem = "Lastschrift";
+                KlickAuf(f.AcceptButton);
+                return true;
+            });
+            Assert.Single(dialoge);
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal("Lastschrift", gespeichert.paymentMethod);
+            var gebuehr = Assert.Single(gespeichert.GetAdditionalPricesPerProduct().PricesList);
+            Assert.Equal(("Lastschrift", 2m, 19m, true), (gebuehr.Description, gebuehr.PreisNetto, gebuehr.VAT, gebuehr.Selected));
+        }
+
+        [Fact]
+        public void ReactivatingAnEndedAnnualContractMovesItsEndOnByTheEnteredDays()
+        {
+            var vertrag = Mitgliedschaft("Wieder, Willi", DateTime.Today.AddDays(-400), DateTime.Today.AddDays(-35));
+            DateTime altesEnde = vertrag.ToDate;
+            vertrag.RefIDToTarif.tarifDefinition = tblMitgliedschaft.tarifArt.jahresTarif;
+            vertrag.RefIDToTarif.Save();
+            vertrag.Expired = true;
+            vertrag.QuitByCustomer = true;
+            vertrag.ContractQuitReason = "Umzug";
+            vertrag.Save();
+
+            var seite = Beendete();
+            Fokus(seite, "dGV_Beendet", vertrag);
+            var fragen = MitDialogen(() => Menue(seite, "toolStripMenuItemVertragReaktivieren"), f =>
+            {
+                var tage = f.Controls.OfType<DevExpress.XtraEditors.TextEdit>().FirstOrDefault();
+                if (tage == null) return false;
+                tage.Text = "365";
+                ((Button)f.AcceptButton).PerformClick();
+                return true;
+            }, DialogResult.No);
+            Assert.Equal(2, fragen.Count);
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal((altesEnde.AddDays(365), false, false, ""), (gespeichert.ToDate.Date, gespeichert.Expired, gespeichert.QuitByCustomer, gespeichert.ContractQuitReason ?? ""));
+            var eintrag = gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last();
+            Assert.Equal((vertrag.FromDate, altesEnde, false), (eintrag.vertragStart, eintrag.vertragEnde, eintrag.isKuendigung));
+        }
+
+        [Fact]
+        public void CleaningTheDatesOfAnEndedContractDeletesTheUnbilledCourseDatesAfterItsEnd()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Termin, Tina", DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-10));
+            vertrag.Expired = true;
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Zumba", Kursnummer = "Z-" + vertrag.AutoIDNMTeilnehmerTarife };
+            // The course booked on the contract (billed through it).
+            var kursbuchung = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, Besteller = vertrag.Besteller, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate };
+            kursbuchung.Save();
+            var termine = new[] { -20, -5, 7 }.Select(tag => new tblNMKurseTeilnehmer(session)
+            {
+                RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Zumba", StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19) },
+                RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID,
+            }).ToList();
+            termine.ForEach(t => t.Save());
+
+            var seite = Beendete();
+            Fokus(seite, "dGV_Beendet", vertrag);
+            Assert.Empty(MitDialogen(() => Menue(seite, "termineBereinigenToolStripMenuItem")));
+
+            Session db = programm.AusDerDatenbank();
+            Assert.Equal(new[] { true, false, false }, termine.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer) != null));
+        }
+
+        [Fact]
+        public void VouchersAreMadeAsDiscountCardContractsOfTheShopCustomerEachWithItsOwnCode()
+        {
+            Session session = XpoDefault.Session;
+            var karte = new tblMitgliedschaft(session) { Description = "Gutschein 10er " + Guid.NewGuid().ToString("N").Substring(0, 6), aktiv = true, RabattkarteGet = true, CountSingleEvents = 10, daysUntilExpires = 90, RabattInWaehrung = 25m };
+            karte.Save();
+            var shop = new XPQuery<tblTeilnehmer>(session).FirstOrDefault(t => t.ZusatzID == "-1") ?? new tblTeilnehmer(session) { DisplayName = "Webshop", Nachname = "Webshop", ZusatzID = "-1" };
+            shop.Save();
+
+            var seite = Oeffne("tileItemMitgliedschaften");
+            var fragen = MitDialogen(() => Verweis(seite, "navBarItemGutscheineErzeugen"), f =>
+            {
+                if (f is MITETOR.helperForms.DropDownDecision)
+                    Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo").SelectedItem = karte.Description;
+                else if (f is MITETOR.helperForms.changeZahl)
+                    Feld<DevExpress.XtraEditors.SpinEdit>(f, "spinZahl").Value = 3;
+                else
+                    return false;
+                KlickAuf(f.AcceptButton);
+                return true;
+            }, DialogResult.No);
+            Assert.Contains("Zahlencode", fragen.Last());
+
+            var gutscheine = new XPQuery<tblTarifeTeilnehmer>(programm.AusDerDatenbank()).Where(t => t.RefIDToTarif.AutoIDMitgliedschaft == karte.AutoIDMitgliedschaft).ToList();
+            Assert.Equal(3, gutscheine.Count);
+            Assert.All(gutscheine, g => Assert.Equal((shop.TNID, true, 10, 25m, DateTime.Today.AddDays(90)), (g.RefToTeilnehmer.TNID, g.RabattCard, g.CountDatesLeft, g.abweichenderRabattkartenwert, g.ToDate)));
+            Assert.Equal(3, gutscheine.Select(g => g.GutscheinCode).Distinct().Count(c => !string.IsNullOrEmpty(c)));
+        }
     }
 }
