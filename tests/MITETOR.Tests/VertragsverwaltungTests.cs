@@ -273,5 +273,43 @@ namespace MITETOR.Tests
             Assert.All(gutscheine, g => Assert.Equal((shop.TNID, true, 10, 25m, DateTime.Today.AddDays(90)), (g.RefToTeilnehmer.TNID, g.RabattCard, g.CountDatesLeft, g.abweichenderRabattkartenwert, g.ToDate)));
             Assert.Equal(3, gutscheine.Select(g => g.GutscheinCode).Distinct().Count(c => !string.IsNullOrEmpty(c)));
         }
+
+        [Fact]
+        public void TheFinalSettlementOfACancelledContractBillsItsUnbilledCourseDatesInOnePayment()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Schluss, Sina", DateTime.Today.AddDays(-60), DateTime.Today.AddDays(-3));
+            vertrag.RefIDToTarif.isRueckwirkendeKursAbrechnung = true;
+            vertrag.RefIDToTarif.Save();
+            vertrag.Expired = true;
+            vertrag.QuitByCustomer = true;
+            vertrag.ContractQuitReason = "Umzug";
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Rücken", Kursnummer = "R-" + vertrag.AutoIDNMTeilnehmerTarife };
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, Besteller = vertrag.Besteller, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate }.Save();
+            var preis = new CBasePriceCourseUnit();
+            preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 20m, basePriceBrutto = 23.8m, basePriceVAT = 19m });
+            // Two dates the participant took, booked on the contract without an invoice yet.
+            var termine = new[] { -20, -13 }.Select(tag =>
+            {
+                var t = new tblNMKurseTeilnehmer(session)
+                {
+                    RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Rücken", Status = buchungsStatus.Gebucht, StartTime = DateTime.Today.AddDays(tag).AddHours(10), EndTime = DateTime.Today.AddDays(tag).AddHours(11) },
+                    RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, Anwesend = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID,
+                };
+                t.setPriceInformation(preis);
+                t.Save();
+                return t;
+            }).ToList();
+
+            var seite = Beendete();
+            Assert.Single(MitDialogen(() => Waehle(seite, "navBarItemEndAbrechnung"), DialogResult.No));
+
+            Session db = programm.AusDerDatenbank();
+            Assert.True(db.GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).isFinalAccounted);
+            var zahlung = new XPQuery<tblCashTermine>(db).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).OrderByDescending(c => c.AutoIDCashTermin).First();
+            Assert.Equal((47.6m, 7.6m, vertrag.Besteller.TNID), (zahlung.CashBetrag, zahlung.UmsatzsteuerWertWaehrung, zahlung.Besteller.TNID));
+            Assert.All(termine, t => Assert.Equal(zahlung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
     }
 }
