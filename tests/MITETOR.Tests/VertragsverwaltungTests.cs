@@ -168,9 +168,7 @@ namespace MITETOR.Tests
             // Direct debit is offered as the payer has a bank account.
             new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = vertrag.Besteller, IBANCode = "DE02120300000000202051", KontoInhaber = "Zora Zahlart" }.Save();
 
-            var seite = Oeffne("tileItemMitgliedschaften");
-            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupLaufendeVertraege");
-            Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)2;
+            var seite = Laufende();
             Fokus(seite, "dGVVerlaengerung", vertrag);
             var dialoge = MitDialogen(() => Verweis(seite, "navBarItemZahlungsartAnpassen"), f =>
             {
@@ -310,6 +308,53 @@ namespace MITETOR.Tests
             var zahlung = new XPQuery<tblCashTermine>(db).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).OrderByDescending(c => c.AutoIDCashTermin).First();
             Assert.Equal((47.6m, 7.6m, vertrag.Besteller.TNID), (zahlung.CashBetrag, zahlung.UmsatzsteuerWertWaehrung, zahlung.Besteller.TNID));
             Assert.All(termine, t => Assert.Equal(zahlung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
+
+        /// <summary>The contract screen with its tab of running contracts, all of them listed.</summary>
+        static verlaengerungsCheck Laufende()
+        {
+            var seite = Oeffne("tileItemMitgliedschaften");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupLaufendeVertraege");
+            Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)2;
+            return seite;
+        }
+
+        [Fact]
+        public void TheInvoiceRecipientOfAChildsContractBecomesItsParent()
+        {
+            var vertrag = Mitgliedschaft("Kind, Karl", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+            var eltern = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Eltern, Erna " + vertrag.AutoIDNMTeilnehmerTarife, Nachname = "Eltern" };
+            eltern.Save();
+            vertrag.RefToTeilnehmer.Reference = eltern.TNID;
+            vertrag.RefToTeilnehmer.Save();
+
+            var seite = Laufende();
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            Assert.Single(MitDialogen(() => Verweis(seite, "navBarItemRechnungsempfängerAnpassen"), f =>
+            {
+                if (!(f is MITETOR.helperForms.DropDownDecision)) return false;
+                var auswahl = Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo");
+                Assert.Equal(new object[] { vertrag.RefToTeilnehmer.DisplayName, eltern.DisplayName }, auswahl.Properties.Items.Cast<object>());
+                auswahl.SelectedItem = eltern.DisplayName;
+                KlickAuf(f.AcceptButton);
+                return true;
+            }));
+
+            Assert.Equal(eltern.TNID, programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).Besteller.TNID);
+        }
+
+        [Fact]
+        public void AnInvoiceIsCreatedForTheSelectedRunningContractAtItsTariffPrice()
+        {
+            var vertrag = Mitgliedschaft("Rechnung, Rita", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+
+            var seite = Laufende();
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            Assert.Empty(MitDialogen(() => Waehle(seite, "navBarItemCreateInvoice")));
+
+            var rechnungen = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).OrderBy(c => c.AutoIDCashTermin).ToList();
+            Assert.Equal(2, rechnungen.Count);
+            Assert.Equal((59.5m, 50m, "Überweisung", vertrag.Besteller.TNID, DateTime.Today), (rechnungen[1].CashBetrag, rechnungen[1].OriginalNetto, rechnungen[1].Zahlart, rechnungen[1].Besteller.TNID, rechnungen[1].Ausfuehrungstermin));
         }
     }
 }
