@@ -1,3 +1,4 @@
+// Plain stand-in: the video content service, which no setting names (nothing is taken over).
 namespace CommonFormatsAndInterfaces
 {
     /// <summary>

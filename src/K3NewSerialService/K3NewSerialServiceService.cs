@@ -1,3 +1,4 @@
+// Plain stand-in: the client of the licence data service, which is not reached here (always refuses).
 using System;
 using System.Data.Services.Client;
 using System.Data.Services.Common;

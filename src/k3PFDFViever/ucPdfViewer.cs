@@ -1,3 +1,4 @@
+// Plain stand-in: a PDF viewer without a renderer (name, size, open in the system's PDF program, save).
 using System;
 using System.Diagnostics;
 using System.IO;
