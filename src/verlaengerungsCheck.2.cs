@@ -722,13 +722,13 @@ namespace MITETOR
                 CashLoaders.copyCashTerminToWrapper(wrapper2, curCash);
                 CashLoaders.Instance().cashWrapperList.Add(wrapper2);
 
-                // Expired single-session bookings under the same billing ID are reactivated
-                // together with the renewed contract.
+                // Expired single-session bookings billed through this contract are reactivated
+                // together with it.
                 if (kursreaktivierungBeiAnzahlTarifen)
                 {
                     XPQuery<tblTarifeTeilnehmer> collectionTt = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
                     IQueryable<tblTarifeTeilnehmer> col = from c in collectionTt
-                                                          where c.VerrechnungsID == tT.VerrechnungsID
+                                                          where c.VerrechnungsID == tT
                                                 && c.Expired == true && c.RefIDToTarif.PaymentForSingleEvents == true
                                                           select c;
 

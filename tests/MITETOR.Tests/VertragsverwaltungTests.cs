@@ -356,5 +356,44 @@ namespace MITETOR.Tests
             Assert.Equal(2, rechnungen.Count);
             Assert.Equal((59.5m, 50m, "Überweisung", vertrag.Besteller.TNID, DateTime.Today), (rechnungen[1].CashBetrag, rechnungen[1].OriginalNetto, rechnungen[1].Zahlart, rechnungen[1].Besteller.TNID, rechnungen[1].Ausfuehrungstermin));
         }
+
+        [Fact]
+        public void RenewingWithDateRestorationReactivatesTheCoursesBilledThroughTheContractAndBooksTheirComingDates()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Kurs, Kira", DateTime.Today.AddDays(-25), DateTime.Today.AddDays(5));
+            var kursTarif = new tblMitgliedschaft(session) { Description = "Einzelstunde", PaymentForSingleEvents = true };
+            tblKursTimelineMainEntry Kurs(string name) => new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = name, Kursnummer = name + vertrag.AutoIDNMTeilnehmerTarife };
+            tblTarifeTeilnehmer Kursbuchung(tblTeilnehmer person, tblKursTimelineMainEntry k, tblTarifeTeilnehmer ueber)
+            {
+                var buchung = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = kursTarif, GuidIDFromCourse = k, VerrechnungsID = ueber, FromDate = DateTime.Today.AddDays(-25), ToDate = DateTime.Today.AddDays(-1), Expired = true };
+                buchung.Save();
+                return buchung;
+            }
+            tblKursTimeline Termin(tblKursTimelineMainEntry k, int tag) => new tblKursTimeline(session) { GuidKursID = k, Kursname = k.Kursname, StartTime = DateTime.Today.AddDays(tag).AddHours(17), EndTime = DateTime.Today.AddDays(tag).AddHours(18) };
+            // The course billed through the contract: the participant took a date, two are to come.
+            var kurs = Kurs("Pilates");
+            var kursbuchung = Kursbuchung(vertrag.RefToTeilnehmer, kurs, vertrag);
+            new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = Termin(kurs, -7), RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }.Save();
+            var kommende = new[] { 7, 14 }.Select(tag => Termin(kurs, tag)).ToList();
+            kommende.ForEach(t => t.Save());
+            // Another customer's ended course booking, billed on its own.
+            var fremd = new tblTeilnehmer(session) { DisplayName = "Fremd, Fiona" };
+            var fremdeBuchung = Kursbuchung(fremd, Kurs("Yoga"), null);
+
+            var seite = Laufende();
+            Feld<DevExpress.XtraEditors.SpinEdit>(seite, "spinEditTageBisEnde").EditValue = 14m;
+            var grid = Feld<GridControl>(seite, "dGVVerlaengerung");
+            Ankreuzen(grid, Enumerable.Range(0, ((GridView)grid.MainView).RowCount).Single(i => ((GridView)grid.MainView).GetRow(i) == vertrag), "Selected");
+            Assert.Empty(MitDialogen(() => Verweis(seite, "navBarItemVerlängernMitKursTerminErneuerung")));
+
+            Session db = programm.AusDerDatenbank();
+            Assert.True(db.GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).ToDate > DateTime.Today.AddDays(5));
+            Assert.False(db.GetObjectByKey<tblTarifeTeilnehmer>(kursbuchung.AutoIDNMTeilnehmerTarife).Expired);
+            Assert.Equal(kommende.Select(t => t.AutoIDKursDates), new XPQuery<tblNMKurseTeilnehmer>(db).Where(n => n.RefIDtblTeilnehmer.TNID == vertrag.RefToTeilnehmer.TNID && n.RefIDtblKursTimeline.StartTime > DateTime.Today).Select(n => n.RefIDtblKursTimeline.AutoIDKursDates).ToList().OrderBy(i => i));
+            var fremdGespeichert = db.GetObjectByKey<tblTarifeTeilnehmer>(fremdeBuchung.AutoIDNMTeilnehmerTarife);
+            Assert.True(fremdGespeichert.Expired);
+            Assert.DoesNotContain("Reaktivierung", fremdGespeichert.Buchungsvermerk ?? "");
+        }
     }
 }
