@@ -215,5 +215,29 @@ namespace MITETOR.Tests
             Assert.DoesNotContain(ansicht, liste.Items.Cast<object>().Select(o => o.ToString()));
             Assert.False(new XPQuery<centralStorageEngine>(programm.AusDerDatenbank()).Any(c => c.DocName == ansicht + ".kottl"));
         }
+
+        [Fact]
+        public void TheRemainingAmountsListTheLeadersEarlierDatesNotYetBilled()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-6);
+            string nummer = "RB-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var termine = Kursleiter("Rest, Rolf", nummer, 40m, monat.AddMonths(-1), 8);
+            var leiter = termine[0].RefIDtblTeilnehmer;
+            var spaeter = new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = new tblKursTimeline(XpoDefault.Session) { GuidKursID = termine[0].RefIDtblKursTimeline.GuidKursID, Kursname = "Pilates", Kursnummer = nummer, StartTime = monat.AddDays(4).AddHours(18), EndTime = monat.AddDays(4).AddHours(19) }, RefIDtblTeilnehmer = leiter, Teamleiter = true, Anwesend = true };
+            spaeter.Save();
+
+            var seite = Monatsansicht(leiter, monat);
+            Assert.Equal(1, Monatsliste(seite).RowCount);
+            List<int> gezeigt = null;
+            Assert.Single(MitDialogen(() => Klick(seite, "lblShowRestbetraege"), f =>
+            {
+                if (!(f is MITETOR.helperForms.NachberechnungenKursleiter)) return false;
+                var liste = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(f, "dGVOrte").MainView;
+                gezeigt = Enumerable.Range(0, liste.RowCount).Select(i => ((sonderTermineAbrechnung)liste.GetRow(i)).Data.AutoIDNMKursTeilnehmer).ToList();
+                f.Close();
+                return true;
+            }));
+            Assert.Equal(new[] { termine[0].AutoIDNMKursTeilnehmer }, gezeigt);
+        }
     }
 }

@@ -395,5 +395,35 @@ namespace MITETOR.Tests
             Assert.True(fremdGespeichert.Expired);
             Assert.DoesNotContain("Reaktivierung", fremdGespeichert.Buchungsvermerk ?? "");
         }
+
+        [Fact]
+        public void EachTileOfTheContractMenuListsItsKindOfContractsOrOpensItsScreen()
+        {
+            Session session = XpoDefault.Session;
+            var mitgliedschaft = Mitgliedschaft("Kachel, Kai", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(50));
+            var kursvertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = mitgliedschaft.RefToTeilnehmer, Besteller = mitgliedschaft.Besteller, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true }, GuidIDFromCourse = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Aqua" }, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(30) };
+            kursvertrag.Save();
+            var karte = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = mitgliedschaft.RefToTeilnehmer, Besteller = mitgliedschaft.Besteller, RefIDToTarif = new tblMitgliedschaft(session) { Description = "10er Karte", RabattkarteGet = true }, RabattCard = true, CountDatesLeft = 10, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(90) };
+            karte.Save();
+
+            foreach (var (kachel, erwartet) in new[] { ("tileItemKursVertraege", kursvertrag), ("tileItemVertraegeAusRabattkarten", karte), ("tileItemMitgliedschaften", mitgliedschaft) })
+            {
+                var seite = Oeffne(kachel);
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupLaufendeVertraege");
+                Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)3;
+                var liste = (GridView)Feld<GridControl>(seite, "dGVVerlaengerung").MainView;
+                var gezeigt = Enumerable.Range(0, liste.RowCount).Select(i => liste.GetRow(i)).ToList();
+                Assert.Equal(new[] { erwartet }, new[] { mitgliedschaft, kursvertrag, karte }.Where(gezeigt.Contains));
+            }
+
+            var hub = Hub();
+            foreach (var (kachel, bildschirm) in new[] { ("ItemProducts", typeof(ProductsView)), ("tileItemAllContracts", typeof(ContractsOverview)), ("tileItemExportContractsSpecial", typeof(ExportContractsForCourses)) })
+            {
+                Klick(hub, "tileItemVertraege");
+                var seiten = Feld<Panel>(hub, "panelSeiten");
+                Assert.Empty(MitDialogen(() => Klick(seiten.Controls.OfType<frmVertagsNavigation>().Single(), kachel)));
+                Assert.Contains(seiten.Controls.Cast<Control>(), c => c.Visible && c.GetType() == bildschirm);
+            }
+        }
     }
 }
