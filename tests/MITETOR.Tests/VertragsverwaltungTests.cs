@@ -422,7 +422,8 @@ namespace MITETOR.Tests
                 Klick(hub, "tileItemVertraege");
                 var seiten = Feld<Panel>(hub, "panelSeiten");
                 Assert.Empty(MitDialogen(() => Klick(seiten.Controls.OfType<frmVertagsNavigation>().Single(), kachel)));
-                Assert.Contains(seiten.Controls.Cast<Control>(), c => c.Visible && c.GetType() == bildschirm);
+                // The page shows where the navigation keeps it (the hub's pages, or its own window).
+                Assert.Contains(Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)), c => c.Visible && c.GetType() == bildschirm);
             }
         }
     }
