@@ -1080,21 +1080,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 value = InPlaceCheckEdit(check, e.RowIndex, column, value);
             }
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
-            if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit haken)
-            {
-                // A check cell is edited by the column's check editor in place: its handlers get
-                // that editor with the new state, before the value reaches the row.
-                var editor = new DevExpress.XtraEditors.CheckEdit { EditValue = value };
-                haken.RaiseCheckedChanged(editor, EventArgs.Empty);
-                haken.RaiseEditValueChanged(editor, EventArgs.Empty);
-            }
             SetRowCellValue(e.RowIndex, column, value);
         }
 
         /// <summary>
         /// A check box ticked in a cell is the column's in-place editor: the handlers of its
         /// repository item see the editor with the new value before the value goes to the row, and
-        /// the value they leave in the editor is the one posted.
+        /// the value they leave in the editor is the one posted. An unchanged value raises nothing.
         /// </summary>
         private object InPlaceCheckEdit(DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check, int rowHandle, GridColumn column, object value)
         {
@@ -1105,6 +1097,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 editor.Properties.ValueGrayed = check.ValueGrayed;
                 editor.Properties.AllowGrayed = check.AllowGrayed;
                 editor.EditValue = GetRowCellValue(rowHandle, column);
+                if (Equals(editor.EditValue, value))
+                {
+                    // Leaving a cell that was ticked before changes nothing: the editor raises nothing.
+                    return value;
+                }
                 editor.EditValue = value;
                 check.RaiseEditValueChanged(editor, EventArgs.Empty);
                 check.RaiseCheckedChanged(editor, EventArgs.Empty);
