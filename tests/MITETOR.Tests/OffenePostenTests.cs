@@ -273,5 +273,95 @@ namespace MITETOR.Tests
             Assert.Null(Gespeichert(mahnung));
             Assert.False(Gespeichert(uebertragen).isProcessedCashTermine);
         }
+
+        /// <summary>
+        /// The first reminder of a due invoice is made from the invoice list, the second from the
+        /// reminder list (where the first one is shown focused): each is a new entry at its stage,
+        /// due today, pointing to the invoice and carrying the fees so far; a second first
+        /// reminder is refused.
+        /// </summary>
+        [Fact]
+        public void AFirstAndThenASecondReminderOfADueInvoiceCarryTheirStagesFees()
+        {
+            // A course fee free of VAT, with the VAT breakdown the booking writes.
+            var rechnung = Rechnung(100040, 40m, t =>
+            {
+                t.Ausfuehrungstermin = DateTime.Today.AddDays(-20);
+                t.OriginalNetto = 40m;
+                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 40m, 0m));
+            });
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            (einstellungen.MahngebührStufe1, einstellungen.MahngebührStufe2, einstellungen.MahngebuehrUST, einstellungen.RueckLastschriftgebuehr) = (5m, 10m, 0m, 0m);
+
+            var finanzen = Finanzen();
+            List<string> erste, nochmal, zweite;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                erste = MitDialogen(() => Waehle(finanzen, "navBarItemMahnungEins"), DialogResult.Yes);
+                Assert.Equal(2, Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex);
+                zweite = MitDialogen(() => Waehle(finanzen, "navBarItemMahnung2"), DialogResult.Yes);
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 0;
+                Markiere(finanzen, "gridOP", rechnung);
+                nochmal = MitDialogen(() => Waehle(finanzen, "navBarItemMahnungEins"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                (einstellungen.MahngebührStufe1, einstellungen.MahngebührStufe2) = (0m, 0m);
+            }
+
+            Assert.Equal(2, erste.Count);
+            Assert.Empty(zweite);
+            Assert.Single(nochmal);
+            var mahnungen = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Where(c => c.UrsprungsIDMahnung == rechnung.AutoIDCashTermin.ToString()).OrderBy(c => c.Mahnstufe).ToList();
+            Assert.Equal(new[] { 1, 2 }, mahnungen.Select(m => m.Mahnstufe));
+            Assert.Equal(new[] { 45m, 55m }, mahnungen.Select(m => m.CashBetrag));
+            Assert.Equal(new[] { 5m, 15m }, mahnungen.Select(m => m.MahngebuerGesamt));
+            Assert.All(mahnungen, m => Assert.Equal((DateTime.Today, false, rechnung.Besteller.TNID), (m.Ausfuehrungstermin, m.isProcessedCashTermine, m.Besteller.TNID)));
+        }
+
+        /// <summary>
+        /// The accounting interface data of an invoice entry are revised from the invoice list's
+        /// menu: the transfer flag is taken back and the document date moved, on the entry and
+        /// on its document.
+        /// </summary>
+        [Fact]
+        public void TheAccountingInterfaceDialogTakesBackTheTransferAndMovesTheDocumentDate()
+        {
+            var dokument = new centralGeneratedDocuments(XpoDefault.Session) { DocName = "Rechnung 100050", DocumentType = centralGeneratedDocuments.documentType.Rechnung, docDate = DateTime.Today.AddDays(-3) };
+            dokument.Save();
+            var rechnung = Rechnung(100050, 30m, t =>
+            {
+                t.docID = dokument.centralStorageID;
+                t.docErstelltAm = DateTime.Today.AddDays(-3);
+                t.processedSpecialESR = true;
+                t.inBuchhaltungUebertragen = true;
+            });
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen<MITETOR.helperForms.AccountingInterfaceEdit>(() => Menue(finanzen, "übertragungBuchhaltungsschnittstelleToolStripMenuItem"), dialog =>
+                {
+                    Assert.True(Feld<DevExpress.XtraEditors.CheckEdit>(dialog, "chkInBuchhaltung").Checked);
+                    Feld<DevExpress.XtraEditors.CheckEdit>(dialog, "chkInBuchhaltung").Checked = false;
+                    Feld<DevExpress.XtraEditors.DateEdit>(dialog, "dtDocDate").DateTime = DateTime.Today.AddDays(-1);
+                    Klick(dialog, "simpleButtonOK");
+                });
+                Assert.False(Zeilen(finanzen, "gridOP").Single(z => z.AutoIDCashTermin == rechnung.AutoIDCashTermin).inBuchhaltungUebertragen);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Empty(meldungen);
+            var gespeichert = Gespeichert(rechnung);
+            Assert.Equal((false, true, dokument.centralStorageID, DateTime.Today.AddDays(-1)), (gespeichert.inBuchhaltungUebertragen, gespeichert.processedSpecialESR, gespeichert.docID, gespeichert.dokErstelltAm));
+            Assert.Equal(DateTime.Today.AddDays(-1), start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(dokument.centralStorageID).docDate);
+        }
     }
 }
