@@ -363,5 +363,71 @@ namespace MITETOR.Tests
             Assert.Equal((false, true, dokument.centralStorageID, DateTime.Today.AddDays(-1)), (gespeichert.inBuchhaltungUebertragen, gespeichert.processedSpecialESR, gespeichert.docID, gespeichert.dokErstelltAm));
             Assert.Equal(DateTime.Today.AddDays(-1), start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(dokument.centralStorageID).docDate);
         }
+
+        /// <summary>A reminder is deleted from the reminder list; on request its invoice is marked paid today.</summary>
+        [Fact]
+        public void DeletingAReminderCanMarkItsInvoicePaid()
+        {
+            var rechnung = Rechnung(100060, 40m, t => t.Ausfuehrungstermin = DateTime.Today.AddDays(-20));
+            var mahnung = Rechnung(100060, 45m, t => { t.Besteller = rechnung.Besteller; t.Mahnstufe = 1; t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString(); });
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                Markiere(finanzen, "gridViewMahnungen", mahnung);
+                fragen = MitDialogen(() => Waehle(finanzen, "navBarItemDeleteMahnung"), DialogResult.Yes);
+                Assert.False(Zeigt(Zeilen(finanzen, "gridViewMahnungen"), mahnung));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(2, fragen.Count);
+            Assert.Null(Gespeichert(mahnung));
+            var bezahlt = Gespeichert(rechnung);
+            Assert.Equal((true, DateTime.Today), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm));
+        }
+
+        /// <summary>
+        /// A part payment typed in for a bank-paid invoice is booked to the company account on
+        /// the invoice and its reminder; one that would pay more than the rest is refused.
+        /// </summary>
+        [Fact]
+        public void APartPaymentIsBookedOnTheInvoiceAndItsReminderButNoOverpayment()
+        {
+            var rechnung = Rechnung(100070, 50m);
+            var mahnung = Rechnung(100070, 55m, t => { t.Besteller = rechnung.Besteller; t.Mahnstufe = 1; t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString(); });
+            publicProperties.Instance().PropertiesClass.KontonummerDesUnternehmens = "DE02120300000000202051";
+            Action<decimal, MITETOR.helperForms.frmBetragseingabe> betrag = (wert, dialog) =>
+            {
+                Alle(dialog).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = wert;
+                KlickAuf(dialog.AcceptButton);
+            };
+
+            var finanzen = Finanzen();
+            List<string> erste, zuviel;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                erste = MitDialogen<MITETOR.helperForms.frmBetragseingabe>(() => Waehle(finanzen, "navBarItemTeilbetragBuchen"), d => betrag(20m, d), DialogResult.Yes);
+                Markiere(finanzen, "gridOP", rechnung);
+                zuviel = MitDialogen<MITETOR.helperForms.frmBetragseingabe>(() => Waehle(finanzen, "navBarItemTeilbetragBuchen"), d => betrag(40m, d), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(erste);
+            Assert.Equal(2, zuviel.Count);
+            var gebucht = Gespeichert(rechnung);
+            var zahlung = Assert.Single(gebucht.getPaymentAmountStatusList(gebucht.paymentAmountStatus).Data);
+            Assert.Equal((20m, "DE02120300000000202051", false), (zahlung.payedAmount, zahlung.usedAccount, gebucht.isProcessedCashTermine));
+            Assert.Equal("manuell - Teilzahlung Kontoauszug", gebucht.ProcessIDCashTermine);
+            Assert.Equal(gebucht.paymentAmountStatus, Gespeichert(mahnung).paymentAmountStatus);
+        }
     }
 }
