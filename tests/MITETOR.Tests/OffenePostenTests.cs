@@ -429,5 +429,52 @@ namespace MITETOR.Tests
             Assert.Equal("manuell - Teilzahlung Kontoauszug", gebucht.ProcessIDCashTermine);
             Assert.Equal(gebucht.paymentAmountStatus, Gespeichert(mahnung).paymentAmountStatus);
         }
+
+        /// <summary>
+        /// The marked invoices are exported to an Excel booking batch under documents and get the
+        /// next batch number; a marked one already transferred with a batch stays out of it.
+        /// </summary>
+        [Fact]
+        public void MarkedInvoicesAreExportedAsABookingBatchAndStampedButNotTwice()
+        {
+            var neu = Rechnung(100080, 35m);
+            var alt = Rechnung(100081, 25m, t => { t.inBuchhaltungUebertragen = true; t.BuchhaltungsstapelNummer = 7; });
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "EXTF_Buchungsstapel*.xlsx");
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                var view = Feld<GridView>(finanzen, "gridOP");
+                view.ClearSelection();
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", neu.AutoIDCashTermin));
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", alt.AutoIDCashTermin));
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemExportToExcelMarked"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            string datei = Assert.Single(Directory.GetFiles(ordner, "EXTF_Buchungsstapel*.xlsx").Except(vorher));
+            try
+            {
+                Assert.Contains(Path.GetFileName(datei), Assert.Single(meldungen));
+                using (var mappe = new ClosedXML.Excel.XLWorkbook(datei))
+                {
+                    var zeilen = mappe.Worksheet(1).RowsUsed().Skip(1).ToList();
+                    Assert.Contains("Kunde 100080", Assert.Single(zeilen).Cells().Select(z => z.GetString()));
+                }
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+            var gestempelt = Gespeichert(neu);
+            Assert.True(gestempelt.inBuchhaltungUebertragen);
+            Assert.True(gestempelt.BuchhaltungsstapelNummer > 0 && gestempelt.BuchhaltungsstapelNummer != 7);
+            Assert.Equal(7, Gespeichert(alt).BuchhaltungsstapelNummer);
+        }
     }
 }

@@ -1320,20 +1320,28 @@ namespace DevExpress.XtraGrid.Views.Base
             columns = VisibleColumns.Where(c => c.OptionsColumn.Printable != DefaultBoolean.False).ToList();
             List<string[]> rows = new List<string[]>();
             rows.Add(columns.Select(c => c.GetCaption()).ToArray());
-            for (int handle = 0; handle < shown.Count; handle++)
+            foreach (int h in ExportHandles())
             {
-                int h = handle;
                 rows.Add(columns.Select(c => GetRowCellDisplayText(h, c)).ToArray());
             }
             return rows;
         }
 
+        /// <summary>The rows an export writes: the shown ones, or the selected ones where the print options say so.</summary>
+        private IEnumerable<int> ExportHandles()
+        {
+            if ((this as DevExpress.XtraGrid.Views.Grid.GridView)?.OptionsPrint.PrintSelectedRowsOnly == true)
+            {
+                return GetSelectedRows().Where(h => h >= 0).OrderBy(h => h);
+            }
+            return Enumerable.Range(0, shown.Count);
+        }
+
         internal List<object[]> ExportValues(List<GridColumn> columns)
         {
             List<object[]> rows = new List<object[]>();
-            for (int handle = 0; handle < shown.Count; handle++)
+            foreach (int h in ExportHandles())
             {
-                int h = handle;
                 rows.Add(columns.Select(c => GetRowCellValue(h, c)).ToArray());
             }
             return rows;
