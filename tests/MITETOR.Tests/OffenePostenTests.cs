@@ -476,5 +476,51 @@ namespace MITETOR.Tests
             Assert.True(gestempelt.BuchhaltungsstapelNummer > 0 && gestempelt.BuchhaltungsstapelNummer != 7);
             Assert.Equal(7, Gespeichert(alt).BuchhaltungsstapelNummer);
         }
+
+        /// <summary>
+        /// Cancelling an unpaid invoice of a course booking without a document ("Rechnungs- und
+        /// Produktstorno"): a credit note of the same amount is written against it and, as no
+        /// document was made of either, both are voided; the contract ends with a note in its history and the course dates not yet
+        /// attended are taken off the participant; attended ones stay.
+        /// </summary>
+        [Fact]
+        public void CancellingAnUnpaidCourseInvoiceWritesACreditNoteEndsTheContractAndFreesTheOpenDates()
+        {
+            Session session = XpoDefault.Session;
+            var kurs = new tblKursTimelineMainEntry(session) { Kursnummer = "ST-1", Kursname = "Storno-Kurs", GuidKursID = Guid.NewGuid() };
+            kurs.Save();
+            var rechnung = Rechnung(100090, 40m, t => t.ReferenzTeilnehmerTarif.GuidIDFromCourse = kurs);
+            var kunde = rechnung.Besteller;
+            var besucht = new tblNMKurseTeilnehmer(session) { GuidIDKurs = kurs.GuidKursID, RefIDtblTeilnehmer = kunde, Anwesend = true };
+            var offen = new tblNMKurseTeilnehmer(session) { GuidIDKurs = kurs.GuidKursID, RefIDtblTeilnehmer = kunde };
+            besucht.Save();
+            offen.Save();
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemStornoPlusProdukt"), DialogResult.Yes);
+                var entwertet = Zeilen(finanzen, "gridEntwertet");
+                Assert.True(Zeigt(entwertet, rechnung) && Zeigt(entwertet, new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin)));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(3, meldungen.Count);
+            var db = start.AusDerDatenbank();
+            var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin);
+            Assert.Equal((true, 40m, -1, true, kunde.TNID), (gutschrift.IsGutschrift, gutschrift.CashBetrag, gutschrift.GroupForSummaryInt, gutschrift.entwertet, gutschrift.Besteller.TNID));
+            Assert.True(gutschrift.GroupForGutschrift > 0);
+            Assert.True(Gespeichert(rechnung).entwertet);
+            var vertrag = db.GetObjectByKey<tblTarifeTeilnehmer>(rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife);
+            Assert.True(vertrag.Expired);
+            Assert.True(Assert.Single(vertrag.getContractHistory(vertrag.ContractHistory).Data).isKuendigung);
+            Assert.NotNull(db.GetObjectByKey<tblNMKurseTeilnehmer>(besucht.AutoIDNMKursTeilnehmer));
+            Assert.Null(db.GetObjectByKey<tblNMKurseTeilnehmer>(offen.AutoIDNMKursTeilnehmer));
+        }
     }
 }
