@@ -522,5 +522,39 @@ namespace MITETOR.Tests
             Assert.NotNull(db.GetObjectByKey<tblNMKurseTeilnehmer>(besucht.AutoIDNMKursTeilnehmer));
             Assert.Null(db.GetObjectByKey<tblNMKurseTeilnehmer>(offen.AutoIDNMKursTeilnehmer));
         }
+
+        /// <summary>
+        /// An invoice paid by bank transfer is cancelled completely through the cancellation menu
+        /// ("Rechnungsstorno"): the money is paid back through a payout credit note that shows
+        /// once in the credit note list, with the SEPA reference of its contract and credit note
+        /// number, and the invoice is voided.
+        /// </summary>
+        [Fact]
+        public void CancellingAPaidInvoiceCompletelyWritesAPayoutCreditNote()
+        {
+            var rechnung = Rechnung(100100, 60m, t => { t.isProcessedCashTermine = true; t.bezahltAm = DateTime.Today.AddDays(-2); });
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            List<cashTermineWrapper> gutschriften;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen<MITETOR.helperForms.StornoProviderMenu>(() => Waehle(finanzen, "navBarItemStorno"),
+                    menue => KlickAuf(Alle(menue).OfType<Button>().Single(b => b.Text == "Rechnung komplett stornieren")), DialogResult.Yes);
+                gutschriften = Zeilen(finanzen, "gridViewGutschriften").Where(z => z.Datensatz.UrsprungsrechungsID == rechnung.AutoIDCashTermin).ToList();
+                Assert.False(Zeigt(Zeilen(finanzen, "gridOP"), rechnung));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(2, fragen.Count);
+            var gutschrift = start.AusDerDatenbank().GetObjectByKey<tblCashTermine>(Assert.Single(gutschriften).AutoIDCashTermin);
+            Assert.Equal((true, true, false, 60m, -1), (gutschrift.IsGutschrift, gutschrift.Auszahlung, gutschrift.isProcessedCashTermine, gutschrift.CashBetrag, gutschrift.GroupForSummaryInt));
+            Assert.Equal(rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife + "-GU" + gutschrift.GroupForGutschrift, gutschrift.SEPAUsedEndToEndReference);
+            Assert.True(Gespeichert(rechnung).entwertet);
+        }
     }
 }

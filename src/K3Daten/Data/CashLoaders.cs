@@ -119,7 +119,9 @@ namespace K3Daten.Data
             foreach (tblCashTermine termin in neue)
             {
                 xpCashTermine.Add(termin);
-                cashWrapperList.Add(copyCashTerminToWrapper(new cashTermineWrapper(), termin));
+                // Entries the program already put into the list as it wrote them keep their row.
+                if (!cashWrapperList.Any(c => c.AutoIDCashTermin == termin.AutoIDCashTermin))
+                    cashWrapperList.Add(copyCashTerminToWrapper(new cashTermineWrapper(), termin));
             }
             anzCashTermine = new XPQuery<tblCashTermine>(XpoDefault.Session).Count();
         }
