@@ -1,0 +1,189 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using K3Daten;
+using MITETOR.classes;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>
+    /// The screens the administration's tiles open that belong to no part: course planning,
+    /// birthday list, database profiles, document store, entrance terminals, timetable.
+    /// </summary>
+    [Collection("Programm")]
+    public class VerwaltungsmoduleTests
+    {
+        readonly Programmstart start;
+
+        public VerwaltungsmoduleTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        static Button Knopf(Control screen, string text)
+        {
+            return Alle(screen).OfType<Button>().Single(b => b.Text == text);
+        }
+
+        static void Werkzeug(Control screen, string text)
+        {
+            Alle(screen).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text == text).PerformClick();
+            Application.DoEvents();
+        }
+
+        static tblTeilnehmer Person(string name, DateTime geboren = default(DateTime))
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name, Nachname = name, Birthday = geboren };
+            person.Save();
+            return person;
+        }
+
+        [Fact]
+        public void CoursePlanningMakesASeriesOfDatesAndBooksTheCoursesRunningContractsOnThem()
+        {
+            string name = "Planung " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = name, DisplayedKursName = name, Kursnummer = name };
+            kurs.Save();
+            var person = Person(name);
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = name }, FromDate = DateTime.Today }.Save();
+            globaleWerte.Instance().MainTimelineAuswahl = kurs;
+
+            var planung = (SchedulerGenerateEvents)Verwaltung("tileItemKursPlanung");
+            Feld<DevExpress.XtraEditors.DateEdit>(planung, "dateErster").DateTime = new DateTime(2030, 3, 4);
+            Feld<Control>(planung, "txtUhrzeit").Text = "18:30";
+            Feld<DevExpress.XtraEditors.SpinEdit>(planung, "spinAnzahl").Value = 2;
+            MitDialogen(() => KlickAuf(Knopf(planung, "Termine erzeugen")));
+
+            var session = start.AusDerDatenbank();
+            var termine = new XPQuery<tblKursTimeline>(session).Where(t => t.Kursname == name).OrderBy(t => t.StartTime).ToList();
+            Assert.Equal(new[] { new DateTime(2030, 3, 4, 18, 30, 0), new DateTime(2030, 3, 11, 18, 30, 0) }, termine.Select(t => t.StartTime));
+            Assert.Equal(new DateTime(2030, 3, 4, 20, 0, 0), termine[0].EndTime);
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(session).Count(b => b.RefIDtblTeilnehmer.Nachname == name && b.RefIDtblKursTimeline.Kursname == name));
+        }
+
+        [Fact]
+        public void TheBirthdayListShowsWhoseBirthdayFallsInThePeriodWithTheAgeTheyTurn()
+        {
+            string name = "Geburtstag " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            DateTime bald = DateTime.Today.AddDays(5);
+            Person(name + " bald", bald.AddYears(-40));
+            Person(name + " spaeter", DateTime.Today.AddDays(60).AddYears(-30));
+
+            var liste = (Geburtstagsliste)Verwaltung("tileItemGeburtstagsliste");
+            try
+            {
+                var zeilen = Feld<DataGridView>(liste, "grid").Rows.Cast<DataGridViewRow>()
+                    .Where(z => z.Cells["Name"].Value.ToString().StartsWith(name)).ToList();
+                var zeile = Assert.Single(zeilen);
+                Assert.Equal(name + " bald", zeile.Cells["Name"].Value);
+                Assert.Equal(40, zeile.Cells["Alter"].Value);
+                Assert.Equal(bald, zeile.Cells["Geburtstag"].Value);
+            }
+            finally
+            {
+                liste.Close();
+            }
+        }
+
+        [Fact]
+        public void TheDatabaseProfileOfALoginIsKeptWithTheLogin()
+        {
+            string name = "profil" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            new tbl_login(XpoDefault.Session) { Loginname = name, Passwort = "x" }.Save();
+
+            var profile = (MITETOR.Einstellungen.ProfileChooser)Verwaltung("tileItemDBProfil");
+            var logins = Feld<DevExpress.XtraEditors.ListBoxControl>(profile, "lstLogins");
+            logins.SelectedItem = ((System.Collections.IEnumerable)logins.DataSource).Cast<tbl_login>().Single(l => l.Loginname == name);
+            Feld<Control>(profile, "txtServer").Text = "localhost";
+            Feld<Control>(profile, "txtDatenbank").Text = "filiale";
+            Feld<Control>(profile, "txtBenutzer").Text = "kasse";
+            var meldungen = MitDialogen(() => KlickAuf(Knopf(profile, "Profil speichern")));
+
+            Assert.Contains(name, Assert.Single(meldungen));
+            byte[] gespeichert = new XPQuery<tbl_login>(start.AusDerDatenbank()).Single(l => l.Loginname == name).DBVerbindung;
+            var profil = (CBenutzerkonto)new BinaryFormatter().Deserialize(new MemoryStream(gespeichert));
+            Assert.Equal(new[] { "localhost", "filiale", "kasse" }, new[] { profil.ServerAdresse, profil.Datenbankname, profil.Benutzername });
+        }
+
+        [Fact]
+        public void TheDocumentStoreSavesAStoredDocumentToAFileAndDeletesItAfterConfirmation()
+        {
+            string name = "Rechnung " + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt";
+            var dokument = new centralGeneratedDocuments(XpoDefault.Session)
+            {
+                DocName = name,
+                docExt = ".txt",
+                docDate = DateTime.Now.AddYears(5),
+                doc = HelperClassStreamHelper.convertToCompressedByte(new MemoryStream(System.Text.Encoding.UTF8.GetBytes("Betrag: 42,00 EUR")))
+            };
+            dokument.Save();
+            string datei = Path.Combine(Path.GetTempPath(), name);
+            File.Delete(datei);
+
+            var dateien = (K3FileManager.FileManager)Verwaltung("tileItemOpenDocuments");
+            Werkzeug(dateien, "Aktualisieren");
+            var tabelle = Feld<DataGridView>(dateien, "grid");
+            tabelle.CurrentCell = tabelle.Rows.Cast<DataGridViewRow>().Single(z => (string)z.Cells["Name"].Value == name).Cells[0];
+            MitDialogen(() => Werkzeug(dateien, "Speichern unter..."), DialogResult.OK, datei);
+            Assert.Equal("Betrag: 42,00 EUR", File.ReadAllText(datei));
+
+            MitDialogen(() => Werkzeug(dateien, "Löschen"), DialogResult.Yes);
+            Assert.Null(start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(dokument.centralStorageID));
+            Assert.DoesNotContain(tabelle.Rows.Cast<DataGridViewRow>(), z => (string)z.Cells["Name"].Value == name);
+        }
+
+        [Fact]
+        public void TheEntranceTerminalsLetInOnAValidCardOrTicketAndUseAVisitOfATenVisitCard()
+        {
+            string uid = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var person = Person("Einlass " + uid);
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session)
+            {
+                RefToTeilnehmer = person,
+                RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Zehnerkarte", PaymentForSingleEvents = true },
+                FromDate = DateTime.Today.AddDays(-1),
+                CountDatesLeft = 3,
+                MiFareCardUID = uid
+            };
+            vertrag.Save();
+
+            string Einlass(string kachel, string code)
+            {
+                var terminal = (Control)Verwaltung(kachel);
+                var eingabe = Feld<DevExpress.XtraEditors.TextEdit>(terminal, "txtCode");
+                eingabe.Text = code;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(eingabe, new object[] { new KeyEventArgs(Keys.Enter) });
+                return Feld<Control>(terminal, "lblErgebnis").Text;
+            }
+
+            Assert.StartsWith("Kein gültiger Vertrag", Einlass("tileItemTerminTerminal", "UNBEKANNT"));
+            Assert.Equal(person.DisplayName + ": willkommen – noch 2 Eintritte", Einlass("tileItemTerminTerminal", uid.ToLower()));
+            Assert.Contains("noch 1 Eintritte", Einlass("tileItemTerminTerminalBarcode", "000" + vertrag.AutoIDNMTeilnehmerTarife));
+            Assert.Equal(1, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).CountDatesLeft);
+        }
+
+        [Fact]
+        public void TheTimetableShowsTheWeeksDatesUnderTheirWeekdayButNotCancelledOnes()
+        {
+            string name = "Stundenplan " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            DateTime montag = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7)).AddDays(7);
+            new tblKursTimeline(XpoDefault.Session) { Kursname = name, StartTime = montag.AddDays(2).AddHours(9), EndTime = montag.AddDays(2).AddHours(10) }.Save();
+            new tblKursTimeline(XpoDefault.Session) { Kursname = name + " fällt aus", StartTime = montag.AddDays(3).AddHours(9), EndTime = montag.AddDays(3).AddHours(10), KursGestrichen = true }.Save();
+
+            var plan = (TimeTableModul.TimeTableMainForm)Verwaltung("tileItemTimeTable");
+            Werkzeug(plan, ">");
+            var eintraege = Feld<DataGridView>(plan, "grid").Rows.Cast<DataGridViewRow>()
+                .SelectMany(z => z.Cells.Cast<DataGridViewCell>()).Where(c => c.Value != null && c.Value.ToString().Contains(name)).ToList();
+            var eintrag = Assert.Single(eintraege);
+            Assert.Equal(2, eintrag.ColumnIndex);
+            Assert.Contains("09:00-10:00 " + name, eintrag.Value.ToString());
+            Werkzeug(plan, "<");
+        }
+    }
+}
