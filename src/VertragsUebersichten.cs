@@ -97,6 +97,8 @@ namespace MITETOR
         {
             var btnExport = new SimpleButton { Text = "Exportieren", AutoSize = true };
             btnExport.Click += (s, e) => Exportieren();
+            // The kind of training is filled by nothing here (its enum names no value): not shown, not exported.
+            grid.ColumnAdded += (s, e) => e.Column.Visible = e.Column.DataPropertyName != nameof(ExportDataContractsForCourses.ArtDerSchulung);
             dateVon.EditValueChanged += (s, e) => UpdateStateOnActivate();
             dateBis.EditValueChanged += (s, e) => UpdateStateOnActivate();
             leiste.Controls.Add(dateVon);

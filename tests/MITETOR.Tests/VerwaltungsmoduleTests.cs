@@ -14,7 +14,8 @@ namespace MITETOR.Tests
 {
     /// <summary>
     /// The screens the administration's tiles open that belong to no part: course planning,
-    /// birthday list, database profiles, document store, entrance terminals, timetable.
+    /// birthday list, database profiles, document store, entrance terminals, timetable; and the
+    /// lists the contracts page's tiles open.
     /// </summary>
     [Collection("Programm")]
     public class VerwaltungsmoduleTests
@@ -184,6 +185,46 @@ namespace MITETOR.Tests
             Assert.Equal(2, eintrag.ColumnIndex);
             Assert.Contains("09:00-10:00 " + name, eintrag.Value.ToString());
             Werkzeug(plan, "<");
+        }
+    
+        [Fact]
+        public void TheContractListsShowEachContractAndEachProductSoldWithItsTotal()
+        {
+            string name = "Vertragsliste " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var person = Person(name);
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = name, DisplayedKursName = "Kurs " + name };
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs, FromDate = new DateTime(2031, 1, 1), QuitByCustomer = true, ContractQuitReason = "Umzug" };
+            vertrag.Save();
+            new tblOrders(XpoDefault.Session) { Product = new tblProducts(XpoDefault.Session) { ProductName = "Trinkflasche " + name }, ReferenceToTarif = vertrag, Quantity = 2, UnitPrice = 10m, DiscountInCurrency = 5m }.Save();
+
+            var vertraege = Vertraege("tileItemAllContracts");
+            var zeile = Feld<DataGridView>(vertraege, "grid").Rows.Cast<DataGridViewRow>().Single(z => (string)z.Cells["Person"].Value == name);
+            Assert.Equal(new object[] { "Kurs " + name, true, "Umzug" }, new[] { zeile.Cells["Vertrag"].Value, zeile.Cells["Gekuendigt"].Value, zeile.Cells["Grund"].Value });
+
+            var produkte = Vertraege("ItemProducts");
+            zeile = Feld<DataGridView>(produkte, "grid").Rows.Cast<DataGridViewRow>().Single(z => (string)z.Cells["Produkt"].Value == "Trinkflasche " + name);
+            Assert.Equal(name, zeile.Cells["Person"].Value);
+            Assert.Equal(15m, zeile.Cells["Gesamt"].Value);
+        }
+
+        [Fact]
+        public void TheExportOfCourseContractsWritesTheParticipationsAndCancellationsOfThePeriod()
+        {
+            string name = "Export" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = name, DisplayedKursName = "Seminar " + name, StartTime = new DateTime(DateTime.Today.Year, 6, 1, 9, 0, 0), EndTime = new DateTime(DateTime.Today.Year, 6, 1, 17, 0, 0) };
+            var spaeter = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = name, DisplayedKursName = "Später " + name, StartTime = new DateTime(DateTime.Today.Year + 1, 6, 1, 9, 0, 0) };
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Anna", Nachname = name }, GuidIDFromCourse = kurs }.Save();
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Bert", Nachname = name }, GuidIDFromCourse = kurs, QuitByCustomer = true }.Save();
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Carl", Nachname = name }, GuidIDFromCourse = spaeter }.Save();
+            string datei = Path.Combine(Path.GetTempPath(), name + ".csv");
+
+            var export = Vertraege("tileItemExportContractsSpecial");
+            MitDialogen(() => KlickAuf(Knopf(export, "Exportieren")), DialogResult.OK, datei);
+
+            var zeilen = File.ReadAllLines(datei).Where(z => z.Contains(name)).ToList();
+            Assert.Equal(2, zeilen.Count);
+            Assert.Contains(zeilen, z => z.StartsWith("Teilnahme;") && z.Contains(";Anna;" + name + ";Seminar " + name + ";") && z.Contains("09:00–17:00"));
+            Assert.Contains(zeilen, z => z.StartsWith("Storno;") && z.Contains(";Bert;"));
         }
     }
 }
