@@ -15,7 +15,7 @@ namespace MITETOR.Tests
     /// <summary>
     /// The screens the administration's tiles open that belong to no part: course planning,
     /// birthday list, database profiles, document store, entrance terminals, timetable; and the
-    /// lists the contracts page's tiles open.
+    /// lists the contracts page's tiles open, and the calendar page of the bookings workspace.
     /// </summary>
     [Collection("Programm")]
     public class VerwaltungsmoduleTests
@@ -225,6 +225,30 @@ namespace MITETOR.Tests
             Assert.Equal(2, zeilen.Count);
             Assert.Contains(zeilen, z => z.StartsWith("Teilnahme;") && z.Contains(";Anna;" + name + ";Seminar " + name + ";") && z.Contains("09:00–17:00"));
             Assert.Contains(zeilen, z => z.StartsWith("Storno;") && z.Contains(";Bert;"));
+        }
+    
+        [Fact]
+        public void TheCalendarShowsTheDatesThePersonChosenInTheAddressBookIsBookedOnInTimeOrder()
+        {
+            string name = "Kalender " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var person = Person(name);
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = name };
+            foreach (var (tag, gestrichen, leitung) in new[] { (9, true, false), (2, false, true) })
+            {
+                var termin = new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, Kursname = name, StartTime = new DateTime(2031, 5, tag, 18, 0, 0), EndTime = new DateTime(2031, 5, tag, 19, 0, 0), KursGestrichen = gestrichen };
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = !leitung, Teamleiter = leitung }.Save();
+            }
+            globaleWerte.Instance().lastTeilnehmerAdressbuch = person;
+
+            Buchungen("Adressbuch");
+            var seiten = Alle(Feld<Panel>(Hub(), "panelSeiten").Controls.OfType<MITETOR.Booking.Navigation.BookingDocumentManager>().Single()).OfType<TabControl>().First();
+            MitDialogen(() => seiten.SelectedTab = seiten.TabPages.Cast<TabPage>().Single(p => p.Text.Contains("alender")));
+            var kalender = (MITETOR.Booking.BookingCalender)seiten.SelectedTab.Controls.Cast<Control>().Single();
+
+            var zeilen = Feld<DataGridView>(kalender, "gridTermine").Rows.Cast<DataGridViewRow>().ToList();
+            Assert.Equal(new object[] { new DateTime(2031, 5, 2, 18, 0, 0), new DateTime(2031, 5, 9, 18, 0, 0) }, zeilen.Select(z => z.Cells["Beginn"].Value));
+            Assert.Equal(new object[] { "Kursleitung", "Teilnehmer" }, zeilen.Select(z => z.Cells["Rolle"].Value));
+            Assert.Equal(new object[] { false, true }, zeilen.Select(z => z.Cells["Gestrichen"].Value));
         }
     }
 }
