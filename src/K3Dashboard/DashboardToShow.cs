@@ -12,11 +12,18 @@ namespace K3Dashboard
     /// The statistics page: the key figures of the data (contacts, running contracts, courses,
     /// revenue of the year) and the revenue of each month of the current year.
     /// </summary>
-    public class DashboardToShow : XtraUserControl
+    public class DashboardToShow : XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate
     {
         public DashboardToShow()
         {
             Text = "Dashboard";
+            UpdateStateOnActivate();
+        }
+
+        /// <summary>The figures are worked out anew each time the page is shown.</summary>
+        public void UpdateStateOnActivate()
+        {
+            while (Controls.Count > 0) Controls[0].Dispose();
             Session session = XpoDefault.Session;
             DateTime heute = DateTime.Today;
             var jahr = new XPQuery<tblCashTermine>(session)

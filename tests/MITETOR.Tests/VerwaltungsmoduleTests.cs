@@ -250,5 +250,22 @@ namespace MITETOR.Tests
             Assert.Equal(new object[] { "Kursleitung", "Teilnehmer" }, zeilen.Select(z => z.Cells["Rolle"].Value));
             Assert.Equal(new object[] { false, true }, zeilen.Select(z => z.Cells["Gestrichen"].Value));
         }
+
+        [Fact]
+        public void TheDashboardShowsEachMonthsRevenueLessCreditNotesAnewEachTimeItIsShown()
+        {
+            string Maerz()
+            {
+                var seite = Verwaltung("tileItemStatistikUndGraphik", DialogResult.Yes);
+                return (string)Alle(seite).OfType<DataGridView>().Single(g => g.Columns[0].Name == "Monat").Rows[2].Cells[1].Value;
+            }
+            decimal vorher = decimal.Parse(Maerz());
+            var kunde = Person("Umsatz " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = kunde, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Tarif" } };
+            foreach (var (betrag, gutschrift) in new[] { (123.45m, false), (23.45m, true) })
+                new tblCashTermine(XpoDefault.Session) { CashBetrag = betrag, IsGutschrift = gutschrift, Ausfuehrungstermin = new DateTime(DateTime.Today.Year, 3, 15), ReferenzTeilnehmerTarif = vertrag }.Save();
+
+            Assert.Equal(vorher + 100m, decimal.Parse(Maerz()));
+        }
     }
 }
