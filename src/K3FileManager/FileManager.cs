@@ -14,7 +14,7 @@ namespace K3FileManager
     /// The documents kept in the document store: a list by date with their contact, and commands
     /// to open one, save it to a file or delete it.
     /// </summary>
-    public class FileManager : XtraUserControl
+    public class FileManager : XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate
     {
         private readonly DataGridView grid = new DataGridView
         {
@@ -42,6 +42,11 @@ namespace K3FileManager
 
             Controls.Add(grid);
             Controls.Add(bar);
+            Laden();
+        }
+
+        public void UpdateStateOnActivate()
+        {
             Laden();
         }
 

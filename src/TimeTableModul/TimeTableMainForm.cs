@@ -12,7 +12,7 @@ namespace TimeTableModul
     /// The timetable: the course dates of a week, one column a weekday, one line a starting time;
     /// the week is changed with the buttons before and after it.
     /// </summary>
-    public class TimeTableMainForm : XtraUserControl
+    public class TimeTableMainForm : XtraUserControl, DevExpress.Metro.Navigation.IUpdateStateOnActivate
     {
         private readonly DataGridView grid = new DataGridView
         {
@@ -38,6 +38,11 @@ namespace TimeTableModul
 
             DateTime heute = DateTime.Today;
             Zeigen(heute.AddDays(-(((int)heute.DayOfWeek + 6) % 7)));
+        }
+
+        public void UpdateStateOnActivate()
+        {
+            Zeigen(wochenbeginn);
         }
 
         private void Zeigen(DateTime montag)

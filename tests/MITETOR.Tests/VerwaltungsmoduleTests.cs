@@ -128,7 +128,6 @@ namespace MITETOR.Tests
             File.Delete(datei);
 
             var dateien = (K3FileManager.FileManager)Verwaltung("tileItemOpenDocuments");
-            Werkzeug(dateien, "Aktualisieren");
             var tabelle = Feld<DataGridView>(dateien, "grid");
             tabelle.CurrentCell = tabelle.Rows.Cast<DataGridViewRow>().Single(z => (string)z.Cells["Name"].Value == name).Cells[0];
             MitDialogen(() => Werkzeug(dateien, "Speichern unter..."), DialogResult.OK, datei);
