@@ -216,7 +216,8 @@ namespace K3Daten
 
         public Guid KursPlanungsCallerGuid { get; set; }
 
-        public zertifikatsCaller ZertifikatsCaller { get; set; }
+        /// <summary>Who opened the certificates list: none (the administration tile) lists every course.</summary>
+        public zertifikatsCaller? ZertifikatsCaller { get; set; }
 
         public vertragsMaskenDarstellung VertragsMaskenFunktion { get; set; }
 

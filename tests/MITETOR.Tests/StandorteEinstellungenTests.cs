@@ -550,6 +550,74 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>
+        /// The certificates list gives each participant of a course the days present against the
+        /// days of the course and whether the days the course type asks for are reached; printing
+        /// the selected rows stores the certificate from the template for the person, prints it
+        /// directly and then marks the person's bookings of the course certified (without a
+        /// printer they stay open for another go).
+        /// </summary>
+        [Fact]
+        public void CertificatesArePrintedFromTheTemplateForTheSelectedParticipantsAndMarkTheirBookings()
+        {
+            var kursart = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Yoga", BenoetigteZertifikatsTage = 2 };
+            kursart.Save();
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Yoga am Abend", DisplayedKursName = "Yoga am Abend", KursIDReftblKursPool = kursart };
+            kurs.Save();
+            var termine = new[] { -21, -14, -7 }.Select(t => new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, StartTime = DateTime.Today.AddDays(t).AddHours(18), EndTime = DateTime.Today.AddDays(t).AddHours(19) }).ToList();
+            termine.ForEach(t => t.Save());
+            var buchungen = new Dictionary<tblTeilnehmer, List<tblNMKurseTeilnehmer>>();
+            foreach (var (vorname, tage) in new[] { ("Lena", 2), ("Paul", 1) })
+            {
+                var person = new tblTeilnehmer(XpoDefault.Session) { Vorname = vorname, Nachname = "Lernt", DisplayName = "Lernt, " + vorname };
+                person.Save();
+                var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs };
+                vertrag.Save();
+                buchungen[person] = termine.Select((t, i) => new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, GuidIDKurs = kurs.GuidKursID, VerrechnungsID = vertrag, Teilnehmer = true, Anwesend = i < tage }).ToList();
+                buchungen[person].ForEach(b => b.Save());
+            }
+            var lena = buchungen.Keys.First();
+            new centralGeneratedDocuments(XpoDefault.Session) { topic = "Vorlage", DocName = "Kurszertifikat", docExt = ".rtf", RtfText = @"{\rtf1\ansi [Vorname] [Nachname] war an [Anwesend] von [Gesamtstunden] Tagen da.}" }.Save();
+            var texte = K3Daten.globaleWerteTextEditor.Instance();
+            string vorlage = texte.TeilnahmeZertifikatsVorlage;
+            texte.TeilnahmeZertifikatsVorlage = "Kurszertifikat";
+            bool gedruckt = System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count > 0;
+            try
+            {
+                MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmTeilnahmeBescheinigung>(null));
+                var liste = Application.OpenForms.OfType<frmTeilnahmeBescheinigung>().Last();
+                var zeilen = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridBescheinigung");
+                var zeile = new Func<tblTeilnehmer, int>(p => Enumerable.Range(0, zeilen.RowCount).Single(i => Equals(zeilen.GetDataRow(i)["RefIDtblTeilnehmer"], p.TNID)));
+                var paul = buchungen.Keys.Last();
+                Assert.Equal((2, 3, true), ((int)zeilen.GetDataRow(zeile(lena))["Anwesenheitstage"], (int)zeilen.GetDataRow(zeile(lena))["Gesamttage"], (bool)zeilen.GetDataRow(zeile(lena))["QuoteErreicht"]));
+                Assert.False((bool)zeilen.GetDataRow(zeile(paul))["QuoteErreicht"]);
+
+                zeilen.ClearSelection();
+                zeilen.SelectRow(zeile(lena));
+                if (gedruckt)
+                {
+                    Assert.Empty(MitDialogen(() => Klick(liste, "lblPrintMulti")));
+                    Assert.True((bool)zeilen.GetDataRow(zeile(lena))["Abgerechnet"]);
+                }
+                else
+                {
+                    // Printed directly: without a printer the job stops after storing the certificate.
+                    MitDialogen(() => Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(Assert.Throws<System.Reflection.TargetInvocationException>(() => Klick(liste, "lblPrintMulti")).InnerException));
+                    Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(liste, "splashScreenManager1").CloseWaitForm();
+                }
+                liste.Hide();
+            }
+            finally
+            {
+                texte.TeilnahmeZertifikatsVorlage = vorlage;
+            }
+            Session db = start.AusDerDatenbank();
+            var bescheinigung = new XPQuery<centralGeneratedDocuments>(db).Single(d => d.RefTotblTeilnehmerGD.TNID == lena.TNID);
+            Assert.Equal(centralGeneratedDocuments.documentType.TrainingDocument, bescheinigung.DocumentType);
+            Assert.Contains("Lena Lernt war an 2 von 3 Tagen da.", bescheinigung.RtfText);
+            Assert.All(buchungen.SelectMany(b => b.Value), b => Assert.Equal(gedruckt && b.RefIDtblTeilnehmer == lena, db.GetObjectByKey<tblNMKurseTeilnehmer>(b.AutoIDNMKursTeilnehmer).mitZertifikatAbgerechnet));
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }
