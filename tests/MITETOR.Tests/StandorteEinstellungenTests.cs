@@ -525,6 +525,31 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>
+        /// The revenue evaluation sums the invoice entries of the financial data loaded by course,
+        /// without the voided ones; the export shows it.
+        /// </summary>
+        [Fact]
+        public void TheRevenueEvaluationSumsTheEntriesOfEachCourseWithoutTheVoidedOnes()
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Bauchtanz Nord", Kursnummer = "BT-1" };
+            kurs.Save();
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Tanz, Tina", Nachname = "Tanz" };
+            person.Save();
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs };
+            vertrag.Save();
+            foreach (var (betrag, entwertet) in new[] { (120m, false), (80m, false), (50m, true) })
+                new tblCashTermine(XpoDefault.Session) { ReferenzTeilnehmerTarif = vertrag, CashBetrag = betrag, entwertet = entwertet, Ausfuehrungstermin = DateTime.Today }.Save();
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(1), true);
+
+            using (var statistik = Statistik())
+            {
+                var blatt = Export(statistik, "lblExportUmsatzNachExcel");
+                var zeile = blatt.Single(z => z.Contains("Bauchtanz Nord"));
+                Assert.Equal(200m, Convert.ToDecimal(zeile[Array.IndexOf(zeile, "Bauchtanz Nord") + 1]));
+            }
+        }
+
         /// <summary>A pivot layout saved under a name is kept in the database, offered in the list of views and restored by a double click.</summary>
         [Fact]
         public void APivotLayoutSavedUnderANameIsKeptAndOffered()
