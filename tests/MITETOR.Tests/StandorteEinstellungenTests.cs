@@ -643,6 +643,29 @@ namespace MITETOR.Tests
             Assert.All(buchungen.SelectMany(b => b.Value), b => Assert.Equal(gedruckt && b.RefIDtblTeilnehmer == lena, db.GetObjectByKey<tblNMKurseTeilnehmer>(b.AutoIDNMKursTeilnehmer).mitZertifikatAbgerechnet));
         }
 
+        /// <summary>The internal calendar saves the dates it shows as an iCalendar file.</summary>
+        [Fact]
+        public void TheCalendarSavesItsDatesAsAnICalendarFile()
+        {
+            var intern = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "intern" };
+            intern.Save();
+            var beginn = DateTime.Today.AddDays(3).AddHours(14);
+            new tblKursTimeline(XpoDefault.Session) { GuidKursID = intern, Kursname = "Teamsitzung Q4", Kurskurz = "intern", Kursnummer = "intern", StartTime = beginn, EndTime = beginn.AddHours(2), SchedulerMemo = "Raum 2" }.Save();
+            K3Daten.Data.centralTempDataStore.Instance().xpKursTermineLoad();
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ics");
+            using (var fenster = new Form())
+            {
+                var kalender = new dorraRex.Calendar { Dock = DockStyle.Fill };
+                fenster.Controls.Add(kalender);
+                Zeige(fenster);
+                MitDialogen(() => typeof(dorraRex.BaseModule).GetMethod("ButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(kalender, new object[] { "SaveCalendar" }), datei: datei);
+            }
+            string ics = File.ReadAllText(datei);
+            Assert.StartsWith("BEGIN:VCALENDAR", ics);
+            Assert.Contains("DTSTART:" + beginn.ToString("yyyyMMdd'T'HHmmss") + "\r\nDTEND:" + beginn.AddHours(2).ToString("yyyyMMdd'T'HHmmss") + "\r\nSUMMARY:Teamsitzung Q4\r\n", ics);
+            File.Delete(datei);
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }
