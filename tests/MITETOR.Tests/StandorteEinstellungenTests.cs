@@ -666,6 +666,57 @@ namespace MITETOR.Tests
             File.Delete(datei);
         }
 
+        /// <summary>
+        /// Editing a course date from the planning: a room busy at that time with another course
+        /// is refused; a new start moves the end by the date's duration, and saving stores time,
+        /// room, title and note of the date.
+        /// </summary>
+        [Fact]
+        public void EditingACourseDateRefusesABusyRoomAndSavesTheNewTimeAndTitle()
+        {
+            var standort = Standort("Kurshaus West", "West A", "West B");
+            var (a, b) = (Raum(standort, "West A"), Raum(standort, "West B"));
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Pilates West" };
+            kurs.Save();
+            var beginn = DateTime.Today.AddDays(2).AddHours(10);
+            var termin = new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, KursRaumID = a, KursOrtID = standort, Kursname = "Pilates West", DisplayedKursName = "Pilates West", StartTime = beginn, EndTime = beginn.AddHours(1), Duration = 60 };
+            termin.Save();
+
+            var speicher = new DevExpress.XtraScheduler.SchedulerStorage();
+            speicher.Resources.Mappings.Id = "IDtblStandortDetails";
+            speicher.Resources.Mappings.Caption = "Raum";
+            speicher.Resources.DataSource = new List<tblKursortDetails> { a, b };
+            speicher.RefreshData();
+            DevExpress.XtraScheduler.Appointment Termin(tblKursortDetails raum, Guid kursGuid, string titel)
+            {
+                var t = speicher.CreateAppointment(DevExpress.XtraScheduler.AppointmentType.Normal);
+                (t.Start, t.End, t.Subject, t.ResourceId) = (beginn, beginn.AddHours(1), titel, raum.IDtblStandortDetails);
+                t.CustomFields[8] = kursGuid.ToString();
+                speicher.Appointments.Items.Add(t);
+                return t;
+            }
+            var bearbeitet = Termin(a, kurs.GuidKursID, "Pilates West");
+            Termin(b, Guid.NewGuid(), "Zumba");
+            using (var plan = new DevExpress.XtraScheduler.SchedulerControl { Storage = speicher })
+            using (var maske = new MyAppEdit(plan, bearbeitet, speicher))
+            {
+                maske.loadForm(bearbeitet, new System.ComponentModel.BindingList<K3Daten.Data.courseLeader>(), termin, new System.ComponentModel.BindingList<K3Daten.Data.courseLeader>(), false);
+                MitDialogen(() => Zeige(maske));
+                var raum = Feld<DevExpress.XtraEditors.BaseEdit>(maske, "edtResource");
+                Assert.Equal(new[] { "Die Location ist zu dieser Zeit noch belegt" }, MitDialogen(() => raum.EditValue = b.IDtblStandortDetails));
+                Assert.Equal(a.IDtblStandortDetails, raum.EditValue);
+
+                Feld<Control>(maske, "tbSubject").Text = "Pilates West (Ersatz)";
+                Feld<Control>(maske, "tbDescription").Text = "Matten mitbringen";
+                Feld<DevExpress.XtraEditors.TimeEdit>(maske, "edtStartTime").Time = beginn.AddHours(3);
+                Assert.Equal(beginn.AddHours(4).TimeOfDay, Feld<DevExpress.XtraEditors.TimeEdit>(maske, "edtEndTime").Time.TimeOfDay);
+                MitDialogen(() => Klick(maske, "btnSave"));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursTimeline>(termin.AutoIDKursDates);
+            Assert.Equal((beginn.AddHours(3), beginn.AddHours(4), a.IDtblStandortDetails, "Pilates West (Ersatz)", "Matten mitbringen"),
+                (gespeichert.StartTime, gespeichert.EndTime, gespeichert.KursRaumID.IDtblStandortDetails, gespeichert.DisplayedKursName, gespeichert.SchedulerMemo));
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }
