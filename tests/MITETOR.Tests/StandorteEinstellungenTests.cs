@@ -443,6 +443,52 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { 2, 1, 100 }, details.Select(d => db.GetObjectByKey<tblContactDetails>(d.AutoIDCD).Order));
         }
 
+        /// <summary>
+        /// The bank directory shipped with the program is loaded for a look and then replaces the
+        /// banks: one bank per bank code (the first row), none without a BIC.
+        /// </summary>
+        [Fact]
+        public void TheBankDirectoryReplacesTheBanksWithOnePerBankCode()
+        {
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "externalResources");
+            string datei = Path.Combine(ordner, "blz_2017_03_06_xls.xlsx");
+            bool neuerOrdner = !Directory.Exists(ordner);
+            Directory.CreateDirectory(ordner);
+            using (var mappe = new ClosedXML.Excel.XLWorkbook())
+            {
+                var blatt = mappe.AddWorksheet("Daten");
+                var zeilen = new[]
+                {
+                    new[] { "Bank-leitzahl", "Merkmal", "Bezeichnung", "PLZ", "Ort", "Kurzbezeichnung", "PAN", "BIC" },
+                    new[] { "10070000", "1", "Deutsche Bank Berlin", "10883", "Berlin", "Deutsche Bank", "10000", "DEUTDEBBXXX" },
+                    new[] { "10070000", "2", "Deutsche Bank Filiale", "10117", "Berlin", "Deutsche Bank", "10000", "DEUTDEBB101" },
+                    new[] { "20050550", "1", "Hamburger Sparkasse", "20454", "Hamburg", "Haspa", "20000", "HASPDEHHXXX" },
+                    new[] { "30020900", "1", "Bank ohne BIC", "40212", "Düsseldorf", "ohne BIC", "30000", null },
+                };
+                for (int z = 0; z < zeilen.Length; z++)
+                    for (int sp = 0; sp < zeilen[z].Length; sp++)
+                        if (zeilen[z][sp] != null) blatt.Cell(z + 1, sp + 1).Value = zeilen[z][sp];
+                mappe.SaveAs(datei);
+            }
+            new tblbank(XpoDefault.Session) { BLZ = "99999999", Bank = "Altbank", bicCode = "ALTBDEXXXXX" }.Save();
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    Assert.Empty(MitDialogen(() => Menue(ko, "barButtonItemBankdatenverzeichnisladen")));
+                    Assert.Equal(4, ((DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(ko, "gridControl1").MainView).RowCount);
+                    Assert.Single(MitDialogen(() => Menue(ko, "barButtonItemBankVerzeichnis"), DialogResult.Yes));
+                });
+            }
+            finally
+            {
+                File.Delete(datei);
+                if (neuerOrdner) Directory.Delete(ordner);
+            }
+            Assert.Equal(new[] { ("10070000", "Deutsche Bank Berlin", "DEUTDEBBXXX"), ("20050550", "Hamburger Sparkasse", "HASPDEHHXXX") },
+                new XPQuery<tblbank>(start.AusDerDatenbank()).ToList().Select(b => (b.BLZ, b.Bank, b.bicCode)).OrderBy(b => b.BLZ));
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
