@@ -489,6 +489,36 @@ namespace MITETOR.Tests
                 new XPQuery<tblbank>(start.AusDerDatenbank()).ToList().Select(b => (b.BLZ, b.Bank, b.bicCode)).OrderBy(b => b.BLZ));
         }
 
+        /// <summary>
+        /// The language files of the basic texts are generated from the dictionary: each German
+        /// text it knows is put in English, French and Italian, the others stay German.
+        /// </summary>
+        [Fact]
+        public void TheLanguageFilesOfTheBasicTextsTakeTheTranslationsOfTheDictionary()
+        {
+            var woerterbuch = languageChoise.languageDictionary;
+            var uebersetzt = new KursOrganizer.classes.multiLingualDictionary();
+            uebersetzt.data.Add(new KursOrganizer.classes.multiLingualDictionaryItem { itemSource = KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.KontaktArt, descriptionDE = "Mobil", descriptionEN = "Mobile", descriptionFR = "Portable", descriptionIT = "Cellulare" });
+            languageChoise.languageDictionary = uebersetzt;
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "xml");
+            try
+            {
+                Einstellungen(ko => KlickImReiter(ko, "btnGenerateLegacyFiles"));
+                foreach (var (sprache, mobil) in new[] { ("EN", "Mobile"), ("FR", "Portable"), ("IT", "Cellulare") })
+                {
+                    var texte = new System.Data.DataSet();
+                    texte.ReadXml(Path.Combine(ordner, "Legacy" + sprache + ".xml"));
+                    Assert.Equal(new[] { "Telefon", mobil, "eMail" }, texte.Tables["KontaktArt"].Rows.Cast<System.Data.DataRow>().Take(3).Select(z => z[0]));
+                }
+            }
+            finally
+            {
+                languageChoise.languageDictionary = woerterbuch;
+                foreach (string sprache in new[] { "EN", "FR", "IT" })
+                    File.Delete(Path.Combine(ordner, "Legacy" + sprache + ".xml"));
+            }
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
