@@ -1816,6 +1816,7 @@ namespace MITETOR
             this.controlNavigator10.Name = "controlNavigator10";
             this.controlNavigator10.Size = new System.Drawing.Size(240, 24);
             this.controlNavigator10.TabIndex = 57;
+            this.controlNavigator10.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.controlNavigator10_ButtonClick);
             // 
             // gridControlCommonData
             // 

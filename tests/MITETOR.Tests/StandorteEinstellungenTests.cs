@@ -519,6 +519,50 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>
+        /// A questionnaire made with the navigator's append button is stored with its name and
+        /// questions; a double click opens it again and saving keeps the edit.
+        /// </summary>
+        [Fact]
+        public void AQuestionnaireIsStoredWithItsQuestionsAndEditedAgain()
+        {
+            string name = "Gesundheitsfragen " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Einstellungen(ko =>
+            {
+                var navigator = Feld<DevExpress.XtraEditors.ControlNavigator>(ko, "controlNavigator10");
+                MitDialogen<helperForms.EditCustomDataExtension>(() => navigator.PerformClick(navigator.Buttons.Append), bogen =>
+                {
+                    bogen.txtNameDesFrageBogens.Text = name;
+                    bogen.customDataExtension.data.Add(new CustomDataExtensionsWithWorkflow { Description = "Haben Sie Allergien?", valueType = CustomDataExtensions.datatypes.yesNo, isRequired = true });
+                    Klick(bogen, "btnSave");
+                });
+            });
+            var gespeichert = new XPQuery<tblCommonStorages>(start.AusDerDatenbank()).Single(c => c.Description == name);
+            var fragen = gespeichert.getClassStorage(gespeichert.ClassStorage).data;
+            Assert.Equal(new[] { ("Haben Sie Allergien?", true) }, fragen.Select(f => (f.Description, f.isRequired)));
+            Assert.Contains("Haben Sie Allergien?", gespeichert.JsonClassString);
+
+            Einstellungen(ko =>
+            {
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(ko, "gridViewCommonData");
+                liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => ((tblCommonStorages)liste.GetRow(i)).Description == name);
+                MitDialogen<helperForms.EditCustomDataExtension>(() => KlickImDoppel(ko, "gridControlCommonData"), bogen =>
+                {
+                    Assert.Single(bogen.customDataExtension.data);
+                    bogen.txtNameDesFrageBogens.Text = name + " (neu)";
+                    Klick(bogen, "btnSave");
+                });
+            });
+            Assert.Equal(name + " (neu)", start.AusDerDatenbank().GetObjectByKey<tblCommonStorages>(gespeichert.Oid).Description);
+        }
+
+        static void KlickImDoppel(object bildschirm, string feld)
+        {
+            Reiter(bildschirm, feld);
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Feld<Control>(bildschirm, feld), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
