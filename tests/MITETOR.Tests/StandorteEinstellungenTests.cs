@@ -294,6 +294,27 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>The description of a location, written in the text editor, is shown and stored with the location when the screen is closed.</summary>
+        [Fact]
+        public void TheDescriptionOfALocationWrittenInTheEditorIsStoredWithIt()
+        {
+            var standort = Standort("Villa Sonne", "Salon");
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Reiter(orte, "btnEditRTFText");
+                MitDialogen<MITETOR.Word.K3WordEdit>(() => Klick(orte, "btnEditRTFText"), editor =>
+                {
+                    editor.TextEditString = @"{\rtf1\ansi Barrierefreier Zugang \'fcber den Hof.}";
+                    Klick(editor, "btnOK");
+                });
+                Assert.Contains("Barrierefreier Zugang", Feld<DevExpress.XtraRichEdit.RichEditControl>(orte, "RTFTextControl").Text);
+                orte.Close();
+            }
+            using (var text = new DevExpress.XtraRichEdit.RichEditDocumentServer { RtfText = start.AusDerDatenbank().GetObjectByKey<tblKursstandorte>(standort.KursStandortID).RTFBeschreibung })
+                Assert.Equal("Barrierefreier Zugang über den Hof.", text.Text.Trim());
+        }
+
         /// <summary>The settings centre as the administration tile shows it: a page that loads what is stored each time it becomes visible.</summary>
         static void Einstellungen(Action<propertyKO> job)
         {
