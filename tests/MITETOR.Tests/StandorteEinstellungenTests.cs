@@ -315,6 +315,43 @@ namespace MITETOR.Tests
                 Assert.Equal("Barrierefreier Zugang über den Hof.", text.Text.Trim());
         }
 
+        /// <summary>
+        /// A new text document of a location is written in the editor and stored bound to the
+        /// location; opened again from the list, the edit is stored in the same document.
+        /// </summary>
+        [Fact]
+        public void ATextDocumentOfALocationIsWrittenStoredAndEditedAgain()
+        {
+            var standort = Standort("Gutshof", "Scheune");
+            using (var fenster = new Form())
+            {
+                var dokumente = new userControls.docManager { Dock = DockStyle.Fill };
+                fenster.Controls.Add(dokumente);
+                dokumente.loadForm(userControls.docManager.docManagerCaller.Standortverwaltung, standort.KursStandortID);
+                Zeige(fenster);
+                MitDialogen<MITETOR.Word.K3WordEdit>(() => Klick(dokumente, "btnNeuesWordDoc"), editor =>
+                {
+                    editor.TextEditString = @"{\rtf1\ansi Hausordnung: Schuhe aus.}";
+                    Klick(editor, "btnOK");
+                });
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(dokumente, "gridViewDocs");
+                Assert.Equal(1, liste.RowCount);
+                int id = ((centralGeneratedDocuments)liste.GetRow(0)).centralStorageID;
+                var neu = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(id);
+                Assert.Equal((standort.KursStandortID, true, ".docx"), (neu.LocationID, neu.isBoundToLocation, neu.docExt));
+
+                liste.FocusedRowHandle = 0;
+                MitDialogen<MITETOR.Word.K3WordEdit>(() => Klick(dokumente, "btnOpenDoc"), editor =>
+                {
+                    Assert.Contains("Schuhe aus.", editor.TextEditString);
+                    editor.TextEditString = @"{\rtf1\ansi Hausordnung: Schuhe aus, Licht aus.}";
+                    Klick(editor, "btnOK");
+                });
+                Assert.Equal(1, liste.RowCount);
+                Assert.Contains("Licht aus.", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(id).RtfText);
+            }
+        }
+
         /// <summary>The settings centre as the administration tile shows it: a page that loads what is stored each time it becomes visible.</summary>
         static void Einstellungen(Action<propertyKO> job)
         {
