@@ -621,6 +621,24 @@ namespace MITETOR.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Distributing the basic data puts the basic texts file (xml\legacy.xml) into the
+        /// database for the other workplaces: one record, its version counted up at each go.
+        /// </summary>
+        [Fact]
+        public void DistributingTheBasicDataStoresTheBasicTextsOnceWithANewVersionEachTime()
+        {
+            Einstellungen(ko =>
+            {
+                Menue(ko, "barButtonItemGrundlagendatenverteilen");
+                Menue(ko, "barButtonItemGrundlagendatenverteilen");
+            });
+            var gespeichert = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.docExt == "legacy").ToList();
+            Assert.Equal(new[] { ("legacy.xml", 2) }, gespeichert.Select(c => (c.DocName, (int)c.VersionsID)));
+            var inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(new MemoryStream(gespeichert[0].doc))));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml")), inhalt.ToArray());
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
