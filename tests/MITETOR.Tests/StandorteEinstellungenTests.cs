@@ -639,6 +639,35 @@ namespace MITETOR.Tests
             Assert.Equal(File.ReadAllBytes(Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml")), inhalt.ToArray());
         }
 
+        /// <summary>
+        /// Resetting the ticket reconciliation from a day on marks the bookings of the dates from
+        /// that day as not yet passed to the ticket interface; earlier ones stay passed.
+        /// </summary>
+        [Fact]
+        public void ResettingTheTicketReconciliationSendsTheBookingsFromTheChosenDayAgain()
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Ticketkundin" };
+            person.Save();
+            var buchungen = new[] { -7, 7 }.Select(t =>
+            {
+                var termin = new tblKursTimeline(XpoDefault.Session) { StartTime = DateTime.Today.AddDays(t).AddHours(9), EndTime = DateTime.Today.AddDays(t).AddHours(10) };
+                termin.Save();
+                var buchung = new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true, isProcessedTicketInterface = true };
+                buchung.Save();
+                return buchung;
+            }).ToList();
+            var texte = new List<string>();
+            Einstellungen(ko => texte = MitDialogen<helperForms.ClearTicketabgleich>(() => KlickImReiter(ko, "btnSpecialTicketabgleich"), dialog =>
+            {
+                Alle(dialog).OfType<DevExpress.XtraEditors.DateEdit>().Single().DateTime = DateTime.Today;
+                // Clicked after the dialog handler returns: OK shows a message box of its own.
+                dialog.BeginInvoke(new Action(((Button)dialog.AcceptButton).PerformClick));
+            }));
+            Assert.Contains(texte, t => t.StartsWith("1 Buchungen"));
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(new[] { true, false }, buchungen.Select(b => db.GetObjectByKey<tblNMKurseTeilnehmer>(b.AutoIDNMKursTeilnehmer).isProcessedTicketInterface));
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
