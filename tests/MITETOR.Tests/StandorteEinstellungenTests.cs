@@ -668,6 +668,37 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { true, false }, buchungen.Select(b => db.GetObjectByKey<tblNMKurseTeilnehmer>(b.AutoIDNMKursTeilnehmer).isProcessedTicketInterface));
         }
 
+        /// <summary>
+        /// The BIC check lists the German accounts whose BIC differs from the bank directory's for
+        /// the bank code of their IBAN and, on request, gives them the directory's BIC.
+        /// </summary>
+        [Fact]
+        public void TheBicCheckGivesAccountsTheBicOfTheBankDirectory()
+        {
+            new tblbank(XpoDefault.Session) { BLZ = "50010517", Bank = "ING-DiBa", bicCode = "INGDDEFFXXX" }.Save();
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Kontoinhaber" };
+            person.Save();
+            var konten = new[] { ("DE12500105170648489890", "INGDDEFF999"), ("DE12 5001 0517 0648 4898 91", "INGDDEFFXXX"), ("CH9300762011623852957", "UBSWCHZH80A") }
+                .Select(k => new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = person, KontoInhaber = "Kontoinhaber", IBANCode = k.Item1, BICCode = k.Item2 }).ToList();
+            konten.ForEach(k => k.Save());
+            int zeilen = -1;
+            var texte = new List<string>();
+            Einstellungen(ko => texte = MitDialogen<MITETOR.ParticipantsExtensions.frmBICChecker>(() => KlickImReiter(ko, "btnBICSEPAProbleme"), pruefung =>
+            {
+                zeilen = Alle(pruefung).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Count(z => Equals(z.Cells["IBAN"].Value, "DE12500105170648489890"));
+                // Clicked after the dialog handler returns: the button shows a message box of its own.
+                pruefung.BeginInvoke(new Action(() =>
+                {
+                    Alle(pruefung).OfType<DevExpress.XtraEditors.SimpleButton>().Single().PerformClick();
+                    pruefung.Close();
+                }));
+            }));
+            Assert.Equal(1, zeilen);
+            Assert.Contains(texte, t => t.EndsWith("Bankverbindungen wurden berichtigt."));
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(new[] { "INGDDEFFXXX", "INGDDEFFXXX", "UBSWCHZH80A" }, konten.Select(k => db.GetObjectByKey<tblKonto>(k.Oid).BICCode));
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
