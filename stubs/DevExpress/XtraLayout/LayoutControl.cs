@@ -59,10 +59,33 @@ namespace DevExpress.XtraLayout
             BeginUpdate();
         }
 
+        /// <summary>
+        /// At the end of the designer's initialisation each control is shown as its item says: the
+        /// Visible the designer left on a control in an item does not count, the layout owns it.
+        /// </summary>
         public void EndInit()
         {
             EndUpdate();
+            if (updateCount == 0 && root != null)
+            {
+                Initialising = true;
+                try
+                {
+                    Apply(root, true);
+                    foreach (BaseLayoutItem item in HiddenItems)
+                    {
+                        Apply(item, false);
+                    }
+                }
+                finally
+                {
+                    Initialising = false;
+                }
+            }
         }
+
+        /// <summary>True while EndInit puts the items' verdicts on their controls.</summary>
+        internal bool Initialising { get; private set; }
 
         public void BeginUpdate()
         {

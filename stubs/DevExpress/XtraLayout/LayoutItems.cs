@@ -210,15 +210,16 @@ namespace DevExpress.XtraLayout
         private bool controlShown;
 
         /// <summary>Changes the control's visibility only when the layout's verdict on it changes (a new
-        /// control starts as shown, as the designer leaves it), so a control the program hid or showed
-        /// itself keeps that until its item is hidden or shown.</summary>
+        /// control starts as shown; the end of the designer's initialisation puts the verdict on it),
+        /// so a control the program hid or showed itself keeps that until its item is hidden or shown.</summary>
         internal override void Show(bool visible)
         {
             bool show = visible && ContentVisible;
-            if (control != shownControl)
+            bool initialising = Owner != null && Owner.Initialising;
+            if (control != shownControl || initialising)
             {
                 shownControl = control;
-                controlShown = true;
+                controlShown = !initialising || !show;
             }
             if (control != null && show != controlShown)
             {
