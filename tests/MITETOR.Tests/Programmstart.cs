@@ -65,6 +65,8 @@ namespace MITETOR.Tests
             };
             CBenutzerkonto profil = PersistentClassStorage.Datenbankprofil1;
             Verbindung = new CMySQL(profil.ServerAdresse, profil.Datenbankname, profil.Benutzername, profil.Passwort, profil.MediaDataBase, profil.abweichenderPort);
+            // A new database gets the first login of the seed, as the database the settings name.
+            Verbindung.GetNewSession().ExecuteQuery(File.ReadAllText(Path.Combine(SettingsFileReader.XmlDirectory, "seed.sql")));
             XpoDefault.DataLayer = Verbindung.DataLayer;
             XpoDefault.Session = Verbindung.GetNewSession();
             XpoDefault.Session.LockingOption = LockingOption.None;
@@ -72,6 +74,24 @@ namespace MITETOR.Tests
             globaleWerte.Instance().dbConnect = Verbindung;
             K3Daten.Data.centralTempDataStore.loadFieldList();
             dbConnectHelper.Instance().initUst(7, 19, Verbindung);
+        }
+
+        /// <summary>
+        /// The login of the user in the data database with the given rights, as the user accounts
+        /// screen keeps them (binary and JSON), and read as the login does (Benutzerrechte). Screens
+        /// that read the rights from the login record (the finance screen) find them there.
+        /// </summary>
+        public tbl_login MitRechten(Action<KursOrganizer.UserProperties> rechte = null)
+        {
+            tbl_login login = new XPQuery<tbl_login>(XpoDefault.Session).FirstOrDefault(l => l.Loginname == Benutzer.Loginname)
+                ?? new tbl_login(XpoDefault.Session) { Loginname = Benutzer.Loginname, Passwort = Benutzer.Passwort };
+            var eigenschaften = new KursOrganizer.UserProperties();
+            rechte?.Invoke(eigenschaften);
+            login.PropertiesFile = Benutzerrechte.Schreiben(eigenschaften);
+            login.SetUserPropertiesJson(eigenschaften);
+            login.Save();
+            Benutzerrechte.Instance().load(login.PropertiesFile);
+            return login;
         }
 
         /// <summary>A session on a connection of its own: it reads what the program stored in the database.</summary>
