@@ -87,5 +87,124 @@ namespace MITETOR.Tests
             Assert.Equal(courseStatus.Angefordert, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).ApprovalStatusByAdmin);
             Assert.Contains("119,00 € EH-7 - Erste Hilfe | Kunde, Karl", System.IO.File.ReadAllText(protokoll));
         }
+
+        [Fact]
+        public void AnOfferWithTwoPlaceholderPersonsIsSavedAndConfirmedIntoABookedCourse()
+        {
+            Session session = XpoDefault.Session;
+            var kursart = new tblKursPool(session) { KursBezeichung = "Teamtraining", repGuid = Guid.NewGuid().ToString(), GesamtPreis = 500m, UmsatzsteuerWert = 19m, Aktiv = true };
+            var start = DateTime.Today.AddDays(30).AddHours(9);
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Teamtraining", DisplayedKursName = "Teamtraining", Kursnummer = "TT-1", StartTime = start, EndTime = start.AddDays(1).AddHours(8), Status = buchungsStatus.geplant };
+            foreach (int tag in new[] { 0, 1 })
+                new tblKursTimeline(session) { GuidKursID = kurs, KursIDReftblKursPool = kursart, Kursname = kurs.Kursname, StartTime = start.AddDays(tag), EndTime = start.AddDays(tag).AddHours(8), Status = buchungsStatus.geplant }.Save();
+            var firma = new tblTeilnehmer(session) { DisplayName = "Muster AG", Nachname = "Muster AG", repGuid = Guid.NewGuid().ToString() };
+            firma.Save();
+            var kontakt = new tblTeilnehmer(session) { DisplayName = "Meier, Mia", Nachname = "Meier", Vorname = "Mia", GroupIndex = firma.TNID, repGuid = Guid.NewGuid().ToString() };
+            // The offer as createOfferForCourse makes it: invoice receiver and contact person chosen.
+            var angebot = new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Standard", aktiv = true }, Besteller = firma, RefToTeilnehmer = kontakt, FromDate = kurs.StartTime, ToDate = kurs.EndTime, CountDatesLeft = 1, dateCreate = DateTime.Now, repGuid = Guid.NewGuid().ToString() };
+            angebot.setOfferInformation(new InhouseOffer { courseGuidID = kurs.GuidKursID.ToString(), VATMain = 19m, InvoiceReceiverRepGuid = firma.repGuid, AnsprechpartnerrRepGuid = kontakt.repGuid });
+            angebot.Save();
+            kurs.repGuidIDFromOffer = angebot.repGuid;
+            kurs.Save();
+
+            globaleWerte.Instance().OfferTarif = angebot;
+            var hub = Hub();
+            DevExpress.Metro.Navigation.Navigation.GoTo<Offers>(hub);
+            var seite = Feld<Panel>(hub, "panelSeiten").Controls.OfType<Offers>().Single(o => o.Visible);
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroup2");
+            Application.DoEvents();
+            Klick(seite, "btnAddPlacholderPerson");
+            Klick(seite, "btnAddPlacholderPerson");
+            Leiste(seite, "barButtonItemSaveOffer");
+            Assert.Equal(2, programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(angebot.AutoIDNMTeilnehmerTarife).getOfferInformation.inhouseOfferPersonsList.Count);
+
+            Assert.Contains("2 Platzhalter", Assert.Single(MitDialogen(() => Leiste(seite, "barButtonIConfirm"), DialogResult.Yes)));
+            Session db = programm.AusDerDatenbank();
+            Assert.Equal(buchungsStatus.Kurs, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+            Assert.True(db.GetObjectByKey<tblTarifeTeilnehmer>(angebot.AutoIDNMTeilnehmerTarife).getOfferInformation.isConfirmedOffer);
+            // The contact person and the two persons made from the placeholders are booked on both dates.
+            var gebucht = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.GuidIDKurs == kurs.GuidKursID).ToList().GroupBy(t => t.RefIDtblTeilnehmer.TNID).ToList();
+            Assert.Equal(3, gebucht.Count);
+            Assert.All(gebucht, g => Assert.Equal(2, g.Count()));
+            Assert.Contains(gebucht, g => g.Key == kontakt.TNID);
+        }
+
+        /// <summary>The course request for a customer, as the booking screen's "Anfrage erstellen" opens it.</summary>
+        [Fact]
+        public void ACourseRequestForACustomerIsStoredOnlyWhenCreatedWithTemplateRoomAndNumber()
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Firma Kursfreund", Nachname = "Kursfreund" };
+            kunde.Save();
+            var vorlage = new tblKursPool(session) { KursBezeichung = "Inhouse Excel", KursShort = "XL", DauerDerEinheit = 90, Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            vorlage.Save();
+            var raum = new tblKursortDetails(session) { DisplayName = "Seminarraum 3", Raum = "Seminarraum 3", Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            raum.Save();
+
+            using (var form = Zeige(new CourseCreator(kunde)))
+            {
+                Feld<SearchLookUpEdit>(form, "searchLookUpEditKurse").EditValue = vorlage.IDKursPool;
+                Feld<SearchLookUpEdit>(form, "searchLookUpEditLocation").EditValue = raum.IDtblStandortDetails;
+                Feld<TextEdit>(form, "txtKursnummer").Text = "XL-2";
+                Assert.False(new XPQuery<tblKursTimelineMainEntry>(programm.AusDerDatenbank()).Any(k => k.KursRaumID.IDtblStandortDetails == raum.IDtblStandortDetails));
+                var kopf = (Panel)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetProperty("Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Feld<DevExpress.XtraLayout.LayoutControlGroup>(form, "layoutControlGroup1"));
+                Assert.Empty(MitDialogen(() => KlickAuf(kopf.Controls.OfType<Button>().Single(b => b.Text == "Anlegen"))));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            var kurs = new XPQuery<tblKursTimelineMainEntry>(programm.AusDerDatenbank()).Single(k => k.KursRaumID.IDtblStandortDetails == raum.IDtblStandortDetails);
+            Assert.Equal(("XL-2", "Inhouse Excel", "XL", kunde.TNID, vorlage.IDKursPool), (kurs.Kursnummer, kurs.Kursname, kurs.Kurskurz, kurs.AttachedCustomer.TNID, kurs.KursIDReftblKursPool.IDKursPool));
+            var termin = Assert.Single(kurs.KursTimeLine);
+            Assert.Equal(("XL-2", raum.IDtblStandortDetails, DateTime.Today.AddHours(8), DateTime.Today.AddHours(9.5)), (termin.Kursnummer, termin.KursRaumID.IDtblStandortDetails, termin.StartTime, termin.EndTime));
+        }
+
+        /// <summary>The notes of a participant, as the address book opens them (all, done ones too).</summary>
+        [Fact]
+        public void TickingANoteOfTheParticipantDoneStoresWhoAndWhen()
+        {
+            Session session = XpoDefault.Session;
+            var person = new tblTeilnehmer(session) { DisplayName = "Notiz, Nina", Nachname = "Notiz" };
+            person.Save();
+            var notiz = new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Rückruf", Notiz = "Bitte zurückrufen", notizZeit = DateTime.Now, notizAufgenommenVon = "admin", repGuid = Guid.NewGuid().ToString() };
+            notiz.Save();
+            new tblNotizen(session) { datensatzID = person.TNID + 100000, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Andere Person", notizZeit = DateTime.Now }.Save();
+
+            using (var form = Zeige(new centralNotizen(centralNotizen.aufrufendeMaske.Participants, true, person.TNID, true)))
+            {
+                var grid = Feld<GridControl>(form, "gridControl1");
+                var karten = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                Assert.Equal(notiz, karten.GetRow(Assert.Single(Enumerable.Range(0, karten.RowCount))));
+                Ankreuzen(grid, 0, "notizErledigt");
+            }
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblNotizen>(notiz.ID);
+            Assert.Equal((true, "admin", DateTime.Today), (gespeichert.notizErledigt, gespeichert.notizErledigtVon, gespeichert.notizErledigtAm.Date));
+        }
+
+        /// <summary>The availability planner of a course leader: saving checks the plans and merges overlapping slots of a weekday.</summary>
+        [Fact]
+        public void SavingAvailabilityPlansMergesOverlapsAndRefusesAnUnnamedPlan()
+        {
+            DateTime Uhr(double stunde) => new DateTime(2000, 1, 1).AddHours(stunde);
+            var plaene = new K3Daten.AvailabilityHandling.SeriesOfAvailabilityPeriods();
+            var plan = new K3Daten.AvailabilityHandling.AvailabilityPeriod { Description = "Sommer" };
+            plan.WeekdayTimeSlots.Add(new K3Daten.AvailabilityHandling.WeekdayAvailTimeSlot { DayOfWeek = DayOfWeek.Monday, StartTime = Uhr(10), EndTime = Uhr(12) });
+            plan.WeekdayTimeSlots.Add(new K3Daten.AvailabilityHandling.WeekdayAvailTimeSlot { DayOfWeek = DayOfWeek.Tuesday, StartTime = Uhr(9), EndTime = Uhr(10) });
+            plan.WeekdayTimeSlots.Add(new K3Daten.AvailabilityHandling.WeekdayAvailTimeSlot { DayOfWeek = DayOfWeek.Monday, StartTime = Uhr(9), EndTime = Uhr(11) });
+            plaene.AvailabilityPeriods.Add(plan);
+
+            using (var planer = Zeige(new TimeSlotPlanner(plaene)))
+            {
+                Klick(planer, "addNewPlanSimpleButton");
+                var warnung = Assert.Single(MitDialogen(() => Klick(planer, "btnSave")));
+                Assert.Contains("Der Verfügbarkeits-Plan #2 hat keinen Namen", warnung);
+                Assert.Equal(DialogResult.Cancel, planer.DialogResult);
+
+                Feld<TextEdit>(planer, "txtPlanName").Text = "Winter";
+                Assert.Empty(MitDialogen(() => Klick(planer, "btnSave")));
+                Assert.Equal(DialogResult.OK, planer.DialogResult);
+            }
+            Assert.Equal(new[] { (DayOfWeek.Monday, Uhr(9), Uhr(12)), (DayOfWeek.Tuesday, Uhr(9), Uhr(10)) }, plan.WeekdayTimeSlots.Select(t => (t.DayOfWeek, t.StartTime, t.EndTime)));
+            Assert.Equal("Winter", plaene.AvailabilityPeriods[1].Description);
+        }
     }
 }

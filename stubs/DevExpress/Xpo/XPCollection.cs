@@ -55,6 +55,7 @@ namespace DevExpress.Xpo
         CriteriaOperator criteria;
         CriteriaOperator filter;
         List<object> items;
+        int deletionsSeen;
         bool loadingEnabled = true;
         readonly PersistentBase owner;
         readonly PropertyInfo ownerReference;
@@ -139,12 +140,21 @@ namespace DevExpress.Xpo
 
         public CollectionBindingBehavior BindingBehavior { get; set; } = CollectionBindingBehavior.AllowNewAndRemove;
 
+        /// <summary>Raised when objects are added or removed or the collection is read again, so a grid showing it shows the change.</summary>
+        internal event EventHandler Changed;
+
         List<object> Items
         {
             get
             {
                 if (items == null)
                     items = loadingEnabled && ObjectType != null ? Query() : new List<object>();
+                if (deletionsSeen != DevExpress.Xpo.Session.Deletions)
+                {
+                    // A deleted object leaves the collections it was loaded into.
+                    deletionsSeen = DevExpress.Xpo.Session.Deletions;
+                    items.RemoveAll(o => o is PersistentBase p && p.IsDeleted);
+                }
                 return items;
             }
         }
@@ -194,6 +204,7 @@ namespace DevExpress.Xpo
         {
             items = null;
             Load();
+            Changed?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>The loaded object with the given key, or null.</summary>
@@ -219,7 +230,10 @@ namespace DevExpress.Xpo
             if (owner != null)
                 ownerReference.SetValue(newObject, owner, null);
             if (!Items.Contains(newObject))
+            {
                 Items.Add(newObject);
+                Changed?.Invoke(this, EventArgs.Empty);
+            }
             return Items.IndexOf(newObject);
         }
 
@@ -231,7 +245,8 @@ namespace DevExpress.Xpo
 
         public void Remove(object theObject)
         {
-            Items.Remove(theObject);
+            if (Items.Remove(theObject))
+                Changed?.Invoke(this, EventArgs.Empty);
             if (owner != null && ReferenceEquals(ownerReference.GetValue(theObject, null), owner))
                 ownerReference.SetValue(theObject, null, null);
             if (DeleteObjectOnRemove)
