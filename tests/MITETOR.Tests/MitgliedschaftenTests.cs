@@ -155,7 +155,7 @@ namespace MITETOR.Tests
             string gruppe = Name("Familie");
             using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
             {
-                MitDialog<frmKursGruppenVerwaltung>(() => KlickAuf(Feld<PopupMenu>(tarife, "popupMenu1").ItemLinks.Single(l => l.Item == Feld<BarButtonItem>(tarife, "barButtonItem1"))), verwaltung =>
+                MitDialogen<frmKursGruppenVerwaltung>(() => KlickAuf(Feld<PopupMenu>(tarife, "popupMenu1").ItemLinks.Single(l => l.Item == Feld<BarButtonItem>(tarife, "barButtonItem1"))), verwaltung =>
                 {
                     var liste = Feld<GridControl>(verwaltung, "grid");
                     Tippe(liste, ((GridView)liste.MainView).DataRowCount, "Beschreibung", gruppe);
@@ -173,7 +173,7 @@ namespace MITETOR.Tests
             {
                 Waehle(tarife, tarif);
                 Reiter(tarife, "xtraTabPageTexteUndBeschreibung");
-                MitDialog<Word.K3WordEdit>(() => Klick(tarife, "btnOpenTextedit"), editor =>
+                MitDialogen<Word.K3WordEdit>(() => Klick(tarife, "btnOpenTextedit"), editor =>
                 {
                     editor.TextEditor.Text = "Gilt für alle Kurse am Vormittag";
                     Klick(editor, "btnOK");
@@ -215,7 +215,7 @@ namespace MITETOR.Tests
                 liste.ClearSelection();
                 foreach (var t in gewaehlt)
                     liste.SelectRow(Zeile(liste, t));
-                MitDialog<VatChangerUI>(() => Menue(tarife, "vATChangerToolStripMenuItem"), dialog =>
+                MitDialogen<VatChangerUI>(() => Menue(tarife, "vATChangerToolStripMenuItem"), dialog =>
                 {
                     Feld<SpinEdit>(dialog, "spinAlt").Value = 19;
                     Feld<SpinEdit>(dialog, "spinNeu").Value = 7.7m;
@@ -276,10 +276,13 @@ namespace MITETOR.Tests
             using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
             {
                 Waehle(tarife, tarif);
-                MitDialog<Form>(() => Menue(tarife, "verträgeReaktiviernFürAlleKundenUndDatumVereinheitlichenToolStripMenuItem"), eingabe =>
+                MitDialogen(() => Menue(tarife, "verträgeReaktiviernFürAlleKundenUndDatumVereinheitlichenToolStripMenuItem"), eingabe =>
                 {
-                    eingabe.Controls.OfType<DateEdit>().Single().EditValue = new DateTime(2026, 3, 31);
+                    var datum = eingabe.Controls.OfType<DateEdit>().SingleOrDefault();
+                    if (datum == null) return false;
+                    datum.EditValue = new DateTime(2026, 3, 31);
                     KlickAuf(eingabe.AcceptButton);
+                    return true;
                 }, DialogResult.Yes);
             }
             Session gelesen = start.AusDerDatenbank();
@@ -309,7 +312,7 @@ namespace MITETOR.Tests
             using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
             {
                 Waehle(tarife, tarif);
-                MitDialog<XtraForm>(() => Klick(tarife, "btnAdditionalPriceModel"), preise =>
+                MitDialogen<XtraForm>(() => Klick(tarife, "btnAdditionalPriceModel"), preise =>
                 {
                     var liste = preise.Controls.OfType<GridControl>().Single();
                     liste.EmbeddedNavigator.PerformClick(liste.EmbeddedNavigator.Buttons.Append);
@@ -349,7 +352,7 @@ namespace MITETOR.Tests
             {
                 Waehle(tarife, tarif);
                 Reiter(tarife, "xtraTabRabattkarten");
-                MitDialog<CrossProductFilterWrapper>(() => Klick(tarife, "btnVoucherDetailConfig"), regeln =>
+                MitDialogen<CrossProductFilterWrapper>(() => Klick(tarife, "btnVoucherDetailConfig"), regeln =>
                 {
                     Feld<TextEdit>(regeln, "txtCode").Text = "SOMMER25";
                     Feld<DateEdit>(regeln, "dateBis").EditValue = new DateTime(2025, 8, 31);
@@ -373,7 +376,7 @@ namespace MITETOR.Tests
             {
                 Waehle(tarife, tarif);
                 Reiter(tarife, "xtraTabPageChannels");
-                MitDialog<ChannelSetViewer>(() => Klick(tarife, "btnViewAttachedProductsToChannels"), viewer =>
+                MitDialogen<ChannelSetViewer>(() => Klick(tarife, "btnViewAttachedProductsToChannels"), viewer =>
                 {
                     var zeilen = viewer.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>();
                     tarifeImKanal = (string)zeilen.Single(z => (string)z.Cells["Kanal"].Value == "Kanal " + kanal).Cells["Tarife"].Value;
@@ -388,7 +391,7 @@ namespace MITETOR.Tests
         {
             var tarif = Tarif(Name("Textabo"));
             using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
-                MitDialog<RTFTextEditorGrid>(() => Menue(tarife, "massenTextEditorToolStripMenuItem"), editor =>
+                MitDialogen<RTFTextEditorGrid>(() => Menue(tarife, "massenTextEditorToolStripMenuItem"), editor =>
                 {
                     var liste = Feld<ListBoxControl>(editor, "lstDatensaetze");
                     liste.SelectedIndex = liste.Items.IndexOf(tarif.Description);
@@ -409,7 +412,7 @@ namespace MITETOR.Tests
             using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
             {
                 Waehle(tarife, tarif);
-                MitDialog<AuditTrailViewer>(() => Menue(tarife, "versionshistorieToolStripMenuItem"), viewer =>
+                MitDialogen<AuditTrailViewer>(() => Menue(tarife, "versionshistorieToolStripMenuItem"), viewer =>
                 {
                     var tabelle = viewer.Controls.OfType<DataGridView>().Single();
                     zeilen = tabelle.Rows.Count;
