@@ -58,9 +58,9 @@ namespace MITETOR.Tests
         static string Name() => "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         /// <summary>Refreshes the list (its context menu) and clicks the person's row, which loads it into the form.</summary>
-        static void Waehle(Participants adressbuch, tblTeilnehmer person)
+        static void Lade(Participants adressbuch, tblTeilnehmer person)
         {
-            Menue(adressbuch, "refreshToolStripMenuItem1");
+            Waehle(adressbuch, "refreshToolStripMenuItem1");
             var liste = Feld<CustomerListUserControl>(adressbuch, "customerListUserControl2");
             var zeilen = liste.gridViewTeilnehmerListe;
             zeilen.FocusedRowHandle = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblTeilnehmer)zeilen.GetRow(i)).TNID == person.TNID);
@@ -112,7 +112,7 @@ namespace MITETOR.Tests
         {
             var person = Person(Name());
             var adressbuch = Adressbuch();
-            Waehle(adressbuch, person);
+            Lade(adressbuch, person);
             Assert.Equal((person.Nachname, "Hans"), (Feld<Control>(adressbuch, "txtSurename").Text, Feld<Control>(adressbuch, "txtForename").Text));
 
             Feld<Control>(adressbuch, "txtForename").Text = "Johann";
@@ -129,7 +129,7 @@ namespace MITETOR.Tests
             var zahler = Person(Name());
             Adresse(zahler, "Zahlerweg");
             var adressbuch = Adressbuch();
-            Waehle(adressbuch, zahler);
+            Lade(adressbuch, zahler);
             Klick(adressbuch, "lblNeuerUntereintrag");
             Assert.False(Feld<CheckEdit>(adressbuch, "chkSelfpayer").Checked);
             Feld<ComboBoxEdit>(adressbuch, "cboAnrede").EditValue = "Frau";
@@ -160,13 +160,13 @@ namespace MITETOR.Tests
             var person = Person(Name());
             var erste = Adresse(person, "Erstweg");
             var adressbuch = Adressbuch();
-            Waehle(adressbuch, person);
+            Lade(adressbuch, person);
 
-            MitDialogen(() => Menue(adressbuch, "neuToolStripMenuItem"), AdressDialog("Zweitweg"));
+            MitDialogen(() => Waehle(adressbuch, "neuToolStripMenuItem"), AdressDialog("Zweitweg"));
             Assert.Contains("Zweitweg", Feld<Control>(adressbuch, "lblAdresses").Text);
 
             // With two addresses the user first picks the one to change.
-            MitDialogen(() => Menue(adressbuch, "ändernToolStripMenuItem1"), f =>
+            MitDialogen(() => Waehle(adressbuch, "ändernToolStripMenuItem1"), f =>
             {
                 if (f is MITETOR.helperForms.LookupEditSelector auswahl)
                 {
@@ -178,7 +178,7 @@ namespace MITETOR.Tests
             });
             Assert.Equal(new[] { "Erstallee", "Zweitweg" }, new XPQuery<tblAdresse>(start.AusDerDatenbank()).Where(a => a.RefToTblTeilnehmerAd.TNID == person.TNID).Select(a => a.Strasse).OrderBy(a => a).ToArray());
 
-            var texte = MitDialogen(() => Menue(adressbuch, "löschenToolStripMenuItem4"), f =>
+            var texte = MitDialogen(() => Waehle(adressbuch, "löschenToolStripMenuItem4"), f =>
             {
                 if (!(f is MITETOR.helperForms.LookupEditSelector auswahl)) return false;
                 auswahl.leAdressSelector.EditValue = erste.Oid;
@@ -209,9 +209,9 @@ namespace MITETOR.Tests
             var zahler = Person(Name());
             var kind = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
             var adressbuch = Adressbuch();
-            Waehle(adressbuch, zahler);
+            Lade(adressbuch, zahler);
 
-            var texte = MitDialogen(() => Menue(adressbuch, "neuToolStripMenuItem1"), BankDialog("Hans Zahler", "DE89 3704 0044 0532 0130 00"), DialogResult.Yes);
+            var texte = MitDialogen(() => Waehle(adressbuch, "neuToolStripMenuItem1"), BankDialog("Hans Zahler", "DE89 3704 0044 0532 0130 00"), DialogResult.Yes);
 
             Assert.Equal(2, texte.Count);
             Session db = start.AusDerDatenbank();
@@ -229,16 +229,16 @@ namespace MITETOR.Tests
             foreach (var (person, inhaber) in new[] { (zahler, "Hans Zahler"), (kind, "Hans Zahler"), (andere, "Eigenes Konto") })
                 new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = person, KontoInhaber = inhaber, IBANCode = "DE89370400440532013000", Blz = "37040044", Konto = "0532013000" }.Save();
             var adressbuch = Adressbuch();
-            Waehle(adressbuch, zahler);
+            Lade(adressbuch, zahler);
 
-            MitDialogen(() => Menue(adressbuch, "ändernToolStripMenuItem"), BankDialog("Hans Zahler", "DE02120300000000202051"), DialogResult.Yes);
+            MitDialogen(() => Waehle(adressbuch, "ändernToolStripMenuItem"), BankDialog("Hans Zahler", "DE02120300000000202051"), DialogResult.Yes);
 
             Session db = start.AusDerDatenbank();
             Assert.Equal("DE02120300000000202051", db.GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank.Single().IBANCode);
             Assert.Equal(("DE02120300000000202051", "12030000"), (db.GetObjectByKey<tblTeilnehmer>(kind.TNID).TeilnehmerBank.Single().IBANCode, db.GetObjectByKey<tblTeilnehmer>(kind.TNID).TeilnehmerBank.Single().Blz));
             Assert.Equal("DE89370400440532013000", db.GetObjectByKey<tblTeilnehmer>(andere.TNID).TeilnehmerBank.Single().IBANCode);
 
-            Assert.Single(MitDialogen(() => Menue(adressbuch, "löschenToolStripMenuItem2"), DialogResult.Yes));
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "löschenToolStripMenuItem2"), DialogResult.Yes));
             Assert.Empty(start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank);
         }
 
@@ -249,7 +249,7 @@ namespace MITETOR.Tests
             foreach (var art in new[] { "Telefon", "eMail" })
                 new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = string.Empty }.Save();
             var adressbuch = Adressbuch();
-            Waehle(adressbuch, person);
+            Lade(adressbuch, person);
 
             var details = Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVContactDetails");
             var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)details.MainView;
@@ -267,11 +267,11 @@ namespace MITETOR.Tests
             foreach (var art in new[] { "Telefon", "Fax" })
                 new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = "0711 1" }.Save();
             var adressbuch = Adressbuch();
-            Waehle(adressbuch, person);
+            Lade(adressbuch, person);
             var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVContactDetails").MainView;
             zeilen.FocusedRowHandle = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblContactDetails)zeilen.GetRow(i)).methodName == "Fax");
 
-            Menue(adressbuch, "löschenToolStripMenuItem1");
+            Waehle(adressbuch, "löschenToolStripMenuItem1");
 
             Assert.Equal("Telefon", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerKontaktDetails.Single().methodName);
             Assert.Equal(1, zeilen.RowCount);
@@ -282,7 +282,7 @@ namespace MITETOR.Tests
         {
             var leiter = Person(Name(), p => p.CourseLeader = true);
             var adressbuch = Adressbuch();
-            Waehle(adressbuch, leiter);
+            Lade(adressbuch, leiter);
             // The user opens the folded tab group and its accounting tab.
             Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupTabs").Expanded = true;
             Feld<DevExpress.XtraLayout.TabbedControlGroup>(adressbuch, "tabbedControlGroupTabGroup").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupDebitorenKreditoren");
