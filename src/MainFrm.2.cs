@@ -481,6 +481,7 @@ namespace MITETOR
                 XtraMessageBox.Show(MainFrm.TLS_KeineProgrammeinstellungengefunden);
                 MainProps = new CProperties();
             }
+            CHelperClasses.MainProps = MainProps;
             if(MainProps.Replikationsmodus == CProperties.replikationsmodus.yes)
                 globaleWerte.Instance().nutzeReplikation = true;
             else

@@ -499,6 +499,8 @@ namespace MITETOR.Booking {
 			}
 			if (!ensureSelectedCourse())
 				return;
+			// The invoice recipient: the person, or the parent, superior or insurer the user picks.
+			CHelperClasses.checkForParents((tblTeilnehmer)gridViewTeilnehmerListe.GetFocusedRow(), PropertiesClass, getKursTimelineMainEntry(false), this);
 			this.Cursor = Cursors.WaitCursor;
 			addPersonToCourse();
 			this.Cursor = Cursors.Default;

@@ -70,6 +70,8 @@ namespace MITETOR.Tests
             XpoDefault.Session.LockingOption = LockingOption.None;
             XpoDefault.Session.IdentityMapBehavior = IdentityMapBehavior.Strong;
             globaleWerte.Instance().dbConnect = Verbindung;
+            // setProps: the settings go to the booking helpers too.
+            CHelperClasses.MainProps = publicProperties.Instance().PropertiesClass;
             K3Daten.Data.centralTempDataStore.loadFieldList();
             dbConnectHelper.Instance().initUst(7, 19, Verbindung);
         }

@@ -81,8 +81,14 @@ namespace DevExpress.Utils
             keys.Insert(index, key);
         }
 
+        /// <summary>
+        /// Names the image at the index. The designer names the images its stored stream held;
+        /// the shipped streams hold none (missing art), so a blank placeholder stands for each.
+        /// </summary>
         public void SetKeyName(int index, string name)
         {
+            while (Count <= index)
+                Add(new Bitmap(16, 16));
             while (keys.Count <= index)
                 keys.Add(null);
             keys[index] = name;

@@ -94,7 +94,8 @@ namespace DevExpress.XtraEditors
             if (rows != null)
                 foreach (var row in rows)
                 {
-                    object value = Member(row, valueMember);
+                    // A value member the rows do not have (an XPO "Ref!" name) leaves the row as the value.
+                    object value = TypeDescriptor.GetProperties(row).Find(valueMember, true) == null ? row : Member(row, valueMember);
                     Items.Add(new CheckedListBoxItem(value, Convert.ToString(Member(row, string.IsNullOrEmpty(displayMember) ? valueMember : displayMember))) { Row = row });
                 }
             Items.EndUpdate();

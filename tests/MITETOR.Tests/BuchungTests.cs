@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using K3Daten;
+using K3Daten.Data;
+using MITETOR.Booking.Navigation;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The booking workspace (tile "Normale Buchung" of the booking document manager).</summary>
+    [Collection("Programm")]
+    public class BuchungTests
+    {
+        readonly Programmstart start;
+
+        public BuchungTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>The installation's payment methods, stored as the settings screen stores them: cash.</summary>
+        internal static void Zahlarten()
+        {
+            Session session = XpoDefault.Session;
+            if (new XPQuery<centralStorageEngine>(session).Any(c => c.DocName == "Paymentmethods"))
+                return;
+            var zahlarten = new KursOrganizer.PaymentMethodList();
+            zahlarten.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar" });
+            using (var ms = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(ms, zahlarten);
+                new centralStorageEngine(session) { DocName = "Paymentmethods", doc = ms.ToArray() }.Save();
+            }
+        }
+
+        /// <summary>
+        /// A course in a room, of a course type costing 120 settled by its course tariff, with a
+        /// date (18:00 to 19:00) on each day given from today.
+        /// </summary>
+        internal static tblKursTimelineMainEntry Kurs(string name, params int[] tage)
+        {
+            Zahlarten();
+            Session session = XpoDefault.Session;
+            var standort = new tblKursstandorte(session) { Standortname = "Zentrum" };
+            standort.Save();
+            var raum = new tblKursortDetails(session) { Aktiv = true, DisplayName = "Saal", Raum = "Saal", refTotblKurstandorte = standort };
+            raum.Save();
+            var art = new tblKursPool(session) { KursBezeichung = name, KursShort = name.Substring(0, 2).ToUpper(), TeilnehmerLimit = 10, Aktiv = true, GesamtPreis = 120m };
+            art.Save();
+            var tarif = new tblMitgliedschaft(session) { Description = "Kursgebühr " + name, AsDefinedByCourse = true, aktiv = true };
+            tarif.Save();
+            new tblNMKurseTarife(session) { RefIDToTarif = tarif, RefToKursPool = art }.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = name, Kursnummer = art.KursShort + "-" + Guid.NewGuid().ToString("N").Substring(0, 6), KursIDReftblKursPool = art, KursRaumID = raum };
+            kurs.Save();
+            foreach (int tag in tage)
+            {
+                var termin = new tblKursTimeline(session) { StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19), KursRaumID = raum };
+                kurs.KursTimeLine.Add(termin);
+                termin.Save();
+            }
+            kurs.updateCalculatedFields();
+            kurs.Save();
+            return kurs;
+        }
+
+        internal static tblTeilnehmer Person(string nachname)
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Berta", Nachname = nachname, DisplayName = nachname + ", Berta", repGuid = streamHelper.getGuid() };
+            person.Save();
+            return person;
+        }
+
+        /// <summary>The booking document manager in a window; the booking tile opened as the user opens it.</summary>
+        sealed class Maske : IDisposable
+        {
+            public readonly Form Fenster = new Form { Width = 1400, Height = 900 };
+            public readonly BookingDocumentManager Manager = new BookingDocumentManager { Dock = DockStyle.Fill };
+            public MITETOR.Booking.Booking Buchung => (MITETOR.Booking.Booking)Manager.bookingDocument.Control;
+
+            public Maske()
+            {
+                // What the main form loads at start for the screens: persons, course dates, courses.
+                centralTempDataStore.Instance().xpTeilnehmerLoad();
+                centralTempDataStore.Instance().xpKursTermineLoad();
+                centralTempDataStore.Instance().loadInitialCourses(null, false, false);
+                Fenster.Controls.Add(Manager);
+                Zeige(Fenster);
+                Manager.windowsUIView1.ActivateDocument(Manager.bookingDocument);
+                Application.DoEvents();
+            }
+
+            public ColumnView Sicht(string name) => Feld<ColumnView>(Buchung, name);
+
+            /// <summary>Clicks the course in the course list and focuses the person in the address book.</summary>
+            public void Waehle(tblKursTimelineMainEntry kurs, tblTeilnehmer person)
+            {
+                var kurse = Sicht("advBandedGridaktuelleKurse");
+                int zeile = Enumerable.Range(0, kurse.RowCount).Single(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID == kurs.GuidKursID);
+                KlickeZeile(Feld<GridControl>(Buchung, "gridControl1"), zeile);
+                Buchung.refreshGridAndSelectTeilnehmer(person);
+            }
+
+            /// <summary>Focuses the person's row in the registrations of the course shown.</summary>
+            public void WaehleAnmeldung(tblTeilnehmer person)
+            {
+                var anmeldungen = Sicht("gridAktuelleAnmeldungen");
+                int zeile = Enumerable.Range(0, anmeldungen.RowCount).Single(i => ((DataRepresentationParticipantslist)anmeldungen.GetRow(i)).TNID == person.TNID);
+                KlickeZeile(Feld<GridControl>(Buchung, "dGVAktuelleAnmeldungen"), zeile);
+            }
+
+            /// <summary>Books the chosen person into the chosen course, taking all dates and answering yes.</summary>
+            public List<string> Buche() => MitDialogen(() => Klick(Buchung, "btnBookCourse"), f => false);
+
+            public void Dispose()
+            {
+                Fenster.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ABookedPersonGetsAContractForAllDatesAndTheCourseFeeAsCashInvoice()
+        {
+            var kurs = Kurs("Pilates", 3, 10);
+            var person = Person("Bucher");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                Assert.Equal((kurs.GuidKursID, "Kursgebühr Pilates", "Bar", false), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.RefIDToTarif.Description, vertrag.paymentMethod, vertrag.Expired));
+                var termine = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(2, termine.Count);
+                Assert.All(termine, t => Assert.True(t.Teilnehmer && t.VerrechnungsID.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
+                var rechnung = new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((120m, "Bar", person.TNID), (rechnung.CashBetrag, rechnung.Zahlart, rechnung.Besteller.TNID));
+                var anmeldung = (DataRepresentationParticipantslist)Assert.Single(Enumerable.Range(0, maske.Sicht("gridAktuelleAnmeldungen").RowCount).Select(i => maske.Sicht("gridAktuelleAnmeldungen").GetRow(i)));
+                Assert.Equal((person.TNID, true), (anmeldung.TNID, anmeldung.Teilnehmer));
+            }
+        }
+
+        [Fact]
+        public void ACancelledBookingEndsTheContractWithItsReasonAndFreesTheComingDates()
+        {
+            var kurs = Kurs("Yoga", 3, 10);
+            var person = Person("Storno");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                maske.WaehleAnmeldung(person);
+                var gruende = globaleWerte.Instance().dsLegacy.Tables["Kuendigungsgruende"];
+                if (gruende.Select("KuendigungsgruendeText = 'Umzug'").Length == 0)
+                    gruende.Rows.Add("Umzug");
+                var dialoge = MitDialogen(() => Klick(maske.Buchung, "lblAuswahlStornieren"), f =>
+                {
+                    if (f is MITETOR.helperForms.StornoProviderMenu)
+                        KlickeKnopf(f, "Ohne Rechnungsstorno abmelden");
+                    else if (f is MITETOR.helperForms.DropDownDecision grund)
+                        grund.selectedIndex = grund.comboList.IndexOf("Umzug");
+                    return f is MITETOR.helperForms.StornoProviderMenu;
+                });
+
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                Assert.True(vertrag.Expired);
+                Assert.Equal("Umzug", vertrag.ContractQuitReason);
+                Assert.Contains("Kursbuchung annuliert", vertrag.Buchungsvermerk);
+                Assert.True(vertrag.getContractHistory(vertrag.ContractHistory).Data.Last().isKuendigung);
+                Assert.Empty(new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+                Assert.Equal(0, maske.Sicht("gridAktuelleAnmeldungen").RowCount);
+            }
+        }
+    }
+}
