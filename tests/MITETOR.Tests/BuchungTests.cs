@@ -180,5 +180,45 @@ namespace MITETOR.Tests
                 Assert.Equal(0, maske.Sicht("gridAktuelleAnmeldungen").RowCount);
             }
         }
+
+        [Fact]
+        public void AMoveTakesTheContractIntoTheRunningCourseFromTheChosenDateAndFreesTheOldDates()
+        {
+            var alt = Kurs("Zumba", 3, 10);
+            var neu = Kurs("Zirkel", -2, 5, 12);
+            neu.Status = buchungsStatus.laufend;
+            neu.Save();
+            var person = Person("Umbucher");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(alt, person);
+                maske.Buche();
+                maske.WaehleAnmeldung(person);
+                var dialoge = MitDialogen(() => Klick(maske.Buchung, "lblUmbuchenSpezial"), f =>
+                {
+                    if (f is MITETOR.helperForms.changeCourseK3HelperForms)
+                    {
+                        var liste = Feld<DataGridView>(f, "grid");
+                        liste.CurrentCell = liste.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Kursnummer"].Value == neu.Kursnummer).Cells[0];
+                    }
+                    if (f is MITETOR.helperForms.TerminBuchungshelfer)
+                    {
+                        var termine = Feld<ColumnView>(f, "gridView1");
+                        termine.FocusedRowHandle = Enumerable.Range(0, termine.RowCount).Single(i => ((tblKursTimeline)termine.GetRow(i)).StartTime.Date == DateTime.Today.AddDays(5));
+                        Klick(f, "btnübernehmen");
+                    }
+                    return f is MITETOR.helperForms.TerminBuchungshelfer;
+                });
+
+                Assert.Contains(dialoge, d => d.StartsWith("XtraMessageBox: Das umbuchen hat funktioniert"));
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                Assert.Equal((neu.GuidKursID, false), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.Expired));
+                Assert.EndsWith(" in " + neu.GuidKursID, vertrag.getContractHistory(vertrag.ContractHistory).Data.Last().umbuchungKursVonGuidPlusInGuid);
+                var termine = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(new[] { DateTime.Today.AddDays(5).AddHours(18), DateTime.Today.AddDays(12).AddHours(18) }, termine.Select(t => t.RefIDtblKursTimeline.StartTime).OrderBy(t => t));
+                Assert.All(termine, t => Assert.True(t.Teilnehmer && t.GuidIDKurs == neu.GuidKursID));
+            }
+        }
     }
 }

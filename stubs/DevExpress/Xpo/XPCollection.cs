@@ -143,14 +143,21 @@ namespace DevExpress.Xpo
         {
             get
             {
+                // An association shows the objects pointing at its owner now: once the stored
+                // objects changed (another session wrote them), it is read again.
+                if (items != null && owner != null && ObjectType != null && storeVersion != Session.Store.Version(ClassMeta.Get(ObjectType)))
+                    items = null;
                 if (items == null)
                     items = loadingEnabled && ObjectType != null ? Query() : new List<object>();
                 return items;
             }
         }
 
+        int storeVersion;
+
         List<object> Query()
         {
+            storeVersion = Session.Store.Version(ClassMeta.Get(ObjectType));
             IEnumerable<PersistentBase> all = Session.Objects(ObjectType);
             if (owner != null)
                 all = all.Concat(Session.NewObjects.Where(o => !o.IsDeleted && ObjectType.IsInstanceOfType(o)))
