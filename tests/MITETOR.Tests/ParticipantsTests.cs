@@ -189,5 +189,115 @@ namespace MITETOR.Tests
             Assert.Equal("Zweitweg", new XPQuery<tblAdresse>(start.AusDerDatenbank()).Single(a => a.RefToTblTeilnehmerAd.TNID == person.TNID).Strasse);
             Assert.DoesNotContain("Erstallee", Feld<Control>(adressbuch, "lblAdresses").Text);
         }
+
+        /// <summary>Enters an account into the bank dialog and confirms it.</summary>
+        static Func<Form, bool> BankDialog(string inhaber, string iban)
+        {
+            return f =>
+            {
+                if (!(f is MITETOR.helperForms.bankAccount dialog)) return false;
+                Feld<Control>(dialog, "txtInhaber").Text = inhaber;
+                Feld<Control>(dialog, "txtIBAN").Text = iban;
+                ((Button)dialog.AcceptButton).PerformClick();
+                return true;
+            };
+        }
+
+        [Fact]
+        public void ANewAccountOfAPayerIsSavedAndCopiedToItsSubEntriesOnRequest()
+        {
+            var zahler = Person(Name());
+            var kind = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, zahler);
+
+            var texte = MitDialogen(() => Menue(adressbuch, "neuToolStripMenuItem1"), BankDialog("Hans Zahler", "DE89 3704 0044 0532 0130 00"), DialogResult.Yes);
+
+            Assert.Equal(2, texte.Count);
+            Session db = start.AusDerDatenbank();
+            var konto = Assert.Single(db.GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank);
+            Assert.Equal(("Hans Zahler", "DE89370400440532013000", "37040044"), (konto.KontoInhaber, konto.IBANCode, konto.Blz));
+            Assert.Equal("DE89370400440532013000", Assert.Single(db.GetObjectByKey<tblTeilnehmer>(kind.TNID).TeilnehmerBank).IBANCode);
+        }
+
+        [Fact]
+        public void AChangedAccountIsHandedOnToTheSameAccountOfSubEntriesAndTheAccountCanBeDeleted()
+        {
+            var zahler = Person(Name());
+            var kind = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            var andere = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            foreach (var (person, inhaber) in new[] { (zahler, "Hans Zahler"), (kind, "Hans Zahler"), (andere, "Eigenes Konto") })
+                new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = person, KontoInhaber = inhaber, IBANCode = "DE89370400440532013000", Blz = "37040044", Konto = "0532013000" }.Save();
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, zahler);
+
+            MitDialogen(() => Menue(adressbuch, "ändernToolStripMenuItem"), BankDialog("Hans Zahler", "DE02120300000000202051"), DialogResult.Yes);
+
+            Session db = start.AusDerDatenbank();
+            Assert.Equal("DE02120300000000202051", db.GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank.Single().IBANCode);
+            Assert.Equal(("DE02120300000000202051", "12030000"), (db.GetObjectByKey<tblTeilnehmer>(kind.TNID).TeilnehmerBank.Single().IBANCode, db.GetObjectByKey<tblTeilnehmer>(kind.TNID).TeilnehmerBank.Single().Blz));
+            Assert.Equal("DE89370400440532013000", db.GetObjectByKey<tblTeilnehmer>(andere.TNID).TeilnehmerBank.Single().IBANCode);
+
+            Assert.Single(MitDialogen(() => Menue(adressbuch, "löschenToolStripMenuItem2"), DialogResult.Yes));
+            Assert.Empty(start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerBank);
+        }
+
+        [Fact]
+        public void AnEMailTypedIntoTheContactDetailsIsSavedAndJoinsTheMailingList()
+        {
+            var person = Person(Name());
+            foreach (var art in new[] { "Telefon", "eMail" })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = string.Empty }.Save();
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, person);
+
+            var details = Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVContactDetails");
+            var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)details.MainView;
+            int email = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblContactDetails)zeilen.GetRow(i)).methodName == "eMail");
+            Tippe(details, email, "itemContent", "erika@example.org");
+
+            Assert.Equal("erika@example.org", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerKontaktDetails.Single(k => k.methodName == "eMail").itemContent);
+            Assert.Equal("erika@example.org", K3Daten.Data.centralTempDataStore.Instance().mailingList[person]);
+        }
+
+        [Fact]
+        public void AContactDetailIsDeletedFromItsMenu()
+        {
+            var person = Person(Name());
+            foreach (var art in new[] { "Telefon", "Fax" })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = art, itemContent = "0711 1" }.Save();
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, person);
+            var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVContactDetails").MainView;
+            zeilen.FocusedRowHandle = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblContactDetails)zeilen.GetRow(i)).methodName == "Fax");
+
+            Menue(adressbuch, "löschenToolStripMenuItem1");
+
+            Assert.Equal("Telefon", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerKontaktDetails.Single().methodName);
+            Assert.Equal(1, zeilen.RowCount);
+        }
+
+        [Fact]
+        public void TheAccountingButtonOpensTheAccountingRecordOfTheChosenEntry()
+        {
+            var leiter = Person(Name(), p => p.CourseLeader = true);
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, leiter);
+            // The user opens the folded tab group and its accounting tab.
+            Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupTabs").Expanded = true;
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(adressbuch, "tabbedControlGroupTabGroup").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupDebitorenKreditoren");
+
+            MitDialogen(() => Klick(adressbuch, "btnBuchhaltungsundAbrechnungsdatenbearbeiten"), f =>
+            {
+                if (!(f is DebitorenKreditorenManagement konten)) return false;
+                Feld<RadioGroup>(konten, "radioGroup1").SelectedIndex = 1;
+                Feld<Control>(konten, "txtKreditorenAccount1").Text = "70011";
+                Klick(konten, "btnSpeichern");
+                konten.Close();
+                return true;
+            });
+
+            Assert.Equal("70011", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(leiter.TNID).DebitorenKreditoren.Single().Kreditorennummer1);
+        }
     }
 }

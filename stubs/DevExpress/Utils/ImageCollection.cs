@@ -82,8 +82,8 @@ namespace DevExpress.Utils
         }
 
         /// <summary>
-        /// Names the image at the index. The designer names the images its stored stream held;
-        /// the shipped streams hold none (missing art), so a blank placeholder stands for each.
+        /// Names the image at the index. The designer names each image its stored stream holds;
+        /// where the blank placeholder stream held none, a blank image stands in for it.
         /// </summary>
         public void SetKeyName(int index, string name)
         {
