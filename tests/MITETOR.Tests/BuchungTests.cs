@@ -117,7 +117,7 @@ namespace MITETOR.Tests
             }
 
             /// <summary>Books the chosen person into the chosen course, taking all dates and answering yes.</summary>
-            public List<string> Buche() => MitDialogen(() => Klick(Buchung, "btnBookCourse"), f => false);
+            public List<string> Buche() => MitBestaetigung(() => Klick(Buchung, "btnBookCourse"), f => false);
 
             public void Dispose()
             {
@@ -161,7 +161,7 @@ namespace MITETOR.Tests
                 var gruende = globaleWerte.Instance().dsLegacy.Tables["Kuendigungsgruende"];
                 if (gruende.Select("KuendigungsgruendeText = 'Umzug'").Length == 0)
                     gruende.Rows.Add("Umzug");
-                var dialoge = MitDialogen(() => Klick(maske.Buchung, "lblAuswahlStornieren"), f =>
+                var dialoge = MitBestaetigung(() => Klick(maske.Buchung, "lblAuswahlStornieren"), f =>
                 {
                     if (f is MITETOR.helperForms.StornoProviderMenu)
                         KlickeKnopf(f, "Ohne Rechnungsstorno abmelden");
@@ -194,7 +194,7 @@ namespace MITETOR.Tests
                 maske.Waehle(alt, person);
                 maske.Buche();
                 maske.WaehleAnmeldung(person);
-                var dialoge = MitDialogen(() => Klick(maske.Buchung, "lblUmbuchenSpezial"), f =>
+                var dialoge = MitBestaetigung(() => Klick(maske.Buchung, "lblUmbuchenSpezial"), f =>
                 {
                     if (f is MITETOR.helperForms.changeCourseK3HelperForms)
                     {
