@@ -32,6 +32,8 @@ namespace MITETOR.Tests
         public readonly tbl_login Benutzer;
         public readonly Guid SitzungsGuid;
         public readonly CDBAL Verbindung;
+        /// <summary>The web shop's database (web registrations, baskets): on this server, the test database's name with "_web".</summary>
+        public readonly CDBAL WebVerbindung;
 
         public Programmstart()
         {
@@ -75,6 +77,11 @@ namespace MITETOR.Tests
             XpoDefault.Session.LockingOption = LockingOption.None;
             XpoDefault.Session.IdentityMapBehavior = IdentityMapBehavior.Strong;
             globaleWerte.Instance().dbConnect = Verbindung;
+            // MainFrm hands the web profile's connection on (WebConnect = dbConnectWeb); the web
+            // registration screens read the web database through it. Emptied at start too.
+            webSession.ExecuteQuery("DROP DATABASE IF EXISTS " + Datenbank + "_web");
+            WebVerbindung = new CMySQL(profil.ServerAdresse, Datenbank + "_web", profil.Benutzername, profil.Passwort, profil.MediaDataBase, profil.abweichenderPort);
+            globaleWerte.Instance().WebConnect = WebVerbindung;
             // setProps: the settings go to the booking helpers too.
             CHelperClasses.MainProps = publicProperties.Instance().PropertiesClass;
             K3Daten.Data.centralTempDataStore.loadFieldList();
