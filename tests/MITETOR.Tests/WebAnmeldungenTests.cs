@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using K3Daten;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The web registrations and web-shop orders (tile "Webanmeldungen" of the booking document manager).</summary>
+    [Collection("Programm")]
+    public class WebAnmeldungenTests
+    {
+        readonly Programmstart start;
+
+        public WebAnmeldungenTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>A web-shop order in the web database.</summary>
+        tblShoppingBasket Warenkorb(string notiz, bool verarbeitet = false, string genehmigungDurch = null)
+        {
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = notiz, KnownUserID = Guid.NewGuid().ToString(), AGBAccepted = true, IsProcessedByBooking = verarbeitet, ApprovalTo = genehmigungDurch, OrderDate = DateTime.Now };
+            korb.Save();
+            return korb;
+        }
+
+        /// <summary>The booking document manager in a window, its tab "Webanmeldungen" chosen.</summary>
+        static Control Webanmeldungen(Form fenster)
+        {
+            var manager = new MITETOR.Booking.Navigation.BookingDocumentManager { Dock = DockStyle.Fill };
+            fenster.Controls.Add(manager);
+            Zeige(fenster);
+            manager.windowsUIView1.ActivateDocument(manager.bookingFormWebAnmeldungenDocument);
+            Application.DoEvents();
+            return manager.bookingFormWebAnmeldungenDocument.Control;
+        }
+
+        static List<string> Notizen(ColumnView sicht) => Enumerable.Range(0, sicht.RowCount).Select(i => ((tblShoppingBasket)sicht.GetRow(i)).OrderNote).ToList();
+
+        [Fact]
+        public void TheOrderInboxShowsSubmittedOrdersNotBookedAndAnApprovalReleasesAHeldOrder()
+        {
+            string lauf = Guid.NewGuid().ToString("N").Substring(0, 6);
+            Warenkorb("offen " + lauf);
+            Warenkorb("gebucht " + lauf, verarbeitet: true);
+            var gehalten = Warenkorb("genehmigen " + lauf, genehmigungDurch: "chefin@example.org");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.WebDatenInterface;
+            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            try
+            {
+                var eingang = (MITETOR.Booking.BookinkFormXMLStruktur)Webanmeldungen(fenster);
+                var sicht = Feld<ColumnView>(eingang, "gridView1");
+                Assert.Equal(new[] { "offen " + lauf }, Notizen(sicht).Where(n => n.EndsWith(lauf)));
+
+                Feld<DevExpress.XtraEditors.RadioGroup>(eingang, "radioGroupPreFilter").SelectedIndex = 4;
+                Application.DoEvents();
+                int zeile = Notizen(sicht).IndexOf("genehmigen " + lauf);
+                Assert.Equal(new[] { "genehmigen " + lauf }, Notizen(sicht).Where(n => n.EndsWith(lauf)));
+                KlickeZeile(Feld<GridControl>(eingang, "gridControl1"), zeile);
+                Menue(eingang, "freigabeApprovalToolStripMenuItem");
+
+                Assert.Equal("", new XPQuery<tblShoppingBasket>(start.WebVerbindung.GetNewSession()).Single(k => k.OrderID == gehalten.OrderID).ApprovalTo);
+                Feld<DevExpress.XtraEditors.RadioGroup>(eingang, "radioGroupPreFilter").SelectedIndex = 0;
+                Application.DoEvents();
+                Assert.Equal(new[] { "offen " + lauf, "genehmigen " + lauf }, Notizen(sicht).Where(n => n.EndsWith(lauf)));
+            }
+            finally
+            {
+                eigenschaften.WebDatenInterface = vorher;
+            }
+        }
+    }
+}
