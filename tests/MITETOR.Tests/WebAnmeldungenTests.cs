@@ -6,6 +6,7 @@ using DevExpress.Xpo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using K3Daten;
+using K3Daten.Data;
 using Xunit;
 using static MITETOR.Tests.Bedienung;
 
@@ -75,6 +76,45 @@ namespace MITETOR.Tests
             finally
             {
                 eigenschaften.WebDatenInterface = vorher;
+            }
+        }
+
+        [Fact]
+        public void AWebAccountRegistrationIsLockedWhenOpenedShowsItsDuplicatesAndCanBeDeclined()
+        {
+            var bekannt = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Klara", Nachname = "Kunzmann", DisplayName = "Kunzmann, Klara", repGuid = streamHelper.getGuid() };
+            bekannt.Save();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            var registrierung = new IndependentClassLibrary.Registrierung
+            {
+                Teilnehmer = new IndependentClassLibrary.RegistrierungTeilnehmer
+                {
+                    Anrede = "Frau", Vorname = "Clara", Nachname = "Kunzmann", Benutzername = "ckunzmann", Passwort = "geheim",
+                    Address = new IndependentClassLibrary.RegistrierungAdresse { Strasse = "Lindenweg", Hausnummer = "3", PLZ = "79098", Ort = "Freiburg" },
+                    contact = new IndependentClassLibrary.RegistrierungKontakt { Email = "ckunzmann@example.org" },
+                },
+            };
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Teilnehmerregistrierungsdaten", OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(registrierung) };
+            korb.Save();
+            Func<tblShoppingBasket> imWeb = () => new XPQuery<tblShoppingBasket>(start.WebVerbindung.GetNewSession()).Single(k => k.OrderID == korb.OrderID);
+
+            using (var maske = new MITETOR.Booking.ProcessRegistration())
+            {
+                MitDialogen(() => Zeige(maske));
+                var liste = Feld<ColumnView>(maske, "gridView1");
+                int zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == "ckunzmann");
+                DoppelKlickAufGrid(Feld<GridControl>(maske, "gridControl1"), zeile);
+
+                Assert.Equal((true, start.Benutzer.Loginname), (imWeb().AlreadyLoaded, imWeb().AlreadyLoadedBy));
+                var adressbuch = Feld<MITETOR.ParticipantsExtensions.CustomerListUserControl>(maske, "customerListUserControl1").gridViewTeilnehmerListe;
+                Assert.Contains(bekannt.TNID, Enumerable.Range(0, adressbuch.RowCount).Select(i => ((tblTeilnehmer)adressbuch.GetRow(i)).TNID));
+                Assert.Equal("[TNID] = " + bekannt.TNID, adressbuch.ActiveFilterString.Trim());
+
+                var fragen = MitDialogen(() => Klick(maske, "btnDecline"), DialogResult.Yes);
+                Assert.Single(fragen);
+                Assert.Equal((true, tblShoppingBasket.processKind.declined_proccess), (imWeb().IsProcessedByBooking, imWeb().KindOfChoosenProcess));
+                Klick(maske, "btnReloadWebData");
+                Assert.DoesNotContain(Enumerable.Range(0, liste.RowCount), i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == "ckunzmann");
             }
         }
     }
