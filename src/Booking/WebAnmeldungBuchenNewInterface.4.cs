@@ -537,8 +537,8 @@ namespace MITETOR.Booking
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Beziehungstypwaehlen);
                 return;
             }
-            if (showSplashScreen.Checked && !splashScreenManager1.IsSplashFormVisible)
-                splashScreenManager1.ShowWaitForm();
+            if (showSplashScreen.Checked && !splashScreenManager2.IsSplashFormVisible)
+                splashScreenManager2.ShowWaitForm();
             try
             {
                 K3Daten.tblTeilnehmer person = new K3Daten.tblTeilnehmer();
@@ -654,15 +654,15 @@ namespace MITETOR.Booking
 
                 if (eltern != null && sammelrechnungAbfragen && chkSammelrechnung.Enabled)
                 {
-                    if (splashScreenManager1.IsSplashFormVisible)
-                        splashScreenManager1.CloseWaitForm();
+                    if (splashScreenManager2.IsSplashFormVisible)
+                        splashScreenManager2.CloseWaitForm();
                     chkSammelrechnung.Checked = DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Sammelrechnungsoptionaktivieren, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes;
                 }
             }
             finally
             {
-                if (splashScreenManager1.IsSplashFormVisible)
-                    splashScreenManager1.CloseWaitForm();
+                if (splashScreenManager2.IsSplashFormVisible)
+                    splashScreenManager2.CloseWaitForm();
             }
         }
 

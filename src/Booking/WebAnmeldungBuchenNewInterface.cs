@@ -218,9 +218,9 @@ namespace MITETOR.Booking
 				return;
 			}
 
-			if (!splashScreenManager1.IsSplashFormVisible)
-				splashScreenManager1.ShowWaitForm();
-			splashScreenManager1.SetWaitFormDescription(TLS_Kursdatenwerdengeladen);
+			if (!splashScreenManager2.IsSplashFormVisible)
+				splashScreenManager2.ShowWaitForm();
+			splashScreenManager2.SetWaitFormDescription(TLS_Kursdatenwerdengeladen);
 			try
 			{
 				anmelderDatenDatenbankSatz = null;
@@ -233,8 +233,8 @@ namespace MITETOR.Booking
 			}
 			finally
 			{
-				if (splashScreenManager1.IsSplashFormVisible)
-					splashScreenManager1.CloseWaitForm();
+				if (splashScreenManager2.IsSplashFormVisible)
+					splashScreenManager2.CloseWaitForm();
 			}
 		}
 

@@ -117,5 +117,34 @@ namespace MITETOR.Tests
                 Assert.DoesNotContain(Enumerable.Range(0, liste.RowCount), i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == "ckunzmann");
             }
         }
+
+        [Fact]
+        public void AWebRegistrationFormIsTakenIntoWorkWithItsCourseAndARefusalMarksItProcessed()
+        {
+            var kurs = BuchungTests.Kurs("Aquafit", 4, 11);
+            var formular = new tblAnmeldeformular(start.WebVerbindung.GetNewSession())
+            {
+                Anrede = "Frau", Vorname = "Greta", Nachname = "Webmann", Strasse = "Hafenstraße", Hausnummer = "7", PLZ = "20457", Ort = "Hamburg", Email = "greta.webmann@example.org",
+                AGB = true, GuidKurs = kurs.GuidKursID.ToString(), Kursnummer = kurs.Kursnummer, DisplayedKursName = kurs.Kursname, Geburtsdatum = new DateTime(1990, 5, 4),
+            };
+            formular.Save();
+            Func<tblAnmeldeformular> imWeb = () => new XPQuery<tblAnmeldeformular>(start.WebVerbindung.GetNewSession()).Single(f => f.AutoID == formular.AutoID);
+
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            {
+                var anmeldungen = (MITETOR.Booking.BookingFormWebAnmeldungen)Webanmeldungen(fenster);
+                var eingang = Feld<MITETOR.Booking.WebAnmeldungBuchenNewInterface>(anmeldungen, "webAnmeldungBuchenNewInterfaceNeu");
+                var liste = Feld<ColumnView>(eingang, "gridAnmeldungen");
+                int zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID);
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "dGVAnmeldungen"), zeile));
+
+                Assert.Equal((true, start.Benutzer.Loginname), (imWeb().anmeldungGeladen, imWeb().anmeldungGeladenVon));
+                Assert.Equal(kurs.GuidKursID, ((tblKursTimelineMainEntry)eingang.txtKurs.Tag).GuidKursID);
+
+                var fragen = MitDialogen(() => Klick(eingang, "btnBuchungKomplettAblehnen"));
+                Assert.Single(fragen);
+                Assert.Equal((true, start.Benutzer.Loginname + " MANUELLE ABLEHNUNG"), (imWeb().anmeldungVerarbeitet, imWeb().AnmeldungverarbeitetVon));
+            }
+        }
     }
 }
