@@ -146,5 +146,59 @@ namespace MITETOR.Tests
                 Assert.Equal((true, start.Benutzer.Loginname + " MANUELLE ABLEHNUNG"), (imWeb().anmeldungVerarbeitet, imWeb().AnmeldungverarbeitetVon));
             }
         }
+
+        [Fact]
+        public void ACancellationRequestFromTheWebIsShownWithItsDateAndCancellingItEndsTheContract()
+        {
+            var kurs = BuchungTests.Kurs("Spinning", 3, 10);
+            var person = BuchungTests.Person("Webstorno");
+            tblTarifeTeilnehmer vertrag;
+            using (var maske = new BuchungTests.Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            }
+            var gestellt = DateTime.Now.AddHours(-2);
+            var anfrage = new tblParticipantCancellation(start.WebVerbindung.GetNewSession()) { IDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife, ParticipantRepguid = person.repGuid, TimeStamp = gestellt };
+            anfrage.Save();
+            var gruende = globaleWerte.Instance().dsLegacy.Tables["Kuendigungsgruende"];
+            if (gruende.Select("KuendigungsgruendeText = 'Umzug'").Length == 0)
+                gruende.Rows.Add("Umzug");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.WebDatenInterface;
+            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            try
+            {
+                var eingang = Webanmeldungen(fenster);
+                KlickAuf(Alle(eingang).OfType<RadioButton>().Single(b => b.Text == "Stornos"));
+                var stornos = Feld<MITETOR.Booking.StornoAnfragen>(eingang, "stornoAnfragen1");
+                var liste = Feld<ColumnView>(stornos, "gridView_StornoAnfragen");
+                int zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((tblTarifeTeilnehmer)liste.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal(gestellt.ToString("g"), new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).DateToCancelTheContract?.ToString("g"));
+
+                KlickeZeile(Feld<GridControl>(stornos, "gridControl_StornoAnfragen"), zeile);
+                MitBestaetigung(() => Klick(stornos, "simpleButton1"), f =>
+                {
+                    if (f is MITETOR.helperForms.StornoProviderMenu)
+                        KlickeKnopf(f, "Ohne Rechnungsstorno abmelden");
+                    else if (f is MITETOR.helperForms.DropDownDecision grund)
+                        grund.selectedIndex = grund.comboList.IndexOf("Umzug");
+                    return f is MITETOR.helperForms.StornoProviderMenu;
+                });
+
+                Session db = start.AusDerDatenbank();
+                var beendet = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((true, "Umzug"), (beendet.Expired, beendet.ContractQuitReason));
+                Assert.Empty(new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+                Assert.True(new XPQuery<tblParticipantCancellation>(start.WebVerbindung.GetNewSession()).Single(a => a.Oid == anfrage.Oid).IsProcessed);
+                Assert.Equal(0, liste.RowCount);
+            }
+            finally
+            {
+                eigenschaften.WebDatenInterface = vorher;
+            }
+        }
     }
 }
