@@ -200,5 +200,39 @@ namespace MITETOR.Tests
                 eigenschaften.WebDatenInterface = vorher;
             }
         }
+
+        [Fact]
+        public void ARegistrationWithoutDuplicateIsTakenOverAsANewPersonWithAddressContactAccountAndMessage()
+        {
+            var kurs = BuchungTests.Kurs("Rudern", 6);
+            var formular = new tblAnmeldeformular(start.WebVerbindung.GetNewSession())
+            {
+                Anrede = "Herr", Vorname = "Quirin", Nachname = "Zwetschgenbaum", Strasse = "Am Kanal", Hausnummer = "12", PLZ = "14467", Ort = "Potsdam", Wohnort = "Potsdam",
+                Email = "quirin@example.org", IBAN = "DE02120300000000202051", KontoInhaber = "Quirin Zwetschgenbaum", Mitteilung = "Bitte Platz am Fenster",
+                AGB = true, GuidKurs = kurs.GuidKursID.ToString(), Kursnummer = kurs.Kursnummer, DisplayedKursName = kurs.Kursname, Geburtsdatum = new DateTime(1985, 2, 1),
+            };
+            formular.Save();
+
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            {
+                var eingang = Feld<MITETOR.Booking.WebAnmeldungBuchenNewInterface>(Webanmeldungen(fenster), "webAnmeldungBuchenNewInterfaceNeu");
+                var liste = Feld<ColumnView>(eingang, "gridAnmeldungen");
+                int zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID);
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "dGVAnmeldungen"), zeile));
+                Assert.Equal(0, Feld<ColumnView>(eingang, "gridViewTeilnehmerDoubletten").RowCount);
+                var meldungen = MitDialogen(() => Klick(eingang, "btnCommitPersons"));
+
+                Session db = start.AusDerDatenbank();
+                var person = new XPQuery<tblTeilnehmer>(db).Single(t => t.Nachname == "Zwetschgenbaum");
+                Assert.Equal(("Quirin", true, person.TNID), (person.Vorname, person.Payer, person.GroupIndex));
+                var adresse = new XPQuery<tblAdresse>(db).Single(a => a.RefToTblTeilnehmerAd.TNID == person.TNID);
+                Assert.Equal(("Am Kanal", "12", "14467", "Potsdam"), (adresse.Strasse, adresse.Hausnummer, adresse.PLZ, adresse.Ort));
+                Assert.Contains(new XPQuery<tblContactDetails>(db).Where(k => k.RefTotblTeilnehmerCD.TNID == person.TNID).ToList(), k => k.itemContent == "quirin@example.org");
+                var konto = new XPQuery<tblKonto>(db).Single(k => k.RefTotblTeilnehmerKTO.TNID == person.TNID);
+                Assert.Equal(("DE02120300000000202051", true), (konto.IBANCode, !string.IsNullOrEmpty(konto.SEPAMandatsReferenz)));
+                var notiz = new XPQuery<tblNotizen>(db).Single(n => n.datensatzID == person.TNID);
+                Assert.Equal("Bitte Platz am Fenster", notiz.Notiz);
+            }
+        }
     }
 }
