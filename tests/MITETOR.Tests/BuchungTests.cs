@@ -26,34 +26,21 @@ namespace MITETOR.Tests
             this.start = start;
         }
 
-        /// <summary>The installation's payment methods, stored as the settings screen stores them: cash.</summary>
-        internal static void Zahlarten()
-        {
-            Session session = XpoDefault.Session;
-            if (new XPQuery<centralStorageEngine>(session).Any(c => c.DocName == "Paymentmethods"))
-                return;
-            var zahlarten = new KursOrganizer.PaymentMethodList();
-            zahlarten.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar" });
-            using (var ms = new MemoryStream())
-            {
-                new BinaryFormatter().Serialize(ms, zahlarten);
-                new centralStorageEngine(session) { DocName = "Paymentmethods", doc = ms.ToArray() }.Save();
-            }
-        }
-
         /// <summary>
-        /// A course in a room, of a course type costing 120 settled by its course tariff, with a
-        /// date (18:00 to 19:00) on each day given from today.
+        /// A course in a room, of a course type costing 120 paid in cash and settled by its course
+        /// tariff, with a date (18:00 to 19:00) on each day given from today.
         /// </summary>
         internal static tblKursTimelineMainEntry Kurs(string name, params int[] tage)
         {
-            Zahlarten();
             Session session = XpoDefault.Session;
             var standort = new tblKursstandorte(session) { Standortname = "Zentrum" };
             standort.Save();
             var raum = new tblKursortDetails(session) { Aktiv = true, DisplayName = "Saal", Raum = "Saal", refTotblKurstandorte = standort };
             raum.Save();
             var art = new tblKursPool(session) { KursBezeichung = name, KursShort = name.Substring(0, 2).ToUpper(), TeilnehmerLimit = 10, Aktiv = true, GesamtPreis = 120m };
+            var zahlarten = new KursOrganizer.PaymentMethodList();
+            zahlarten.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar" });
+            art.setPaymentMethods(zahlarten);
             art.Save();
             var tarif = new tblMitgliedschaft(session) { Description = "Kursgebühr " + name, AsDefinedByCourse = true, aktiv = true };
             tarif.Save();

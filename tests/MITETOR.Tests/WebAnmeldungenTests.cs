@@ -82,14 +82,16 @@ namespace MITETOR.Tests
         [Fact]
         public void AWebAccountRegistrationIsLockedWhenOpenedShowsItsDuplicatesAndCanBeDeclined()
         {
-            var bekannt = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Klara", Nachname = "Kunzmann", DisplayName = "Kunzmann, Klara", repGuid = streamHelper.getGuid() };
+            var bekannt = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Klara", Nachname = "Kunzmann", DisplayName = "Kunzmann, Klara", ZusatzID = "K-7001", repGuid = streamHelper.getGuid() };
             bekannt.Save();
+            var fremd = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Herr", Vorname = "Xaver", Nachname = "Yilmaz", DisplayName = "Yilmaz, Xaver", ZusatzID = "K-7002", repGuid = streamHelper.getGuid() };
+            fremd.Save();
             centralTempDataStore.Instance().xpTeilnehmerLoad();
             var registrierung = new IndependentClassLibrary.Registrierung
             {
                 Teilnehmer = new IndependentClassLibrary.RegistrierungTeilnehmer
                 {
-                    Anrede = "Frau", Vorname = "Clara", Nachname = "Kunzmann", Benutzername = "ckunzmann", Passwort = "geheim",
+                    Anrede = "Frau", Vorname = "Klara", Nachname = "Kunzman", Benutzername = "ckunzmann", Passwort = "geheim",
                     Address = new IndependentClassLibrary.RegistrierungAdresse { Strasse = "Lindenweg", Hausnummer = "3", PLZ = "79098", Ort = "Freiburg" },
                     contact = new IndependentClassLibrary.RegistrierungKontakt { Email = "ckunzmann@example.org" },
                 },
@@ -107,8 +109,9 @@ namespace MITETOR.Tests
 
                 Assert.Equal((true, start.Benutzer.Loginname), (imWeb().AlreadyLoaded, imWeb().AlreadyLoadedBy));
                 var adressbuch = Feld<MITETOR.ParticipantsExtensions.CustomerListUserControl>(maske, "customerListUserControl1").gridViewTeilnehmerListe;
-                Assert.Contains(bekannt.TNID, Enumerable.Range(0, adressbuch.RowCount).Select(i => ((tblTeilnehmer)adressbuch.GetRow(i)).TNID));
-                Assert.Equal("[TNID] = " + bekannt.TNID, adressbuch.ActiveFilterString.Trim());
+                var treffer = Enumerable.Range(0, adressbuch.RowCount).Select(i => ((tblTeilnehmer)adressbuch.GetRow(i)).TNID).ToList();
+                Assert.Contains(bekannt.TNID, treffer);
+                Assert.DoesNotContain(fremd.TNID, treffer);
 
                 var fragen = MitDialogen(() => Klick(maske, "btnDecline"), DialogResult.Yes);
                 Assert.Single(fragen);
