@@ -66,7 +66,7 @@ namespace MITETOR.Tests
         }
 
         /// <summary>The booking document manager in a window; the booking tile opened as the user opens it.</summary>
-        internal sealed class Maske : IDisposable
+        sealed class Maske : IDisposable
         {
             public readonly Form Fenster = new Form { Width = 1400, Height = 900 };
             public readonly BookingDocumentManager Manager = new BookingDocumentManager { Dock = DockStyle.Fill };

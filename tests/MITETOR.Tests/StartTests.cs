@@ -359,7 +359,8 @@ namespace MITETOR.Tests
             person.Save();
             var termin = new tblKursTimeline(anderer) { StartTime = DateTime.Today.AddHours(9), EndTime = DateTime.Today.AddHours(10) };
             termin.Save();
-            var zahlung = new tblCashTermine(anderer) { CashBetrag = 30m, Ausfuehrungstermin = DateTime.Today };
+            // As every financial entry the program writes, it belongs to a contract of its payer.
+            var zahlung = new tblCashTermine(anderer) { CashBetrag = 30m, Ausfuehrungstermin = DateTime.Today, Besteller = person, ReferenzTeilnehmerTarif = new tblTarifeTeilnehmer(anderer) { RefToTeilnehmer = person, Besteller = person } };
             zahlung.Save();
 
             using (MainFrm haupt = Abgewiesen(out _))

@@ -155,13 +155,15 @@ namespace MITETOR.Tests
         {
             var kurs = BuchungTests.Kurs("Spinning", 3, 10);
             var person = BuchungTests.Person("Webstorno");
-            tblTarifeTeilnehmer vertrag;
-            using (var maske = new BuchungTests.Maske())
+            // The booking as the booking workspace leaves it: the contract and the person's dates.
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session)
             {
-                maske.Waehle(kurs, person);
-                maske.Buche();
-                vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
-            }
+                RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Kursgebühr Spinning", AsDefinedByCourse = true, aktiv = true },
+                GuidIDFromCourse = kurs, FromDate = kurs.StartTime.Date, ToDate = kurs.EndTime.Date, Buchungsvermerk = "Kursbuchung " + kurs.Kursnummer, dateCreate = DateTime.Today, repGuid = streamHelper.getGuid(),
+            };
+            vertrag.Save();
+            foreach (var termin in kurs.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID, BookingDate = DateTime.Today }.Save();
             var gestellt = DateTime.Now.AddHours(-2);
             var anfrage = new tblParticipantCancellation(start.WebVerbindung.GetNewSession()) { IDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife, ParticipantRepguid = person.repGuid, TimeStamp = gestellt };
             anfrage.Save();
