@@ -239,5 +239,55 @@ namespace MITETOR.Tests
                 Assert.Equal("Bitte Platz am Fenster", notiz.Notiz);
             }
         }
+
+        [Fact]
+        public void AnOrderOfANewCustomerIsOpenedFromTheInboxAndItsInvoiceReceiverIsCreatedAsContact()
+        {
+            var kurs = BuchungTests.Kurs("Segeln", 8);
+            BookingFormatXML.bookingsAddress adresse() => new BookingFormatXML.bookingsAddress { Strasse = "Rheinufer", Hausnummer = "5", PLZ = "53111", Wohnort = "Bonn", Landeskennzeichen = "D" };
+            var bestellung = new BookingFormatXML.bookings
+            {
+                InvoiceReceiverData = new BookingFormatXML.bookingsInvoiceReceiverData { Anrede = "Frau", Vorname = "Hanna", Nachname = "Neukundin", Geburtsdatum = "12.03.1980", address = adresse(), ContactCollection = new[] { new BookingFormatXML.bookingsInvoiceReceiverDataContact { type = "eMail", content = "hanna@example.org" } } },
+                BookingItems = new[]
+                {
+                    new BookingFormatXML.bookingsBookinbgItem
+                    {
+                        Guid = kurs.GuidKursID.ToString(), isKursItem = true,
+                        Participants = new[] { new BookingFormatXML.bookingsBookinbgItemParticipant { ItemID = "1", Anrede = "Frau", Vorname = "Hanna", Nachname = "Neukundin", Geburtsdatum = "12.03.1980", address = adresse(), Email = "hanna@example.org" } },
+                    },
+                },
+            };
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Segeln " + kurs.Kursnummer, TempUserID = Guid.NewGuid().ToString(), isProcessed = true, AGBAccepted = true, OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(bestellung) };
+            korb.Save();
+            Func<tblShoppingBasket> imWeb = () => new XPQuery<tblShoppingBasket>(start.WebVerbindung.GetNewSession()).Single(k => k.OrderID == korb.OrderID);
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.WebDatenInterface;
+            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            try
+            {
+                var eingang = Webanmeldungen(fenster);
+                var liste = Feld<ColumnView>(eingang, "gridView1");
+                int zeile = Notizen(liste).IndexOf(korb.OrderNote);
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "gridControl1"), zeile));
+
+                Assert.Equal((true, start.Benutzer.Loginname), (imWeb().AlreadyLoaded, imWeb().AlreadyLoadedBy));
+                var warenkorb = Feld<MITETOR.Booking.BookingFormShoppingBasket>(eingang, "bookingFormShoppingBasket2");
+                var posten = Feld<ColumnView>(warenkorb, "gridViewOrderItems");
+                Assert.Equal(kurs.GuidKursID.ToString(), ((BookingFormatXML.bookingsBookinbgItem)posten.GetRow(Assert.Single(Enumerable.Range(0, posten.RowCount)))).Guid);
+
+                Assert.Single(MitDialogen(() => Klick(warenkorb, "btnWeiter"), DialogResult.Yes));
+                Session db = start.AusDerDatenbank();
+                var kunde = new XPQuery<tblTeilnehmer>(db).Single(t => t.Nachname == "Neukundin");
+                Assert.Equal(("Hanna", kunde.TNID, false), (kunde.Vorname, kunde.GroupIndex, string.IsNullOrEmpty(kunde.ZusatzID)));
+                Assert.Equal("Bonn", new XPQuery<tblAdresse>(db).Single(a => a.RefToTblTeilnehmerAd.TNID == kunde.TNID).Ort);
+                var empfaenger = imWeb().getOrderClass.InvoiceReceiverData;
+                Assert.Equal((kunde.repGuid, true), (empfaenger.Tnid, empfaenger.KnownUser));
+            }
+            finally
+            {
+                eigenschaften.WebDatenInterface = vorher;
+            }
+        }
     }
 }
