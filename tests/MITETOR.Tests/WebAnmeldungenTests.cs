@@ -108,6 +108,8 @@ namespace MITETOR.Tests
                 DoppelKlickAufGrid(Feld<GridControl>(maske, "gridControl1"), zeile);
 
                 Assert.Equal((true, start.Benutzer.Loginname), (imWeb().AlreadyLoaded, imWeb().AlreadyLoadedBy));
+                Menue(maske, "freigebenToolStripMenuItem");
+                Assert.False(imWeb().AlreadyLoaded);
                 var adressbuch = Feld<MITETOR.ParticipantsExtensions.CustomerListUserControl>(maske, "customerListUserControl1").gridViewTeilnehmerListe;
                 var treffer = Enumerable.Range(0, adressbuch.RowCount).Select(i => ((tblTeilnehmer)adressbuch.GetRow(i)).TNID).ToList();
                 Assert.Contains(bekannt.TNID, treffer);
@@ -147,6 +149,12 @@ namespace MITETOR.Tests
                 var fragen = MitDialogen(() => Klick(eingang, "btnBuchungKomplettAblehnen"));
                 Assert.Single(fragen);
                 Assert.Equal((true, start.Benutzer.Loginname + " MANUELLE ABLEHNUNG"), (imWeb().anmeldungVerarbeitet, imWeb().AnmeldungverarbeitetVon));
+
+                // The refusal taken back: the form is open and unlocked again.
+                zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID);
+                KlickeZeile(Feld<GridControl>(eingang, "dGVAnmeldungen"), zeile);
+                Assert.Single(MitDialogen(() => Menue(eingang, "ablehnungZurücknehmenToolStripMenuItem"), DialogResult.Yes));
+                Assert.Equal((false, false, ""), (imWeb().anmeldungVerarbeitet, imWeb().anmeldungGeladen, imWeb().AnmeldungverarbeitetVon));
             }
         }
 
