@@ -207,5 +207,31 @@ namespace MITETOR.Tests
                 Assert.All(termine, t => Assert.True(t.Teilnehmer && t.GuidIDKurs == neu.GuidKursID));
             }
         }
+
+        [Fact]
+        public void AnInternalNoteWrittenOnABookingOfTheHistoryIsStoredOnItsContract()
+        {
+            var kurs = Kurs("Tango", 5);
+            var person = Person("Vermerk");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                var historie = maske.Sicht("gridBookedMembership");
+                int zeile = Enumerable.Range(0, historie.RowCount).Single(i => ((BookingHistory)historie.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                KlickeZeile(Feld<GridControl>(maske.Buchung, "dGVBookedMembership"), zeile);
+                MitBestaetigung(() => Menue(maske.Buchung, "internerBuchungsvermerkToolStripMenuItem"), f =>
+                {
+                    if (!(f is MITETOR.helperForms.frmMemoTextEdit))
+                        return false;
+                    Feld<DevExpress.XtraEditors.MemoEdit>(f, "memoEdit1").Text = "Zahlt bar vor Ort";
+                    Klick(f, "btnOK");
+                    return true;
+                });
+
+                Assert.Equal("Zahlt bar vor Ort", start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).InternalNote);
+            }
+        }
     }
 }
