@@ -297,5 +297,28 @@ namespace MITETOR.Tests
                 eigenschaften.WebDatenInterface = vorher;
             }
         }
+
+        [Fact]
+        public void TheRegistrationOverviewListsTheFormsFindsTheirBookingsAndExportsThem()
+        {
+            var kurs = BuchungTests.Kurs("Klettern", 9);
+            var person = BuchungTests.Person("Kletterer");
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, FromDate = kurs.StartTime.Date, ToDate = kurs.EndTime.Date, dateCreate = DateTime.Today, repGuid = streamHelper.getGuid() };
+            vertrag.Save();
+            new tblAnmeldeformular(start.WebVerbindung.GetNewSession()) { Anrede = "Frau", Vorname = "Berta", Nachname = "Kletterer ", Email = "berta@example.org", AGB = true, GuidKurs = kurs.GuidKursID.ToString(), Kursnummer = kurs.Kursnummer, DisplayedKursName = kurs.Kursname }.Save();
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Webanmeldungen-" + Guid.NewGuid().ToString("N") + ".xls");
+
+            using (var uebersicht = new MITETOR.helperForms.WebAnmeldungenAnzeigen(start.WebVerbindung.GetNewSession()))
+            {
+                MitDialogen(() => Zeige(uebersicht));
+                var zeile = uebersicht.webanmeldungenList.Single(a => a.GuidKurs == kurs.GuidKursID.ToString());
+                Klick(uebersicht, "simpleButton2");
+                Assert.Equal((vertrag.AutoIDNMTeilnehmerTarife, person.DisplayName), (zeile.tarifID, zeile.bookedPerson));
+
+                MitDialogen(() => Klick(uebersicht, "simpleButton1"), DialogResult.OK, datei);
+                Assert.True(new System.IO.FileInfo(datei).Length > 0);
+                System.IO.File.Delete(datei);
+            }
+        }
     }
 }
