@@ -320,5 +320,21 @@ namespace MITETOR.Tests
                 System.IO.File.Delete(datei);
             }
         }
+
+        [Fact]
+        public void TheContactChoiceTakesTheStoredEMailOverTheRegistrationsAndKeepsThePhoneWithoutStoredOne()
+        {
+            var person = BuchungTests.Person("Kontaktwahl");
+            new tblContactDetails(XpoDefault.Session) { methodName = globaleWerte.Instance().vergleichsListeEmails.First(), itemContent = "alt@example.org", RefTotblTeilnehmerCD = person }.Save();
+            using (var wahl = new MITETOR.helperForms.webAnmeldungKontaktDetails())
+            {
+                wahl.loadForm("neu@example.org", "0301234", null, person);
+                MitDialogen(() => Zeige(wahl));
+                Assert.False(Feld<DevExpress.XtraEditors.SimpleButton>(wahl, "simpleButtonTakeOldTelefon").Enabled);
+                Klick(wahl, "simpleButtonTakeOldEMail");
+                Klick(wahl, "btnOK");
+                Assert.Equal(("alt@example.org", "0301234"), (wahl.eMailAdresse, wahl.Telefonnummer));
+            }
+        }
     }
 }
