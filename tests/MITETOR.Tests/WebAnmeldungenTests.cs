@@ -51,6 +51,8 @@ namespace MITETOR.Tests
             Warenkorb("offen " + lauf);
             Warenkorb("gebucht " + lauf, verarbeitet: true);
             var gehalten = Warenkorb("genehmigen " + lauf, genehmigungDurch: "chefin@example.org");
+            new tblShoppingBasketReservations(start.WebVerbindung.GetNewSession()) { OrderNote = "vorbestellt " + lauf, KnownUserID = Guid.NewGuid().ToString() }.Save();
+            new tblShoppingBasketReservations(start.WebVerbindung.GetNewSession()) { OrderNote = "Teilnehmerregistrierungsdaten " + lauf, KnownUserID = Guid.NewGuid().ToString() }.Save();
             var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
             var vorher = eigenschaften.WebDatenInterface;
             eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
@@ -72,6 +74,11 @@ namespace MITETOR.Tests
                 Feld<DevExpress.XtraEditors.RadioGroup>(eingang, "radioGroupPreFilter").SelectedIndex = 0;
                 Application.DoEvents();
                 Assert.Equal(new[] { "offen " + lauf, "genehmigen " + lauf }, Notizen(sicht).Where(n => n.EndsWith(lauf)));
+
+                // Pre-orders are listed apart, without the account registrations.
+                Feld<DevExpress.XtraEditors.RadioGroup>(eingang, "radioGroupPreFilter").SelectedIndex = 5;
+                Application.DoEvents();
+                Assert.Equal(new[] { "vorbestellt " + lauf }, Enumerable.Range(0, sicht.RowCount).Select(i => ((tblShoppingBasketReservations)sicht.GetRow(i)).OrderNote).Where(n => n.EndsWith(lauf)));
             }
             finally
             {
