@@ -233,5 +233,33 @@ namespace MITETOR.Tests
                 Assert.Equal("Zahlt bar vor Ort", start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).InternalNote);
             }
         }
+
+        [Fact]
+        public void MarkingTheCertificatesOfACourseDoneMarksTheContractsOfItsParticipantsUntilReleased()
+        {
+            var kurs = Kurs("Erste Hilfe am Kind", 2);
+            var person = Person("Zertifikat");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var fragen = MitBestaetigung(() => Menue(maske.Buchung, "toolStripMenuItemMarkAsDoneCertificates"), f =>
+                {
+                    f.DialogResult = DialogResult.Yes;
+                    return true;
+                });
+
+                Assert.Single(fragen);
+                Assert.True(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID).CertificateGenerated);
+
+                // Released again, the certificates can be made anew.
+                MitBestaetigung(() => Menue(maske.Buchung, "toolStripMenuItemRedoCertificates"), f =>
+                {
+                    f.DialogResult = DialogResult.Yes;
+                    return true;
+                });
+                Assert.False(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID).CertificateGenerated);
+            }
+        }
     }
 }
