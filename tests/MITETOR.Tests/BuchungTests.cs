@@ -261,5 +261,35 @@ namespace MITETOR.Tests
                 Assert.False(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID).CertificateGenerated);
             }
         }
+
+        [Fact]
+        public void TheInvoiceReceiverOfABookingIsChangedToTheLinkedPerson()
+        {
+            var kurs = Kurs("Kinderturnen", 6);
+            var mutter = Person("Elternteil");
+            var kind = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Lina", Nachname = "Elternteil", DisplayName = "Elternteil, Lina", Reference = mutter.TNID, repGuid = streamHelper.getGuid() };
+            kind.Save();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, kind);
+                // At booking the child itself is named as invoice receiver.
+                MitBestaetigung(() => Klick(maske.Buchung, "btnBookCourse"), f =>
+                {
+                    if (f is MITETOR.helperForms.DropDownDecision wahl)
+                        wahl.selectedIndex = wahl.comboList.IndexOf(kind.DisplayName);
+                    return false;
+                });
+                Assert.Equal(kind.TNID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kind.TNID).Besteller.TNID);
+                maske.WaehleAnmeldung(kind);
+                MitBestaetigung(() => Menue(maske.Buchung, "rechnungsempfängerÄndernToolStripMenuItem"), f =>
+                {
+                    if (f is MITETOR.helperForms.DropDownDecision wahl)
+                        wahl.selectedIndex = wahl.comboList.IndexOf(mutter.DisplayName);
+                    return false;
+                });
+
+                Assert.Equal(mutter.TNID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kind.TNID).Besteller.TNID);
+            }
+        }
     }
 }
