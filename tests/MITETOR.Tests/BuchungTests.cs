@@ -62,6 +62,10 @@ namespace MITETOR.Tests
         {
             var person = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Berta", Nachname = nachname, DisplayName = nachname + ", Berta", repGuid = streamHelper.getGuid() };
             person.Save();
+            // As the address book files a new contact: heading a group of its own.
+            person.GroupIndex = person.TNID;
+            person.GroupIndexRepGuid = person.repGuid;
+            person.Save();
             return person;
         }
 
@@ -267,7 +271,7 @@ namespace MITETOR.Tests
         {
             var kurs = Kurs("Kinderturnen", 6);
             var mutter = Person("Elternteil");
-            var kind = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Lina", Nachname = "Elternteil", DisplayName = "Elternteil, Lina", Reference = mutter.TNID, repGuid = streamHelper.getGuid() };
+            var kind = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Lina", Nachname = "Elternteil", DisplayName = "Elternteil, Lina", Reference = mutter.TNID, GroupIndex = mutter.TNID, GroupIndexRepGuid = mutter.repGuid, repGuid = streamHelper.getGuid() };
             kind.Save();
             using (var maske = new Maske())
             {
