@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using K3Daten;
+using K3Daten.Data;
+using MITETOR.classes;
+using MITETOR.helperForms;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The helper dialogs of P13: to-dos, agenda, credit points, custom data lists, the global waiting list.</summary>
+    [Collection("Programm")]
+    public class HelferdialogeATests
+    {
+        readonly Programmstart start;
+
+        public HelferdialogeATests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>A course type with the given units and a planned course of it with one date a unit, from tomorrow at 09:00.</summary>
+        static tblKursTimelineMainEntry Kurs(int einheiten, string name = "Pilates")
+        {
+            Session session = XpoDefault.Session;
+            var pool = new tblKursPool(session) { KursBezeichung = name, AnzahlEinheiten = einheiten, repGuid = Guid.NewGuid().ToString() };
+            pool.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = name, DisplayedKursName = name, Kursnummer = name + "-1", KursIDReftblKursPool = pool, Status = buchungsStatus.geplant };
+            for (int i = 0; i < einheiten; i++)
+            {
+                var termin = new tblKursTimeline(session) { StartTime = DateTime.Today.AddDays(1 + 7 * i).AddHours(9), EndTime = DateTime.Today.AddDays(1 + 7 * i).AddHours(12), KursIDReftblKursPool = pool };
+                kurs.KursTimeLine.Add(termin);
+            }
+            kurs.StartTime = kurs.KursTimeLine.Min(t => t.StartTime);
+            kurs.EndTime = kurs.KursTimeLine.Max(t => t.EndTime);
+            kurs.Save();
+            foreach (var t in kurs.KursTimeLine) t.Save();
+            return kurs;
+        }
+
+        [Fact]
+        public void AnInternalToDoIsSavedForTheHiddenCourseOfInternalAppointmentsWithItsFixedDate()
+        {
+            // MainFrm sets the GUID of the internal appointments course at start.
+            publicProperties.Instance().PropertiesClass.GuidInternalCourses = Guid.NewGuid().ToString();
+            using (var dialog = Zeige(new AddToDoItem(false)))
+            {
+                Feld<TextEdit>(dialog, "DescriptionTextEdit").Text = "Beamer reparieren";
+                Feld<DateEdit>(dialog, "dateEdit1").DateTime = new DateTime(2027, 3, 1);
+                Klick(dialog, "btnSave");
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            using (Session db = start.AusDerDatenbank())
+            {
+                var intern = db.GetObjectByKey<tblKursTimelineMainEntry>(Guid.Parse(publicProperties.Instance().PropertiesClass.GuidInternalCourses));
+                Assert.Equal(("internal Appointments", "Initial Eintrag"), (intern.Kursname, intern.KursTimeLine.Single().Kursname));
+                var todo = new XPQuery<ToDoListsForCourses>(db).Single(t => t.Description == "Beamer reparieren");
+                Assert.Equal((intern.GuidKursID, new DateTime(2027, 3, 1), ToDoListsForCourses.stateDateToShow.FixedScheduledDate, CustomDataExtensions.datatypes.text),
+                    (todo.CourseReference.GuidKursID, todo.FixedScheduledDate, todo.UsedOutPut, todo.valueType));
+            }
+        }
+
+        [Fact]
+        public void ACourseToDoNeedsACoursePickedInTheGridAndKeepsItsDaysBeforeTheStart()
+        {
+            var kurs = Kurs(2, "Aquafit");
+            centralTempDataStore.Instance().loadCourses(true);
+            using (var dialog = Zeige(new AddToDoItem(true)))
+            {
+                Feld<TextEdit>(dialog, "DescriptionTextEdit").Text = "Schwimmhalle buchen";
+                Feld<SpinEdit>(dialog, "spinDaysBeforeCourseStart").EditValue = 3;
+                Assert.Equal(new List<string> { "Bitte wählen Sie erst einen Kurs aus" }, MitDialogen(() => Klick(dialog, "btnSave")));
+
+                var kurse = Feld<GridView>(dialog, "advBandedGridaktuelleKurse");
+                KlickZeile(Feld<DevExpress.XtraGrid.GridControl>(dialog, "gridControl1"), Enumerable.Range(0, kurse.RowCount).Single(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID == kurs.GuidKursID));
+                Assert.Empty(MitDialogen(() => Klick(dialog, "btnSave")));
+            }
+            using (Session db = start.AusDerDatenbank())
+            {
+                var todo = new XPQuery<ToDoListsForCourses>(db).Single(t => t.Description == "Schwimmhalle buchen");
+                Assert.Equal((kurs.GuidKursID, 3, 0, ToDoListsForCourses.stateDateToShow.BeforeKursStart),
+                    (todo.CourseReference.GuidKursID, todo.ToDoListDaysBeforeCourseStart, todo.ToDoListDaysBeforeCourseEnds, todo.UsedOutPut));
+            }
+        }
+
+        [Fact]
+        public void TheAgendaOfACourseTypeGetsAnItemPerUnitThatCanBeReopenedAndDeleted()
+        {
+            var pool = Kurs(3, "Rhetorik").KursIDReftblKursPool;
+            using (var editor = Zeige(new AgendaEditor(pool)))
+            {
+                Feld<LookUpEdit>(editor, "leCourseUnit").EditValue = 2;
+                Feld<TimeEdit>(editor, "timeEditStartTime").EditValue = new DateTime(1901, 1, 1, 10, 0, 0);
+                Feld<TimeEdit>(editor, "timeEditEndTime").EditValue = new DateTime(1901, 1, 1, 11, 30, 0);
+                Feld<CheckEdit>(editor, "checkEditIsPauseTime").Checked = true;
+                Klick(editor, "lblSave");
+
+                var liste = Feld<GridView>(editor, "gridView1");
+                Assert.Equal(1, liste.RowCount);
+                var eintrag = new XPQuery<AgendaEditorKurspool>(start.AusDerDatenbank()).Single(a => a.PoolReference.IDKursPool == pool.IDKursPool);
+                Assert.Equal((2, new DateTime(1753, 1, 1, 10, 0, 0), new DateTime(1753, 1, 1, 11, 30, 0), true),
+                    (eintrag.LessonNumber, eintrag.StartTimeAgenda, eintrag.EndTimeAgenda, eintrag.IsPauseTime));
+
+                Klick(editor, "lblNeuerDatensatz");
+                DoppelKlick(Feld<DevExpress.XtraGrid.GridControl>(editor, "gridControl1"), 0);
+                Assert.Equal(2, Feld<LookUpEdit>(editor, "leCourseUnit").EditValue);
+
+                var fragen = MitDialogen(() => Klick(editor, "lblDelete"), DialogResult.Yes);
+                Assert.Single(fragen);
+                Assert.Equal(0, liste.RowCount);
+                Assert.Empty(new XPQuery<AgendaEditorKurspool>(start.AusDerDatenbank()).Where(a => a.PoolReference.IDKursPool == pool.IDKursPool));
+            }
+        }
+
+        [Fact]
+        public void TheCourseDatesGetTheAgendaOfTheirCourseTypeWithTheOffsetsWithinEachUnit()
+        {
+            var kurs = Kurs(2, "Erste Hilfe");
+            var pool = kurs.KursIDReftblKursPool;
+            foreach (var (einheit, stunde, minute) in new[] { (1, 9, 0), (1, 10, 15), (2, 9, 0) })
+                new AgendaEditorKurspool(XpoDefault.Session) { PoolReference = pool, LessonNumber = einheit, StartTimeAgenda = new DateTime(1753, 1, 1, stunde, minute, 0), EndTimeAgenda = new DateTime(1753, 1, 1, stunde + 1, minute, 0), Content = "Teil " + einheit }.Save();
+            var termine = kurs.KursTimeLine.OrderBy(t => t.StartTime).ToList();
+            var alt = new AgendaEditorKursTimeline(XpoDefault.Session) { TimelineReference = termine[0], LessonNumber = 1, StartTimeAgenda = termine[0].StartTime, Content = "alt" };
+            alt.Save();
+
+            using (var editor = Zeige(new AgendaEditor(termine)))
+            {
+                Assert.Equal(1, Feld<GridView>(editor, "gridView1").RowCount);
+                var fragen = MitDialogen(() => Klick(editor, "labelControlSyncAgenda"), DialogResult.Yes);
+                Assert.Equal(2, fragen.Count);
+                Assert.Equal(3, Feld<GridView>(editor, "gridView1").RowCount);
+            }
+            var neu = new XPQuery<AgendaEditorKursTimeline>(start.AusDerDatenbank()).Where(a => a.TimelineReference.GuidKursID.GuidKursID == kurs.GuidKursID).ToList()
+                .OrderBy(a => a.StartTimeAgenda).Select(a => (a.Content, a.StartTimeAgenda, a.TimelineReference.AutoIDKursDates)).ToList();
+            Assert.Equal(new[]
+            {
+                ("Teil 1", termine[0].StartTime, termine[0].AutoIDKursDates),
+                ("Teil 1", termine[0].StartTime.AddMinutes(75), termine[0].AutoIDKursDates),
+                ("Teil 2", termine[1].StartTime, termine[1].AutoIDKursDates),
+            }, neu);
+        }
+
+        [Fact]
+        public void CreditPointsPerLessonAreEnteredIntoTheCallersListOneRowAUnit()
+        {
+            var pool = Kurs(3, "Fortbildung").KursIDReftblKursPool;
+            // As the course types screen opens it (txtDifferentCourseUnits_ButtonClick).
+            CreditPointDetailsList punkte = pool.getCreditPointInformationPerLesson(pool.CreditPointInformationPerLesson);
+            using (var editor = Zeige(new CreditPointEditorCoursePool(punkte, pool.AnzahlEinheiten)))
+            {
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(editor, "dgvCreditpointEditor");
+                Tippe(grid, 1, "CreditPoints", "2,5");
+                Klick(editor, "btnSaveAndExit");
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+            }
+            Assert.Equal(new[] { (1, 0m), (2, 2.5m), (3, 0m) }, punkte.CreditPointsList.Select(p => (p.UnitNumber, p.CreditPoints)));
+        }
+    }
+}
