@@ -26,7 +26,9 @@ namespace K3Daten
 
         public string ErledigtVon { get; set; }
 
-        public Guid GuidIDKurs { get; set; }
+        /// <summary>The waiting-list input names the chosen course so; it is the same column the booking screen reads.</summary>
+        [NonPersistent]
+        public Guid GuidIDKurs { get => GuidSpeziellerKurs; set => GuidSpeziellerKurs = value; }
 
         public Guid GuidSpeziellerKurs { get; set; }
 

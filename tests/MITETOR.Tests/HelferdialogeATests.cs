@@ -161,5 +161,167 @@ namespace MITETOR.Tests
             }
             Assert.Equal(new[] { (1, 0m), (2, 2.5m), (3, 0m) }, punkte.CreditPointsList.Select(p => (p.UnitNumber, p.CreditPoints)));
         }
+
+        static toDoList ToDos(params string[] punkte)
+        {
+            var liste = new toDoList();
+            foreach (string punkt in punkte)
+                liste.ToDoList.Add(new CustomDataExtensions { Description = punkt, valueType = CustomDataExtensions.datatypes.text, ToDoListDaysBeforeCourseStart = 2 });
+            return liste;
+        }
+
+        [Fact]
+        public void TheToDoListOfACourseTypeIsCopiedToAllOtherCourseTypesButNotToItself()
+        {
+            var eigene = Kurs(1, "Kochen").KursIDReftblKursPool;
+            var andere = Kurs(1, "Backen").KursIDReftblKursPool;
+            // As the course types screen opens it (btnToDoList_Click).
+            using (var editor = Zeige(new EditCustomDataExtension(ToDos("Zutaten bestellen"), eigene.IDKursPool)))
+            {
+                Tippe(Feld<DevExpress.XtraGrid.GridControl>(editor, "gridControl1"), 0, "Description", "Zutaten und Schürzen bestellen");
+                Assert.Single(MitDialogen(() => Klick(editor, "btnCopySurveyToAllKursPoolItems"), DialogResult.Yes));
+            }
+            using (Session db = start.AusDerDatenbank())
+            {
+                var gelesen = db.GetObjectByKey<tblKursPool>(andere.IDKursPool);
+                Assert.Equal("Zutaten und Schürzen bestellen", gelesen.getToDoListInformation(gelesen.ToDoListInformation).ToDoList.Single().Description);
+                Assert.True(string.IsNullOrEmpty(db.GetObjectByKey<tblKursPool>(eigene.IDKursPool).ToDoListInformation));
+            }
+        }
+
+        [Fact]
+        public void TheToDoListIsAppliedToTheCoursesOfThisCourseTypeWhenTheUserAnswersNo()
+        {
+            var eigener = Kurs(1, "Segeln");
+            var fremder = Kurs(1, "Rudern");
+            using (var editor = Zeige(new EditCustomDataExtension(ToDos("Boote prüfen"), eigener.KursIDReftblKursPool.IDKursPool)))
+            {
+                int frage = 0;
+                var fragen = MitDialogen(() => Klick(editor, "btnCopyToAllCourses"), f => { if (frage++ == 0) f.DialogResult = DialogResult.Yes; else f.DialogResult = DialogResult.No; return true; });
+                Assert.Equal(2, fragen.Count);
+            }
+            using (Session db = start.AusDerDatenbank())
+            {
+                var kurs = db.GetObjectByKey<tblKursTimelineMainEntry>(eigener.GuidKursID);
+                Assert.Equal("Boote prüfen", kurs.getToDoListInformation(kurs.ToDoListInformation).ToDoList.Single().Description);
+                Assert.True(string.IsNullOrEmpty(db.GetObjectByKey<tblKursTimelineMainEntry>(fremder.GuidKursID).ToDoListInformation));
+            }
+        }
+
+        [Fact]
+        public void TheSurveyOfOneCourseTypeIsCopiedAndPastedIntoTheExtraDataOfAnother()
+        {
+            var quelle = new AdditionalPrices();
+            quelle.CustomDataSurvey.Add(new CustomDataExtensions { Description = "Wie zufrieden waren Sie?", valueType = CustomDataExtensions.datatypes.integerNumber });
+            var ziel = new AdditionalPrices();
+            using (var umfrage = Zeige(new EditCustomDataExtension(quelle, 1, true)))
+                Klick(umfrage, "btnCopy");
+            using (var zusatz = Zeige(new EditCustomDataExtension(ziel, 2)))
+            {
+                Klick(zusatz, "btnPaste");
+                Assert.Equal(1, Feld<GridView>(zusatz, "gridView1").RowCount);
+                Klick(zusatz, "btnSave");
+                Assert.Equal(DialogResult.OK, zusatz.DialogResult);
+                Assert.Equal("Wie zufrieden waren Sie?", zusatz.baseExtension.CustomDataExtension.Single().Description);
+            }
+        }
+
+        /// <summary>A participant, and a course of a course type in a room of a location.</summary>
+        static (tblTeilnehmer, tblKursTimelineMainEntry) TeilnehmerUndKurs(string name)
+        {
+            Session session = XpoDefault.Session;
+            var person = new tblTeilnehmer(session) { Vorname = "Lena", Nachname = name, DisplayName = name + ", Lena", Participant = true };
+            person.Save();
+            var standort = new tblKursstandorte(session) { Standort = "Studio " + name };
+            standort.Save();
+            var raum = new tblKursortDetails(session) { Raum = "Saal 1", tblKursstandorte = standort, refTotblKurstandorte = standort };
+            raum.Save();
+            var kurs = Kurs(2, "Tango " + name);
+            kurs.KursRaumID = raum;
+            kurs.Status = buchungsStatus.Warteliste;
+            kurs.Save();
+            return (person, kurs);
+        }
+
+        [Fact]
+        public void AWaitingListEntryForAParticipantAndCourseIsSavedWithTheCourseTheBookingScreenLooksFor()
+        {
+            var (person, kurs) = TeilnehmerUndKurs("Brandt");
+            // As the booking screen opens it (teilnehmereintragZurGlobalenWartelisteMitDiesemKursHinzufügen…).
+            using (var eingabe = new GlobalWaitingListInput())
+            {
+                eingabe.loadForm(person, kurs);
+                Zeige(eingabe);
+                Feld<TextEdit>(eingabe, "txtHeadline").Text = "Möchte in den Kurs";
+                Feld<DateEdit>(eingabe, "dateEditWiedervorlage").DateTime = new DateTime(2027, 1, 15);
+                Klick(eingabe, "btnSave");
+                Assert.Equal(DialogResult.OK, eingabe.DialogResult);
+            }
+            using (Session db = start.AusDerDatenbank())
+            {
+                var eintrag = new XPQuery<tblGlobalWaitingList>(db).Single(w => w.idTeilnehmer == person.TNID);
+                Assert.Equal(("Möchte in den Kurs", kurs.KursIDReftblKursPool.IDKursPool, kurs.KursRaumID.tblKursstandorte.KursStandortID, new DateTime(2027, 1, 15), start.Benutzer.Loginname),
+                    (eintrag.Headline, eintrag.idKursart, eintrag.idLocation, eintrag.TerminFindenZum, eintrag.AufgenommenVon));
+                // The booking screen lists open entries of a course by this field (Booking.2.cs).
+                Assert.Single(new XPQuery<tblGlobalWaitingList>(db).Where(w => w.Erledigt == false && w.GuidSpeziellerKurs == kurs.GuidKursID));
+            }
+        }
+
+        [Fact]
+        public void PickingACourseForAWaitingListEntryFillsItsCourseTypeAndLocation()
+        {
+            var (person, kurs) = TeilnehmerUndKurs("Weber");
+            using (var eingabe = new GlobalWaitingListInput())
+            {
+                eingabe.loadForm(person);
+                Zeige(eingabe);
+                Feld<LookUpEdit>(eingabe, "leSpeziellerKurs").EditValue = kurs.GuidKursID;
+                Assert.Equal((object)kurs.KursIDReftblKursPool.IDKursPool, Feld<LookUpEdit>(eingabe, "leKursart").EditValue);
+                Assert.Equal((object)kurs.KursRaumID.tblKursstandorte.KursStandortID, Feld<LookUpEdit>(eingabe, "leLocation").EditValue);
+            }
+        }
+
+        [Fact]
+        public void TheGlobalWaitingListShowsOpenEntriesByFollowUpDateMarksOneDoneAndHandsBackTheChosenOne()
+        {
+            var (person, _) = TeilnehmerUndKurs("Krüger");
+            foreach (var (titel, tag, erledigt) in new[] { ("später", 20, false), ("bald", 5, false), ("erledigt", 1, true) })
+                new tblGlobalWaitingList(XpoDefault.Session) { Headline = titel, idTeilnehmer = person.TNID, TerminFindenZum = DateTime.Today.AddDays(tag), Erledigt = erledigt, Notiz = "Notiz " + titel }.Save();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+
+            // As the booking screen opens it (lblOpenGlobaleWarteliste_Click).
+            using (var liste = new GlobalWaitingList())
+            {
+                liste.loadForm();
+                Zeige(liste);
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(liste, "dGVWarteliste");
+                var zeilen = Feld<GridView>(liste, "gridViewWarteliste");
+                Func<List<string>> titel = () => Enumerable.Range(0, zeilen.RowCount).Select(i => (tblGlobalWaitingList)zeilen.GetRow(i)).Where(w => w.idTeilnehmer == person.TNID).Select(w => w.Headline).ToList();
+                Assert.Equal(new List<string> { "bald", "später" }, titel());
+
+                int bald = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblGlobalWaitingList)zeilen.GetRow(i)).Headline == "bald");
+                KlickZeile(grid, bald);
+                Assert.Equal("Notiz bald", Feld<MemoEdit>(liste, "txtLongText").Text);
+                Ankreuzen(grid, bald, "Erledigt");
+                Feld<CheckEdit>(liste, "chkShowProcessedData").Checked = true;
+                Assert.Equal(3, titel().Count);
+
+                // Editing the entry through the menu opens the input dialog on it.
+                zeilen.FocusedRowHandle = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblGlobalWaitingList)zeilen.GetRow(i)).Headline == "später");
+                MitDialogen<GlobalWaitingListInput>(() => Menue(liste, "bearbeitenToolStripMenuItem"), eingabe =>
+                {
+                    Feld<TextEdit>(eingabe, "txtHeadline").Text = "später, angerufen";
+                    Klick(eingabe, "btnSave");
+                });
+                DoppelKlick(grid, zeilen.FocusedRowHandle);
+                Assert.Equal((DialogResult.OK, "später, angerufen"), (liste.DialogResult, liste._listentry.Headline));
+            }
+            using (Session db = start.AusDerDatenbank())
+            {
+                var bald = new XPQuery<tblGlobalWaitingList>(db).Single(w => w.Headline == "bald");
+                Assert.Equal((true, start.Benutzer.Loginname, DateTime.Today), (bald.Erledigt, bald.ErledigtVon, bald.ErledigtAm.Date));
+                Assert.Single(new XPQuery<tblGlobalWaitingList>(db).Where(w => w.Headline == "später, angerufen"));
+            }
+        }
     }
 }
