@@ -70,7 +70,7 @@ namespace DevExpress.Xpo
         }
     }
 
-    public abstract class XPBaseObject : PersistentBase
+    public abstract class XPBaseObject : PersistentBase, System.ComponentModel.IEditableObject
     {
         protected XPBaseObject()
         {
@@ -78,6 +78,20 @@ namespace DevExpress.Xpo
 
         protected XPBaseObject(Session session) : base(session)
         {
+        }
+
+        void System.ComponentModel.IEditableObject.BeginEdit()
+        {
+        }
+
+        void System.ComponentModel.IEditableObject.CancelEdit()
+        {
+        }
+
+        /// <summary>A row edited in a grid is saved once the grid posts it (in a unit of work: at its commit).</summary>
+        void System.ComponentModel.IEditableObject.EndEdit()
+        {
+            Save();
         }
     }
 

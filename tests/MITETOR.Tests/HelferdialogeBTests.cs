@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using K3Daten;
+using K3Daten.Data;
+using MITETOR.classes;
+using MITETOR.helperForms;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The helper dialogs of P14: the date list of a course, room order, web rows of unscheduled courses, the rich text edit form.</summary>
+    [Collection("Programm")]
+    public class HelferdialogeBTests
+    {
+        readonly Programmstart start;
+
+        public HelferdialogeBTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>An active room of a new location.</summary>
+        static tblKursortDetails Raum(string standortName, string raumName)
+        {
+            Session session = XpoDefault.Session;
+            var standort = new tblKursstandorte(session) { Standort = standortName, Standortname = standortName, Aktiv = true };
+            standort.Save();
+            var raum = new tblKursortDetails(session) { Raum = raumName, Aktiv = true, tblKursstandorte = standort, refTotblKurstandorte = standort };
+            raum.Save();
+            return raum;
+        }
+
+        /// <summary>
+        /// A course with dates yesterday, in 1 and in 8 days in the given room, a participant booked
+        /// on each, chosen in the booking screen as terminlisteToolStripMenuItem_Click does before
+        /// it opens the date list.
+        /// </summary>
+        static (tblKursTimelineMainEntry, tblTeilnehmer) GewaehlterKurs(string name, tblKursortDetails raum)
+        {
+            Session session = XpoDefault.Session;
+            var person = new tblTeilnehmer(session) { Vorname = "Jan", Nachname = name, DisplayName = name + ", Jan", Participant = true };
+            person.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = name, DisplayedKursName = name, KursRaumID = raum, Status = buchungsStatus.Frei };
+            foreach (int tag in new[] { -1, 1, 8 })
+                kurs.KursTimeLine.Add(new tblKursTimeline(session) { StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19), DisplayedKursName = name, KursRaumID = raum, KursOrtID = raum.tblKursstandorte });
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.Save();
+                new tblNMKurseTeilnehmer(session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true }.Save();
+            }
+            centralTempDataStore.Instance().guidVonBookingForm = kurs.GuidKursID;
+            return (kurs, person);
+        }
+
+        static List<tblKursTimeline> Karten(KursTerminProvider termine)
+        {
+            var karten = Feld<ColumnView>(termine, "cardViewTerminliste");
+            return Enumerable.Range(0, karten.RowCount).Select(i => (tblKursTimeline)karten.GetRow(i)).ToList();
+        }
+
+        static void WaehleKarte(KursTerminProvider termine, DateTime tag)
+        {
+            var karten = Feld<ColumnView>(termine, "cardViewTerminliste");
+            karten.FocusedRowHandle = Karten(termine).FindIndex(t => t.StartTime.Date == tag);
+        }
+
+        [Fact]
+        public void TheDateListShowsTheDatesFromTodayAndAllOfThemOnceTheBoxIsCleared()
+        {
+            var (kurs, _) = GewaehlterKurs("Salsa", Raum("Tanzhaus", "Saal A"));
+            using (var termine = Zeige(new KursTerminProvider()))
+            {
+                Assert.Equal(new[] { DateTime.Today.AddDays(1), DateTime.Today.AddDays(8) }, Karten(termine).Select(t => t.StartTime.Date).OrderBy(d => d));
+                Feld<CheckEdit>(termine, "chkTermineAbHeute").Checked = false;
+                Assert.Equal(3, Karten(termine).Count);
+            }
+        }
+
+        [Fact]
+        public void CancellingADateWithAReasonCancelsItsBookingsToo()
+        {
+            var (kurs, person) = GewaehlterKurs("Zumba", Raum("Fitnesswerk", "Raum 1"));
+            using (var termine = Zeige(new KursTerminProvider()))
+            {
+                WaehleKarte(termine, DateTime.Today.AddDays(1));
+                MitDialogen<changeText>(() => Waehle(termine, "navBarItemTerminStreichen"), grund =>
+                {
+                    Feld<TextEdit>(grund, "textEdit1").Text = "Trainerin krank";
+                    Klick(grund, "btnOK");
+                });
+            }
+            using (Session db = start.AusDerDatenbank())
+            {
+                var termin = new XPQuery<tblKursTimeline>(db).Single(t => t.GuidKursID.GuidKursID == kurs.GuidKursID && t.StartTime == DateTime.Today.AddDays(1).AddHours(18));
+                Assert.Equal((true, "Trainerin krank", buchungsStatus.abgebrochen), (termin.KursGestrichen, termin.StreichungsGrund, termin.Status));
+                var buchungen = new XPQuery<tblNMKurseTeilnehmer>(db).Where(b => b.RefIDtblTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(new[] { false, true, false }, buchungen.OrderBy(b => b.RefIDtblKursTimeline.StartTime).Select(b => b.KursGestrichen));
+            }
+        }
+
+        [Fact]
+        public void ADateIsMovedToTheRoomPickedFromTheActiveRooms()
+        {
+            var alt = Raum("Yogaloft", "Klein");
+            var neu = Raum("Yogaloft Süd", "Groß");
+            var (kurs, _) = GewaehlterKurs("Vinyasa", alt);
+            using (var termine = Zeige(new KursTerminProvider()))
+            {
+                WaehleKarte(termine, DateTime.Today.AddDays(8));
+                MitDialogen<DropDownDecision>(() => Waehle(termine, "navBarItemLocation"), auswahl =>
+                {
+                    auswahl.selectedIndex = auswahl.comboList.IndexOf("Yogaloft Süd - Groß");
+                    auswahl.DialogResult = DialogResult.OK;
+                });
+            }
+            using (Session db = start.AusDerDatenbank())
+            {
+                var termine = new XPQuery<tblKursTimeline>(db).Where(t => t.GuidKursID.GuidKursID == kurs.GuidKursID).ToList().OrderBy(t => t.StartTime).ToList();
+                Assert.Equal(new[] { alt.IDtblStandortDetails, alt.IDtblStandortDetails, neu.IDtblStandortDetails }, termine.Select(t => t.KursRaumID.IDtblStandortDetails));
+                Assert.Equal(neu.tblKursstandorte.KursStandortID, termine[2].KursOrtID.KursStandortID);
+            }
+        }
+
+        [Fact]
+        public void AreaAndTrainerChangesAreRefusedWithAMessageWhileTheyAreNotAvailable()
+        {
+            GewaehlterKurs("Boxen", Raum("Boxclub", "Ring"));
+            var filter = publicProperties.Instance().PropertiesClass.GebietsFilterAktiv;
+            publicProperties.Instance().PropertiesClass.GebietsFilterAktiv = KursOrganizer.CProperties.gebietsFunktion.aus;
+            try
+            {
+                using (var termine = Zeige(new KursTerminProvider()))
+                {
+                    WaehleKarte(termine, DateTime.Today.AddDays(1));
+                    Assert.Equal(new List<string> { "Diese Funktion steht in Ihrer Konfiguration nicht zur Verfügung" }, MitDialogen(() => Waehle(termine, "navBarItemGebiet")));
+                    Assert.Equal(new List<string> { "Wird implementiert" }, MitDialogen(() => Waehle(termine, "navBarItemTrainer")));
+                }
+            }
+            finally
+            {
+                publicProperties.Instance().PropertiesClass.GebietsFilterAktiv = filter;
+            }
+        }
+
+        [Fact]
+        public void TheOrderOfTheRoomsIsEditedInTheGridAndStored()
+        {
+            var raum = Raum("Musikschule", "Probenraum");
+            // As the locations screen opens it (lblSortierung_Click).
+            using (var sortieren = Zeige(new OrteVorSortieren()))
+            {
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(sortieren, "dGVOrte");
+                var zeilen = Feld<ColumnView>(sortieren, "gridSortierung");
+                int zeile = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblKursortDetails)zeilen.GetRow(i)).IDtblStandortDetails == raum.IDtblStandortDetails);
+                Tippe(grid, zeile, "Reihenfolge", "7");
+            }
+            Assert.Equal(7, start.AusDerDatenbank().GetObjectByKey<tblKursortDetails>(raum.IDtblStandortDetails).Reihenfolge);
+        }
+
+        [Fact]
+        public void AWebRowOfAnUnscheduledCourseIsRebuiltFromItsCourseTypeOrDeleted()
+        {
+            var pool = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Online-Kurs Excel", repGuid = Guid.NewGuid().ToString(), TeilnehmerLimit = 12 };
+            pool.Save();
+            var web = globaleWerte.Instance().WebConnect;
+            bool shop = globaleWerte.Instance().NutzeWebShop;
+            // The web shop database: a setting points it at this machine.
+            globaleWerte.Instance().WebConnect = start.Verbindung;
+            globaleWerte.Instance().NutzeWebShop = true;
+            try
+            {
+                Session webDb = start.Verbindung.GetNewSession();
+                var zeile = new tblKursDetailsProc(webDb) { Kursname = "alt", unscheduledCourseIDFromKursPool = pool.IDKursPool, unscheduledCourseRepGuidFromKursPool = pool.repGuid };
+                zeile.Save();
+                using (var editor = Zeige(new UnscheduledCoursesEditor()))
+                {
+                    var zeilen = Feld<ColumnView>(editor, "gridView1");
+                    zeilen.FocusedRowHandle = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblKursDetailsProc)zeilen.GetRow(i)).Oid == zeile.Oid);
+                    Klick(editor, "btnReloadFromKursPool");
+                    var gelesen = start.AusDerDatenbank().GetObjectByKey<tblKursDetailsProc>(zeile.Oid);
+                    Assert.Equal(("Online-Kurs Excel", 12), (gelesen.Kursname, gelesen.MaxTeilnehmer));
+
+                    Klick(editor, "btnDeleteRow");
+                    Assert.DoesNotContain(Enumerable.Range(0, zeilen.RowCount), i => ((tblKursDetailsProc)zeilen.GetRow(i)).Oid == zeile.Oid);
+                    Assert.Null(start.AusDerDatenbank().GetObjectByKey<tblKursDetailsProc>(zeile.Oid));
+                }
+            }
+            finally
+            {
+                globaleWerte.Instance().WebConnect = web;
+                globaleWerte.Instance().NutzeWebShop = shop;
+            }
+        }
+    }
+}
