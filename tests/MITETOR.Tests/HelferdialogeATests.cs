@@ -232,9 +232,9 @@ namespace MITETOR.Tests
             Session session = XpoDefault.Session;
             var person = new tblTeilnehmer(session) { Vorname = "Lena", Nachname = name, DisplayName = name + ", Lena", Participant = true };
             person.Save();
-            var standort = new tblKursstandorte(session) { Standort = "Studio " + name };
+            var standort = new tblKursstandorte(session) { Standort = "Studio " + name, Standortname = "Studio " + name, Aktiv = true };
             standort.Save();
-            var raum = new tblKursortDetails(session) { Raum = "Saal 1", tblKursstandorte = standort, refTotblKurstandorte = standort };
+            var raum = new tblKursortDetails(session) { Raum = "Tanzsaal " + name, Aktiv = true, tblKursstandorte = standort, refTotblKurstandorte = standort };
             raum.Save();
             var kurs = Kurs(2, "Tango " + name);
             kurs.KursRaumID = raum;

@@ -198,5 +198,46 @@ namespace MITETOR.Tests
                 globaleWerte.Instance().NutzeWebShop = shop;
             }
         }
+
+        [Fact]
+        public void TheRichTextEditFormOfOffersInsertsAWebTagAtTheCaretAndAppliesASavedStyle()
+        {
+            // A style saved as the settings screen saves one (fonthelper.addFormat).
+            using (var vorlage = new DevExpress.XtraRichEdit.RichEditControl { Text = "Muster" })
+            {
+                var zeichen = vorlage.Document.BeginUpdateCharacters(vorlage.Document.Range);
+                zeichen.Bold = true;
+                zeichen.FontName = "Courier New";
+                vorlage.Document.EndUpdateCharacters(zeichen);
+                MITETOR.Word.fonthelper.styles = new MITETOR.Word.FormatStyles { knownFormats = MITETOR.Word.fonthelper.getAllFormats(XpoDefault.Session) };
+                MITETOR.Word.fonthelper.addFormat(zeichen, "Code", XpoDefault.Session);
+            }
+            // As the offers screen sets it as the edit form of its description grid.
+            using (var fenster = new Form())
+            {
+                var form = new RTFEditForm { Dock = DockStyle.Fill };
+                fenster.Controls.Add(form);
+                Zeige(fenster);
+                var text = Feld<DevExpress.XtraRichEdit.RichEditControl>(form, "richEditControl1");
+                text.Text = "Hallo Welt";
+                var eingabe = Feld<RichTextBox>(text, "box");
+
+                eingabe.Select(6, 0);
+                Klick(form, "lblShowJSMarkupTags");
+                var tags = Feld<DevExpress.XtraBars.PopupMenu>(form, "popupMenuJSMarkupTags");
+                KlickAufEintrag(tags.ItemLinks.Select(l => l.Item).Single(i => i.Caption == "<b></b>"));
+                Assert.Equal("Hallo <b></b>Welt", text.Text);
+
+                eingabe.Select(0, 5);
+                Klick(form, "labelControl2");
+                var stile = Feld<DevExpress.XtraBars.PopupMenu>(form, "popupMenuFormats");
+                KlickAufEintrag(stile.ItemLinks.Select(l => l.Item).Single(i => i.Caption == "Code"));
+                eingabe.Select(0, 5);
+                // The font as this machine has it (it may stand in another for Courier New).
+                Assert.Equal((true, new System.Drawing.Font("Courier New", 10).Name), (eingabe.SelectionFont.Bold, eingabe.SelectionFont.Name));
+                eingabe.Select(6, 3);
+                Assert.False(eingabe.SelectionFont.Bold);
+            }
+        }
     }
 }
