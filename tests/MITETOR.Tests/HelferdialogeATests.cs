@@ -323,5 +323,23 @@ namespace MITETOR.Tests
                 Assert.Single(new XPQuery<tblGlobalWaitingList>(db).Where(w => w.Headline == "später, angerufen"));
             }
         }
+
+        [Fact]
+        public void TheInstalmentListShowsTheLoadedInstalmentsByInvoiceGroupWithTheirTotal()
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Roth, Ida", Vorname = "Ida", Nachname = "Roth" };
+            kunde.Save();
+            var tag = new DateTime(2031, 5, 2);
+            foreach (var (gruppe, betrag) in new[] { (81002, 30m), (81001, 20.5m), (81002, 30m) })
+                new tblCashTermine(session) { GroupForSummaryInt = gruppe, CashBetrag = betrag, Besteller = kunde, Ausfuehrungstermin = tag, calculatedPaymentDay = tag }.Save();
+            CashLoaders.Instance().loadCashTermine(tag, tag, false);
+            using (var liste = Zeige(new Form1()))
+            {
+                var zeilen = Feld<GridView>(liste, "gridOP");
+                Assert.Equal(new[] { 81001, 81002, 81002 }, Enumerable.Range(0, zeilen.RowCount).Select(i => ((cashTermineWrapper)zeilen.GetRow(i)).GroupForSummaryInt));
+                Assert.Contains("SUM=" + 80.5m.ToString("c"), Feld<Label>(Feld<DevExpress.XtraGrid.GridControl>(liste, "dGVOP"), "footer").Text);
+            }
+        }
     }
 }
