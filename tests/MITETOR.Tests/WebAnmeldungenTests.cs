@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using K3Daten;
+using K3Daten.Data;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The web registrations and web-shop orders (tile "Webanmeldungen" of the booking document manager).</summary>
+    [Collection("Programm")]
+    public class WebAnmeldungenTests
+    {
+        readonly Programmstart start;
+
+        public WebAnmeldungenTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>A web-shop order in the web database.</summary>
+        tblShoppingBasket Warenkorb(string notiz, bool verarbeitet = false, string genehmigungDurch = null)
+        {
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = notiz, KnownUserID = Guid.NewGuid().ToString(), AGBAccepted = true, IsProcessedByBooking = verarbeitet, ApprovalTo = genehmigungDurch, OrderDate = DateTime.Now };
+            korb.Save();
+            return korb;
+        }
+
+        /// <summary>The booking document manager in a window, its tab "Webanmeldungen" chosen.</summary>
+        static Control Webanmeldungen(Form fenster)
+        {
+            var manager = new MITETOR.Booking.Navigation.BookingDocumentManager { Dock = DockStyle.Fill };
+            fenster.Controls.Add(manager);
+            Zeige(fenster);
+            manager.windowsUIView1.ActivateDocument(manager.bookingFormWebAnmeldungenDocument);
+            Application.DoEvents();
+            return manager.bookingFormWebAnmeldungenDocument.Control;
+        }
+
+        static List<string> Notizen(ColumnView sicht) => Enumerable.Range(0, sicht.RowCount).Select(i => ((tblShoppingBasket)sicht.GetRow(i)).OrderNote).ToList();
+
+        [Fact]
+        public void TheOrderInboxShowsSubmittedOrdersNotBookedAndAnApprovalReleasesAHeldOrder()
+        {
+            string lauf = Guid.NewGuid().ToString("N").Substring(0, 6);
+            Warenkorb("offen " + lauf);
+            Warenkorb("gebucht " + lauf, verarbeitet: true);
+            var gehalten = Warenkorb("genehmigen " + lauf, genehmigungDurch: "chefin@example.org");
+            new tblShoppingBasketReservations(start.WebVerbindung.GetNewSession()) { OrderNote = "vorbestellt " + lauf, KnownUserID = Guid.NewGuid().ToString() }.Save();
+            new tblShoppingBasketReservations(start.WebVerbindung.GetNewSession()) { OrderNote = "Teilnehmerregistrierungsdaten " + lauf, KnownUserID = Guid.NewGuid().ToString() }.Save();
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.WebDatenInterface;
+            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            try
+            {
+                var eingang = (MITETOR.Booking.BookinkFormXMLStruktur)Webanmeldungen(fenster);
+                var sicht = Feld<ColumnView>(eingang, "gridView1");
+                Assert.Equal(new[] { "offen " + lauf }, Notizen(sicht).Where(n => n.EndsWith(lauf)));
+
+                Feld<DevExpress.XtraEditors.RadioGroup>(eingang, "radioGroupPreFilter").SelectedIndex = 4;
+                Application.DoEvents();
+                int zeile = Notizen(sicht).IndexOf("genehmigen " + lauf);
+                Assert.Equal(new[] { "genehmigen " + lauf }, Notizen(sicht).Where(n => n.EndsWith(lauf)));
+                KlickeZeile(Feld<GridControl>(eingang, "gridControl1"), zeile);
+                Menue(eingang, "freigabeApprovalToolStripMenuItem");
+
+                Assert.Equal("", new XPQuery<tblShoppingBasket>(start.WebVerbindung.GetNewSession()).Single(k => k.OrderID == gehalten.OrderID).ApprovalTo);
+                Feld<DevExpress.XtraEditors.RadioGroup>(eingang, "radioGroupPreFilter").SelectedIndex = 0;
+                Application.DoEvents();
+                Assert.Equal(new[] { "offen " + lauf, "genehmigen " + lauf }, Notizen(sicht).Where(n => n.EndsWith(lauf)));
+
+                // Pre-orders are listed apart, without the account registrations.
+                Feld<DevExpress.XtraEditors.RadioGroup>(eingang, "radioGroupPreFilter").SelectedIndex = 5;
+                Application.DoEvents();
+                Assert.Equal(new[] { "vorbestellt " + lauf }, Enumerable.Range(0, sicht.RowCount).Select(i => ((tblShoppingBasketReservations)sicht.GetRow(i)).OrderNote).Where(n => n.EndsWith(lauf)));
+            }
+            finally
+            {
+                eigenschaften.WebDatenInterface = vorher;
+            }
+        }
+
+        [Fact]
+        public void AWebAccountRegistrationIsLockedWhenOpenedShowsItsDuplicatesAndCanBeDeclined()
+        {
+            var bekannt = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Klara", Nachname = "Kunzmann", DisplayName = "Kunzmann, Klara", ZusatzID = "K-7001", repGuid = streamHelper.getGuid() };
+            bekannt.Save();
+            var fremd = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Herr", Vorname = "Xaver", Nachname = "Yilmaz", DisplayName = "Yilmaz, Xaver", ZusatzID = "K-7002", repGuid = streamHelper.getGuid() };
+            fremd.Save();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            var registrierung = new IndependentClassLibrary.Registrierung
+            {
+                Teilnehmer = new IndependentClassLibrary.RegistrierungTeilnehmer
+                {
+                    Anrede = "Frau", Vorname = "Klara", Nachname = "Kunzman", Benutzername = "ckunzmann", Passwort = "geheim",
+                    Address = new IndependentClassLibrary.RegistrierungAdresse { Strasse = "Lindenweg", Hausnummer = "3", PLZ = "79098", Ort = "Freiburg" },
+                    contact = new IndependentClassLibrary.RegistrierungKontakt { Email = "ckunzmann@example.org" },
+                },
+            };
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Teilnehmerregistrierungsdaten", OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(registrierung) };
+            korb.Save();
+            Func<tblShoppingBasket> imWeb = () => new XPQuery<tblShoppingBasket>(start.WebVerbindung.GetNewSession()).Single(k => k.OrderID == korb.OrderID);
+
+            using (var maske = new MITETOR.Booking.ProcessRegistration())
+            {
+                MitDialogen(() => Zeige(maske));
+                var liste = Feld<ColumnView>(maske, "gridView1");
+                int zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == "ckunzmann");
+                DoppelKlickAufGrid(Feld<GridControl>(maske, "gridControl1"), zeile);
+
+                Assert.Equal((true, start.Benutzer.Loginname), (imWeb().AlreadyLoaded, imWeb().AlreadyLoadedBy));
+                Menue(maske, "freigebenToolStripMenuItem");
+                Assert.False(imWeb().AlreadyLoaded);
+                var adressbuch = Feld<MITETOR.ParticipantsExtensions.CustomerListUserControl>(maske, "customerListUserControl1").gridViewTeilnehmerListe;
+                var treffer = Enumerable.Range(0, adressbuch.RowCount).Select(i => ((tblTeilnehmer)adressbuch.GetRow(i)).TNID).ToList();
+                Assert.Contains(bekannt.TNID, treffer);
+                Assert.DoesNotContain(fremd.TNID, treffer);
+
+                var fragen = MitDialogen(() => Klick(maske, "btnDecline"), DialogResult.Yes);
+                Assert.Single(fragen);
+                Assert.Equal((true, tblShoppingBasket.processKind.declined_proccess), (imWeb().IsProcessedByBooking, imWeb().KindOfChoosenProcess));
+                Klick(maske, "btnReloadWebData");
+                Assert.DoesNotContain(Enumerable.Range(0, liste.RowCount), i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == "ckunzmann");
+            }
+        }
+
+        [Fact]
+        public void AWebRegistrationFormIsTakenIntoWorkWithItsCourseAndARefusalMarksItProcessed()
+        {
+            var kurs = BuchungTests.Kurs("Aquafit", 4, 11);
+            var formular = new tblAnmeldeformular(start.WebVerbindung.GetNewSession())
+            {
+                Anrede = "Frau", Vorname = "Greta", Nachname = "Webmann", Strasse = "Hafenstraße", Hausnummer = "7", PLZ = "20457", Ort = "Hamburg", Email = "greta.webmann@example.org",
+                AGB = true, GuidKurs = kurs.GuidKursID.ToString(), Kursnummer = kurs.Kursnummer, DisplayedKursName = kurs.Kursname, Geburtsdatum = new DateTime(1990, 5, 4),
+            };
+            formular.Save();
+            Func<tblAnmeldeformular> imWeb = () => new XPQuery<tblAnmeldeformular>(start.WebVerbindung.GetNewSession()).Single(f => f.AutoID == formular.AutoID);
+
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            {
+                var anmeldungen = (MITETOR.Booking.BookingFormWebAnmeldungen)Webanmeldungen(fenster);
+                var eingang = Feld<MITETOR.Booking.WebAnmeldungBuchenNewInterface>(anmeldungen, "webAnmeldungBuchenNewInterfaceNeu");
+                var liste = Feld<ColumnView>(eingang, "gridAnmeldungen");
+                int zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID);
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "dGVAnmeldungen"), zeile));
+
+                Assert.Equal((true, start.Benutzer.Loginname), (imWeb().anmeldungGeladen, imWeb().anmeldungGeladenVon));
+                Assert.Equal(kurs.GuidKursID, ((tblKursTimelineMainEntry)eingang.txtKurs.Tag).GuidKursID);
+
+                var fragen = MitDialogen(() => Klick(eingang, "btnBuchungKomplettAblehnen"));
+                Assert.Single(fragen);
+                Assert.Equal((true, start.Benutzer.Loginname + " MANUELLE ABLEHNUNG"), (imWeb().anmeldungVerarbeitet, imWeb().AnmeldungverarbeitetVon));
+
+                // The refusal taken back: the form is open and unlocked again.
+                zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID);
+                KlickeZeile(Feld<GridControl>(eingang, "dGVAnmeldungen"), zeile);
+                Assert.Single(MitDialogen(() => Menue(eingang, "ablehnungZurücknehmenToolStripMenuItem"), DialogResult.Yes));
+                Assert.Equal((false, false, ""), (imWeb().anmeldungVerarbeitet, imWeb().anmeldungGeladen, imWeb().AnmeldungverarbeitetVon));
+            }
+        }
+
+        [Fact]
+        public void ACancellationRequestFromTheWebIsShownWithItsDateAndCancellingItEndsTheContract()
+        {
+            var kurs = BuchungTests.Kurs("Spinning", 3, 10);
+            var person = BuchungTests.Person("Webstorno");
+            // The booking as the booking workspace leaves it: the contract and the person's dates.
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session)
+            {
+                RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Kursgebühr Spinning", AsDefinedByCourse = true, aktiv = true },
+                GuidIDFromCourse = kurs, FromDate = kurs.StartTime.Date, ToDate = kurs.EndTime.Date, Buchungsvermerk = "Kursbuchung " + kurs.Kursnummer, dateCreate = DateTime.Today, repGuid = streamHelper.getGuid(),
+            };
+            vertrag.Save();
+            foreach (var termin in kurs.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID, BookingDate = DateTime.Today }.Save();
+            var gestellt = DateTime.Now.AddHours(-2);
+            var anfrage = new tblParticipantCancellation(start.WebVerbindung.GetNewSession()) { IDNMTeilnehmerTarife = vertrag.AutoIDNMTeilnehmerTarife, ParticipantRepguid = person.repGuid, TimeStamp = gestellt };
+            anfrage.Save();
+            var gruende = globaleWerte.Instance().dsLegacy.Tables["Kuendigungsgruende"];
+            if (gruende.Select("KuendigungsgruendeText = 'Umzug'").Length == 0)
+                gruende.Rows.Add("Umzug");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.WebDatenInterface;
+            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            try
+            {
+                var eingang = Webanmeldungen(fenster);
+                KlickAuf(Alle(eingang).OfType<RadioButton>().Single(b => b.Text == "Stornos"));
+                var stornos = Feld<MITETOR.Booking.StornoAnfragen>(eingang, "stornoAnfragen1");
+                var liste = Feld<ColumnView>(stornos, "gridView_StornoAnfragen");
+                int zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((tblTarifeTeilnehmer)liste.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal(gestellt.ToString("g"), new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).DateToCancelTheContract?.ToString("g"));
+
+                KlickeZeile(Feld<GridControl>(stornos, "gridControl_StornoAnfragen"), zeile);
+                MitBestaetigung(() => Klick(stornos, "simpleButton1"), f =>
+                {
+                    if (f is MITETOR.helperForms.StornoProviderMenu)
+                        KlickeKnopf(f, "Ohne Rechnungsstorno abmelden");
+                    else if (f is MITETOR.helperForms.DropDownDecision grund)
+                        grund.selectedIndex = grund.comboList.IndexOf("Umzug");
+                    return f is MITETOR.helperForms.StornoProviderMenu;
+                });
+
+                Session db = start.AusDerDatenbank();
+                var beendet = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((true, "Umzug"), (beendet.Expired, beendet.ContractQuitReason));
+                Assert.Empty(new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+                Assert.True(new XPQuery<tblParticipantCancellation>(start.WebVerbindung.GetNewSession()).Single(a => a.Oid == anfrage.Oid).IsProcessed);
+                Assert.Equal(0, liste.RowCount);
+            }
+            finally
+            {
+                eigenschaften.WebDatenInterface = vorher;
+            }
+        }
+
+        [Fact]
+        public void ARegistrationWithoutDuplicateIsTakenOverAsANewPersonWithAddressContactAccountAndMessage()
+        {
+            var kurs = BuchungTests.Kurs("Rudern", 6);
+            var formular = new tblAnmeldeformular(start.WebVerbindung.GetNewSession())
+            {
+                Anrede = "Herr", Vorname = "Quirin", Nachname = "Zwetschgenbaum", Strasse = "Am Kanal", Hausnummer = "12", PLZ = "14467", Ort = "Potsdam", Wohnort = "Potsdam",
+                Email = "quirin@example.org", IBAN = "DE02120300000000202051", KontoInhaber = "Quirin Zwetschgenbaum", Mitteilung = "Bitte Platz am Fenster",
+                AGB = true, GuidKurs = kurs.GuidKursID.ToString(), Kursnummer = kurs.Kursnummer, DisplayedKursName = kurs.Kursname, Geburtsdatum = new DateTime(1985, 2, 1),
+            };
+            formular.Save();
+
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            {
+                var eingang = Feld<MITETOR.Booking.WebAnmeldungBuchenNewInterface>(Webanmeldungen(fenster), "webAnmeldungBuchenNewInterfaceNeu");
+                var liste = Feld<ColumnView>(eingang, "gridAnmeldungen");
+                int zeile = Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID);
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "dGVAnmeldungen"), zeile));
+                Assert.Equal(0, Feld<ColumnView>(eingang, "gridViewTeilnehmerDoubletten").RowCount);
+                var meldungen = MitDialogen(() => Klick(eingang, "btnCommitPersons"));
+
+                Session db = start.AusDerDatenbank();
+                var person = new XPQuery<tblTeilnehmer>(db).Single(t => t.Nachname == "Zwetschgenbaum");
+                Assert.Equal(("Quirin", true, person.TNID), (person.Vorname, person.Payer, person.GroupIndex));
+                var adresse = new XPQuery<tblAdresse>(db).Single(a => a.RefToTblTeilnehmerAd.TNID == person.TNID);
+                Assert.Equal(("Am Kanal", "12", "14467", "Potsdam"), (adresse.Strasse, adresse.Hausnummer, adresse.PLZ, adresse.Ort));
+                Assert.Contains(new XPQuery<tblContactDetails>(db).Where(k => k.RefTotblTeilnehmerCD.TNID == person.TNID).ToList(), k => k.itemContent == "quirin@example.org");
+                var konto = new XPQuery<tblKonto>(db).Single(k => k.RefTotblTeilnehmerKTO.TNID == person.TNID);
+                Assert.Equal(("DE02120300000000202051", true), (konto.IBANCode, !string.IsNullOrEmpty(konto.SEPAMandatsReferenz)));
+                var notiz = new XPQuery<tblNotizen>(db).Single(n => n.datensatzID == person.TNID);
+                Assert.Equal("Bitte Platz am Fenster", notiz.Notiz);
+            }
+        }
+
+        [Fact]
+        public void AnOrderOfANewCustomerIsOpenedFromTheInboxAndItsInvoiceReceiverIsCreatedAsContact()
+        {
+            var kurs = BuchungTests.Kurs("Segeln", 8);
+            BookingFormatXML.bookingsAddress adresse() => new BookingFormatXML.bookingsAddress { Strasse = "Rheinufer", Hausnummer = "5", PLZ = "53111", Wohnort = "Bonn", Landeskennzeichen = "D" };
+            var bestellung = new BookingFormatXML.bookings
+            {
+                InvoiceReceiverData = new BookingFormatXML.bookingsInvoiceReceiverData { Anrede = "Frau", Vorname = "Hanna", Nachname = "Neukundin", Geburtsdatum = "12.03.1980", address = adresse(), ContactCollection = new[] { new BookingFormatXML.bookingsInvoiceReceiverDataContact { type = "eMail", content = "hanna@example.org" } } },
+                BookingItems = new[]
+                {
+                    new BookingFormatXML.bookingsBookinbgItem
+                    {
+                        Guid = kurs.GuidKursID.ToString(), isKursItem = true,
+                        Participants = new[] { new BookingFormatXML.bookingsBookinbgItemParticipant { ItemID = "1", Anrede = "Frau", Vorname = "Hanna", Nachname = "Neukundin", Geburtsdatum = "12.03.1980", address = adresse(), Email = "hanna@example.org" } },
+                    },
+                },
+            };
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Segeln " + kurs.Kursnummer, TempUserID = Guid.NewGuid().ToString(), isProcessed = true, AGBAccepted = true, OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(bestellung) };
+            korb.Save();
+            Func<tblShoppingBasket> imWeb = () => new XPQuery<tblShoppingBasket>(start.WebVerbindung.GetNewSession()).Single(k => k.OrderID == korb.OrderID);
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.WebDatenInterface;
+            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            try
+            {
+                var eingang = Webanmeldungen(fenster);
+                var liste = Feld<ColumnView>(eingang, "gridView1");
+                int zeile = Notizen(liste).IndexOf(korb.OrderNote);
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "gridControl1"), zeile));
+
+                Assert.Equal((true, start.Benutzer.Loginname), (imWeb().AlreadyLoaded, imWeb().AlreadyLoadedBy));
+                var warenkorb = Feld<MITETOR.Booking.BookingFormShoppingBasket>(eingang, "bookingFormShoppingBasket2");
+                var posten = Feld<ColumnView>(warenkorb, "gridViewOrderItems");
+                Assert.Equal(kurs.GuidKursID.ToString(), ((BookingFormatXML.bookingsBookinbgItem)posten.GetRow(Assert.Single(Enumerable.Range(0, posten.RowCount)))).Guid);
+
+                Assert.Single(MitDialogen(() => Klick(warenkorb, "btnWeiter"), DialogResult.Yes));
+                Session db = start.AusDerDatenbank();
+                var kunde = new XPQuery<tblTeilnehmer>(db).Single(t => t.Nachname == "Neukundin");
+                Assert.Equal(("Hanna", kunde.TNID, false), (kunde.Vorname, kunde.GroupIndex, string.IsNullOrEmpty(kunde.ZusatzID)));
+                Assert.Equal("Bonn", new XPQuery<tblAdresse>(db).Single(a => a.RefToTblTeilnehmerAd.TNID == kunde.TNID).Ort);
+                var empfaenger = imWeb().getOrderClass.InvoiceReceiverData;
+                Assert.Equal((kunde.repGuid, true), (empfaenger.Tnid, empfaenger.KnownUser));
+            }
+            finally
+            {
+                eigenschaften.WebDatenInterface = vorher;
+            }
+        }
+
+        [Fact]
+        public void TheRegistrationOverviewListsTheFormsFindsTheirBookingsAndExportsThem()
+        {
+            var kurs = BuchungTests.Kurs("Klettern", 9);
+            var person = BuchungTests.Person("Kletterer");
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, FromDate = kurs.StartTime.Date, ToDate = kurs.EndTime.Date, dateCreate = DateTime.Today, repGuid = streamHelper.getGuid() };
+            vertrag.Save();
+            new tblAnmeldeformular(start.WebVerbindung.GetNewSession()) { Anrede = "Frau", Vorname = "Berta", Nachname = "Kletterer ", Email = "berta@example.org", AGB = true, GuidKurs = kurs.GuidKursID.ToString(), Kursnummer = kurs.Kursnummer, DisplayedKursName = kurs.Kursname }.Save();
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Webanmeldungen-" + Guid.NewGuid().ToString("N") + ".xls");
+
+            using (var uebersicht = new MITETOR.helperForms.WebAnmeldungenAnzeigen(start.WebVerbindung.GetNewSession()))
+            {
+                MitDialogen(() => Zeige(uebersicht));
+                var zeile = uebersicht.webanmeldungenList.Single(a => a.GuidKurs == kurs.GuidKursID.ToString());
+                Klick(uebersicht, "simpleButton2");
+                Assert.Equal((vertrag.AutoIDNMTeilnehmerTarife, person.DisplayName), (zeile.tarifID, zeile.bookedPerson));
+
+                MitDialogen(() => Klick(uebersicht, "simpleButton1"), DialogResult.OK, datei);
+                Assert.True(new System.IO.FileInfo(datei).Length > 0);
+                System.IO.File.Delete(datei);
+            }
+        }
+
+        [Fact]
+        public void TheContactChoiceTakesTheStoredEMailOverTheRegistrationsAndKeepsThePhoneWithoutStoredOne()
+        {
+            var person = BuchungTests.Person("Kontaktwahl");
+            new tblContactDetails(XpoDefault.Session) { methodName = globaleWerte.Instance().vergleichsListeEmails.First(), itemContent = "alt@example.org", RefTotblTeilnehmerCD = person }.Save();
+            using (var wahl = new MITETOR.helperForms.webAnmeldungKontaktDetails())
+            {
+                wahl.loadForm("neu@example.org", "0301234", null, person);
+                MitDialogen(() => Zeige(wahl));
+                Assert.False(Feld<DevExpress.XtraEditors.SimpleButton>(wahl, "simpleButtonTakeOldTelefon").Enabled);
+                Klick(wahl, "simpleButtonTakeOldEMail");
+                Klick(wahl, "btnOK");
+                Assert.Equal(("alt@example.org", "0301234"), (wahl.eMailAdresse, wahl.Telefonnummer));
+            }
+        }
+    }
+}
