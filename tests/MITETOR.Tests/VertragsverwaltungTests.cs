@@ -426,5 +426,52 @@ namespace MITETOR.Tests
                 Assert.Contains(Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)), c => c.Visible && c.GetType() == bildschirm);
             }
         }
+
+        [Fact]
+        public void RevisingTheBasicDataAddsAMissedCourseDateAndDeletesAnUnbilledOne()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Nachtrag, Nora", DateTime.Today.AddDays(-60), DateTime.Today.AddDays(-5));
+            vertrag.Expired = true;
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Tanz", Kursnummer = "T-" + vertrag.AutoIDNMTeilnehmerTarife };
+            var termine = new[] { -40, -33, -26 }.Select(tag => new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Tanz", Status = buchungsStatus.Gebucht, StartTime = DateTime.Today.AddDays(tag).AddHours(19), EndTime = DateTime.Today.AddDays(tag).AddHours(20) }).ToList();
+            termine.ForEach(t => t.Save());
+            var gebucht = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }).ToList();
+            gebucht.ForEach(g => g.Save());
+
+            var rechte = MITETOR.classes.Benutzerrechte.Instance().UserPropertiesFile;
+            rechte.TeilnehmerTerminNachtragen = KursOrganizer.UserProperties.RechteInvers.erlaubt;
+            try
+            {
+                // As "Erweiterte Überarbeitung" of the contract screen opens it.
+                using (var form = Zeige(new MITETOR.helperForms.VertragsgrunddatenUeberarbeiten()))
+                {
+                    form.loadForm(vertrag);
+                    var liste = (GridView)Feld<GridControl>(form, "gridControl1").MainView;
+                    Assert.Equal(2, liste.RowCount);
+                    liste.FocusedRowHandle = 0;
+                    Assert.Single(MitDialogen(() => Klick(form, "btnAddTermin"), f =>
+                    {
+                        var auswahl = Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo");
+                        Assert.Equal(new object[] { termine[2].StartTime.ToLongDateString() }, auswahl.Properties.Items.Cast<object>());
+                        auswahl.SelectedItem = termine[2].StartTime.ToLongDateString();
+                        KlickAuf(f.AcceptButton);
+                        return true;
+                    }));
+                    Assert.Equal(3, liste.RowCount);
+                    liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => liste.GetRow(i) == gebucht[1]);
+                    Assert.Single(MitDialogen(() => Klick(form, "simpleButtonDelete"), DialogResult.Yes));
+                }
+            }
+            finally
+            {
+                rechte.TeilnehmerTerminNachtragen = KursOrganizer.UserProperties.RechteInvers.keinRecht;
+            }
+
+            var jetzt = new XPQuery<tblNMKurseTeilnehmer>(programm.AusDerDatenbank()).Where(n => n.GuidIDKurs == kurs.GuidKursID).ToList();
+            Assert.Equal(new[] { termine[0].AutoIDKursDates, termine[2].AutoIDKursDates }, jetzt.Select(n => n.RefIDtblKursTimeline.AutoIDKursDates).OrderBy(i => i));
+            Assert.All(jetzt, n => Assert.Equal((vertrag.AutoIDNMTeilnehmerTarife, vertrag.RefToTeilnehmer.TNID), (n.VerrechnungsID.AutoIDNMTeilnehmerTarife, n.RefIDtblTeilnehmer.TNID)));
+        }
     }
 }
