@@ -323,5 +323,37 @@ namespace MITETOR.Tests
                 Assert.Equal(2, diagramm.Items.Count);
             }
         }
+
+        /// <summary>The dates pane of a course request: a date is added a week after the first, the first deleted; the course is stored with what is left.</summary>
+        [Fact]
+        public void ADateOfACourseRequestIsAddedAWeekLaterAndTheFirstDeletedBeforeItIsCreated()
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Firma Wochenkurs", Nachname = "Wochenkurs" };
+            kunde.Save();
+            var vorlage = new tblKursPool(session) { KursBezeichung = "Inhouse Outlook", KursShort = "OL", DauerDerEinheit = 90, Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            vorlage.Save();
+            var raum = new tblKursortDetails(session) { DisplayName = "Seminarraum 9", Raum = "Seminarraum 9", Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            raum.Save();
+            Button Knopf(Form form, string gruppe, string text) => ((Panel)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetProperty("Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Feld<DevExpress.XtraLayout.LayoutControlGroup>(form, gruppe))).Controls.OfType<Button>().Single(b => b.Text == text);
+
+            using (var form = Zeige(new CourseCreator(kunde)))
+            {
+                Feld<SearchLookUpEdit>(form, "searchLookUpEditKurse").EditValue = vorlage.IDKursPool;
+                Feld<SearchLookUpEdit>(form, "searchLookUpEditLocation").EditValue = raum.IDtblStandortDetails;
+                Feld<TextEdit>(form, "txtKursnummer").Text = "OL-1";
+                Assert.Empty(MitDialogen(() => KlickAuf(Knopf(form, "layoutControlGroupDetailsPane", "AddAppointment"))));
+                var termine = (GridView)Feld<GridControl>(form, "dGVTimelineDetails").MainView;
+                Assert.Equal(2, termine.RowCount);
+                termine.FocusedRowHandle = Enumerable.Range(0, 2).Single(i => ((tblKursTimeline)termine.GetRow(i)).StartTime.Date == DateTime.Today);
+                Assert.Empty(MitDialogen(() => Menue(form, "löschenToolStripMenuItem")));
+                Assert.Equal(new[] { "Letzter Termin nicht löschbar" }, MitDialogen(() => Menue(form, "löschenToolStripMenuItem")));
+                Assert.Empty(MitDialogen(() => KlickAuf(Knopf(form, "layoutControlGroup1", "Anlegen"))));
+            }
+
+            var kurs = new XPQuery<tblKursTimelineMainEntry>(programm.AusDerDatenbank()).Single(k => k.KursRaumID.IDtblStandortDetails == raum.IDtblStandortDetails);
+            var termin = Assert.Single(kurs.KursTimeLine);
+            Assert.Equal((DateTime.Today.AddDays(7).AddHours(8), DateTime.Today.AddDays(7).AddHours(9.5), "OL-1"), (termin.StartTime, termin.EndTime, termin.Kursnummer));
+        }
     }
 }
