@@ -355,5 +355,33 @@ namespace MITETOR.Tests
             var termin = Assert.Single(kurs.KursTimeLine);
             Assert.Equal((DateTime.Today.AddDays(7).AddHours(8), DateTime.Today.AddDays(7).AddHours(9.5), "OL-1"), (termin.StartTime, termin.EndTime, termin.Kursnummer));
         }
+
+        /// <summary>The notes of a participant: only the open ones on request, newest first, and a double-click hands the noted record back.</summary>
+        [Fact]
+        public void TheNotesListShowsOnlyOpenOnesOnRequestAndADoubleClickReturnsTheNotedRecord()
+        {
+            Session session = XpoDefault.Session;
+            var person = new tblTeilnehmer(session) { DisplayName = "Notiz, Norbert", Nachname = "Notiz" };
+            person.Save();
+            var offen = new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Anruf", notizZeit = DateTime.Now.AddDays(-2), repGuid = Guid.NewGuid().ToString() };
+            var erledigt = new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Brief", notizZeit = DateTime.Now.AddDays(-1), notizErledigt = true, repGuid = Guid.NewGuid().ToString() };
+            offen.Save();
+            erledigt.Save();
+
+            using (var form = Zeige(new centralNotizen(centralNotizen.aufrufendeMaske.Participants, true, person.TNID, false)))
+            {
+                var grid = Feld<GridControl>(form, "gridControl1");
+                var karten = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                List<object> Gezeigt() => Enumerable.Range(0, karten.RowCount).Select(i => karten.GetRow(i)).ToList();
+                Klick(form, "lblFilterAktive");
+                Assert.Equal(new object[] { offen }, Gezeigt());
+                Klick(form, "lblFilterAktive");
+                Klick(form, "lblSortDESC");
+                Assert.Equal(new object[] { erledigt, offen }, Gezeigt());
+
+                DoppelKlick(grid, 1);
+                Assert.Equal((DialogResult.OK, person.TNID, tblNotizen.notizGrund.participants), (form.DialogResult, form.DatensatzRueckgabe, form.DatensatzArt));
+            }
+        }
     }
 }
