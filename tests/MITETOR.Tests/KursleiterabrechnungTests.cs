@@ -239,5 +239,34 @@ namespace MITETOR.Tests
             }));
             Assert.Equal(new[] { termine[0].AutoIDNMKursTeilnehmer }, gezeigt);
         }
+
+        [Fact]
+        public void FromABilledDateTheFinancesShowTheCreditNoteOfItsSettlement()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-7);
+            var termine = Kursleiter("Finanz, Fred", "FI-" + Guid.NewGuid().ToString("N").Substring(0, 6), 40m, monat, 6);
+            var seite = Monatsansicht(termine[0].RefIDtblTeilnehmer, monat);
+            MitDialogen(() => Klick(seite, "lblCreateAbrechnungFor"), DialogResult.Yes);
+            var gutschrift = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Single(c => c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == termine[0].RefIDtblTeilnehmer.TNID);
+
+            Monatsliste(seite).FocusedRowHandle = 0;
+            var aufrufer = globaleWerte.Instance().CallerCashTermine;
+            try
+            {
+                Assert.Empty(MitDialogen(() => Klick(seite, "lblShowOffenePosten")));
+                Assert.Equal(new[] { gutschrift.AutoIDCashTermin }, K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs);
+                var finanzen = Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)).OfType<MITETOR.Modules.ctlOffenePostenBuchen>().Single(c => c.Visible);
+                var posten = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(finanzen, "gridViewGutschriften");
+                Assert.Contains(Enumerable.Range(0, posten.RowCount).Select(i => posten.GetRow(i)).OfType<K3Daten.Data.cashTermineWrapper>(), z => z.AutoIDCashTermin == gutschrift.AutoIDCashTermin);
+            }
+            finally
+            {
+                // The finance screen shows all entries again for the next caller.
+                K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs.Clear();
+                K3Daten.Data.CashLoaders.Instance().personenDesKursesPublic.Clear();
+                globaleWerte.Instance().CallerCashTermine = aufrufer;
+                DevExpress.Metro.Navigation.Navigation.GoHome();
+            }
+        }
     }
 }
