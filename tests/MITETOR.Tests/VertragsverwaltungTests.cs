@@ -473,5 +473,38 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { termine[0].AutoIDKursDates, termine[2].AutoIDKursDates }, jetzt.Select(n => n.RefIDtblKursTimeline.AutoIDKursDates).OrderBy(i => i));
             Assert.All(jetzt, n => Assert.Equal((vertrag.AutoIDNMTeilnehmerTarife, vertrag.RefToTeilnehmer.TNID), (n.VerrechnungsID.AutoIDNMTeilnehmerTarife, n.RefIDtblTeilnehmer.TNID)));
         }
+
+        [Fact]
+        public void TheListOfEndedContractsIsExportedToExcel()
+        {
+            var vertrag = Mitgliedschaft("Export, Edda", DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-20));
+            vertrag.Expired = true;
+            vertrag.Save();
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+
+            var seite = Beendete();
+            Assert.Contains("Auswahl", MitDialogen(() => Menue(seite, "exportToolStripMenuItem"), f =>
+            {
+                if (f is MITETOR.helperForms.PrintAndExportSelection)
+                {
+                    Klick(f, "btnExcel");
+                    return true;
+                }
+                if (f.GetType().Name != "DialogForm") return false;
+                // The save dialog, answered with the file to write.
+                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = datei;
+                ((Button)f.AcceptButton).PerformClick();
+                return true;
+            }));
+
+            using (var datenstrom = System.IO.File.OpenRead(datei))
+            using (var mappe = ExcelDataReader.ExcelReaderFactory.CreateBinaryReader(datenstrom))
+            {
+                var zellen = new List<string>();
+                while (mappe.Read())
+                    zellen.AddRange(Enumerable.Range(0, mappe.FieldCount).Select(i => Convert.ToString(mappe.GetValue(i))));
+                Assert.Contains(zellen, z => z.Contains("Export, Edda"));
+            }
+        }
     }
 }
