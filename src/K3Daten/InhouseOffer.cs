@@ -71,11 +71,14 @@ namespace K3Daten
             }
         }
 
-        /// <summary>The sum of the persons' amounts with the general extra costs chosen, less the general discounts (net).</summary>
+        /// <summary>
+        /// The overall price (net): with Gesamtpreis7 the fixed total, else the sum of the persons'
+        /// amounts with the general extra costs chosen, less the general discounts.
+        /// </summary>
         [XmlIgnore]
         public decimal totalAmount
         {
-            get { return inhouseOfferPersonsList.Sum(p => p.AmountReturnValue) + allgemeinerZuschlag; }
+            get { return CalculationMethod == calucluationBase.Gesamtpreis7 ? fixedTotalAmount : inhouseOfferPersonsList.Sum(p => p.AmountReturnValue) + allgemeinerZuschlag; }
         }
 
         /// <summary>The fixed total with the general extra costs chosen and the persons' own extras, less the discounts (net).</summary>

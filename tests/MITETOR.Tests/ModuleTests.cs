@@ -88,20 +88,27 @@ namespace MITETOR.Tests
             Assert.Contains("119,00 € EH-7 - Erste Hilfe | Kunde, Karl", System.IO.File.ReadAllText(protokoll));
         }
 
-        [Fact]
-        public void AnOfferWithTwoPlaceholderPersonsIsSavedAndConfirmedIntoABookedCourse()
+        /// <summary>
+        /// An in-house offer as createOfferForCourse makes it (invoice receiver a company, its
+        /// contact person chosen), opened in the offer screen as the booking screen's "Angebot
+        /// bearbeiten" does.
+        /// </summary>
+        static Offers Angebot(string kursnummer, out tblTarifeTeilnehmer angebot, out tblTeilnehmer firma, out tblTeilnehmer kontakt, out tblKursTimelineMainEntry kurs)
         {
             Session session = XpoDefault.Session;
             var kursart = new tblKursPool(session) { KursBezeichung = "Teamtraining", repGuid = Guid.NewGuid().ToString(), GesamtPreis = 500m, UmsatzsteuerWert = 19m, Aktiv = true };
             var start = DateTime.Today.AddDays(30).AddHours(9);
-            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Teamtraining", DisplayedKursName = "Teamtraining", Kursnummer = "TT-1", StartTime = start, EndTime = start.AddDays(1).AddHours(8), Status = buchungsStatus.geplant };
+            kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Teamtraining", DisplayedKursName = "Teamtraining", Kursnummer = kursnummer, StartTime = start, EndTime = start.AddDays(1).AddHours(8), Status = buchungsStatus.geplant };
             foreach (int tag in new[] { 0, 1 })
                 new tblKursTimeline(session) { GuidKursID = kurs, KursIDReftblKursPool = kursart, Kursname = kurs.Kursname, StartTime = start.AddDays(tag), EndTime = start.AddDays(tag).AddHours(8), Status = buchungsStatus.geplant }.Save();
-            var firma = new tblTeilnehmer(session) { DisplayName = "Muster AG", Nachname = "Muster AG", repGuid = Guid.NewGuid().ToString() };
+            firma = new tblTeilnehmer(session) { DisplayName = "Muster AG", Nachname = "Muster AG", repGuid = Guid.NewGuid().ToString() };
             firma.Save();
-            var kontakt = new tblTeilnehmer(session) { DisplayName = "Meier, Mia", Nachname = "Meier", Vorname = "Mia", GroupIndex = firma.TNID, repGuid = Guid.NewGuid().ToString() };
+            // The company heads its group of persons.
+            firma.GroupIndex = firma.TNID;
+            firma.Save();
+            kontakt = new tblTeilnehmer(session) { DisplayName = "Meier, Mia", Nachname = "Meier", Vorname = "Mia", GroupIndex = firma.TNID, repGuid = Guid.NewGuid().ToString() };
             // The offer as createOfferForCourse makes it: invoice receiver and contact person chosen.
-            var angebot = new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Standard", aktiv = true }, Besteller = firma, RefToTeilnehmer = kontakt, FromDate = kurs.StartTime, ToDate = kurs.EndTime, CountDatesLeft = 1, dateCreate = DateTime.Now, repGuid = Guid.NewGuid().ToString() };
+            angebot = new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Standard", aktiv = true }, Besteller = firma, RefToTeilnehmer = kontakt, FromDate = kurs.StartTime, ToDate = kurs.EndTime, CountDatesLeft = 1, dateCreate = DateTime.Now, repGuid = Guid.NewGuid().ToString() };
             angebot.setOfferInformation(new InhouseOffer { courseGuidID = kurs.GuidKursID.ToString(), VATMain = 19m, InvoiceReceiverRepGuid = firma.repGuid, AnsprechpartnerrRepGuid = kontakt.repGuid });
             angebot.Save();
             kurs.repGuidIDFromOffer = angebot.repGuid;
@@ -113,6 +120,13 @@ namespace MITETOR.Tests
             var seite = Feld<Panel>(hub, "panelSeiten").Controls.OfType<Offers>().Single(o => o.Visible);
             Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroup2");
             Application.DoEvents();
+            return seite;
+        }
+
+        [Fact]
+        public void AnOfferWithTwoPlaceholderPersonsIsSavedAndConfirmedIntoABookedCourse()
+        {
+            var seite = Angebot("TT-1", out var angebot, out var firma, out var kontakt, out var kurs);
             Klick(seite, "btnAddPlacholderPerson");
             Klick(seite, "btnAddPlacholderPerson");
             Leiste(seite, "barButtonItemSaveOffer");
@@ -382,6 +396,32 @@ namespace MITETOR.Tests
                 DoppelKlick(grid, 1);
                 Assert.Equal((DialogResult.OK, person.TNID, tblNotizen.notizGrund.participants), (form.DialogResult, form.DatensatzRueckgabe, form.DatensatzArt));
             }
+        }
+
+        [Fact]
+        public void AnOfferKeepsAColleagueOfTheCompanyDropsARemovedPlaceholderAndStoresItsFixedTotal()
+        {
+            var kollege = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Kollege, Kurt", Nachname = "Kollege", repGuid = Guid.NewGuid().ToString() };
+            var seite = Angebot("TT-2", out var angebot, out var firma, out var kontakt, out var kurs);
+            kollege.GroupIndex = firma.TNID;
+            kollege.Save();
+            K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerLoad();
+            Leiste(seite, "barButtonItemRefresh");
+
+            // The address book lookup is filled once the user chooses which persons it offers.
+            Feld<CheckEdit>(seite, "chkShowAllTeilnehmerItems").Checked = true;
+            Feld<LookUpEdit>(seite, "lePersons").EditValue = kollege.TNID;
+            Assert.Empty(MitDialogen(() => Klick(seite, "btnAddSelectedPersonToCollection")));
+            Klick(seite, "btnAddPlacholderPerson");
+            var personen = Feld<ListBoxControl>(seite, "lstAssignedPersons");
+            personen.SelectedIndex = 1;
+            Menue(seite, "personEntfernenToolStripMenuItem");
+            Feld<CalcEdit>(seite, "calcEditTotalCostsOverall").EditValue = 1200m;
+            Leiste(seite, "barButtonItemSaveOffer");
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(angebot.AutoIDNMTeilnehmerTarife).getOfferInformation;
+            Assert.Equal(new[] { kollege.repGuid }, gespeichert.inhouseOfferPersonsList.Select(p => p.personRepGuid));
+            Assert.Equal(1200m, gespeichert.fixedTotalAmount);
         }
     }
 }
