@@ -266,5 +266,33 @@ namespace MITETOR.Tests
 
             Assert.Equal(vorher + 100m, decimal.Parse(Maerz()));
         }
+
+        /// <summary>The web shop's database is this machine's test database here.</summary>
+        [Fact]
+        public void TheCmsSavesANewContentPageInTheWebShopsDatabase()
+        {
+            string ueberschrift = "Über uns " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var werte = globaleWerte.Instance();
+            bool webShop = werte.NutzeWebShop;
+            var verbindung = werte.WebConnect;
+            werte.NutzeWebShop = true;
+            werte.WebConnect = start.Verbindung;
+            try
+            {
+                var cms = Verwaltung("tileItemCMS");
+                Werkzeug(cms, "Neue Seite");
+                Feld<TextBox>(cms, "txtUeberschrift").Text = ueberschrift;
+                Feld<TextBox>(cms, "txtText").Text = "Seit 1990 im Ort.";
+                Werkzeug(cms, "Speichern");
+
+                var seite = new XPQuery<tblCMS>(start.AusDerDatenbank()).Single(c => c.Ueberschrift == ueberschrift);
+                Assert.Equal("Seit 1990 im Ort.", seite.Text);
+            }
+            finally
+            {
+                werte.NutzeWebShop = webShop;
+                werte.WebConnect = verbindung;
+            }
+        }
     }
 }
