@@ -138,5 +138,292 @@ namespace MITETOR.Tests
             var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
             Assert.Equal((true, "Umzug", kuendigungZum, true, vertrag.ToDate, true), (gespeichert.QuitByCustomer, gespeichert.ContractQuitReason, gespeichert.DateToCancelTheContract, gespeichert.isFinalAccounted, gespeichert.ToDate, gespeichert.Expired));
         }
+
+        /// <summary>Focuses the row of the contract in the grid of the contract screen.</summary>
+        static void Fokus(verlaengerungsCheck seite, string grid, tblTarifeTeilnehmer vertrag)
+        {
+            Application.DoEvents();
+            var liste = (GridView)Feld<GridControl>(seite, grid).MainView;
+            liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => liste.GetRow(i) == vertrag);
+        }
+
+        /// <summary>The contract screen with its tab of ended contracts shown.</summary>
+        static verlaengerungsCheck Beendete()
+        {
+            var seite = Oeffne("tileItemMitgliedschaften");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupBeendet");
+            Application.DoEvents();
+            return seite;
+        }
+
+        [Fact]
+        public void ChangingThePaymentMethodOfARunningContractSwapsItsFeeLine()
+        {
+            var vertrag = Mitgliedschaft("Zahlart, Zora", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+            var zahlverfahren = new KursOrganizer.PaymentMethodList();
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Überweisung" });
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", KontoRequired = true, BearbeitungskostenZahlungsmethode = 2.38m, UmsatzsteuerBearbeitungskosten = 19m });
+            vertrag.RefIDToTarif.setPaymentMethods(zahlverfahren);
+            vertrag.RefIDToTarif.Save();
+            // Direct debit is offered as the payer has a bank account.
+            new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = vertrag.Besteller, IBANCode = "DE02120300000000202051", KontoInhaber = "Zora Zahlart" }.Save();
+
+            var seite = Laufende();
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            var dialoge = MitDialogen(() => Verweis(seite, "navBarItemZahlungsartAnpassen"), f =>
+            {
+                if (!(f is MITETOR.helperForms.DropDownDecision)) return false;
+                var auswahl = Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo");
+                Assert.Equal(new object[] { "Überweisung", "Lastschrift" }, auswahl.Properties.Items.Cast<object>());
+                auswahl.SelectedItem = "Lastschrift";
+                KlickAuf(f.AcceptButton);
+                return true;
+            });
+            Assert.Single(dialoge);
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal("Lastschrift", gespeichert.paymentMethod);
+            var gebuehr = Assert.Single(gespeichert.GetAdditionalPricesPerProduct().PricesList);
+            Assert.Equal(("Lastschrift", 2m, 19m, true), (gebuehr.Description, gebuehr.PreisNetto, gebuehr.VAT, gebuehr.Selected));
+        }
+
+        [Fact]
+        public void ReactivatingAnEndedAnnualContractMovesItsEndOnByTheEnteredDays()
+        {
+            var vertrag = Mitgliedschaft("Wieder, Willi", DateTime.Today.AddDays(-400), DateTime.Today.AddDays(-35));
+            DateTime altesEnde = vertrag.ToDate;
+            vertrag.RefIDToTarif.tarifDefinition = tblMitgliedschaft.tarifArt.jahresTarif;
+            vertrag.RefIDToTarif.Save();
+            vertrag.Expired = true;
+            vertrag.QuitByCustomer = true;
+            vertrag.ContractQuitReason = "Umzug";
+            vertrag.Save();
+
+            var seite = Beendete();
+            Fokus(seite, "dGV_Beendet", vertrag);
+            var fragen = MitDialogen(() => Menue(seite, "toolStripMenuItemVertragReaktivieren"), f =>
+            {
+                var tage = f.Controls.OfType<DevExpress.XtraEditors.TextEdit>().FirstOrDefault();
+                if (tage == null) return false;
+                tage.Text = "365";
+                ((Button)f.AcceptButton).PerformClick();
+                return true;
+            }, DialogResult.No);
+            Assert.Equal(2, fragen.Count);
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal((altesEnde.AddDays(365), false, false, ""), (gespeichert.ToDate.Date, gespeichert.Expired, gespeichert.QuitByCustomer, gespeichert.ContractQuitReason ?? ""));
+            var eintrag = gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last();
+            Assert.Equal((vertrag.FromDate, altesEnde, false), (eintrag.vertragStart, eintrag.vertragEnde, eintrag.isKuendigung));
+        }
+
+        [Fact]
+        public void CleaningTheDatesOfAnEndedContractDeletesTheUnbilledCourseDatesAfterItsEnd()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Termin, Tina", DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-10));
+            vertrag.Expired = true;
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Zumba", Kursnummer = "Z-" + vertrag.AutoIDNMTeilnehmerTarife };
+            // The course booked on the contract (billed through it).
+            var kursbuchung = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, Besteller = vertrag.Besteller, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate };
+            kursbuchung.Save();
+            var termine = new[] { -20, -5, 7 }.Select(tag => new tblNMKurseTeilnehmer(session)
+            {
+                RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Zumba", StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19) },
+                RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID,
+            }).ToList();
+            termine.ForEach(t => t.Save());
+
+            var seite = Beendete();
+            Fokus(seite, "dGV_Beendet", vertrag);
+            Assert.Empty(MitDialogen(() => Menue(seite, "termineBereinigenToolStripMenuItem")));
+
+            Session db = programm.AusDerDatenbank();
+            Assert.Equal(new[] { true, false, false }, termine.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer) != null));
+        }
+
+        [Fact]
+        public void VouchersAreMadeAsDiscountCardContractsOfTheShopCustomerEachWithItsOwnCode()
+        {
+            Session session = XpoDefault.Session;
+            var karte = new tblMitgliedschaft(session) { Description = "Gutschein 10er " + Guid.NewGuid().ToString("N").Substring(0, 6), aktiv = true, RabattkarteGet = true, CountSingleEvents = 10, daysUntilExpires = 90, RabattInWaehrung = 25m };
+            karte.Save();
+            var shop = new XPQuery<tblTeilnehmer>(session).FirstOrDefault(t => t.ZusatzID == "-1") ?? new tblTeilnehmer(session) { DisplayName = "Webshop", Nachname = "Webshop", ZusatzID = "-1" };
+            shop.Save();
+
+            var seite = Oeffne("tileItemMitgliedschaften");
+            var fragen = MitDialogen(() => Verweis(seite, "navBarItemGutscheineErzeugen"), f =>
+            {
+                if (f is MITETOR.helperForms.DropDownDecision)
+                    Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo").SelectedItem = karte.Description;
+                else if (f is MITETOR.helperForms.changeZahl)
+                    Feld<DevExpress.XtraEditors.SpinEdit>(f, "spinZahl").Value = 3;
+                else
+                    return false;
+                KlickAuf(f.AcceptButton);
+                return true;
+            }, DialogResult.No);
+            Assert.Contains("Zahlencode", fragen.Last());
+
+            var gutscheine = new XPQuery<tblTarifeTeilnehmer>(programm.AusDerDatenbank()).Where(t => t.RefIDToTarif.AutoIDMitgliedschaft == karte.AutoIDMitgliedschaft).ToList();
+            Assert.Equal(3, gutscheine.Count);
+            Assert.All(gutscheine, g => Assert.Equal((shop.TNID, true, 10, 25m, DateTime.Today.AddDays(90)), (g.RefToTeilnehmer.TNID, g.RabattCard, g.CountDatesLeft, g.abweichenderRabattkartenwert, g.ToDate)));
+            Assert.Equal(3, gutscheine.Select(g => g.GutscheinCode).Distinct().Count(c => !string.IsNullOrEmpty(c)));
+        }
+
+        [Fact]
+        public void TheFinalSettlementOfACancelledContractBillsItsUnbilledCourseDatesInOnePayment()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Schluss, Sina", DateTime.Today.AddDays(-60), DateTime.Today.AddDays(-3));
+            vertrag.RefIDToTarif.isRueckwirkendeKursAbrechnung = true;
+            vertrag.RefIDToTarif.Save();
+            vertrag.Expired = true;
+            vertrag.QuitByCustomer = true;
+            vertrag.ContractQuitReason = "Umzug";
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Rücken", Kursnummer = "R-" + vertrag.AutoIDNMTeilnehmerTarife };
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, Besteller = vertrag.Besteller, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate }.Save();
+            var preis = new CBasePriceCourseUnit();
+            preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 20m, basePriceBrutto = 23.8m, basePriceVAT = 19m });
+            // Two dates the participant took, booked on the contract without an invoice yet.
+            var termine = new[] { -20, -13 }.Select(tag =>
+            {
+                var t = new tblNMKurseTeilnehmer(session)
+                {
+                    RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Rücken", Status = buchungsStatus.Gebucht, StartTime = DateTime.Today.AddDays(tag).AddHours(10), EndTime = DateTime.Today.AddDays(tag).AddHours(11) },
+                    RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, Anwesend = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID,
+                };
+                t.setPriceInformation(preis);
+                t.Save();
+                return t;
+            }).ToList();
+
+            var seite = Beendete();
+            Assert.Single(MitDialogen(() => Waehle(seite, "navBarItemEndAbrechnung"), DialogResult.No));
+
+            Session db = programm.AusDerDatenbank();
+            Assert.True(db.GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).isFinalAccounted);
+            var zahlung = new XPQuery<tblCashTermine>(db).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).OrderByDescending(c => c.AutoIDCashTermin).First();
+            Assert.Equal((47.6m, 7.6m, vertrag.Besteller.TNID), (zahlung.CashBetrag, zahlung.UmsatzsteuerWertWaehrung, zahlung.Besteller.TNID));
+            Assert.All(termine, t => Assert.Equal(zahlung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
+
+        /// <summary>The contract screen with its tab of running contracts, all of them listed.</summary>
+        static verlaengerungsCheck Laufende()
+        {
+            var seite = Oeffne("tileItemMitgliedschaften");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupLaufendeVertraege");
+            Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)2;
+            return seite;
+        }
+
+        [Fact]
+        public void TheInvoiceRecipientOfAChildsContractBecomesItsParent()
+        {
+            var vertrag = Mitgliedschaft("Kind, Karl", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+            var eltern = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Eltern, Erna " + vertrag.AutoIDNMTeilnehmerTarife, Nachname = "Eltern" };
+            eltern.Save();
+            vertrag.RefToTeilnehmer.Reference = eltern.TNID;
+            vertrag.RefToTeilnehmer.Save();
+
+            var seite = Laufende();
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            Assert.Single(MitDialogen(() => Verweis(seite, "navBarItemRechnungsempfängerAnpassen"), f =>
+            {
+                if (!(f is MITETOR.helperForms.DropDownDecision)) return false;
+                var auswahl = Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo");
+                Assert.Equal(new object[] { vertrag.RefToTeilnehmer.DisplayName, eltern.DisplayName }, auswahl.Properties.Items.Cast<object>());
+                auswahl.SelectedItem = eltern.DisplayName;
+                KlickAuf(f.AcceptButton);
+                return true;
+            }));
+
+            Assert.Equal(eltern.TNID, programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).Besteller.TNID);
+        }
+
+        [Fact]
+        public void AnInvoiceIsCreatedForTheSelectedRunningContractAtItsTariffPrice()
+        {
+            var vertrag = Mitgliedschaft("Rechnung, Rita", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+
+            var seite = Laufende();
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            Assert.Empty(MitDialogen(() => Waehle(seite, "navBarItemCreateInvoice")));
+
+            var rechnungen = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).OrderBy(c => c.AutoIDCashTermin).ToList();
+            Assert.Equal(2, rechnungen.Count);
+            Assert.Equal((59.5m, 50m, "Überweisung", vertrag.Besteller.TNID, DateTime.Today), (rechnungen[1].CashBetrag, rechnungen[1].OriginalNetto, rechnungen[1].Zahlart, rechnungen[1].Besteller.TNID, rechnungen[1].Ausfuehrungstermin));
+        }
+
+        [Fact]
+        public void RenewingWithDateRestorationReactivatesTheCoursesBilledThroughTheContractAndBooksTheirComingDates()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Kurs, Kira", DateTime.Today.AddDays(-25), DateTime.Today.AddDays(5));
+            var kursTarif = new tblMitgliedschaft(session) { Description = "Einzelstunde", PaymentForSingleEvents = true };
+            tblKursTimelineMainEntry Kurs(string name) => new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = name, Kursnummer = name + vertrag.AutoIDNMTeilnehmerTarife };
+            tblTarifeTeilnehmer Kursbuchung(tblTeilnehmer person, tblKursTimelineMainEntry k, tblTarifeTeilnehmer ueber)
+            {
+                var buchung = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = kursTarif, GuidIDFromCourse = k, VerrechnungsID = ueber, FromDate = DateTime.Today.AddDays(-25), ToDate = DateTime.Today.AddDays(-1), Expired = true };
+                buchung.Save();
+                return buchung;
+            }
+            tblKursTimeline Termin(tblKursTimelineMainEntry k, int tag) => new tblKursTimeline(session) { GuidKursID = k, Kursname = k.Kursname, StartTime = DateTime.Today.AddDays(tag).AddHours(17), EndTime = DateTime.Today.AddDays(tag).AddHours(18) };
+            // The course billed through the contract: the participant took a date, two are to come.
+            var kurs = Kurs("Pilates");
+            var kursbuchung = Kursbuchung(vertrag.RefToTeilnehmer, kurs, vertrag);
+            new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = Termin(kurs, -7), RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }.Save();
+            var kommende = new[] { 7, 14 }.Select(tag => Termin(kurs, tag)).ToList();
+            kommende.ForEach(t => t.Save());
+            // Another customer's ended course booking, billed on its own.
+            var fremd = new tblTeilnehmer(session) { DisplayName = "Fremd, Fiona" };
+            var fremdeBuchung = Kursbuchung(fremd, Kurs("Yoga"), null);
+
+            var seite = Laufende();
+            Feld<DevExpress.XtraEditors.SpinEdit>(seite, "spinEditTageBisEnde").EditValue = 14m;
+            var grid = Feld<GridControl>(seite, "dGVVerlaengerung");
+            Ankreuzen(grid, Enumerable.Range(0, ((GridView)grid.MainView).RowCount).Single(i => ((GridView)grid.MainView).GetRow(i) == vertrag), "Selected");
+            Assert.Empty(MitDialogen(() => Verweis(seite, "navBarItemVerlängernMitKursTerminErneuerung")));
+
+            Session db = programm.AusDerDatenbank();
+            Assert.True(db.GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).ToDate > DateTime.Today.AddDays(5));
+            Assert.False(db.GetObjectByKey<tblTarifeTeilnehmer>(kursbuchung.AutoIDNMTeilnehmerTarife).Expired);
+            Assert.Equal(kommende.Select(t => t.AutoIDKursDates), new XPQuery<tblNMKurseTeilnehmer>(db).Where(n => n.RefIDtblTeilnehmer.TNID == vertrag.RefToTeilnehmer.TNID && n.RefIDtblKursTimeline.StartTime > DateTime.Today).Select(n => n.RefIDtblKursTimeline.AutoIDKursDates).ToList().OrderBy(i => i));
+            var fremdGespeichert = db.GetObjectByKey<tblTarifeTeilnehmer>(fremdeBuchung.AutoIDNMTeilnehmerTarife);
+            Assert.True(fremdGespeichert.Expired);
+            Assert.DoesNotContain("Reaktivierung", fremdGespeichert.Buchungsvermerk ?? "");
+        }
+
+        [Fact]
+        public void EachTileOfTheContractMenuListsItsKindOfContractsOrOpensItsScreen()
+        {
+            Session session = XpoDefault.Session;
+            var mitgliedschaft = Mitgliedschaft("Kachel, Kai", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(50));
+            var kursvertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = mitgliedschaft.RefToTeilnehmer, Besteller = mitgliedschaft.Besteller, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true }, GuidIDFromCourse = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Aqua" }, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(30) };
+            kursvertrag.Save();
+            var karte = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = mitgliedschaft.RefToTeilnehmer, Besteller = mitgliedschaft.Besteller, RefIDToTarif = new tblMitgliedschaft(session) { Description = "10er Karte", RabattkarteGet = true }, RabattCard = true, CountDatesLeft = 10, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(90) };
+            karte.Save();
+
+            foreach (var (kachel, erwartet) in new[] { ("tileItemKursVertraege", kursvertrag), ("tileItemVertraegeAusRabattkarten", karte), ("tileItemMitgliedschaften", mitgliedschaft) })
+            {
+                var seite = Oeffne(kachel);
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupLaufendeVertraege");
+                Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)3;
+                var liste = (GridView)Feld<GridControl>(seite, "dGVVerlaengerung").MainView;
+                var gezeigt = Enumerable.Range(0, liste.RowCount).Select(i => liste.GetRow(i)).ToList();
+                Assert.Equal(new[] { erwartet }, new[] { mitgliedschaft, kursvertrag, karte }.Where(gezeigt.Contains));
+            }
+
+            var hub = Hub();
+            foreach (var (kachel, bildschirm) in new[] { ("ItemProducts", typeof(ProductsView)), ("tileItemAllContracts", typeof(ContractsOverview)), ("tileItemExportContractsSpecial", typeof(ExportContractsForCourses)) })
+            {
+                Klick(hub, "tileItemVertraege");
+                var seiten = Feld<Panel>(hub, "panelSeiten");
+                Assert.Empty(MitDialogen(() => Klick(seiten.Controls.OfType<frmVertagsNavigation>().Single(), kachel)));
+                Assert.Contains(seiten.Controls.Cast<Control>(), c => c.Visible && c.GetType() == bildschirm);
+            }
+        }
     }
 }
