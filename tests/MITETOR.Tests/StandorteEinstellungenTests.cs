@@ -628,13 +628,14 @@ namespace MITETOR.Tests
         [Fact]
         public void DistributingTheBasicDataStoresTheBasicTextsOnceWithANewVersionEachTime()
         {
+            int vorher = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.docExt == "legacy").Select(c => (int?)c.VersionsID).SingleOrDefault() ?? 0;
             Einstellungen(ko =>
             {
                 Menue(ko, "barButtonItemGrundlagendatenverteilen");
                 Menue(ko, "barButtonItemGrundlagendatenverteilen");
             });
             var gespeichert = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.docExt == "legacy").ToList();
-            Assert.Equal(new[] { ("legacy.xml", 2) }, gespeichert.Select(c => (c.DocName, (int)c.VersionsID)));
+            Assert.Equal(new[] { ("legacy.xml", vorher + 2) }, gespeichert.Select(c => (c.DocName, (int)c.VersionsID)));
             var inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(new MemoryStream(gespeichert[0].doc))));
             Assert.Equal(File.ReadAllBytes(Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml")), inhalt.ToArray());
         }

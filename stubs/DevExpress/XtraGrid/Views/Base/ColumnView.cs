@@ -1140,6 +1140,12 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return;
             }
+            if (!GridControl.Grid.Created)
+            {
+                // Mono's grid binds its rows anew while its window is made: the view keeps its focused row.
+                GridControl.Grid.BeginInvoke((Action)ShowRows);
+                return;
+            }
             DataGridViewCell cell = GridControl.Grid.CurrentCell;
             int handle = cell != null && IsValidRowHandle(cell.RowIndex) ? cell.RowIndex
                 : cell != null && ShowsNewItemRow && cell.RowIndex == shown.Count ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
