@@ -1092,7 +1092,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>
         /// A check box ticked in a cell is the column's in-place editor: the handlers of its
         /// repository item see the editor with the new value before the value goes to the row, and
-        /// the value they leave in the editor is the one posted.
+        /// the value they leave in the editor is the one posted. An unchanged value raises nothing.
         /// </summary>
         private object InPlaceCheckEdit(DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check, int rowHandle, GridColumn column, object value)
         {
@@ -1103,6 +1103,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 editor.Properties.ValueGrayed = check.ValueGrayed;
                 editor.Properties.AllowGrayed = check.AllowGrayed;
                 editor.EditValue = GetRowCellValue(rowHandle, column);
+                if (Equals(editor.EditValue, value))
+                {
+                    // Leaving a cell that was ticked before changes nothing: the editor raises nothing.
+                    return value;
+                }
                 editor.EditValue = value;
                 check.RaiseEditValueChanged(editor, EventArgs.Empty);
                 check.RaiseCheckedChanged(editor, EventArgs.Empty);
@@ -1321,20 +1326,28 @@ namespace DevExpress.XtraGrid.Views.Base
             columns = VisibleColumns.Where(c => c.OptionsColumn.Printable != DefaultBoolean.False).ToList();
             List<string[]> rows = new List<string[]>();
             rows.Add(columns.Select(c => c.GetCaption()).ToArray());
-            for (int handle = 0; handle < shown.Count; handle++)
+            foreach (int h in ExportHandles())
             {
-                int h = handle;
                 rows.Add(columns.Select(c => GetRowCellDisplayText(h, c)).ToArray());
             }
             return rows;
         }
 
+        /// <summary>The rows an export writes: the shown ones, or the selected ones where the print options say so.</summary>
+        private IEnumerable<int> ExportHandles()
+        {
+            if ((this as DevExpress.XtraGrid.Views.Grid.GridView)?.OptionsPrint.PrintSelectedRowsOnly == true)
+            {
+                return GetSelectedRows().Where(h => h >= 0).OrderBy(h => h);
+            }
+            return Enumerable.Range(0, shown.Count);
+        }
+
         internal List<object[]> ExportValues(List<GridColumn> columns)
         {
             List<object[]> rows = new List<object[]>();
-            for (int handle = 0; handle < shown.Count; handle++)
+            foreach (int h in ExportHandles())
             {
-                int h = handle;
                 rows.Add(columns.Select(c => GetRowCellValue(h, c)).ToArray());
             }
             return rows;
