@@ -1077,6 +1077,12 @@ namespace DevExpress.XtraGrid.Views.Base
             object value = FieldAccess.ConvertTo(e.Value, type);
             if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check)
             {
+                // Mono's grid posts a committed check cell once more when the edit ends: the
+                // editor has not changed then, and raises nothing.
+                if (Equals(value, GetRowCellValue(e.RowIndex, column)))
+                {
+                    return;
+                }
                 value = InPlaceCheckEdit(check, e.RowIndex, column, value);
             }
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
@@ -1138,6 +1144,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncing)
             {
+                return;
+            }
+            if (!GridControl.Grid.Created)
+            {
+                // Mono's grid binds its rows anew while its window is made: the view keeps its focused row.
+                GridControl.Grid.BeginInvoke((Action)ShowRows);
                 return;
             }
             DataGridViewCell cell = GridControl.Grid.CurrentCell;
