@@ -331,8 +331,11 @@ namespace MITETOR.Tests
             var kunde = new tblTeilnehmer(session) { DisplayName = "Roth, Ida", Vorname = "Ida", Nachname = "Roth" };
             kunde.Save();
             var tag = new DateTime(2031, 5, 2);
+            // The instalments of the customer's booking, as the booking writes them.
+            var buchung = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Ratenvertrag" } };
+            buchung.Save();
             foreach (var (gruppe, betrag) in new[] { (81002, 30m), (81001, 20.5m), (81002, 30m) })
-                new tblCashTermine(session) { GroupForSummaryInt = gruppe, CashBetrag = betrag, Besteller = kunde, Ausfuehrungstermin = tag, calculatedPaymentDay = tag }.Save();
+                new tblCashTermine(session) { GroupForSummaryInt = gruppe, CashBetrag = betrag, Besteller = kunde, ReferenzTeilnehmerTarif = buchung, Ausfuehrungstermin = tag, calculatedPaymentDay = tag }.Save();
             CashLoaders.Instance().loadCashTermine(tag, tag, false);
             using (var liste = Zeige(new Form1()))
             {
