@@ -268,5 +268,30 @@ namespace MITETOR.Tests
                 DevExpress.Metro.Navigation.Navigation.GoHome();
             }
         }
+
+        [Fact]
+        public void AttendanceIsMarkedOnAnOpenDateButNotChangedOnADateAlreadySettled()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-8);
+            var termine = Kursleiter("Anwesend, Anja", "AW-" + Guid.NewGuid().ToString("N").Substring(0, 6), 40m, monat, 4, 11);
+            termine[0].Anwesend = false;
+            termine[0].AbwesenheitsGrund = "Krank";
+            termine[0].Save();
+            termine[1].InAbrechnungEingetragen = true;
+            termine[1].Save();
+            var seite = Monatsansicht(termine[0].RefIDtblTeilnehmer, monat);
+            var liste = Monatsliste(seite);
+            int Zeile(tblNMKurseTeilnehmer t) => Enumerable.Range(0, liste.RowCount).Single(i => ((K3Daten.Data.abrechnungsWrapper)liste.GetRow(i)).Datensatz.AutoIDNMKursTeilnehmer == t.AutoIDNMKursTeilnehmer);
+
+            liste.FocusedRowHandle = Zeile(termine[0]);
+            Assert.Empty(MitDialogen(() => Menue(seite, "alsAnwesendMarkierenToolStripMenuItem")));
+            liste.FocusedRowHandle = Zeile(termine[1]);
+            Assert.Single(MitDialogen(() => Menue(seite, "alsAnwesendMarkierenToolStripMenuItem")));
+
+            Session db = programm.AusDerDatenbank();
+            var offen = db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[0].AutoIDNMKursTeilnehmer);
+            Assert.Equal((true, ""), (offen.Anwesend, offen.AbwesenheitsGrund ?? ""));
+            Assert.True(db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[1].AutoIDNMKursTeilnehmer).Anwesend);
+        }
     }
 }
