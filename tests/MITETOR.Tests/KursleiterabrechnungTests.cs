@@ -293,5 +293,31 @@ namespace MITETOR.Tests
             Assert.Equal((true, ""), (offen.Anwesend, offen.AbwesenheitsGrund ?? ""));
             Assert.True(db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[1].AutoIDNMKursTeilnehmer).Anwesend);
         }
+
+        /// <summary>The course-date overview of a leader's date (opened by no screen of the program; built as a caller would).</summary>
+        [Fact]
+        public void TheDateOverviewOfALeadersDateListsItsParticipantsAndItsCourseDetails()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-9);
+            string nummer = "PU-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var leitung = Kursleiter("Ueber, Uwe", nummer, 40m, monat, 9).Single();
+            var termin = leitung.RefIDtblKursTimeline;
+            termin.KursRaumID = new tblKursortDetails(XpoDefault.Session) { DisplayName = "Halle 2", Raum = "Halle 2", Aktiv = true };
+            termin.Save();
+            termin.GuidKursID.StartTime = termin.StartTime;
+            termin.GuidKursID.Save();
+            foreach (string name in new[] { "Teil, Tom", "Teil, Tina" })
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name }, GuidIDKurs = leitung.GuidIDKurs, Teilnehmer = true }.Save();
+
+            using (var uebersicht = Zeige(new PopUpPersonalUebersicht()))
+            {
+                uebersicht.loadForm(leitung);
+                Assert.Equal(new[] { "Teil, Tina", "Teil, Tom" }, Feld<ListBoxControl>(uebersicht, "lstTeilnehmer").Items.Cast<object>().Select(o => o.ToString()).OrderBy(n => n));
+                string details = Feld<LabelControl>(uebersicht, "labelControl1").Text;
+                Assert.Contains("<b>Kursnummer:</b> " + nummer, details);
+                Assert.Contains("<b>Datum:</b> " + termin.StartTime.ToShortDateString(), details);
+                Assert.Contains("<b>Ort:</b> Halle 2", details);
+            }
+        }
     }
 }
