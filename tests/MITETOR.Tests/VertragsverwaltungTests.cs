@@ -506,5 +506,41 @@ namespace MITETOR.Tests
                 Assert.Contains(zellen, z => z.Contains("Export, Edda"));
             }
         }
+
+        [Fact]
+        public void TheCheckForEndedContractsWithDatesLeftFindsThoseWhoseCourseDatesRunOnUnbilled()
+        {
+            Session session = XpoDefault.Session;
+            tblTarifeTeilnehmer Beendet(string name, int terminNachEnde, bool nochAktiv)
+            {
+                var vertrag = Mitgliedschaft(name, DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-10));
+                vertrag.Expired = true;
+                vertrag.Save();
+                var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Judo", Kursnummer = "J-" + vertrag.AutoIDNMTeilnehmerTarife };
+                new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, Besteller = vertrag.Besteller, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate, Expired = true }.Save();
+                // A booking of the course on a contract of its own that still runs.
+                if (nochAktiv)
+                    new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, Besteller = vertrag.Besteller, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(60) }.Save();
+                var tag = DateTime.Today.AddDays(-10 + terminNachEnde).AddHours(18);
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Judo", StartTime = tag, EndTime = tag.AddHours(1) }, RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }.Save();
+                return vertrag;
+            }
+            var mitRest = Beendet("Rest, Rudi", 7, false);
+            var ohneRest = Beendet("Ohne, Olga", -3, false);
+            var weiterGebucht = Beendet("Weiter, Wim", 7, true);
+
+            var seite = Beendete();
+            var liste = (GridView)Feld<GridControl>(seite, "dGV_Beendet").MainView;
+            try
+            {
+                Assert.Empty(MitDialogen(() => Waehle(seite, "navBarItemBeendeteTarifeMitRestTerminen")));
+                var gezeigt = Enumerable.Range(0, liste.RowCount).Select(i => liste.GetRow(i)).ToList();
+                Assert.Equal(new[] { mitRest }, new[] { mitRest, ohneRest, weiterGebucht }.Where(gezeigt.Contains));
+            }
+            finally
+            {
+                liste.ActiveFilterCriteria = null;
+            }
+        }
     }
 }
