@@ -83,6 +83,7 @@ namespace MITETOR.Tests
         static teamleiterAbrechnung Monatsansicht(tblTeilnehmer leiter, DateTime monat)
         {
             var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupMonatsUebersicht");
             Feld<LookUpEdit>(seite, "lookUpEditSelectMonat").EditValue = monat.Year + "/" + monat.Month;
             Feld<LookUpEdit>(seite, "lookUpEditPersonenMonat").EditValue = leiter.TNID;
             return seite;
