@@ -542,5 +542,32 @@ namespace MITETOR.Tests
                 liste.ActiveFilterCriteria = null;
             }
         }
+
+        [Fact]
+        public void TheFinancesOfASelectedContractShowItsPayments()
+        {
+            var vertrag = Mitgliedschaft("Finanz, Fiona", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+            var zahlung = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.Single();
+            // The finance data as the program loads them at start.
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(finanzdatenLadenMitJahresverhalten.ohne, finanzdatenEntwertungenLaden.ohne, 0, null, true);
+            var aufrufer = globaleWerte.Instance().CallerCashTermine;
+
+            var seite = Laufende();
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            try
+            {
+                Assert.Empty(MitDialogen(() => Verweis(seite, "navBarItemFinanzenAnzeigen")));
+                Assert.Equal(new[] { zahlung.AutoIDCashTermin }, K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs);
+                var finanzen = Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)).OfType<MITETOR.Modules.ctlOffenePostenBuchen>().Single(c => c.Visible);
+                var posten = Feld<GridView>(finanzen, "gridOP");
+                Assert.Contains(Enumerable.Range(0, posten.RowCount).Select(i => posten.GetRow(i)).OfType<K3Daten.Data.cashTermineWrapper>(), z => z.AutoIDCashTermin == zahlung.AutoIDCashTermin);
+            }
+            finally
+            {
+                K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs.Clear();
+                globaleWerte.Instance().CallerCashTermine = aufrufer;
+                DevExpress.Metro.Navigation.Navigation.GoHome();
+            }
+        }
     }
 }
