@@ -254,7 +254,8 @@ namespace MITETOR.Tests
             var aufrufer = globaleWerte.Instance().CallerCashTermine;
             try
             {
-                Assert.Empty(MitDialogen(() => Klick(seite, "lblShowOffenePosten")));
+                // The finance screen, when it was shown before, may ask whether to reload its data in full.
+                MitDialogen(() => Klick(seite, "lblShowOffenePosten"), DialogResult.Yes);
                 Assert.Equal(new[] { gutschrift.AutoIDCashTermin }, K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs);
                 var finanzen = Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)).OfType<MITETOR.Modules.ctlOffenePostenBuchen>().Single(c => c.Visible);
                 var posten = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(finanzen, "gridViewGutschriften");

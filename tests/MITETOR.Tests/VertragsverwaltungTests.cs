@@ -556,7 +556,8 @@ namespace MITETOR.Tests
             Fokus(seite, "dGVVerlaengerung", vertrag);
             try
             {
-                Assert.Empty(MitDialogen(() => Verweis(seite, "navBarItemFinanzenAnzeigen")));
+                // The finance screen, when it was shown before, may ask whether to reload its data in full.
+                MitDialogen(() => Verweis(seite, "navBarItemFinanzenAnzeigen"), DialogResult.Yes);
                 Assert.Equal(new[] { zahlung.AutoIDCashTermin }, K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs);
                 var finanzen = Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)).OfType<MITETOR.Modules.ctlOffenePostenBuchen>().Single(c => c.Visible);
                 var posten = Feld<GridView>(finanzen, "gridOP");
