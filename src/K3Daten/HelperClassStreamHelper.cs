@@ -177,7 +177,7 @@ namespace K3Daten
             }
         }
 
-        private static DataTable readTabelle(DataTable schema, string text)
+        internal static DataTable readTabelle(DataTable schema, string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return schema;
             DataSet ds = new DataSet("DocumentElement");
@@ -356,8 +356,10 @@ namespace K3Daten
             if (value is decimal d) return d;
             decimal result;
             string text = value.ToString();
-            if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out result)) return result;
-            decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out result);
+            // Tables kept as text are written invariant ("111.21"); read with German settings that
+            // was a thousands group (11121). Typed values come in the current culture.
+            if (decimal.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out result)) return result;
+            decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out result);
             return result;
         }
 

@@ -284,10 +284,16 @@ namespace K3Daten
             return new XPQuery<tblCashTermine>(Session).Where(c => c.GroupForSummaryInt == GroupForSummaryInt && c.IsGutschrift == IsGutschrift).ToList();
         }
 
-        /// <summary>The VAT amounts of the entry, kept as table text in UmsatzsteuerDetailBetraege.</summary>
+        /// <summary>
+        /// The VAT amounts of the entry, kept as table text in UmsatzsteuerDetailBetraege, in the
+        /// typed columns of createdtUmsatzsteuer (amounts added to it stay numbers, not text).
+        /// </summary>
         public DataTable getUmsatzsteuerDetailBetraegeFromString()
         {
-            return HelperClassStreamHelper.getDataTableFromString(UmsatzsteuerDetailBetraege);
+            DataTable tabelle = HelperClassStreamHelper.createdtUmsatzsteuer();
+            if (string.IsNullOrWhiteSpace(UmsatzsteuerDetailBetraege)) return tabelle;
+            tabelle.TableName = HelperClassStreamHelper.getDataTableFromString(UmsatzsteuerDetailBetraege).TableName;
+            return HelperClassStreamHelper.readTabelle(tabelle, UmsatzsteuerDetailBetraege);
         }
     }
 }

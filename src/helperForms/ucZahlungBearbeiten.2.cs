@@ -480,9 +480,9 @@ namespace MITETOR.helperForms {
             CProperties props = MITETOR.classes.publicProperties.Instance().PropertiesClass;
             decimal karten = rabattkartenSumme(rabattkarten);
             decimal kursBrutto = hauptBrutto - rabatt - karten;
-            HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUst, BruttoNetto.getCalculatedNettoValue(kursBrutto, ust, props), ust);
+            bruttoAnteil(dtUst, kursBrutto, ust, props);
             if (einmalBrutto != 0)
-                HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUst, BruttoNetto.getCalculatedNettoValue(einmalBrutto, ustEinmal, props), ustEinmal);
+                bruttoAnteil(dtUst, einmalBrutto, ustEinmal, props);
 
             decimal extraBrutto = 0m;
             if (extraKosten != null)
@@ -520,6 +520,19 @@ namespace MITETOR.helperForms {
             text.AppendLine(BookingMethods.getFormattedPreisLabel("Gesamtbetrag", BookingMethods.getCurVal(endBrutto), "="));
             text.Append(BookingMethods.getFormattedPreisLabel("enthaltene USt.", BookingMethods.getCurVal(HelperClassStreamHelper.getUmsatzsteuerComplete(dtUst)), ""));
             return text.ToString();
+        }
+
+        /// <summary>
+        /// Adds a gross amount at its VAT rate to dtUst: its VAT is what its net leaves of it, so
+        /// the rows add up to the gross amount (the VAT of the rounded net can miss a cent).
+        /// </summary>
+        static void bruttoAnteil(DataTable dtUst, decimal brutto, decimal ust, CProperties props)
+        {
+            decimal netto = BruttoNetto.getCalculatedNettoValue(brutto, ust, props);
+            HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUst, netto, ust);
+            DataRow zeile = dtUst.Rows.Cast<DataRow>().First(r => r.RowState != DataRowState.Deleted && Convert.ToDecimal(r["UST"]) == ust);
+            zeile["USTBetrag"] = Convert.ToDecimal(zeile["USTBetrag"]) + (brutto - netto) - Math.Round(netto * ust / 100M, 2, MidpointRounding.AwayFromZero);
+            zeile["BruttoBetrag"] = Convert.ToDecimal(zeile["NettoBetrag"]) + Convert.ToDecimal(zeile["USTBetrag"]);
         }
 
         /// <summary>

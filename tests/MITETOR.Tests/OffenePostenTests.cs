@@ -284,11 +284,11 @@ namespace MITETOR.Tests
         public void AFirstAndThenASecondReminderOfADueInvoiceCarryTheirStagesFees()
         {
             // A course fee free of VAT, with the VAT breakdown the booking writes.
-            var rechnung = Rechnung(100040, 40m, t =>
+            var rechnung = Rechnung(100040, 40.5m, t =>
             {
                 t.Ausfuehrungstermin = DateTime.Today.AddDays(-20);
-                t.OriginalNetto = 40m;
-                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 40m, 0m));
+                t.OriginalNetto = 40.5m;
+                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 40.5m, 0m));
             });
             var einstellungen = publicProperties.Instance().PropertiesClass;
             (einstellungen.MahngebührStufe1, einstellungen.MahngebührStufe2, einstellungen.MahngebuehrUST, einstellungen.RueckLastschriftgebuehr) = (5m, 10m, 0m, 0m);
@@ -316,7 +316,10 @@ namespace MITETOR.Tests
             Assert.Single(nochmal);
             var mahnungen = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Where(c => c.UrsprungsIDMahnung == rechnung.AutoIDCashTermin.ToString()).OrderBy(c => c.Mahnstufe).ToList();
             Assert.Equal(new[] { 1, 2 }, mahnungen.Select(m => m.Mahnstufe));
-            Assert.Equal(new[] { 45m, 55m }, mahnungen.Select(m => m.CashBetrag));
+            Assert.Equal(new[] { 45.5m, 55.5m }, mahnungen.Select(m => m.CashBetrag));
+            // The fee joins the VAT breakdown kept as text with the invoice's amount.
+            var ust = Assert.Single(mahnungen[0].getUmsatzsteuerDetailBetraegeFromString().Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(45.5m, ust["NettoBetrag"]);
             Assert.Equal(new[] { 5m, 15m }, mahnungen.Select(m => m.MahngebuerGesamt));
             Assert.All(mahnungen, m => Assert.Equal((DateTime.Today, false, rechnung.Besteller.TNID), (m.Ausfuehrungstermin, m.isProcessedCashTermine, m.Besteller.TNID)));
         }
@@ -555,6 +558,51 @@ namespace MITETOR.Tests
             Assert.Equal((true, true, false, 60m, -1), (gutschrift.IsGutschrift, gutschrift.Auszahlung, gutschrift.isProcessedCashTermine, gutschrift.CashBetrag, gutschrift.GroupForSummaryInt));
             Assert.Equal(rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife + "-GU" + gutschrift.GroupForGutschrift, gutschrift.SEPAUsedEndToEndReference);
             Assert.True(Gespeichert(rechnung).entwertet);
+        }
+
+        /// <summary>
+        /// The VAT rate of the marked invoices is changed from their menu, keeping the gross
+        /// amount: the net amount and the VAT breakdown are worked out at the new rate.
+        /// </summary>
+        [Fact]
+        public void ChangingTheVatRateOfAMarkedInvoiceKeepsTheGrossAndRecalculatesTheNet()
+        {
+            // A course booking: the price text the booking writes starts with the gross base price.
+            var rechnung = Rechnung(100110, 119m, t =>
+            {
+                t.ReferenzTeilnehmerTarif.RefIDToTarif.AsDefinedByCourse = true;
+                t.AnzeigeString = K3Daten.BookingMethods.getFormattedPreisLabel("Grundpreis", K3Daten.BookingMethods.getCurVal(119m), "+") + "\r\n";
+                t.UmsatzSteuerHauptbetrag = 19m;
+                t.OriginalNetto = 100m;
+                t.UmsatzsteuerWertWaehrung = 19m;
+                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 100m, 19m));
+            });
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen<MITETOR.helperForms.VatChangerUI>(() => Menue(finanzen, "vATChangerToolStripMenuItem"), dialog =>
+                {
+                    var saetze = Alle(dialog).OfType<DevExpress.XtraEditors.SpinEdit>().ToList();
+                    saetze[0].Value = 19m;
+                    saetze[1].Value = 7m;
+                    dialog.chkKeepBrutto.Checked = true;
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(meldungen);
+            var geaendert = Gespeichert(rechnung);
+            Assert.Equal((119m, 7m, 111.21m), (geaendert.CashBetrag, geaendert.UmsatzSteuerHauptbetrag, geaendert.OriginalNetto));
+            var zeile = Assert.Single(geaendert.getUmsatzsteuerDetailBetraegeFromString().Rows.Cast<System.Data.DataRow>());
+            decimal Wert(string spalte) => Convert.ToDecimal(zeile[spalte]);
+            Assert.Equal((7m, 111.21m, 7.79m, 119m), (Wert("UST"), Wert("NettoBetrag"), Wert("USTBetrag"), Wert("BruttoBetrag")));
         }
     }
 }
