@@ -604,5 +604,43 @@ namespace MITETOR.Tests
             decimal Wert(string spalte) => Convert.ToDecimal(zeile[spalte]);
             Assert.Equal((7m, 111.21m, 7.79m, 119m), (Wert("UST"), Wert("NettoBetrag"), Wert("USTBetrag"), Wert("BruttoBetrag")));
         }
+
+        /// <summary>
+        /// A credit note is deleted from the credit note list's menu after asking; a user whose
+        /// rights hold back the deletion of credit notes is refused.
+        /// </summary>
+        [Fact]
+        public void ACreditNoteIsDeletedFromItsMenuButNotByAUserWithoutTheRight()
+        {
+            var gutschrift = Rechnung(100120, 30m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 120; t.GroupForSummaryInt = -1; });
+
+            List<string> abgelehnt, geloescht;
+            var finanzen = Finanzen(r => r.erlaubeGutschriftenLoeschung = KursOrganizer.UserProperties.RechteInvers.aberNichtPrinzipiellVerboten);
+            try
+            {
+                Markiere(finanzen, "gridViewGutschriften", gutschrift);
+                abgelehnt = MitDialogen(() => Menue(finanzen, "löschenToolStripMenuItem"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+            Assert.Single(abgelehnt);
+            Assert.NotNull(Gespeichert(gutschrift));
+
+            finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridViewGutschriften", gutschrift);
+                geloescht = MitDialogen(() => Menue(finanzen, "löschenToolStripMenuItem"), DialogResult.Yes);
+                Assert.False(Zeigt(Zeilen(finanzen, "gridViewGutschriften"), gutschrift));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+            Assert.Single(geloescht);
+            Assert.Null(Gespeichert(gutschrift));
+        }
     }
 }
