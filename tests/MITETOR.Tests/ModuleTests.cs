@@ -28,7 +28,7 @@ namespace MITETOR.Tests
         /// The installation's payment methods as the settings screen stores them ("Paymentmethods",
         /// binary); removed again when the job is done.
         /// </summary>
-        static void MitZahlverfahren(KursOrganizer.PaymentMethodList zahlverfahren, Action job)
+        internal static void MitZahlverfahren(KursOrganizer.PaymentMethodList zahlverfahren, Action job)
         {
             var ablage = new System.IO.MemoryStream();
             new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ablage, zahlverfahren);

@@ -642,5 +642,54 @@ namespace MITETOR.Tests
             Assert.Single(geloescht);
             Assert.Null(Gespeichert(gutschrift));
         }
+
+        /// <summary>
+        /// The SEPA pre-check looks at the open direct debits: one with a wrong IBAN and no mandate
+        /// date is reported (shown, written to documents\sepaPreCheck*.txt) and the list is
+        /// filtered to it; a complete one is not.
+        /// </summary>
+        [Fact]
+        public void TheSepaPreCheckReportsAndFiltersTheDirectDebitsWithFaultyData()
+        {
+            var zahlverfahren = new KursOrganizer.PaymentMethodList();
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", isSEPABased = true, anzahlZahlungen = 1 });
+            Action<tblCashTermine> lastschrift = t =>
+            {
+                t.Zahlart = "Lastschrift";
+                t.IBANKunde = "DE89370400440532013000";
+                t.BICKunde = "COBADEFFXXX";
+                t.calculatedPaymentDay = DateTime.Today.AddDays(5);
+                t.ReferenzTeilnehmerTarif.SEPAMandatsReference = "MANDAT-" + t.GroupForSummaryInt;
+                t.ReferenzTeilnehmerTarif.contractAndSepaConfirmedDate = new DateTime(2024, 3, 1);
+            };
+            var richtig = Rechnung(100130, 45m, lastschrift);
+            var falsch = Rechnung(100131, 45m, t => { lastschrift(t); t.IBANKunde = "DE89370400440532013001"; t.ReferenzTeilnehmerTarif.contractAndSepaConfirmedDate = DateTime.MinValue; });
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "sepaPreCheck*.txt");
+
+            List<string> meldungen = null;
+            List<cashTermineWrapper> gefiltert = null;
+            ModuleTests.MitZahlverfahren(zahlverfahren, () =>
+            {
+                var finanzen = Finanzen();
+                try
+                {
+                    meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemSEPAPreCheck"));
+                    gefiltert = Zeilen(finanzen, "gridOP");
+                }
+                finally
+                {
+                    Schliessen(finanzen);
+                }
+            });
+
+            string bericht = File.ReadAllText(Assert.Single(Directory.GetFiles(ordner, "sepaPreCheck*.txt").Except(vorher)));
+            File.Delete(Directory.GetFiles(ordner, "sepaPreCheck*.txt").Except(vorher).Single());
+            Assert.Contains("100131", bericht);
+            Assert.Contains("Mandatsdatum", bericht);
+            Assert.DoesNotContain("100130", bericht);
+            Assert.Contains(meldungen, m => m.Contains("100131"));
+            Assert.True(Zeigt(gefiltert, falsch) && !Zeigt(gefiltert, richtig));
+        }
     }
 }
