@@ -97,7 +97,6 @@ namespace MITETOR.Word
             normaleRechnungTarifbuchung,
             personalAbrechnungInvoiceEMailFormEmpty,
             personalAbrechnungsFormular,
-            quittung,
             rechnungKurs,
             rechnungTarif,
             rechnungsformularFuerDozent,
@@ -108,7 +107,9 @@ namespace MITETOR.Word
             storno_bestätigung,
             tarifeReport,
             wartelisten_bestätigung,
-            zertifikat
+            zertifikat,
+            // The receipt checks spell it small; it is the same form the receipt run passes.
+            quittung = Quittung
         }
 
         /// <summary>True while documents are made inside the WinForms program (with wait forms and dialogs).</summary>

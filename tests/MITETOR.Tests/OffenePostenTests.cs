@@ -691,5 +691,53 @@ namespace MITETOR.Tests
             Assert.Contains(meldungen, m => m.Contains("100131"));
             Assert.True(Zeigt(gefiltert, falsch) && !Zeigt(gefiltert, richtig));
         }
+
+        /// <summary>
+        /// A receipt is printed for a marked invoice paid in full: the payment method the user
+        /// picks is noted with its account, the invoice is paid today and the receipt is made
+        /// from its template and kept for the invoice before it goes to the printer (there is
+        /// none here, so printing fails).
+        /// </summary>
+        [Fact]
+        public void AReceiptForAFullPaymentBooksThePaymentMethodAndKeepsTheReceipt()
+        {
+            Vorlage("QuittungFormularNormal", @"Quittung [Rechnungsnummer] \\par erhalten von [Name]", centralGeneratedDocuments.documentType.DRUCKSACHEN_ANDERE);
+            CHelperClasses.setPropsTextEdit();
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.nutzeQuittungsdruckFunktionalitaet = true;
+            einstellungen.EigeneZahlartenDefinierenFuerDieDokumentationDesZahlungseingangs = new List<KursOrganizer.IndiviualPaymentMethodsClassMapper>
+            {
+                new KursOrganizer.IndiviualPaymentMethodsClassMapper { PaymentMethod = "EC-Karte", BankIBAN = "DE02120300000000202051" },
+            };
+            var rechnung = Rechnung(100140, 50m);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                // The receipt goes straight to the default printer; this machine has none.
+                var fehler = Assert.Throws<System.Reflection.TargetInvocationException>(() => MitDialogen<K3Daten.helperForms.DropDownDecision>(() => Waehle(finanzen, "navBarItemQuittungen"), auswahl =>
+                {
+                    auswahl.selectedIndex = 0;
+                    KlickAuf(auswahl.AcceptButton);
+                }, DialogResult.Yes));
+                Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(fehler.InnerException);
+            }
+            finally
+            {
+                var warten = Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(finanzen, "splashScreenManager1");
+                if (warten.IsSplashFormVisible) warten.CloseWaitForm();
+                Schliessen(finanzen);
+                einstellungen.EigeneZahlartenDefinierenFuerDieDokumentationDesZahlungseingangs.Clear();
+                einstellungen.nutzeQuittungsdruckFunktionalitaet = false;
+            }
+
+            var bezahlt = Gespeichert(rechnung);
+            Assert.Equal((true, DateTime.Today, "EC-Karte", "DE02120300000000202051"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm.Date, bezahlt.PaymentMethodChoosenByUser, bezahlt.KontonummerBankabgleich));
+            var quittung = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(bezahlt.receiptDocID);
+            Assert.True(bezahlt.isReceiptCreated);
+            Assert.Contains("Quittung 100140", quittung.RtfText);
+            Assert.Contains("erhalten von Kunde 100140", quittung.RtfText);
+        }
     }
 }
