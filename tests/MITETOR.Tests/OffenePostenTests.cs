@@ -739,5 +739,60 @@ namespace MITETOR.Tests
             Assert.Contains("Quittung 100140", quittung.RtfText);
             Assert.Contains("erhalten von Kunde 100140", quittung.RtfText);
         }
+
+        /// <summary>
+        /// Part of an invoice is credited through the cancellation menu ("Rechnung teilen und
+        /// Gutschrift erstellen"): the amount typed in becomes a credit note of its own against
+        /// the invoice, worked out and saved in the copy panel of the split dialog; the invoice
+        /// stays as it is.
+        /// </summary>
+        [Fact]
+        public void PartOfAnInvoiceIsCreditedThroughTheSplitDialog()
+        {
+            var rechnung = Rechnung(100150, 100m, t => t.AnzeigeString = K3Daten.BookingMethods.getFormattedPreisLabel("Grundpreis", K3Daten.BookingMethods.getCurVal(100m), "+") + Environment.NewLine);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen(() => Waehle(finanzen, "navBarItemStorno"), dialog =>
+                {
+                    switch (dialog)
+                    {
+                        case MITETOR.helperForms.StornoProviderMenu menue:
+                            KlickAuf(Alle(menue).OfType<Button>().Single(b => b.Text == "Rechnung teilen und Gutschrift erstellen"));
+                            return true;
+                        case MITETOR.helperForms.frmBetragseingabe betrag:
+                            Alle(betrag).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 20m;
+                            KlickAuf(betrag.AcceptButton);
+                            return true;
+                        case MITETOR.helperForms.Rechungssplitt teilen:
+                            // Worked from the dialog's own loop, so what it shows is answered too.
+                            teilen.BeginInvoke(new Action(() =>
+                            {
+                                var kopie = Feld<MITETOR.helperForms.ucZahlungBearbeiten>(teilen, "ucZahlungBearbeitenKopie");
+                                // The credit note goes to the payer, picked from the suggested recipients.
+                                Feld<DevExpress.XtraEditors.LookUpEdit>(kopie, "leAdress").EditValue = rechnung.Besteller.TNID;
+                                Klick(kopie, "lblNeuCalc");
+                                Assert.True(Feld<Control>(kopie, "lblSaveCalc").Enabled);
+                                Klick(kopie, "lblSaveCalc");
+                                teilen.Close();
+                            }));
+                            return true;
+                    }
+                    return false;
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var gutschrift = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin);
+            Assert.Equal((true, 20m, -1, rechnung.AutoIDCashTermin, rechnung.Besteller.TNID), (gutschrift.IsGutschrift, gutschrift.CashBetrag, gutschrift.GroupForSummaryInt, gutschrift.GutschriftsVorgaenger, gutschrift.Besteller.TNID));
+            Assert.True(gutschrift.GroupForGutschrift > 0);
+            var bleibt = Gespeichert(rechnung);
+            Assert.Equal((100m, false), (bleibt.CashBetrag, bleibt.entwertet));
+        }
     }
 }
