@@ -20,6 +20,10 @@ namespace K3Daten
 
         public tblKursPool RefToKursPool { get; set; }
 
+        /// <summary>The course pool under the name of its field, as the program's criteria name it.</summary>
+        [NonPersistent]
+        public tblKursPool fRefToKursPool => RefToKursPool;
+
         public string repGuid { get; set; }
     }
 }

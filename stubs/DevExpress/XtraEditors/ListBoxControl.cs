@@ -69,7 +69,7 @@ namespace DevExpress.XtraEditors
         public bool CheckOnClick { get => list.CheckOnClick; set => list.CheckOnClick = value; }
         public bool MultiColumn { get => list.MultiColumn; set => list.MultiColumn = value; }
         public int SelectedIndex { get => list.SelectedIndex; set => list.SelectedIndex = value; }
-        public object SelectedItem => SelectedIndex >= 0 ? Items[SelectedIndex] : null;
+        public object SelectedItem => SelectedIndex >= 0 ? GetItem(SelectedIndex) : null;
         public object SelectedValue => SelectedIndex >= 0 ? Items[SelectedIndex].Value : null;
         public override ContextMenuStrip ContextMenuStrip { get => list.ContextMenuStrip; set => list.ContextMenuStrip = value; }
 

@@ -66,6 +66,9 @@ namespace DevExpress.XtraEditors
             {
                 return;
             }
+            // With no mask a float value shows as many decimals as it has (10 as "10", 2.5 as "2,5").
+            if (Properties.DecimalsOfValue)
+                Spin.DecimalPlaces = Math.Min(10, (decimal.GetBits(d)[3] >> 16) & 0xFF);
             Spin.Value = Math.Max(Spin.Minimum, Math.Min(Spin.Maximum, d));
             Spin.Text = Spin.Value.ToString("N" + Spin.DecimalPlaces, CultureInfo.CurrentCulture);
         }
@@ -126,6 +129,8 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>False: turning the mouse wheel over the editor leaves the value as it is.</summary>
         public bool AllowMouseWheel { get; set; } = true;
 
+        internal virtual bool DecimalsOfValue => IsFloatValue && string.IsNullOrEmpty(Mask.EditMask);
+
         /// <summary>The decimals shown: from the mask ("n2", "c4", "#,##0.00"), else 0 for whole numbers.</summary>
         internal virtual int DecimalPlaces
         {
@@ -150,5 +155,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Precision { get; set; } = 2;
 
         internal override int DecimalPlaces => string.IsNullOrEmpty(Mask.EditMask) ? Precision : base.DecimalPlaces;
+        internal override bool DecimalsOfValue => false;
     }
 }

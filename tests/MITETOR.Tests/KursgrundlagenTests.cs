@@ -1,0 +1,163 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using K3Daten;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The course basics (frmKursStore), a window the admin tile "Kursgrundlagen" opens.</summary>
+    [Collection("Programm")]
+    public class KursgrundlagenTests
+    {
+        readonly Programmstart start;
+
+        public KursgrundlagenTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        static string Name(string text) => text + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        /// <summary>The screen as the administration tile opens it.</summary>
+        static frmKursStore Grundlagen()
+        {
+            MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmKursStore>(null));
+            return Application.OpenForms.OfType<frmKursStore>().Last();
+        }
+
+        static tblKursPool Vorlage(string name, Action<tblKursPool> werte = null)
+        {
+            var vorlage = new tblKursPool(XpoDefault.Session) { KursBezeichung = name, Aktiv = true, UmsatzsteuerWert = 19, repGuid = Guid.NewGuid().ToString() };
+            werte?.Invoke(vorlage);
+            vorlage.Save();
+            return vorlage;
+        }
+
+        static tblMitgliedschaft Tarif(string name)
+        {
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = name, BasePrice = 50m, UmsatzsteuerWert = 19, aktiv = true, tarifDefinition = tblMitgliedschaft.tarifArt.nurBeiKursbuchung, repGuid = Guid.NewGuid().ToString() };
+            tarif.Save();
+            return tarif;
+        }
+
+        static int Zeile(GridView liste, tblKursPool vorlage) => Enumerable.Range(0, liste.DataRowCount).Single(i => (liste.GetRow(i) as tblKursPool)?.IDKursPool == vorlage.IDKursPool);
+
+        /// <summary>Clicks the template's row, as the user chooses it.</summary>
+        static void Waehle(frmKursStore grundlagen, tblKursPool vorlage)
+        {
+            var liste = Feld<GridView>(grundlagen, "gridKursStore");
+            int zeile = Zeile(liste, vorlage);
+            MitDialogen(() => KlickZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), zeile));
+            Assert.Equal(zeile, liste.FocusedRowHandle);
+        }
+
+        /// <summary>Ticks a tariff in the tariff list, as the user clicks its box.</summary>
+        static void Tarifwahl(frmKursStore grundlagen, tblMitgliedschaft tarif, bool an)
+        {
+            var liste = Feld<CheckedListBoxControl>(grundlagen, "lstAbrechnung");
+            int i = Enumerable.Range(0, liste.ItemCount).Single(n => ((tblMitgliedschaft)liste.GetItem(n)).AutoIDMitgliedschaft == tarif.AutoIDMitgliedschaft);
+            var kaestchen = liste.Controls.OfType<CheckedListBox>().Single();
+            kaestchen.SelectedIndex = i;
+            kaestchen.SetItemChecked(i, an);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ANewTemplateIsSavedWithItsNameAndTheTariffTicked()
+        {
+            string name = Name("Pilates");
+            var tarif = Tarif(Name("Kurstarif"));
+            using (var grundlagen = Grundlagen())
+            {
+                Klick(grundlagen, "lblNeuerDatensatz");
+                Feld<TextEdit>(grundlagen, "txtKursname").Text = name;
+                Tarifwahl(grundlagen, tarif, true);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            Session gelesen = start.AusDerDatenbank();
+            var vorlage = new XPQuery<tblKursPool>(gelesen).Single(k => k.KursBezeichung == name);
+            Assert.Single(new XPQuery<tblNMKurseTarife>(gelesen).Where(n => n.RefToKursPool.IDKursPool == vorlage.IDKursPool && n.RefIDToTarif.AutoIDMitgliedschaft == tarif.AutoIDMitgliedschaft));
+        }
+
+        [Fact]
+        public void ANewTemplateWithoutTariffIsNotSaved()
+        {
+            string name = Name("Yoga");
+            using (var grundlagen = Grundlagen())
+            {
+                Klick(grundlagen, "lblNeuerDatensatz");
+                Feld<TextEdit>(grundlagen, "txtKursname").Text = name;
+                Assert.Single(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            Assert.Empty(new XPQuery<tblKursPool>(start.AusDerDatenbank()).Where(k => k.KursBezeichung == name));
+        }
+
+        [Fact]
+        public void TickingATariffForAChosenTemplateLinksItAtOnceAndUntickingRemovesIt()
+        {
+            var vorlage = Vorlage(Name("Zumba"));
+            var tarif = Tarif(Name("Zehnerkarte"));
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Tarifwahl(grundlagen, tarif, true);
+                Assert.Single(new XPQuery<tblNMKurseTarife>(start.AusDerDatenbank()).Where(n => n.RefToKursPool.IDKursPool == vorlage.IDKursPool));
+                MitDialogen(() => Tarifwahl(grundlagen, tarif, false), DialogResult.Yes);
+            }
+            Assert.Empty(new XPQuery<tblNMKurseTarife>(start.AusDerDatenbank()).Where(n => n.RefToKursPool.IDKursPool == vorlage.IDKursPool));
+        }
+
+        [Fact]
+        public void AnUnusedTemplateIsDeletedAndOneWithCoursesIsKept()
+        {
+            var frei = Vorlage(Name("Aquafit"));
+            var belegt = Vorlage(Name("Rückenfit"));
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = belegt.KursBezeichung, KursIDReftblKursPool = belegt };
+            new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, Kursname = kurs.Kursname, KursIDReftblKursPool = belegt, StartTime = DateTime.Today.AddHours(18), EndTime = DateTime.Today.AddHours(19) }.Save();
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, frei);
+                MitDialogen(() => Klick(grundlagen, "lblDelete"), DialogResult.Yes);
+                Waehle(grundlagen, belegt);
+                MitDialogen(() => Klick(grundlagen, "lblDelete"), DialogResult.Yes);
+            }
+            Session gelesen = start.AusDerDatenbank();
+            Assert.Null(gelesen.GetObjectByKey<tblKursPool>(frei.IDKursPool));
+            Assert.NotNull(gelesen.GetObjectByKey<tblKursPool>(belegt.IDKursPool));
+        }
+
+        [Fact]
+        public void ClosingTheScreenDeletesTemplatesWithoutNameAndOnlyHidesIt()
+        {
+            var leer = new tblKursPool(XpoDefault.Session);
+            leer.Save();
+            var grundlagen = Grundlagen();
+            using (grundlagen)
+            {
+                Assert.Empty(MitDialogen(grundlagen.Close));
+                Assert.False(grundlagen.IsDisposed);
+                Assert.False(grundlagen.Visible);
+            }
+            Assert.Null(start.AusDerDatenbank().GetObjectByKey<tblKursPool>(leer.IDKursPool));
+        }
+
+        [Fact]
+        public void TheTextsOfTheShownShadowCopyAreCopiedToItsTemplate()
+        {
+            var vorlage = Vorlage(Name("Spinning"));
+            Vorlage(vorlage.KursBezeichung, v => { v.isShadowItem = true; v.ShadowParent = vorlage; v.TextBaustein1 = "Bitte Handtuch mitbringen"; });
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Assert.Equal("Bitte Handtuch mitbringen", Feld<TextEdit>(grundlagen, "txtTextbaustein1").Text);
+                Assert.Single(MitDialogen(() => Klick(grundlagen, "lblCopyAllTextToShadowCopy"), DialogResult.Yes));
+            }
+            Assert.Equal("Bitte Handtuch mitbringen", start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).TextBaustein1);
+        }
+    }
+}
