@@ -6,6 +6,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using K3Daten;
 using MITETOR.Booking;
+using MITETOR.classes;
 using Xunit;
 using static MITETOR.Tests.Bedienung;
 
@@ -26,7 +27,7 @@ namespace MITETOR.Tests
 
         static tblTeilnehmer Person(string nachname)
         {
-            var person = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Lena", Nachname = nachname, DisplayName = nachname + ", Lena" };
+            var person = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Lena", Nachname = nachname, DisplayName = nachname + ", Lena", repGuid = Guid.NewGuid().ToString() };
             person.Save();
             return person;
         }
@@ -62,6 +63,61 @@ namespace MITETOR.Tests
             Session gelesen = start.AusDerDatenbank();
             var vertrag = new XPQuery<tblTarifeTeilnehmer>(gelesen).Single(t => t.RefToTeilnehmer.TNID == person.TNID);
             Assert.Equal(tarif.AutoIDMitgliedschaft, vertrag.RefIDToTarif.AutoIDMitgliedschaft);
+            Assert.NotEmpty(new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
+        }
+
+        [Fact]
+        public void BookingAPersonIntoACourseMakesTheCourseContractWithItsDatesAndPayment()
+        {
+            Session session = XpoDefault.Session;
+            var bar = new KursOrganizer.PaymentMethodList();
+            bar.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            var pool = new tblKursPool(session) { KursBezeichung = Name("Schwimmen"), TeilnehmerLimit = 10, GesamtPreis = 80m, UmsatzsteuerWert = 19, Aktiv = true };
+            pool.setPaymentMethods(bar);
+            pool.Save();
+            var tarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true, aktiv = true };
+            tarif.setPaymentMethods(bar);
+            new tblNMKurseTarife(session) { RefToKursPool = pool, RefIDToTarif = tarif }.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursnummer = "SW-101", Kursname = pool.KursBezeichung, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(1).AddHours(18), EndTime = DateTime.Today.AddDays(8).AddHours(19) };
+            kurs.Save();
+            foreach (int tag in new[] { 1, 8 })
+            {
+                var termin = new tblKursTimeline(session) { Kursname = kurs.Kursname, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19) };
+                kurs.KursTimeLine.Add(termin);
+                termin.Save();
+            }
+            var person = Person("Seidel");
+
+            // The settings as the start's publicProperties.load hands them on; as the booking basket
+            // does, the person pays for herself.
+            CHelperClasses.MainProps = publicProperties.Instance().PropertiesClass;
+            BookingMethods.boolNutzeExterneBestellerID = true;
+            BookingMethods.BestellerID = person;
+            var fenster = Zeige(new Form());
+            try
+            {
+            // The date picker is worked as the user does: every date ticked, then OK.
+            MitDialogen<MITETOR.helperForms.TerminierungTarifeMitgliedschaften>(() => CHelperClasses.addPersonToCourse(kurs.KursTimeLine, person, kurs, publicProperties.Instance().PropertiesClass, true, false, 0, Guid.Empty, new System.Collections.Generic.List<DataRepresentationParticipantslist>(), null, fenster), termine =>
+            {
+                var liste = Alle(termine).OfType<CheckedListBox>().Single();
+                for (int i = 0; i < liste.Items.Count; i++)
+                    liste.SetItemChecked(i, true);
+                KlickAuf(termine.AcceptButton);
+            });
+            }
+            finally
+            {
+                fenster.Dispose();
+                BookingMethods.boolNutzeExterneBestellerID = false;
+                BookingMethods.BestellerID = null;
+                BookingMethods.Zahlungsmethode = null;
+            }
+
+            Session gelesen = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(gelesen).Single(t => t.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal(kurs.GuidKursID, vertrag.GuidIDFromCourse.GuidKursID);
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(gelesen).Count(t => t.VerrechnungsID.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
+            Assert.Equal("Bar", vertrag.paymentMethod);
             Assert.NotEmpty(new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
         }
     }

@@ -104,7 +104,9 @@ namespace DevExpress.XtraEditors
         {
             if (string.IsNullOrEmpty(member) || row == null)
                 return row;
-            return TypeDescriptor.GetProperties(row).Find(member, true)?.GetValue(row);
+            // A member the row lacks (a lookup's "Reference!" form) stands for the row itself.
+            var property = TypeDescriptor.GetProperties(row).Find(member, true);
+            return property == null ? row : property.GetValue(row);
         }
 
         void ShowItems()
