@@ -120,5 +120,68 @@ namespace MITETOR.Tests
             Assert.Equal("Bar", vertrag.paymentMethod);
             Assert.NotEmpty(new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
         }
+
+        /// <summary>A course of a template (with the channel set and places given) and its dates on the days from today given, 18:00 to 19:00.</summary>
+        static tblKursTimelineMainEntry Kurs(string kanal, int plaetze, params int[] tage)
+        {
+            Session session = XpoDefault.Session;
+            var pool = new tblKursPool(session) { KursBezeichung = Name("Aquajogging"), TeilnehmerLimit = plaetze, Aktiv = true, ChannelSet = kanal };
+            pool.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursnummer = "AJ-201", Kursname = pool.KursBezeichung, DisplayedKursName = pool.KursBezeichung, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(tage.Min()).AddHours(18), EndTime = DateTime.Today.AddDays(tage.Max()).AddHours(19) };
+            kurs.Save();
+            foreach (int tag in tage)
+            {
+                var termin = new tblKursTimeline(session) { Kursname = kurs.Kursname, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19) };
+                kurs.KursTimeLine.Add(termin);
+                termin.Save();
+            }
+            return kurs;
+        }
+
+        [Fact]
+        public void SubscribersOfTheCoursesChannelChosenAreBookedAsCatchUpsOnEveryDate()
+        {
+            string kanal = Guid.NewGuid().ToString("N");
+            var abo = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Wasserabo"), aktiv = true, ChannelSet = kanal + ";" };
+            abo.Save();
+            new tblMitgliedschaft(XpoDefault.Session) { Description = "Nachholer", aktiv = true, tarifDefinition = tblMitgliedschaft.tarifArt.MitgliedschaftTerminplanung }.Save();
+            var person = Person("Vogt");
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = abo, FromDate = DateTime.Today.AddMonths(-1), ToDate = DateTime.Today.AddMonths(11) }.Save();
+            var kurs = Kurs(kanal, 10, 2, 9);
+
+            using (var umwandeln = Zeige(new ChannelSetBookings(kurs.KursIDReftblKursPool.ChannelSet, kurs)))
+            {
+                var liste = Feld<GridView>(umwandeln, "gridViewBeendet");
+                Assert.Equal(1, liste.DataRowCount);
+                liste.SelectRow(0);
+                Assert.Empty(MitDialogen(() => Klick(umwandeln, "simpleButton1")));
+            }
+            Session gelesen = start.AusDerDatenbank();
+            var nachholer = new XPQuery<tblTarifeTeilnehmer>(gelesen).Single(t => t.RefToTeilnehmer.TNID == person.TNID && t.GuidIDFromCourse.GuidKursID == kurs.GuidKursID);
+            Assert.Equal(("Nachholer Buchung", tblMitgliedschaft.tarifArt.MitgliedschaftTerminplanung, "Bar"), (nachholer.Anmeldeart, nachholer.RefIDToTarif.tarifDefinition, nachholer.paymentMethod));
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(gelesen).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID && t.Nachholer && t.RefIDtblKursTimeline.GuidKursID.GuidKursID == kurs.GuidKursID));
+        }
+
+        [Fact]
+        public void TheSearchForFreePlacesShowsTheNextDateWithAPlaceAndADoubleClickTakesTheCourse()
+        {
+            var kurs = Kurs(null, 1, 2, 9);
+            kurs.Status = buchungsStatus.neuAnmeldung;
+            kurs.Save();
+            var voll = kurs.KursTimeLine.OrderBy(t => t.StartTime).First();
+            new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = voll, GuidIDKurs = kurs.GuidKursID, RefIDtblTeilnehmer = Person("Kraus"), Teilnehmer = true }.Save();
+
+            using (var warten = new DevExpress.XtraSplashScreen.SplashScreenManager())
+            using (var suche = Zeige(new NextFreeDateOnPermanentCourses(warten)))
+            {
+                var liste = Feld<GridView>(suche, "gridView1");
+                int zeile = Enumerable.Range(0, liste.DataRowCount).Single(i => ((tblKursTimelineMainEntry)liste.GetRow(i)).GuidKursID == kurs.GuidKursID);
+                Klick(suche, "btnSuchedurchführen");
+                Assert.Equal("In Zukunft: True, Durchgehend: False", liste.GetRowCellValue(zeile, "Result"));
+                Assert.Equal(DateTime.Today.AddDays(9).AddHours(18), liste.GetRowCellValue(zeile, "NextDate"));
+                DoppelKlick(Feld<GridControl>(suche, "gridControl1"), zeile);
+                Assert.Equal(("AJ-201", DialogResult.OK), (suche.Kursnummer, suche.DialogResult));
+            }
+        }
     }
 }
