@@ -69,49 +69,10 @@ namespace MITETOR.Tests
         [Fact]
         public void BookingAPersonIntoACourseMakesTheCourseContractWithItsDatesAndPayment()
         {
-            Session session = XpoDefault.Session;
-            var bar = new KursOrganizer.PaymentMethodList();
-            bar.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
-            var pool = new tblKursPool(session) { KursBezeichung = Name("Schwimmen"), TeilnehmerLimit = 10, GesamtPreis = 80m, UmsatzsteuerWert = 19, Aktiv = true };
-            pool.setPaymentMethods(bar);
-            pool.Save();
-            var tarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true, aktiv = true };
-            tarif.setPaymentMethods(bar);
-            new tblNMKurseTarife(session) { RefToKursPool = pool, RefIDToTarif = tarif }.Save();
-            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursnummer = "SW-101", Kursname = pool.KursBezeichung, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(1).AddHours(18), EndTime = DateTime.Today.AddDays(8).AddHours(19) };
-            kurs.Save();
-            foreach (int tag in new[] { 1, 8 })
-            {
-                var termin = new tblKursTimeline(session) { Kursname = kurs.Kursname, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19) };
-                kurs.KursTimeLine.Add(termin);
-                termin.Save();
-            }
+            var kurs = Kurs(null, 10, 1, 8);
             var person = Person("Seidel");
 
-            // The settings as the start's publicProperties.load hands them on; as the booking basket
-            // does, the person pays for herself.
-            CHelperClasses.MainProps = publicProperties.Instance().PropertiesClass;
-            BookingMethods.boolNutzeExterneBestellerID = true;
-            BookingMethods.BestellerID = person;
-            var fenster = Zeige(new Form());
-            try
-            {
-            // The date picker is worked as the user does: every date ticked, then OK.
-            MitDialogen<MITETOR.helperForms.TerminierungTarifeMitgliedschaften>(() => CHelperClasses.addPersonToCourse(kurs.KursTimeLine, person, kurs, publicProperties.Instance().PropertiesClass, true, false, 0, Guid.Empty, new System.Collections.Generic.List<DataRepresentationParticipantslist>(), null, fenster), termine =>
-            {
-                var liste = Alle(termine).OfType<CheckedListBox>().Single();
-                for (int i = 0; i < liste.Items.Count; i++)
-                    liste.SetItemChecked(i, true);
-                KlickAuf(termine.AcceptButton);
-            });
-            }
-            finally
-            {
-                fenster.Dispose();
-                BookingMethods.boolNutzeExterneBestellerID = false;
-                BookingMethods.BestellerID = null;
-                BookingMethods.Zahlungsmethode = null;
-            }
+            Kursbuchung(kurs, person, true, f => false);
 
             Session gelesen = start.AusDerDatenbank();
             var vertrag = new XPQuery<tblTarifeTeilnehmer>(gelesen).Single(t => t.RefToTeilnehmer.TNID == person.TNID);
@@ -121,12 +82,19 @@ namespace MITETOR.Tests
             Assert.NotEmpty(new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
         }
 
-        /// <summary>A course of a template (with the channel set and places given) and its dates on the days from today given, 18:00 to 19:00.</summary>
+        /// <summary>A course of a template (with the channel set and places given, its booking tariff, cash payment) and its dates on the days from today given, 18:00 to 19:00.</summary>
         static tblKursTimelineMainEntry Kurs(string kanal, int plaetze, params int[] tage)
         {
             Session session = XpoDefault.Session;
-            var pool = new tblKursPool(session) { KursBezeichung = Name("Aquajogging"), TeilnehmerLimit = plaetze, Aktiv = true, ChannelSet = kanal };
+            var bar = new KursOrganizer.PaymentMethodList();
+            bar.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            var pool = new tblKursPool(session) { KursBezeichung = Name("Aquajogging"), TeilnehmerLimit = plaetze, GesamtPreis = 80m, UmsatzsteuerWert = 19, Aktiv = true, ChannelSet = kanal };
+            pool.setPaymentMethods(bar);
             pool.Save();
+            // The course type's booking tariff, as the course templates assign it.
+            var tarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true, aktiv = true };
+            tarif.setPaymentMethods(bar);
+            new tblNMKurseTarife(session) { RefToKursPool = pool, RefIDToTarif = tarif }.Save();
             var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursnummer = "AJ-201", Kursname = pool.KursBezeichung, DisplayedKursName = pool.KursBezeichung, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(tage.Min()).AddHours(18), EndTime = DateTime.Today.AddDays(tage.Max()).AddHours(19) };
             kurs.Save();
             foreach (int tag in tage)
@@ -182,6 +150,73 @@ namespace MITETOR.Tests
                 DoppelKlick(Feld<GridControl>(suche, "gridControl1"), zeile);
                 Assert.Equal(("AJ-201", DialogResult.OK), (suche.Kursnummer, suche.DialogResult));
             }
+        }
+
+        /// <summary>
+        /// Books the person into the course as the booking workspace does (CHelperClasses.addPersonToCourse,
+        /// the person paying for herself); the status dialog (as participant) and the date picker
+        /// (every date ticked) are confirmed as the user does; the other dialogs are offered to
+        /// bearbeite, else answered Yes.
+        /// </summary>
+        static void Kursbuchung(tblKursTimelineMainEntry kurs, tblTeilnehmer person, bool ohneDialoge, Func<Form, bool> bearbeite)
+        {
+            // The settings as the start's publicProperties.load hands them on.
+            CHelperClasses.MainProps = publicProperties.Instance().PropertiesClass;
+            BookingMethods.boolNutzeExterneBestellerID = true;
+            BookingMethods.BestellerID = person;
+            var fenster = Zeige(new Form());
+            try
+            {
+                MitDialogen(() => CHelperClasses.addPersonToCourse(kurs.KursTimeLine, person, kurs, publicProperties.Instance().PropertiesClass, ohneDialoge, false, 0, Guid.Empty, new System.Collections.Generic.List<DataRepresentationParticipantslist>(), null, fenster), f =>
+                {
+                    if (f is frmCheckForTeilnehmerStatus status)
+                    {
+                        KlickAuf(status.AcceptButton);
+                        return true;
+                    }
+                    if (!(f is MITETOR.helperForms.TerminierungTarifeMitgliedschaften termine))
+                        return bearbeite(f);
+                    var liste = Alle(termine).OfType<CheckedListBox>().Single();
+                    for (int i = 0; i < liste.Items.Count; i++)
+                        liste.SetItemChecked(i, true);
+                    KlickAuf(termine.AcceptButton);
+                    return true;
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                fenster.Dispose();
+                BookingMethods.boolNutzeExterneBestellerID = false;
+                BookingMethods.BestellerID = null;
+                BookingMethods.Zahlungsmethode = null;
+            }
+        }
+
+        [Fact]
+        public void CancellingTheCourseBookingExpiresThePersonsDiscountCardsOnceAskedAndBooksNothing()
+        {
+            var kurs = Kurs(null, 10, 1, 8);
+            var person = Person("Lang");
+            var karte = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Zehnerkarte"), aktiv = true, Rabattkarte = true };
+            karte.Save();
+            var rabattkarte = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = karte, RabattCard = true, CountDatesLeft = 7, FromDate = DateTime.Today.AddMonths(-1), ToDate = DateTime.Today.AddMonths(5) };
+            rabattkarte.Save();
+
+            bool abgebrochen = false;
+            Kursbuchung(kurs, person, false, f =>
+            {
+                if (!(f is frmBookingSpecificationsNewPriceModel details) || abgebrochen)
+                    return false;
+                abgebrochen = true;
+                // Clicked after this tick, so the question it asks is answered by the next one.
+                details.BeginInvoke(new Action(() => KlickAuf(Feld<DevExpress.XtraEditors.SimpleButton>(details, "btnAbbrechen"))));
+                return true;
+            });
+
+            Assert.True(abgebrochen);
+            Session gelesen = start.AusDerDatenbank();
+            Assert.True(gelesen.GetObjectByKey<tblTarifeTeilnehmer>(rabattkarte.AutoIDNMTeilnehmerTarife).Expired);
+            Assert.Empty(new XPQuery<tblTarifeTeilnehmer>(gelesen).Where(t => t.RefToTeilnehmer.TNID == person.TNID && t.GuidIDFromCourse != null));
         }
     }
 }
