@@ -218,5 +218,25 @@ namespace MITETOR.Tests
             Assert.True(gelesen.GetObjectByKey<tblTarifeTeilnehmer>(rabattkarte.AutoIDNMTeilnehmerTarife).Expired);
             Assert.Empty(new XPQuery<tblTarifeTeilnehmer>(gelesen).Where(t => t.RefToTeilnehmer.TNID == person.TNID && t.GuidIDFromCourse != null));
         }
+
+        [Fact]
+        public void TheForgottenPersonsWithComingCourseBookingsAreListedUnderTheirRealName()
+        {
+            var kurs = Kurs(null, 10, 3);
+            var person = Person("Schubert");
+            person.Mystify();
+            person.IsMystified = true;
+            person.Save();
+            var buchung = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, RefIDToTarif = new XPQuery<tblNMKurseTarife>(XpoDefault.Session).First(n => n.RefToKursPool.IDKursPool == kurs.KursIDReftblKursPool.IDKursPool).RefIDToTarif, FromDate = kurs.StartTime.Date, ToDate = kurs.EndTime.Date };
+            buchung.Save();
+
+            using (var liste = Zeige(new BuchungenMitMystifyedPersons()))
+            {
+                var ansicht = Feld<GridView>(liste, "gridView1");
+                int zeile = Enumerable.Range(0, ansicht.DataRowCount).Single(i => ((tblTarifeTeilnehmer)ansicht.GetRow(i)).AutoIDNMTeilnehmerTarife == buchung.AutoIDNMTeilnehmerTarife);
+                Assert.NotEqual("Schubert, Lena", person.DisplayName);
+                Assert.Equal("Schubert, Lena", ansicht.GetRowCellValue(zeile, "gridColumn8"));
+            }
+        }
     }
 }
