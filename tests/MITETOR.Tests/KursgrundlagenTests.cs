@@ -159,5 +159,27 @@ namespace MITETOR.Tests
             }
             Assert.Equal("Bitte Handtuch mitbringen", start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).TextBaustein1);
         }
+
+        [Fact]
+        public void TheVatChangerReplacesTheRateOfTheSelectedTemplatesOnly()
+        {
+            var gewaehlt = Vorlage(Name("Stretching"));
+            var andere = Vorlage(Name("Faszien"));
+            using (var grundlagen = Grundlagen())
+            {
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                liste.ClearSelection();
+                liste.SelectRow(Zeile(liste, gewaehlt));
+                MitDialogen<MITETOR.helperForms.VatChangerUI>(() => Feld<ToolStripMenuItem>(grundlagen, "vATChangerToolStripMenuItem").PerformClick(), dialog =>
+                {
+                    Feld<SpinEdit>(dialog, "spinAlt").Value = 19;
+                    Feld<SpinEdit>(dialog, "spinNeu").Value = 7m;
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            Session gelesen = start.AusDerDatenbank();
+            Assert.Equal(7m, gelesen.GetObjectByKey<tblKursPool>(gewaehlt.IDKursPool).UmsatzsteuerWert);
+            Assert.Equal(19m, gelesen.GetObjectByKey<tblKursPool>(andere.IDKursPool).UmsatzsteuerWert);
+        }
     }
 }
