@@ -82,27 +82,16 @@ namespace MITETOR.Tests
             Assert.NotEmpty(new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
         }
 
-        /// <summary>A course of a template (with the channel set and places given, its booking tariff, cash payment) and its dates on the days from today given, 18:00 to 19:00.</summary>
+        /// <summary>A course as the booking tests make it (cash, its booking tariff, its first and last day), its template with the channel set and places given.</summary>
         static tblKursTimelineMainEntry Kurs(string kanal, int plaetze, params int[] tage)
         {
-            Session session = XpoDefault.Session;
-            var bar = new KursOrganizer.PaymentMethodList();
-            bar.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
-            var pool = new tblKursPool(session) { KursBezeichung = Name("Aquajogging"), TeilnehmerLimit = plaetze, GesamtPreis = 80m, UmsatzsteuerWert = 19, Aktiv = true, ChannelSet = kanal };
-            pool.setPaymentMethods(bar);
-            pool.Save();
-            // The course type's booking tariff, as the course templates assign it.
-            var tarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true, aktiv = true };
-            tarif.setPaymentMethods(bar);
-            new tblNMKurseTarife(session) { RefToKursPool = pool, RefIDToTarif = tarif }.Save();
-            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursnummer = "AJ-201", Kursname = pool.KursBezeichung, DisplayedKursName = pool.KursBezeichung, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(tage.Min()).AddHours(18), EndTime = DateTime.Today.AddDays(tage.Max()).AddHours(19) };
+            var kurs = BuchungTests.Kurs(Name("Aquajogging"), tage);
+            kurs.KursIDReftblKursPool.ChannelSet = kanal;
+            kurs.KursIDReftblKursPool.TeilnehmerLimit = plaetze;
+            kurs.KursIDReftblKursPool.Save();
+            kurs.StartTime = kurs.StartTimePersistent;
+            kurs.EndTime = kurs.EndTimePersistent;
             kurs.Save();
-            foreach (int tag in tage)
-            {
-                var termin = new tblKursTimeline(session) { Kursname = kurs.Kursname, KursIDReftblKursPool = pool, StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19) };
-                kurs.KursTimeLine.Add(termin);
-                termin.Save();
-            }
             return kurs;
         }
 
@@ -148,7 +137,7 @@ namespace MITETOR.Tests
                 Assert.Equal("In Zukunft: True, Durchgehend: False", liste.GetRowCellValue(zeile, "Result"));
                 Assert.Equal(DateTime.Today.AddDays(9).AddHours(18), liste.GetRowCellValue(zeile, "NextDate"));
                 DoppelKlick(Feld<GridControl>(suche, "gridControl1"), zeile);
-                Assert.Equal(("AJ-201", DialogResult.OK), (suche.Kursnummer, suche.DialogResult));
+                Assert.Equal((kurs.Kursnummer, DialogResult.OK), (suche.Kursnummer, suche.DialogResult));
             }
         }
 

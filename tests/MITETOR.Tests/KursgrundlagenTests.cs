@@ -52,7 +52,7 @@ namespace MITETOR.Tests
         {
             var liste = Feld<GridView>(grundlagen, "gridKursStore");
             int zeile = Zeile(liste, vorlage);
-            MitDialogen(() => KlickZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), zeile));
+            MitDialogen(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), zeile));
             Assert.Equal(zeile, liste.FocusedRowHandle);
         }
 
@@ -117,8 +117,14 @@ namespace MITETOR.Tests
         {
             var frei = Vorlage(Name("Aquafit"));
             var belegt = Vorlage(Name("Rückenfit"));
-            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = belegt.KursBezeichung, KursIDReftblKursPool = belegt };
-            new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, Kursname = kurs.Kursname, KursIDReftblKursPool = belegt, StartTime = DateTime.Today.AddHours(18), EndTime = DateTime.Today.AddHours(19) }.Save();
+            var kurs = BuchungTests.Kurs(belegt.KursBezeichung, 1);
+            kurs.KursIDReftblKursPool = belegt;
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.KursIDReftblKursPool = belegt;
+                termin.Save();
+            }
             using (var grundlagen = Grundlagen())
             {
                 Waehle(grundlagen, frei);
