@@ -14,7 +14,9 @@ namespace K3Daten
         {
         }
 
-        public int idPure { get; set; }
+        /// <summary>The raw value of the link to the tariff: the tariff's id (0 without one).</summary>
+        [NonPersistent]
+        public int idPure => RefIDToTarif == null ? 0 : RefIDToTarif.AutoIDMitgliedschaft;
 
         public tblMitgliedschaft RefIDToTarif { get; set; }
 

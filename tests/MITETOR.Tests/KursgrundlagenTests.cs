@@ -187,5 +187,23 @@ namespace MITETOR.Tests
             Assert.Equal(7m, gelesen.GetObjectByKey<tblKursPool>(gewaehlt.IDKursPool).UmsatzsteuerWert);
             Assert.Equal(19m, gelesen.GetObjectByKey<tblKursPool>(andere.IDKursPool).UmsatzsteuerWert);
         }
+
+        [Fact]
+        public void AGrossTotalPriceEnteredIsSavedAsNetTotalAndNetPricePerLesson()
+        {
+            var vorlage = Vorlage(Name("Tango"), v => v.AnzahlEinheiten = 10);
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = vorlage, RefIDToTarif = Tarif(Name("Tangotarif")) }.Save();
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                var brutto = Feld<BaseEdit>(grundlagen, "txtGesamtpreisBrutto");
+                brutto.EditValue = 238m;
+                MitDialogen(() => brutto.DoValidate());
+                Assert.Equal(23.8m, Convert.ToDecimal(Feld<BaseEdit>(grundlagen, "txtEinzelStundenPreisBrutto").EditValue));
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool);
+            Assert.Equal((200m, 20m), (gespeichert.GesamtPreis, gespeichert.BasispreisEinheit));
+        }
     }
 }

@@ -20,6 +20,9 @@ namespace DevExpress.XtraEditors
             {
                 if (Spin.Text.Trim().Length == 0)
                     InnerValueChanged(null);
+                // A text set or typed that reads as another number is the editor's value at once.
+                else if (decimal.TryParse(Spin.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal wert) && (EditValue == null || wert != Value))
+                    InnerValueChanged(wert);
             };
             Spin.MouseWheel += (s, e) =>
             {
