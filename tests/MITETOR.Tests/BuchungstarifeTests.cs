@@ -227,5 +227,32 @@ namespace MITETOR.Tests
                 Assert.Equal("Schubert, Lena", ansicht.GetRowCellValue(zeile, "gridColumn8"));
             }
         }
+
+        [Fact]
+        public void BankDataEnteredInTheTariffBookingAreStoredAndOfferTheDirectDebit()
+        {
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Monatsabo"), BasePrice = 30m, UmsatzsteuerWert = 19, aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            var lastschrift = new KursOrganizer.PaymentMethodList();
+            lastschrift.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", anzahlZahlungen = 1, KontoRequired = true, isSEPABased = true });
+            tarif.setPaymentMethods(lastschrift);
+            tarif.Save();
+            var person = Person("Roth");
+            using (var specs = Buchungsdialog(tarif, person))
+            {
+                var zahlart = Feld<DevExpress.XtraEditors.ComboBoxEdit>(specs, "cboZahlart");
+                Assert.StartsWith("Bitte hinterlegen Sie Kontodaten", zahlart.Text);
+                MitDialogen(() => Klick(specs, "btnBankData"), f =>
+                {
+                    if (!(f is MITETOR.helperForms.bankAccount dialog)) return false;
+                    Feld<Control>(dialog, "txtInhaber").Text = "Lena Roth";
+                    Feld<Control>(dialog, "txtIBAN").Text = "DE89 3704 0044 0532 0130 00";
+                    ((Button)dialog.AcceptButton).PerformClick();
+                    return true;
+                });
+                Assert.Contains("Lastschrift", zahlart.Properties.Items.Cast<object>().Select(o => o.ToString()));
+            }
+            var konto = Assert.Single(start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerBank);
+            Assert.Equal(("Lena Roth", "DE89370400440532013000"), (konto.KontoInhaber, konto.IBANCode));
+        }
     }
 }
