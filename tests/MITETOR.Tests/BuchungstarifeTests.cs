@@ -254,5 +254,29 @@ namespace MITETOR.Tests
             var konto = Assert.Single(start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerBank);
             Assert.Equal(("Lena Roth", "DE89370400440532013000"), (konto.KontoInhaber, konto.IBANCode));
         }
+
+        [Fact]
+        public void ANegativeFixedDiscountIsTakenAsDiscountAndLowersTheGrossPayment()
+        {
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Halbjahresabo"), BasePrice = 100m, UmsatzsteuerWert = 19, aktiv = true, PaymentForDuration = true, PaymentDuration = 182, repGuid = Guid.NewGuid().ToString() };
+            var bar = new KursOrganizer.PaymentMethodList();
+            bar.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            tarif.setPaymentMethods(bar);
+            tarif.Save();
+            var person = Person("Kuhn");
+            using (var specs = Buchungsdialog(tarif, person))
+            {
+                Feld<DevExpress.XtraEditors.CheckEdit>(specs, "chkRabattFix").Checked = true;
+                var rabatt = Feld<DevExpress.XtraEditors.BaseEdit>(specs, "spinRabattFix");
+                rabatt.EditValue = -20m;
+                MitDialogen(() => rabatt.DoValidate());
+                Assert.Equal(20m, Convert.ToDecimal(rabatt.EditValue));
+                Assert.Empty(MitDialogen(() => Klick(specs, "btnBuchungerstellen")));
+            }
+            Session gelesen = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(gelesen).Single(t => t.RefToTeilnehmer.TNID == person.TNID);
+            var zahlungen = new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).ToList();
+            Assert.Equal(100m * 1.19m - 20m, zahlungen.Sum(z => z.CashBetrag));
+        }
     }
 }
