@@ -32,6 +32,17 @@ namespace MITETOR.Tests
             return person;
         }
 
+        /// <summary>A yearly membership (net price, 19 % VAT) paid by the one method given.</summary>
+        static tblMitgliedschaft Abo(string name, decimal netto, KursOrganizer.paymentItem zahlart)
+        {
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = name, BasePrice = netto, UmsatzsteuerWert = 19, aktiv = true, PaymentForDuration = true, PaymentDuration = 365, repGuid = Guid.NewGuid().ToString() };
+            var zahlarten = new KursOrganizer.PaymentMethodList();
+            zahlarten.ClientConfiguration.Add(zahlart);
+            tarif.setPaymentMethods(zahlarten);
+            tarif.Save();
+            return tarif;
+        }
+
         /// <summary>The tariff dialog as the bookings workspace opens it for one product and a person.</summary>
         static frmBookingTarifSpecs Buchungsdialog(tblMitgliedschaft tarif, tblTeilnehmer person)
         {
@@ -52,11 +63,7 @@ namespace MITETOR.Tests
         [Fact]
         public void BookingAMembershipMakesTheContractAndItsPayment()
         {
-            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Jahresabo"), BasePrice = 120m, UmsatzsteuerWert = 19, aktiv = true, PaymentForDuration = true, PaymentDuration = 365, repGuid = Guid.NewGuid().ToString() };
-            var bar = new KursOrganizer.PaymentMethodList();
-            bar.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
-            tarif.setPaymentMethods(bar);
-            tarif.Save();
+            var tarif = Abo(Name("Jahresabo"), 120m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
             var person = Person("Brandt");
             using (var specs = Buchungsdialog(tarif, person))
                 Assert.Empty(MitDialogen(() => Klick(specs, "btnBuchungerstellen")));
@@ -231,11 +238,7 @@ namespace MITETOR.Tests
         [Fact]
         public void BankDataEnteredInTheTariffBookingAreStoredAndOfferTheDirectDebit()
         {
-            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Monatsabo"), BasePrice = 30m, UmsatzsteuerWert = 19, aktiv = true, repGuid = Guid.NewGuid().ToString() };
-            var lastschrift = new KursOrganizer.PaymentMethodList();
-            lastschrift.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", anzahlZahlungen = 1, KontoRequired = true, isSEPABased = true });
-            tarif.setPaymentMethods(lastschrift);
-            tarif.Save();
+            var tarif = Abo(Name("Monatsabo"), 30m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", anzahlZahlungen = 1, KontoRequired = true, isSEPABased = true });
             var person = Person("Roth");
             using (var specs = Buchungsdialog(tarif, person))
             {
@@ -258,11 +261,7 @@ namespace MITETOR.Tests
         [Fact]
         public void ANegativeFixedDiscountIsTakenAsDiscountAndLowersTheGrossPayment()
         {
-            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Halbjahresabo"), BasePrice = 100m, UmsatzsteuerWert = 19, aktiv = true, PaymentForDuration = true, PaymentDuration = 182, repGuid = Guid.NewGuid().ToString() };
-            var bar = new KursOrganizer.PaymentMethodList();
-            bar.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
-            tarif.setPaymentMethods(bar);
-            tarif.Save();
+            var tarif = Abo(Name("Halbjahresabo"), 100m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
             var person = Person("Kuhn");
             using (var specs = Buchungsdialog(tarif, person))
             {
