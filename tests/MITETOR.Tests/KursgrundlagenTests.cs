@@ -205,5 +205,26 @@ namespace MITETOR.Tests
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool);
             Assert.Equal((200m, 20m), (gespeichert.GesamtPreis, gespeichert.BasispreisEinheit));
         }
+
+        [Fact]
+        public void TheDescriptionWrittenInTheTextEditorIsSavedWithTheTemplate()
+        {
+            var vorlage = Vorlage(Name("Salsa"));
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = vorlage, RefIDToTarif = Tarif(Name("Salsatarif")) }.Save();
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Reiter(grundlagen, "xtraTabOptikUndInhalt");
+                MitDialogen<Word.K3WordEdit>(() => Klick(grundlagen, "btnOpenTextedit"), editor =>
+                {
+                    editor.TextEditor.Text = "Für Anfänger ohne Partner";
+                    Klick(editor, "btnOK");
+                });
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            string rtf = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).Bemerkung;
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("ohne Partner", rtf);
+        }
     }
 }
