@@ -226,5 +226,23 @@ namespace MITETOR.Tests
             Assert.StartsWith("{\\rtf", rtf);
             Assert.Contains("ohne Partner", rtf);
         }
+
+        [Fact]
+        public void WithSeveralComingShadowCopiesTheUserChoosesTheOneShown()
+        {
+            var vorlage = Vorlage(Name("Qigong"));
+            var sommer = Vorlage(vorlage.KursBezeichung, v => { v.isShadowItem = true; v.ShadowParent = vorlage; v.validFromDate = DateTime.Today.AddMonths(2); v.TextBaustein1 = "Sommer"; });
+            Vorlage(vorlage.KursBezeichung, v => { v.isShadowItem = true; v.ShadowParent = vorlage; v.validFromDate = DateTime.Today.AddMonths(5); v.TextBaustein1 = "Herbst"; });
+            using (var grundlagen = Grundlagen())
+            {
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                MitDialogen<MITETOR.helperForms.LookupEditSelector>(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), Zeile(liste, vorlage)), auswahl =>
+                {
+                    auswahl.leShadowCopies.EditValue = sommer.IDKursPool;
+                    KlickAuf(auswahl.AcceptButton);
+                });
+                Assert.Equal("Sommer", Feld<TextEdit>(grundlagen, "txtTextbaustein1").Text);
+            }
+        }
     }
 }
