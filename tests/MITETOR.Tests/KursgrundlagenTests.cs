@@ -244,5 +244,28 @@ namespace MITETOR.Tests
                 Assert.Equal("Sommer", Feld<TextEdit>(grundlagen, "txtTextbaustein1").Text);
             }
         }
+
+        [Fact]
+        public void NewParticipantNumbersAreSetOnTheSelectedTemplatesAndZeroKeepsTheMinimum()
+        {
+            var gewaehlt = Vorlage(Name("Yin Yoga"), v => { v.TeilnehmerMin = 3; v.TeilnehmerLimit = 12; v.TeilnehmerUnlimited = true; });
+            var andere = Vorlage(Name("Hatha"), v => v.TeilnehmerLimit = 12);
+            using (var grundlagen = Grundlagen())
+            {
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                liste.ClearSelection();
+                liste.SelectRow(Zeile(liste, gewaehlt));
+                MitDialogen<MITETOR.helperForms.KursStoreParticipantsNumberEdit>(() => Feld<ToolStripMenuItem>(grundlagen, "teilnehmerzahlÜberarbeitenToolStripMenuItem").PerformClick(), dialog =>
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                        Feld<SpinEdit>(dialog, "spinEdit2").Value = 8;
+                        Klick(dialog, "simpleButton1");
+                    })), DialogResult.Yes);
+            }
+            Session gelesen = start.AusDerDatenbank();
+            var neu = gelesen.GetObjectByKey<tblKursPool>(gewaehlt.IDKursPool);
+            Assert.Equal((3, 8, false), (neu.TeilnehmerMin, neu.TeilnehmerLimit, neu.TeilnehmerUnlimited));
+            Assert.Equal(12, gelesen.GetObjectByKey<tblKursPool>(andere.IDKursPool).TeilnehmerLimit);
+        }
     }
 }
