@@ -48,8 +48,6 @@ namespace MITETOR.classes
         {
             string xml = Path.Combine(streamHelper.AssemblyDirectory, "xml");
             PropertiesClass = Lesen<CProperties>(null, Path.Combine(xml, "pro.pop")) ?? new CProperties();
-            // The course booking (terminierungsProcess) reads the same settings as CHelperClasses.MainProps.
-            CHelperClasses.MainProps = PropertiesClass;
             contactMapper = Lesen<ContactDetailsMapper>("contactsMapper", Path.Combine(xml, "contactsMapper.pop")) ?? new ContactDetailsMapper();
             ContactsOrdering = Lesen<ContactsOrderingCollection>("contactsOrdering", Path.Combine(xml, "contactsOrdering.pop")) ?? new ContactsOrderingCollection();
             InstanceLoaded = true;
