@@ -69,7 +69,7 @@ namespace DevExpress.XtraEditors
         public bool CheckOnClick { get => list.CheckOnClick; set => list.CheckOnClick = value; }
         public bool MultiColumn { get => list.MultiColumn; set => list.MultiColumn = value; }
         public int SelectedIndex { get => list.SelectedIndex; set => list.SelectedIndex = value; }
-        public object SelectedItem => SelectedIndex >= 0 ? Items[SelectedIndex] : null;
+        public object SelectedItem => SelectedIndex >= 0 ? GetItem(SelectedIndex) : null;
         public object SelectedValue => SelectedIndex >= 0 ? Items[SelectedIndex].Value : null;
         public override ContextMenuStrip ContextMenuStrip { get => list.ContextMenuStrip; set => list.ContextMenuStrip = value; }
 
@@ -94,7 +94,8 @@ namespace DevExpress.XtraEditors
             if (rows != null)
                 foreach (var row in rows)
                 {
-                    object value = Member(row, valueMember);
+                    // A value member the rows do not have (an XPO "Ref!" name) leaves the row as the value.
+                    object value = TypeDescriptor.GetProperties(row).Find(valueMember, true) == null ? row : Member(row, valueMember);
                     Items.Add(new CheckedListBoxItem(value, Convert.ToString(Member(row, string.IsNullOrEmpty(displayMember) ? valueMember : displayMember))) { Row = row });
                 }
             Items.EndUpdate();
@@ -104,7 +105,9 @@ namespace DevExpress.XtraEditors
         {
             if (string.IsNullOrEmpty(member) || row == null)
                 return row;
-            return TypeDescriptor.GetProperties(row).Find(member, true)?.GetValue(row);
+            // A member the row lacks (a lookup's "Reference!" form) stands for the row itself.
+            var property = TypeDescriptor.GetProperties(row).Find(member, true);
+            return property == null ? row : property.GetValue(row);
         }
 
         void ShowItems()
