@@ -794,5 +794,46 @@ namespace MITETOR.Tests
             var bleibt = Gespeichert(rechnung);
             Assert.Equal((100m, false), (bleibt.CashBetrag, bleibt.entwertet));
         }
+
+        /// <summary>
+        /// A marked credit note transferred to accounting is released for a new transfer from the
+        /// credit note list's menu, other ones stay transferred; the entry is not offered to a user without the right to undo
+        /// accounting transfers.
+        /// </summary>
+        [Fact]
+        public void AMarkedCreditNoteIsReleasedForAccountingAgainOnlyWithTheRight()
+        {
+            var gutschriften = new[] { 100160, 100161 }.Select(n => Rechnung(n, 15m, t => { t.IsGutschrift = true; t.GroupForGutschrift = n; t.GroupForSummaryInt = -1; t.inBuchhaltungUebertragen = true; })).ToList();
+
+            var finanzen = Finanzen(r => r.DarfBuchhaltungsschnittstellenRückabwicklungNutzen = false);
+            try
+            {
+                Assert.False(Feld<ToolStripItem>(finanzen, "freigabeBuchhaltungToolStripMenuItem").Available);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Assert.True(Feld<ToolStripItem>(finanzen, "freigabeBuchhaltungToolStripMenuItem").Available);
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                var view = Feld<GridView>(finanzen, "gridViewGutschriften");
+                view.ClearSelection();
+                // The credit note list selects one row at a time.
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", gutschriften[0].AutoIDCashTermin));
+                fragen = MitDialogen(() => Menue(finanzen, "freigabeBuchhaltungToolStripMenuItem"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(fragen);
+            Assert.Equal(new[] { false, true }, gutschriften.Select(g => Gespeichert(g).inBuchhaltungUebertragen));
+        }
     }
 }
