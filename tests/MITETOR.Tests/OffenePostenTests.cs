@@ -835,5 +835,40 @@ namespace MITETOR.Tests
             Assert.Single(fragen);
             Assert.Equal(new[] { false, true }, gutschriften.Select(g => Gespeichert(g).inBuchhaltungUebertragen));
         }
+
+        /// <summary>
+        /// The due date of an open invoice entry is moved from the invoice list's menu; a paid
+        /// entry is refused.
+        /// </summary>
+        [Fact]
+        public void TheDueDateOfAnOpenInvoiceIsMovedButNotOfAPaidOne()
+        {
+            var offen = Rechnung(100170, 25m);
+            var bezahlt = Rechnung(100171, 25m, t => { t.isProcessedCashTermine = true; t.bezahltAm = DateTime.Today; });
+            DateTime neu = DateTime.Today.AddDays(30);
+
+            var finanzen = Finanzen();
+            List<string> verschoben, abgelehnt;
+            try
+            {
+                Markiere(finanzen, "gridOP", offen);
+                verschoben = MitDialogen<MITETOR.helperForms.frmGetDateDialog>(() => Menue(finanzen, "zentralesDatumÄndernToolStripMenuItem"), dialog =>
+                {
+                    Feld<DevExpress.XtraEditors.DateEdit>(dialog, "dateEdit1").DateTime = neu;
+                    Klick(dialog, "btnOK");
+                });
+                Markiere(finanzen, "gridOP", bezahlt);
+                abgelehnt = MitDialogen(() => Menue(finanzen, "zentralesDatumÄndernToolStripMenuItem"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Empty(verschoben);
+            Assert.Single(abgelehnt);
+            Assert.Equal(neu, Gespeichert(offen).Ausfuehrungstermin);
+            Assert.Equal(DateTime.Today.AddDays(14), Gespeichert(bezahlt).Ausfuehrungstermin);
+        }
     }
 }
