@@ -870,5 +870,40 @@ namespace MITETOR.Tests
             Assert.Equal(neu, Gespeichert(offen).Ausfuehrungstermin);
             Assert.Equal(DateTime.Today.AddDays(14), Gespeichert(bezahlt).Ausfuehrungstermin);
         }
+
+        /// <summary>
+        /// An entry is taken out of a collective invoice: it gets an invoice number of its own,
+        /// and so do the course dates of its participant billed under the old number; the other
+        /// entry and the other participant's dates keep the old number.
+        /// </summary>
+        [Fact]
+        public void AnEntryTakenOutOfACollectiveInvoiceGetsANewNumberWithItsParticipantsDates()
+        {
+            var erste = Rechnung(100180, 30m);
+            var zweite = Rechnung(100180, 30m, t => t.Besteller = erste.Besteller);
+            Session session = XpoDefault.Session;
+            var termine = new[] { erste, zweite }.Select(r => new tblNMKurseTeilnehmer(session) { RefIDtblTeilnehmer = r.ReferenzTeilnehmerTarif.RefToTeilnehmer, AbrechnungsIDRechnung = "100180" }).ToList();
+            termine.ForEach(t => t.Save());
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", zweite);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemSammelrechungssplit"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(2, meldungen.Count);
+            int neu = Gespeichert(zweite).GroupForSummaryInt;
+            Assert.True(neu > 0 && neu != 100180);
+            Assert.Contains(neu.ToString(), meldungen[1]);
+            Assert.Equal(100180, Gespeichert(erste).GroupForSummaryInt);
+            var db = start.AusDerDatenbank();
+            Assert.Equal(new[] { "100180", neu.ToString() }, termine.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
     }
 }
