@@ -905,5 +905,47 @@ namespace MITETOR.Tests
             var db = start.AusDerDatenbank();
             Assert.Equal(new[] { "100180", neu.ToString() }, termine.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
         }
+
+        /// <summary>
+        /// The bookings check of a course invoice lists the payer's bookings of that course type
+        /// (none of other types) with the course type's gross list price.
+        /// </summary>
+        [Fact]
+        public void TheBookingsCheckOfACourseInvoiceListsThePayersBookingsOfThatCourseTypeWithTheListPrice()
+        {
+            Session session = XpoDefault.Session;
+            tblKursTimelineMainEntry Kurs(tblKursPool art, string nummer)
+            {
+                var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = art, Kursnummer = nummer, Kursname = art.KursBezeichung };
+                kurs.Save();
+                return kurs;
+            }
+            var yoga = new tblKursPool(session) { KursBezeichung = "Yoga", GesamtPreis = 100m, UmsatzsteuerWert = 19m, repGuid = Guid.NewGuid().ToString() };
+            var tanz = new tblKursPool(session) { KursBezeichung = "Tanz", GesamtPreis = 50m, UmsatzsteuerWert = 19m, repGuid = Guid.NewGuid().ToString() };
+            yoga.Save();
+            tanz.Save();
+            var rechnung = Rechnung(100190, 119m, t => t.ReferenzTeilnehmerTarif.GuidIDFromCourse = Kurs(yoga, "Y-1"));
+            var weitere = Rechnung(100191, 119m, t => { t.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif.GuidIDFromCourse = Kurs(yoga, "Y-2"); });
+            Rechnung(100192, 59.5m, t => { t.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif.GuidIDFromCourse = Kurs(tanz, "T-1"); });
+
+            var finanzen = Finanzen();
+            List<(int, decimal)> zeilen = null;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<CheckKursbuchungenFromInvoiceView>(() => Menue(finanzen, "teilnehmerUndRechnungslegungsprüfungZurKursartToolStripMenuItem"), pruefung =>
+                {
+                    var view = Feld<GridView>(pruefung, "gridView1");
+                    zeilen = Enumerable.Range(0, view.RowCount).Select(i => (((tblTarifeTeilnehmer)view.GetRow(i)).AutoIDNMTeilnehmerTarife, Convert.ToDecimal(view.GetRowCellValue(i, "O-Preis")))).ToList();
+                    pruefung.DialogResult = DialogResult.OK;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(new[] { rechnung, weitere }.Select(r => (r.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife, 119m)).OrderBy(z => z.Item1), zeilen.OrderBy(z => z.Item1));
+        }
     }
 }
