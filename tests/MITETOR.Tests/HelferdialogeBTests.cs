@@ -239,5 +239,73 @@ namespace MITETOR.Tests
                 Assert.False(eingabe.SelectionFont.Bold);
             }
         }
+
+        [Fact]
+        public void AnAreaChosenForADateIsAddedToItsAreasWhenTheAreaFilterIsOn()
+        {
+            // The areas as the settings page keeps them (btnSaveGebietsliste_Click), unless another test stored them first.
+            if (KursOrganizer.globaleWerteZentralGebiete.Instance().GebieteClient.ClientConfiguration.Count == 0)
+            {
+                var gebiete = new KursOrganizer.GebieteBindiglist();
+                foreach (string name in new[] { "Nord", "Süd", "West" })
+                    gebiete.ClientConfiguration.Add(new KursOrganizer.gebietsEintraege { Gebietsname = name });
+                var speicher = new System.IO.MemoryStream();
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(speicher, gebiete);
+                new centralStorageEngine(XpoDefault.Session) { DocName = "GebietsSettings", doc = speicher.ToArray() }.Save();
+            }
+            var namen = KursOrganizer.globaleWerteZentralGebiete.Instance().GebieteClient.ClientConfiguration.Select(g => g.Gebietsname).ToList();
+            var (kurs, _) = GewaehlterKurs("Judo", Raum("Dojo", "Matte"));
+            var termin = kurs.KursTimeLine.Single(t => t.StartTime.Date == DateTime.Today.AddDays(1));
+            termin.GebietsZuordnung = namen[0] + ";";
+            termin.Save();
+            var filter = publicProperties.Instance().PropertiesClass.GebietsFilterAktiv;
+            publicProperties.Instance().PropertiesClass.GebietsFilterAktiv = KursOrganizer.CProperties.gebietsFunktion.ein;
+            try
+            {
+                using (var termine = Zeige(new KursTerminProvider()))
+                {
+                    WaehleKarte(termine, DateTime.Today.AddDays(1));
+                    MitDialogen<changeGebietszuordnung>(() => Waehle(termine, "navBarItemGebiet"), auswahl =>
+                    {
+                        var liste = Feld<CheckedListBoxControl>(auswahl, "checkedListBoxControl1");
+                        Assert.Equal(CheckState.Checked, liste.GetItemCheckState(0));
+                        liste.SetItemCheckState(1, CheckState.Checked);
+                        Klick(auswahl, "btnOK");
+                    });
+                }
+            }
+            finally
+            {
+                publicProperties.Instance().PropertiesClass.GebietsFilterAktiv = filter;
+            }
+            Assert.Equal(namen[0] + ";" + namen[1] + ";", start.AusDerDatenbank().GetObjectByKey<tblKursTimeline>(termin.AutoIDKursDates).GebietsZuordnung);
+        }
+
+        [Fact]
+        public void CommunicationOpensTheLetterEditorForTheParticipantsOfTheDateOnlyForUsersWithTheRight()
+        {
+            var (kurs, person) = GewaehlterKurs("Karate", Raum("Budohalle", "Halle 3"));
+            try
+            {
+                start.MitRechten(r => r.KommunikationsrechteEmailUndBriefe = KursOrganizer.UserProperties.Rechte.nein);
+                using (var termine = Zeige(new KursTerminProvider()))
+                {
+                    WaehleKarte(termine, DateTime.Today.AddDays(8));
+                    Assert.Equal(new List<string> { TranslationStrings.TLS_SiehabenKeineRechte }, MitDialogen(() => Waehle(termine, "navBarItemKommunikation")));
+
+                    start.MitRechten();
+                    Assert.Empty(MitDialogen(() => Waehle(termine, "navBarItemKommunikation")));
+                    var editor = Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperCentralKursListe>().Single();
+                    var werte = globaleWerteTextEditor.Instance();
+                    Assert.Equal((kurs.GuidKursID, globaleWerteTextEditor.FormCaller.CentralTermineWordList), (werte.guidKurs, werte.formCaller));
+                    Assert.Equal(new[] { person.TNID }, werte.teilnehmerIDListe);
+                    editor.Close();
+                }
+            }
+            finally
+            {
+                start.MitRechten();
+            }
+        }
     }
 }
