@@ -78,7 +78,7 @@ namespace MITETOR.Tests
                 Assert.Equal(new List<string> { "Bitte wählen Sie erst einen Kurs aus" }, MitDialogen(() => Klick(dialog, "btnSave")));
 
                 var kurse = Feld<GridView>(dialog, "advBandedGridaktuelleKurse");
-                KlickZeile(Feld<DevExpress.XtraGrid.GridControl>(dialog, "gridControl1"), Enumerable.Range(0, kurse.RowCount).Single(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID == kurs.GuidKursID));
+                KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(dialog, "gridControl1"), Enumerable.Range(0, kurse.RowCount).Single(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID == kurs.GuidKursID));
                 Assert.Empty(MitDialogen(() => Klick(dialog, "btnSave")));
             }
             using (Session db = start.AusDerDatenbank())
@@ -300,7 +300,7 @@ namespace MITETOR.Tests
                 Assert.Equal(new List<string> { "bald", "später" }, titel());
 
                 int bald = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblGlobalWaitingList)zeilen.GetRow(i)).Headline == "bald");
-                KlickZeile(grid, bald);
+                KlickeZeile(grid, bald);
                 Assert.Equal("Notiz bald", Feld<MemoEdit>(liste, "txtLongText").Text);
                 Ankreuzen(grid, bald, "Erledigt");
                 Feld<CheckEdit>(liste, "chkShowProcessedData").Checked = true;

@@ -294,6 +294,64 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>The description of a location, written in the text editor, is shown and stored with the location when the screen is closed.</summary>
+        [Fact]
+        public void TheDescriptionOfALocationWrittenInTheEditorIsStoredWithIt()
+        {
+            var standort = Standort("Villa Sonne", "Salon");
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Reiter(orte, "btnEditRTFText");
+                MitDialogen<MITETOR.Word.K3WordEdit>(() => Klick(orte, "btnEditRTFText"), editor =>
+                {
+                    editor.TextEditString = @"{\rtf1\ansi Barrierefreier Zugang \'fcber den Hof.}";
+                    Klick(editor, "btnOK");
+                });
+                Assert.Contains("Barrierefreier Zugang", Feld<DevExpress.XtraRichEdit.RichEditControl>(orte, "RTFTextControl").Text);
+                orte.Close();
+            }
+            using (var text = new DevExpress.XtraRichEdit.RichEditDocumentServer { RtfText = start.AusDerDatenbank().GetObjectByKey<tblKursstandorte>(standort.KursStandortID).RTFBeschreibung })
+                Assert.Equal("Barrierefreier Zugang über den Hof.", text.Text.Trim());
+        }
+
+        /// <summary>
+        /// A new text document of a location is written in the editor and stored bound to the
+        /// location; opened again from the list, the edit is stored in the same document.
+        /// </summary>
+        [Fact]
+        public void ATextDocumentOfALocationIsWrittenStoredAndEditedAgain()
+        {
+            var standort = Standort("Gutshof", "Scheune");
+            using (var fenster = new Form())
+            {
+                var dokumente = new userControls.docManager { Dock = DockStyle.Fill };
+                fenster.Controls.Add(dokumente);
+                dokumente.loadForm(userControls.docManager.docManagerCaller.Standortverwaltung, standort.KursStandortID);
+                Zeige(fenster);
+                MitDialogen<MITETOR.Word.K3WordEdit>(() => Klick(dokumente, "btnNeuesWordDoc"), editor =>
+                {
+                    editor.TextEditString = @"{\rtf1\ansi Hausordnung: Schuhe aus.}";
+                    Klick(editor, "btnOK");
+                });
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(dokumente, "gridViewDocs");
+                Assert.Equal(1, liste.RowCount);
+                int id = ((centralGeneratedDocuments)liste.GetRow(0)).centralStorageID;
+                var neu = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(id);
+                Assert.Equal((standort.KursStandortID, true, ".docx"), (neu.LocationID, neu.isBoundToLocation, neu.docExt));
+
+                liste.FocusedRowHandle = 0;
+                MitDialogen<MITETOR.Word.K3WordEdit>(() => Klick(dokumente, "btnOpenDoc"), editor =>
+                {
+                    Assert.Contains("Schuhe aus.", editor.TextEditString);
+                    editor.TextEditString = @"{\rtf1\ansi Hausordnung: Schuhe aus, Licht aus.}";
+                    Klick(editor, "btnOK");
+                });
+                Assert.Equal(1, liste.RowCount);
+                Assert.Contains("Licht aus.", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(id).RtfText);
+            }
+        }
+
         /// <summary>The settings centre as the administration tile shows it: a page that loads what is stored each time it becomes visible.</summary>
         static void Einstellungen(Action<propertyKO> job)
         {
@@ -443,6 +501,205 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { 2, 1, 100 }, details.Select(d => db.GetObjectByKey<tblContactDetails>(d.AutoIDCD).Order));
         }
 
+        /// <summary>
+        /// The bank directory shipped with the program is loaded for a look and then replaces the
+        /// banks: one bank per bank code (the first row), none without a BIC.
+        /// </summary>
+        [Fact]
+        public void TheBankDirectoryReplacesTheBanksWithOnePerBankCode()
+        {
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "externalResources");
+            string datei = Path.Combine(ordner, "blz_2017_03_06_xls.xlsx");
+            bool neuerOrdner = !Directory.Exists(ordner);
+            Directory.CreateDirectory(ordner);
+            using (var mappe = new ClosedXML.Excel.XLWorkbook())
+            {
+                var blatt = mappe.AddWorksheet("Daten");
+                var zeilen = new[]
+                {
+                    new[] { "Bank-leitzahl", "Merkmal", "Bezeichnung", "PLZ", "Ort", "Kurzbezeichnung", "PAN", "BIC" },
+                    new[] { "10070000", "1", "Deutsche Bank Berlin", "10883", "Berlin", "Deutsche Bank", "10000", "DEUTDEBBXXX" },
+                    new[] { "10070000", "2", "Deutsche Bank Filiale", "10117", "Berlin", "Deutsche Bank", "10000", "DEUTDEBB101" },
+                    new[] { "20050550", "1", "Hamburger Sparkasse", "20454", "Hamburg", "Haspa", "20000", "HASPDEHHXXX" },
+                    new[] { "30020900", "1", "Bank ohne BIC", "40212", "Düsseldorf", "ohne BIC", "30000", null },
+                };
+                for (int z = 0; z < zeilen.Length; z++)
+                    for (int sp = 0; sp < zeilen[z].Length; sp++)
+                        if (zeilen[z][sp] != null) blatt.Cell(z + 1, sp + 1).Value = zeilen[z][sp];
+                mappe.SaveAs(datei);
+            }
+            new tblbank(XpoDefault.Session) { BLZ = "99999999", Bank = "Altbank", bicCode = "ALTBDEXXXXX" }.Save();
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    Assert.Empty(MitDialogen(() => Menue(ko, "barButtonItemBankdatenverzeichnisladen")));
+                    Assert.Equal(4, ((DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(ko, "gridControl1").MainView).RowCount);
+                    Assert.Single(MitDialogen(() => Menue(ko, "barButtonItemBankVerzeichnis"), DialogResult.Yes));
+                });
+            }
+            finally
+            {
+                File.Delete(datei);
+                if (neuerOrdner) Directory.Delete(ordner);
+            }
+            Assert.Equal(new[] { ("10070000", "Deutsche Bank Berlin", "DEUTDEBBXXX"), ("20050550", "Hamburger Sparkasse", "HASPDEHHXXX") },
+                new XPQuery<tblbank>(start.AusDerDatenbank()).ToList().Select(b => (b.BLZ, b.Bank, b.bicCode)).OrderBy(b => b.BLZ));
+        }
+
+        /// <summary>
+        /// The language files of the basic texts are generated from the dictionary: each German
+        /// text it knows is put in English, French and Italian, the others stay German.
+        /// </summary>
+        [Fact]
+        public void TheLanguageFilesOfTheBasicTextsTakeTheTranslationsOfTheDictionary()
+        {
+            var woerterbuch = languageChoise.languageDictionary;
+            var uebersetzt = new KursOrganizer.classes.multiLingualDictionary();
+            uebersetzt.data.Add(new KursOrganizer.classes.multiLingualDictionaryItem { itemSource = KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.KontaktArt, descriptionDE = "Mobil", descriptionEN = "Mobile", descriptionFR = "Portable", descriptionIT = "Cellulare" });
+            languageChoise.languageDictionary = uebersetzt;
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "xml");
+            try
+            {
+                Einstellungen(ko => KlickImReiter(ko, "btnGenerateLegacyFiles"));
+                foreach (var (sprache, mobil) in new[] { ("EN", "Mobile"), ("FR", "Portable"), ("IT", "Cellulare") })
+                {
+                    var texte = new System.Data.DataSet();
+                    texte.ReadXml(Path.Combine(ordner, "Legacy" + sprache + ".xml"));
+                    Assert.Equal(new[] { "Telefon", mobil, "eMail" }, texte.Tables["KontaktArt"].Rows.Cast<System.Data.DataRow>().Take(3).Select(z => z[0]));
+                }
+            }
+            finally
+            {
+                languageChoise.languageDictionary = woerterbuch;
+                foreach (string sprache in new[] { "EN", "FR", "IT" })
+                    File.Delete(Path.Combine(ordner, "Legacy" + sprache + ".xml"));
+            }
+        }
+
+        /// <summary>
+        /// A questionnaire made with the navigator's append button is stored with its name and
+        /// questions; a double click opens it again and saving keeps the edit.
+        /// </summary>
+        [Fact]
+        public void AQuestionnaireIsStoredWithItsQuestionsAndEditedAgain()
+        {
+            string name = "Gesundheitsfragen " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Einstellungen(ko =>
+            {
+                var navigator = Feld<DevExpress.XtraEditors.ControlNavigator>(ko, "controlNavigator10");
+                MitDialogen<helperForms.EditCustomDataExtension>(() => navigator.PerformClick(navigator.Buttons.Append), bogen =>
+                {
+                    bogen.txtNameDesFrageBogens.Text = name;
+                    bogen.customDataExtension.data.Add(new CustomDataExtensionsWithWorkflow { Description = "Haben Sie Allergien?", valueType = CustomDataExtensions.datatypes.yesNo, isRequired = true });
+                    Klick(bogen, "btnSave");
+                });
+            });
+            var gespeichert = new XPQuery<tblCommonStorages>(start.AusDerDatenbank()).Single(c => c.Description == name);
+            var fragen = gespeichert.getClassStorage(gespeichert.ClassStorage).data;
+            Assert.Equal(new[] { ("Haben Sie Allergien?", true) }, fragen.Select(f => (f.Description, f.isRequired)));
+            Assert.Contains("Haben Sie Allergien?", gespeichert.JsonClassString);
+
+            Einstellungen(ko =>
+            {
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(ko, "gridViewCommonData");
+                liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => ((tblCommonStorages)liste.GetRow(i)).Description == name);
+                MitDialogen<helperForms.EditCustomDataExtension>(() => KlickImDoppel(ko, "gridControlCommonData"), bogen =>
+                {
+                    Assert.Single(bogen.customDataExtension.data);
+                    bogen.txtNameDesFrageBogens.Text = name + " (neu)";
+                    Klick(bogen, "btnSave");
+                });
+            });
+            Assert.Equal(name + " (neu)", start.AusDerDatenbank().GetObjectByKey<tblCommonStorages>(gespeichert.Oid).Description);
+        }
+
+        static void KlickImDoppel(object bildschirm, string feld)
+        {
+            Reiter(bildschirm, feld);
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Feld<Control>(bildschirm, feld), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Distributing the basic data puts the basic texts file (xml\legacy.xml) into the
+        /// database for the other workplaces: one record, its version counted up at each go.
+        /// </summary>
+        [Fact]
+        public void DistributingTheBasicDataStoresTheBasicTextsOnceWithANewVersionEachTime()
+        {
+            int vorher = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.docExt == "legacy").Select(c => (int?)c.VersionsID).SingleOrDefault() ?? 0;
+            Einstellungen(ko =>
+            {
+                Menue(ko, "barButtonItemGrundlagendatenverteilen");
+                Menue(ko, "barButtonItemGrundlagendatenverteilen");
+            });
+            var gespeichert = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.docExt == "legacy").ToList();
+            Assert.Equal(new[] { ("legacy.xml", vorher + 2) }, gespeichert.Select(c => (c.DocName, (int)c.VersionsID)));
+            var inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(new MemoryStream(gespeichert[0].doc))));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml")), inhalt.ToArray());
+        }
+
+        /// <summary>
+        /// Resetting the ticket reconciliation from a day on marks the bookings of the dates from
+        /// that day as not yet passed to the ticket interface; earlier ones stay passed.
+        /// </summary>
+        [Fact]
+        public void ResettingTheTicketReconciliationSendsTheBookingsFromTheChosenDayAgain()
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Ticketkundin" };
+            person.Save();
+            var buchungen = new[] { -7, 7 }.Select(t =>
+            {
+                var termin = new tblKursTimeline(XpoDefault.Session) { StartTime = DateTime.Today.AddDays(t).AddHours(9), EndTime = DateTime.Today.AddDays(t).AddHours(10) };
+                termin.Save();
+                var buchung = new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true, isProcessedTicketInterface = true };
+                buchung.Save();
+                return buchung;
+            }).ToList();
+            var texte = new List<string>();
+            Einstellungen(ko => texte = MitDialogen<helperForms.ClearTicketabgleich>(() => KlickImReiter(ko, "btnSpecialTicketabgleich"), dialog =>
+            {
+                Alle(dialog).OfType<DevExpress.XtraEditors.DateEdit>().Single().DateTime = DateTime.Today;
+                // Clicked after the dialog handler returns: OK shows a message box of its own.
+                dialog.BeginInvoke(new Action(((Button)dialog.AcceptButton).PerformClick));
+            }));
+            Assert.Contains(texte, t => t.StartsWith("1 Buchungen"));
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(new[] { true, false }, buchungen.Select(b => db.GetObjectByKey<tblNMKurseTeilnehmer>(b.AutoIDNMKursTeilnehmer).isProcessedTicketInterface));
+        }
+
+        /// <summary>
+        /// The BIC check lists the German accounts whose BIC differs from the bank directory's for
+        /// the bank code of their IBAN and, on request, gives them the directory's BIC.
+        /// </summary>
+        [Fact]
+        public void TheBicCheckGivesAccountsTheBicOfTheBankDirectory()
+        {
+            new tblbank(XpoDefault.Session) { BLZ = "50010517", Bank = "ING-DiBa", bicCode = "INGDDEFFXXX" }.Save();
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Kontoinhaber" };
+            person.Save();
+            var konten = new[] { ("DE12500105170648489890", "INGDDEFF999"), ("DE12 5001 0517 0648 4898 91", "INGDDEFFXXX"), ("CH9300762011623852957", "UBSWCHZH80A") }
+                .Select(k => new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = person, KontoInhaber = "Kontoinhaber", IBANCode = k.Item1, BICCode = k.Item2 }).ToList();
+            konten.ForEach(k => k.Save());
+            int zeilen = -1;
+            var texte = new List<string>();
+            Einstellungen(ko => texte = MitDialogen<MITETOR.ParticipantsExtensions.frmBICChecker>(() => KlickImReiter(ko, "btnBICSEPAProbleme"), pruefung =>
+            {
+                zeilen = Alle(pruefung).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Count(z => Equals(z.Cells["IBAN"].Value, "DE12500105170648489890"));
+                // Clicked after the dialog handler returns: the button shows a message box of its own.
+                pruefung.BeginInvoke(new Action(() =>
+                {
+                    Alle(pruefung).OfType<DevExpress.XtraEditors.SimpleButton>().Single().PerformClick();
+                    pruefung.Close();
+                }));
+            }));
+            Assert.Equal(1, zeilen);
+            Assert.Contains(texte, t => t.EndsWith("Bankverbindungen wurden berichtigt."));
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(new[] { "INGDDEFFXXX", "INGDDEFFXXX", "UBSWCHZH80A" }, konten.Select(k => db.GetObjectByKey<tblKonto>(k.Oid).BICCode));
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
@@ -525,6 +782,31 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>
+        /// The revenue evaluation sums the invoice entries of the financial data loaded by course,
+        /// without the voided ones; the export shows it.
+        /// </summary>
+        [Fact]
+        public void TheRevenueEvaluationSumsTheEntriesOfEachCourseWithoutTheVoidedOnes()
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Bauchtanz Nord", Kursnummer = "BT-1" };
+            kurs.Save();
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Tanz, Tina", Nachname = "Tanz" };
+            person.Save();
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs };
+            vertrag.Save();
+            foreach (var (betrag, entwertet) in new[] { (120m, false), (80m, false), (50m, true) })
+                new tblCashTermine(XpoDefault.Session) { ReferenzTeilnehmerTarif = vertrag, CashBetrag = betrag, entwertet = entwertet, Ausfuehrungstermin = DateTime.Today }.Save();
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(1), true);
+
+            using (var statistik = Statistik())
+            {
+                var blatt = Export(statistik, "lblExportUmsatzNachExcel");
+                var zeile = blatt.Single(z => z.Contains("Bauchtanz Nord"));
+                Assert.Equal(200m, Convert.ToDecimal(zeile[Array.IndexOf(zeile, "Bauchtanz Nord") + 1]));
+            }
+        }
+
         /// <summary>A pivot layout saved under a name is kept in the database, offered in the list of views and restored by a double click.</summary>
         [Fact]
         public void APivotLayoutSavedUnderANameIsKeptAndOffered()
@@ -548,6 +830,148 @@ namespace MITETOR.Tests
                 typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ansichten, new object[] { EventArgs.Empty });
                 Assert.Equal(DevExpress.XtraPivotGrid.PivotArea.FilterArea, kunde.Area);
             }
+        }
+
+        /// <summary>
+        /// The certificates list gives each participant of a course the days present against the
+        /// days of the course and whether the days the course type asks for are reached; printing
+        /// the selected rows stores the certificate from the template for the person, prints it
+        /// directly and then marks the person's bookings of the course certified (without a
+        /// printer they stay open for another go).
+        /// </summary>
+        [Fact]
+        public void CertificatesArePrintedFromTheTemplateForTheSelectedParticipantsAndMarkTheirBookings()
+        {
+            var kursart = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Yoga", BenoetigteZertifikatsTage = 2 };
+            kursart.Save();
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Yoga am Abend", DisplayedKursName = "Yoga am Abend", KursIDReftblKursPool = kursart };
+            kurs.Save();
+            var termine = new[] { -21, -14, -7 }.Select(t => new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, StartTime = DateTime.Today.AddDays(t).AddHours(18), EndTime = DateTime.Today.AddDays(t).AddHours(19) }).ToList();
+            termine.ForEach(t => t.Save());
+            var buchungen = new Dictionary<tblTeilnehmer, List<tblNMKurseTeilnehmer>>();
+            foreach (var (vorname, tage) in new[] { ("Lena", 2), ("Paul", 1) })
+            {
+                var person = new tblTeilnehmer(XpoDefault.Session) { Vorname = vorname, Nachname = "Lernt", DisplayName = "Lernt, " + vorname };
+                person.Save();
+                var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs };
+                vertrag.Save();
+                buchungen[person] = termine.Select((t, i) => new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, GuidIDKurs = kurs.GuidKursID, VerrechnungsID = vertrag, Teilnehmer = true, Anwesend = i < tage }).ToList();
+                buchungen[person].ForEach(b => b.Save());
+            }
+            var lena = buchungen.Keys.First();
+            new centralGeneratedDocuments(XpoDefault.Session) { topic = "Vorlage", DocName = "Kurszertifikat", docExt = ".rtf", RtfText = @"{\rtf1\ansi [Vorname] [Nachname] war an [Anwesend] von [Gesamtstunden] Tagen da.}" }.Save();
+            var texte = K3Daten.globaleWerteTextEditor.Instance();
+            string vorlage = texte.TeilnahmeZertifikatsVorlage;
+            texte.TeilnahmeZertifikatsVorlage = "Kurszertifikat";
+            bool gedruckt = System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count > 0;
+            try
+            {
+                MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmTeilnahmeBescheinigung>(null));
+                var liste = Application.OpenForms.OfType<frmTeilnahmeBescheinigung>().Last();
+                var zeilen = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridBescheinigung");
+                var zeile = new Func<tblTeilnehmer, int>(p => Enumerable.Range(0, zeilen.RowCount).Single(i => Equals(zeilen.GetDataRow(i)["RefIDtblTeilnehmer"], p.TNID)));
+                var paul = buchungen.Keys.Last();
+                Assert.Equal((2, 3, true), ((int)zeilen.GetDataRow(zeile(lena))["Anwesenheitstage"], (int)zeilen.GetDataRow(zeile(lena))["Gesamttage"], (bool)zeilen.GetDataRow(zeile(lena))["QuoteErreicht"]));
+                Assert.False((bool)zeilen.GetDataRow(zeile(paul))["QuoteErreicht"]);
+
+                zeilen.ClearSelection();
+                zeilen.SelectRow(zeile(lena));
+                if (gedruckt)
+                {
+                    Assert.Empty(MitDialogen(() => Klick(liste, "lblPrintMulti")));
+                    Assert.True((bool)zeilen.GetDataRow(zeile(lena))["Abgerechnet"]);
+                }
+                else
+                {
+                    // Printed directly: without a printer the job stops after storing the certificate.
+                    MitDialogen(() => Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(Assert.Throws<System.Reflection.TargetInvocationException>(() => Klick(liste, "lblPrintMulti")).InnerException));
+                    Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(liste, "splashScreenManager1").CloseWaitForm();
+                }
+                liste.Hide();
+            }
+            finally
+            {
+                texte.TeilnahmeZertifikatsVorlage = vorlage;
+            }
+            Session db = start.AusDerDatenbank();
+            var bescheinigung = new XPQuery<centralGeneratedDocuments>(db).Single(d => d.RefTotblTeilnehmerGD.TNID == lena.TNID);
+            Assert.Equal(centralGeneratedDocuments.documentType.TrainingDocument, bescheinigung.DocumentType);
+            Assert.Contains("Lena Lernt war an 2 von 3 Tagen da.", bescheinigung.RtfText);
+            Assert.All(buchungen.SelectMany(b => b.Value), b => Assert.Equal(gedruckt && b.RefIDtblTeilnehmer == lena, db.GetObjectByKey<tblNMKurseTeilnehmer>(b.AutoIDNMKursTeilnehmer).mitZertifikatAbgerechnet));
+        }
+
+        /// <summary>The internal calendar saves the dates it shows as an iCalendar file.</summary>
+        [Fact]
+        public void TheCalendarSavesItsDatesAsAnICalendarFile()
+        {
+            var intern = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "intern" };
+            intern.Save();
+            var beginn = DateTime.Today.AddDays(3).AddHours(14);
+            new tblKursTimeline(XpoDefault.Session) { GuidKursID = intern, Kursname = "Teamsitzung Q4", Kurskurz = "intern", Kursnummer = "intern", StartTime = beginn, EndTime = beginn.AddHours(2), SchedulerMemo = "Raum 2" }.Save();
+            K3Daten.Data.centralTempDataStore.Instance().xpKursTermineLoad();
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ics");
+            using (var fenster = new Form())
+            {
+                var kalender = new dorraRex.Calendar { Dock = DockStyle.Fill };
+                fenster.Controls.Add(kalender);
+                Zeige(fenster);
+                MitDialogen(() => typeof(dorraRex.BaseModule).GetMethod("ButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(kalender, new object[] { "SaveCalendar" }), datei: datei);
+            }
+            string ics = File.ReadAllText(datei);
+            Assert.StartsWith("BEGIN:VCALENDAR", ics);
+            Assert.Contains("DTSTART:" + beginn.ToString("yyyyMMdd'T'HHmmss") + "\r\nDTEND:" + beginn.AddHours(2).ToString("yyyyMMdd'T'HHmmss") + "\r\nSUMMARY:Teamsitzung Q4\r\n", ics);
+            File.Delete(datei);
+        }
+
+        /// <summary>
+        /// Editing a course date from the planning: a room busy at that time with another course
+        /// is refused; a new start moves the end by the date's duration, and saving stores time,
+        /// room, title and note of the date.
+        /// </summary>
+        [Fact]
+        public void EditingACourseDateRefusesABusyRoomAndSavesTheNewTimeAndTitle()
+        {
+            var standort = Standort("Kurshaus West", "West A", "West B");
+            var (a, b) = (Raum(standort, "West A"), Raum(standort, "West B"));
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Pilates West" };
+            kurs.Save();
+            var beginn = DateTime.Today.AddDays(2).AddHours(10);
+            var termin = new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, KursRaumID = a, KursOrtID = standort, Kursname = "Pilates West", DisplayedKursName = "Pilates West", StartTime = beginn, EndTime = beginn.AddHours(1), Duration = 60 };
+            termin.Save();
+
+            var speicher = new DevExpress.XtraScheduler.SchedulerStorage();
+            speicher.Resources.Mappings.Id = "IDtblStandortDetails";
+            speicher.Resources.Mappings.Caption = "Raum";
+            speicher.Resources.DataSource = new List<tblKursortDetails> { a, b };
+            speicher.RefreshData();
+            DevExpress.XtraScheduler.Appointment Termin(tblKursortDetails raum, Guid kursGuid, string titel)
+            {
+                var t = speicher.CreateAppointment(DevExpress.XtraScheduler.AppointmentType.Normal);
+                (t.Start, t.End, t.Subject, t.ResourceId) = (beginn, beginn.AddHours(1), titel, raum.IDtblStandortDetails);
+                t.CustomFields[8] = kursGuid.ToString();
+                speicher.Appointments.Items.Add(t);
+                return t;
+            }
+            var bearbeitet = Termin(a, kurs.GuidKursID, "Pilates West");
+            Termin(b, Guid.NewGuid(), "Zumba");
+            using (var plan = new DevExpress.XtraScheduler.SchedulerControl { Storage = speicher })
+            using (var maske = new MyAppEdit(plan, bearbeitet, speicher))
+            {
+                maske.loadForm(bearbeitet, new System.ComponentModel.BindingList<K3Daten.Data.courseLeader>(), termin, new System.ComponentModel.BindingList<K3Daten.Data.courseLeader>(), false);
+                MitDialogen(() => Zeige(maske));
+                var raum = Feld<DevExpress.XtraEditors.BaseEdit>(maske, "edtResource");
+                Assert.Equal(new[] { "Die Location ist zu dieser Zeit noch belegt" }, MitDialogen(() => raum.EditValue = b.IDtblStandortDetails));
+                Assert.Equal(a.IDtblStandortDetails, raum.EditValue);
+
+                Feld<Control>(maske, "tbSubject").Text = "Pilates West (Ersatz)";
+                Feld<Control>(maske, "tbDescription").Text = "Matten mitbringen";
+                Feld<DevExpress.XtraEditors.TimeEdit>(maske, "edtStartTime").Time = beginn.AddHours(3);
+                Assert.Equal(beginn.AddHours(4).TimeOfDay, Feld<DevExpress.XtraEditors.TimeEdit>(maske, "edtEndTime").Time.TimeOfDay);
+                MitDialogen(() => Klick(maske, "btnSave"));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursTimeline>(termin.AutoIDKursDates);
+            Assert.Equal((beginn.AddHours(3), beginn.AddHours(4), a.IDtblStandortDetails, "Pilates West (Ersatz)", "Matten mitbringen"),
+                (gespeichert.StartTime, gespeichert.EndTime, gespeichert.KursRaumID.IDtblStandortDetails, gespeichert.DisplayedKursName, gespeichert.SchedulerMemo));
         }
 
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
