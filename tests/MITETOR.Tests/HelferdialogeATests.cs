@@ -341,5 +341,46 @@ namespace MITETOR.Tests
                 Assert.Contains("SUM=" + 80.5m.ToString("c"), Feld<Label>(Feld<DevExpress.XtraGrid.GridControl>(liste, "dGVOP"), "footer").Text);
             }
         }
+
+        [Fact]
+        public void AViewOfTheWaitingListIsStoredInTheDatabaseUnderItsFileNameAndRestoredFromTheMenu()
+        {
+            string name = "Warteliste" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name + ".WLAnsichten");
+            using (var liste = new GlobalWaitingList())
+            {
+                liste.loadForm();
+                Zeige(liste);
+                var notiz = Feld<DevExpress.XtraGrid.Columns.GridColumn>(liste, "colNotiz");
+                notiz.Visible = false;
+                Assert.Empty(MitDialogen(() => Klick(liste, "lblSaveAnsicht"), datei: datei));
+                Assert.False(System.IO.File.Exists(datei));
+                var gespeichert = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Single(c => c.DocName == name + ".WLAnsichten");
+                Assert.Equal((".WLAnsichten", name + ".WLAnsichten"), (gespeichert.docExt, gespeichert.topic));
+
+                notiz.Visible = true;
+                Klick(liste, "lblLoadAnsicht");
+                var menue = Feld<DevExpress.XtraBars.PopupMenu>(liste, "popupMenu1");
+                KlickAufEintrag(menue.ItemLinks.Select(l => l.Item).Single(i => i.Caption == name));
+                Assert.False(notiz.Visible);
+            }
+        }
+
+        [Fact]
+        public void AnAgendaItemOfACourseDateTakesTheDayOfTheChosenDate()
+        {
+            var kurs = Kurs(2, "Yoga Retreat");
+            var termine = kurs.KursTimeLine.OrderBy(t => t.StartTime).ToList();
+            using (var editor = Zeige(new AgendaEditor(termine)))
+            {
+                Feld<LookUpEdit>(editor, "leCourseUnit").EditValue = 2;
+                Feld<TimeEdit>(editor, "timeEditStartTime").EditValue = new DateTime(1901, 1, 1, 9, 30, 0);
+                Feld<TimeEdit>(editor, "timeEditEndTime").EditValue = new DateTime(1901, 1, 1, 10, 45, 0);
+                Assert.Empty(MitDialogen(() => Klick(editor, "lblSave")));
+                Assert.Equal(1, Feld<GridView>(editor, "gridView1").RowCount);
+            }
+            var eintrag = new XPQuery<AgendaEditorKursTimeline>(start.AusDerDatenbank()).Single(a => a.TimelineReference.AutoIDKursDates == termine[1].AutoIDKursDates);
+            Assert.Equal((2, termine[1].StartTime.Date.AddHours(9.5), termine[1].StartTime.Date.AddHours(10.75)), (eintrag.LessonNumber, eintrag.StartTimeAgenda, eintrag.EndTimeAgenda));
+        }
     }
 }
