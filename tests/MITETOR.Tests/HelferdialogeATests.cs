@@ -382,5 +382,28 @@ namespace MITETOR.Tests
             var eintrag = new XPQuery<AgendaEditorKursTimeline>(start.AusDerDatenbank()).Single(a => a.TimelineReference.AutoIDKursDates == termine[1].AutoIDKursDates);
             Assert.Equal((2, termine[1].StartTime.Date.AddHours(9.5), termine[1].StartTime.Date.AddHours(10.75)), (eintrag.LessonNumber, eintrag.StartTimeAgenda, eintrag.EndTimeAgenda));
         }
+
+        [Fact]
+        public void TheSurveyOfACourseTypeReplacesOnlyTheSurveyOfTheOtherCourseTypes()
+        {
+            var eigene = Kurs(1, "Malen").KursIDReftblKursPool;
+            var andere = Kurs(1, "Zeichnen").KursIDReftblKursPool;
+            var vorher = new AdditionalPrices();
+            vorher.CustomDataExtension.Add(new CustomDataExtensions { Description = "Staffelei mitbringen?", valueType = CustomDataExtensions.datatypes.yesNo });
+            andere.setAdditionalPrices(vorher);
+            andere.Save();
+            var umfrage = new AdditionalPrices();
+            umfrage.CustomDataSurvey.Add(new CustomDataExtensions { Description = "Note für die Kursleitung", valueType = CustomDataExtensions.datatypes.integerNumber });
+            // As the course types screen opens it (btnConfigureSurvey_Click).
+            using (var editor = Zeige(new EditCustomDataExtension(umfrage, eigene.IDKursPool, true)))
+                Assert.Single(MitDialogen(() => Klick(editor, "btnCopySurveyToAllKursPoolItems"), DialogResult.Yes));
+            using (Session db = start.AusDerDatenbank())
+            {
+                var gelesen = db.GetObjectByKey<tblKursPool>(andere.IDKursPool);
+                var preise = gelesen.getAdditionalPrices(gelesen.additionalPriceInformation);
+                Assert.Equal(("Note für die Kursleitung", "Staffelei mitbringen?"), (preise.CustomDataSurvey.Single().Description, preise.CustomDataExtension.Single().Description));
+                Assert.True(string.IsNullOrEmpty(db.GetObjectByKey<tblKursPool>(eigene.IDKursPool).additionalPriceInformation));
+            }
+        }
     }
 }
