@@ -821,10 +821,8 @@ namespace MITETOR.Tests
             {
                 Assert.True(Feld<ToolStripItem>(finanzen, "freigabeBuchhaltungToolStripMenuItem").Available);
                 Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
-                var view = Feld<GridView>(finanzen, "gridViewGutschriften");
-                view.ClearSelection();
-                // The credit note list selects one row at a time.
-                view.SelectRow(view.LocateByValue("AutoIDCashTermin", gutschriften[0].AutoIDCashTermin));
+                // The credit note list selects one row at a time: the one clicked.
+                Markiere(finanzen, "gridViewGutschriften", gutschriften[0]);
                 fragen = MitDialogen(() => Menue(finanzen, "freigabeBuchhaltungToolStripMenuItem"), DialogResult.Yes);
             }
             finally
