@@ -945,5 +945,39 @@ namespace MITETOR.Tests
 
             Assert.Equal(new[] { rechnung, weitere }.Select(r => (r.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife, 119m)).OrderBy(z => z.Item1), zeilen.OrderBy(z => z.Item1));
         }
+
+        /// <summary>
+        /// Ticking the paid box of a credit note paid out in cash books it paid today on the
+        /// account the user picks from the accounts of the settings.
+        /// </summary>
+        [Fact]
+        public void TickingThePaidBoxOfACashCreditNoteBooksItOnThePickedAccount()
+        {
+            var gutschrift = Rechnung(100200, 18m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 200; t.GroupForSummaryInt = -1; t.Barzahlung = true; t.Auszahlung = true; });
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.KontoNummernFuerOposListe = "DE02120300000000202051;DE89370400440532013000";
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                var view = Feld<GridView>(finanzen, "gridViewGutschriften");
+                meldungen = MitDialogen<MITETOR.helperForms.DropDownDecision>(() => Ankreuzen(Feld<GridControl>(finanzen, "dGVGutschriften"), view.LocateByValue("AutoIDCashTermin", gutschrift.AutoIDCashTermin), "isProcessedCashTermine"), konto =>
+                {
+                    konto.selectedIndex = 1;
+                    KlickAuf(konto.AcceptButton);
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.KontoNummernFuerOposListe = "";
+            }
+
+            Assert.Empty(meldungen);
+            var bezahlt = Gespeichert(gutschrift);
+            Assert.Equal((true, DateTime.Today, "manuell - Kasse", "DE89370400440532013000"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
+        }
     }
 }
