@@ -58,14 +58,14 @@ namespace MITETOR
                     // Matches the month part of the selected value against column 2 of the month
                     // table; columns 3 and 4 hold the day.month start and end text that the year
                     // is appended to.
-                    if (rws[2].ToString() == getDatum(n)[0].ToString())
+                    if (rws[2].ToString() == getDatum(n)[1].ToString())
                     {
                         string m = rws[3].ToString();
                         string t = rws[4].ToString();
-                        StartdtGebietsleiter = DateTime.Parse(m + "." + getDatum(n)[1].ToString());
+                        StartdtGebietsleiter = DateTime.Parse(m + "." + getDatum(n)[0].ToString());
                         // The end is pushed to 23:59 so bookings on the last day are included by
                         // the <= check used when settling.
-                        EnddtGebietsleiter = DateTime.Parse(t + "." + getDatum(n)[1].ToString()).AddHours(23).AddMinutes(59);
+                        EnddtGebietsleiter = DateTime.Parse(t + "." + getDatum(n)[0].ToString()).AddHours(23).AddMinutes(59);
 
 
                     }
