@@ -296,6 +296,38 @@ namespace MITETOR.Tests
             Assert.True(db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[1].AutoIDNMKursTeilnehmer).Anwesend);
         }
 
+        [Fact]
+        public void TheAreaManagersMonthBillsTheCommissionOfHisGroupsLeadersInOneCreditNote()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-10);
+            var gebietsleiter = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Gebiet, Gerd", Nachname = "Gebiet", Vorname = "Gerd", CourseLeader = true };
+            gebietsleiter.Save();
+            gebietsleiter.GroupIndex = gebietsleiter.TNID;
+            gebietsleiter.Save();
+            // The third date (day 35) lies in the following month.
+            var termine = Kursleiter("Gruppe, Greta", "GL-" + Guid.NewGuid().ToString("N").Substring(0, 6), 40m, monat, 5, 19, 35);
+            termine[0].RefIDtblTeilnehmer.GroupIndex = gebietsleiter.TNID;
+            termine[0].RefIDtblTeilnehmer.Save();
+            foreach (var t in termine)
+            {
+                t.ProvisionsGebuehr = 7.5m;
+                t.Save();
+            }
+
+            var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            Feld<LookUpEdit>(seite, "lookUpEditMonatGebietsleiter").EditValue = monat.Year + "/" + monat.Month;
+            Feld<LookUpEdit>(seite, "lookUpEditGebietsleiter").EditValue = gebietsleiter.TNID;
+            Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)Feld<DevExpress.XtraGrid.GridControl>(seite, "dGVMonatGebietsleiter").MainView).RowCount);
+            Assert.Empty(MitDialogen(() => Klick(seite, "lblCreateGebietsleiterAbrechnung")));
+
+            Session db = programm.AusDerDatenbank();
+            var gespeichert = termine.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer)).ToList();
+            var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == gebietsleiter.TNID);
+            Assert.Equal((true, 15m, true), (gutschrift.Auszahlung, gutschrift.CashBetrag, gutschrift.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung));
+            Assert.Equal(new[] { true, true, false }, gespeichert.Select(t => t.isProcessedWithBroker));
+            Assert.All(gespeichert.Take(2), t => Assert.Equal(gutschrift.GroupForGutschrift, t.AbrechnungsIDBroker));
+        }
+
         /// <summary>The course-date overview of a leader's date (opened by no screen of the program; built as a caller would).</summary>
         [Fact]
         public void TheDateOverviewOfALeadersDateListsItsParticipantsAndItsCourseDetails()
