@@ -570,5 +570,64 @@ namespace MITETOR.Tests
                 DevExpress.Metro.Navigation.Navigation.GoHome();
             }
         }
+
+        [Fact]
+        public void TheConsistencyChecksFindMixedPaymentMethodsOfOnePayerAndCourseContractsWithoutBookings()
+        {
+            Session session = XpoDefault.Session;
+            var ueberweisung = Mitgliedschaft("Misch, Max", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(40));
+            var lastschrift = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = ueberweisung.RefToTeilnehmer, Besteller = ueberweisung.Besteller, RefIDToTarif = ueberweisung.RefIDToTarif, Description = "Sauna", FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(40), paymentMethod = "Lastschrift" };
+            lastschrift.Save();
+            var einheitlich = Mitgliedschaft("Gleich, Gerd", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(40));
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = einheitlich.RefToTeilnehmer, Besteller = einheitlich.Besteller, RefIDToTarif = einheitlich.RefIDToTarif, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(40), paymentMethod = "Überweisung" }.Save();
+
+            var seite = Laufende();
+            Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)3;
+            var liste = (GridView)Feld<GridControl>(seite, "dGVVerlaengerung").MainView;
+            try
+            {
+                Assert.Empty(MitDialogen(() => Waehle(seite, "navBarItemCheckZahlungsmethodenKonsistenz")));
+                var gezeigt = Enumerable.Range(0, liste.RowCount).Select(i => liste.GetRow(i)).ToList();
+                Assert.Equal(new[] { ueberweisung, lastschrift }, new[] { ueberweisung, lastschrift, einheitlich }.Where(gezeigt.Contains));
+            }
+            finally
+            {
+                liste.ActiveFilterCriteria = null;
+            }
+
+            // Course contracts: one with a booked date of its course, one without any.
+            var kursTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true };
+            tblTarifeTeilnehmer Kursvertrag(string name, bool gebucht)
+            {
+                var person = new tblTeilnehmer(session) { DisplayName = name };
+                var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Spinning" };
+                var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = kursTarif, GuidIDFromCourse = kurs, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(30) };
+                vertrag.Save();
+                var termin = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Spinning", StartTime = DateTime.Today.AddDays(3).AddHours(9), EndTime = DateTime.Today.AddDays(3).AddHours(10) };
+                termin.Save();
+                if (gebucht)
+                    new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }.Save();
+                return vertrag;
+            }
+            var mitTermin = Kursvertrag("Termin, Tom", true);
+            var ohneTermin = Kursvertrag("Leer, Lea", false);
+            var kurse = Oeffne("tileItemKursVertraege");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(kurse, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(kurse, "layoutControlGroupLaufendeVertraege");
+            Feld<DevExpress.XtraEditors.RadioGroup>(kurse, "radioFilterData").EditValue = (short)3;
+            Application.DoEvents();
+            var kursListe = (GridView)Feld<GridControl>(kurse, "dGVVerlaengerung").MainView;
+            try
+            {
+                kursListe.ClearSelection();
+                foreach (var v in new[] { mitTermin, ohneTermin })
+                    kursListe.SelectRow(Enumerable.Range(0, kursListe.RowCount).Single(i => kursListe.GetRow(i) == v));
+                Assert.Empty(MitDialogen(() => Waehle(kurse, "navBarItemKonsistenzVertraegeTermine")));
+                Assert.Equal(new object[] { ohneTermin }, Enumerable.Range(0, kursListe.RowCount).Select(i => kursListe.GetRow(i)));
+            }
+            finally
+            {
+                kursListe.ActiveFilterCriteria = null;
+            }
+        }
     }
 }

@@ -94,6 +94,9 @@ namespace DevExpress.Xpo
                 if (node.Method.DeclaringType == typeof(Queryable))
                 {
                     var args = node.Arguments.Select(a => Visit(StripQuote(a))).ToArray();
+                    // Sorting on a reference sorts on the referenced object's key, as the database does.
+                    if ((node.Method.Name.StartsWith("OrderBy") || node.Method.Name.StartsWith("ThenBy")) && args.Length == 2 && typeof(PersistentBase).IsAssignableFrom(node.Method.GetGenericArguments().Last()))
+                        args = args.Concat(new[] { Expression.Constant(Activator.CreateInstance(typeof(KeyComparer<>).MakeGenericType(node.Method.GetGenericArguments().Last()))) }).ToArray();
                     var method = typeof(Enumerable).GetMethods().Where(m => m.Name == node.Method.Name && m.GetParameters().Length == args.Length)
                         .Select(m => m.IsGenericMethodDefinition ? TryMake(m, node.Method.GetGenericArguments()) : m)
                         .FirstOrDefault(m => m != null && m.GetParameters().Select(p => p.ParameterType).Zip(args, (p, a) => p.IsAssignableFrom(a.Type)).All(ok => ok));
@@ -130,6 +133,11 @@ namespace DevExpress.Xpo
                 if (inner is MemberExpression im && im.Expression is ConstantExpression)
                     return m;
                 return Guard(inner, m);
+            }
+
+            sealed class KeyComparer<TKey> : IComparer<TKey>
+            {
+                public int Compare(TKey x, TKey y) => Comparer.Default.Compare(ClassMeta.KeyOf(x), ClassMeta.KeyOf(y));
             }
 
             static Expression Guard(Expression target, Expression access) =>
