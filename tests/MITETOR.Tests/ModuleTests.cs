@@ -423,5 +423,41 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { kollege.repGuid }, gespeichert.inhouseOfferPersonsList.Select(p => p.personRepGuid));
             Assert.Equal(1200m, gespeichert.fixedTotalAmount);
         }
+
+        [Fact]
+        public void ASignedContractOfAChildGivesTheChildsAndTheParentsRecordAndTheParentsIsShown()
+        {
+            var vertrag = new tblVertragsabschluss(XpoDefault.Session)
+            {
+                Anrede = "Frau", Vorname = "Mia", Nachname = "Klein", Geburtsdatum = new DateTime(2015, 3, 4), Beziehungsfeld = "Kind",
+                AnmelderAnrede = "Herr", AnmelderVorname = "Paul", AnmelderNachname = "Klein", AnmelderGeburtsdatum = new DateTime(1980, 6, 7),
+                Strasse = "Weg", Hausnummer = "5", PLZ = "12345", Wohnort = "Neustadt", Email = "klein@example.org", Konto = "202051", Zahlart = "Lastschrift",
+            };
+            vertrag.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            string kunde = einstellungen.NameDesKunden;
+            // A customer whose name holds "neue" records a child's or partner's contract as signed by the parent.
+            einstellungen.NameDesKunden = "Die neue Schule";
+            try
+            {
+                using (var form = Zeige(new Form()))
+                {
+                    var panel = new ContractConfirmations();
+                    form.Controls.Add(panel);
+                    panel.Anmeldungskonverter(vertrag);
+                    var datensaetze = Feld<System.ComponentModel.BindingList<webanmeldungBestaetigung>>(panel, "webanmeldungenList");
+                    Assert.Equal(new[] { ("Mia", new DateTime(2015, 3, 4), true, ""), ("Paul", new DateTime(1980, 6, 7), false, "Kind") },
+                        datensaetze.Select(d => (d.Vorname, d.Geburtsdatum, d.hasBeenSignedAsParent, d.Beziehungsfeld)));
+
+                    panel.loadForm(datensaetze[1]);
+                    Assert.Equal(("Paul", "Klein", "Neustadt", "202051", "Lastschrift"),
+                        (Feld<TextEdit>(panel, "txtVorname").Text, Feld<TextEdit>(panel, "txtNachname").Text, Feld<TextEdit>(panel, "txtOrt").Text, Feld<TextEdit>(panel, "txtKto").Text, Feld<TextEdit>(panel, "txtZahlart").Text));
+                }
+            }
+            finally
+            {
+                einstellungen.NameDesKunden = kunde;
+            }
+        }
     }
 }
