@@ -629,5 +629,33 @@ namespace MITETOR.Tests
                 kursListe.ActiveFilterCriteria = null;
             }
         }
+
+        [Fact]
+        public void ALetterToTheSelectedEndedContractsHandsTheirPersonsToTheEditor()
+        {
+            var vertrag = Mitgliedschaft("Brief, Berta", DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-20));
+            vertrag.Expired = true;
+            vertrag.Save();
+
+            var seite = Beendete();
+            var liste = (GridView)Feld<GridControl>(seite, "dGV_Beendet").MainView;
+            liste.ClearSelection();
+            liste.SelectRow(Enumerable.Range(0, liste.RowCount).Single(i => liste.GetRow(i) == vertrag));
+            try
+            {
+                Assert.Empty(MitDialogen(() => Verweis(seite, "navBarItemEMailSchreiben")));
+                var editor = globaleWerteTextEditor.Instance();
+                Assert.Equal(new[] { vertrag.RefToTeilnehmer.TNID }, editor.teilnehmerIDListe);
+                Assert.Equal((globaleWerteTextEditor.FormCaller.Vertragsverwaltung_2, true), (editor.formCaller, editor.nutzeTarifRecord));
+                Assert.Equal(new[] { vertrag }, K3Daten.Data.CashLoaders.Instance().tarifeDerKundenVonBuchungsForm);
+                Assert.Contains(Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperMetroMain>(), f => f.Visible);
+            }
+            finally
+            {
+                DevExpress.Metro.Navigation.Navigation.GoHome();
+                foreach (var f in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperMetroMain>().ToList())
+                    f.Close();
+            }
+        }
     }
 }
