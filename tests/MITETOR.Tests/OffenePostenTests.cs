@@ -979,5 +979,75 @@ namespace MITETOR.Tests
             var bezahlt = Gespeichert(gutschrift);
             Assert.Equal((true, DateTime.Today, "manuell - Kasse", "DE89370400440532013000"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
         }
+
+        /// <summary>
+        /// Overriding the bank statement of a paid invoice sets it unpaid again and, as the user
+        /// asks, raises its first reminder with the reminder fee and the return-debit fee.
+        /// </summary>
+        [Fact]
+        public void OverridingTheBankStatementSetsAPaidInvoiceUnpaidAndRaisesAReminderWithTheReturnDebitFee()
+        {
+            var rechnung = Rechnung(100210, 40m, t =>
+            {
+                (t.isProcessedCashTermine, t.bezahltAm, t.ProcessIDCashTermine, t.OriginalNetto) = (true, DateTime.Today.AddDays(-2), "manuell - Abgleich Kontoauszug", 40m);
+                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 40m, 0m));
+            });
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            (einstellungen.MahngebührStufe1, einstellungen.MahngebuehrUST, einstellungen.RueckLastschriftgebuehr, einstellungen.RueckLastschriftgebuehrUST) = (5m, 0m, 3m, 0m);
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen(() => Waehle(finanzen, "navBarItemKassenBankagbleichUeberschreiben"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                (einstellungen.MahngebührStufe1, einstellungen.RueckLastschriftgebuehr) = (0m, 0m);
+            }
+
+            Assert.Equal(3, fragen.Count);
+            var offen = Gespeichert(rechnung);
+            Assert.Equal((false, DateTime.MinValue), (offen.isProcessedCashTermine, offen.bezahltAm));
+            var mahnung = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Single(c => c.UrsprungsIDMahnung == rechnung.AutoIDCashTermin.ToString());
+            Assert.Equal((1, 48m, DateTime.Today, false), (mahnung.Mahnstufe, mahnung.CashBetrag, mahnung.Ausfuehrungstermin, mahnung.isProcessedCashTermine));
+        }
+
+        /// <summary>
+        /// Changing the payment method of an open invoice to a direct debit stores the entered bank
+        /// details on the entry and, as the user confirms, as a new account of the payer with a
+        /// SEPA mandate dated today.
+        /// </summary>
+        [Fact]
+        public void ChangingThePaymentMethodStoresTheBankDetailsAndANewAccountWithAMandate()
+        {
+            var rechnung = Rechnung(100220, 30m, t => t.Barzahlung = true);
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen<MITETOR.helperForms.changeZahlartOffenePosten>(() => Waehle(finanzen, "navBarItemZahlungsArtAendern"), dialog =>
+                {
+                    Feld<DevExpress.XtraEditors.CheckEdit>(dialog, "chkBarzahlung").Checked = false;
+                    Feld<DevExpress.XtraEditors.TextEdit>(dialog, "txtIBAN").Text = "DE89 3704 0044 0532 0130 00";
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(fragen);
+            var geaendert = Gespeichert(rechnung);
+            Assert.Equal((false, "DE89370400440532013000", "37040044", "0532013000"), (geaendert.Barzahlung, geaendert.IBANKunde, geaendert.Blz, geaendert.Konto));
+            var konto = new XPQuery<tblKonto>(start.AusDerDatenbank()).Single(k => k.RefTotblTeilnehmerKTO.TNID == rechnung.Besteller.TNID);
+            Assert.Equal(("0532013000", DateTime.Today), (konto.Konto, konto.SEPAMandatsReferenzCreatedOn));
+            Assert.False(string.IsNullOrEmpty(konto.SEPAMandatsReferenz));
+        }
     }
 }
