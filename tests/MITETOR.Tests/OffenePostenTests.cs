@@ -1049,5 +1049,38 @@ namespace MITETOR.Tests
             Assert.Equal(("0532013000", DateTime.Today), (konto.Konto, konto.SEPAMandatsReferenzCreatedOn));
             Assert.False(string.IsNullOrEmpty(konto.SEPAMandatsReferenz));
         }
+
+        /// <summary>
+        /// A new invoice number is drawn, with the accounting right only, from the number circle
+        /// of the year the course starts: one above the highest number of that year.
+        /// </summary>
+        [Fact]
+        public void ANewInvoiceNumberFollowsTheHighestOfTheCourseYearAndNeedsTheAccountingRight()
+        {
+            Rechnung(3100004, 10m);
+            var rechnung = Rechnung(100230, 25m, t => t.ReferenzTeilnehmerTarif.FromDate = new DateTime(2031, 3, 1));
+            var login = Datenbank.Login.frm_login.Instance();
+
+            var finanzen = Finanzen();
+            List<string> ohneRecht, mitRecht;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                login.DatevRechte = false;
+                ohneRecht = MitDialogen(() => Waehle(finanzen, "navBarItemRENrNeuBerechnen"));
+                Assert.Equal(100230, Gespeichert(rechnung).GroupForSummaryInt);
+                login.DatevRechte = true;
+                mitRecht = MitDialogen(() => Waehle(finanzen, "navBarItemRENrNeuBerechnen"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                login.DatevRechte = false;
+            }
+
+            Assert.Single(ohneRecht);
+            Assert.Empty(mitRecht);
+            Assert.Equal(3100005, Gespeichert(rechnung).GroupForSummaryInt);
+        }
     }
 }
