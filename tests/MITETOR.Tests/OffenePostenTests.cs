@@ -1082,5 +1082,37 @@ namespace MITETOR.Tests
             Assert.Empty(mitRecht);
             Assert.Equal(3100005, Gespeichert(rechnung).GroupForSummaryInt);
         }
+
+        /// <summary>
+        /// The SEPA data and state of a debited entry are carried over to the whole invoice, and
+        /// releasing the marked entries for SEPA sets them open and undebited again.
+        /// </summary>
+        [Fact]
+        public void SepaDataIsCarriedOverToTheWholeInvoiceAndReleasingForSepaReopensTheEntries()
+        {
+            var erste = Rechnung(100240, 30m, t => (t.IBANKunde, t.Zahlart, t.SEPAUsedEndToEndReference, t.isSEPAProcessed, t.isProcessedCashTermine, t.bezahltAm) = ("DE89370400440532013000", "SEPA Lastschrift", "E2E-100240", true, true, DateTime.Today.AddDays(-1)));
+            var zweite = Rechnung(100240, 20m);
+
+            var finanzen = Finanzen(r => r.darfSEPAMassenRückabwicklungNutzen = true);
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", erste);
+                Menue(finanzen, "sEPADatenÜbertragungAufGesamteRechnungToolStripMenuItem");
+                var uebertragen = Gespeichert(zweite);
+                Assert.Equal(("DE89370400440532013000", "SEPA Lastschrift", "E2E-100240", true, true, DateTime.Today.AddDays(-1)), (uebertragen.IBANKunde, uebertragen.Zahlart, uebertragen.SEPAUsedEndToEndReference, uebertragen.isSEPAProcessed, uebertragen.isProcessedCashTermine, uebertragen.bezahltAm));
+
+                Markiere(finanzen, "gridOP", erste);
+                Feld<GridView>(finanzen, "gridOP").SelectRow(Feld<GridView>(finanzen, "gridOP").LocateByValue("AutoIDCashTermin", zweite.AutoIDCashTermin));
+                fragen = MitDialogen(() => Menue(finanzen, "freigabeFürSEPAToolStripMenuItem"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(fragen);
+            Assert.All(new[] { erste, zweite }.Select(Gespeichert), t => Assert.Equal((false, false, DateTime.MinValue), (t.isSEPAProcessed, t.isProcessedCashTermine, t.bezahltAm)));
+        }
     }
 }
