@@ -1114,5 +1114,44 @@ namespace MITETOR.Tests
             Assert.Single(fragen);
             Assert.All(new[] { erste, zweite }.Select(Gespeichert), t => Assert.Equal((false, false, DateTime.MinValue), (t.isSEPAProcessed, t.isProcessedCashTermine, t.bezahltAm)));
         }
+
+        /// <summary>
+        /// Reversing a staff billing deletes its credit note and sets the course leader's billed
+        /// date unbilled again; a credit note that is no staff billing is kept.
+        /// </summary>
+        [Fact]
+        public void ReversingAStaffBillingDeletesItsCreditNoteAndFreesTheBilledDatesButNoOtherCreditNote()
+        {
+            var abrechnung = Rechnung(100250, 80m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 250; t.GroupForSummaryInt = -1; t.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung = true; });
+            var andere = Rechnung(100251, 15m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 251; t.GroupForSummaryInt = -1; });
+            var leiter = new tblNMKurseTeilnehmer(XpoDefault.Session)
+            {
+                RefIDtblTeilnehmer = abrechnung.Besteller, Teamleiter = true, AbrechnungsID = 250, InAbrechnungEingetragen = true,
+                AbrechnungsbetragKursleiter = 80m, abgerechnetAm = DateTime.Today, abgerechnetDurch = "admin",
+            };
+            leiter.Save();
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                Markiere(finanzen, "gridViewGutschriften", andere);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemKursleiterAbrechungRueckabwickeln"));
+                Markiere(finanzen, "gridViewGutschriften", abrechnung);
+                meldungen.AddRange(MitDialogen(() => Waehle(finanzen, "navBarItemKursleiterAbrechungRueckabwickeln")));
+                Assert.False(Zeigt(Zeilen(finanzen, "gridViewGutschriften"), abrechnung));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(meldungen);
+            Assert.Null(Gespeichert(abrechnung));
+            Assert.NotNull(Gespeichert(andere));
+            var frei = start.AusDerDatenbank().GetObjectByKey<tblNMKurseTeilnehmer>(leiter.AutoIDNMKursTeilnehmer);
+            Assert.Equal((0, false, 0m, DateTime.MinValue), (frei.AbrechnungsID, frei.InAbrechnungEingetragen, frei.AbrechnungsbetragKursleiter, frei.abgerechnetAm));
+        }
     }
 }
