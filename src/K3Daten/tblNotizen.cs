@@ -55,7 +55,7 @@ namespace K3Daten
             appointments,
             Finanzbuchhaltung,
             offenPostenBuchen,
-            center_offenePosten,
+            center_offenePosten = offenPostenBuchen,
             Landingpage,
             WebanmeldungenTeilnehmerDubletten,
             bridaro

@@ -1153,5 +1153,46 @@ namespace MITETOR.Tests
             var frei = start.AusDerDatenbank().GetObjectByKey<tblNMKurseTeilnehmer>(leiter.AutoIDNMKursTeilnehmer);
             Assert.Equal((0, false, 0m, DateTime.MinValue), (frei.AbrechnungsID, frei.InAbrechnungEingetragen, frei.AbrechnungsbetragKursleiter, frei.abgerechnetAm));
         }
+
+        /// <summary>
+        /// A note written to an invoice entry marks its row and is listed in the notes overview
+        /// of the finance screen, whose double-click focuses the entry again.
+        /// </summary>
+        [Fact]
+        public void ANoteWrittenToAnEntryIsListedInTheOverviewAndLeadsBackToTheEntry()
+        {
+            var rechnung = Rechnung(100260, 12m);
+            var weitere = Rechnung(100261, 13m);
+
+            var finanzen = Finanzen();
+            int karten = -1;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.Modules.centralNotizenAdd>(() => Klick(finanzen, "lblAddNotiz"), dialog =>
+                {
+                    Feld<DevExpress.XtraEditors.TextEdit>(dialog, "txtHeadline").Text = "Rückruf";
+                    Feld<DevExpress.XtraEditors.MemoEdit>(dialog, "memoNotiz").Text = "Kunde zahlt nächste Woche";
+                    KlickAuf(dialog.AcceptButton);
+                });
+                Assert.Equal(1, Zeilen(finanzen, "gridOP").Single(z => z.AutoIDCashTermin == rechnung.AutoIDCashTermin).Hinweis);
+
+                Markiere(finanzen, "gridOP", weitere);
+                MitDialogen<MITETOR.Modules.centralNotizen>(() => Klick(finanzen, "lblNotizenVorhanden"), uebersicht =>
+                {
+                    karten = Feld<DevExpress.XtraGrid.Views.Layout.LayoutView>(uebersicht, "layoutView1").RowCount;
+                    DoppelKlickAufGrid(Feld<GridControl>(uebersicht, "gridControl1"), 0);
+                });
+                Assert.Equal(rechnung.AutoIDCashTermin, ((cashTermineWrapper)Feld<GridView>(finanzen, "gridOP").GetFocusedRow()).AutoIDCashTermin);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(1, karten);
+            var notiz = new XPQuery<tblNotizen>(start.AusDerDatenbank()).Single(n => n.datensatzID == rechnung.AutoIDCashTermin);
+            Assert.Equal(("Rückruf", "Kunde zahlt nächste Woche", "admin"), (notiz.Headline, notiz.Notiz, notiz.notizAufgenommenVon));
+        }
     }
 }
