@@ -30,12 +30,10 @@ namespace MITETOR.Word
             ESRRechnungTarife,
             Einzelrechnung,
             EinzelrechnungTarif,
-            ErsteMahnung,
             Gehaltsabrechnung,
             Gutschrift,
             Gutschrift_PAct,
             GutschriftsInvoiceEMailFormEmpty,
-            Gutschriftsformular,
             KursRechnung,
             Kursanmeldung,
             Kursbestätigung,
@@ -65,7 +63,6 @@ namespace MITETOR.Word
             RechnungsInvoiceEMailFormEmpty,
             RechnungsVersandListe,
             RechnungsformularNormal,
-            RegularFormular,
             StandardFormular,
             Storno,
             StornoEMail,
@@ -87,7 +84,6 @@ namespace MITETOR.Word
             eMailVersand,
             esrRechnung,
             esrRechnungTarif,
-            normalReminder,
             normaleRechnung,
             normaleRechnungESR,
             normaleRechnungESRTarif,
@@ -96,7 +92,6 @@ namespace MITETOR.Word
             normaleRechnungGutschrift,
             normaleRechnungTarifbuchung,
             personalAbrechnungInvoiceEMailFormEmpty,
-            personalAbrechnungsFormular,
             rechnungKurs,
             rechnungTarif,
             rechnungsformularFuerDozent,
@@ -109,7 +104,14 @@ namespace MITETOR.Word
             wartelisten_bestätigung,
             zertifikat,
             // The receipt checks spell it small; it is the same form the receipt run passes.
-            quittung = Quittung
+            quittung = Quittung,
+            // Each name below is the same form as the one it is set to: the finance screen's
+            // mail and print runs pass the one, the letter maker checks the other.
+            ErsteMahnung = Mahnung,
+            RegularFormular = Normal,
+            normalReminder = Mahnung,
+            Gutschriftsformular = Gutschrift,
+            personalAbrechnungsFormular = Gehaltsabrechnung
         }
 
         /// <summary>True while documents are made inside the WinForms program (with wait forms and dialogs).</summary>

@@ -1194,5 +1194,96 @@ namespace MITETOR.Tests
             var notiz = new XPQuery<tblNotizen>(start.AusDerDatenbank()).Single(n => n.datensatzID == rechnung.AutoIDCashTermin);
             Assert.Equal(("Rückruf", "Kunde zahlt nächste Woche", "admin"), (notiz.Headline, notiz.Notiz, notiz.notizAufgenommenVon));
         }
+
+        /// <summary>
+        /// A customer with an e-mail address, the mail server of the settings on this machine
+        /// (where none answers), the PDF attachment on.
+        /// </summary>
+        static KursOrganizer.CProperties MitMailversand(tblCashTermine termin)
+        {
+            CHelperClasses.setPropsTextEdit();
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = termin.Besteller, methodName = "eMail", itemContent = "erika@kunde.example", Order = 1 }.Save();
+            centralTempDataStore.Instance().loadMails();
+            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.jaOption;
+            einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = true;
+            return einstellungen;
+        }
+
+        /// <summary>
+        /// The marked reminders are sent by mail from the reminder list: each gets its letter from
+        /// the reminder template, stored with its PDF; the user is told the mail did not go out.
+        /// </summary>
+        [Fact]
+        public void MarkedRemindersAreSentByMailWithTheirLetterFromTheReminderTemplate()
+        {
+            Vorlage("Mahnung1", "Mahnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.MAHNUNG);
+            var rechnung = Rechnung(100270, 60m, t => t.Ausfuehrungstermin = DateTime.Today.AddDays(-30));
+            var mahnung = Rechnung(100270, 65m, t => { t.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif = rechnung.ReferenzTeilnehmerTarif; t.Mahnstufe = 1; t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString(); });
+            var einstellungen = MitMailversand(mahnung);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                Markiere(finanzen, "gridViewMahnungen", mahnung);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemMahnungenMassenBearbeitung"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.nein;
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+            }
+
+            Assert.Single(meldungen);
+            var session = start.AusDerDatenbank();
+            var brief = session.GetObjectByKey<centralGeneratedDocuments>(Gespeichert(mahnung).docID);
+            Assert.Equal(centralGeneratedDocuments.documentType.MAHNUNG, brief.DocumentType);
+            Assert.Contains("Mahnung 100270 an Kunde 100270", brief.RtfText);
+            Assert.Equal(0, Gespeichert(rechnung).docID);
+            Assert.Single(new XPQuery<centralGeneratedDocuments>(session).Where(c => c.isAttachedToDocId == brief.centralStorageID && c.docExt == ".pdf"));
+        }
+
+        /// <summary>
+        /// A marked credit note is sent by mail from the credit note list with its letter from the
+        /// credit note template; a selection mixing staff billings and other credit notes is refused.
+        /// </summary>
+        [Fact]
+        public void AMarkedCreditNoteIsSentByMailWithItsLetterButNotMixedWithStaffBillings()
+        {
+            Vorlage("GutschriftsFormularNormal", "Gutschrift an [Name]", centralGeneratedDocuments.documentType.GUTSCHRIFT);
+            var gutschrift = Rechnung(100280, 22m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 280; t.GroupForSummaryInt = -1; });
+            var personal = Rechnung(100281, 90m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 281; t.GroupForSummaryInt = -1; t.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung = true; });
+            var einstellungen = MitMailversand(gutschrift);
+
+            var finanzen = Finanzen();
+            List<string> gemischt, meldungen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                var view = Feld<GridView>(finanzen, "gridViewGutschriften");
+                Markiere(finanzen, "gridViewGutschriften", personal);
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", gutschrift.AutoIDCashTermin));
+                gemischt = MitDialogen(() => Waehle(finanzen, "navBarItemGutschriftenerstellenUndEMail"));
+                Markiere(finanzen, "gridViewGutschriften", gutschrift);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemGutschriftenerstellenUndEMail"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.nein;
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+            }
+
+            Assert.Single(gemischt);
+            Assert.Single(meldungen);
+            Assert.Equal(0, Gespeichert(personal).docID);
+            var brief = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(Gespeichert(gutschrift).docID);
+            Assert.Equal(centralGeneratedDocuments.documentType.GUTSCHRIFT, brief.DocumentType);
+            Assert.Contains("Gutschrift an Kunde 100280", brief.RtfText);
+        }
     }
 }
