@@ -53,5 +53,24 @@ namespace MITETOR.Tests
                 Assert.Null(start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(gespeichert.centralStorageID));
             }
         }
+
+        /// <summary>
+        /// A debtor account is set up for a customer with the next free number of the chart of
+        /// accounts' debtor range (the standard chart: 10000 to 69999).
+        /// </summary>
+        [Fact]
+        public void ADebtorAccountGetsTheNextFreeNumberOfTheDebtorRange()
+        {
+            var frueher = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Früher Kunde", Nachname = "Früher" };
+            frueher.Save();
+            new tblDebitorenKreditorenManagement { RefTotblTeilnehmerDeKr = frueher, KindoFRelation = tblDebitorenKreditorenManagement.typeOfAccountingRelation.Debitor, Debitorennummer1 = "10041" }.Save();
+            var kunde = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Neu Kunde", Nachname = "Neu" };
+            kunde.Save();
+
+            Assert.True(MITETOR.classes.CHelperClasses.setDebitorenNummer(kunde, true, null));
+
+            var konto = new XPQuery<tblDebitorenKreditorenManagement>(start.AusDerDatenbank()).Single(d => d.RefTotblTeilnehmerDeKr.TNID == kunde.TNID);
+            Assert.Equal(("10042", tblDebitorenKreditorenManagement.typeOfAccountingRelation.Debitor, false), (konto.Debitorennummer1, konto.KindoFRelation, konto.Vorsteuerabzug));
+        }
     }
 }
