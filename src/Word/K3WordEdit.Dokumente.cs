@@ -162,15 +162,12 @@ namespace MITETOR.Word
             {
                 case Rechnungsformular.Booking:
                 case Rechnungsformular.Anmeldebestätigung:
-                case Rechnungsformular.Kursanmeldung:
-                case Rechnungsformular.Kursbestätigung:
                 case Rechnungsformular.Tarifbestaetigung:
                 case Rechnungsformular.TarifbestaetigungESR:
                     vertrag.docIDBooking = document.centralStorageID;
                     break;
                 case Rechnungsformular.Storno:
                 case Rechnungsformular.Stornorechnung:
-                case Rechnungsformular.KursstornoBestaetigung:
                     vertrag.docIDStornoDoc = document.centralStorageID;
                     break;
                 default:

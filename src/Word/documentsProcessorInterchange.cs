@@ -13,7 +13,6 @@ namespace MITETOR.Word
             AnmeldebestätigungEMail,
             AutoPDFAnhangAnschreiben,
             AutoPDFAnhangAnschreibenEMail,
-            BenachrichtigungWarteliste,
             BestätigungPDFAnhang,
             Booking,
             ESR,
@@ -35,9 +34,6 @@ namespace MITETOR.Word
             Gutschrift_PAct,
             GutschriftsInvoiceEMailFormEmpty,
             KursRechnung,
-            Kursanmeldung,
-            Kursbestätigung,
-            KursstornoBestaetigung,
             Mahnung,
             MahnungErsteMahnstufe,
             MahnungInkassoTarif,
@@ -75,7 +71,6 @@ namespace MITETOR.Word
             Tarifrechnung,
             VerlaengerungZeitKarte,
             Warteliste,
-            Wartelistenbestätigung,
             autoanschreiben_pdfanhang,
             eMail,
             eMailGutschrift,
@@ -111,7 +106,14 @@ namespace MITETOR.Word
             RegularFormular = Normal,
             normalReminder = Mahnung,
             Gutschriftsformular = Gutschrift,
-            personalAbrechnungsFormular = Gehaltsabrechnung
+            personalAbrechnungsFormular = Gehaltsabrechnung,
+            // The booking screens' confirmation runs pass these; the document maker handles them
+            // under the names they are set to.
+            Kursbestätigung = Anmeldebestätigung,
+            Kursanmeldung = Anmeldebestätigung,
+            KursstornoBestaetigung = Storno,
+            Wartelistenbestätigung = Warteliste,
+            BenachrichtigungWarteliste = Warteliste
         }
 
         /// <summary>True while documents are made inside the WinForms program (with wait forms and dialogs).</summary>

@@ -72,5 +72,50 @@ namespace MITETOR.Tests
             var konto = new XPQuery<tblDebitorenKreditorenManagement>(start.AusDerDatenbank()).Single(d => d.RefTotblTeilnehmerDeKr.TNID == kunde.TNID);
             Assert.Equal(("10042", tblDebitorenKreditorenManagement.typeOfAccountingRelation.Debitor, false), (konto.Debitorennummer1, konto.KindoFRelation, konto.Vorsteuerabzug));
         }
+
+        /// <summary>
+        /// The booking confirmation the course's participant list sends (Kursbestätigung) is made
+        /// for each booking from the confirmation template and kept with the booking; the mail
+        /// server of the settings is this machine, where none answers, and the user is told.
+        /// </summary>
+        [Fact]
+        public void ABookingConfirmationIsMadeFromItsTemplateAndKeptWithTheBooking()
+        {
+            var session = XpoDefault.Session;
+            var vorlage = new XPQuery<centralGeneratedDocuments>(session).FirstOrDefault(c => c.topic == "Vorlage" && c.DocName == "Anmeldebestaetigungsformular")
+                ?? new centralGeneratedDocuments(session) { DocName = "Anmeldebestaetigungsformular", topic = "Vorlage", docExt = ".rtf" };
+            vorlage.RtfText = @"{\rtf1\ansi Anmeldebestätigung für [Name]}";
+            vorlage.DocumentType = centralGeneratedDocuments.documentType.ConfirmationOfEnrollment;
+            vorlage.Save();
+            var person = new tblTeilnehmer(session) { DisplayName = "Berta Bucher", Vorname = "Berta", Nachname = "Bucher" };
+            person.Save();
+            new tblContactDetails(session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = "berta@kunde.example", Order = 1 }.Save();
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Yogakurs", tarifDefinition = tblMitgliedschaft.tarifArt.Seminar, aktiv = true } };
+            vertrag.RefIDToTarif.Save();
+            vertrag.Save();
+            K3Daten.Data.centralTempDataStore.Instance().loadMails();
+            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
+
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = true;
+            var fenster = Zeige(new Form());
+            System.Collections.Generic.List<string> meldungen;
+            try
+            {
+                var warten = new DevExpress.XtraSplashScreen.SplashScreenManager();
+                meldungen = MitDialogen(() => MITETOR.classes.documentCreator.createDocumentsAndEMail(new System.Collections.Generic.List<tblTarifeTeilnehmer> { vertrag }, warten, einstellungen, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Kursbestätigung, fenster));
+            }
+            finally
+            {
+                fenster.Dispose();
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+            }
+
+            Assert.Single(meldungen);
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            var brief = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(gespeichert.docIDBooking);
+            Assert.Equal(centralGeneratedDocuments.documentType.ConfirmationOfEnrollment, brief.DocumentType);
+            Assert.Contains("Anmeldebestätigung für Berta Bucher", brief.RtfText);
+        }
     }
 }

@@ -168,6 +168,8 @@ namespace DevExpress.XtraRichEdit.Internal
 
         public override void InsertRtf(int pos, string rtf)
         {
+            // A document without text (an empty footer) inserts nothing; Mono's box fails on it.
+            if (RtfFormat.IsRtf(rtf) && RtfFormat.Read(rtf).Body.Length == 0) return;
             box.Select(pos, 0);
             if (RtfFormat.IsRtf(rtf))
                 box.SelectedRtf = rtf;
