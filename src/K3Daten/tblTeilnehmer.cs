@@ -300,10 +300,11 @@ namespace K3Daten
             return GetSuperiorOrParent()?.getEMail ?? string.Empty;
         }
 
-        /// <summary>The contacts whose group (GroupIndex) is headed by this one.</summary>
+        /// <summary>This contact and the others of its group (GroupIndex; a contact without one heads its own).</summary>
         public IEnumerable<tblTeilnehmer> GetAllParticipantsOfAGroup()
         {
-            return new XPQuery<tblTeilnehmer>(Session).Where(c => c.GroupIndex == TNID && c.TNID != TNID).ToList();
+            int gruppe = GroupIndex == 0 ? TNID : GroupIndex;
+            return new XPQuery<tblTeilnehmer>(Session).Where(c => c.GroupIndex == gruppe || c.TNID == TNID).ToList();
         }
 
         tblAdresse ersteAdresse()

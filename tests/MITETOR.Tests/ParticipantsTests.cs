@@ -299,5 +299,100 @@ namespace MITETOR.Tests
 
             Assert.Equal("70011", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(leiter.TNID).DebitorenKreditoren.Single().Kreditorennummer1);
         }
+
+        [Fact]
+        public void TheNewsletterManagerPutsTheChosenNewsletterOnEveryoneWithAnEMail()
+        {
+            var tabelle = globaleWerte.Instance().dsLegacy.Tables["Newsletter"];
+            foreach (string art in new[] { "Monatlich", "Sonderaktion" })
+                if (!tabelle.Rows.Cast<System.Data.DataRow>().Any(r => Equals(r[0], art))) tabelle.Rows.Add(art);
+            var mitMail = Person(Name(), p => p.NewsletterEintraege = "Monatlich;");
+            var ohneMail = Person(Name(), p => p.NewsletterEintraege = "Monatlich;");
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = mitMail, methodName = "eMail", itemContent = "hans@kursschule.example" }.Save();
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = ohneMail, methodName = "Telefon", itemContent = "0711 1" }.Save();
+            var adressbuch = Adressbuch();
+
+            var texte = MitDialogen(() => Leiste(adressbuch, "barButtonItemNewsletterVerwalten"), f =>
+            {
+                if (!(f is NewsletterVerwalten verteiler)) return false;
+                Feld<ComboBoxEdit>(verteiler, "cboNewsletterarten").EditValue = "Sonderaktion";
+                // Clicked once this answer is done, so its question is answered like any other.
+                verteiler.BeginInvoke(new Action(() =>
+                {
+                    Leiste(verteiler, "barButtonItemStandardNewsletterEintragen");
+                    verteiler.DialogResult = DialogResult.OK;
+                }));
+                return true;
+            });
+
+            Assert.Equal(2, texte.Count);
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(("Sonderaktion;", "Monatlich;"), (db.GetObjectByKey<tblTeilnehmer>(mitMail.TNID).NewsletterEintraege, db.GetObjectByKey<tblTeilnehmer>(ohneMail.TNID).NewsletterEintraege));
+        }
+
+        [Fact]
+        public void TheCustomersWebViewSavesAFreeUserNameWithTheEncryptedPasswordAndRefusesATakenOne()
+        {
+            string vergeben = Name();
+            Person(Name(), p => p.UserName = vergeben);
+            // A customer who may add online accounts (the rights stored with the record).
+            var kunde = Person(Name(), p => p.SerializeRightsManagement(new RightsManagementForCustomers { AddOnlineAccounts = true }));
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, kunde);
+            string frei = Name();
+            Exception fehler = null;
+
+            var texte = MitDialogen(() => Waehle(adressbuch, "webAccountsKundensichtToolStripMenuItem"), f =>
+            {
+                if (!(f is CustomersBackendView ansicht)) return false;
+                // Typed and clicked once this answer is done, so the refusal is answered like any other message.
+                ansicht.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        Feld<Control>(ansicht, "txtUserName").Text = vergeben;
+                        Feld<Control>(ansicht, "txtPassword").Text = "Geheim1";
+                        Klick(ansicht, "btnSaveLogin");
+                        Feld<Control>(ansicht, "txtUserName").Text = frei;
+                        Klick(ansicht, "btnSaveLogin");
+                    }
+                    catch (Exception e)
+                    {
+                        fehler = e;
+                    }
+                    ansicht.DialogResult = DialogResult.OK;
+                }));
+                return true;
+            });
+            if (fehler != null) throw fehler;
+
+            Assert.Equal(2, texte.Count);
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(kunde.TNID);
+            Assert.Equal((frei, "Geheim1"), (gespeichert.UserName, Crypto.DecryptStringAES(gespeichert.Pwd, tblTeilnehmer.cryptPWD)));
+        }
+
+        [Fact]
+        public void TheAddressDialogLooksUpTheTownOfAGermanPostcode()
+        {
+            new tblPostalCodes(XpoDefault.Session) { postalCode = "72070", countryCode = "D", city = "Tübingen" }.Save();
+            var person = Person(Name());
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+
+            MitDialogen(() => Waehle(adressbuch, "neuToolStripMenuItem"), f =>
+            {
+                if (!(f is frmAdress dialog)) return false;
+                Feld<Control>(dialog, "txtStreet").Text = "Neckarhalde";
+                Feld<Control>(dialog, "txtNr").Text = "3";
+                var plz = Feld<Control>(dialog, "txtPostal");
+                plz.Text = "72070";
+                typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(plz, new object[] { new KeyEventArgs(Keys.D0) });
+                Klick(dialog, "btnSaveAdress");
+                return true;
+            });
+
+            var adresse = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerAdresse.Single();
+            Assert.Equal(("72070", "Tübingen"), (adresse.PLZ, adresse.Ort));
+        }
     }
 }
