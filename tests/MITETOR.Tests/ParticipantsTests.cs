@@ -67,6 +67,16 @@ namespace MITETOR.Tests
             KlickAuf(liste.dGVTeilnehmerliste);
         }
 
+        /// <summary>Refreshes the list and selects the rows of the given persons (the first one focused), as the user marks them.</summary>
+        static void Markiere(Participants adressbuch, params tblTeilnehmer[] personen)
+        {
+            Lade(adressbuch, personen[0]);
+            var zeilen = Feld<CustomerListUserControl>(adressbuch, "customerListUserControl2").gridViewTeilnehmerListe;
+            zeilen.ClearSelection();
+            foreach (var person in personen)
+                zeilen.SelectRow(Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblTeilnehmer)zeilen.GetRow(i)).TNID == person.TNID));
+        }
+
         /// <summary>Fills the address dialog with a street and saves it.</summary>
         static Func<Form, bool> AdressDialog(string strasse)
         {
@@ -393,6 +403,62 @@ namespace MITETOR.Tests
 
             var adresse = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerAdresse.Single();
             Assert.Equal(("72070", "Tübingen"), (adresse.PLZ, adresse.Ort));
+        }
+
+        [Fact]
+        public void TheMarkedEntriesAreExcludedFromTheWebLoginAndIncludedAgain()
+        {
+            var erste = Person(Name());
+            var zweite = Person(Name());
+            var adressbuch = Adressbuch();
+
+            Markiere(adressbuch, erste, zweite);
+            Waehle(adressbuch, "exkludiereAuswahlVomWebloginToolStripMenuItem");
+            Session db = start.AusDerDatenbank();
+            Assert.Equal((true, true), (db.GetObjectByKey<tblTeilnehmer>(erste.TNID).CanNotLogin, db.GetObjectByKey<tblTeilnehmer>(zweite.TNID).CanNotLogin));
+
+            Markiere(adressbuch, zweite);
+            Waehle(adressbuch, "inkludiereAuswahlZumWebloginToolStripMenuItem");
+            db = start.AusDerDatenbank();
+            Assert.Equal((true, false), (db.GetObjectByKey<tblTeilnehmer>(erste.TNID).CanNotLogin, db.GetObjectByKey<tblTeilnehmer>(zweite.TNID).CanNotLogin));
+        }
+
+        [Fact]
+        public void ForgettingAPersonEncryptsItsNameStreetAndContactsButNotACompany()
+        {
+            string nachname = Name();
+            var person = Person(nachname);
+            Adresse(person, "Vergessenweg");
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = "vergessen@kursschule.example" }.Save();
+            var firma = Person(Name(), p => p.isFirmenEintrag = true);
+            var adressbuch = Adressbuch();
+
+            Lade(adressbuch, firma);
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "anwendenToolStripMenuItem"), DialogResult.Yes));
+            Lade(adressbuch, person);
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "anwendenToolStripMenuItem"), DialogResult.Yes));
+
+            Session db = start.AusDerDatenbank();
+            Assert.False(db.GetObjectByKey<tblTeilnehmer>(firma.TNID).IsMystified);
+            var vergessen = db.GetObjectByKey<tblTeilnehmer>(person.TNID);
+            Assert.True(vergessen.IsMystified);
+            Assert.DoesNotContain(nachname, vergessen.Nachname + vergessen.DisplayName);
+            Assert.NotEqual("Vergessenweg", vergessen.TeilnehmerAdresse.Single().Strasse);
+            Assert.NotEqual("vergessen@kursschule.example", vergessen.TeilnehmerKontaktDetails.Single().itemContent);
+        }
+
+        [Fact]
+        public void DissolvingTheRelationMakesTheMarkedSubEntryAPayerOfItsOwn()
+        {
+            var zahler = Person(Name(), p => p.GroupIndex = 0);
+            var kind = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; p.GroupIndex = zahler.TNID; p.RelationToParent = "Kind"; });
+            var adressbuch = Adressbuch();
+            Markiere(adressbuch, kind);
+
+            Assert.Equal(2, MitDialogen(() => Waehle(adressbuch, "beziehungsgruppierungAuflösenToolStripMenuItem"), DialogResult.Yes).Count);
+
+            var gelöst = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(kind.TNID);
+            Assert.Equal((0, 0, "", true), (gelöst.Reference, gelöst.GroupIndex, gelöst.RelationToParent, gelöst.Payer));
         }
     }
 }
