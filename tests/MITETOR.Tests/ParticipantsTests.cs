@@ -460,5 +460,41 @@ namespace MITETOR.Tests
             var gelöst = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(kind.TNID);
             Assert.Equal((0, 0, "", true), (gelöst.Reference, gelöst.GroupIndex, gelöst.RelationToParent, gelöst.Payer));
         }
+
+        /// <summary>Checks the given entries in the check list of the category or newsletter dialog and takes them over.</summary>
+        static Func<Form, bool> Auswahl(params string[] eintraege)
+        {
+            return f =>
+            {
+                if (!(f is frmZusatzEintrag dialog)) return false;
+                foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem i in Feld<CheckedListBoxControl>(dialog, "lstMultiplikatoren").Items)
+                    if (eintraege.Contains((string)i.Value)) i.CheckState = CheckState.Checked;
+                Klick(dialog, "btnAuswahlfüralleübernehmen");
+                return true;
+            };
+        }
+
+        [Fact]
+        public void CategoriesAreAddedToTheMarkedEntriesAndRemovedAgain()
+        {
+            var tabelle = globaleWerte.Instance().dsLegacy.Tables["Berufsgruppen"];
+            foreach (string art in new[] { "Trainer", "Ärzte" })
+                if (!tabelle.Rows.Cast<System.Data.DataRow>().Any(r => Equals(r[0], art))) tabelle.Rows.Add(art);
+            var neu = Person(Name());
+            var trainer = Person(Name(), p => { p.Multiplikator = true; p.MultiplikatorBeschreibung = "Trainer;"; });
+            var adressbuch = Adressbuch();
+
+            Markiere(adressbuch, neu, trainer);
+            MitDialogen(() => Waehle(adressbuch, "auswahlGruppierenToolStripMenuItem"), Auswahl("Ärzte"));
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(("Ärzte;", true), (db.GetObjectByKey<tblTeilnehmer>(neu.TNID).MultiplikatorBeschreibung, db.GetObjectByKey<tblTeilnehmer>(neu.TNID).Multiplikator));
+            Assert.Equal("Trainer;Ärzte;", db.GetObjectByKey<tblTeilnehmer>(trainer.TNID).MultiplikatorBeschreibung);
+
+            Markiere(adressbuch, neu, trainer);
+            MitDialogen(() => Waehle(adressbuch, "gruppierungseintragEntfernenToolStripMenuItem"), Auswahl("Ärzte"));
+            db = start.AusDerDatenbank();
+            Assert.Equal(("", false), (db.GetObjectByKey<tblTeilnehmer>(neu.TNID).MultiplikatorBeschreibung, db.GetObjectByKey<tblTeilnehmer>(neu.TNID).Multiplikator));
+            Assert.Equal(("Trainer;", true), (db.GetObjectByKey<tblTeilnehmer>(trainer.TNID).MultiplikatorBeschreibung, db.GetObjectByKey<tblTeilnehmer>(trainer.TNID).Multiplikator));
+        }
     }
 }
