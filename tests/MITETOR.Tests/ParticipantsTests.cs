@@ -496,5 +496,25 @@ namespace MITETOR.Tests
             Assert.Equal(("", false), (db.GetObjectByKey<tblTeilnehmer>(neu.TNID).MultiplikatorBeschreibung, db.GetObjectByKey<tblTeilnehmer>(neu.TNID).Multiplikator));
             Assert.Equal(("Trainer;", true), (db.GetObjectByKey<tblTeilnehmer>(trainer.TNID).MultiplikatorBeschreibung, db.GetObjectByKey<tblTeilnehmer>(trainer.TNID).Multiplikator));
         }
+
+        [Fact]
+        public void AListViewIsStoredCentrallyAndRestoredFromTheViewsMenu()
+        {
+            var adressbuch = Adressbuch();
+            var zeilen = Feld<CustomerListUserControl>(adressbuch, "customerListUserControl2").gridViewTeilnehmerListe;
+            var spalte = zeilen.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(c => c.Visible);
+            spalte.Visible = false;
+            string ansicht = Name();
+            string datei = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml", ansicht + ".TLAnsichten");
+
+            MitDialogen(() => Leiste(adressbuch, "barButtonItemAnsichtSpeichern"), datei: datei);
+
+            Assert.False(System.IO.File.Exists(datei));
+            Assert.Single(new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.DocName == ansicht + ".TLAnsichten" && c.docExt == ".TLAnsichten"));
+            spalte.Visible = true;
+            Klick(adressbuch, "lblAnsichtenLaden");
+            KlickAuf(Feld<DevExpress.XtraBars.PopupMenu>(adressbuch, "popupMenu1").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Single(l => l.Item.Caption == ansicht));
+            Assert.False(spalte.Visible);
+        }
     }
 }
