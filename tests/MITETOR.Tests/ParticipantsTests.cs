@@ -516,5 +516,29 @@ namespace MITETOR.Tests
             KlickAuf(Feld<DevExpress.XtraBars.PopupMenu>(adressbuch, "popupMenu1").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Single(l => l.Item.Caption == ansicht));
             Assert.False(spalte.Visible);
         }
+
+        [Fact]
+        public void AFileIsStoredCompressedWithTheEntryAndDeletedFromTheDocumentsMenu()
+        {
+            var person = Person(Name());
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".pdf");
+            System.IO.File.WriteAllText(datei, "%PDF-1.4 Teilnahmebestätigung");
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+
+            MitDialogen(() => Klick(adressbuch, "lblAddAdobe"), datei: datei);
+
+            var dokument = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerGeneratedDocuments.Single();
+            Assert.Equal((System.IO.Path.GetFileName(datei), ".pdf", DateTime.Today), (dokument.DocName, dokument.docExt, dokument.docDate));
+            var inhalt = (System.IO.MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new System.IO.MemoryStream(HelperClassStreamHelper.Decompress(new System.IO.MemoryStream(dokument.doc))));
+            Assert.Equal(System.IO.File.ReadAllBytes(datei), inhalt.ToArray());
+
+            var dokumente = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVDocs").MainView;
+            dokumente.FocusedRowHandle = 0;
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "löschenToolStripMenuItem3"), DialogResult.Yes));
+            Assert.Empty(start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerGeneratedDocuments);
+            Assert.Equal(0, dokumente.RowCount);
+            System.IO.File.Delete(datei);
+        }
     }
 }
