@@ -540,5 +540,25 @@ namespace MITETOR.Tests
             Assert.Equal(0, dokumente.RowCount);
             System.IO.File.Delete(datei);
         }
+
+        [Fact]
+        public void AContractIsDeletedFromTheBookingHistoryAfterConfirmation()
+        {
+            var person = Person(Name());
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Jahresabo" };
+            var alt = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(2023, 1, 1) };
+            alt.Save();
+            var neu = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(2024, 1, 1) };
+            neu.Save();
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+            var vertraege = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVKursHistorie").MainView;
+            vertraege.FocusedRowHandle = Enumerable.Range(0, vertraege.RowCount).Single(i => ((BookingHistory)vertraege.GetRow(i)).Contract.AutoIDNMTeilnehmerTarife == alt.AutoIDNMTeilnehmerTarife);
+
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "löschenVertragToolStripMenuItem"), DialogResult.Yes));
+
+            Assert.Equal(new[] { neu.AutoIDNMTeilnehmerTarife }, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Where(t => t.RefToTeilnehmer.TNID == person.TNID).Select(t => t.AutoIDNMTeilnehmerTarife).ToArray());
+            Assert.Equal(1, vertraege.RowCount);
+        }
     }
 }
