@@ -560,5 +560,40 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { neu.AutoIDNMTeilnehmerTarife }, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Where(t => t.RefToTeilnehmer.TNID == person.TNID).Select(t => t.AutoIDNMTeilnehmerTarife).ToArray());
             Assert.Equal(1, vertraege.RowCount);
         }
+
+        [Fact]
+        public void ThePaymentHistoryOpensTheFinanceScreenWithTheEntrysInvoicesOnly()
+        {
+            var person = Person(Name());
+            var andere = Person(Name());
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Kursgebühr", tarifDefinition = tblMitgliedschaft.tarifArt.Seminar, aktiv = true };
+            tblCashTermine Rechnung(tblTeilnehmer kunde, decimal betrag)
+            {
+                var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = kunde, Besteller = kunde, RefIDToTarif = tarif };
+                var termin = new tblCashTermine(XpoDefault.Session) { CashBetrag = betrag, Ausfuehrungstermin = DateTime.Today.AddDays(14), Besteller = kunde, AnzeigeString = "Kurs", ReferenzTeilnehmerTarif = vertrag };
+                termin.Save();
+                return termin;
+            }
+            var eigene = new[] { Rechnung(person, 80m), Rechnung(person, 120m) };
+            Rechnung(andere, 50m);
+            // What the program does at start: the finance data are loaded.
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(finanzdatenLadenMitJahresverhalten.ohne, finanzdatenEntwertungenLaden.ohne, 0, null, true);
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+
+            Assert.Empty(MitDialogen(() => Waehle(adressbuch, "zahlungshistorieToolStripMenuItem")));
+
+            var finanzen = Application.OpenForms.Cast<Form>().Select(f => f.Controls.OfType<MITETOR.Modules.ctlOffenePostenBuchen>().FirstOrDefault()).Last(c => c != null);
+            try
+            {
+                var zeilen = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(finanzen, "gridOP");
+                Assert.Equal(eigene.Select(t => t.AutoIDCashTermin).OrderBy(i => i), Enumerable.Range(0, zeilen.RowCount).Select(i => ((K3Daten.Data.cashTermineWrapper)zeilen.GetRow(i)).AutoIDCashTermin).OrderBy(i => i));
+            }
+            finally
+            {
+                finanzen.FindForm().Dispose();
+                K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs.Clear();
+            }
+        }
     }
 }
