@@ -273,5 +273,288 @@ namespace MITETOR.Tests
             Assert.Null(Gespeichert(mahnung));
             Assert.False(Gespeichert(uebertragen).isProcessedCashTermine);
         }
+
+        /// <summary>
+        /// The first reminder of a due invoice is made from the invoice list, the second from the
+        /// reminder list (where the first one is shown focused): each is a new entry at its stage,
+        /// due today, pointing to the invoice and carrying the fees so far; a second first
+        /// reminder is refused.
+        /// </summary>
+        [Fact]
+        public void AFirstAndThenASecondReminderOfADueInvoiceCarryTheirStagesFees()
+        {
+            // A course fee free of VAT, with the VAT breakdown the booking writes.
+            var rechnung = Rechnung(100040, 40m, t =>
+            {
+                t.Ausfuehrungstermin = DateTime.Today.AddDays(-20);
+                t.OriginalNetto = 40m;
+                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 40m, 0m));
+            });
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            (einstellungen.MahngebührStufe1, einstellungen.MahngebührStufe2, einstellungen.MahngebuehrUST, einstellungen.RueckLastschriftgebuehr) = (5m, 10m, 0m, 0m);
+
+            var finanzen = Finanzen();
+            List<string> erste, nochmal, zweite;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                erste = MitDialogen(() => Waehle(finanzen, "navBarItemMahnungEins"), DialogResult.Yes);
+                Assert.Equal(2, Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex);
+                zweite = MitDialogen(() => Waehle(finanzen, "navBarItemMahnung2"), DialogResult.Yes);
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 0;
+                Markiere(finanzen, "gridOP", rechnung);
+                nochmal = MitDialogen(() => Waehle(finanzen, "navBarItemMahnungEins"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                (einstellungen.MahngebührStufe1, einstellungen.MahngebührStufe2) = (0m, 0m);
+            }
+
+            Assert.Equal(2, erste.Count);
+            Assert.Empty(zweite);
+            Assert.Single(nochmal);
+            var mahnungen = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Where(c => c.UrsprungsIDMahnung == rechnung.AutoIDCashTermin.ToString()).OrderBy(c => c.Mahnstufe).ToList();
+            Assert.Equal(new[] { 1, 2 }, mahnungen.Select(m => m.Mahnstufe));
+            Assert.Equal(new[] { 45m, 55m }, mahnungen.Select(m => m.CashBetrag));
+            Assert.Equal(new[] { 5m, 15m }, mahnungen.Select(m => m.MahngebuerGesamt));
+            Assert.All(mahnungen, m => Assert.Equal((DateTime.Today, false, rechnung.Besteller.TNID), (m.Ausfuehrungstermin, m.isProcessedCashTermine, m.Besteller.TNID)));
+        }
+
+        /// <summary>
+        /// The accounting interface data of an invoice entry are revised from the invoice list's
+        /// menu: the transfer flag is taken back and the document date moved, on the entry and
+        /// on its document.
+        /// </summary>
+        [Fact]
+        public void TheAccountingInterfaceDialogTakesBackTheTransferAndMovesTheDocumentDate()
+        {
+            var dokument = new centralGeneratedDocuments(XpoDefault.Session) { DocName = "Rechnung 100050", DocumentType = centralGeneratedDocuments.documentType.Rechnung, docDate = DateTime.Today.AddDays(-3) };
+            dokument.Save();
+            var rechnung = Rechnung(100050, 30m, t =>
+            {
+                t.docID = dokument.centralStorageID;
+                t.docErstelltAm = DateTime.Today.AddDays(-3);
+                t.processedSpecialESR = true;
+                t.inBuchhaltungUebertragen = true;
+            });
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen<MITETOR.helperForms.AccountingInterfaceEdit>(() => Menue(finanzen, "übertragungBuchhaltungsschnittstelleToolStripMenuItem"), dialog =>
+                {
+                    Assert.True(Feld<DevExpress.XtraEditors.CheckEdit>(dialog, "chkInBuchhaltung").Checked);
+                    Feld<DevExpress.XtraEditors.CheckEdit>(dialog, "chkInBuchhaltung").Checked = false;
+                    Feld<DevExpress.XtraEditors.DateEdit>(dialog, "dtDocDate").DateTime = DateTime.Today.AddDays(-1);
+                    Klick(dialog, "simpleButtonOK");
+                });
+                Assert.False(Zeilen(finanzen, "gridOP").Single(z => z.AutoIDCashTermin == rechnung.AutoIDCashTermin).inBuchhaltungUebertragen);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Empty(meldungen);
+            var gespeichert = Gespeichert(rechnung);
+            Assert.Equal((false, true, dokument.centralStorageID, DateTime.Today.AddDays(-1)), (gespeichert.inBuchhaltungUebertragen, gespeichert.processedSpecialESR, gespeichert.docID, gespeichert.dokErstelltAm));
+            Assert.Equal(DateTime.Today.AddDays(-1), start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(dokument.centralStorageID).docDate);
+        }
+
+        /// <summary>A reminder is deleted from the reminder list; on request its invoice is marked paid today.</summary>
+        [Fact]
+        public void DeletingAReminderCanMarkItsInvoicePaid()
+        {
+            var rechnung = Rechnung(100060, 40m, t => t.Ausfuehrungstermin = DateTime.Today.AddDays(-20));
+            var mahnung = Rechnung(100060, 45m, t => { t.Besteller = rechnung.Besteller; t.Mahnstufe = 1; t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString(); });
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                Markiere(finanzen, "gridViewMahnungen", mahnung);
+                fragen = MitDialogen(() => Waehle(finanzen, "navBarItemDeleteMahnung"), DialogResult.Yes);
+                Assert.False(Zeigt(Zeilen(finanzen, "gridViewMahnungen"), mahnung));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(2, fragen.Count);
+            Assert.Null(Gespeichert(mahnung));
+            var bezahlt = Gespeichert(rechnung);
+            Assert.Equal((true, DateTime.Today), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm));
+        }
+
+        /// <summary>
+        /// A part payment typed in for a bank-paid invoice is booked to the company account on
+        /// the invoice and its reminder; one that would pay more than the rest is refused.
+        /// </summary>
+        [Fact]
+        public void APartPaymentIsBookedOnTheInvoiceAndItsReminderButNoOverpayment()
+        {
+            var rechnung = Rechnung(100070, 50m);
+            var mahnung = Rechnung(100070, 55m, t => { t.Besteller = rechnung.Besteller; t.Mahnstufe = 1; t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString(); });
+            publicProperties.Instance().PropertiesClass.KontonummerDesUnternehmens = "DE02120300000000202051";
+            Action<decimal, MITETOR.helperForms.frmBetragseingabe> betrag = (wert, dialog) =>
+            {
+                Alle(dialog).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = wert;
+                KlickAuf(dialog.AcceptButton);
+            };
+
+            var finanzen = Finanzen();
+            List<string> erste, zuviel;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                erste = MitDialogen<MITETOR.helperForms.frmBetragseingabe>(() => Waehle(finanzen, "navBarItemTeilbetragBuchen"), d => betrag(20m, d), DialogResult.Yes);
+                Markiere(finanzen, "gridOP", rechnung);
+                zuviel = MitDialogen<MITETOR.helperForms.frmBetragseingabe>(() => Waehle(finanzen, "navBarItemTeilbetragBuchen"), d => betrag(40m, d), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(erste);
+            Assert.Equal(2, zuviel.Count);
+            var gebucht = Gespeichert(rechnung);
+            var zahlung = Assert.Single(gebucht.getPaymentAmountStatusList(gebucht.paymentAmountStatus).Data);
+            Assert.Equal((20m, "DE02120300000000202051", false), (zahlung.payedAmount, zahlung.usedAccount, gebucht.isProcessedCashTermine));
+            Assert.Equal("manuell - Teilzahlung Kontoauszug", gebucht.ProcessIDCashTermine);
+            Assert.Equal(gebucht.paymentAmountStatus, Gespeichert(mahnung).paymentAmountStatus);
+        }
+
+        /// <summary>
+        /// The marked invoices are exported to an Excel booking batch under documents and get the
+        /// next batch number; a marked one already transferred with a batch stays out of it.
+        /// </summary>
+        [Fact]
+        public void MarkedInvoicesAreExportedAsABookingBatchAndStampedButNotTwice()
+        {
+            var neu = Rechnung(100080, 35m);
+            var alt = Rechnung(100081, 25m, t => { t.inBuchhaltungUebertragen = true; t.BuchhaltungsstapelNummer = 7; });
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "EXTF_Buchungsstapel*.xlsx");
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                var view = Feld<GridView>(finanzen, "gridOP");
+                view.ClearSelection();
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", neu.AutoIDCashTermin));
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", alt.AutoIDCashTermin));
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemExportToExcelMarked"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            string datei = Assert.Single(Directory.GetFiles(ordner, "EXTF_Buchungsstapel*.xlsx").Except(vorher));
+            try
+            {
+                Assert.Contains(Path.GetFileName(datei), Assert.Single(meldungen));
+                using (var mappe = new ClosedXML.Excel.XLWorkbook(datei))
+                {
+                    var zeilen = mappe.Worksheet(1).RowsUsed().Skip(1).ToList();
+                    Assert.Contains("Kunde 100080", Assert.Single(zeilen).Cells().Select(z => z.GetString()));
+                }
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+            var gestempelt = Gespeichert(neu);
+            Assert.True(gestempelt.inBuchhaltungUebertragen);
+            Assert.True(gestempelt.BuchhaltungsstapelNummer > 0 && gestempelt.BuchhaltungsstapelNummer != 7);
+            Assert.Equal(7, Gespeichert(alt).BuchhaltungsstapelNummer);
+        }
+
+        /// <summary>
+        /// Cancelling an unpaid invoice of a course booking without a document ("Rechnungs- und
+        /// Produktstorno"): a credit note of the same amount is written against it and, as no
+        /// document was made of either, both are voided; the contract ends with a note in its history and the course dates not yet
+        /// attended are taken off the participant; attended ones stay.
+        /// </summary>
+        [Fact]
+        public void CancellingAnUnpaidCourseInvoiceWritesACreditNoteEndsTheContractAndFreesTheOpenDates()
+        {
+            Session session = XpoDefault.Session;
+            var kurs = new tblKursTimelineMainEntry(session) { Kursnummer = "ST-1", Kursname = "Storno-Kurs", GuidKursID = Guid.NewGuid() };
+            kurs.Save();
+            var rechnung = Rechnung(100090, 40m, t => t.ReferenzTeilnehmerTarif.GuidIDFromCourse = kurs);
+            var kunde = rechnung.Besteller;
+            var besucht = new tblNMKurseTeilnehmer(session) { GuidIDKurs = kurs.GuidKursID, RefIDtblTeilnehmer = kunde, Anwesend = true };
+            var offen = new tblNMKurseTeilnehmer(session) { GuidIDKurs = kurs.GuidKursID, RefIDtblTeilnehmer = kunde };
+            besucht.Save();
+            offen.Save();
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemStornoPlusProdukt"), DialogResult.Yes);
+                var entwertet = Zeilen(finanzen, "gridEntwertet");
+                Assert.True(Zeigt(entwertet, rechnung) && Zeigt(entwertet, new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin)));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(3, meldungen.Count);
+            var db = start.AusDerDatenbank();
+            var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin);
+            Assert.Equal((true, 40m, -1, true, kunde.TNID), (gutschrift.IsGutschrift, gutschrift.CashBetrag, gutschrift.GroupForSummaryInt, gutschrift.entwertet, gutschrift.Besteller.TNID));
+            Assert.True(gutschrift.GroupForGutschrift > 0);
+            Assert.True(Gespeichert(rechnung).entwertet);
+            var vertrag = db.GetObjectByKey<tblTarifeTeilnehmer>(rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife);
+            Assert.True(vertrag.Expired);
+            Assert.True(Assert.Single(vertrag.getContractHistory(vertrag.ContractHistory).Data).isKuendigung);
+            Assert.NotNull(db.GetObjectByKey<tblNMKurseTeilnehmer>(besucht.AutoIDNMKursTeilnehmer));
+            Assert.Null(db.GetObjectByKey<tblNMKurseTeilnehmer>(offen.AutoIDNMKursTeilnehmer));
+        }
+
+        /// <summary>
+        /// An invoice paid by bank transfer is cancelled completely through the cancellation menu
+        /// ("Rechnungsstorno"): the money is paid back through a payout credit note that shows
+        /// once in the credit note list, with the SEPA reference of its contract and credit note
+        /// number, and the invoice is voided.
+        /// </summary>
+        [Fact]
+        public void CancellingAPaidInvoiceCompletelyWritesAPayoutCreditNote()
+        {
+            var rechnung = Rechnung(100100, 60m, t => { t.isProcessedCashTermine = true; t.bezahltAm = DateTime.Today.AddDays(-2); });
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            List<cashTermineWrapper> gutschriften;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen<MITETOR.helperForms.StornoProviderMenu>(() => Waehle(finanzen, "navBarItemStorno"),
+                    menue => KlickAuf(Alle(menue).OfType<Button>().Single(b => b.Text == "Rechnung komplett stornieren")), DialogResult.Yes);
+                gutschriften = Zeilen(finanzen, "gridViewGutschriften").Where(z => z.Datensatz.UrsprungsrechungsID == rechnung.AutoIDCashTermin).ToList();
+                Assert.False(Zeigt(Zeilen(finanzen, "gridOP"), rechnung));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(2, fragen.Count);
+            var gutschrift = start.AusDerDatenbank().GetObjectByKey<tblCashTermine>(Assert.Single(gutschriften).AutoIDCashTermin);
+            Assert.Equal((true, true, false, 60m, -1), (gutschrift.IsGutschrift, gutschrift.Auszahlung, gutschrift.isProcessedCashTermine, gutschrift.CashBetrag, gutschrift.GroupForSummaryInt));
+            Assert.Equal(rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife + "-GU" + gutschrift.GroupForGutschrift, gutschrift.SEPAUsedEndToEndReference);
+            Assert.True(Gespeichert(rechnung).entwertet);
+        }
     }
 }
