@@ -595,5 +595,39 @@ namespace MITETOR.Tests
                 K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs.Clear();
             }
         }
+
+        [Fact]
+        public void DuplicateNamesFilterTheListToTheEntriesWithTheSameFirstAndLastName()
+        {
+            string nachname = Name();
+            var erster = Person(nachname);
+            var zweiter = Person(nachname);
+            var andere = Person(nachname, p => p.Vorname = "Grete");
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, "refreshToolStripMenuItem1");
+
+            Waehle(adressbuch, "doppelteNameneineindeutigToolStripMenuItem");
+
+            var zeilen = Feld<CustomerListUserControl>(adressbuch, "customerListUserControl2").gridViewTeilnehmerListe;
+            var gezeigt = Enumerable.Range(0, zeilen.RowCount).Select(i => ((tblTeilnehmer)zeilen.GetRow(i)).TNID).ToList();
+            Assert.Contains(erster.TNID, gezeigt);
+            Assert.Contains(zweiter.TNID, gezeigt);
+            Assert.DoesNotContain(andere.TNID, gezeigt);
+        }
+
+        [Fact]
+        public void TheMarkedEntriesGetTheCustomerNumberAsSurnameAndCompaniesANumberedName()
+        {
+            var person = Person(Name(), p => p.ZusatzID = "K-4711");
+            var firma = Person(Name(), p => { p.ZusatzID = "K-4712"; p.isFirmenEintrag = true; p.OrganisationName = "Muster GmbH"; });
+            var adressbuch = Adressbuch();
+            Markiere(adressbuch, person, firma);
+
+            Waehle(adressbuch, "alleMArkierungenNAchnamenÄndernToolStripMenuItem");
+
+            Session db = start.AusDerDatenbank();
+            Assert.Equal("MAK-4711", db.GetObjectByKey<tblTeilnehmer>(person.TNID).Nachname);
+            Assert.Equal(("MAK-4712", "Firma mit der Nummer 0"), (db.GetObjectByKey<tblTeilnehmer>(firma.TNID).Nachname, db.GetObjectByKey<tblTeilnehmer>(firma.TNID).OrganisationName));
+        }
     }
 }
