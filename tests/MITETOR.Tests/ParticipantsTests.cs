@@ -629,5 +629,25 @@ namespace MITETOR.Tests
             Assert.Equal("MAK-4711", db.GetObjectByKey<tblTeilnehmer>(person.TNID).Nachname);
             Assert.Equal(("MAK-4712", "Firma mit der Nummer 0"), (db.GetObjectByKey<tblTeilnehmer>(firma.TNID).Nachname, db.GetObjectByKey<tblTeilnehmer>(firma.TNID).OrganisationName));
         }
+
+        [Fact]
+        public void TheEMailBecomesTheUserNameOfMarkedEntriesWithoutLoginAndTheChangeIsLoggedOnTheDesktop()
+        {
+            var ohneLogin = Person(Name(), p => p.UserName = "alt");
+            var mitLogin = Person(Name(), p => { p.UserName = "bleibt"; p.AuthMethod = tblTeilnehmer.authenticationType.password_pcExtern; });
+            foreach (var person in new[] { ohneLogin, mitLogin })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = "hans. " + person.Nachname + "@kursschule.example" }.Save();
+            // The account's desktop, where the program logs the change.
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            System.IO.Directory.CreateDirectory(desktop);
+            var adressbuch = Adressbuch();
+            Markiere(adressbuch, ohneLogin, mitLogin);
+
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "eMailAdresseAlsBenutzernameÜbertragennurAuthMethodParticipantTableToolStripMenuItem"), DialogResult.Yes));
+
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(("hans." + ohneLogin.Nachname + "@kursschule.example", "bleibt"), (db.GetObjectByKey<tblTeilnehmer>(ohneLogin.TNID).UserName, db.GetObjectByKey<tblTeilnehmer>(mitLogin.TNID).UserName));
+            Assert.Contains("ID: " + ohneLogin.TNID + "Old: alt", System.IO.File.ReadAllText(System.IO.Path.Combine(desktop, "UserNameMutationen.txt")));
+        }
     }
 }
