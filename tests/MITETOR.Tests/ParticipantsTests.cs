@@ -341,12 +341,12 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void TheCustomersWebViewSavesAFreeUserNameWithTheEncryptedPasswordAndRefusesATakenOne()
+        public void TheCustomersWebViewSavesAFreeUserNameWithTheEncryptedPasswordRefusesATakenOneAndSavesTheRights()
         {
             string vergeben = Name();
             Person(Name(), p => p.UserName = vergeben);
-            // A customer who may add online accounts (the rights stored with the record).
-            var kunde = Person(Name(), p => p.SerializeRightsManagement(new RightsManagementForCustomers { AddOnlineAccounts = true }));
+            // A customer who may add online accounts and change rights (stored with the record).
+            var kunde = Person(Name(), p => p.SerializeRightsManagement(new RightsManagementForCustomers { AddOnlineAccounts = true, HasModificationRights = true }));
             var adressbuch = Adressbuch();
             Lade(adressbuch, kunde);
             string frei = Name();
@@ -365,6 +365,8 @@ namespace MITETOR.Tests
                         Klick(ansicht, "btnSaveLogin");
                         Feld<Control>(ansicht, "txtUserName").Text = frei;
                         Klick(ansicht, "btnSaveLogin");
+                        ((RightsManagementForCustomers)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ansicht, "propertyGridControlRightsManagement").SelectedObject).Booking = true;
+                        Klick(ansicht, "btnSaveRights");
                     }
                     catch (Exception e)
                     {
@@ -379,6 +381,7 @@ namespace MITETOR.Tests
             Assert.Equal(2, texte.Count);
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(kunde.TNID);
             Assert.Equal((frei, "Geheim1"), (gespeichert.UserName, Crypto.DecryptStringAES(gespeichert.Pwd, tblTeilnehmer.cryptPWD)));
+            Assert.True(gespeichert.getRightsManagement().Booking);
         }
 
         [Fact]
