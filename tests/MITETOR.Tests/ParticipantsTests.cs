@@ -652,5 +652,30 @@ namespace MITETOR.Tests
             Assert.Equal(("hans." + ohneLogin.Nachname + "@kursschule.example", "bleibt"), (db.GetObjectByKey<tblTeilnehmer>(ohneLogin.TNID).UserName, db.GetObjectByKey<tblTeilnehmer>(mitLogin.TNID).UserName));
             Assert.Contains("ID: " + ohneLogin.TNID + "Old: alt", System.IO.File.ReadAllText(System.IO.Path.Combine(desktop, "UserNameMutationen.txt")));
         }
+
+        [Fact]
+        public void TheCustomerNumberButtonGivesTheChosenEntryItsNumberWhenTheSettingsAskForIt()
+        {
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = (einstellungen.ManuellerKundenNummerErzeugungsButton, einstellungen.SetzenDerKundennummer, einstellungen.PKundennummererzeugung);
+            einstellungen.ManuellerKundenNummerErzeugungsButton = true;
+            einstellungen.SetzenDerKundennummer = KursOrganizer.CProperties.Kundennummersetzen.beimNeuanlegenAusButtonSetzen;
+            einstellungen.PKundennummererzeugung = KursOrganizer.CProperties.Kundennummererzeugung.ID;
+            try
+            {
+                var person = Person(Name());
+                var adressbuch = Adressbuch();
+                Lade(adressbuch, person);
+
+                Klick(adressbuch, "btnGenerateKundenNummer");
+
+                Assert.Equal(person.TNID.ToString(), Feld<Control>(adressbuch, "txtZusatzID").Text);
+                Assert.Equal(person.TNID.ToString(), start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).ZusatzID);
+            }
+            finally
+            {
+                (einstellungen.ManuellerKundenNummerErzeugungsButton, einstellungen.SetzenDerKundennummer, einstellungen.PKundennummererzeugung) = vorher;
+            }
+        }
     }
 }
