@@ -677,5 +677,43 @@ namespace MITETOR.Tests
                 (einstellungen.ManuellerKundenNummerErzeugungsButton, einstellungen.SetzenDerKundennummer, einstellungen.PKundennummererzeugung) = vorher;
             }
         }
+
+        [Fact]
+        public void MarkedSubEntriesWithoutAddressTakeTheFirstAddressOfTheirSuperior()
+        {
+            var zahler = Person(Name());
+            Adresse(zahler, "Firmenweg");
+            var ohne = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            var mit = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            Adresse(mit, "Eigenweg");
+            var adressbuch = Adressbuch();
+            Markiere(adressbuch, ohne, mit);
+
+            Waehle(adressbuch, "adressenVomHaupeintragÜbernehmenToolStripMenuItem");
+
+            Session db = start.AusDerDatenbank();
+            var kopie = db.GetObjectByKey<tblTeilnehmer>(ohne.TNID).TeilnehmerAdresse.Single();
+            Assert.Equal(("Hauptadresse", "Firmenweg", "1", "70173", "Stuttgart"), (kopie.Adressart, kopie.Strasse, kopie.Hausnummer, kopie.PLZ, kopie.Ort));
+            Assert.Equal("Eigenweg", db.GetObjectByKey<tblTeilnehmer>(mit.TNID).TeilnehmerAdresse.Single().Strasse);
+            Assert.Equal("Firmenweg", db.GetObjectByKey<tblTeilnehmer>(zahler.TNID).TeilnehmerAdresse.Single().Strasse);
+        }
+
+        [Fact]
+        public void ACompanyIsTurnedIntoACourseLocationWithItsAddressButAPersonIsNot()
+        {
+            var person = Person(Name());
+            var firma = Person(Name(), p => { p.isFirmenEintrag = true; p.DisplayName = "Tagungshaus " + p.Nachname; });
+            Adresse(firma, "Seestraße");
+            var adressbuch = Adressbuch();
+
+            Lade(adressbuch, person);
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "inDieStandortverwaltungÜberführenToolStripMenuItem"), DialogResult.Yes));
+            Lade(adressbuch, firma);
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "inDieStandortverwaltungÜberführenToolStripMenuItem"), DialogResult.Yes));
+
+            var standorte = new XPQuery<tblKursstandorte>(start.AusDerDatenbank()).Where(s => s.VeranstalterTNID == firma.TNID || s.VeranstalterTNID == person.TNID).ToList();
+            var standort = Assert.Single(standorte);
+            Assert.Equal(("Tagungshaus " + firma.Nachname, "Seestraße", "70173", "Stuttgart", firma.TNID, true), (standort.Standortname, standort.Strasse, standort.PLZ, standort.Standort, standort.VeranstalterTNID, standort.Aktiv));
+        }
     }
 }
