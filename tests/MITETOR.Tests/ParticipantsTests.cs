@@ -715,5 +715,48 @@ namespace MITETOR.Tests
             var standort = Assert.Single(standorte);
             Assert.Equal(("Tagungshaus " + firma.Nachname, "Seestraße", "70173", "Stuttgart", firma.TNID, true), (standort.Standortname, standort.Strasse, standort.PLZ, standort.Standort, standort.VeranstalterTNID, standort.Aktiv));
         }
+
+        [Fact]
+        public void WebAccountsAreMadeForMarkedEntriesWithAnEMailAndReplaceExistingLoginsOnlyWhenAsked()
+        {
+            var neu = Person(Name());
+            var vorhanden = Person(Name(), p => { p.UserName = "vorhanden"; p.AuthMethod = tblTeilnehmer.authenticationType.password_pcExtern; });
+            var ohneMail = Person(Name());
+            foreach (var person in new[] { neu, vorhanden })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = person.Nachname + "@kursschule.example" }.Save();
+            var adressbuch = Adressbuch();
+
+            Markiere(adressbuch, neu, vorhanden, ohneMail);
+            Assert.Equal(2, MitDialogen(() => Waehle(adressbuch, "webAccountsErzeugenToolStripMenuItem")).Count);
+            Session db = start.AusDerDatenbank();
+            var konto = db.GetObjectByKey<tblTeilnehmer>(neu.TNID);
+            Assert.Equal((neu.Nachname + "@kursschule.example", tblTeilnehmer.authenticationType.password_pcExtern), (konto.UserName, konto.AuthMethod));
+            Assert.Equal(10, Crypto.DecryptStringAES(konto.Pwd, tblTeilnehmer.cryptPWD).Length);
+            Assert.Equal("vorhanden", db.GetObjectByKey<tblTeilnehmer>(vorhanden.TNID).UserName);
+            Assert.Null(db.GetObjectByKey<tblTeilnehmer>(ohneMail.TNID).UserName);
+
+            Markiere(adressbuch, vorhanden);
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "webAccountMitNeuenDatenÜberschreibenToolStripMenuItem")));
+            Assert.Equal(vorhanden.Nachname + "@kursschule.example", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(vorhanden.TNID).UserName);
+        }
+
+        [Fact]
+        public void TheCourseLeadersAreExportedToAnXmlFileForTheNewsletter()
+        {
+            var leiter = Person(Name(), p => { p.CourseLeader = true; p.ZusatzID = "KL-7"; p.NewsletterEintraege = "Monatlich;"; });
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = leiter, methodName = "eMail", itemContent = "leiter@kursschule.example" }.Save();
+            var kunde = Person(Name());
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xml");
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, "refreshToolStripMenuItem1");
+
+            MitDialogen(() => Waehle(adressbuch, "exportKursleiterXMLFürNewsletterToolStripMenuItem"), datei: datei);
+
+            var eintraege = System.Xml.Linq.XDocument.Load(datei).Root.Elements("Kursleiter").ToList();
+            System.IO.File.Delete(datei);
+            var eintrag = eintraege.Single(k => (string)k.Element("Nachname") == leiter.Nachname);
+            Assert.Equal(("KL-7", "Herr", "Hans", "leiter@kursschule.example", "Monatlich;"), ((string)eintrag.Element("Kundennummer"), (string)eintrag.Element("Anrede"), (string)eintrag.Element("Vorname"), (string)eintrag.Element("eMail"), (string)eintrag.Element("Newsletter")));
+            Assert.DoesNotContain(eintraege, k => (string)k.Element("Nachname") == kunde.Nachname);
+        }
     }
 }
