@@ -758,5 +758,26 @@ namespace MITETOR.Tests
             Assert.Equal(("KL-7", "Herr", "Hans", "leiter@kursschule.example", "Monatlich;"), ((string)eintrag.Element("Kundennummer"), (string)eintrag.Element("Anrede"), (string)eintrag.Element("Vorname"), (string)eintrag.Element("eMail"), (string)eintrag.Element("Newsletter")));
             Assert.DoesNotContain(eintraege, k => (string)k.Element("Nachname") == kunde.Nachname);
         }
+
+        [Fact]
+        public void AllCourseTypesOfTheChosenGroupAreAssociatedWithTheCourseLeader()
+        {
+            string gruppe = Name();
+            var kurse = new[] { gruppe, gruppe, "Andere" + gruppe }.Select(g => new tblKursPool(XpoDefault.Session) { Kursgruppe = g, repGuid = streamHelper.getGuid() }).ToList();
+            kurse.ForEach(k => k.Save());
+            var leiter = Person(Name(), p => p.CourseLeader = true);
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, leiter);
+
+            // The user opens the folded tab group and its course types tab.
+            Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupTabs").Expanded = true;
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(adressbuch, "tabbedControlGroupTabGroup").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupCourseLeadersCoursTypes");
+            Feld<ComboBoxEdit>(adressbuch, "cboCourseGroupChooserForCourseleadersCourseTypes").Text = gruppe;
+            Klick(adressbuch, "btnAddAllFromOneCoursgroup");
+
+            var zuordnungen = new XPQuery<tblAssociatedCourseTypes>(start.AusDerDatenbank()).Where(a => a.RefTotblAssociatedTeilnehmer.TNID == leiter.TNID).ToList();
+            Assert.Equal(kurse.Take(2).Select(k => k.repGuid).OrderBy(g => g), zuordnungen.Select(a => a.RepGuidFromtblKursPool).OrderBy(g => g));
+            Assert.All(zuordnungen, a => Assert.Equal(tblAssociatedCourseTypes.SourceOfConnection.CourseManagementImport, a.ConnectionForAssociation));
+        }
     }
 }
