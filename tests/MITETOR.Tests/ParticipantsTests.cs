@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -778,6 +779,32 @@ namespace MITETOR.Tests
             var zuordnungen = new XPQuery<tblAssociatedCourseTypes>(start.AusDerDatenbank()).Where(a => a.RefTotblAssociatedTeilnehmer.TNID == leiter.TNID).ToList();
             Assert.Equal(kurse.Take(2).Select(k => k.repGuid).OrderBy(g => g), zuordnungen.Select(a => a.RepGuidFromtblKursPool).OrderBy(g => g));
             Assert.All(zuordnungen, a => Assert.Equal(tblAssociatedCourseTypes.SourceOfConnection.CourseManagementImport, a.ConnectionForAssociation));
+        }
+
+        [Fact]
+        public void TheHourReportOfACourseLeaderSumsTheDatesHeLedPerMonthOfTheChosenYear()
+        {
+            var leiter = Person(Name(), p => p.CourseLeader = true);
+            int jahr = DateTime.Today.Year;
+            foreach (var (beginn, stunden, gestrichen) in new[] { (new DateTime(jahr, 1, 10, 10, 0, 0), 2.0, false), (new DateTime(jahr, 1, 17, 14, 0, 0), 1.5, false), (new DateTime(jahr, 3, 5, 9, 0, 0), 1.0, false), (new DateTime(jahr, 3, 12, 9, 0, 0), 3.0, true) })
+            {
+                var termin = new tblKursTimeline(XpoDefault.Session) { StartTime = beginn, EndTime = beginn.AddHours(stunden) };
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = leiter, Teamleiter = true, KursGestrichen = gestrichen }.Save();
+            }
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, leiter);
+            var bericht = new List<string>();
+
+            // The year offered first (this year) is taken; the report is read from its list.
+            MitDialogen(() => Waehle(adressbuch, "stundenreportToolStripMenuItem"), f =>
+            {
+                var liste = Alle(f).OfType<DataGridView>().FirstOrDefault();
+                if (liste != null)
+                    bericht.AddRange(liste.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))));
+                return false;
+            });
+
+            Assert.Equal(new[] { new DateTime(jahr, 1, 1).ToString("MMMM") + "|2|3.5", new DateTime(jahr, 3, 1).ToString("MMMM") + "|1|1" }, bericht.Select(z => z.Replace(",", ".")));
         }
     }
 }
