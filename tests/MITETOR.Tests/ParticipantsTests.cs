@@ -806,5 +806,29 @@ namespace MITETOR.Tests
 
             Assert.Equal(new[] { new DateTime(jahr, 1, 1).ToString("MMMM") + "|2|3.5", new DateTime(jahr, 3, 1).ToString("MMMM") + "|1|1" }, bericht.Select(z => z.Replace(",", ".")));
         }
+
+        [Fact]
+        public void TheNoteTextIsWrittenInTheEditorAndSavedWithTheEntry()
+        {
+            var person = Person(Name());
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+            // The user opens the folded tab group on its first tab, the notes.
+            Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupTabs").Expanded = true;
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(adressbuch, "tabbedControlGroupTabGroup").SelectedTabPageIndex = 0;
+
+            MitDialogen(() => Klick(adressbuch, "btnStartRichTextEdit"), f =>
+            {
+                if (!(f is MITETOR.Word.K3WordEdit editor)) return false;
+                editor.TextEditor.Text = "Bitte am Montag anrufen";
+                Klick(editor, "btnOK");
+                return true;
+            });
+
+            string notiz = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).NotizSonstiges;
+            Assert.StartsWith("{\\rtf", notiz);
+            Assert.Contains("Bitte am Montag anrufen", notiz);
+            Assert.Equal("Bitte am Montag anrufen", Feld<DevExpress.XtraRichEdit.RichEditControl>(adressbuch, "reBemerkung").Text.Trim());
+        }
     }
 }
