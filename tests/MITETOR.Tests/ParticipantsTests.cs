@@ -830,5 +830,58 @@ namespace MITETOR.Tests
             Assert.Contains("Bitte am Montag anrufen", notiz);
             Assert.Equal("Bitte am Montag anrufen", Feld<DevExpress.XtraRichEdit.RichEditControl>(adressbuch, "reBemerkung").Text.Trim());
         }
+
+        [Fact]
+        public void TheNewsletterManagerClearsTheNewslettersOfTheAddressesOnABlacklist()
+        {
+            var gesperrt = Person(Name(), p => p.NewsletterEintraege = "Monatlich;");
+            var bleibt = Person(Name(), p => p.NewsletterEintraege = "Monatlich;");
+            foreach (var person in new[] { gesperrt, bleibt })
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = person.Nachname + "@kursschule.example" }.Save();
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xls");
+            using (var mappe = new ClosedXML.Excel.XLWorkbook())
+            {
+                var blatt = mappe.AddWorksheet("Sperrliste");
+                blatt.Cell(1, 1).Value = "Name";
+                blatt.Cell(1, 2).Value = "Adresse";
+                blatt.Cell(2, 1).Value = "Gesperrt";
+                blatt.Cell(2, 2).Value = gesperrt.Nachname + "@kursschule.example";
+                // The dialog offers .xls files; the reader takes the workbook by its content.
+                using (var strom = System.IO.File.Create(datei))
+                    mappe.SaveAs(strom);
+            }
+            var tabelle = globaleWerte.Instance().dsLegacy.Tables["Newsletter"];
+            if (!tabelle.Rows.Cast<System.Data.DataRow>().Any(r => Equals(r[0], "Monatlich"))) tabelle.Rows.Add("Monatlich");
+            var adressbuch = Adressbuch();
+            Exception fehler = null;
+
+            MitDialogen(() => Leiste(adressbuch, "barButtonItemNewsletterVerwalten"), f =>
+            {
+                // The file dialog of the blacklist is left to the run that opens it.
+                if (f.GetType().Name == "DialogForm") return true;
+                if (!(f is NewsletterVerwalten verteiler)) return false;
+                // Worked once this answer is done, so its own file dialog is answered in turn.
+                verteiler.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        MitDialogen(() => Leiste(verteiler, "barButtonItemBlacklist"), datei: datei);
+                        Feld<ComboBoxEdit>(verteiler, "cboSpalteDerBlacklistAdressen").EditValue = "Adresse";
+                        Leiste(verteiler, "barButtonItemAuswahlentfernen");
+                    }
+                    catch (Exception e)
+                    {
+                        fehler = e;
+                    }
+                    verteiler.DialogResult = DialogResult.OK;
+                }));
+                return true;
+            });
+            System.IO.File.Delete(datei);
+            if (fehler != null) throw fehler;
+
+            Session db = start.AusDerDatenbank();
+            Assert.Equal(("", "Monatlich;"), (db.GetObjectByKey<tblTeilnehmer>(gesperrt.TNID).NewsletterEintraege, db.GetObjectByKey<tblTeilnehmer>(bleibt.TNID).NewsletterEintraege));
+        }
     }
 }
