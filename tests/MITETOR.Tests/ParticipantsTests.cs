@@ -883,5 +883,30 @@ namespace MITETOR.Tests
             Session db = start.AusDerDatenbank();
             Assert.Equal(("", "Monatlich;"), (db.GetObjectByKey<tblTeilnehmer>(gesperrt.TNID).NewsletterEintraege, db.GetObjectByKey<tblTeilnehmer>(bleibt.TNID).NewsletterEintraege));
         }
+
+        [Fact]
+        public void AnIncompleteAddressIsSavedWithPlaceholdersOnlyWhenTheUserAgrees()
+        {
+            var person = Person(Name());
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+            Func<Form, bool> unvollstaendig = f =>
+            {
+                if (!(f is frmAdress dialog)) return false;
+                Feld<Control>(dialog, "txtStreet").Text = "Li";
+                Feld<Control>(dialog, "txtPostal").Text = "701";
+                Feld<Control>(dialog, "mruEdit1").Text = "Stuttgart";
+                // Clicked once this answer is done, so the question is answered like any other message.
+                dialog.BeginInvoke(new Action(() => Klick(dialog, "btnSaveAdress")));
+                return true;
+            };
+
+            Assert.Equal(2, MitDialogen(() => Waehle(adressbuch, "neuToolStripMenuItem"), unvollstaendig, DialogResult.No).Count);
+            Assert.Empty(start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerAdresse);
+
+            Assert.Equal(2, MitDialogen(() => Waehle(adressbuch, "neuToolStripMenuItem"), unvollstaendig, DialogResult.Yes).Count);
+            var adresse = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerAdresse.Single();
+            Assert.Equal(("xxx", "0", "00000", "Stuttgart"), (adresse.Strasse, adresse.Hausnummer, adresse.PLZ, adresse.Ort));
+        }
     }
 }
