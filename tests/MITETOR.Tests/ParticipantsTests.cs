@@ -908,5 +908,29 @@ namespace MITETOR.Tests
             var adresse = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerAdresse.Single();
             Assert.Equal(("xxx", "0", "00000", "Stuttgart"), (adresse.Strasse, adresse.Hausnummer, adresse.PLZ, adresse.Ort));
         }
+
+        [Fact]
+        public void TheMarkedCustomersGetTheStandardRightsOfTheChosenAccountType()
+        {
+            var verwalter = Person(Name(), p => p.SerializeRightsManagement(new RightsManagementForCustomers { AccountType = RightsManagementForCustomers.CustomerAccounts.Verwaltungskonto, AddPersons = true, HasModificationRights = true, Booking = true }));
+            var neu = Person(Name());
+            var adressbuch = Adressbuch();
+            Markiere(adressbuch, verwalter, neu);
+
+            MitDialogen(() => Waehle(adressbuch, "rightsmanagementMassenupdateToolStripMenuItem"), f =>
+            {
+                if (!(f is K3Daten.helperForms.DropDownDecision auswahl)) return false;
+                auswahl.selectedIndex = auswahl.comboList.IndexOf("Selbstbucher");
+                auswahl.DialogResult = DialogResult.OK;
+                return true;
+            });
+
+            Session db = start.AusDerDatenbank();
+            foreach (var kunde in new[] { verwalter, neu })
+            {
+                var rechte = db.GetObjectByKey<tblTeilnehmer>(kunde.TNID).getRightsManagement();
+                Assert.Equal((RightsManagementForCustomers.CustomerAccounts.Selbstbucher, true, true, false, false), (rechte.AccountType, rechte.Booking, rechte.BookingForSelfUsage, rechte.AddPersons, rechte.HasModificationRights));
+            }
+        }
     }
 }
