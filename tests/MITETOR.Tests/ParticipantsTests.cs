@@ -932,5 +932,17 @@ namespace MITETOR.Tests
                 Assert.Equal((RightsManagementForCustomers.CustomerAccounts.Selbstbucher, true, true, false, false), (rechte.AccountType, rechte.Booking, rechte.BookingForSelfUsage, rechte.AddPersons, rechte.HasModificationRights));
             }
         }
+
+        [Fact]
+        public void TheChosenEntryIsUncoupledFromItsDirectoryAccount()
+        {
+            var person = Person(Name(), p => p.SNUsername = "SCHULE\\hans");
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+
+            Assert.Equal(new[] { "Entkoppelt!" }, MitDialogen(() => Waehle(adressbuch, "aDEntkoppelungToolStripMenuItem")));
+
+            Assert.Equal(string.Empty, start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).SNUsername);
+        }
     }
 }
