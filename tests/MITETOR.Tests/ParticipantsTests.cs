@@ -944,5 +944,34 @@ namespace MITETOR.Tests
 
             Assert.Equal(string.Empty, start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).SNUsername);
         }
+
+        [Fact]
+        public void ALetterToASubEntryWithoutEMailOpensTheEditorWithTheEMailOfItsSuperior()
+        {
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            bool vorher = einstellungen.EMailUebernahmeVonBestellerOderVorgesetztem;
+            einstellungen.EMailUebernahmeVonBestellerOderVorgesetztem = true;
+            var zahler = Person(Name());
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = zahler, methodName = "eMail", itemContent = "zahler@kursschule.example" }.Save();
+            var kind = Person(Name(), p => { p.Payer = false; p.Reference = zahler.TNID; });
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, kind);
+            try
+            {
+                Assert.Empty(MitDialogen(() => Klick(adressbuch, "lblNewDoc")));
+
+                var liste = K3Daten.Data.centralTempDataStore.Instance().mailingList;
+                Assert.Equal("zahler@kursschule.example", liste.Single(e => e.Key.TNID == kind.TNID).Value);
+                Assert.Equal(new[] { kind.TNID }, globaleWerteTextEditor.Instance().teilnehmerIDListe);
+                Assert.True(MITETOR.Word.K3WordEdit.Instance().Visible);
+            }
+            finally
+            {
+                einstellungen.EMailUebernahmeVonBestellerOderVorgesetztem = vorher;
+                MITETOR.Word.K3WordEdit.Instance().Dispose();
+                foreach (var editor in Application.OpenForms.Cast<Form>().Where(f => f.Controls.OfType<MITETOR.userControls.K3WordEditorWrapper>().Any()).ToList())
+                    editor.Dispose();
+            }
+        }
     }
 }
