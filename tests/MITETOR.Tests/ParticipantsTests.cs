@@ -973,5 +973,34 @@ namespace MITETOR.Tests
                     editor.Dispose();
             }
         }
+
+        [Fact]
+        public void TheAttendanceHistoryListsTheDatesOfTheEntryAndSavesATickedAttendance()
+        {
+            var person = Person(Name());
+            var andere = Person(Name());
+            var daten = new[] { new DateTime(2024, 3, 12, 18, 0, 0), new DateTime(2024, 3, 5, 18, 0, 0) };
+            var buchungen = daten.Select(d => new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = new tblKursTimeline(XpoDefault.Session) { StartTime = d, EndTime = d.AddHours(1), Kursname = "Yoga" }, RefIDtblTeilnehmer = person, Teilnehmer = true }).ToList();
+            buchungen.Add(new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = buchungen[0].RefIDtblKursTimeline, RefIDtblTeilnehmer = andere, Teilnehmer = true });
+            buchungen.ForEach(b => b.Save());
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+
+            Assert.Empty(MitDialogen(() => Waehle(adressbuch, "teilnahmeToolStripMenuItem")));
+
+            var liste = Application.OpenForms.OfType<MITETOR.AnwesenheitsListe>().Last();
+            try
+            {
+                var zeilen = Alle(liste).OfType<DataGridView>().Single();
+                Assert.Equal(daten.OrderBy(d => d), zeilen.Rows.Cast<DataGridViewRow>().Select(r => (DateTime)r.Cells["Datum"].Value));
+                zeilen.Rows[0].Cells["Anwesend"].Value = true;
+            }
+            finally
+            {
+                liste.Dispose();
+            }
+            Session db = start.AusDerDatenbank();
+            Assert.Equal((true, false), (db.GetObjectByKey<tblNMKurseTeilnehmer>(buchungen[1].AutoIDNMKursTeilnehmer).Anwesend, db.GetObjectByKey<tblNMKurseTeilnehmer>(buchungen[0].AutoIDNMKursTeilnehmer).Anwesend));
+        }
     }
 }
