@@ -1002,5 +1002,23 @@ namespace MITETOR.Tests
             Session db = start.AusDerDatenbank();
             Assert.Equal((true, false), (db.GetObjectByKey<tblNMKurseTeilnehmer>(buchungen[1].AutoIDNMKursTeilnehmer).Anwesend, db.GetObjectByKey<tblNMKurseTeilnehmer>(buchungen[0].AutoIDNMKursTeilnehmer).Anwesend));
         }
+
+        [Fact]
+        public void TheListShowsTheEMailAddressRightsAndLastContractEndOfEachEntry()
+        {
+            var person = Person(Name(), p => p.SerializeRightsManagement(new RightsManagementForCustomers { AccountType = RightsManagementForCustomers.CustomerAccounts.MitFreigabe }));
+            Adresse(person, "Listenweg");
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = "liste@kursschule.example" }.Save();
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Jahresabo" };
+            foreach (int jahr in new[] { 2023, 2024 })
+                new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(jahr, 1, 1), ToDate = new DateTime(jahr, 12, 31) }.Save();
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+
+            var zeilen = Feld<CustomerListUserControl>(adressbuch, "customerListUserControl2").gridViewTeilnehmerListe;
+            int zeile = zeilen.FocusedRowHandle;
+            Assert.Equal(("liste@kursschule.example", "70173", "Stuttgart", "D", "MitFreigabe", new DateTime(2024, 12, 31)),
+                ((string)zeilen.GetRowCellValue(zeile, "eMail"), (string)zeilen.GetRowCellValue(zeile, "plz"), (string)zeilen.GetRowCellValue(zeile, "city"), (string)zeilen.GetRowCellValue(zeile, "colCountryCode"), (string)zeilen.GetRowCellValue(zeile, "CustomerRights"), (DateTime)zeilen.GetRowCellValue(zeile, "LastContractDate")));
+        }
     }
 }

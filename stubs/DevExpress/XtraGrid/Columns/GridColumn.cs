@@ -20,6 +20,7 @@ namespace DevExpress.XtraGrid.Columns
         private int width = 75;
         private ColumnSortOrder sortOrder;
         private UnboundColumnType unboundType;
+        private Type unboundDataType;
         private ColumnFilterInfo filterInfo = new ColumnFilterInfo();
         private int groupIndex = -1;
 
@@ -126,8 +127,19 @@ namespace DevExpress.XtraGrid.Columns
 
         public string UnboundExpression { get; set; }
 
-        /// <summary>The type of an unbound column's values.</summary>
-        public Type UnboundDataType { get; set; }
+        /// <summary>The type of an unbound column's values; a column given one is unbound.</summary>
+        public Type UnboundDataType
+        {
+            get { return unboundDataType; }
+            set
+            {
+                unboundDataType = value;
+                if (value != null && unboundType == UnboundColumnType.Bound)
+                {
+                    UnboundType = value == typeof(bool) ? UnboundColumnType.Boolean : UnboundColumnType.Object;
+                }
+            }
+        }
 
         public bool ShowUnboundExpressionMenu { get; set; }
 
