@@ -1020,5 +1020,25 @@ namespace MITETOR.Tests
             Assert.Equal(("liste@kursschule.example", "70173", "Stuttgart", "D", "MitFreigabe", new DateTime(2024, 12, 31)),
                 ((string)zeilen.GetRowCellValue(zeile, "eMail"), (string)zeilen.GetRowCellValue(zeile, "plz"), (string)zeilen.GetRowCellValue(zeile, "city"), (string)zeilen.GetRowCellValue(zeile, "colCountryCode"), (string)zeilen.GetRowCellValue(zeile, "CustomerRights"), (DateTime)zeilen.GetRowCellValue(zeile, "LastContractDate")));
         }
+
+        [Fact]
+        public void ForgottenEntriesAreHiddenByTheToggleAndListedAloneByTheirView()
+        {
+            var vergessen = Person(Name(), p => { p.Mystify(); p.IsMystified = true; });
+            var person = Person(Name());
+            var adressbuch = Adressbuch();
+            Waehle(adressbuch, "refreshToolStripMenuItem1");
+            var zeilen = Feld<CustomerListUserControl>(adressbuch, "customerListUserControl2").gridViewTeilnehmerListe;
+            Func<List<int>> gezeigt = () => Enumerable.Range(0, zeilen.RowCount).Select(i => ((tblTeilnehmer)zeilen.GetRow(i)).TNID).ToList();
+
+            Feld<ToggleSwitch>(adressbuch, "toggleSwitchMystify").IsOn = true;
+            Assert.Contains(person.TNID, gezeigt());
+            Assert.DoesNotContain(vergessen.TNID, gezeigt());
+
+            Waehle(adressbuch, "ansichtVergesseneEinträgeToolStripMenuItem");
+            Assert.False(Feld<ToggleSwitch>(adressbuch, "toggleSwitchMystify").IsOn);
+            Assert.Contains(vergessen.TNID, gezeigt());
+            Assert.DoesNotContain(person.TNID, gezeigt());
+        }
     }
 }
