@@ -1040,5 +1040,40 @@ namespace MITETOR.Tests
             Assert.Contains(vergessen.TNID, gezeigt());
             Assert.DoesNotContain(person.TNID, gezeigt());
         }
+
+        [Fact]
+        public void AnIndustryCodeIsGivenToTheChosenEntryOnceAndHandedOnToItsSubEntries()
+        {
+            // The industry code list the program loads at start.
+            var codes = MITETOR.classes.naceHandler.publicNaceList;
+            var vorher = codes.data;
+            codes.data = new List<MITETOR.classes.naceClass> { new MITETOR.classes.naceClass { baseCode = "85.51", Name = "Sport- und Freizeitunterricht" }, new MITETOR.classes.naceClass { baseCode = "85.59", Name = "Sonstiger Unterricht" } };
+            try
+            {
+                var firma = Person(Name(), p => p.isFirmenEintrag = true);
+                var kind = Person(Name(), p => { p.Payer = false; p.Reference = firma.TNID; });
+                var adressbuch = Adressbuch();
+                Lade(adressbuch, firma);
+                Func<Form, bool> zweiterCode = f =>
+                {
+                    if (!(f is MITETOR.helperForms.DropDownDecision wahl)) return false;
+                    wahl.selectedIndex = 1;
+                    wahl.DialogResult = DialogResult.OK;
+                    return true;
+                };
+
+                MitDialogen(() => Waehle(adressbuch, "toolStripMenuItemNewNaceCode"), zweiterCode);
+                MitDialogen(() => Waehle(adressbuch, "toolStripMenuItemNewNaceCode"), zweiterCode);
+                Assert.Equal("85.59 Sonstiger Unterricht", Feld<Control>(adressbuch, "lblNaceCode").Text);
+                Assert.Equal(new[] { "85.59" }, start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(firma.TNID).getSelectedNaceValues().data.Select(n => n.baseCode));
+
+                Assert.Single(MitDialogen(() => Waehle(adressbuch, "übertragenToolStripMenuItem"), DialogResult.Yes));
+                Assert.Equal(new[] { "85.59" }, start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(kind.TNID).getSelectedNaceValues().data.Select(n => n.baseCode));
+            }
+            finally
+            {
+                codes.data = vorher;
+            }
+        }
     }
 }
