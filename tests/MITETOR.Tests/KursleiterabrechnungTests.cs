@@ -83,6 +83,7 @@ namespace MITETOR.Tests
         static teamleiterAbrechnung Monatsansicht(tblTeilnehmer leiter, DateTime monat)
         {
             var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupMonatsUebersicht");
             Feld<LookUpEdit>(seite, "lookUpEditSelectMonat").EditValue = monat.Year + "/" + monat.Month;
             Feld<LookUpEdit>(seite, "lookUpEditPersonenMonat").EditValue = leiter.TNID;
             return seite;
@@ -238,6 +239,119 @@ namespace MITETOR.Tests
                 return true;
             }));
             Assert.Equal(new[] { termine[0].AutoIDNMKursTeilnehmer }, gezeigt);
+        }
+
+        [Fact]
+        public void FromABilledDateTheFinancesShowTheCreditNoteOfItsSettlement()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-7);
+            var termine = Kursleiter("Finanz, Fred", "FI-" + Guid.NewGuid().ToString("N").Substring(0, 6), 40m, monat, 6);
+            var seite = Monatsansicht(termine[0].RefIDtblTeilnehmer, monat);
+            MitDialogen(() => Klick(seite, "lblCreateAbrechnungFor"), DialogResult.Yes);
+            var gutschrift = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Single(c => c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == termine[0].RefIDtblTeilnehmer.TNID);
+
+            Monatsliste(seite).FocusedRowHandle = 0;
+            var aufrufer = globaleWerte.Instance().CallerCashTermine;
+            try
+            {
+                // The finance screen, when it was shown before, may ask whether to reload its data in full.
+                MitDialogen(() => Klick(seite, "lblShowOffenePosten"), DialogResult.Yes);
+                Assert.Equal(new[] { gutschrift.AutoIDCashTermin }, K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs);
+                var finanzen = Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)).OfType<MITETOR.Modules.ctlOffenePostenBuchen>().Single(c => c.Visible);
+                var posten = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(finanzen, "gridViewGutschriften");
+                Assert.Contains(Enumerable.Range(0, posten.RowCount).Select(i => posten.GetRow(i)).OfType<K3Daten.Data.cashTermineWrapper>(), z => z.AutoIDCashTermin == gutschrift.AutoIDCashTermin);
+            }
+            finally
+            {
+                // The finance screen shows all entries again for the next caller.
+                K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs.Clear();
+                K3Daten.Data.CashLoaders.Instance().personenDesKursesPublic.Clear();
+                globaleWerte.Instance().CallerCashTermine = aufrufer;
+                DevExpress.Metro.Navigation.Navigation.GoHome();
+            }
+        }
+
+        [Fact]
+        public void AttendanceIsMarkedOnAnOpenDateButNotChangedOnADateAlreadySettled()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-8);
+            var termine = Kursleiter("Anwesend, Anja", "AW-" + Guid.NewGuid().ToString("N").Substring(0, 6), 40m, monat, 4, 11);
+            termine[0].Anwesend = false;
+            termine[0].AbwesenheitsGrund = "Krank";
+            termine[0].Save();
+            termine[1].InAbrechnungEingetragen = true;
+            termine[1].Save();
+            var seite = Monatsansicht(termine[0].RefIDtblTeilnehmer, monat);
+            var liste = Monatsliste(seite);
+            int Zeile(tblNMKurseTeilnehmer t) => Enumerable.Range(0, liste.RowCount).Single(i => ((K3Daten.Data.abrechnungsWrapper)liste.GetRow(i)).Datensatz.AutoIDNMKursTeilnehmer == t.AutoIDNMKursTeilnehmer);
+
+            liste.FocusedRowHandle = Zeile(termine[0]);
+            Assert.Empty(MitDialogen(() => Menue(seite, "alsAnwesendMarkierenToolStripMenuItem")));
+            liste.FocusedRowHandle = Zeile(termine[1]);
+            Assert.Single(MitDialogen(() => Menue(seite, "alsAnwesendMarkierenToolStripMenuItem")));
+
+            Session db = programm.AusDerDatenbank();
+            var offen = db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[0].AutoIDNMKursTeilnehmer);
+            Assert.Equal((true, ""), (offen.Anwesend, offen.AbwesenheitsGrund ?? ""));
+            Assert.True(db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[1].AutoIDNMKursTeilnehmer).Anwesend);
+        }
+
+        [Fact]
+        public void TheAreaManagersMonthBillsTheCommissionOfHisGroupsLeadersInOneCreditNote()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-10);
+            var gebietsleiter = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Gebiet, Gerd", Nachname = "Gebiet", Vorname = "Gerd", CourseLeader = true };
+            gebietsleiter.Save();
+            gebietsleiter.GroupIndex = gebietsleiter.TNID;
+            gebietsleiter.Save();
+            // The third date (day 35) lies in the following month.
+            var termine = Kursleiter("Gruppe, Greta", "GL-" + Guid.NewGuid().ToString("N").Substring(0, 6), 40m, monat, 5, 19, 35);
+            termine[0].RefIDtblTeilnehmer.GroupIndex = gebietsleiter.TNID;
+            termine[0].RefIDtblTeilnehmer.Save();
+            foreach (var t in termine)
+            {
+                t.ProvisionsGebuehr = 7.5m;
+                t.Save();
+            }
+
+            var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            Feld<LookUpEdit>(seite, "lookUpEditMonatGebietsleiter").EditValue = monat.Year + "/" + monat.Month;
+            Feld<LookUpEdit>(seite, "lookUpEditGebietsleiter").EditValue = gebietsleiter.TNID;
+            Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)Feld<DevExpress.XtraGrid.GridControl>(seite, "dGVMonatGebietsleiter").MainView).RowCount);
+            Assert.Empty(MitDialogen(() => Klick(seite, "lblCreateGebietsleiterAbrechnung")));
+
+            Session db = programm.AusDerDatenbank();
+            var gespeichert = termine.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer)).ToList();
+            var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == gebietsleiter.TNID);
+            Assert.Equal((true, 15m, true), (gutschrift.Auszahlung, gutschrift.CashBetrag, gutschrift.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung));
+            Assert.Equal(new[] { true, true, false }, gespeichert.Select(t => t.isProcessedWithBroker));
+            Assert.All(gespeichert.Take(2), t => Assert.Equal(gutschrift.GroupForGutschrift, t.AbrechnungsIDBroker));
+        }
+
+        /// <summary>The course-date overview of a leader's date (opened by no screen of the program; built as a caller would).</summary>
+        [Fact]
+        public void TheDateOverviewOfALeadersDateListsItsParticipantsAndItsCourseDetails()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-9);
+            string nummer = "PU-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var leitung = Kursleiter("Ueber, Uwe", nummer, 40m, monat, 9).Single();
+            var termin = leitung.RefIDtblKursTimeline;
+            termin.KursRaumID = new tblKursortDetails(XpoDefault.Session) { DisplayName = "Halle 2", Raum = "Halle 2", Aktiv = true };
+            termin.Save();
+            termin.GuidKursID.StartTime = termin.StartTime;
+            termin.GuidKursID.Save();
+            foreach (string name in new[] { "Teil, Tom", "Teil, Tina" })
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name }, GuidIDKurs = leitung.GuidIDKurs, Teilnehmer = true }.Save();
+
+            using (var uebersicht = Zeige(new PopUpPersonalUebersicht()))
+            {
+                uebersicht.loadForm(leitung);
+                Assert.Equal(new[] { "Teil, Tina", "Teil, Tom" }, Feld<ListBoxControl>(uebersicht, "lstTeilnehmer").Items.Cast<object>().Select(o => o.ToString()).OrderBy(n => n));
+                string details = Feld<LabelControl>(uebersicht, "labelControl1").Text;
+                Assert.Contains("<b>Kursnummer:</b> " + nummer, details);
+                Assert.Contains("<b>Datum:</b> " + termin.StartTime.ToShortDateString(), details);
+                Assert.Contains("<b>Ort:</b> Halle 2", details);
+            }
         }
     }
 }
