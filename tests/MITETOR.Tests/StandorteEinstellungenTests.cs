@@ -628,13 +628,14 @@ namespace MITETOR.Tests
         [Fact]
         public void DistributingTheBasicDataStoresTheBasicTextsOnceWithANewVersionEachTime()
         {
+            int vorher = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.docExt == "legacy").Select(c => (int?)c.VersionsID).SingleOrDefault() ?? 0;
             Einstellungen(ko =>
             {
                 Menue(ko, "barButtonItemGrundlagendatenverteilen");
                 Menue(ko, "barButtonItemGrundlagendatenverteilen");
             });
             var gespeichert = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.docExt == "legacy").ToList();
-            Assert.Equal(new[] { ("legacy.xml", 2) }, gespeichert.Select(c => (c.DocName, (int)c.VersionsID)));
+            Assert.Equal(new[] { ("legacy.xml", vorher + 2) }, gespeichert.Select(c => (c.DocName, (int)c.VersionsID)));
             var inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(new MemoryStream(gespeichert[0].doc))));
             Assert.Equal(File.ReadAllBytes(Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml")), inhalt.ToArray());
         }
@@ -866,27 +867,28 @@ namespace MITETOR.Tests
             try
             {
                 MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmTeilnahmeBescheinigung>(null));
-                var liste = Application.OpenForms.OfType<frmTeilnahmeBescheinigung>().Last();
-                var zeilen = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridBescheinigung");
-                var zeile = new Func<tblTeilnehmer, int>(p => Enumerable.Range(0, zeilen.RowCount).Single(i => Equals(zeilen.GetDataRow(i)["RefIDtblTeilnehmer"], p.TNID)));
-                var paul = buchungen.Keys.Last();
-                Assert.Equal((2, 3, true), ((int)zeilen.GetDataRow(zeile(lena))["Anwesenheitstage"], (int)zeilen.GetDataRow(zeile(lena))["Gesamttage"], (bool)zeilen.GetDataRow(zeile(lena))["QuoteErreicht"]));
-                Assert.False((bool)zeilen.GetDataRow(zeile(paul))["QuoteErreicht"]);
+                using (var liste = Application.OpenForms.OfType<frmTeilnahmeBescheinigung>().Last())
+                {
+                    var zeilen = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridBescheinigung");
+                    var zeile = new Func<tblTeilnehmer, int>(p => Enumerable.Range(0, zeilen.RowCount).Single(i => Equals(zeilen.GetDataRow(i)["RefIDtblTeilnehmer"], p.TNID)));
+                    var paul = buchungen.Keys.Last();
+                    Assert.Equal((2, 3, true), ((int)zeilen.GetDataRow(zeile(lena))["Anwesenheitstage"], (int)zeilen.GetDataRow(zeile(lena))["Gesamttage"], (bool)zeilen.GetDataRow(zeile(lena))["QuoteErreicht"]));
+                    Assert.False((bool)zeilen.GetDataRow(zeile(paul))["QuoteErreicht"]);
 
-                zeilen.ClearSelection();
-                zeilen.SelectRow(zeile(lena));
-                if (gedruckt)
-                {
-                    Assert.Empty(MitDialogen(() => Klick(liste, "lblPrintMulti")));
-                    Assert.True((bool)zeilen.GetDataRow(zeile(lena))["Abgerechnet"]);
+                    zeilen.ClearSelection();
+                    zeilen.SelectRow(zeile(lena));
+                    if (gedruckt)
+                    {
+                        Assert.Empty(MitDialogen(() => Klick(liste, "lblPrintMulti")));
+                        Assert.True((bool)zeilen.GetDataRow(zeile(lena))["Abgerechnet"]);
+                    }
+                    else
+                    {
+                        // Printed directly: without a printer the job stops after storing the certificate.
+                        MitDialogen(() => Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(Assert.Throws<System.Reflection.TargetInvocationException>(() => Klick(liste, "lblPrintMulti")).InnerException));
+                        Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(liste, "splashScreenManager1").CloseWaitForm();
+                    }
                 }
-                else
-                {
-                    // Printed directly: without a printer the job stops after storing the certificate.
-                    MitDialogen(() => Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(Assert.Throws<System.Reflection.TargetInvocationException>(() => Klick(liste, "lblPrintMulti")).InnerException));
-                    Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(liste, "splashScreenManager1").CloseWaitForm();
-                }
-                liste.Hide();
             }
             finally
             {

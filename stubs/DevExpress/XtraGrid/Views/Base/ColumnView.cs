@@ -1077,17 +1077,12 @@ namespace DevExpress.XtraGrid.Views.Base
             object value = FieldAccess.ConvertTo(e.Value, type);
             if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check)
             {
+                // A check cell left without a change (the grid ends its edit) edits nothing.
+                if (Equals(value, GetRowCellValue(e.RowIndex, column)))
+                    return;
                 value = InPlaceCheckEdit(check, e.RowIndex, column, value);
             }
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
-            if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit haken)
-            {
-                // A check cell is edited by the column's check editor in place: its handlers get
-                // that editor with the new state, before the value reaches the row.
-                var editor = new DevExpress.XtraEditors.CheckEdit { EditValue = value };
-                haken.RaiseCheckedChanged(editor, EventArgs.Empty);
-                haken.RaiseEditValueChanged(editor, EventArgs.Empty);
-            }
             SetRowCellValue(e.RowIndex, column, value);
         }
 
