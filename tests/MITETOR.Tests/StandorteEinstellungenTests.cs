@@ -352,6 +352,25 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>A picture uploaded for a location (e.g. a route sketch) is saved with it.</summary>
+        [Fact]
+        public void APictureUploadedForALocationIsSavedWithIt()
+        {
+            var standort = Standort("Seehaus", "Bootshaus");
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (var skizze = new System.Drawing.Bitmap(40, 30))
+                skizze.Save(datei, System.Drawing.Imaging.ImageFormat.Png);
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Reiter(orte, "btnAddPic");
+                MitDialogen(() => Klick(orte, "btnAddPic"), datei: datei);
+                Assert.Empty(MitDialogen(() => Klick(orte, "lblSaveStandort")));
+            }
+            var bild = start.AusDerDatenbank().GetObjectByKey<tblKursstandorte>(standort.KursStandortID).allgemeinesBild;
+            Assert.Equal(new System.Drawing.Size(40, 30), bild.Size);
+        }
+
         /// <summary>The settings centre as the administration tile shows it: a page that loads what is stored each time it becomes visible.</summary>
         static void Einstellungen(Action<propertyKO> job)
         {
