@@ -719,6 +719,35 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { "INGDDEFFXXX", "INGDDEFFXXX", "UBSWCHZH80A" }, konten.Select(k => db.GetObjectByKey<tblKonto>(k.Oid).BICCode));
         }
 
+        /// <summary>The dictionary of translations is exported to its file and imported from it again.</summary>
+        [Fact]
+        public void TheDictionaryIsExportedAndImportedAgain()
+        {
+            string datei = Path.Combine(streamHelper.AssemblyDirectory, "xml", "MultiLanguageDict.pop");
+            byte[] vorher = File.Exists(datei) ? File.ReadAllBytes(datei) : null;
+            var woerterbuch = languageChoise.languageDictionary;
+            var eigenes = new KursOrganizer.classes.multiLingualDictionary();
+            eigenes.data.Add(new KursOrganizer.classes.multiLingualDictionaryItem { itemSource = KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Relation, descriptionDE = "Mutter", descriptionEN = "Mother", descriptionFR = "Mère", descriptionIT = "Madre" });
+            languageChoise.languageDictionary = eigenes;
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    KlickImReiter(ko, "btnExportMultiLanguageDictionary");
+                    languageChoise.languageDictionary = new KursOrganizer.classes.multiLingualDictionary();
+                    KlickImReiter(ko, "btnImportMultiLanguageDictionary");
+                    Assert.Equal(new[] { ("Mutter", "Mother", "Mère", "Madre") }, languageChoise.languageDictionary.data.Select(w => (w.descriptionDE, w.descriptionEN, w.descriptionFR, w.descriptionIT)));
+                    Assert.Equal(1, ((DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(ko, "dGVMultiLingualDict").MainView).RowCount);
+                });
+            }
+            finally
+            {
+                languageChoise.languageDictionary = woerterbuch;
+                if (vorher == null) File.Delete(datei);
+                else File.WriteAllBytes(datei, vorher);
+            }
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
