@@ -855,6 +855,39 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>The map of the revenue evaluation lists each customer of the entries once, with the address.</summary>
+        [Fact]
+        public void TheMapOfTheRevenueEvaluationListsEachCustomerOnceWithTheAddress()
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Kartenkurs" };
+            kurs.Save();
+            var kunden = new[] { ("Karte, Kai", "Hauptstraße", "Ulm", 2), ("Plan, Pia", "Marktplatz", "Ulm", 1) }.Select(k =>
+            {
+                var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = k.Item1 };
+                person.Save();
+                new tblAdresse(XpoDefault.Session) { RefToTblTeilnehmerAd = person, Strasse = k.Item2, Hausnummer = "1", PLZ = "89073", Ort = k.Item3 }.Save();
+                var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs };
+                vertrag.Save();
+                for (int i = 0; i < k.Item4; i++)
+                    new tblCashTermine(XpoDefault.Session) { ReferenzTeilnehmerTarif = vertrag, CashBetrag = 30m, Ausfuehrungstermin = DateTime.Today }.Save();
+                return person;
+            }).ToList();
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(1), true);
+
+            using (var statistik = Statistik())
+            {
+                Reiter(statistik, "lblShowInMap");
+                MitDialogen(() => Klick(statistik, "lblShowInMap"));
+                Assert.All(kunden, k => Assert.Single(K3Daten.Data.centralTempDataStore.Instance().KartenAdressen, k.TNID));
+                var karte = Application.OpenForms.Cast<Form>().SelectMany(f => new Control[] { f }.Concat(Alle(f))).OfType<MITETOR.Modules.centralMappingModul>().Last();
+                var zeilen = Alle(karte).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => (z.Cells["Name"].Value, z.Cells["Anschrift"].Value)).ToList();
+                Assert.Contains(("Karte, Kai", "Hauptstraße 1"), zeilen.Select(z => ((string)z.Item1, (string)z.Item2)));
+                Assert.Contains(("Plan, Pia", "Marktplatz 1"), zeilen.Select(z => ((string)z.Item1, (string)z.Item2)));
+                // A window of its own (no hub shown yet) is closed; a page of the hub stays.
+                if (karte.Parent is Form fenster) fenster.Dispose();
+            }
+        }
+
         /// <summary>A pivot layout saved under a name is kept in the database, offered in the list of views and restored by a double click.</summary>
         [Fact]
         public void APivotLayoutSavedUnderANameIsKeptAndOffered()
