@@ -748,6 +748,44 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>
+        /// The weekday surcharges are put into the database for the other workplaces only once
+        /// their file is saved (else the user is told to save first); the chart of accounts is
+        /// saved to its file and the database at once.
+        /// </summary>
+        [Fact]
+        public void SurchargesAndTheChartOfAccountsArePutIntoTheDatabaseFromTheirFiles()
+        {
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "xml");
+            var dateien = new[] { "Wochentage.zuschlaege", "Kontenrahmen.Standard" }.Select(d => Path.Combine(ordner, d)).ToList();
+            var vorher = dateien.Select(d => File.Exists(d) ? File.ReadAllBytes(d) : null).ToList();
+            dateien.ForEach(File.Delete);
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    Assert.Equal(new[] { "Sie müssen erst eine Datei speichern, bevor Sie diese durch die DB verteilen" }, MitDialogen(() => Menue(ko, "barButtonItemZuschlaegeInDB")));
+                    ((KursOrganizer.CZuschlaegeWochentage)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridZuschlaegeWochentage").SelectedObject).LohnHoeheImKrankheitsFallInProzent = 80m;
+                    Menue(ko, "barButtonItemSaveEntgeltzuschlaege");
+                    Assert.Empty(MitDialogen(() => Menue(ko, "barButtonItemZuschlaegeInDB")));
+                    ((KursOrganizer.CKontenRahmen)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridControlDatev").SelectedObject).DebitorenKontenUntergrenze = 20000;
+                    Menue(ko, "barButtonItemKontenrahmenSpeichern");
+                });
+            }
+            finally
+            {
+                for (int i = 0; i < dateien.Count; i++)
+                    if (vorher[i] == null) File.Delete(dateien[i]);
+                    else File.WriteAllBytes(dateien[i], vorher[i]);
+            }
+            Session db = start.AusDerDatenbank();
+            var zuschlaege = new XPQuery<centralStorageEngine>(db).Single(c => c.docExt == "zuschlaege");
+            Assert.Equal(80m, Newtonsoft.Json.JsonConvert.DeserializeObject<KursOrganizer.CZuschlaegeWochentage>(zuschlaege.JsonValuesFromClasses).LohnHoeheImKrankheitsFallInProzent);
+            var konten = new XPQuery<centralStorageEngine>(db).Single(c => c.docExt == "Kontenrahmen");
+            var inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(new MemoryStream(konten.doc))));
+            Assert.Equal(20000, ((KursOrganizer.CKontenRahmen)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(inhalt)).DebitorenKontenUntergrenze);
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
