@@ -786,6 +786,30 @@ namespace MITETOR.Tests
             Assert.Equal(20000, ((KursOrganizer.CKontenRahmen)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(inhalt)).DebitorenKontenUntergrenze);
         }
 
+        /// <summary>Settings of another installation are read from its file into the page for review; those in force stay until saved.</summary>
+        [Fact]
+        public void SettingsOfAnotherInstallationAreReadIntoThePageButNotPutInForce()
+        {
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pop");
+            using (var fs = File.Create(datei))
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, new CProperties { NameDesKunden = "Musterschule Nord" });
+            string inKraft = publicProperties.Instance().PropertiesClass.NameDesKunden;
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    Reiter(ko, "btnGetExternProperties");
+                    MitDialogen(() => Klick(ko, "btnGetExternProperties"), datei: datei);
+                    Assert.Equal("Musterschule Nord", ((CProperties)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridControlEinstellungen").SelectedObject).NameDesKunden);
+                    Assert.Equal(inKraft, publicProperties.Instance().PropertiesClass.NameDesKunden);
+                });
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
