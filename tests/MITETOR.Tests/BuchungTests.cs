@@ -1,0 +1,299 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using K3Daten;
+using K3Daten.Data;
+using MITETOR.Booking.Navigation;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The booking workspace (tile "Normale Buchung" of the booking document manager).</summary>
+    [Collection("Programm")]
+    public class BuchungTests
+    {
+        readonly Programmstart start;
+
+        public BuchungTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        /// <summary>
+        /// A course in a room, of a course type costing 120 paid in cash and settled by its course
+        /// tariff, with a date (18:00 to 19:00) on each day given from today.
+        /// </summary>
+        internal static tblKursTimelineMainEntry Kurs(string name, params int[] tage)
+        {
+            Session session = XpoDefault.Session;
+            var standort = new tblKursstandorte(session) { Standortname = "Zentrum" };
+            standort.Save();
+            var raum = new tblKursortDetails(session) { Aktiv = true, DisplayName = "Saal", Raum = "Saal", refTotblKurstandorte = standort };
+            raum.Save();
+            var art = new tblKursPool(session) { KursBezeichung = name, KursShort = name.Substring(0, 2).ToUpper(), TeilnehmerLimit = 10, Aktiv = true, GesamtPreis = 120m };
+            var zahlarten = new KursOrganizer.PaymentMethodList();
+            zahlarten.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar" });
+            art.setPaymentMethods(zahlarten);
+            art.Save();
+            var tarif = new tblMitgliedschaft(session) { Description = "Kursgebühr " + name, AsDefinedByCourse = true, aktiv = true };
+            tarif.Save();
+            new tblNMKurseTarife(session) { RefIDToTarif = tarif, RefToKursPool = art }.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = name, Kursnummer = art.KursShort + "-" + Guid.NewGuid().ToString("N").Substring(0, 6), KursIDReftblKursPool = art, KursRaumID = raum };
+            kurs.Save();
+            foreach (int tag in tage)
+            {
+                var termin = new tblKursTimeline(session) { StartTime = DateTime.Today.AddDays(tag).AddHours(18), EndTime = DateTime.Today.AddDays(tag).AddHours(19), KursRaumID = raum };
+                kurs.KursTimeLine.Add(termin);
+                termin.Save();
+            }
+            kurs.updateCalculatedFields();
+            kurs.Save();
+            return kurs;
+        }
+
+        internal static tblTeilnehmer Person(string nachname)
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Berta", Nachname = nachname, DisplayName = nachname + ", Berta", repGuid = streamHelper.getGuid() };
+            person.Save();
+            // As the address book files a new contact: heading a group of its own.
+            person.GroupIndex = person.TNID;
+            person.GroupIndexRepGuid = person.repGuid;
+            person.Save();
+            return person;
+        }
+
+        /// <summary>The booking document manager in a window; the booking tile opened as the user opens it.</summary>
+        sealed class Maske : IDisposable
+        {
+            public readonly Form Fenster = new Form { Width = 1400, Height = 900 };
+            public readonly BookingDocumentManager Manager = new BookingDocumentManager { Dock = DockStyle.Fill };
+            public MITETOR.Booking.Booking Buchung => (MITETOR.Booking.Booking)Manager.bookingDocument.Control;
+
+            public Maske()
+            {
+                // What the main form loads at start for the screens: persons, course dates, courses.
+                centralTempDataStore.Instance().xpTeilnehmerLoad();
+                centralTempDataStore.Instance().xpKursTermineLoad();
+                centralTempDataStore.Instance().loadInitialCourses(null, false, false);
+                Fenster.Controls.Add(Manager);
+                Zeige(Fenster);
+                Manager.windowsUIView1.ActivateDocument(Manager.bookingDocument);
+                Application.DoEvents();
+            }
+
+            public ColumnView Sicht(string name) => Feld<ColumnView>(Buchung, name);
+
+            /// <summary>Clicks the course in the course list and focuses the person in the address book.</summary>
+            public void Waehle(tblKursTimelineMainEntry kurs, tblTeilnehmer person)
+            {
+                var kurse = Sicht("advBandedGridaktuelleKurse");
+                int zeile = Enumerable.Range(0, kurse.RowCount).Single(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID == kurs.GuidKursID);
+                KlickeZeile(Feld<GridControl>(Buchung, "gridControl1"), zeile);
+                Buchung.refreshGridAndSelectTeilnehmer(person);
+            }
+
+            /// <summary>Focuses the person's row in the registrations of the course shown.</summary>
+            public void WaehleAnmeldung(tblTeilnehmer person)
+            {
+                var anmeldungen = Sicht("gridAktuelleAnmeldungen");
+                int zeile = Enumerable.Range(0, anmeldungen.RowCount).Single(i => ((DataRepresentationParticipantslist)anmeldungen.GetRow(i)).TNID == person.TNID);
+                KlickeZeile(Feld<GridControl>(Buchung, "dGVAktuelleAnmeldungen"), zeile);
+            }
+
+            /// <summary>Books the chosen person into the chosen course, taking all dates and answering yes.</summary>
+            public List<string> Buche() => MitBestaetigung(() => Klick(Buchung, "btnBookCourse"), f => false);
+
+            public void Dispose()
+            {
+                Fenster.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ABookedPersonGetsAContractForAllDatesAndTheCourseFeeAsCashInvoice()
+        {
+            var kurs = Kurs("Pilates", 3, 10);
+            var person = Person("Bucher");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                Assert.Equal((kurs.GuidKursID, "Kursgebühr Pilates", "Bar", false), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.RefIDToTarif.Description, vertrag.paymentMethod, vertrag.Expired));
+                var termine = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(2, termine.Count);
+                Assert.All(termine, t => Assert.True(t.Teilnehmer && t.VerrechnungsID.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
+                var rechnung = new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((120m, "Bar", person.TNID), (rechnung.CashBetrag, rechnung.Zahlart, rechnung.Besteller.TNID));
+                var anmeldung = (DataRepresentationParticipantslist)Assert.Single(Enumerable.Range(0, maske.Sicht("gridAktuelleAnmeldungen").RowCount).Select(i => maske.Sicht("gridAktuelleAnmeldungen").GetRow(i)));
+                Assert.Equal((person.TNID, true), (anmeldung.TNID, anmeldung.Teilnehmer));
+            }
+        }
+
+        [Fact]
+        public void ACancelledBookingEndsTheContractWithItsReasonAndFreesTheComingDates()
+        {
+            var kurs = Kurs("Yoga", 3, 10);
+            var person = Person("Storno");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                maske.WaehleAnmeldung(person);
+                var gruende = globaleWerte.Instance().dsLegacy.Tables["Kuendigungsgruende"];
+                if (gruende.Select("KuendigungsgruendeText = 'Umzug'").Length == 0)
+                    gruende.Rows.Add("Umzug");
+                var dialoge = MitBestaetigung(() => Klick(maske.Buchung, "lblAuswahlStornieren"), f =>
+                {
+                    if (f is MITETOR.helperForms.StornoProviderMenu)
+                        KlickeKnopf(f, "Ohne Rechnungsstorno abmelden");
+                    else if (f is MITETOR.helperForms.DropDownDecision grund)
+                        grund.selectedIndex = grund.comboList.IndexOf("Umzug");
+                    return f is MITETOR.helperForms.StornoProviderMenu;
+                });
+
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                Assert.True(vertrag.Expired);
+                Assert.Equal("Umzug", vertrag.ContractQuitReason);
+                Assert.Contains("Kursbuchung annuliert", vertrag.Buchungsvermerk);
+                Assert.True(vertrag.getContractHistory(vertrag.ContractHistory).Data.Last().isKuendigung);
+                Assert.Empty(new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+                Assert.Equal(0, maske.Sicht("gridAktuelleAnmeldungen").RowCount);
+            }
+        }
+
+        [Fact]
+        public void AMoveTakesTheContractIntoTheRunningCourseFromTheChosenDateAndFreesTheOldDates()
+        {
+            var alt = Kurs("Zumba", 3, 10);
+            var neu = Kurs("Zirkel", -2, 5, 12);
+            neu.Status = buchungsStatus.laufend;
+            neu.Save();
+            var person = Person("Umbucher");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(alt, person);
+                maske.Buche();
+                maske.WaehleAnmeldung(person);
+                var dialoge = MitBestaetigung(() => Klick(maske.Buchung, "lblUmbuchenSpezial"), f =>
+                {
+                    if (f is MITETOR.helperForms.changeCourseK3HelperForms)
+                    {
+                        var liste = Feld<DataGridView>(f, "grid");
+                        liste.CurrentCell = liste.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Kursnummer"].Value == neu.Kursnummer).Cells[0];
+                    }
+                    if (f is MITETOR.helperForms.TerminBuchungshelfer)
+                    {
+                        var termine = Feld<ColumnView>(f, "gridView1");
+                        termine.FocusedRowHandle = Enumerable.Range(0, termine.RowCount).Single(i => ((tblKursTimeline)termine.GetRow(i)).StartTime.Date == DateTime.Today.AddDays(5));
+                        Klick(f, "btnübernehmen");
+                    }
+                    return f is MITETOR.helperForms.TerminBuchungshelfer;
+                });
+
+                Assert.Contains(dialoge, d => d.StartsWith("XtraMessageBox: Das umbuchen hat funktioniert"));
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                Assert.Equal((neu.GuidKursID, false), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.Expired));
+                Assert.EndsWith(" in " + neu.GuidKursID, vertrag.getContractHistory(vertrag.ContractHistory).Data.Last().umbuchungKursVonGuidPlusInGuid);
+                var termine = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(new[] { DateTime.Today.AddDays(5).AddHours(18), DateTime.Today.AddDays(12).AddHours(18) }, termine.Select(t => t.RefIDtblKursTimeline.StartTime).OrderBy(t => t));
+                Assert.All(termine, t => Assert.True(t.Teilnehmer && t.GuidIDKurs == neu.GuidKursID));
+            }
+        }
+
+        [Fact]
+        public void AnInternalNoteWrittenOnABookingOfTheHistoryIsStoredOnItsContract()
+        {
+            var kurs = Kurs("Tango", 5);
+            var person = Person("Vermerk");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                var historie = maske.Sicht("gridBookedMembership");
+                int zeile = Enumerable.Range(0, historie.RowCount).Single(i => ((BookingHistory)historie.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                KlickeZeile(Feld<GridControl>(maske.Buchung, "dGVBookedMembership"), zeile);
+                MitBestaetigung(() => Menue(maske.Buchung, "internerBuchungsvermerkToolStripMenuItem"), f =>
+                {
+                    if (!(f is MITETOR.helperForms.frmMemoTextEdit))
+                        return false;
+                    Feld<DevExpress.XtraEditors.MemoEdit>(f, "memoEdit1").Text = "Zahlt bar vor Ort";
+                    Klick(f, "btnOK");
+                    return true;
+                });
+
+                Assert.Equal("Zahlt bar vor Ort", start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).InternalNote);
+            }
+        }
+
+        [Fact]
+        public void MarkingTheCertificatesOfACourseDoneMarksTheContractsOfItsParticipantsUntilReleased()
+        {
+            var kurs = Kurs("Erste Hilfe am Kind", 2);
+            var person = Person("Zertifikat");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var fragen = MitBestaetigung(() => Menue(maske.Buchung, "toolStripMenuItemMarkAsDoneCertificates"), f =>
+                {
+                    f.DialogResult = DialogResult.Yes;
+                    return true;
+                });
+
+                Assert.Single(fragen);
+                Assert.True(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID).CertificateGenerated);
+
+                // Released again, the certificates can be made anew.
+                MitBestaetigung(() => Menue(maske.Buchung, "toolStripMenuItemRedoCertificates"), f =>
+                {
+                    f.DialogResult = DialogResult.Yes;
+                    return true;
+                });
+                Assert.False(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID).CertificateGenerated);
+            }
+        }
+
+        [Fact]
+        public void TheInvoiceReceiverOfABookingIsChangedToTheLinkedPerson()
+        {
+            var kurs = Kurs("Kinderturnen", 6);
+            var mutter = Person("Elternteil");
+            var kind = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Lina", Nachname = "Elternteil", DisplayName = "Elternteil, Lina", Reference = mutter.TNID, GroupIndex = mutter.TNID, GroupIndexRepGuid = mutter.repGuid, repGuid = streamHelper.getGuid() };
+            kind.Save();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, kind);
+                // At booking the child itself is named as invoice receiver.
+                MitBestaetigung(() => Klick(maske.Buchung, "btnBookCourse"), f =>
+                {
+                    if (f is MITETOR.helperForms.DropDownDecision wahl)
+                        wahl.selectedIndex = wahl.comboList.IndexOf(kind.DisplayName);
+                    return false;
+                });
+                Assert.Equal(kind.TNID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kind.TNID).Besteller.TNID);
+                maske.WaehleAnmeldung(kind);
+                MitBestaetigung(() => Menue(maske.Buchung, "rechnungsempfängerÄndernToolStripMenuItem"), f =>
+                {
+                    if (f is MITETOR.helperForms.DropDownDecision wahl)
+                        wahl.selectedIndex = wahl.comboList.IndexOf(mutter.DisplayName);
+                    return false;
+                });
+
+                Assert.Equal(mutter.TNID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kind.TNID).Besteller.TNID);
+            }
+        }
+    }
+}
