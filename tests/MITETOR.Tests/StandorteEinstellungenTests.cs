@@ -238,11 +238,15 @@ namespace MITETOR.Tests
                 Tippe(orte, "leDetails", raum.IDtblStandortDetails);
                 Tippe(orte, "txtKundenumlageJeEintritt", "12,50");
                 Reiter(orte, "btnPreisanpassung");
+                Form datum = null;
                 var fragen = MitDialogen<helperForms.frmGetDateDialog>(() => Klick(orte, "btnPreisanpassung"), tag =>
                 {
+                    datum = tag;
                     Feld<DevExpress.XtraEditors.DateEdit>(tag, "dateEdit1").DateTime = DateTime.Today;
                     Klick(tag, "btnOK");
                 }, DialogResult.Yes);
+                // The screen leaves the dialog to the garbage collector; disposed here, on the screens' thread.
+                datum?.Dispose();
                 Assert.Single(fragen);
             }
             Session db = start.AusDerDatenbank();
@@ -310,6 +314,8 @@ namespace MITETOR.Tests
                 });
                 Assert.Contains("Barrierefreier Zugang", Feld<DevExpress.XtraRichEdit.RichEditControl>(orte, "RTFTextControl").Text);
                 orte.Close();
+                // The screen keeps its editor and leaves it to the garbage collector; disposed here.
+                Feld<Form>(orte, "edi").Dispose();
             }
             using (var text = new DevExpress.XtraRichEdit.RichEditDocumentServer { RtfText = start.AusDerDatenbank().GetObjectByKey<tblKursstandorte>(standort.KursStandortID).RTFBeschreibung })
                 Assert.Equal("Barrierefreier Zugang über den Hof.", text.Text.Trim());
@@ -604,11 +610,15 @@ namespace MITETOR.Tests
         public void AQuestionnaireIsStoredWithItsQuestionsAndEditedAgain()
         {
             string name = "Gesundheitsfragen " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            // The screen leaves its dialogs to the garbage collector; a form finalized with its
+            // owner on the finalizer thread takes Mono's windowing down, so the test disposes them.
+            var dialoge = new List<Form>();
             Einstellungen(ko =>
             {
                 var navigator = Feld<DevExpress.XtraEditors.ControlNavigator>(ko, "controlNavigator10");
                 MitDialogen<helperForms.EditCustomDataExtension>(() => navigator.PerformClick(navigator.Buttons.Append), bogen =>
                 {
+                    dialoge.Add(bogen);
                     bogen.txtNameDesFrageBogens.Text = name;
                     bogen.customDataExtension.data.Add(new CustomDataExtensionsWithWorkflow { Description = "Haben Sie Allergien?", valueType = CustomDataExtensions.datatypes.yesNo, isRequired = true });
                     Klick(bogen, "btnSave");
@@ -625,11 +635,13 @@ namespace MITETOR.Tests
                 liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => ((tblCommonStorages)liste.GetRow(i)).Description == name);
                 MitDialogen<helperForms.EditCustomDataExtension>(() => KlickImDoppel(ko, "gridControlCommonData"), bogen =>
                 {
+                    dialoge.Add(bogen);
                     Assert.Single(bogen.customDataExtension.data);
                     bogen.txtNameDesFrageBogens.Text = name + " (neu)";
                     Klick(bogen, "btnSave");
                 });
             });
+            dialoge.ForEach(d => d.Dispose());
             Assert.Equal(name + " (neu)", start.AusDerDatenbank().GetObjectByKey<tblCommonStorages>(gespeichert.Oid).Description);
         }
 
@@ -703,8 +715,11 @@ namespace MITETOR.Tests
             konten.ForEach(k => k.Save());
             int zeilen = -1;
             var texte = new List<string>();
+            // The screen leaves the dialog to the garbage collector (see the questionnaire test).
+            var dialoge = new List<Form>();
             Einstellungen(ko => texte = MitDialogen<MITETOR.ParticipantsExtensions.frmBICChecker>(() => KlickImReiter(ko, "btnBICSEPAProbleme"), pruefung =>
             {
+                dialoge.Add(pruefung);
                 zeilen = Alle(pruefung).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Count(z => Equals(z.Cells["IBAN"].Value, "DE12500105170648489890"));
                 // Clicked after the dialog handler returns: the button shows a message box of its own.
                 pruefung.BeginInvoke(new Action(() =>
@@ -713,6 +728,7 @@ namespace MITETOR.Tests
                     pruefung.Close();
                 }));
             }));
+            dialoge.ForEach(d => d.Dispose());
             Assert.Equal(1, zeilen);
             Assert.Contains(texte, t => t.EndsWith("Bankverbindungen wurden berichtigt."));
             Session db = start.AusDerDatenbank();
