@@ -1,0 +1,271 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using K3Daten;
+using Xunit;
+using static MITETOR.Tests.Bedienung;
+
+namespace MITETOR.Tests
+{
+    /// <summary>The course basics (frmKursStore), a window the admin tile "Kursgrundlagen" opens.</summary>
+    [Collection("Programm")]
+    public class KursgrundlagenTests
+    {
+        readonly Programmstart start;
+
+        public KursgrundlagenTests(Programmstart start)
+        {
+            this.start = start;
+        }
+
+        static string Name(string text) => text + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        /// <summary>The screen as the administration tile opens it.</summary>
+        static frmKursStore Grundlagen()
+        {
+            MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmKursStore>(null));
+            return Application.OpenForms.OfType<frmKursStore>().Last();
+        }
+
+        static tblKursPool Vorlage(string name, Action<tblKursPool> werte = null)
+        {
+            var vorlage = new tblKursPool(XpoDefault.Session) { KursBezeichung = name, Aktiv = true, UmsatzsteuerWert = 19, repGuid = Guid.NewGuid().ToString() };
+            werte?.Invoke(vorlage);
+            vorlage.Save();
+            return vorlage;
+        }
+
+        static tblMitgliedschaft Tarif(string name)
+        {
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = name, BasePrice = 50m, UmsatzsteuerWert = 19, aktiv = true, tarifDefinition = tblMitgliedschaft.tarifArt.nurBeiKursbuchung, repGuid = Guid.NewGuid().ToString() };
+            tarif.Save();
+            return tarif;
+        }
+
+        static int Zeile(GridView liste, tblKursPool vorlage) => Enumerable.Range(0, liste.DataRowCount).Single(i => (liste.GetRow(i) as tblKursPool)?.IDKursPool == vorlage.IDKursPool);
+
+        /// <summary>Clicks the template's row, as the user chooses it.</summary>
+        static void Waehle(frmKursStore grundlagen, tblKursPool vorlage)
+        {
+            var liste = Feld<GridView>(grundlagen, "gridKursStore");
+            int zeile = Zeile(liste, vorlage);
+            MitDialogen(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), zeile));
+            Assert.Equal(zeile, liste.FocusedRowHandle);
+        }
+
+        /// <summary>Ticks a tariff in the tariff list, as the user clicks its box.</summary>
+        static void Tarifwahl(frmKursStore grundlagen, tblMitgliedschaft tarif, bool an)
+        {
+            var liste = Feld<CheckedListBoxControl>(grundlagen, "lstAbrechnung");
+            int i = Enumerable.Range(0, liste.ItemCount).Single(n => ((tblMitgliedschaft)liste.GetItem(n)).AutoIDMitgliedschaft == tarif.AutoIDMitgliedschaft);
+            var kaestchen = liste.Controls.OfType<CheckedListBox>().Single();
+            kaestchen.SelectedIndex = i;
+            kaestchen.SetItemChecked(i, an);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ANewTemplateIsSavedWithItsNameAndTheTariffTicked()
+        {
+            string name = Name("Pilates");
+            var tarif = Tarif(Name("Kurstarif"));
+            using (var grundlagen = Grundlagen())
+            {
+                Klick(grundlagen, "lblNeuerDatensatz");
+                Feld<TextEdit>(grundlagen, "txtKursname").Text = name;
+                Tarifwahl(grundlagen, tarif, true);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            Session gelesen = start.AusDerDatenbank();
+            var vorlage = new XPQuery<tblKursPool>(gelesen).Single(k => k.KursBezeichung == name);
+            Assert.Single(new XPQuery<tblNMKurseTarife>(gelesen).Where(n => n.RefToKursPool.IDKursPool == vorlage.IDKursPool && n.RefIDToTarif.AutoIDMitgliedschaft == tarif.AutoIDMitgliedschaft));
+        }
+
+        [Fact]
+        public void ANewTemplateWithoutTariffIsNotSaved()
+        {
+            string name = Name("Yoga");
+            using (var grundlagen = Grundlagen())
+            {
+                Klick(grundlagen, "lblNeuerDatensatz");
+                Feld<TextEdit>(grundlagen, "txtKursname").Text = name;
+                Assert.Single(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            Assert.Empty(new XPQuery<tblKursPool>(start.AusDerDatenbank()).Where(k => k.KursBezeichung == name));
+        }
+
+        [Fact]
+        public void TickingATariffForAChosenTemplateLinksItAtOnceAndUntickingRemovesIt()
+        {
+            var vorlage = Vorlage(Name("Zumba"));
+            var tarif = Tarif(Name("Zehnerkarte"));
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Tarifwahl(grundlagen, tarif, true);
+                Assert.Single(new XPQuery<tblNMKurseTarife>(start.AusDerDatenbank()).Where(n => n.RefToKursPool.IDKursPool == vorlage.IDKursPool));
+                MitDialogen(() => Tarifwahl(grundlagen, tarif, false), DialogResult.Yes);
+            }
+            Assert.Empty(new XPQuery<tblNMKurseTarife>(start.AusDerDatenbank()).Where(n => n.RefToKursPool.IDKursPool == vorlage.IDKursPool));
+        }
+
+        [Fact]
+        public void AnUnusedTemplateIsDeletedAndOneWithCoursesIsKept()
+        {
+            var frei = Vorlage(Name("Aquafit"));
+            var belegt = Vorlage(Name("Rückenfit"));
+            var kurs = BuchungTests.Kurs(belegt.KursBezeichung, 1);
+            kurs.KursIDReftblKursPool = belegt;
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.KursIDReftblKursPool = belegt;
+                termin.Save();
+            }
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, frei);
+                MitDialogen(() => Klick(grundlagen, "lblDelete"), DialogResult.Yes);
+                Waehle(grundlagen, belegt);
+                MitDialogen(() => Klick(grundlagen, "lblDelete"), DialogResult.Yes);
+            }
+            Session gelesen = start.AusDerDatenbank();
+            Assert.Null(gelesen.GetObjectByKey<tblKursPool>(frei.IDKursPool));
+            Assert.NotNull(gelesen.GetObjectByKey<tblKursPool>(belegt.IDKursPool));
+        }
+
+        [Fact]
+        public void ClosingTheScreenDeletesTemplatesWithoutNameAndOnlyHidesIt()
+        {
+            var leer = new tblKursPool(XpoDefault.Session);
+            leer.Save();
+            var grundlagen = Grundlagen();
+            using (grundlagen)
+            {
+                Assert.Empty(MitDialogen(grundlagen.Close));
+                Assert.False(grundlagen.IsDisposed);
+                Assert.False(grundlagen.Visible);
+            }
+            Assert.Null(start.AusDerDatenbank().GetObjectByKey<tblKursPool>(leer.IDKursPool));
+        }
+
+        [Fact]
+        public void TheTextsOfTheShownShadowCopyAreCopiedToItsTemplate()
+        {
+            var vorlage = Vorlage(Name("Spinning"));
+            Vorlage(vorlage.KursBezeichung, v => { v.isShadowItem = true; v.ShadowParent = vorlage; v.TextBaustein1 = "Bitte Handtuch mitbringen"; });
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Assert.Equal("Bitte Handtuch mitbringen", Feld<TextEdit>(grundlagen, "txtTextbaustein1").Text);
+                Assert.Single(MitDialogen(() => Klick(grundlagen, "lblCopyAllTextToShadowCopy"), DialogResult.Yes));
+            }
+            Assert.Equal("Bitte Handtuch mitbringen", start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).TextBaustein1);
+        }
+
+        [Fact]
+        public void TheVatChangerReplacesTheRateOfTheSelectedTemplatesOnly()
+        {
+            var gewaehlt = Vorlage(Name("Stretching"));
+            var andere = Vorlage(Name("Faszien"));
+            using (var grundlagen = Grundlagen())
+            {
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                liste.ClearSelection();
+                liste.SelectRow(Zeile(liste, gewaehlt));
+                MitDialogen<MITETOR.helperForms.VatChangerUI>(() => Feld<ToolStripMenuItem>(grundlagen, "vATChangerToolStripMenuItem").PerformClick(), dialog =>
+                {
+                    Feld<SpinEdit>(dialog, "spinAlt").Value = 19;
+                    Feld<SpinEdit>(dialog, "spinNeu").Value = 7m;
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            Session gelesen = start.AusDerDatenbank();
+            Assert.Equal(7m, gelesen.GetObjectByKey<tblKursPool>(gewaehlt.IDKursPool).UmsatzsteuerWert);
+            Assert.Equal(19m, gelesen.GetObjectByKey<tblKursPool>(andere.IDKursPool).UmsatzsteuerWert);
+        }
+
+        [Fact]
+        public void AGrossTotalPriceEnteredIsSavedAsNetTotalAndNetPricePerLesson()
+        {
+            var vorlage = Vorlage(Name("Tango"), v => v.AnzahlEinheiten = 10);
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = vorlage, RefIDToTarif = Tarif(Name("Tangotarif")) }.Save();
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                var brutto = Feld<BaseEdit>(grundlagen, "txtGesamtpreisBrutto");
+                brutto.EditValue = 238m;
+                MitDialogen(() => brutto.DoValidate());
+                Assert.Equal(23.8m, Convert.ToDecimal(Feld<BaseEdit>(grundlagen, "txtEinzelStundenPreisBrutto").EditValue));
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool);
+            Assert.Equal((200m, 20m), (gespeichert.GesamtPreis, gespeichert.BasispreisEinheit));
+        }
+
+        [Fact]
+        public void TheDescriptionWrittenInTheTextEditorIsSavedWithTheTemplate()
+        {
+            var vorlage = Vorlage(Name("Salsa"));
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = vorlage, RefIDToTarif = Tarif(Name("Salsatarif")) }.Save();
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Reiter(grundlagen, "xtraTabOptikUndInhalt");
+                MitDialogen<Word.K3WordEdit>(() => Klick(grundlagen, "btnOpenTextedit"), editor =>
+                {
+                    editor.TextEditor.Text = "Für Anfänger ohne Partner";
+                    Klick(editor, "btnOK");
+                });
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            string rtf = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).Bemerkung;
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("ohne Partner", rtf);
+        }
+
+        [Fact]
+        public void WithSeveralComingShadowCopiesTheUserChoosesTheOneShown()
+        {
+            var vorlage = Vorlage(Name("Qigong"));
+            var sommer = Vorlage(vorlage.KursBezeichung, v => { v.isShadowItem = true; v.ShadowParent = vorlage; v.validFromDate = DateTime.Today.AddMonths(2); v.TextBaustein1 = "Sommer"; });
+            Vorlage(vorlage.KursBezeichung, v => { v.isShadowItem = true; v.ShadowParent = vorlage; v.validFromDate = DateTime.Today.AddMonths(5); v.TextBaustein1 = "Herbst"; });
+            using (var grundlagen = Grundlagen())
+            {
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                MitDialogen<MITETOR.helperForms.LookupEditSelector>(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), Zeile(liste, vorlage)), auswahl =>
+                {
+                    auswahl.leShadowCopies.EditValue = sommer.IDKursPool;
+                    KlickAuf(auswahl.AcceptButton);
+                });
+                Assert.Equal("Sommer", Feld<TextEdit>(grundlagen, "txtTextbaustein1").Text);
+            }
+        }
+
+        [Fact]
+        public void NewParticipantNumbersAreSetOnTheSelectedTemplatesAndZeroKeepsTheMinimum()
+        {
+            var gewaehlt = Vorlage(Name("Yin Yoga"), v => { v.TeilnehmerMin = 3; v.TeilnehmerLimit = 12; v.TeilnehmerUnlimited = true; });
+            var andere = Vorlage(Name("Hatha"), v => v.TeilnehmerLimit = 12);
+            using (var grundlagen = Grundlagen())
+            {
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                liste.ClearSelection();
+                liste.SelectRow(Zeile(liste, gewaehlt));
+                MitDialogen<MITETOR.helperForms.KursStoreParticipantsNumberEdit>(() => Feld<ToolStripMenuItem>(grundlagen, "teilnehmerzahlÜberarbeitenToolStripMenuItem").PerformClick(), dialog =>
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                        Feld<SpinEdit>(dialog, "spinEdit2").Value = 8;
+                        Klick(dialog, "simpleButton1");
+                    })), DialogResult.Yes);
+            }
+            Session gelesen = start.AusDerDatenbank();
+            var neu = gelesen.GetObjectByKey<tblKursPool>(gewaehlt.IDKursPool);
+            Assert.Equal((3, 8, false), (neu.TeilnehmerMin, neu.TeilnehmerLimit, neu.TeilnehmerUnlimited));
+            Assert.Equal(12, gelesen.GetObjectByKey<tblKursPool>(andere.IDKursPool).TeilnehmerLimit);
+        }
+    }
+}
