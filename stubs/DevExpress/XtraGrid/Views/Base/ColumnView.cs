@@ -1140,6 +1140,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        private readonly int bildschirmThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+
         private void OnCurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing)
@@ -1148,6 +1150,12 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             if (!GridControl.Grid.Created)
             {
+                // A form left to the garbage collector is taken apart on the finalizer thread:
+                // nothing is posted to the screens' thread from there (its window may be gone).
+                if (System.Threading.Thread.CurrentThread.ManagedThreadId != bildschirmThread)
+                {
+                    return;
+                }
                 // Mono's grid binds its rows anew while its window is made: the view keeps its focused row.
                 GridControl.Grid.BeginInvoke((Action)ShowRows);
                 return;
