@@ -28,7 +28,7 @@ namespace MITETOR.Tests
         /// The installation's payment methods as the settings screen stores them ("Paymentmethods",
         /// binary); removed again when the job is done.
         /// </summary>
-        static void MitZahlverfahren(KursOrganizer.PaymentMethodList zahlverfahren, Action job)
+        internal static void MitZahlverfahren(KursOrganizer.PaymentMethodList zahlverfahren, Action job)
         {
             var ablage = new System.IO.MemoryStream();
             new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ablage, zahlverfahren);
@@ -88,20 +88,27 @@ namespace MITETOR.Tests
             Assert.Contains("119,00 € EH-7 - Erste Hilfe | Kunde, Karl", System.IO.File.ReadAllText(protokoll));
         }
 
-        [Fact]
-        public void AnOfferWithTwoPlaceholderPersonsIsSavedAndConfirmedIntoABookedCourse()
+        /// <summary>
+        /// An in-house offer as createOfferForCourse makes it (invoice receiver a company, its
+        /// contact person chosen), opened in the offer screen as the booking screen's "Angebot
+        /// bearbeiten" does.
+        /// </summary>
+        static Offers Angebot(string kursnummer, out tblTarifeTeilnehmer angebot, out tblTeilnehmer firma, out tblTeilnehmer kontakt, out tblKursTimelineMainEntry kurs)
         {
             Session session = XpoDefault.Session;
             var kursart = new tblKursPool(session) { KursBezeichung = "Teamtraining", repGuid = Guid.NewGuid().ToString(), GesamtPreis = 500m, UmsatzsteuerWert = 19m, Aktiv = true };
             var start = DateTime.Today.AddDays(30).AddHours(9);
-            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Teamtraining", DisplayedKursName = "Teamtraining", Kursnummer = "TT-1", StartTime = start, EndTime = start.AddDays(1).AddHours(8), Status = buchungsStatus.geplant };
+            kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Teamtraining", DisplayedKursName = "Teamtraining", Kursnummer = kursnummer, StartTime = start, EndTime = start.AddDays(1).AddHours(8), Status = buchungsStatus.geplant };
             foreach (int tag in new[] { 0, 1 })
                 new tblKursTimeline(session) { GuidKursID = kurs, KursIDReftblKursPool = kursart, Kursname = kurs.Kursname, StartTime = start.AddDays(tag), EndTime = start.AddDays(tag).AddHours(8), Status = buchungsStatus.geplant }.Save();
-            var firma = new tblTeilnehmer(session) { DisplayName = "Muster AG", Nachname = "Muster AG", repGuid = Guid.NewGuid().ToString() };
+            firma = new tblTeilnehmer(session) { DisplayName = "Muster AG", Nachname = "Muster AG", repGuid = Guid.NewGuid().ToString() };
             firma.Save();
-            var kontakt = new tblTeilnehmer(session) { DisplayName = "Meier, Mia", Nachname = "Meier", Vorname = "Mia", GroupIndex = firma.TNID, repGuid = Guid.NewGuid().ToString() };
+            // The company heads its group of persons.
+            firma.GroupIndex = firma.TNID;
+            firma.Save();
+            kontakt = new tblTeilnehmer(session) { DisplayName = "Meier, Mia", Nachname = "Meier", Vorname = "Mia", GroupIndex = firma.TNID, repGuid = Guid.NewGuid().ToString() };
             // The offer as createOfferForCourse makes it: invoice receiver and contact person chosen.
-            var angebot = new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Standard", aktiv = true }, Besteller = firma, RefToTeilnehmer = kontakt, FromDate = kurs.StartTime, ToDate = kurs.EndTime, CountDatesLeft = 1, dateCreate = DateTime.Now, repGuid = Guid.NewGuid().ToString() };
+            angebot = new tblTarifeTeilnehmer(session) { GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Standard", aktiv = true }, Besteller = firma, RefToTeilnehmer = kontakt, FromDate = kurs.StartTime, ToDate = kurs.EndTime, CountDatesLeft = 1, dateCreate = DateTime.Now, repGuid = Guid.NewGuid().ToString() };
             angebot.setOfferInformation(new InhouseOffer { courseGuidID = kurs.GuidKursID.ToString(), VATMain = 19m, InvoiceReceiverRepGuid = firma.repGuid, AnsprechpartnerrRepGuid = kontakt.repGuid });
             angebot.Save();
             kurs.repGuidIDFromOffer = angebot.repGuid;
@@ -113,6 +120,13 @@ namespace MITETOR.Tests
             var seite = Feld<Panel>(hub, "panelSeiten").Controls.OfType<Offers>().Single(o => o.Visible);
             Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroup2");
             Application.DoEvents();
+            return seite;
+        }
+
+        [Fact]
+        public void AnOfferWithTwoPlaceholderPersonsIsSavedAndConfirmedIntoABookedCourse()
+        {
+            var seite = Angebot("TT-1", out var angebot, out var firma, out var kontakt, out var kurs);
             Klick(seite, "btnAddPlacholderPerson");
             Klick(seite, "btnAddPlacholderPerson");
             Leiste(seite, "barButtonItemSaveOffer");
@@ -322,6 +336,92 @@ namespace MITETOR.Tests
                 Feld<CheckBox>(chart, "checkBox_nurVorgesetzte").Checked = false;
                 Assert.Equal(2, diagramm.Items.Count);
             }
+        }
+
+        /// <summary>The dates pane of a course request: a date is added a week after the first, the first deleted; the course is stored with what is left.</summary>
+        [Fact]
+        public void ADateOfACourseRequestIsAddedAWeekLaterAndTheFirstDeletedBeforeItIsCreated()
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Firma Wochenkurs", Nachname = "Wochenkurs" };
+            kunde.Save();
+            var vorlage = new tblKursPool(session) { KursBezeichung = "Inhouse Outlook", KursShort = "OL", DauerDerEinheit = 90, Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            vorlage.Save();
+            var raum = new tblKursortDetails(session) { DisplayName = "Seminarraum 9", Raum = "Seminarraum 9", Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            raum.Save();
+            Button Knopf(Form form, string gruppe, string text) => ((Panel)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetProperty("Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Feld<DevExpress.XtraLayout.LayoutControlGroup>(form, gruppe))).Controls.OfType<Button>().Single(b => b.Text == text);
+
+            using (var form = Zeige(new CourseCreator(kunde)))
+            {
+                Feld<SearchLookUpEdit>(form, "searchLookUpEditKurse").EditValue = vorlage.IDKursPool;
+                Feld<SearchLookUpEdit>(form, "searchLookUpEditLocation").EditValue = raum.IDtblStandortDetails;
+                Feld<TextEdit>(form, "txtKursnummer").Text = "OL-1";
+                Assert.Empty(MitDialogen(() => KlickAuf(Knopf(form, "layoutControlGroupDetailsPane", "AddAppointment"))));
+                var termine = (GridView)Feld<GridControl>(form, "dGVTimelineDetails").MainView;
+                Assert.Equal(2, termine.RowCount);
+                termine.FocusedRowHandle = Enumerable.Range(0, 2).Single(i => ((tblKursTimeline)termine.GetRow(i)).StartTime.Date == DateTime.Today);
+                Assert.Empty(MitDialogen(() => Menue(form, "löschenToolStripMenuItem")));
+                Assert.Equal(new[] { "Letzter Termin nicht löschbar" }, MitDialogen(() => Menue(form, "löschenToolStripMenuItem")));
+                Assert.Empty(MitDialogen(() => KlickAuf(Knopf(form, "layoutControlGroup1", "Anlegen"))));
+            }
+
+            var kurs = new XPQuery<tblKursTimelineMainEntry>(programm.AusDerDatenbank()).Single(k => k.KursRaumID.IDtblStandortDetails == raum.IDtblStandortDetails);
+            var termin = Assert.Single(kurs.KursTimeLine);
+            Assert.Equal((DateTime.Today.AddDays(7).AddHours(8), DateTime.Today.AddDays(7).AddHours(9.5), "OL-1"), (termin.StartTime, termin.EndTime, termin.Kursnummer));
+        }
+
+        /// <summary>The notes of a participant: only the open ones on request, newest first, and a double-click hands the noted record back.</summary>
+        [Fact]
+        public void TheNotesListShowsOnlyOpenOnesOnRequestAndADoubleClickReturnsTheNotedRecord()
+        {
+            Session session = XpoDefault.Session;
+            var person = new tblTeilnehmer(session) { DisplayName = "Notiz, Norbert", Nachname = "Notiz" };
+            person.Save();
+            var offen = new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Anruf", notizZeit = DateTime.Now.AddDays(-2), repGuid = Guid.NewGuid().ToString() };
+            var erledigt = new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Brief", notizZeit = DateTime.Now.AddDays(-1), notizErledigt = true, repGuid = Guid.NewGuid().ToString() };
+            offen.Save();
+            erledigt.Save();
+
+            using (var form = Zeige(new centralNotizen(centralNotizen.aufrufendeMaske.Participants, true, person.TNID, false)))
+            {
+                var grid = Feld<GridControl>(form, "gridControl1");
+                var karten = (DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView;
+                List<object> Gezeigt() => Enumerable.Range(0, karten.RowCount).Select(i => karten.GetRow(i)).ToList();
+                Klick(form, "lblFilterAktive");
+                Assert.Equal(new object[] { offen }, Gezeigt());
+                Klick(form, "lblFilterAktive");
+                Klick(form, "lblSortDESC");
+                Assert.Equal(new object[] { erledigt, offen }, Gezeigt());
+
+                DoppelKlick(grid, 1);
+                Assert.Equal((DialogResult.OK, person.TNID, tblNotizen.notizGrund.participants), (form.DialogResult, form.DatensatzRueckgabe, form.DatensatzArt));
+            }
+        }
+
+        [Fact]
+        public void AnOfferKeepsAColleagueOfTheCompanyDropsARemovedPlaceholderAndStoresItsFixedTotal()
+        {
+            var kollege = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Kollege, Kurt", Nachname = "Kollege", repGuid = Guid.NewGuid().ToString() };
+            var seite = Angebot("TT-2", out var angebot, out var firma, out var kontakt, out var kurs);
+            kollege.GroupIndex = firma.TNID;
+            kollege.Save();
+            K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerLoad();
+            Leiste(seite, "barButtonItemRefresh");
+
+            // The address book lookup is filled once the user chooses which persons it offers.
+            Feld<CheckEdit>(seite, "chkShowAllTeilnehmerItems").Checked = true;
+            Feld<LookUpEdit>(seite, "lePersons").EditValue = kollege.TNID;
+            Assert.Empty(MitDialogen(() => Klick(seite, "btnAddSelectedPersonToCollection")));
+            Klick(seite, "btnAddPlacholderPerson");
+            var personen = Feld<ListBoxControl>(seite, "lstAssignedPersons");
+            personen.SelectedIndex = 1;
+            Menue(seite, "personEntfernenToolStripMenuItem");
+            Feld<CalcEdit>(seite, "calcEditTotalCostsOverall").EditValue = 1200m;
+            Leiste(seite, "barButtonItemSaveOffer");
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(angebot.AutoIDNMTeilnehmerTarife).getOfferInformation;
+            Assert.Equal(new[] { kollege.repGuid }, gespeichert.inhouseOfferPersonsList.Select(p => p.personRepGuid));
+            Assert.Equal(1200m, gespeichert.fixedTotalAmount);
         }
     }
 }

@@ -284,11 +284,11 @@ namespace MITETOR.Tests
         public void AFirstAndThenASecondReminderOfADueInvoiceCarryTheirStagesFees()
         {
             // A course fee free of VAT, with the VAT breakdown the booking writes.
-            var rechnung = Rechnung(100040, 40m, t =>
+            var rechnung = Rechnung(100040, 40.5m, t =>
             {
                 t.Ausfuehrungstermin = DateTime.Today.AddDays(-20);
-                t.OriginalNetto = 40m;
-                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 40m, 0m));
+                t.OriginalNetto = 40.5m;
+                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 40.5m, 0m));
             });
             var einstellungen = publicProperties.Instance().PropertiesClass;
             (einstellungen.MahngebührStufe1, einstellungen.MahngebührStufe2, einstellungen.MahngebuehrUST, einstellungen.RueckLastschriftgebuehr) = (5m, 10m, 0m, 0m);
@@ -316,7 +316,10 @@ namespace MITETOR.Tests
             Assert.Single(nochmal);
             var mahnungen = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Where(c => c.UrsprungsIDMahnung == rechnung.AutoIDCashTermin.ToString()).OrderBy(c => c.Mahnstufe).ToList();
             Assert.Equal(new[] { 1, 2 }, mahnungen.Select(m => m.Mahnstufe));
-            Assert.Equal(new[] { 45m, 55m }, mahnungen.Select(m => m.CashBetrag));
+            Assert.Equal(new[] { 45.5m, 55.5m }, mahnungen.Select(m => m.CashBetrag));
+            // The fee joins the VAT breakdown kept as text with the invoice's amount.
+            var ust = Assert.Single(mahnungen[0].getUmsatzsteuerDetailBetraegeFromString().Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(45.5m, ust["NettoBetrag"]);
             Assert.Equal(new[] { 5m, 15m }, mahnungen.Select(m => m.MahngebuerGesamt));
             Assert.All(mahnungen, m => Assert.Equal((DateTime.Today, false, rechnung.Besteller.TNID), (m.Ausfuehrungstermin, m.isProcessedCashTermine, m.Besteller.TNID)));
         }
@@ -555,6 +558,426 @@ namespace MITETOR.Tests
             Assert.Equal((true, true, false, 60m, -1), (gutschrift.IsGutschrift, gutschrift.Auszahlung, gutschrift.isProcessedCashTermine, gutschrift.CashBetrag, gutschrift.GroupForSummaryInt));
             Assert.Equal(rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife + "-GU" + gutschrift.GroupForGutschrift, gutschrift.SEPAUsedEndToEndReference);
             Assert.True(Gespeichert(rechnung).entwertet);
+        }
+
+        /// <summary>
+        /// The VAT rate of the marked invoices is changed from their menu, keeping the gross
+        /// amount: the net amount and the VAT breakdown are worked out at the new rate.
+        /// </summary>
+        [Fact]
+        public void ChangingTheVatRateOfAMarkedInvoiceKeepsTheGrossAndRecalculatesTheNet()
+        {
+            // A course booking: the price text the booking writes starts with the gross base price.
+            var rechnung = Rechnung(100110, 119m, t =>
+            {
+                t.ReferenzTeilnehmerTarif.RefIDToTarif.AsDefinedByCourse = true;
+                t.AnzeigeString = K3Daten.BookingMethods.getFormattedPreisLabel("Grundpreis", K3Daten.BookingMethods.getCurVal(119m), "+") + "\r\n";
+                t.UmsatzSteuerHauptbetrag = 19m;
+                t.OriginalNetto = 100m;
+                t.UmsatzsteuerWertWaehrung = 19m;
+                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 100m, 19m));
+            });
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen<MITETOR.helperForms.VatChangerUI>(() => Menue(finanzen, "vATChangerToolStripMenuItem"), dialog =>
+                {
+                    var saetze = Alle(dialog).OfType<DevExpress.XtraEditors.SpinEdit>().ToList();
+                    saetze[0].Value = 19m;
+                    saetze[1].Value = 7m;
+                    dialog.chkKeepBrutto.Checked = true;
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(meldungen);
+            var geaendert = Gespeichert(rechnung);
+            Assert.Equal((119m, 7m, 111.21m), (geaendert.CashBetrag, geaendert.UmsatzSteuerHauptbetrag, geaendert.OriginalNetto));
+            var zeile = Assert.Single(geaendert.getUmsatzsteuerDetailBetraegeFromString().Rows.Cast<System.Data.DataRow>());
+            decimal Wert(string spalte) => Convert.ToDecimal(zeile[spalte]);
+            Assert.Equal((7m, 111.21m, 7.79m, 119m), (Wert("UST"), Wert("NettoBetrag"), Wert("USTBetrag"), Wert("BruttoBetrag")));
+        }
+
+        /// <summary>
+        /// A credit note is deleted from the credit note list's menu after asking; a user whose
+        /// rights hold back the deletion of credit notes is refused.
+        /// </summary>
+        [Fact]
+        public void ACreditNoteIsDeletedFromItsMenuButNotByAUserWithoutTheRight()
+        {
+            var gutschrift = Rechnung(100120, 30m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 120; t.GroupForSummaryInt = -1; });
+
+            List<string> abgelehnt, geloescht;
+            var finanzen = Finanzen(r => r.erlaubeGutschriftenLoeschung = KursOrganizer.UserProperties.RechteInvers.aberNichtPrinzipiellVerboten);
+            try
+            {
+                Markiere(finanzen, "gridViewGutschriften", gutschrift);
+                abgelehnt = MitDialogen(() => Menue(finanzen, "löschenToolStripMenuItem"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+            Assert.Single(abgelehnt);
+            Assert.NotNull(Gespeichert(gutschrift));
+
+            finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridViewGutschriften", gutschrift);
+                geloescht = MitDialogen(() => Menue(finanzen, "löschenToolStripMenuItem"), DialogResult.Yes);
+                Assert.False(Zeigt(Zeilen(finanzen, "gridViewGutschriften"), gutschrift));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+            Assert.Single(geloescht);
+            Assert.Null(Gespeichert(gutschrift));
+        }
+
+        /// <summary>
+        /// The SEPA pre-check looks at the open direct debits: one with a wrong IBAN and no mandate
+        /// date is reported (shown, written to documents\sepaPreCheck*.txt) and the list is
+        /// filtered to it; a complete one is not.
+        /// </summary>
+        [Fact]
+        public void TheSepaPreCheckReportsAndFiltersTheDirectDebitsWithFaultyData()
+        {
+            var zahlverfahren = new KursOrganizer.PaymentMethodList();
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", isSEPABased = true, anzahlZahlungen = 1 });
+            Action<tblCashTermine> lastschrift = t =>
+            {
+                t.Zahlart = "Lastschrift";
+                t.IBANKunde = "DE89370400440532013000";
+                t.BICKunde = "COBADEFFXXX";
+                t.calculatedPaymentDay = DateTime.Today.AddDays(5);
+                t.ReferenzTeilnehmerTarif.SEPAMandatsReference = "MANDAT-" + t.GroupForSummaryInt;
+                t.ReferenzTeilnehmerTarif.contractAndSepaConfirmedDate = new DateTime(2024, 3, 1);
+            };
+            var richtig = Rechnung(100130, 45m, lastschrift);
+            var falsch = Rechnung(100131, 45m, t => { lastschrift(t); t.IBANKunde = "DE89370400440532013001"; t.ReferenzTeilnehmerTarif.contractAndSepaConfirmedDate = DateTime.MinValue; });
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "sepaPreCheck*.txt");
+
+            List<string> meldungen = null;
+            List<cashTermineWrapper> gefiltert = null;
+            ModuleTests.MitZahlverfahren(zahlverfahren, () =>
+            {
+                var finanzen = Finanzen();
+                try
+                {
+                    meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemSEPAPreCheck"));
+                    gefiltert = Zeilen(finanzen, "gridOP");
+                }
+                finally
+                {
+                    Schliessen(finanzen);
+                }
+            });
+
+            string bericht = File.ReadAllText(Assert.Single(Directory.GetFiles(ordner, "sepaPreCheck*.txt").Except(vorher)));
+            File.Delete(Directory.GetFiles(ordner, "sepaPreCheck*.txt").Except(vorher).Single());
+            Assert.Contains("100131", bericht);
+            Assert.Contains("Mandatsdatum", bericht);
+            Assert.DoesNotContain("100130", bericht);
+            Assert.Contains(meldungen, m => m.Contains("100131"));
+            Assert.True(Zeigt(gefiltert, falsch) && !Zeigt(gefiltert, richtig));
+        }
+
+        /// <summary>
+        /// A receipt is printed for a marked invoice paid in full: the payment method the user
+        /// picks is noted with its account, the invoice is paid today and the receipt is made
+        /// from its template and kept for the invoice before it goes to the printer (there is
+        /// none here, so printing fails).
+        /// </summary>
+        [Fact]
+        public void AReceiptForAFullPaymentBooksThePaymentMethodAndKeepsTheReceipt()
+        {
+            Vorlage("QuittungFormularNormal", @"Quittung [Rechnungsnummer] \\par erhalten von [Name]", centralGeneratedDocuments.documentType.DRUCKSACHEN_ANDERE);
+            CHelperClasses.setPropsTextEdit();
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.nutzeQuittungsdruckFunktionalitaet = true;
+            einstellungen.EigeneZahlartenDefinierenFuerDieDokumentationDesZahlungseingangs = new List<KursOrganizer.IndiviualPaymentMethodsClassMapper>
+            {
+                new KursOrganizer.IndiviualPaymentMethodsClassMapper { PaymentMethod = "EC-Karte", BankIBAN = "DE02120300000000202051" },
+            };
+            var rechnung = Rechnung(100140, 50m);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                // The receipt goes straight to the default printer; this machine has none.
+                var fehler = Assert.Throws<System.Reflection.TargetInvocationException>(() => MitDialogen<K3Daten.helperForms.DropDownDecision>(() => Waehle(finanzen, "navBarItemQuittungen"), auswahl =>
+                {
+                    auswahl.selectedIndex = 0;
+                    KlickAuf(auswahl.AcceptButton);
+                }, DialogResult.Yes));
+                Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(fehler.InnerException);
+            }
+            finally
+            {
+                var warten = Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(finanzen, "splashScreenManager1");
+                if (warten.IsSplashFormVisible) warten.CloseWaitForm();
+                Schliessen(finanzen);
+                einstellungen.EigeneZahlartenDefinierenFuerDieDokumentationDesZahlungseingangs.Clear();
+                einstellungen.nutzeQuittungsdruckFunktionalitaet = false;
+            }
+
+            var bezahlt = Gespeichert(rechnung);
+            Assert.Equal((true, DateTime.Today, "EC-Karte", "DE02120300000000202051"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm.Date, bezahlt.PaymentMethodChoosenByUser, bezahlt.KontonummerBankabgleich));
+            var quittung = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(bezahlt.receiptDocID);
+            Assert.True(bezahlt.isReceiptCreated);
+            Assert.Contains("Quittung 100140", quittung.RtfText);
+            Assert.Contains("erhalten von Kunde 100140", quittung.RtfText);
+        }
+
+        /// <summary>
+        /// Part of an invoice is credited through the cancellation menu ("Rechnung teilen und
+        /// Gutschrift erstellen"): the amount typed in becomes a credit note of its own against
+        /// the invoice, worked out and saved in the copy panel of the split dialog; the invoice
+        /// stays as it is.
+        /// </summary>
+        [Fact]
+        public void PartOfAnInvoiceIsCreditedThroughTheSplitDialog()
+        {
+            var rechnung = Rechnung(100150, 100m, t => t.AnzeigeString = K3Daten.BookingMethods.getFormattedPreisLabel("Grundpreis", K3Daten.BookingMethods.getCurVal(100m), "+") + Environment.NewLine);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen(() => Waehle(finanzen, "navBarItemStorno"), dialog =>
+                {
+                    switch (dialog)
+                    {
+                        case MITETOR.helperForms.StornoProviderMenu menue:
+                            KlickAuf(Alle(menue).OfType<Button>().Single(b => b.Text == "Rechnung teilen und Gutschrift erstellen"));
+                            return true;
+                        case MITETOR.helperForms.frmBetragseingabe betrag:
+                            Alle(betrag).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 20m;
+                            KlickAuf(betrag.AcceptButton);
+                            return true;
+                        case MITETOR.helperForms.Rechungssplitt teilen:
+                            // Worked from the dialog's own loop, so what it shows is answered too.
+                            teilen.BeginInvoke(new Action(() =>
+                            {
+                                var kopie = Feld<MITETOR.helperForms.ucZahlungBearbeiten>(teilen, "ucZahlungBearbeitenKopie");
+                                // The credit note goes to the payer, picked from the suggested recipients.
+                                Feld<DevExpress.XtraEditors.LookUpEdit>(kopie, "leAdress").EditValue = rechnung.Besteller.TNID;
+                                Klick(kopie, "lblNeuCalc");
+                                Assert.True(Feld<Control>(kopie, "lblSaveCalc").Enabled);
+                                Klick(kopie, "lblSaveCalc");
+                                teilen.Close();
+                            }));
+                            return true;
+                    }
+                    return false;
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var gutschrift = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin);
+            Assert.Equal((true, 20m, -1, rechnung.AutoIDCashTermin, rechnung.Besteller.TNID), (gutschrift.IsGutschrift, gutschrift.CashBetrag, gutschrift.GroupForSummaryInt, gutschrift.GutschriftsVorgaenger, gutschrift.Besteller.TNID));
+            Assert.True(gutschrift.GroupForGutschrift > 0);
+            var bleibt = Gespeichert(rechnung);
+            Assert.Equal((100m, false), (bleibt.CashBetrag, bleibt.entwertet));
+        }
+
+        /// <summary>
+        /// A marked credit note transferred to accounting is released for a new transfer from the
+        /// credit note list's menu, other ones stay transferred; the entry is not offered to a user without the right to undo
+        /// accounting transfers.
+        /// </summary>
+        [Fact]
+        public void AMarkedCreditNoteIsReleasedForAccountingAgainOnlyWithTheRight()
+        {
+            var gutschriften = new[] { 100160, 100161 }.Select(n => Rechnung(n, 15m, t => { t.IsGutschrift = true; t.GroupForGutschrift = n; t.GroupForSummaryInt = -1; t.inBuchhaltungUebertragen = true; })).ToList();
+
+            var finanzen = Finanzen(r => r.DarfBuchhaltungsschnittstellenRückabwicklungNutzen = false);
+            try
+            {
+                Assert.False(Feld<ToolStripItem>(finanzen, "freigabeBuchhaltungToolStripMenuItem").Available);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Assert.True(Feld<ToolStripItem>(finanzen, "freigabeBuchhaltungToolStripMenuItem").Available);
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                // The credit note list selects one row at a time: the one clicked.
+                Markiere(finanzen, "gridViewGutschriften", gutschriften[0]);
+                fragen = MitDialogen(() => Menue(finanzen, "freigabeBuchhaltungToolStripMenuItem"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(fragen);
+            Assert.Equal(new[] { false, true }, gutschriften.Select(g => Gespeichert(g).inBuchhaltungUebertragen));
+        }
+
+        /// <summary>
+        /// The due date of an open invoice entry is moved from the invoice list's menu; a paid
+        /// entry is refused.
+        /// </summary>
+        [Fact]
+        public void TheDueDateOfAnOpenInvoiceIsMovedButNotOfAPaidOne()
+        {
+            var offen = Rechnung(100170, 25m);
+            var bezahlt = Rechnung(100171, 25m, t => { t.isProcessedCashTermine = true; t.bezahltAm = DateTime.Today; });
+            DateTime neu = DateTime.Today.AddDays(30);
+
+            var finanzen = Finanzen();
+            List<string> verschoben, abgelehnt;
+            try
+            {
+                Markiere(finanzen, "gridOP", offen);
+                verschoben = MitDialogen<MITETOR.helperForms.frmGetDateDialog>(() => Menue(finanzen, "zentralesDatumÄndernToolStripMenuItem"), dialog =>
+                {
+                    Feld<DevExpress.XtraEditors.DateEdit>(dialog, "dateEdit1").DateTime = neu;
+                    Klick(dialog, "btnOK");
+                });
+                Markiere(finanzen, "gridOP", bezahlt);
+                abgelehnt = MitDialogen(() => Menue(finanzen, "zentralesDatumÄndernToolStripMenuItem"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Empty(verschoben);
+            Assert.Single(abgelehnt);
+            Assert.Equal(neu, Gespeichert(offen).Ausfuehrungstermin);
+            Assert.Equal(DateTime.Today.AddDays(14), Gespeichert(bezahlt).Ausfuehrungstermin);
+        }
+
+        /// <summary>
+        /// An entry is taken out of a collective invoice: it gets an invoice number of its own,
+        /// and so do the course dates of its participant billed under the old number; the other
+        /// entry and the other participant's dates keep the old number.
+        /// </summary>
+        [Fact]
+        public void AnEntryTakenOutOfACollectiveInvoiceGetsANewNumberWithItsParticipantsDates()
+        {
+            var erste = Rechnung(100180, 30m);
+            var zweite = Rechnung(100180, 30m, t => t.Besteller = erste.Besteller);
+            Session session = XpoDefault.Session;
+            var termine = new[] { erste, zweite }.Select(r => new tblNMKurseTeilnehmer(session) { RefIDtblTeilnehmer = r.ReferenzTeilnehmerTarif.RefToTeilnehmer, AbrechnungsIDRechnung = "100180" }).ToList();
+            termine.ForEach(t => t.Save());
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", zweite);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemSammelrechungssplit"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(2, meldungen.Count);
+            int neu = Gespeichert(zweite).GroupForSummaryInt;
+            Assert.True(neu > 0 && neu != 100180);
+            Assert.Contains(neu.ToString(), meldungen[1]);
+            Assert.Equal(100180, Gespeichert(erste).GroupForSummaryInt);
+            var db = start.AusDerDatenbank();
+            Assert.Equal(new[] { "100180", neu.ToString() }, termine.Select(t => db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
+
+        /// <summary>
+        /// The bookings check of a course invoice lists the payer's bookings of that course type
+        /// (none of other types) with the course type's gross list price.
+        /// </summary>
+        [Fact]
+        public void TheBookingsCheckOfACourseInvoiceListsThePayersBookingsOfThatCourseTypeWithTheListPrice()
+        {
+            Session session = XpoDefault.Session;
+            tblKursTimelineMainEntry Kurs(tblKursPool art, string nummer)
+            {
+                var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = art, Kursnummer = nummer, Kursname = art.KursBezeichung };
+                kurs.Save();
+                return kurs;
+            }
+            var yoga = new tblKursPool(session) { KursBezeichung = "Yoga", GesamtPreis = 100m, UmsatzsteuerWert = 19m, repGuid = Guid.NewGuid().ToString() };
+            var tanz = new tblKursPool(session) { KursBezeichung = "Tanz", GesamtPreis = 50m, UmsatzsteuerWert = 19m, repGuid = Guid.NewGuid().ToString() };
+            yoga.Save();
+            tanz.Save();
+            var rechnung = Rechnung(100190, 119m, t => t.ReferenzTeilnehmerTarif.GuidIDFromCourse = Kurs(yoga, "Y-1"));
+            var weitere = Rechnung(100191, 119m, t => { t.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif.GuidIDFromCourse = Kurs(yoga, "Y-2"); });
+            Rechnung(100192, 59.5m, t => { t.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif.GuidIDFromCourse = Kurs(tanz, "T-1"); });
+
+            var finanzen = Finanzen();
+            List<(int, decimal)> zeilen = null;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<CheckKursbuchungenFromInvoiceView>(() => Menue(finanzen, "teilnehmerUndRechnungslegungsprüfungZurKursartToolStripMenuItem"), pruefung =>
+                {
+                    var view = Feld<GridView>(pruefung, "gridView1");
+                    zeilen = Enumerable.Range(0, view.RowCount).Select(i => (((tblTarifeTeilnehmer)view.GetRow(i)).AutoIDNMTeilnehmerTarife, Convert.ToDecimal(view.GetRowCellValue(i, "O-Preis")))).ToList();
+                    pruefung.DialogResult = DialogResult.OK;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(new[] { rechnung, weitere }.Select(r => (r.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife, 119m)).OrderBy(z => z.Item1), zeilen.OrderBy(z => z.Item1));
+        }
+
+        /// <summary>
+        /// Ticking the paid box of a credit note paid out in cash books it paid today on the
+        /// account the user picks from the accounts of the settings.
+        /// </summary>
+        [Fact]
+        public void TickingThePaidBoxOfACashCreditNoteBooksItOnThePickedAccount()
+        {
+            var gutschrift = Rechnung(100200, 18m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 200; t.GroupForSummaryInt = -1; t.Barzahlung = true; t.Auszahlung = true; });
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.KontoNummernFuerOposListe = "DE02120300000000202051;DE89370400440532013000";
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                var view = Feld<GridView>(finanzen, "gridViewGutschriften");
+                meldungen = MitDialogen<MITETOR.helperForms.DropDownDecision>(() => Ankreuzen(Feld<GridControl>(finanzen, "dGVGutschriften"), view.LocateByValue("AutoIDCashTermin", gutschrift.AutoIDCashTermin), "isProcessedCashTermine"), konto =>
+                {
+                    konto.selectedIndex = 1;
+                    KlickAuf(konto.AcceptButton);
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.KontoNummernFuerOposListe = "";
+            }
+
+            Assert.Empty(meldungen);
+            var bezahlt = Gespeichert(gutschrift);
+            Assert.Equal((true, DateTime.Today, "manuell - Kasse", "DE89370400440532013000"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
         }
     }
 }

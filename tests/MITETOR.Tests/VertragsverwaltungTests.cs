@@ -422,7 +422,152 @@ namespace MITETOR.Tests
                 Klick(hub, "tileItemVertraege");
                 var seiten = Feld<Panel>(hub, "panelSeiten");
                 Assert.Empty(MitDialogen(() => Klick(seiten.Controls.OfType<frmVertagsNavigation>().Single(), kachel)));
-                Assert.Contains(seiten.Controls.Cast<Control>(), c => c.Visible && c.GetType() == bildschirm);
+                // The page shows where the navigation keeps it (the hub's pages, or its own window).
+                Assert.Contains(Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)), c => c.Visible && c.GetType() == bildschirm);
+            }
+        }
+
+        [Fact]
+        public void RevisingTheBasicDataAddsAMissedCourseDateAndDeletesAnUnbilledOne()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Nachtrag, Nora", DateTime.Today.AddDays(-60), DateTime.Today.AddDays(-5));
+            vertrag.Expired = true;
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Tanz", Kursnummer = "T-" + vertrag.AutoIDNMTeilnehmerTarife };
+            var termine = new[] { -40, -33, -26 }.Select(tag => new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Tanz", Status = buchungsStatus.Gebucht, StartTime = DateTime.Today.AddDays(tag).AddHours(19), EndTime = DateTime.Today.AddDays(tag).AddHours(20) }).ToList();
+            termine.ForEach(t => t.Save());
+            var gebucht = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }).ToList();
+            gebucht.ForEach(g => g.Save());
+
+            var rechte = MITETOR.classes.Benutzerrechte.Instance().UserPropertiesFile;
+            rechte.TeilnehmerTerminNachtragen = KursOrganizer.UserProperties.RechteInvers.erlaubt;
+            try
+            {
+                // As "Erweiterte Überarbeitung" of the contract screen opens it.
+                using (var form = Zeige(new MITETOR.helperForms.VertragsgrunddatenUeberarbeiten()))
+                {
+                    form.loadForm(vertrag);
+                    var liste = (GridView)Feld<GridControl>(form, "gridControl1").MainView;
+                    Assert.Equal(2, liste.RowCount);
+                    liste.FocusedRowHandle = 0;
+                    Assert.Single(MitDialogen(() => Klick(form, "btnAddTermin"), f =>
+                    {
+                        var auswahl = Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo");
+                        Assert.Equal(new object[] { termine[2].StartTime.ToLongDateString() }, auswahl.Properties.Items.Cast<object>());
+                        auswahl.SelectedItem = termine[2].StartTime.ToLongDateString();
+                        KlickAuf(f.AcceptButton);
+                        return true;
+                    }));
+                    Assert.Equal(3, liste.RowCount);
+                    liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => liste.GetRow(i) == gebucht[1]);
+                    Assert.Single(MitDialogen(() => Klick(form, "simpleButtonDelete"), DialogResult.Yes));
+                }
+            }
+            finally
+            {
+                rechte.TeilnehmerTerminNachtragen = KursOrganizer.UserProperties.RechteInvers.keinRecht;
+            }
+
+            var jetzt = new XPQuery<tblNMKurseTeilnehmer>(programm.AusDerDatenbank()).Where(n => n.GuidIDKurs == kurs.GuidKursID).ToList();
+            Assert.Equal(new[] { termine[0].AutoIDKursDates, termine[2].AutoIDKursDates }, jetzt.Select(n => n.RefIDtblKursTimeline.AutoIDKursDates).OrderBy(i => i));
+            Assert.All(jetzt, n => Assert.Equal((vertrag.AutoIDNMTeilnehmerTarife, vertrag.RefToTeilnehmer.TNID), (n.VerrechnungsID.AutoIDNMTeilnehmerTarife, n.RefIDtblTeilnehmer.TNID)));
+        }
+
+        [Fact]
+        public void TheListOfEndedContractsIsExportedToExcel()
+        {
+            var vertrag = Mitgliedschaft("Export, Edda", DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-20));
+            vertrag.Expired = true;
+            vertrag.Save();
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+
+            var seite = Beendete();
+            Assert.Contains("Auswahl", MitDialogen(() => Menue(seite, "exportToolStripMenuItem"), f =>
+            {
+                if (f is MITETOR.helperForms.PrintAndExportSelection)
+                {
+                    Klick(f, "btnExcel");
+                    return true;
+                }
+                if (f.GetType().Name != "DialogForm") return false;
+                // The save dialog, answered with the file to write.
+                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = datei;
+                ((Button)f.AcceptButton).PerformClick();
+                return true;
+            }));
+
+            using (var datenstrom = System.IO.File.OpenRead(datei))
+            using (var mappe = ExcelDataReader.ExcelReaderFactory.CreateBinaryReader(datenstrom))
+            {
+                var zellen = new List<string>();
+                while (mappe.Read())
+                    zellen.AddRange(Enumerable.Range(0, mappe.FieldCount).Select(i => Convert.ToString(mappe.GetValue(i))));
+                Assert.Contains(zellen, z => z.Contains("Export, Edda"));
+            }
+        }
+
+        [Fact]
+        public void TheCheckForEndedContractsWithDatesLeftFindsThoseWhoseCourseDatesRunOnUnbilled()
+        {
+            Session session = XpoDefault.Session;
+            tblTarifeTeilnehmer Beendet(string name, int terminNachEnde, bool nochAktiv)
+            {
+                var vertrag = Mitgliedschaft(name, DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-10));
+                vertrag.Expired = true;
+                vertrag.Save();
+                var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Judo", Kursnummer = "J-" + vertrag.AutoIDNMTeilnehmerTarife };
+                new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, Besteller = vertrag.Besteller, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate, Expired = true }.Save();
+                // A booking of the course on a contract of its own that still runs.
+                if (nochAktiv)
+                    new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, Besteller = vertrag.Besteller, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(60) }.Save();
+                var tag = DateTime.Today.AddDays(-10 + terminNachEnde).AddHours(18);
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Judo", StartTime = tag, EndTime = tag.AddHours(1) }, RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }.Save();
+                return vertrag;
+            }
+            var mitRest = Beendet("Rest, Rudi", 7, false);
+            var ohneRest = Beendet("Ohne, Olga", -3, false);
+            var weiterGebucht = Beendet("Weiter, Wim", 7, true);
+
+            var seite = Beendete();
+            var liste = (GridView)Feld<GridControl>(seite, "dGV_Beendet").MainView;
+            try
+            {
+                Assert.Empty(MitDialogen(() => Waehle(seite, "navBarItemBeendeteTarifeMitRestTerminen")));
+                var gezeigt = Enumerable.Range(0, liste.RowCount).Select(i => liste.GetRow(i)).ToList();
+                Assert.Equal(new[] { mitRest }, new[] { mitRest, ohneRest, weiterGebucht }.Where(gezeigt.Contains));
+            }
+            finally
+            {
+                liste.ActiveFilterCriteria = null;
+            }
+        }
+
+        [Fact]
+        public void TheFinancesOfASelectedContractShowItsPayments()
+        {
+            var vertrag = Mitgliedschaft("Finanz, Fiona", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+            var zahlung = vertrag.gebuchteTarifeDesTeilnehmerCashTermine.Single();
+            // The finance data as the program loads them at start.
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(finanzdatenLadenMitJahresverhalten.ohne, finanzdatenEntwertungenLaden.ohne, 0, null, true);
+            var aufrufer = globaleWerte.Instance().CallerCashTermine;
+
+            var seite = Laufende();
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            try
+            {
+                // The finance screen, when it was shown before, may ask whether to reload its data in full.
+                MitDialogen(() => Verweis(seite, "navBarItemFinanzenAnzeigen"), DialogResult.Yes);
+                Assert.Equal(new[] { zahlung.AutoIDCashTermin }, K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs);
+                var finanzen = Application.OpenForms.Cast<Form>().SelectMany(f => Bedienung.Alle(f)).OfType<MITETOR.Modules.ctlOffenePostenBuchen>().Single(c => c.Visible);
+                var posten = Feld<GridView>(finanzen, "gridOP");
+                Assert.Contains(Enumerable.Range(0, posten.RowCount).Select(i => posten.GetRow(i)).OfType<K3Daten.Data.cashTermineWrapper>(), z => z.AutoIDCashTermin == zahlung.AutoIDCashTermin);
+            }
+            finally
+            {
+                K3Daten.Data.CashLoaders.Instance().listOffenePostenIDs.Clear();
+                globaleWerte.Instance().CallerCashTermine = aufrufer;
+                DevExpress.Metro.Navigation.Navigation.GoHome();
             }
         }
     }
