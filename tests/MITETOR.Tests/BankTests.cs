@@ -360,5 +360,40 @@ namespace MITETOR.Tests
 
             Assert.Single(MitDialogen(() => SEPAPayment.createSEPAFileGutschriften(teile, einstellungen, 0, null)));
         }
+
+        /// <summary>
+        /// The revenue account of a tariff is picked from the accounts of the accounting settings
+        /// in the account list its field's button opens; without cost centres the user is told.
+        /// </summary>
+        [Fact]
+        public void TheRevenueAccountOfATariffIsPickedFromTheAccountsOfTheAccountingSettings()
+        {
+            var einstellung = new XPQuery<centralStorageEngine>(XpoDefault.Session).FirstOrDefault(c => c.DocName == "Accounting") ?? new centralStorageEngine(XpoDefault.Session) { DocName = "Accounting" };
+            var konten = new AccountingClasses();
+            konten.Accounts.Add(new commonAccounts { AccountNumber = 8400, AccountDescription = "Erlöse 19 %" });
+            konten.Accounts.Add(new commonAccounts { AccountNumber = 8300, AccountDescription = "Erlöse 7 %" });
+            einstellung.JsonValuesFromClasses = Newtonsoft.Json.JsonConvert.SerializeObject(konten);
+            einstellung.Save();
+            centralTempDataStore.Instance().loadAccountingClasses();
+
+            List<string> ohneKostenstellen;
+            string erloeskonto;
+            using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
+            {
+                var konto = Feld<DevExpress.XtraEditors.ButtonEdit>(tarife, "txtDatevErloesKonto");
+                konto.Text = "";
+                MitDialogen<AccountSelectHelper>(() => konto.PerformClick(konto.Properties.Buttons[0]), liste =>
+                {
+                    Feld<DevExpress.XtraEditors.LookUpEdit>(liste, "lookUpEditAccountselect").EditValue = 8300;
+                    Klick(liste, "btnÜbernehmen");
+                });
+                erloeskonto = konto.Text;
+                var kostenstelle = Feld<DevExpress.XtraEditors.ButtonEdit>(tarife, "txtDatevKostenstelleBasisbetrag");
+                ohneKostenstellen = MitDialogen(() => kostenstelle.PerformClick(kostenstelle.Properties.Buttons[0]), DialogResult.Cancel);
+            }
+
+            Assert.Equal("8300", erloeskonto);
+            Assert.Equal(2, ohneKostenstellen.Count);
+        }
     }
 }

@@ -63,14 +63,14 @@ namespace MITETOR.Tests
         {
             var frueher = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Früher Kunde", Nachname = "Früher" };
             frueher.Save();
-            new tblDebitorenKreditorenManagement { RefTotblTeilnehmerDeKr = frueher, KindoFRelation = tblDebitorenKreditorenManagement.typeOfAccountingRelation.Debitor, Debitorennummer1 = "10041" }.Save();
+            new tblDebitorenKreditorenManagement { RefTotblTeilnehmerDeKr = frueher, KindoFRelation = tblDebitorenKreditorenManagement.typeOfAccountingRelation.Debitor, Debitorennummer1 = "68990" }.Save();
             var kunde = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Neu Kunde", Nachname = "Neu" };
             kunde.Save();
 
             Assert.True(MITETOR.classes.CHelperClasses.setDebitorenNummer(kunde, true, null));
 
             var konto = new XPQuery<tblDebitorenKreditorenManagement>(start.AusDerDatenbank()).Single(d => d.RefTotblTeilnehmerDeKr.TNID == kunde.TNID);
-            Assert.Equal(("10042", tblDebitorenKreditorenManagement.typeOfAccountingRelation.Debitor, false), (konto.Debitorennummer1, konto.KindoFRelation, konto.Vorsteuerabzug));
+            Assert.Equal(("68991", tblDebitorenKreditorenManagement.typeOfAccountingRelation.Debitor, false), (konto.Debitorennummer1, konto.KindoFRelation, konto.Vorsteuerabzug));
         }
 
         /// <summary>

@@ -1285,5 +1285,40 @@ namespace MITETOR.Tests
             Assert.Equal(centralGeneratedDocuments.documentType.GUTSCHRIFT, brief.DocumentType);
             Assert.Contains("Gutschrift an Kunde 100280", brief.RtfText);
         }
+
+        /// <summary>
+        /// The payment editor opened on an open invoice works the amount out anew from the
+        /// entered main amount and saves it on the entry; a paid invoice is not opened.
+        /// </summary>
+        [Fact]
+        public void ThePaymentEditorRecalculatesAnOpenInvoiceFromTheNewAmountButOpensNoPaidOne()
+        {
+            var rechnung = Rechnung(100290, 100m, t => t.OriginalNetto = 100m);
+            var bezahlt = Rechnung(100291, 50m, t => (t.isProcessedCashTermine, t.bezahltAm) = (true, DateTime.Today));
+
+            var finanzen = Finanzen();
+            List<string> abgelehnt;
+            try
+            {
+                Markiere(finanzen, "gridOP", bezahlt);
+                abgelehnt = MitDialogen(() => Waehle(finanzen, "navBarItemZahlungBearbeiten"));
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.helperForms.frmZahlungNachbearbeiten>(() => Waehle(finanzen, "navBarItemZahlungBearbeiten"), editor =>
+                {
+                    Feld<DevExpress.XtraEditors.BaseEdit>(editor, "calcEditHauptbetrag").EditValue = 80m;
+                    Klick(editor, "lblNeuCalc");
+                    Klick(editor, "lblSaveCalc");
+                    Klick(editor, "lblBack");
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(abgelehnt);
+            Assert.Equal(80m, Gespeichert(rechnung).CashBetrag);
+            Assert.Equal(50m, Gespeichert(bezahlt).CashBetrag);
+        }
     }
 }
