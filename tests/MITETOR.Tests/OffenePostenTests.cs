@@ -1320,5 +1320,55 @@ namespace MITETOR.Tests
             Assert.Equal(80m, Gespeichert(rechnung).CashBetrag);
             Assert.Equal(50m, Gespeichert(bezahlt).CashBetrag);
         }
+
+        /// <summary>
+        /// An invoice is cancelled through a cancellation tariff: the cancellation fee is booked
+        /// for the customer as a contract of that tariff, and the invoice is voided by a credit
+        /// note of its amount.
+        /// </summary>
+        [Fact]
+        public void CancellingThroughACancellationTariffBooksTheFeeAndCreditsTheInvoice()
+        {
+            var rechnung = Rechnung(100300, 70m);
+            var stornotarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Stornogebühr", BasePrice = 10m, UmsatzsteuerWert = 0, aktiv = true, isStornoTarif = true, repGuid = Guid.NewGuid().ToString() };
+            var zahlarten = new KursOrganizer.PaymentMethodList();
+            zahlarten.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            stornotarif.setPaymentMethods(zahlarten);
+            stornotarif.Save();
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen(() => Waehle(finanzen, "navBarItemStorno"), dialog =>
+                {
+                    if (dialog is MITETOR.helperForms.StornoProviderMenu menue)
+                    {
+                        KlickAuf(Alle(menue).OfType<Button>().Single(b => b.Text == "Stornorechnung über einen Stornotarif anlegen"));
+                        return true;
+                    }
+                    if (!(dialog is MITETOR.Booking.frmBookingTarifSpecs specs)) return false;
+                    var liste = Feld<GridView>(specs, "gridMitgliedschaften");
+                    liste.FocusedRowHandle = Enumerable.Range(0, liste.DataRowCount).Single(z => ((tblMitgliedschaft)liste.GetRow(z)).AutoIDMitgliedschaft == stornotarif.AutoIDMitgliedschaft);
+                    MitDialogen(() => KlickAuf(Feld<GridControl>(specs, "dGVMitgliedschaften")));
+                    MitDialogen(() => Klick(specs, "btnBuchungerstellen"));
+                    return true;
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                stornotarif.isStornoTarif = false;
+                stornotarif.aktiv = false;
+                stornotarif.Save();
+            }
+
+            var db = start.AusDerDatenbank();
+            Assert.True(new XPQuery<tblTarifeTeilnehmer>(db).Any(t => t.RefIDToTarif.AutoIDMitgliedschaft == stornotarif.AutoIDMitgliedschaft && t.RefToTeilnehmer.TNID == rechnung.Besteller.TNID));
+            var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin && c.IsGutschrift);
+            Assert.Equal(70m, gutschrift.CashBetrag);
+            Assert.True(Gespeichert(rechnung).entwertet);
+        }
     }
 }
