@@ -13,7 +13,6 @@ namespace MITETOR.Word
             AnmeldebestätigungEMail,
             AutoPDFAnhangAnschreiben,
             AutoPDFAnhangAnschreibenEMail,
-            BenachrichtigungWarteliste,
             BestätigungPDFAnhang,
             Booking,
             ESR,
@@ -30,16 +29,11 @@ namespace MITETOR.Word
             ESRRechnungTarife,
             Einzelrechnung,
             EinzelrechnungTarif,
-            ErsteMahnung,
             Gehaltsabrechnung,
             Gutschrift,
             Gutschrift_PAct,
             GutschriftsInvoiceEMailFormEmpty,
-            Gutschriftsformular,
             KursRechnung,
-            Kursanmeldung,
-            Kursbestätigung,
-            KursstornoBestaetigung,
             Mahnung,
             MahnungErsteMahnstufe,
             MahnungInkassoTarif,
@@ -65,7 +59,6 @@ namespace MITETOR.Word
             RechnungsInvoiceEMailFormEmpty,
             RechnungsVersandListe,
             RechnungsformularNormal,
-            RegularFormular,
             StandardFormular,
             Storno,
             StornoEMail,
@@ -78,7 +71,6 @@ namespace MITETOR.Word
             Tarifrechnung,
             VerlaengerungZeitKarte,
             Warteliste,
-            Wartelistenbestätigung,
             autoanschreiben_pdfanhang,
             eMail,
             eMailGutschrift,
@@ -87,7 +79,6 @@ namespace MITETOR.Word
             eMailVersand,
             esrRechnung,
             esrRechnungTarif,
-            normalReminder,
             normaleRechnung,
             normaleRechnungESR,
             normaleRechnungESRTarif,
@@ -96,7 +87,6 @@ namespace MITETOR.Word
             normaleRechnungGutschrift,
             normaleRechnungTarifbuchung,
             personalAbrechnungInvoiceEMailFormEmpty,
-            personalAbrechnungsFormular,
             rechnungKurs,
             rechnungTarif,
             rechnungsformularFuerDozent,
@@ -109,7 +99,21 @@ namespace MITETOR.Word
             wartelisten_bestätigung,
             zertifikat,
             // The receipt checks spell it small; it is the same form the receipt run passes.
-            quittung = Quittung
+            quittung = Quittung,
+            // Each name below is the same form as the one it is set to: the finance screen's
+            // mail and print runs pass the one, the letter maker checks the other.
+            ErsteMahnung = Mahnung,
+            RegularFormular = Normal,
+            normalReminder = Mahnung,
+            Gutschriftsformular = Gutschrift,
+            personalAbrechnungsFormular = Gehaltsabrechnung,
+            // The booking screens' confirmation runs pass these; the document maker handles them
+            // under the names they are set to.
+            Kursbestätigung = Anmeldebestätigung,
+            Kursanmeldung = Anmeldebestätigung,
+            KursstornoBestaetigung = Storno,
+            Wartelistenbestätigung = Warteliste,
+            BenachrichtigungWarteliste = Warteliste
         }
 
         /// <summary>True while documents are made inside the WinForms program (with wait forms and dialogs).</summary>

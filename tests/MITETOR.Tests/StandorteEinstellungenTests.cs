@@ -238,11 +238,15 @@ namespace MITETOR.Tests
                 Tippe(orte, "leDetails", raum.IDtblStandortDetails);
                 Tippe(orte, "txtKundenumlageJeEintritt", "12,50");
                 Reiter(orte, "btnPreisanpassung");
+                Form datum = null;
                 var fragen = MitDialogen<helperForms.frmGetDateDialog>(() => Klick(orte, "btnPreisanpassung"), tag =>
                 {
+                    datum = tag;
                     Feld<DevExpress.XtraEditors.DateEdit>(tag, "dateEdit1").DateTime = DateTime.Today;
                     Klick(tag, "btnOK");
                 }, DialogResult.Yes);
+                // The screen leaves the dialog to the garbage collector; disposed here, on the screens' thread.
+                datum?.Dispose();
                 Assert.Single(fragen);
             }
             Session db = start.AusDerDatenbank();
@@ -310,6 +314,8 @@ namespace MITETOR.Tests
                 });
                 Assert.Contains("Barrierefreier Zugang", Feld<DevExpress.XtraRichEdit.RichEditControl>(orte, "RTFTextControl").Text);
                 orte.Close();
+                // The screen keeps its editor and leaves it to the garbage collector; disposed here.
+                Feld<Form>(orte, "edi").Dispose();
             }
             using (var text = new DevExpress.XtraRichEdit.RichEditDocumentServer { RtfText = start.AusDerDatenbank().GetObjectByKey<tblKursstandorte>(standort.KursStandortID).RTFBeschreibung })
                 Assert.Equal("Barrierefreier Zugang über den Hof.", text.Text.Trim());
@@ -350,6 +356,25 @@ namespace MITETOR.Tests
                 Assert.Equal(1, liste.RowCount);
                 Assert.Contains("Licht aus.", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(id).RtfText);
             }
+        }
+
+        /// <summary>A picture uploaded for a location (e.g. a route sketch) is saved with it.</summary>
+        [Fact]
+        public void APictureUploadedForALocationIsSavedWithIt()
+        {
+            var standort = Standort("Seehaus", "Bootshaus");
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (var skizze = new System.Drawing.Bitmap(40, 30))
+                skizze.Save(datei, System.Drawing.Imaging.ImageFormat.Png);
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Reiter(orte, "btnAddPic");
+                MitDialogen(() => Klick(orte, "btnAddPic"), datei: datei);
+                Assert.Empty(MitDialogen(() => Klick(orte, "lblSaveStandort")));
+            }
+            var bild = start.AusDerDatenbank().GetObjectByKey<tblKursstandorte>(standort.KursStandortID).allgemeinesBild;
+            Assert.Equal(new System.Drawing.Size(40, 30), bild.Size);
         }
 
         /// <summary>The settings centre as the administration tile shows it: a page that loads what is stored each time it becomes visible.</summary>
@@ -585,11 +610,15 @@ namespace MITETOR.Tests
         public void AQuestionnaireIsStoredWithItsQuestionsAndEditedAgain()
         {
             string name = "Gesundheitsfragen " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            // The screen leaves its dialogs to the garbage collector; a form finalized with its
+            // owner on the finalizer thread takes Mono's windowing down, so the test disposes them.
+            var dialoge = new List<Form>();
             Einstellungen(ko =>
             {
                 var navigator = Feld<DevExpress.XtraEditors.ControlNavigator>(ko, "controlNavigator10");
                 MitDialogen<helperForms.EditCustomDataExtension>(() => navigator.PerformClick(navigator.Buttons.Append), bogen =>
                 {
+                    dialoge.Add(bogen);
                     bogen.txtNameDesFrageBogens.Text = name;
                     bogen.customDataExtension.data.Add(new CustomDataExtensionsWithWorkflow { Description = "Haben Sie Allergien?", valueType = CustomDataExtensions.datatypes.yesNo, isRequired = true });
                     Klick(bogen, "btnSave");
@@ -606,11 +635,13 @@ namespace MITETOR.Tests
                 liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => ((tblCommonStorages)liste.GetRow(i)).Description == name);
                 MitDialogen<helperForms.EditCustomDataExtension>(() => KlickImDoppel(ko, "gridControlCommonData"), bogen =>
                 {
+                    dialoge.Add(bogen);
                     Assert.Single(bogen.customDataExtension.data);
                     bogen.txtNameDesFrageBogens.Text = name + " (neu)";
                     Klick(bogen, "btnSave");
                 });
             });
+            dialoge.ForEach(d => d.Dispose());
             Assert.Equal(name + " (neu)", start.AusDerDatenbank().GetObjectByKey<tblCommonStorages>(gespeichert.Oid).Description);
         }
 
@@ -684,8 +715,11 @@ namespace MITETOR.Tests
             konten.ForEach(k => k.Save());
             int zeilen = -1;
             var texte = new List<string>();
+            // The screen leaves the dialog to the garbage collector (see the questionnaire test).
+            var dialoge = new List<Form>();
             Einstellungen(ko => texte = MitDialogen<MITETOR.ParticipantsExtensions.frmBICChecker>(() => KlickImReiter(ko, "btnBICSEPAProbleme"), pruefung =>
             {
+                dialoge.Add(pruefung);
                 zeilen = Alle(pruefung).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Count(z => Equals(z.Cells["IBAN"].Value, "DE12500105170648489890"));
                 // Clicked after the dialog handler returns: the button shows a message box of its own.
                 pruefung.BeginInvoke(new Action(() =>
@@ -694,10 +728,102 @@ namespace MITETOR.Tests
                     pruefung.Close();
                 }));
             }));
+            dialoge.ForEach(d => d.Dispose());
             Assert.Equal(1, zeilen);
             Assert.Contains(texte, t => t.EndsWith("Bankverbindungen wurden berichtigt."));
             Session db = start.AusDerDatenbank();
             Assert.Equal(new[] { "INGDDEFFXXX", "INGDDEFFXXX", "UBSWCHZH80A" }, konten.Select(k => db.GetObjectByKey<tblKonto>(k.Oid).BICCode));
+        }
+
+        /// <summary>The dictionary of translations is exported to its file and imported from it again.</summary>
+        [Fact]
+        public void TheDictionaryIsExportedAndImportedAgain()
+        {
+            string datei = Path.Combine(streamHelper.AssemblyDirectory, "xml", "MultiLanguageDict.pop");
+            byte[] vorher = File.Exists(datei) ? File.ReadAllBytes(datei) : null;
+            var woerterbuch = languageChoise.languageDictionary;
+            var eigenes = new KursOrganizer.classes.multiLingualDictionary();
+            eigenes.data.Add(new KursOrganizer.classes.multiLingualDictionaryItem { itemSource = KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Relation, descriptionDE = "Mutter", descriptionEN = "Mother", descriptionFR = "Mère", descriptionIT = "Madre" });
+            languageChoise.languageDictionary = eigenes;
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    KlickImReiter(ko, "btnExportMultiLanguageDictionary");
+                    languageChoise.languageDictionary = new KursOrganizer.classes.multiLingualDictionary();
+                    KlickImReiter(ko, "btnImportMultiLanguageDictionary");
+                    Assert.Equal(new[] { ("Mutter", "Mother", "Mère", "Madre") }, languageChoise.languageDictionary.data.Select(w => (w.descriptionDE, w.descriptionEN, w.descriptionFR, w.descriptionIT)));
+                    Assert.Equal(1, ((DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(ko, "dGVMultiLingualDict").MainView).RowCount);
+                });
+            }
+            finally
+            {
+                languageChoise.languageDictionary = woerterbuch;
+                if (vorher == null) File.Delete(datei);
+                else File.WriteAllBytes(datei, vorher);
+            }
+        }
+
+        /// <summary>
+        /// The weekday surcharges are put into the database for the other workplaces only once
+        /// their file is saved (else the user is told to save first); the chart of accounts is
+        /// saved to its file and the database at once.
+        /// </summary>
+        [Fact]
+        public void SurchargesAndTheChartOfAccountsArePutIntoTheDatabaseFromTheirFiles()
+        {
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "xml");
+            var dateien = new[] { "Wochentage.zuschlaege", "Kontenrahmen.Standard" }.Select(d => Path.Combine(ordner, d)).ToList();
+            var vorher = dateien.Select(d => File.Exists(d) ? File.ReadAllBytes(d) : null).ToList();
+            dateien.ForEach(File.Delete);
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    Assert.Equal(new[] { "Sie müssen erst eine Datei speichern, bevor Sie diese durch die DB verteilen" }, MitDialogen(() => Menue(ko, "barButtonItemZuschlaegeInDB")));
+                    ((KursOrganizer.CZuschlaegeWochentage)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridZuschlaegeWochentage").SelectedObject).LohnHoeheImKrankheitsFallInProzent = 80m;
+                    Menue(ko, "barButtonItemSaveEntgeltzuschlaege");
+                    Assert.Empty(MitDialogen(() => Menue(ko, "barButtonItemZuschlaegeInDB")));
+                    ((KursOrganizer.CKontenRahmen)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridControlDatev").SelectedObject).DebitorenKontenUntergrenze = 20000;
+                    Menue(ko, "barButtonItemKontenrahmenSpeichern");
+                });
+            }
+            finally
+            {
+                for (int i = 0; i < dateien.Count; i++)
+                    if (vorher[i] == null) File.Delete(dateien[i]);
+                    else File.WriteAllBytes(dateien[i], vorher[i]);
+            }
+            Session db = start.AusDerDatenbank();
+            var zuschlaege = new XPQuery<centralStorageEngine>(db).Single(c => c.docExt == "zuschlaege");
+            Assert.Equal(80m, Newtonsoft.Json.JsonConvert.DeserializeObject<KursOrganizer.CZuschlaegeWochentage>(zuschlaege.JsonValuesFromClasses).LohnHoeheImKrankheitsFallInProzent);
+            var konten = new XPQuery<centralStorageEngine>(db).Single(c => c.docExt == "Kontenrahmen");
+            var inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(new MemoryStream(konten.doc))));
+            Assert.Equal(20000, ((KursOrganizer.CKontenRahmen)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(inhalt)).DebitorenKontenUntergrenze);
+        }
+
+        /// <summary>Settings of another installation are read from its file into the page for review; those in force stay until saved.</summary>
+        [Fact]
+        public void SettingsOfAnotherInstallationAreReadIntoThePageButNotPutInForce()
+        {
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pop");
+            using (var fs = File.Create(datei))
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, new CProperties { NameDesKunden = "Musterschule Nord" });
+            string inKraft = publicProperties.Instance().PropertiesClass.NameDesKunden;
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    Reiter(ko, "btnGetExternProperties");
+                    MitDialogen(() => Klick(ko, "btnGetExternProperties"), datei: datei);
+                    Assert.Equal("Musterschule Nord", ((CProperties)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridControlEinstellungen").SelectedObject).NameDesKunden);
+                    Assert.Equal(inKraft, publicProperties.Instance().PropertiesClass.NameDesKunden);
+                });
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
         }
 
         static frmPivotTeilnehmerlisten Statistik()
@@ -807,6 +933,39 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>The map of the revenue evaluation lists each customer of the entries once, with the address.</summary>
+        [Fact]
+        public void TheMapOfTheRevenueEvaluationListsEachCustomerOnceWithTheAddress()
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Kartenkurs" };
+            kurs.Save();
+            var kunden = new[] { ("Karte, Kai", "Hauptstraße", "Ulm", 2), ("Plan, Pia", "Marktplatz", "Ulm", 1) }.Select(k =>
+            {
+                var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = k.Item1 };
+                person.Save();
+                new tblAdresse(XpoDefault.Session) { RefToTblTeilnehmerAd = person, Strasse = k.Item2, Hausnummer = "1", PLZ = "89073", Ort = k.Item3 }.Save();
+                var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs };
+                vertrag.Save();
+                for (int i = 0; i < k.Item4; i++)
+                    new tblCashTermine(XpoDefault.Session) { ReferenzTeilnehmerTarif = vertrag, CashBetrag = 30m, Ausfuehrungstermin = DateTime.Today }.Save();
+                return person;
+            }).ToList();
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(1), true);
+
+            using (var statistik = Statistik())
+            {
+                Reiter(statistik, "lblShowInMap");
+                MitDialogen(() => Klick(statistik, "lblShowInMap"));
+                Assert.All(kunden, k => Assert.Single(K3Daten.Data.centralTempDataStore.Instance().KartenAdressen, k.TNID));
+                var karte = Application.OpenForms.Cast<Form>().SelectMany(f => new Control[] { f }.Concat(Alle(f))).OfType<MITETOR.Modules.centralMappingModul>().Last();
+                var zeilen = Alle(karte).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => (z.Cells["Name"].Value, z.Cells["Anschrift"].Value)).ToList();
+                Assert.Contains(("Karte, Kai", "Hauptstraße 1"), zeilen.Select(z => ((string)z.Item1, (string)z.Item2)));
+                Assert.Contains(("Plan, Pia", "Marktplatz 1"), zeilen.Select(z => ((string)z.Item1, (string)z.Item2)));
+                // A window of its own (no hub shown yet) is closed; a page of the hub stays.
+                if (karte.Parent is Form fenster) fenster.Dispose();
+            }
+        }
+
         /// <summary>A pivot layout saved under a name is kept in the database, offered in the list of views and restored by a double click.</summary>
         [Fact]
         public void APivotLayoutSavedUnderANameIsKeptAndOffered()
@@ -867,27 +1026,28 @@ namespace MITETOR.Tests
             try
             {
                 MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmTeilnahmeBescheinigung>(null));
-                var liste = Application.OpenForms.OfType<frmTeilnahmeBescheinigung>().Last();
-                var zeilen = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridBescheinigung");
-                var zeile = new Func<tblTeilnehmer, int>(p => Enumerable.Range(0, zeilen.RowCount).Single(i => Equals(zeilen.GetDataRow(i)["RefIDtblTeilnehmer"], p.TNID)));
-                var paul = buchungen.Keys.Last();
-                Assert.Equal((2, 3, true), ((int)zeilen.GetDataRow(zeile(lena))["Anwesenheitstage"], (int)zeilen.GetDataRow(zeile(lena))["Gesamttage"], (bool)zeilen.GetDataRow(zeile(lena))["QuoteErreicht"]));
-                Assert.False((bool)zeilen.GetDataRow(zeile(paul))["QuoteErreicht"]);
+                using (var liste = Application.OpenForms.OfType<frmTeilnahmeBescheinigung>().Last())
+                {
+                    var zeilen = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridBescheinigung");
+                    var zeile = new Func<tblTeilnehmer, int>(p => Enumerable.Range(0, zeilen.RowCount).Single(i => Equals(zeilen.GetDataRow(i)["RefIDtblTeilnehmer"], p.TNID)));
+                    var paul = buchungen.Keys.Last();
+                    Assert.Equal((2, 3, true), ((int)zeilen.GetDataRow(zeile(lena))["Anwesenheitstage"], (int)zeilen.GetDataRow(zeile(lena))["Gesamttage"], (bool)zeilen.GetDataRow(zeile(lena))["QuoteErreicht"]));
+                    Assert.False((bool)zeilen.GetDataRow(zeile(paul))["QuoteErreicht"]);
 
-                zeilen.ClearSelection();
-                zeilen.SelectRow(zeile(lena));
-                if (gedruckt)
-                {
-                    Assert.Empty(MitDialogen(() => Klick(liste, "lblPrintMulti")));
-                    Assert.True((bool)zeilen.GetDataRow(zeile(lena))["Abgerechnet"]);
+                    zeilen.ClearSelection();
+                    zeilen.SelectRow(zeile(lena));
+                    if (gedruckt)
+                    {
+                        Assert.Empty(MitDialogen(() => Klick(liste, "lblPrintMulti")));
+                        Assert.True((bool)zeilen.GetDataRow(zeile(lena))["Abgerechnet"]);
+                    }
+                    else
+                    {
+                        // Printed directly: without a printer the job stops after storing the certificate.
+                        MitDialogen(() => Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(Assert.Throws<System.Reflection.TargetInvocationException>(() => Klick(liste, "lblPrintMulti")).InnerException));
+                        Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(liste, "splashScreenManager1").CloseWaitForm();
+                    }
                 }
-                else
-                {
-                    // Printed directly: without a printer the job stops after storing the certificate.
-                    MitDialogen(() => Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(Assert.Throws<System.Reflection.TargetInvocationException>(() => Klick(liste, "lblPrintMulti")).InnerException));
-                    Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(liste, "splashScreenManager1").CloseWaitForm();
-                }
-                liste.Hide();
             }
             finally
             {
