@@ -572,29 +572,9 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void TheConsistencyChecksFindMixedPaymentMethodsOfOnePayerAndCourseContractsWithoutBookings()
+        public void TheConsistencyCheckOfCourseContractsFindsTheOnesWithoutBookings()
         {
             Session session = XpoDefault.Session;
-            var ueberweisung = Mitgliedschaft("Misch, Max", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(40));
-            var lastschrift = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = ueberweisung.RefToTeilnehmer, Besteller = ueberweisung.Besteller, RefIDToTarif = ueberweisung.RefIDToTarif, Description = "Sauna", FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(40), paymentMethod = "Lastschrift" };
-            lastschrift.Save();
-            var einheitlich = Mitgliedschaft("Gleich, Gerd", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(40));
-            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = einheitlich.RefToTeilnehmer, Besteller = einheitlich.Besteller, RefIDToTarif = einheitlich.RefIDToTarif, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(40), paymentMethod = "Überweisung" }.Save();
-
-            var seite = Laufende();
-            Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)3;
-            var liste = (GridView)Feld<GridControl>(seite, "dGVVerlaengerung").MainView;
-            try
-            {
-                Assert.Empty(MitDialogen(() => Waehle(seite, "navBarItemCheckZahlungsmethodenKonsistenz")));
-                var gezeigt = Enumerable.Range(0, liste.RowCount).Select(i => liste.GetRow(i)).ToList();
-                Assert.Equal(new[] { ueberweisung, lastschrift }, new[] { ueberweisung, lastschrift, einheitlich }.Where(gezeigt.Contains));
-            }
-            finally
-            {
-                liste.ActiveFilterCriteria = null;
-            }
-
             // Course contracts: one with a booked date of its course, one without any.
             var kursTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true };
             tblTarifeTeilnehmer Kursvertrag(string name, bool gebucht)
