@@ -979,5 +979,31 @@ namespace MITETOR.Tests
             var bezahlt = Gespeichert(gutschrift);
             Assert.Equal((true, DateTime.Today, "manuell - Kasse", "DE89370400440532013000"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
         }
+
+        [Fact]
+        public void TheCustomerAccountOfAnEntrySumsThePayersInvoicesCreditNotesAndPayments()
+        {
+            var rechnung = Rechnung(100210, 100m);
+            Rechnung(100211, 50m, t => { t.Besteller = rechnung.Besteller; t.bezahltAm = DateTime.Today; t.isProcessedCashTermine = true; });
+            Rechnung(100212, 30m, t => { t.Besteller = rechnung.Besteller; t.IsGutschrift = true; t.GroupForGutschrift = 212; t.GroupForSummaryInt = -1; });
+
+            var finanzen = Finanzen();
+            string summen = null;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.helperForms.CustomerBalances>(() => Menue(finanzen, "kundenkontoToolStripMenuItem"), konto =>
+                {
+                    summen = Alle(konto).OfType<DevExpress.XtraEditors.LabelControl>().Single().Text;
+                    konto.DialogResult = DialogResult.OK;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(string.Format("Rechnungen: {0:N2}   Gutschriften: {1:N2}   Bezahlt: {2:N2}   Offen: {3:N2}", 150m, 30m, 50m, 70m), summen);
+        }
     }
 }
