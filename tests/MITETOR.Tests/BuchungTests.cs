@@ -295,5 +295,41 @@ namespace MITETOR.Tests
                 Assert.Equal(mutter.TNID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kind.TNID).Besteller.TNID);
             }
         }
+
+        [Fact]
+        public void TheAddressExportOfTheMarkedRegistrationsListsTheirAddressesSortedBySurname()
+        {
+            var kurs = Kurs("Zumba", 3);
+            var zweite = Person("Zeller");
+            var erste = Person("Adler");
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var sortierung = einstellungen.SortiermechanismusExportVonStammdaten;
+            einstellungen.SortiermechanismusExportVonStammdaten = KursOrganizer.CProperties.Teilnehmerlistensortierung.Nachname;
+            var namen = new List<string>();
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, zweite);
+                    maske.Buche();
+                    maske.Waehle(kurs, erste);
+                    maske.Buche();
+                    var anmeldungen = (DevExpress.XtraGrid.Views.Grid.GridView)maske.Sicht("gridAktuelleAnmeldungen");
+                    anmeldungen.SelectAll();
+                    MitDialogen<MITETOR.helperForms.AdressExport>(() => Menue(maske.Buchung, "exportTeilnehmerlisteToolStripMenuItem"), export =>
+                    {
+                        var tabelle = Alle(export).OfType<DataGridView>().Single();
+                        namen.AddRange(tabelle.Rows.Cast<DataGridViewRow>().Select(z => z.Cells["Anrede"].Value + " " + z.Cells["Nachname"].Value));
+                        export.DialogResult = DialogResult.OK;
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.SortiermechanismusExportVonStammdaten = sortierung;
+            }
+
+            Assert.Equal(new[] { "Frau Adler", "Frau Zeller" }, namen);
+        }
     }
 }
