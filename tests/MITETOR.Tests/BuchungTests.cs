@@ -331,5 +331,28 @@ namespace MITETOR.Tests
 
             Assert.Equal(new[] { "Frau Adler", "Frau Zeller" }, namen);
         }
+
+        [Fact]
+        public void TheListOfContractsWithoutInvoiceShowsTheUnbilledContractButNotABookedOne()
+        {
+            var kurs = Kurs("Boxen", 3);
+            var gebucht = Person("Gebucht " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var offen = Person("Offen " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = offen, Besteller = offen, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Kursgebühr Boxen" }, FromDate = DateTime.Today }.Save();
+            var personen = new List<string>();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, gebucht);
+                maske.Buche();
+                MitDialogen<MITETOR.helperForms.FehlendeAbrechnungen>(() => Menue(maske.Buchung, "verträgeOhneRechnungToolStripMenuItem"), liste =>
+                {
+                    personen.AddRange(Alle(liste).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => Convert.ToString(z.Cells["Person"].Value)));
+                    liste.DialogResult = DialogResult.OK;
+                });
+            }
+
+            Assert.Contains(offen.DisplayName, personen);
+            Assert.DoesNotContain(gebucht.DisplayName, personen);
+        }
     }
 }
