@@ -21,8 +21,8 @@ namespace MITETOR.helperForms
             StartPosition = FormStartPosition.CenterParent;
             DateTime heute = DateTime.Today;
             cmbKurs.Properties.Items.AddRange(new XPQuery<tblKursTimelineMainEntry>(XpoDefault.Session).ToList()
-                .Where(k => k.StartTime >= heute.AddMonths(-1)).OrderBy(k => k.StartTime)
-                .Select(k => new Auswahl<tblKursTimelineMainEntry>(k, k.Kursnummer + " - " + k.DisplayedKursName + " (" + k.StartTime.ToShortDateString() + ")")).ToArray());
+                .Where(k => k.StartTimePersistent >= heute.AddMonths(-1)).OrderBy(k => k.StartTimePersistent)
+                .Select(k => new Auswahl<tblKursTimelineMainEntry>(k, k.Kursnummer + " - " + k.DisplayedKursName + " (" + k.StartTimePersistent.ToShortDateString() + ")")).ToArray());
             foreach (tblTeilnehmer person in new XPQuery<tblTeilnehmer>(XpoDefault.Session).ToList().Where(t => !t.IsMystified).OrderBy(t => t.DisplayName))
                 personen.Items.Add(new Auswahl<tblTeilnehmer>(person, person.DisplayName));
             var btnBuchen = new SimpleButton { Text = "Ausgewählte Personen buchen", Dock = DockStyle.Bottom };

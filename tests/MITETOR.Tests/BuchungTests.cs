@@ -354,5 +354,31 @@ namespace MITETOR.Tests
             Assert.Contains(offen.DisplayName, personen);
             Assert.DoesNotContain(gebucht.DisplayName, personen);
         }
+
+        [Fact]
+        public void TheMassBookingBooksTheTickedPersonsOnTheChosenCourseWithoutAnInvoice()
+        {
+            var kurs = Kurs("Aqua", 3, 10);
+            var person = Person("Masse " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            List<string> meldungen;
+            using (var maske = new Maske())
+            {
+                meldungen = MitDialogen<MITETOR.helperForms.MassBookingForm>(() => Menue(maske.Buchung, "massenBuchungOhneREErzeugungToolStripMenuItem"), form =>
+                {
+                    var auswahl = Alle(form).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single();
+                    auswahl.EditValue = auswahl.Properties.Items.Cast<MITETOR.helperForms.Auswahl<tblKursTimelineMainEntry>>().Single(k => k.Wert.GuidKursID == kurs.GuidKursID);
+                    var personen = Alle(form).OfType<CheckedListBox>().Single();
+                    personen.SetItemChecked(personen.Items.Cast<MITETOR.helperForms.Auswahl<tblTeilnehmer>>().ToList().FindIndex(p => p.Wert.TNID == person.TNID), true);
+                    form.BeginInvoke(new Action(() => KlickAuf(Alle(form).OfType<DevExpress.XtraEditors.SimpleButton>().Single())));
+                });
+            }
+
+            Assert.Equal(new[] { "1 Personen gebucht." }, meldungen);
+            Session db = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal((kurs.GuidKursID, "Massenbuchung"), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.Anmeldeart));
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+            Assert.False(new XPQuery<tblCashTermine>(db).Any(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
+        }
     }
 }
