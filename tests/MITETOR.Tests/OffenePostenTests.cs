@@ -1005,5 +1005,81 @@ namespace MITETOR.Tests
 
             Assert.Equal(string.Format("Rechnungen: {0:N2}   Gutschriften: {1:N2}   Bezahlt: {2:N2}   Offen: {3:N2}", 150m, 30m, 50m, 70m), summen);
         }
+
+        [Fact]
+        public void TheConsistencyCheckFindsAPaymentDateWithoutPaidMarkAndAnInvoiceNumberOfTwoReceivers()
+        {
+            var ohneMarke = Rechnung(100220, 40m, t => t.bezahltAm = DateTime.Today);
+            var erster = Rechnung(100221, 10m);
+            var zweiter = Rechnung(100221, 20m);
+            var richtig = Rechnung(100222, 30m);
+
+            var finanzen = Finanzen();
+            var befunde = new List<(int, string)>();
+            try
+            {
+                MitDialogen<MITETOR.frmKonsistenzCheck>(() => Waehle(finanzen, "navBarItemShowExtraForm"), pruefung =>
+                {
+                    befunde.AddRange(Alle(pruefung).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => ((int)z.Cells["Eintrag"].Value, (string)z.Cells["Pruefung"].Value)));
+                    pruefung.DialogResult = DialogResult.OK;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var ids = new[] { ohneMarke, erster, zweiter, richtig }.Select(t => t.AutoIDCashTermin).ToList();
+            Assert.Equal(new[]
+            {
+                (ohneMarke.AutoIDCashTermin, "Zahlungsdatum, aber nicht als bezahlt gekennzeichnet"),
+                (erster.AutoIDCashTermin, "Rechnungsnummer bei mehreren Empfängern"),
+                (zweiter.AutoIDCashTermin, "Rechnungsnummer bei mehreren Empfängern"),
+            }, befunde.Where(b => ids.Contains(b.Item1)).OrderBy(b => b.Item1));
+        }
+
+        [Fact]
+        public void TheSepaCheckBackMarksTheEntriesInTheFileAndRecordsThemAsCollected()
+        {
+            var drin = Rechnung(100230, 25m, t => { t.IBANKunde = "DE89370400440532013000"; t.SEPAUsedEndToEndReference = "E2E-100230"; });
+            var draussen = Rechnung(100231, 35m, t => { t.IBANKunde = "DE02120300000000202051"; t.SEPAUsedEndToEndReference = "E2E-100231"; });
+            string datei = Path.Combine(Path.GetTempPath(), "sepa-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(datei, "<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.008.001.02\"><CstmrDrctDbtInitn><PmtInf><DrctDbtTxInf><PmtId><EndToEndId>E2E-100230</EndToEndId></PmtId></DrctDbtTxInf></PmtInf></CstmrDrctDbtInitn></Document>");
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                meldungen = MitDialogen(() => Waehle(finanzen, "navbarItemSEPADateiCheckBack"), f =>
+                {
+                    if (f is MITETOR.helperForms.SepaCheckBack pruefung)
+                    {
+                        var knoepfe = Alle(pruefung).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                        pruefung.BeginInvoke(new Action(() =>
+                        {
+                            KlickAuf(knoepfe.Single(k => k.Text == "SEPA-Datei wählen"));
+                            KlickAuf(knoepfe.Single(k => k.Text == "Enthaltene als eingezogen kennzeichnen"));
+                            pruefung.DialogResult = DialogResult.OK;
+                        }));
+                        return true;
+                    }
+                    if (f.GetType().Name == "DialogForm")
+                    {
+                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = datei;
+                        ((Button)f.AcceptButton).PerformClick();
+                        return true;
+                    }
+                    return false;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                File.Delete(datei);
+            }
+
+            Assert.Contains("1 von 1 Einträgen der Datei gefunden.", meldungen);
+            Assert.Equal((true, false), (Gespeichert(drin).isSEPAProcessed, Gespeichert(draussen).isSEPAProcessed));
+        }
     }
 }
