@@ -1063,13 +1063,7 @@ namespace MITETOR.Tests
                         }));
                         return true;
                     }
-                    if (f.GetType().Name == "DialogForm")
-                    {
-                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = datei;
-                        ((Button)f.AcceptButton).PerformClick();
-                        return true;
-                    }
-                    return false;
+                    return DateiDialog(f, datei);
                 });
             }
             finally

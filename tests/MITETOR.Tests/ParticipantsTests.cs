@@ -299,5 +299,51 @@ namespace MITETOR.Tests
 
             Assert.Equal("70011", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(leiter.TNID).DebitorenKreditoren.Single().Kreditorennummer1);
         }
+
+        [Fact]
+        public void TheExcelImportAddsThePersonsOfTheListNotInTheAddressBookYet()
+        {
+            var vorhanden = Person(Name());
+            string neu = Name();
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var mappe = new ClosedXML.Excel.XLWorkbook())
+            {
+                var blatt = mappe.Worksheets.Add("Personen");
+                string[][] zeilen = { new[] { "Vorname", "Nachname", "E-Mail", "Straße", "PLZ", "Ort" }, new[] { "Hans", vorhanden.Nachname, "", "", "", "" }, new[] { "Ida", neu, "ida@example.org", "Hauptstr. 1", "70173", "Stuttgart" } };
+                for (int z = 0; z < zeilen.Length; z++)
+                    for (int s = 0; s < zeilen[z].Length; s++)
+                        blatt.Cell(z + 1, s + 1).Value = zeilen[z][s];
+                mappe.SaveAs(datei);
+            }
+
+            var adressbuch = Adressbuch();
+            try
+            {
+                MitDialogen(() => Leiste(adressbuch, "barButtonItemImportFromExcel"), f =>
+                {
+                    if (f is MITETOR.Import.frmImport import)
+                    {
+                        var knoepfe = Alle(import).OfType<SimpleButton>().ToList();
+                        import.BeginInvoke(new Action(() =>
+                        {
+                            KlickAuf(knoepfe.Single(k => k.Text == "Excel-Liste öffnen"));
+                            KlickAuf(knoepfe.Single(k => k.Text == "Neue Personen anlegen"));
+                            import.DialogResult = DialogResult.OK;
+                        }));
+                        return true;
+                    }
+                    return DateiDialog(f, datei);
+                });
+            }
+            finally
+            {
+                System.IO.File.Delete(datei);
+            }
+
+            var db = start.AusDerDatenbank();
+            Assert.Equal(1, new XPQuery<tblTeilnehmer>(db).Count(t => t.Nachname == vorhanden.Nachname));
+            var person = new XPQuery<tblTeilnehmer>(db).Single(t => t.Nachname == neu);
+            Assert.Equal(("Ida", true, "ida@example.org", "Stuttgart"), (person.Vorname, person.Participant, person.getEMail, person.TeilnehmerAdresse.Single().Ort));
+        }
     }
 }
