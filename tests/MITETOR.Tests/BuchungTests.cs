@@ -380,5 +380,56 @@ namespace MITETOR.Tests
             Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
             Assert.False(new XPQuery<tblCashTermine>(db).Any(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
         }
+
+        [Fact]
+        public void TheExcelListOfACourseBooksItsPersonsAndAddsThoseNotInTheAddressBook()
+        {
+            var kurs = Kurs("Spinning", 3, 10);
+            var bekannt = Person("Bekannt " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            string neu = "Neu " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string datei = Path.Combine(Path.GetTempPath(), "kursliste-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var mappe = new ClosedXML.Excel.XLWorkbook())
+            {
+                var blatt = mappe.Worksheets.Add("Teilnehmer");
+                string[][] zeilen = { new[] { "Vorname", "Nachname" }, new[] { "Berta", bekannt.Nachname }, new[] { "Ida", neu } };
+                for (int z = 0; z < zeilen.Length; z++)
+                    for (int s = 0; s < zeilen[z].Length; s++)
+                        blatt.Cell(z + 1, s + 1).Value = zeilen[z][s];
+                mappe.SaveAs(datei);
+            }
+
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, bekannt);
+                    MitDialogen(() => Menue(maske.Buchung, "KursteilnehmerAusExcelListeImportierenToolStripMenuItem"), f =>
+                    {
+                        if (f is MITETOR.helperForms.ImportParticipantsToCourse import)
+                        {
+                            var knoepfe = Alle(import).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                            import.BeginInvoke(new Action(() =>
+                            {
+                                KlickAuf(knoepfe.Single(k => k.Text == "Excel-Liste öffnen"));
+                                KlickAuf(knoepfe.Single(k => k.Text == "In den Kurs buchen"));
+                                import.DialogResult = DialogResult.OK;
+                            }));
+                            return true;
+                        }
+                        return DateiDialog(f, datei);
+                    });
+                }
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+
+            Session db = start.AusDerDatenbank();
+            var gebucht = new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.GuidIDFromCourse.GuidKursID == kurs.GuidKursID).Select(v => v.RefToTeilnehmer.Nachname).ToList();
+            Assert.Equal(new[] { bekannt.Nachname, neu }.OrderBy(n => n), gebucht.OrderBy(n => n));
+            Assert.Equal(1, new XPQuery<tblTeilnehmer>(db).Count(t => t.Nachname == bekannt.Nachname));
+            Assert.Equal(4, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblKursTimeline.GuidKursID.GuidKursID == kurs.GuidKursID));
+        }
     }
 }
