@@ -24,15 +24,15 @@ namespace MITETOR.Modules
                 .Where(c => !c.entwertet && c.ReferenzTeilnehmerTarif != null).Select(c => c.ReferenzTeilnehmerTarif).ToList());
             return new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session)
                 .Where(v => v.GuidIDFromCourse != null && !v.QuitByCustomer && v.RefToTeilnehmer != null).ToList()
-                .Where(v => v.GuidIDFromCourse.StartTime >= von && v.GuidIDFromCourse.StartTime <= bis && v.GuidIDFromCourse.Status != buchungsStatus.storniert && !abgerechnet.Contains(v))
+                .Where(v => v.GuidIDFromCourse.StartTimePersistent >= von && v.GuidIDFromCourse.StartTimePersistent <= bis && v.GuidIDFromCourse.Status != buchungsStatus.storniert && !abgerechnet.Contains(v))
                 .OrderBy(v => (v.Besteller ?? v.RefToTeilnehmer).DisplayName)
                 .ThenBy(v => v.GuidIDFromCourse.KursIDReftblKursPool?.KursBezeichung)
-                .ThenBy(v => v.GuidIDFromCourse.StartTime)
+                .ThenBy(v => v.GuidIDFromCourse.StartTimePersistent)
                 .Select(v => new Rechnungsposten
                 {
                     InvoiceReceiver = v.Besteller ?? v.RefToTeilnehmer,
                     Vertrag = v,
-                    Beschreibung = string.Format("{0} – {1} {2} ({3:d})", v.GuidIDFromCourse.KursIDReftblKursPool?.KursBezeichung, v.GuidIDFromCourse.Kursnummer, v.RefToTeilnehmer.DisplayName, v.GuidIDFromCourse.StartTime),
+                    Beschreibung = string.Format("{0} – {1} {2} ({3:d})", v.GuidIDFromCourse.KursIDReftblKursPool?.KursBezeichung, v.GuidIDFromCourse.Kursnummer, v.RefToTeilnehmer.DisplayName, v.GuidIDFromCourse.StartTimePersistent),
                     Betrag = v.GuidIDFromCourse.BruttoPreis
                 }).ToList();
         }

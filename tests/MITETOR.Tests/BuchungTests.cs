@@ -431,5 +431,54 @@ namespace MITETOR.Tests
             Assert.Equal(1, new XPQuery<tblTeilnehmer>(db).Count(t => t.Nachname == bekannt.Nachname));
             Assert.Equal(4, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblKursTimeline.GuidKursID.GuidKursID == kurs.GuidKursID));
         }
+
+        [Fact]
+        public void TheSingleLessonBillingRunBillsTheLessonsTakenInThePeriodAtTheCoursePricePerDate()
+        {
+            Session session = XpoDefault.Session;
+            var person = Person("Einzel " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Einzelstunden", DisplayedKursName = "Einzelstunden", Kursnummer = "ES-" + person.TNID, BruttoPreis = 90m };
+            var tage = new[] { 1, 8, 15 }.Select(tag => new DateTime(2011, 3, tag, 18, 0, 0)).ToList();
+            var termine = tage.Select(t => new tblKursTimeline(session) { GuidKursID = kurs, Kursname = kurs.Kursname, StartTime = t, EndTime = t.AddHours(1) }).ToList();
+            termine.ForEach(t => kurs.KursTimeLine.Add(t));
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Einzelstunden" }, FromDate = tage[0] };
+            var stunden = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }).ToList();
+            stunden.ForEach(s => s.Save());
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var abrechnung = einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses;
+            einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses = KursOrganizer.CProperties.preisAuswahlREOffen.Gesamtpreis;
+            List<string> meldungen;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    meldungen = MitDialogen(() => Menue(maske.Buchung, "rechnungslegungohneIndividualRabatteToolStripMenuItem"), f =>
+                    {
+                        if (!(f is MITETOR.Modules.CreateInvoicesFormBookingsBasedOnSingleLesson lauf))
+                            return false;
+                        Feld<DevExpress.XtraEditors.DateEdit>(lauf, "dateVon").DateTime = new DateTime(2011, 3, 1);
+                        Feld<DevExpress.XtraEditors.DateEdit>(lauf, "dateBis").DateTime = new DateTime(2011, 3, 31);
+                        var knoepfe = Alle(lauf).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                        lauf.BeginInvoke(new Action(() =>
+                        {
+                            KlickAuf(knoepfe.Single(k => k.Text == "Daten ermitteln"));
+                            KlickAuf(knoepfe.Single(k => k.Text == "Abrechnen"));
+                            lauf.DialogResult = DialogResult.OK;
+                        }));
+                        return true;
+                    }, DialogResult.Yes);
+                }
+            }
+            finally
+            {
+                einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses = abrechnung;
+            }
+
+            Assert.Equal("1 Rechnungen erstellt.", meldungen.Last());
+            Session db = start.AusDerDatenbank();
+            var rechnung = new XPQuery<tblCashTermine>(db).Single(c => c.Besteller.TNID == person.TNID);
+            Assert.Equal((60m, vertrag.AutoIDNMTeilnehmerTarife), (rechnung.CashBetrag, rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife));
+            Assert.All(stunden, s => Assert.Equal(rechnung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(s.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
     }
 }
