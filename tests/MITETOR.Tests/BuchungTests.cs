@@ -480,5 +480,34 @@ namespace MITETOR.Tests
             Assert.Equal((60m, vertrag.AutoIDNMTeilnehmerTarife), (rechnung.CashBetrag, rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife));
             Assert.All(stunden, s => Assert.Equal(rechnung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(s.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
         }
+
+        [Fact]
+        public void ReactivatingACancelledContractClearsTheCancellationAndRunsItToTheChosenEnd()
+        {
+            var kurs = Kurs("Ballett", 3, 10);
+            var person = Person("Zurueck " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            DateTime ende = DateTime.Today.AddMonths(6);
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                vertrag.QuitByCustomer = true;
+                vertrag.ContractQuitReason = "Umzug";
+                vertrag.dateQuitedOutOfConract = DateTime.Today;
+                vertrag.Save();
+                maske.Waehle(kurs, person);
+                maske.WaehleAnmeldung(person);
+                MitDialogen<MITETOR.userControls.reactivateContractsWithDate>(() => Menue(maske.Buchung, "toolStripMenuItemContractReaktivieren"), dialog =>
+                {
+                    Alle(dialog).OfType<DevExpress.XtraEditors.DateEdit>().Single().DateTime = ende;
+                    KlickAuf(dialog.AcceptButton);
+                });
+            }
+
+            var gespeichert = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal((false, false, "", ende), (gespeichert.QuitByCustomer, gespeichert.Expired, gespeichert.ContractQuitReason, gespeichert.ToDate));
+            Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+        }
     }
 }
