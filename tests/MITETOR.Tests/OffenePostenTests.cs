@@ -1075,5 +1075,35 @@ namespace MITETOR.Tests
             Assert.Contains("1 von 1 Einträgen der Datei gefunden.", meldungen);
             Assert.Equal((true, false), (Gespeichert(drin).isSEPAProcessed, Gespeichert(draussen).isSEPAProcessed));
         }
+
+        [Fact]
+        public void ChangingThePaymentDetailsOfAnInvoiceStoresTheIbanAndOnConfirmationANewAccountOfThePayer()
+        {
+            var rechnung = Rechnung(100240, 45m);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen<MITETOR.helperForms.changeZahlartOffenePosten>(() => Menue(finanzen, "zahlartÄndernToolStripMenuItem"), dialog =>
+                {
+                    var felder = Alle(dialog).OfType<DevExpress.XtraEditors.TextEdit>().Where(t => t.GetType() == typeof(DevExpress.XtraEditors.TextEdit)).ToList();
+                    felder[0].Text = "Erika Kunde";
+                    felder[1].Text = "DE89 3704 0044 0532 0130 00";
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(meldungen);
+            var gespeichert = Gespeichert(rechnung);
+            Assert.Equal(("DE89370400440532013000", "37040044", "0532013000", "Erika Kunde"), (gespeichert.IBANKunde, gespeichert.Blz, gespeichert.Konto, gespeichert.KontoInhaber));
+            var konto = Assert.Single(new XPQuery<tblKonto>(start.AusDerDatenbank()).Where(k => k.RefTotblTeilnehmerKTO.TNID == rechnung.Besteller.TNID).ToList());
+            Assert.Equal(("37040044", "0532013000"), (konto.Blz, konto.Konto));
+        }
     }
 }
