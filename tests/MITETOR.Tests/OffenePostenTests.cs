@@ -1105,5 +1105,38 @@ namespace MITETOR.Tests
             var konto = Assert.Single(new XPQuery<tblKonto>(start.AusDerDatenbank()).Where(k => k.RefTotblTeilnehmerKTO.TNID == rechnung.Besteller.TNID).ToList());
             Assert.Equal(("37040044", "0532013000"), (konto.Blz, konto.Konto));
         }
+
+        [Fact]
+        public void APartPaymentCorrectedInItsEditorIsStoredOnTheInvoice()
+        {
+            var rechnung = Rechnung(100250, 80m, t =>
+            {
+                var zahlungen = new CPaymentAmountStatusList();
+                zahlungen.Data.Add(new paymentAmountStatus { dateOfPayment = DateTime.Today, payedAmount = 20m, usedAccount = "Kasse" });
+                t.setPaymentAmountStatusList(zahlungen);
+            });
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.helperForms.frmTeilzahlungsBearbeitung>(() => Waehle(finanzen, "navBarItemTeilbetragsBearbeitung"), dialog =>
+                {
+                    var tabelle = Alle(dialog).OfType<DataGridView>().Single();
+                    tabelle.CurrentCell = tabelle.Rows[0].Cells["payedAmount"];
+                    tabelle.BeginEdit(true);
+                    tabelle.EditingControl.Text = "25";
+                    KlickAuf(dialog.AcceptButton);
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var gespeichert = Gespeichert(rechnung);
+            var zahlung = Assert.Single(gespeichert.getPaymentAmountStatusList(gespeichert.paymentAmountStatus).Data);
+            Assert.Equal((25m, "Kasse"), (zahlung.payedAmount, zahlung.usedAccount));
+        }
     }
 }
