@@ -509,5 +509,31 @@ namespace MITETOR.Tests
             Assert.Equal((false, false, "", ende), (gespeichert.QuitByCustomer, gespeichert.Expired, gespeichert.ContractQuitReason, gespeichert.ToDate));
             Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
         }
+
+        [Fact]
+        public void TheHistoryOfABookedContractShowsItsBookingEntry()
+        {
+            var kurs = Kurs("Tango", 3, 10);
+            var person = Person("Historie " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var eintraege = new List<Contracthistory>();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                maske.Waehle(kurs, person);
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                var historie = maske.Sicht("gridBookedMembership");
+                historie.FocusedRowHandle = Enumerable.Range(0, historie.RowCount).Single(i => ((BookingHistory)historie.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                MitDialogen<MITETOR.helperForms.ContractHistoryViewer>(() => Menue(maske.Buchung, "toolStripMenuItem2"), viewer =>
+                {
+                    eintraege.AddRange((IEnumerable<Contracthistory>)Alle(viewer).OfType<DataGridView>().Single().DataSource);
+                    viewer.DialogResult = DialogResult.OK;
+                });
+            }
+
+            var eintrag = Assert.Single(eintraege);
+            Assert.Equal((DateTime.Today.AddDays(3), DateTime.Today.AddDays(10)), (eintrag.vertragStart, eintrag.vertragEnde));
+            Assert.StartsWith(Datenbank.Login.frm_login.Instance().User, eintrag.angelegtDurch);
+        }
     }
 }
