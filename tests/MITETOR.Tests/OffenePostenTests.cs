@@ -1138,5 +1138,33 @@ namespace MITETOR.Tests
             var zahlung = Assert.Single(gespeichert.getPaymentAmountStatusList(gespeichert.paymentAmountStatus).Data);
             Assert.Equal((25m, "Kasse"), (zahlung.payedAmount, zahlung.usedAccount));
         }
+
+        [Fact]
+        public void TheSepaDataEditedOnAnInvoiceItemArePassedToTheOtherItemsOfTheInvoiceOnRequest()
+        {
+            var erster = Rechnung(100260, 30m);
+            var zweiter = Rechnung(100260, 40m, t => { t.Besteller = erster.Besteller; t.ReferenzTeilnehmerTarif.RefToTeilnehmer = erster.Besteller; t.ReferenzTeilnehmerTarif.Besteller = erster.Besteller; });
+            DateTime einzug = DateTime.Today.AddDays(20);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", erster);
+                meldungen = MitDialogen<MITETOR.helperForms.SEPAUeberarbeitungCashTermin>(() => Waehle(finanzen, "navBarItemSEPAAufbereitung"), dialog =>
+                {
+                    Alle(dialog).OfType<DevExpress.XtraEditors.TextEdit>().First(t => t.GetType() == typeof(DevExpress.XtraEditors.TextEdit)).Text = "de89 3704 0044 0532 0130 00";
+                    Alle(dialog).OfType<DevExpress.XtraEditors.DateEdit>().First().DateTime = einzug;
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(meldungen);
+            Assert.All(new[] { erster, zweiter }.Select(Gespeichert), t => Assert.Equal(("DE89370400440532013000", einzug), (t.IBANKunde, t.Ausfuehrungstermin)));
+        }
     }
 }
