@@ -1166,5 +1166,38 @@ namespace MITETOR.Tests
             Assert.Single(meldungen);
             Assert.All(new[] { erster, zweiter }.Select(Gespeichert), t => Assert.Equal(("DE89370400440532013000", einzug), (t.IBANKunde, t.Ausfuehrungstermin)));
         }
+
+        [Fact]
+        public void ThePriceCategoryOfACourseInvoicesContractIsCorrectedToOneOfTheCourseTypesPrices()
+        {
+            var art = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Pilates", GesamtPreis = 100m, ReduzierterBetragNetto = 80m, UmsatzsteuerWert = 19m, repGuid = Guid.NewGuid().ToString() };
+            art.Save();
+            var rechnung = Rechnung(100270, 119m, t =>
+            {
+                t.ReferenzTeilnehmerTarif.GuidIDFromCourse = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = art, Kursnummer = "P-270", Kursname = "Pilates" };
+                t.ReferenzTeilnehmerTarif.GuidIDFromCourse.Save();
+                t.ReferenzTeilnehmerTarif.PriceCategory = "Normalpreis";
+            });
+
+            var finanzen = Finanzen();
+            var angeboten = new List<string>();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.helperForms.PreiskategorieNachbessern>(() => Waehle(finanzen, "navBarItemChangePreiskategorie"), dialog =>
+                {
+                    angeboten.AddRange(((System.Collections.IEnumerable)dialog.cboPriceModell.Properties.DataSource).Cast<priceDetails>().Select(p => p.Description));
+                    dialog.cboPriceModell.EditValue = "reduzierter Preis";
+                    KlickAuf(dialog.AcceptButton);
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(new[] { "Normalpreis", "reduzierter Preis" }, angeboten);
+            Assert.Equal("reduzierter Preis", Gespeichert(rechnung).ReferenzTeilnehmerTarif.PriceCategory);
+        }
     }
 }
