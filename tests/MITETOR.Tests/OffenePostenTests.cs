@@ -1199,5 +1199,44 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { "Normalpreis", "reduzierter Preis" }, angeboten);
             Assert.Equal("reduzierter Preis", Gespeichert(rechnung).ReferenzTeilnehmerTarif.PriceCategory);
         }
+
+        [Fact]
+        public void ABankStatementAsCamtCsvBooksThePaymentsCoveringTheInvoiceTheirPurposeNames()
+        {
+            var erster = Rechnung(100280, 30m);
+            var zweiter = Rechnung(100280, 29.5m, t => { t.Besteller = erster.Besteller; t.ReferenzTeilnehmerTarif.Besteller = erster.Besteller; });
+            var teilweise = Rechnung(100281, 50m);
+            string datei = Path.Combine(Path.GetTempPath(), "camt-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllLines(datei, new[]
+            {
+                "Buchungstag;Verwendungszweck;Beguenstigter/Zahlungspflichtiger;Betrag",
+                "03.12.2026;\"RE 100280; Kurs\";Erika Kunde;59,50",
+                "04.12.2026;Rechnung 100281;Erika Kunde;20,00",
+            }, System.Text.Encoding.Default);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Waehle(finanzen, "navBarItemCAMTCSV");
+                var editor = Application.OpenForms.OfType<MITETOR.helperForms.CAMTCSVEditor>().Single();
+                var knoepfe = Alle(editor).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                meldungen = MitDialogen(() =>
+                {
+                    KlickAuf(knoepfe.Single(k => k.Text == "CSV-Datei öffnen"));
+                    KlickAuf(knoepfe.Single(k => k.Text == "Zugeordnete Zahlungen buchen"));
+                }, DialogResult.OK, datei);
+                editor.Dispose();
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                File.Delete(datei);
+            }
+
+            Assert.Equal(new[] { "1 Zahlungen gebucht." }, meldungen);
+            Assert.All(new[] { erster, zweiter }.Select(Gespeichert), t => Assert.Equal((true, new DateTime(2026, 12, 3)), (t.isProcessedCashTermine, t.bezahltAm)));
+            Assert.False(Gespeichert(teilweise).isProcessedCashTermine);
+        }
     }
 }
