@@ -1238,5 +1238,40 @@ namespace MITETOR.Tests
             Assert.All(new[] { erster, zweiter }.Select(Gespeichert), t => Assert.Equal((true, new DateTime(2026, 12, 3)), (t.isProcessedCashTermine, t.bezahltAm)));
             Assert.False(Gespeichert(teilweise).isProcessedCashTermine);
         }
+
+        [Fact]
+        public void AnInvoiceThatHasADocumentIsMadeAnewWhenTheUserChoosesSo()
+        {
+            Vorlage("RechnungsvorlageKursBuchung", @"Rechnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.Rechnung);
+            CHelperClasses.setPropsTextEdit();
+            var alt = new centralGeneratedDocuments(XpoDefault.Session) { DocName = "Rechnung 100290 alt", topic = "Rechnung", docExt = ".rtf", RtfText = @"{\rtf1\ansi alt}", DocumentType = centralGeneratedDocuments.documentType.Rechnung };
+            alt.Save();
+            var rechnung = Rechnung(100290, 60m, t => t.docID = alt.centralStorageID);
+
+            var finanzen = Finanzen();
+            List<string> dialoge;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                dialoge = MitDialogen(() => Waehle(finanzen, "navBarItemREHauptFormular"), f =>
+                {
+                    if (!(f is MITETOR.helperForms.InvoiceRePrintOrNew auswahl))
+                        return false;
+                    KlickAuf(Alle(auswahl).OfType<DevExpress.XtraEditors.SimpleButton>().Single(k => k.Text == "Neues Dokument erstellen"));
+                    return true;
+                }, DialogResult.No);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
+                    editor.Dispose();
+            }
+
+            Assert.StartsWith("Auswahl", dialoge[0]);
+            var neu = Gespeichert(rechnung).docID;
+            Assert.NotEqual(alt.centralStorageID, neu);
+            Assert.Contains("Rechnung 100290 an Kunde 100290", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(neu).RtfText);
+        }
     }
 }
