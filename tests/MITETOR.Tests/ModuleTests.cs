@@ -423,5 +423,30 @@ namespace MITETOR.Tests
             Assert.Equal(new[] { kollege.repGuid }, gespeichert.inhouseOfferPersonsList.Select(p => p.personRepGuid));
             Assert.Equal(1200m, gespeichert.fixedTotalAmount);
         }
+
+        [Fact]
+        public void EditingANoteFromItsMenuStoresTheNewHeadlineAndText()
+        {
+            Session session = XpoDefault.Session;
+            var person = new tblTeilnehmer(session) { DisplayName = "Notiert, Nora", Nachname = "Notiert" };
+            person.Save();
+            var notiz = new tblNotizen(session) { datensatzID = person.TNID, notizQuelle = tblNotizen.notizGrund.participants, Headline = "Anruf", Notiz = "Rückruf erbeten", notizZeit = DateTime.Now.AddDays(-1), notizAufgenommenVon = "admin" };
+            notiz.Save();
+
+            using (var form = Zeige(new centralNotizen(centralNotizen.aufrufendeMaske.Participants, true, person.TNID, false)))
+            {
+                var karten = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<GridControl>(form, "gridControl1").MainView;
+                karten.FocusedRowHandle = 0;
+                MitDialogen<centralNotizenAdd>(() => Menue(form, "bearbeitenToolStripMenuItem"), dialog =>
+                {
+                    Alle(dialog).OfType<DevExpress.XtraEditors.MemoEdit>().Single().Text = "Zurückgerufen, Termin vereinbart";
+                    Alle(dialog).OfType<DevExpress.XtraEditors.TextEdit>().First(t => t.GetType() == typeof(DevExpress.XtraEditors.TextEdit)).Text = "Anruf erledigt";
+                    KlickAuf(dialog.AcceptButton);
+                });
+            }
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblNotizen>(notiz.ID);
+            Assert.Equal(("Anruf erledigt", "Zurückgerufen, Termin vereinbart", "admin", notiz.notizZeit.Date), (gespeichert.Headline, gespeichert.Notiz, gespeichert.notizAufgenommenVon, gespeichert.notizZeit.Date));
+        }
     }
 }
