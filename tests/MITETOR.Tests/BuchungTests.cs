@@ -535,5 +535,39 @@ namespace MITETOR.Tests
             Assert.Equal((DateTime.Today.AddDays(3), DateTime.Today.AddDays(10)), (eintrag.vertragStart, eintrag.vertragEnde));
             Assert.StartsWith(Datenbank.Login.frm_login.Instance().User, eintrag.angelegtDurch);
         }
+
+        [Fact]
+        public void AUnitOfThePersonsCourseUnitAccountCorrectedInItsEditorIsStoredWithThePerson()
+        {
+            var kurs = Kurs("Karate", 3);
+            var person = Person("Einheiten " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            person.setCourseUnitCounters(new CourseUnitCounterList { data = new List<CourseUnitCounterItems> { new CourseUnitCounterItems { courseUnits = 10m, createdOn = DateTime.Today, createdBy = "admin" } } });
+            person.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            bool vorher = einstellungen.nutzeCourseUnitCounterOnBookingForm;
+            einstellungen.nutzeCourseUnitCounterOnBookingForm = true;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitDialogen<MITETOR.helperForms.CourseUnitCounterForm>(() => Menue(maske.Buchung, "verbrauchseinheitenBearbeitenToolStripMenuItem"), konto =>
+                    {
+                        var tabelle = Alle(konto).OfType<DataGridView>().Single();
+                        tabelle.CurrentCell = tabelle.Rows[0].Cells["courseUnits"];
+                        tabelle.BeginEdit(true);
+                        tabelle.EditingControl.Text = "8";
+                        KlickAuf(konto.AcceptButton);
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.nutzeCourseUnitCounterOnBookingForm = vorher;
+            }
+
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
+            Assert.Equal(8m, Assert.Single(gespeichert.getCourseUnitCounters().data).courseUnits);
+        }
     }
 }
