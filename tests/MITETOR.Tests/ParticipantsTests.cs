@@ -1140,5 +1140,24 @@ namespace MITETOR.Tests
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
             Assert.Equal((firma.TNID, "Einkauf"), (gespeichert.Reference, gespeichert.Abteilung));
         }
+
+        [Fact]
+        public void ThePriceListOfACustomerShowsTheContractsItPaysWithTheirPriceCategory()
+        {
+            var kunde = Person(Name());
+            var kind = Person(Name());
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = kind, Besteller = kunde, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Schwimmkurs" }, PriceCategory = "reduzierter Preis", FromDate = DateTime.Today }.Save();
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = kind, Besteller = kind, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Fremder Vertrag" }, FromDate = DateTime.Today }.Save();
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, kunde);
+            var zeilen = new List<string>();
+            MitDialogen<MITETOR.helperForms.PricesPerCustomer>(() => Menue(adressbuch, "kundenpreislisteKonfigurierenKursartenToolStripMenuItem"), liste =>
+            {
+                zeilen.AddRange(Alle(liste).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => z.Cells["Vertrag"].Value + " / " + z.Cells["Preiskategorie"].Value));
+                liste.DialogResult = DialogResult.OK;
+            });
+
+            Assert.Equal(new[] { "Schwimmkurs / reduzierter Preis" }, zeilen);
+        }
     }
 }
