@@ -569,5 +569,36 @@ namespace MITETOR.Tests
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
             Assert.Equal(8m, Assert.Single(gespeichert.getCourseUnitCounters().data).courseUnits);
         }
+
+        [Fact]
+        public void AVoucherCodeEnteredForThePersonAssignsTheVoucherToThem()
+        {
+            var kurs = Kurs("Yoga", 3);
+            var person = Person("Gutschein " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            string code = "GS-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var gutschein = new tblTarifeTeilnehmer(XpoDefault.Session) { GutscheinCode = code, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Gutschein 50 EUR" }, FromDate = DateTime.Today };
+            gutschein.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.nutzeGutscheinModul;
+            einstellungen.nutzeGutscheinModul = KursOrganizer.CProperties.boolVal.ja;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitDialogen<MITETOR.helperForms.getGutscheinCode>(() => Klick(maske.Buchung, "lblGetGutscheinCode"), dialog =>
+                    {
+                        Alle(dialog).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = code;
+                        KlickAuf(dialog.AcceptButton);
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.nutzeGutscheinModul = vorher;
+            }
+
+            Assert.Equal(person.TNID, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(gutschein.AutoIDNMTeilnehmerTarife).RefToTeilnehmer.TNID);
+        }
     }
 }
