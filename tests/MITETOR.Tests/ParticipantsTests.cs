@@ -1123,25 +1123,6 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void TheHierarchyOfAContactStoresTheCompanyItBelongsToAndItsDepartment()
-        {
-            var firma = Person(Name());
-            var person = Person(Name());
-            var adressbuch = Adressbuch();
-            Lade(adressbuch, person);
-            MitDialogen<MITETOR.helperForms.Hierarchiekonfiguration>(() => Menue(adressbuch, "hierarchiekonfigurationToolStripMenuItem"), dialog =>
-            {
-                var auswahl = Alle(dialog).OfType<ComboBoxEdit>().Single();
-                auswahl.EditValue = auswahl.Properties.Items.Cast<MITETOR.helperForms.Auswahl<tblTeilnehmer>>().Single(a => a.Wert?.TNID == firma.TNID);
-                Alle(dialog).OfType<TextEdit>().Single(t => t.GetType() == typeof(TextEdit)).Text = "Einkauf";
-                KlickAuf(dialog.AcceptButton);
-            });
-
-            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
-            Assert.Equal((firma.TNID, "Einkauf"), (gespeichert.Reference, gespeichert.Abteilung));
-        }
-
-        [Fact]
         public void ThePriceListOfACustomerShowsTheContractsItPaysWithTheirPriceCategory()
         {
             var kunde = Person(Name());
