@@ -143,7 +143,10 @@ namespace K3Daten
 
         public bool NutzeWebShop { get; set; }
 
-        public Session webSession { get; set; }
+        private Session webSessionFeld;
+
+        /// <summary>A session on the web database (WebConnect), opened on first use unless one was set.</summary>
+        public Session webSession { get => webSessionFeld ?? (webSessionFeld = WebConnect?.GetNewSession()); set => webSessionFeld = value; }
 
         /// <summary>The connection to the program's database.</summary>
         public Datenbank.DBAL.CDBAL dbConnect { get; set; }

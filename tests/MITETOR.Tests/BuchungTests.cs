@@ -295,5 +295,66 @@ namespace MITETOR.Tests
                 Assert.Equal(mutter.TNID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kind.TNID).Besteller.TNID);
             }
         }
+
+        [Fact]
+        public void AMultiBookingBooksThePersonIntoEveryListedCourseAndEmptiesTheList()
+        {
+            var kurs1 = Kurs("Aquafit", 4);
+            var kurs2 = Kurs("Rueckenschule", 5, 12);
+            var person = Person("Mehrfach");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.kursBuchungMehrfachBuchungsOptionen;
+            eigenschaften.kursBuchungMehrfachBuchungsOptionen = KursOrganizer.CProperties.kursbuchungsOptionen.all;
+            using (var maske = new Maske())
+            try
+            {
+                var reiter = Feld<DevExpress.XtraLayout.TabbedControlGroup>(maske.Buchung, "tabbedControlGroup1");
+                reiter.SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(maske.Buchung, "layoutControlGroupMehrereKurse");
+                Application.DoEvents();
+                maske.Waehle(kurs1, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                maske.Waehle(kurs2, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                Assert.Equal(2, Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items.Count);
+                MitBestaetigung(() => Klick(maske.Buchung, "btnBookMultiKurseOhneEinzelEingabe"), f => false);
+
+                Session db = start.AusDerDatenbank();
+                var vertraege = new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.RefToTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(new[] { kurs1.GuidKursID, kurs2.GuidKursID }.OrderBy(g => g), vertraege.Select(v => v.GuidIDFromCourse.GuidKursID).OrderBy(g => g));
+                Assert.Equal(3, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID && t.Teilnehmer));
+                Assert.Empty(Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items);
+            }
+            finally
+            {
+                eigenschaften.kursBuchungMehrfachBuchungsOptionen = vorher;
+            }
+        }
+
+        [Fact]
+        public void TheLotteryBooksAsManyApplicantsFromTheWaitingListAsPlacesAreFreeAndTakesTheWinnersOffIt()
+        {
+            var kurs = Kurs("Tanzkurs", 4, 11);
+            kurs.KursIDReftblKursPool.TeilnehmerLimit = 1;
+            kurs.KursIDReftblKursPool.Save();
+            var bewerber = new[] { Person("Losglueck"), Person("Lospech") };
+            foreach (var person in bewerber)
+                foreach (var termin in kurs.KursTimeLine)
+                    new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, WarteListe = true, GuidIDKurs = kurs.GuidKursID, BookingDate = DateTime.Today }.Save();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, bewerber[0]);
+                MitBestaetigung(() => Menue(maske.Buchung, "losverfahrenAnwendenToolStripMenuItem"), f => false);
+
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.GuidIDFromCourse.GuidKursID == kurs.GuidKursID);
+                var gewinner = vertrag.RefToTeilnehmer.TNID;
+                Assert.Contains(gewinner, bewerber.Select(b => b.TNID));
+                Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == gewinner && t.Teilnehmer));
+                var warteliste = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.GuidIDKurs == kurs.GuidKursID && t.WarteListe).ToList();
+                Assert.Equal(2, warteliste.Count);
+                Assert.All(warteliste, t => Assert.NotEqual(gewinner, t.RefIDtblTeilnehmer.TNID));
+            }
+        }
+
     }
 }
