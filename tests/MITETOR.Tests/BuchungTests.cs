@@ -356,5 +356,42 @@ namespace MITETOR.Tests
             }
         }
 
+        [Fact]
+        public void ACancelledCourseBookingIsReactivatedFromTheHistoryUntilTheEnteredEnd()
+        {
+            var kurs = Kurs("Bauchtanz", 7);
+            var person = Person("Wiederkehr");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                // As the cancellation leaves it: ended by the customer, with its reason.
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                vertrag.Expired = true;
+                vertrag.QuitByCustomer = true;
+                vertrag.ContractQuitReason = "Umzug";
+                vertrag.Save();
+                maske.Waehle(kurs, person);
+                var historie = maske.Sicht("gridBookedMembership");
+                int zeile = Enumerable.Range(0, historie.RowCount).Single(i => ((BookingHistory)historie.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                KlickeZeile(Feld<GridControl>(maske.Buchung, "dGVBookedMembership"), zeile);
+                DateTime ende = DateTime.Today.AddDays(60);
+                var dialoge = MitBestaetigung(() => Menue(maske.Buchung, "toolStripBuchungReaktivieren"), f =>
+                {
+                    if (f is MITETOR.userControls.reactivateContractsWithDate)
+                    {
+                        Alle(f).OfType<DevExpress.XtraEditors.DateEdit>().Single().DateTime = ende;
+                        return false;
+                    }
+                    f.DialogResult = DialogResult.Yes;
+                    return true;
+                });
+
+                Assert.Equal(2, dialoge.Count);
+                var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((false, false, "", ende), (gespeichert.Expired, gespeichert.QuitByCustomer, gespeichert.ContractQuitReason ?? "", gespeichert.ToDate.Date));
+                Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+            }
+        }
     }
 }
