@@ -727,6 +727,7 @@ namespace MITETOR.Booking
                 if (gridViewTeilnehmerListe.GetRow(i) is K3Daten.tblTeilnehmer zeile && zeile.TNID == teil.TNID)
                 {
                     gridViewTeilnehmerListe.FocusedRowHandle = i;
+                    gridViewTeilnehmer_AlleViews_RowClick(this, null);
                     break;
                 }
             }

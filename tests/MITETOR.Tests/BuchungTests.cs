@@ -393,5 +393,27 @@ namespace MITETOR.Tests
                 Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
             }
         }
+    
+        [Fact]
+        public void AnEntryPickedFromTheGlobalWaitingListChoosesItsPersonAndFindsItsCourse()
+        {
+            var kurs = Kurs("Salsa fuer Paare", 9);
+            Kurs("Hip Hop", 9);
+            var person = Person("Wartend");
+            new tblGlobalWaitingList(XpoDefault.Session) { Headline = "Salsa gewuenscht", idTeilnehmer = person.TNID, GuidSpeziellerKurs = kurs.GuidKursID, TerminFindenZum = DateTime.Today.AddDays(1) }.Save();
+            using (var maske = new Maske())
+            {
+                MitBestaetigung(() => Klick(maske.Buchung, "lblOpenGlobaleWarteliste"), f =>
+                {
+                    var zeilen = Feld<ColumnView>(f, "gridViewWarteliste");
+                    DoppelKlick(Feld<GridControl>(f, "dGVWarteliste"), Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblGlobalWaitingList)zeilen.GetRow(i)).idTeilnehmer == person.TNID));
+                    return true;
+                });
+
+                Assert.Equal(person.DisplayName, Feld<DevExpress.XtraEditors.TextEdit>(maske.Buchung, "txtSelectedPerson").Text);
+                var kurse = maske.Sicht("advBandedGridaktuelleKurse");
+                Assert.Equal(new[] { kurs.GuidKursID }, Enumerable.Range(0, kurse.RowCount).Select(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID));
+            }
+        }
     }
 }
