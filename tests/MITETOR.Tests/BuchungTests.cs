@@ -415,5 +415,27 @@ namespace MITETOR.Tests
                 Assert.Equal(new[] { kurs.GuidKursID }, Enumerable.Range(0, kurse.RowCount).Select(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID));
             }
         }
+    
+        [Fact]
+        public void AMailToAllOfTheCourseOpensTheLetterEditorForItsParticipantsAndTheirContracts()
+        {
+            var kurs = Kurs("Nordic Walking", 6);
+            var person = Person("Empfaenger");
+            start.MitRechten();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                MitBestaetigung(() => Menue(maske.Buchung, "eMailAnAlleSendenToolStripMenuItem"), f => false);
+
+                var editor = Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperCentralKursListe>().Single();
+                editor.Close();
+                var werte = globaleWerteTextEditor.Instance();
+                Assert.Equal(kurs.GuidKursID, werte.guidKurs);
+                Assert.Equal(new[] { person.TNID }, werte.teilnehmerIDListe);
+                Assert.Equal(new[] { vertrag.AutoIDNMTeilnehmerTarife }, CashLoaders.Instance().tarifeDerKundenVonBuchungsForm.Select(t => t.AutoIDNMTeilnehmerTarife));
+            }
+        }
     }
 }
