@@ -131,6 +131,48 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AWebAccountRegistrationAppliedToAnExistingCustomerGivesHimTheLoginHereAndOnTheWeb()
+        {
+            var kunde = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Herr", Vorname = "Otto", Nachname = "Obermaier", DisplayName = "Obermaier, Otto", ZusatzID = "K-7101", repGuid = streamHelper.getGuid() };
+            kunde.Save();
+            // The replicator's copy of the customer in the web database.
+            new tblTeilnehmer(start.WebVerbindung.GetNewSession()) { Anrede = "Herr", Vorname = "Otto", Nachname = "Obermaier", DisplayName = "Obermaier, Otto", repGuid = kunde.repGuid }.Save();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            var registrierung = new IndependentClassLibrary.Registrierung
+            {
+                Teilnehmer = new IndependentClassLibrary.RegistrierungTeilnehmer
+                {
+                    Anrede = "Herr", Vorname = "Otto", Nachname = "Obermaier", Benutzername = "oobermaier", Passwort = "geheim7",
+                    Address = new IndependentClassLibrary.RegistrierungAdresse { Strasse = "Bahnhofstr.", Hausnummer = "8", PLZ = "80335", Ort = "München" },
+                    contact = new IndependentClassLibrary.RegistrierungKontakt { Email = "otto@example.org" },
+                },
+            };
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Teilnehmerregistrierungsdaten", OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(registrierung) };
+            korb.Save();
+
+            using (var maske = new MITETOR.Booking.ProcessRegistration())
+            {
+                MitDialogen(() => Zeige(maske));
+                var liste = Feld<ColumnView>(maske, "gridView1");
+                DoppelKlickAufGrid(Feld<GridControl>(maske, "gridControl1"), Enumerable.Range(0, liste.RowCount).Single(i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == "oobermaier"));
+                var adressbuch = Feld<MITETOR.ParticipantsExtensions.CustomerListUserControl>(maske, "customerListUserControl1").gridViewTeilnehmerListe;
+                adressbuch.FocusedRowHandle = Enumerable.Range(0, adressbuch.RowCount).Single(i => ((tblTeilnehmer)adressbuch.GetRow(i)).TNID == kunde.TNID);
+                var fragen = MitDialogen(() => Klick(maske, "btnMerge"), DialogResult.Yes);
+
+                Assert.Equal(2, fragen.Count);
+                var hier = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(kunde.TNID);
+                var imWeb = new XPQuery<tblTeilnehmer>(start.WebVerbindung.GetNewSession()).Single(t => t.repGuid == kunde.repGuid);
+                foreach (var person in new[] { hier, imWeb })
+                {
+                    Assert.Equal(("oobermaier", "geheim7", tblTeilnehmer.authenticationType.password_pcExtern), (person.UserName, person.Pwd, person.AuthMethod));
+                    Assert.True(person.getRightsManagement().Booking);
+                }
+                var verarbeitet = new XPQuery<tblShoppingBasket>(start.WebVerbindung.GetNewSession()).Single(k => k.OrderID == korb.OrderID);
+                Assert.Equal((true, tblShoppingBasket.processKind.change_existing_proccess, kunde.repGuid), (verarbeitet.IsProcessedByBooking, verarbeitet.KindOfChoosenProcess, verarbeitet.PatchedToExistingMemberRepGuid));
+            }
+        }
+
+        [Fact]
         public void AWebRegistrationFormIsTakenIntoWorkWithItsCourseAndARefusalMarksItProcessed()
         {
             var kurs = BuchungTests.Kurs("Aquafit", 4, 11);
