@@ -348,6 +348,50 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void BatchBookingAnOrderLineBooksItsKnownParticipantsIntoTheCourseBilledToTheKnownReceiver()
+        {
+            var kurs = BuchungTests.Kurs("Kanufahren", 8, 15);
+            var mutter = BuchungTests.Person("Stammkundin");
+            var kind = BuchungTests.Person("Stammkind");
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            var bestellung = new BookingFormatXML.bookings
+            {
+                InvoiceReceiverData = new BookingFormatXML.bookingsInvoiceReceiverData { Anrede = "Frau", Vorname = "Berta", Nachname = "Stammkundin", KnownUser = true, Tnid = mutter.repGuid, ContactCollection = new[] { new BookingFormatXML.bookingsInvoiceReceiverDataContact { type = "eMail", content = "berta@example.org" } } },
+                BookingItems = new[]
+                {
+                    new BookingFormatXML.bookingsBookinbgItem
+                    {
+                        Guid = kurs.GuidKursID.ToString(), isKursItem = true,
+                        Participants = new[] { new BookingFormatXML.bookingsBookinbgItemParticipant { ItemID = "1", Anrede = "Frau", Vorname = "Berta", Nachname = "Stammkind", Tnid = kind.repGuid, KnownUser = true } },
+                    },
+                },
+            };
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Kanu " + kurs.Kursnummer, KnownUserID = mutter.repGuid, isProcessed = true, AGBAccepted = true, OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(bestellung) };
+            korb.Save();
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.WebDatenInterface;
+            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            try
+            {
+                var eingang = Webanmeldungen(fenster);
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "gridControl1"), Notizen(Feld<ColumnView>(eingang, "gridView1")).IndexOf(korb.OrderNote)));
+                var warenkorb = Feld<MITETOR.Booking.BookingFormShoppingBasket>(eingang, "bookingFormShoppingBasket2");
+                KlickeZeile(Feld<GridControl>(warenkorb, "gridControlOrderItems"), 0);
+                MitDialogen(() => Klick(warenkorb, "btnBookBatch"), DialogResult.No);
+
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == kind.TNID);
+                Assert.Equal((kurs.GuidKursID, mutter.TNID), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.Besteller.TNID));
+                Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == kind.TNID && t.Teilnehmer));
+            }
+            finally
+            {
+                eigenschaften.WebDatenInterface = vorher;
+            }
+        }
+
+        [Fact]
         public void TheRegistrationOverviewListsTheFormsFindsTheirBookingsAndExportsThem()
         {
             var kurs = BuchungTests.Kurs("Klettern", 9);
