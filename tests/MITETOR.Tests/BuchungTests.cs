@@ -295,5 +295,147 @@ namespace MITETOR.Tests
                 Assert.Equal(mutter.TNID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kind.TNID).Besteller.TNID);
             }
         }
+
+        [Fact]
+        public void AMultiBookingBooksThePersonIntoEveryListedCourseAndEmptiesTheList()
+        {
+            var kurs1 = Kurs("Aquafit", 4);
+            var kurs2 = Kurs("Rueckenschule", 5, 12);
+            var person = Person("Mehrfach");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.kursBuchungMehrfachBuchungsOptionen;
+            eigenschaften.kursBuchungMehrfachBuchungsOptionen = KursOrganizer.CProperties.kursbuchungsOptionen.all;
+            using (var maske = new Maske())
+            try
+            {
+                var reiter = Feld<DevExpress.XtraLayout.TabbedControlGroup>(maske.Buchung, "tabbedControlGroup1");
+                reiter.SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(maske.Buchung, "layoutControlGroupMehrereKurse");
+                Application.DoEvents();
+                maske.Waehle(kurs1, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                maske.Waehle(kurs2, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                Assert.Equal(2, Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items.Count);
+                MitBestaetigung(() => Klick(maske.Buchung, "btnBookMultiKurseOhneEinzelEingabe"), f => false);
+
+                Session db = start.AusDerDatenbank();
+                var vertraege = new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.RefToTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(new[] { kurs1.GuidKursID, kurs2.GuidKursID }.OrderBy(g => g), vertraege.Select(v => v.GuidIDFromCourse.GuidKursID).OrderBy(g => g));
+                Assert.Equal(3, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID && t.Teilnehmer));
+                Assert.Empty(Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items);
+            }
+            finally
+            {
+                eigenschaften.kursBuchungMehrfachBuchungsOptionen = vorher;
+            }
+        }
+
+        [Fact]
+        public void TheLotteryBooksAsManyApplicantsFromTheWaitingListAsPlacesAreFreeAndTakesTheWinnersOffIt()
+        {
+            var kurs = Kurs("Tanzkurs", 4, 11);
+            kurs.KursIDReftblKursPool.TeilnehmerLimit = 1;
+            kurs.KursIDReftblKursPool.Save();
+            var bewerber = new[] { Person("Losglueck"), Person("Lospech") };
+            foreach (var person in bewerber)
+                foreach (var termin in kurs.KursTimeLine)
+                    new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, WarteListe = true, GuidIDKurs = kurs.GuidKursID, BookingDate = DateTime.Today }.Save();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, bewerber[0]);
+                MitBestaetigung(() => Menue(maske.Buchung, "losverfahrenAnwendenToolStripMenuItem"), f => false);
+
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.GuidIDFromCourse.GuidKursID == kurs.GuidKursID);
+                var gewinner = vertrag.RefToTeilnehmer.TNID;
+                Assert.Contains(gewinner, bewerber.Select(b => b.TNID));
+                Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == gewinner && t.Teilnehmer));
+                var warteliste = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.GuidIDKurs == kurs.GuidKursID && t.WarteListe).ToList();
+                Assert.Equal(2, warteliste.Count);
+                Assert.All(warteliste, t => Assert.NotEqual(gewinner, t.RefIDtblTeilnehmer.TNID));
+            }
+        }
+
+        [Fact]
+        public void ACancelledCourseBookingIsReactivatedFromTheHistoryUntilTheEnteredEnd()
+        {
+            var kurs = Kurs("Bauchtanz", 7);
+            var person = Person("Wiederkehr");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                // As the cancellation leaves it: ended by the customer, with its reason.
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                vertrag.Expired = true;
+                vertrag.QuitByCustomer = true;
+                vertrag.ContractQuitReason = "Umzug";
+                vertrag.Save();
+                maske.Waehle(kurs, person);
+                var historie = maske.Sicht("gridBookedMembership");
+                int zeile = Enumerable.Range(0, historie.RowCount).Single(i => ((BookingHistory)historie.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                KlickeZeile(Feld<GridControl>(maske.Buchung, "dGVBookedMembership"), zeile);
+                DateTime ende = DateTime.Today.AddDays(60);
+                var dialoge = MitBestaetigung(() => Menue(maske.Buchung, "toolStripBuchungReaktivieren"), f =>
+                {
+                    if (f is MITETOR.userControls.reactivateContractsWithDate)
+                    {
+                        Alle(f).OfType<DevExpress.XtraEditors.DateEdit>().Single().DateTime = ende;
+                        return false;
+                    }
+                    f.DialogResult = DialogResult.Yes;
+                    return true;
+                });
+
+                Assert.Equal(2, dialoge.Count);
+                var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((false, false, "", ende), (gespeichert.Expired, gespeichert.QuitByCustomer, gespeichert.ContractQuitReason ?? "", gespeichert.ToDate.Date));
+                Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+            }
+        }
+    
+        [Fact]
+        public void AnEntryPickedFromTheGlobalWaitingListChoosesItsPersonAndFindsItsCourse()
+        {
+            var kurs = Kurs("Salsa fuer Paare", 9);
+            Kurs("Hip Hop", 9);
+            var person = Person("Wartend");
+            new tblGlobalWaitingList(XpoDefault.Session) { Headline = "Salsa gewuenscht", idTeilnehmer = person.TNID, GuidSpeziellerKurs = kurs.GuidKursID, TerminFindenZum = DateTime.Today.AddDays(1) }.Save();
+            using (var maske = new Maske())
+            {
+                MitBestaetigung(() => Klick(maske.Buchung, "lblOpenGlobaleWarteliste"), f =>
+                {
+                    var zeilen = Feld<ColumnView>(f, "gridViewWarteliste");
+                    DoppelKlick(Feld<GridControl>(f, "dGVWarteliste"), Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblGlobalWaitingList)zeilen.GetRow(i)).idTeilnehmer == person.TNID));
+                    return true;
+                });
+
+                Assert.Equal(person.DisplayName, Feld<DevExpress.XtraEditors.TextEdit>(maske.Buchung, "txtSelectedPerson").Text);
+                var kurse = maske.Sicht("advBandedGridaktuelleKurse");
+                Assert.Equal(new[] { kurs.GuidKursID }, Enumerable.Range(0, kurse.RowCount).Select(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID));
+            }
+        }
+    
+        [Fact]
+        public void AMailToAllOfTheCourseOpensTheLetterEditorForItsParticipantsAndTheirContracts()
+        {
+            var kurs = Kurs("Nordic Walking", 6);
+            var person = Person("Empfaenger");
+            start.MitRechten();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                MitBestaetigung(() => Menue(maske.Buchung, "eMailAnAlleSendenToolStripMenuItem"), f => false);
+
+                var editor = Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperCentralKursListe>().Single();
+                editor.Close();
+                var werte = globaleWerteTextEditor.Instance();
+                Assert.Equal(kurs.GuidKursID, werte.guidKurs);
+                Assert.Equal(new[] { person.TNID }, werte.teilnehmerIDListe);
+                Assert.Equal(new[] { vertrag.AutoIDNMTeilnehmerTarife }, CashLoaders.Instance().tarifeDerKundenVonBuchungsForm.Select(t => t.AutoIDNMTeilnehmerTarife));
+            }
+        }
     }
 }
