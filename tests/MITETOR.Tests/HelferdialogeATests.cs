@@ -408,5 +408,37 @@ namespace MITETOR.Tests
                 Assert.True(string.IsNullOrEmpty(db.GetObjectByKey<tblKursPool>(eigene.IDKursPool).additionalPriceInformation));
             }
         }
+
+        [Fact]
+        public void LessonLengthsOfAOneDayEventAreStoredWithItsCourseTypeAndResetClearsThem()
+        {
+            var pool = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Workshop " + Guid.NewGuid().ToString("N").Substring(0, 8), Aktiv = true, AnzahlEinheiten = 3, IsSpecialOneDayEvent = true, UmsatzsteuerWert = 19, repGuid = Guid.NewGuid().ToString() };
+            pool.Save();
+            // The screen saves a course type only with a tariff ticked.
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = pool, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Tarif " + pool.KursBezeichung, BasePrice = 50m, UmsatzsteuerWert = 19, aktiv = true, tarifDefinition = tblMitgliedschaft.tarifArt.nurBeiKursbuchung, repGuid = Guid.NewGuid().ToString() } }.Save();
+            // As the admin tile opens the course types screen; the "..." beside the duration opens the editor.
+            MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmKursStore>(null));
+            using (var grundlagen = Application.OpenForms.OfType<frmKursStore>().Last())
+            {
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                MitDialogen(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), Enumerable.Range(0, liste.DataRowCount).Single(i => (liste.GetRow(i) as tblKursPool)?.IDKursPool == pool.IDKursPool)));
+                MitDialogen<CreditPointEditorCoursePool>(() => Klick(grundlagen, "openUnitLengthEditor"), editor =>
+                {
+                    Assert.Equal("Einzelstundenlänge Editieren", editor.Text);
+                    Tippe(Feld<DevExpress.XtraGrid.GridControl>(editor, "dgvCreditpointEditor"), 1, "CreditPoints", "45");
+                    Klick(editor, "btnSaveAndExit");
+                });
+                Assert.False(Feld<SpinEdit>(grundlagen, "txtKursDuration").Enabled);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+                var gelesen = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool);
+                Assert.Equal(new[] { (1, 0m), (2, 45m), (3, 0m) }, gelesen.getUnitsLengthListPerLesson(gelesen.UnitLengthPerLessonField).UnitLengthList.Select(u => (u.UnitNumber, u.CreditPoints)));
+
+                MitDialogen<CreditPointEditorCoursePool>(() => Klick(grundlagen, "openUnitLengthEditor"), editor => Klick(editor, "btnDeactivate"));
+                Assert.True(Feld<SpinEdit>(grundlagen, "txtKursDuration").Enabled);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            var geleert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool);
+            Assert.Empty(geleert.getUnitsLengthListPerLesson(geleert.UnitLengthPerLessonField).UnitLengthList);
+        }
     }
 }

@@ -307,5 +307,34 @@ namespace MITETOR.Tests
                 start.MitRechten();
             }
         }
+
+        [Fact]
+        public void TheSeminarPortalTextOfACourseTypeIsEditedFromItsStoredTextAndSavedAtOnce()
+        {
+            var pool = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Excel " + Guid.NewGuid().ToString("N").Substring(0, 8), Aktiv = true, UmsatzsteuerWert = 19, repGuid = Guid.NewGuid().ToString(), semigatorDescription = "Tabellen für Einsteiger" };
+            pool.Save();
+            // The screen saves a course type only with a tariff ticked.
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = pool, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Tarif " + pool.KursBezeichung, BasePrice = 50m, UmsatzsteuerWert = 19, aktiv = true, tarifDefinition = tblMitgliedschaft.tarifArt.nurBeiKursbuchung, repGuid = Guid.NewGuid().ToString() } }.Save();
+            MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmKursStore>(null));
+            using (var grundlagen = Application.OpenForms.OfType<frmKursStore>().Last())
+            {
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(grundlagen, "gridKursStore");
+                MitDialogen(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), Enumerable.Range(0, liste.DataRowCount).Single(i => (liste.GetRow(i) as tblKursPool)?.IDKursPool == pool.IDKursPool)));
+                Reiter(grundlagen, "xtraTabOptikUndInhalt");
+                // "No" to taking the description as the base: the editor starts from the stored portal text.
+                var fragen = MitDialogen<frmReducedHTMLEdit>(() => Klick(grundlagen, "btnSemigatorText"), editor =>
+                {
+                    var text = Feld<MemoEdit>(editor, "memoEdit1");
+                    Assert.Equal("Tabellen für Einsteiger", text.Text);
+                    text.SelectionStart = 0;
+                    text.SelectionLength = 8;
+                    Klick(editor, "btnMarkStrong");
+                    Klick(editor, "btnOK");
+                }, DialogResult.No);
+                Assert.Single(fragen);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            Assert.Equal("<strong>Tabellen</strong> für Einsteiger", start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool).semigatorDescription);
+        }
     }
 }
