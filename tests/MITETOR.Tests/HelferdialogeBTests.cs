@@ -9,6 +9,7 @@ using K3Daten;
 using K3Daten.Data;
 using MITETOR.classes;
 using MITETOR.helperForms;
+using MITETOR.ParticipantsExtensions;
 using Xunit;
 using static MITETOR.Tests.Bedienung;
 
@@ -335,6 +336,39 @@ namespace MITETOR.Tests
                 Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
             }
             Assert.Equal("<strong>Tabellen</strong> für Einsteiger", start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool).semigatorDescription);
+        }
+
+        [Fact]
+        public void AStoredSmsOfAPersonIsShownReadOnlyWithItsDateAndSender()
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Ute", Nachname = "Sms" + Guid.NewGuid().ToString("N").Substring(0, 6), Participant = true, Payer = true };
+            person.DisplayName = person.Nachname + ", Ute";
+            person.Save();
+            var tag = new DateTime(2026, 11, 3, 10, 15, 0);
+            new centralGeneratedDocuments(XpoDefault.Session) { RefTotblTeilnehmerGD = person, docExt = ".sms", DocName = "SMS", topic = "Terminerinnerung", RtfText = "Ihr Kurs beginnt morgen", docDate = tag, Creator = "admin" }.Save();
+            // What MainFrm does at start, after the login; then the address book as the navigation opens it, the person is loaded from its list and the document opened.
+            K3Daten.nations.fillNationsList();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            DevExpress.Metro.Navigation.Navigation.Host = null;
+            DevExpress.Metro.Navigation.Navigation.GoTo<Participants>(null);
+            Application.DoEvents();
+            using (var fenster = Application.OpenForms.Cast<Form>().Last())
+            {
+                var adressbuch = fenster.Controls.OfType<Participants>().Single();
+                Waehle(adressbuch, "refreshToolStripMenuItem1");
+                var liste = Feld<CustomerListUserControl>(adressbuch, "customerListUserControl2");
+                liste.gridViewTeilnehmerListe.FocusedRowHandle = Enumerable.Range(0, liste.gridViewTeilnehmerListe.RowCount).Single(i => ((tblTeilnehmer)liste.gridViewTeilnehmerListe.GetRow(i)).TNID == person.TNID);
+                KlickAuf(liste.dGVTeilnehmerliste);
+                var dokumente = Feld<ColumnView>(adressbuch, "gridDocs");
+                dokumente.FocusedRowHandle = Enumerable.Range(0, dokumente.RowCount).Single(i => ((customerDocumentsRepresentation)dokumente.GetRow(i)).docExt == ".sms");
+                (string, string, bool) gezeigt = default;
+                MitDialogen<frmMemoTextEdit>(() => Klick(adressbuch, "lblOpenDok"), sms =>
+                {
+                    gezeigt = (sms.Text, Feld<MemoEdit>(sms, "memoEdit1").Text, Feld<MemoEdit>(sms, "memoEdit1").Enabled);
+                    sms.DialogResult = DialogResult.Cancel;
+                });
+                Assert.Equal(("SMS Text", "Ihr Kurs beginnt morgen vom: " + tag + " von: admin", false), gezeigt);
+            }
         }
     }
 }
