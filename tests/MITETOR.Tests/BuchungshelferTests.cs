@@ -58,6 +58,22 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AnExitCanShowThePastDatesAndTakeTheWholeCourseFromItsStart()
+        {
+            var kurs = Kurs(false);
+            // As leaving a finished course opens it (Booking deletePersonFromKurs).
+            using (var helfer = new TerminBuchungshelfer(true))
+            {
+                helfer.loadForm(kurs, ueberBuchung.teilnehmerAustrittOderStorno);
+                Zeige(helfer);
+                Feld<DevExpress.XtraEditors.CheckEdit>(helfer, "checkEdit1").Checked = false;
+                Assert.Equal(3, Feld<GridView>(helfer, "gridView1").RowCount);
+                Klick(helfer, "btnUseFullTimeline");
+                Assert.Equal((DialogResult.OK, DateTime.Today.AddDays(-1)), (helfer.DialogResult, helfer.selDate));
+            }
+        }
+
+        [Fact]
         public void AFullDateIsRefusedWithAMessageOnlyToUsersNotAllowedToOverbook()
         {
             var kurs = Kurs(true);

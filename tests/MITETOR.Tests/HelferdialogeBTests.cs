@@ -370,5 +370,31 @@ namespace MITETOR.Tests
                 Assert.Equal(("SMS Text", "Ihr Kurs beginnt morgen vom: " + tag + " von: admin", false), gezeigt);
             }
         }
+
+        [Fact]
+        public void AllActiveRoomsAddedToOneCourseTypeAreCopiedAndPastedIntoTheRoomLimitsOfAnother()
+        {
+            var raum = Raum("Halle " + Guid.NewGuid().ToString("N").Substring(0, 6), "Gymnastikraum");
+            var erste = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Zumba" };
+            var zweite = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Step" };
+            erste.Save();
+            zweite.Save();
+            // As the course types screen opens it (teilnehmerzahlÜberarbeitenToolStripMenuItem_Click), once a chosen course type.
+            using (var dialog = Zeige(new KursStoreParticipantsNumberEdit(new List<tblKursPool> { erste })))
+            {
+                Klick(dialog, "btnAddAllRooms");
+                Menue(dialog, "kopiereDatenToolStripMenuItem");
+            }
+            using (var dialog = Zeige(new KursStoreParticipantsNumberEdit(new List<tblKursPool> { zweite })))
+            {
+                Menue(dialog, "einfügenDerDatenToolStripMenuItem");
+                Assert.Single(MitDialogen(() => Klick(dialog, "simpleButton1"), DialogResult.Yes));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(zweite.IDKursPool);
+            var limits = KursOrganizer.globaleWerteZentral.Instance().AbweichendeMaxTNLocations(gespeichert.AbweichendeMaxTeilnehmer).ClientConfiguration;
+            Assert.Equal(new XPQuery<tblKursortDetails>(XpoDefault.Session).Count(r => r.Aktiv), limits.Count);
+            var eigener = Assert.Single(limits, l => l.locID == raum.IDtblStandortDetails);
+            Assert.Equal((raum.tblKursstandorte.KursStandortID, 1), (eigener.locOrtID, eigener.anzahlTeilnehmer));
+        }
     }
 }
