@@ -140,6 +140,34 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheContactOfABookingIsChosenFromThePersonsOfTheBookersGroup()
+        {
+            var kurs = Kurs("Aquafit", 3, 10);
+            var person = Person("Gruppe");
+            var kontakt = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Kurt", Nachname = "Gruppe", DisplayName = "Gruppe, Kurt", GroupIndex = person.TNID };
+            kontakt.Save();
+            var fremd = Person("Fremd");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                maske.WaehleAnmeldung(person);
+                object fremdGewaehlt = 0;
+                MitDialogen<MITETOR.helperForms.frmPeopleHelper>(() => Menue(maske.Buchung, "ansprechpartnerEditierenToolStripMenuItem"), auswahl =>
+                {
+                    var liste = Feld<DevExpress.XtraEditors.LookUpEdit>(auswahl, "leAdress");
+                    liste.Text = fremd.DisplayName;
+                    fremdGewaehlt = liste.EditValue;
+                    liste.Text = kontakt.DisplayName;
+                    Klick(auswahl, "btnOK");
+                });
+                Assert.Null(fremdGewaehlt);
+            }
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal(kontakt.TNID, vertrag.Applicant.TNID);
+        }
+
+        [Fact]
         public void ACancelledBookingEndsTheContractWithItsReasonAndFreesTheComingDates()
         {
             var kurs = Kurs("Yoga", 3, 10);

@@ -422,13 +422,14 @@ namespace MITETOR.Tests
             {
                 var liste = Feld<GridView>(grundlagen, "gridKursStore");
                 MitDialogen(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), Enumerable.Range(0, liste.DataRowCount).Single(i => (liste.GetRow(i) as tblKursPool)?.IDKursPool == pool.IDKursPool)));
+                string titel = null;
                 MitDialogen<CreditPointEditorCoursePool>(() => Klick(grundlagen, "openUnitLengthEditor"), editor =>
                 {
-                    Assert.Equal("Einzelstundenlänge Editieren", editor.Text);
+                    titel = editor.Text;
                     Tippe(Feld<DevExpress.XtraGrid.GridControl>(editor, "dgvCreditpointEditor"), 1, "CreditPoints", "45");
                     Klick(editor, "btnSaveAndExit");
                 });
-                Assert.False(Feld<SpinEdit>(grundlagen, "txtKursDuration").Enabled);
+                Assert.Equal(("Einzelstundenlänge Editieren", false), (titel, Feld<SpinEdit>(grundlagen, "txtKursDuration").Enabled));
                 Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
                 var gelesen = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool);
                 Assert.Equal(new[] { (1, 0m), (2, 45m), (3, 0m) }, gelesen.getUnitsLengthListPerLesson(gelesen.UnitLengthPerLessonField).UnitLengthList.Select(u => (u.UnitNumber, u.CreditPoints)));

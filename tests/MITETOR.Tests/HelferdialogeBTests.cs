@@ -323,16 +323,17 @@ namespace MITETOR.Tests
                 MitDialogen(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), Enumerable.Range(0, liste.DataRowCount).Single(i => (liste.GetRow(i) as tblKursPool)?.IDKursPool == pool.IDKursPool)));
                 Reiter(grundlagen, "xtraTabOptikUndInhalt");
                 // "No" to taking the description as the base: the editor starts from the stored portal text.
+                string vorher = null;
                 var fragen = MitDialogen<frmReducedHTMLEdit>(() => Klick(grundlagen, "btnSemigatorText"), editor =>
                 {
                     var text = Feld<MemoEdit>(editor, "memoEdit1");
-                    Assert.Equal("Tabellen für Einsteiger", text.Text);
+                    vorher = text.Text;
                     text.SelectionStart = 0;
                     text.SelectionLength = 8;
                     Klick(editor, "btnMarkStrong");
                     Klick(editor, "btnOK");
                 }, DialogResult.No);
-                Assert.Single(fragen);
+                Assert.Equal((1, "Tabellen für Einsteiger"), (fragen.Count, vorher));
                 Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
             }
             Assert.Equal("<strong>Tabellen</strong> für Einsteiger", start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool).semigatorDescription);
