@@ -397,5 +397,33 @@ namespace MITETOR.Tests
             var eigener = Assert.Single(limits, l => l.locID == raum.IDtblStandortDetails);
             Assert.Equal((raum.tblKursstandorte.KursStandortID, 1), (eigener.locOrtID, eigener.anzahlTeilnehmer));
         }
+
+        [Fact]
+        public void ARollingStartFromAChosenUnitRotatesTheAreasAndLessonContentsToBeginThere()
+        {
+            var gebiete = new KursOrganizer.GebietKursZuordnung();
+            foreach (string name in new[] { "Theorie", "Praxis", "Prüfung" })
+                gebiete.ClientConfiguration.Add(new KursOrganizer.GebietsZuordnungKurseinheiten { NameDerGebietszuordnung = name });
+            var stunden = tblKursTimeline.createStundenbeschreibung();
+            stunden.Rows[0]["Lerninhalt"] = "Grundlagen";
+            stunden.Rows.Add(2, "Übungen", "", "");
+            stunden.Rows.Add(3, "Test", "", "");
+            var kurs = new tblKursPool(XpoDefault.Session)
+            {
+                AnzahlEinheiten = 3,
+                StundenZuordnungFachgebiete = KursOrganizer.globaleWerteZentralGebiete.Instance().convertGebietsKursZuordnung(gebiete),
+                StundenEinzelbeschreibungen = tblKursPool.getStringFromStundenbeschreibungen(stunden),
+            };
+            using (var auswahl = new frmRoulierendeErsteEinheitWaehlen())
+            {
+                auswahl.loadForm(kurs);
+                Zeige(auswahl);
+                KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(auswahl, "dGVGebietsZuordnung"), 1);
+                Klick(auswahl, "btnAccept");
+                Assert.Equal(DialogResult.OK, auswahl.DialogResult);
+                Assert.Equal(new[] { ("Praxis", 1), ("Prüfung", 2), ("Theorie", 3) }, auswahl.gebietsListCopy.ClientConfiguration.Select(g => (g.NameDerGebietszuordnung, g.nummerDerKursEinheit)));
+                Assert.Equal(new object[] { "Übungen", "Test", "Grundlagen" }, auswahl.dtRoulierend.Rows.Cast<System.Data.DataRow>().Select(r => r["Lerninhalt"]));
+            }
+        }
     }
 }
