@@ -441,5 +441,25 @@ namespace MITETOR.Tests
             var geleert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool);
             Assert.Empty(geleert.getUnitsLengthListPerLesson(geleert.UnitLengthPerLessonField).UnitLengthList);
         }
+
+        [Fact]
+        public void ChoicesCanBeEnteredOnlyForAListQuestionOfTheExtraData()
+        {
+            var zusatz = new AdditionalPrices();
+            zusatz.CustomDataExtension.Add(new CustomDataExtensions { Description = "Allergien", valueType = CustomDataExtensions.datatypes.text });
+            zusatz.CustomDataExtension.Add(new CustomDataExtensions { Description = "T-Shirt-Größe", valueType = CustomDataExtensions.datatypes.singleStringListBox });
+            // As the course types screen opens it (btnEditCustomDataExtension_Click).
+            using (var editor = Zeige(new EditCustomDataExtension(zusatz, Kurs(1, "Lauftreff").KursIDReftblKursPool.IDKursPool)))
+            {
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(editor, "gridControl1");
+                KlickeZeile(grid, 1);
+                Tippe(grid, 1, "listItems", "S;M;L");
+                KlickeZeile(grid, 0);
+                Assert.False(Bearbeitbar(grid, 0, "listItems"));
+                Klick(editor, "btnSave");
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+            }
+            Assert.Equal(new[] { (string)null, "S;M;L" }, zusatz.CustomDataExtension.Select(c => c.listItems));
+        }
     }
 }

@@ -1122,7 +1122,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 // Typing into the new item row adds the row the value goes to.
                 AddNewRow();
             }
-            e.Cancel = !AllowEditor();
+            // A column's AllowEdit may be changed while the grid shows (e.g. per focused row).
+            GridColumn column = ((DataGridView)sender).Columns[e.ColumnIndex].Tag as GridColumn;
+            e.Cancel = (column != null && !CanEdit(column)) || !AllowEditor();
         }
 
         /// <summary>Asks the handlers whether the focused cell may be edited.</summary>
