@@ -268,7 +268,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void PickingACourseForAWaitingListEntryFillsItsCourseTypeAndLocation()
+        public void PickingACourseForAWaitingListEntryFillsItsCourseTypeAndLocationWhichStayWhenTheCourseIsCleared()
         {
             var (person, kurs) = TeilnehmerUndKurs("Weber");
             using (var eingabe = new GlobalWaitingListInput())
@@ -278,7 +278,12 @@ namespace MITETOR.Tests
                 Feld<LookUpEdit>(eingabe, "leSpeziellerKurs").EditValue = kurs.GuidKursID;
                 Assert.Equal((object)kurs.KursIDReftblKursPool.IDKursPool, Feld<LookUpEdit>(eingabe, "leKursart").EditValue);
                 Assert.Equal((object)kurs.KursRaumID.tblKursstandorte.KursStandortID, Feld<LookUpEdit>(eingabe, "leLocation").EditValue);
+                // Clearing the course keeps its type and location for the wish.
+                Klick(eingabe, "lblClearSpeziellenKurs");
+                Klick(eingabe, "btnSave");
             }
+            var eintrag = new XPQuery<tblGlobalWaitingList>(start.AusDerDatenbank()).Single(w => w.idTeilnehmer == person.TNID);
+            Assert.Equal((Guid.Empty, kurs.KursIDReftblKursPool.IDKursPool, kurs.KursRaumID.tblKursstandorte.KursStandortID), (eintrag.GuidIDKurs, eintrag.idKursart, eintrag.idLocation));
         }
 
         [Fact]
