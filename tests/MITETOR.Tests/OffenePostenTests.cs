@@ -979,5 +979,396 @@ namespace MITETOR.Tests
             var bezahlt = Gespeichert(gutschrift);
             Assert.Equal((true, DateTime.Today, "manuell - Kasse", "DE89370400440532013000"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
         }
+
+        /// <summary>
+        /// Overriding the bank statement of a paid invoice sets it unpaid again and, as the user
+        /// asks, raises its first reminder with the reminder fee and the return-debit fee.
+        /// </summary>
+        [Fact]
+        public void OverridingTheBankStatementSetsAPaidInvoiceUnpaidAndRaisesAReminderWithTheReturnDebitFee()
+        {
+            var rechnung = Rechnung(100210, 40m, t =>
+            {
+                (t.isProcessedCashTermine, t.bezahltAm, t.ProcessIDCashTermine, t.OriginalNetto) = (true, DateTime.Today.AddDays(-2), "manuell - Abgleich Kontoauszug", 40m);
+                t.UmsatzsteuerDetailBetraege = HelperClassStreamHelper.getStringFromTabelle(HelperClassStreamHelper.addRowdtUmsatzsteuer(HelperClassStreamHelper.createdtUmsatzsteuer(), 40m, 0m));
+            });
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            (einstellungen.MahngebührStufe1, einstellungen.MahngebuehrUST, einstellungen.RueckLastschriftgebuehr, einstellungen.RueckLastschriftgebuehrUST) = (5m, 0m, 3m, 0m);
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen(() => Waehle(finanzen, "navBarItemKassenBankagbleichUeberschreiben"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                (einstellungen.MahngebührStufe1, einstellungen.RueckLastschriftgebuehr) = (0m, 0m);
+            }
+
+            Assert.Equal(3, fragen.Count);
+            var offen = Gespeichert(rechnung);
+            Assert.Equal((false, DateTime.MinValue), (offen.isProcessedCashTermine, offen.bezahltAm));
+            var mahnung = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Single(c => c.UrsprungsIDMahnung == rechnung.AutoIDCashTermin.ToString());
+            Assert.Equal((1, 48m, DateTime.Today, false), (mahnung.Mahnstufe, mahnung.CashBetrag, mahnung.Ausfuehrungstermin, mahnung.isProcessedCashTermine));
+        }
+
+        /// <summary>
+        /// Changing the payment method of an open invoice to a direct debit stores the entered bank
+        /// details on the entry and, as the user confirms, as a new account of the payer with a
+        /// SEPA mandate dated today.
+        /// </summary>
+        [Fact]
+        public void ChangingThePaymentMethodStoresTheBankDetailsAndANewAccountWithAMandate()
+        {
+            var rechnung = Rechnung(100220, 30m, t => t.Barzahlung = true);
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen<MITETOR.helperForms.changeZahlartOffenePosten>(() => Waehle(finanzen, "navBarItemZahlungsArtAendern"), dialog =>
+                {
+                    Feld<DevExpress.XtraEditors.CheckEdit>(dialog, "chkBarzahlung").Checked = false;
+                    Feld<DevExpress.XtraEditors.TextEdit>(dialog, "txtIBAN").Text = "DE89 3704 0044 0532 0130 00";
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(fragen);
+            var geaendert = Gespeichert(rechnung);
+            Assert.Equal((false, "DE89370400440532013000", "37040044", "0532013000"), (geaendert.Barzahlung, geaendert.IBANKunde, geaendert.Blz, geaendert.Konto));
+            var konto = new XPQuery<tblKonto>(start.AusDerDatenbank()).Single(k => k.RefTotblTeilnehmerKTO.TNID == rechnung.Besteller.TNID);
+            Assert.Equal(("0532013000", DateTime.Today), (konto.Konto, konto.SEPAMandatsReferenzCreatedOn));
+            Assert.False(string.IsNullOrEmpty(konto.SEPAMandatsReferenz));
+        }
+
+        /// <summary>
+        /// A new invoice number is drawn, with the accounting right only, from the number circle
+        /// of the year the course starts: one above the highest number of that year.
+        /// </summary>
+        [Fact]
+        public void ANewInvoiceNumberFollowsTheHighestOfTheCourseYearAndNeedsTheAccountingRight()
+        {
+            Rechnung(3100004, 10m);
+            var rechnung = Rechnung(100230, 25m, t => t.ReferenzTeilnehmerTarif.FromDate = new DateTime(2031, 3, 1));
+            var login = Datenbank.Login.frm_login.Instance();
+
+            var finanzen = Finanzen();
+            List<string> ohneRecht, mitRecht;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                login.DatevRechte = false;
+                ohneRecht = MitDialogen(() => Waehle(finanzen, "navBarItemRENrNeuBerechnen"));
+                Assert.Equal(100230, Gespeichert(rechnung).GroupForSummaryInt);
+                login.DatevRechte = true;
+                mitRecht = MitDialogen(() => Waehle(finanzen, "navBarItemRENrNeuBerechnen"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                login.DatevRechte = false;
+            }
+
+            Assert.Single(ohneRecht);
+            Assert.Empty(mitRecht);
+            Assert.Equal(3100005, Gespeichert(rechnung).GroupForSummaryInt);
+        }
+
+        /// <summary>
+        /// The SEPA data and state of a debited entry are carried over to the whole invoice, and
+        /// releasing the marked entries for SEPA sets them open and undebited again.
+        /// </summary>
+        [Fact]
+        public void SepaDataIsCarriedOverToTheWholeInvoiceAndReleasingForSepaReopensTheEntries()
+        {
+            var erste = Rechnung(100240, 30m, t => (t.IBANKunde, t.Zahlart, t.SEPAUsedEndToEndReference, t.isSEPAProcessed, t.isProcessedCashTermine, t.bezahltAm) = ("DE89370400440532013000", "SEPA Lastschrift", "E2E-100240", true, true, DateTime.Today.AddDays(-1)));
+            var zweite = Rechnung(100240, 20m);
+
+            var finanzen = Finanzen(r => r.darfSEPAMassenRückabwicklungNutzen = true);
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", erste);
+                Menue(finanzen, "sEPADatenÜbertragungAufGesamteRechnungToolStripMenuItem");
+                var uebertragen = Gespeichert(zweite);
+                Assert.Equal(("DE89370400440532013000", "SEPA Lastschrift", "E2E-100240", true, true, DateTime.Today.AddDays(-1)), (uebertragen.IBANKunde, uebertragen.Zahlart, uebertragen.SEPAUsedEndToEndReference, uebertragen.isSEPAProcessed, uebertragen.isProcessedCashTermine, uebertragen.bezahltAm));
+
+                Markiere(finanzen, "gridOP", erste);
+                Feld<GridView>(finanzen, "gridOP").SelectRow(Feld<GridView>(finanzen, "gridOP").LocateByValue("AutoIDCashTermin", zweite.AutoIDCashTermin));
+                fragen = MitDialogen(() => Menue(finanzen, "freigabeFürSEPAToolStripMenuItem"), DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(fragen);
+            Assert.All(new[] { erste, zweite }.Select(Gespeichert), t => Assert.Equal((false, false, DateTime.MinValue), (t.isSEPAProcessed, t.isProcessedCashTermine, t.bezahltAm)));
+        }
+
+        /// <summary>
+        /// Reversing a staff billing deletes its credit note and sets the course leader's billed
+        /// date unbilled again; a credit note that is no staff billing is kept.
+        /// </summary>
+        [Fact]
+        public void ReversingAStaffBillingDeletesItsCreditNoteAndFreesTheBilledDatesButNoOtherCreditNote()
+        {
+            var abrechnung = Rechnung(100250, 80m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 250; t.GroupForSummaryInt = -1; t.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung = true; });
+            var andere = Rechnung(100251, 15m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 251; t.GroupForSummaryInt = -1; });
+            var leiter = new tblNMKurseTeilnehmer(XpoDefault.Session)
+            {
+                RefIDtblTeilnehmer = abrechnung.Besteller, Teamleiter = true, AbrechnungsID = 250, InAbrechnungEingetragen = true,
+                AbrechnungsbetragKursleiter = 80m, abgerechnetAm = DateTime.Today, abgerechnetDurch = "admin",
+            };
+            leiter.Save();
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                Markiere(finanzen, "gridViewGutschriften", andere);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemKursleiterAbrechungRueckabwickeln"));
+                Markiere(finanzen, "gridViewGutschriften", abrechnung);
+                meldungen.AddRange(MitDialogen(() => Waehle(finanzen, "navBarItemKursleiterAbrechungRueckabwickeln")));
+                Assert.False(Zeigt(Zeilen(finanzen, "gridViewGutschriften"), abrechnung));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(meldungen);
+            Assert.Null(Gespeichert(abrechnung));
+            Assert.NotNull(Gespeichert(andere));
+            var frei = start.AusDerDatenbank().GetObjectByKey<tblNMKurseTeilnehmer>(leiter.AutoIDNMKursTeilnehmer);
+            Assert.Equal((0, false, 0m, DateTime.MinValue), (frei.AbrechnungsID, frei.InAbrechnungEingetragen, frei.AbrechnungsbetragKursleiter, frei.abgerechnetAm));
+        }
+
+        /// <summary>
+        /// A note written to an invoice entry marks its row and is listed in the notes overview
+        /// of the finance screen, whose double-click focuses the entry again.
+        /// </summary>
+        [Fact]
+        public void ANoteWrittenToAnEntryIsListedInTheOverviewAndLeadsBackToTheEntry()
+        {
+            var rechnung = Rechnung(100260, 12m);
+            var weitere = Rechnung(100261, 13m);
+
+            var finanzen = Finanzen();
+            int karten = -1;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.Modules.centralNotizenAdd>(() => Klick(finanzen, "lblAddNotiz"), dialog =>
+                {
+                    Feld<DevExpress.XtraEditors.TextEdit>(dialog, "txtHeadline").Text = "Rückruf";
+                    Feld<DevExpress.XtraEditors.MemoEdit>(dialog, "memoNotiz").Text = "Kunde zahlt nächste Woche";
+                    KlickAuf(dialog.AcceptButton);
+                });
+                Assert.Equal(1, Zeilen(finanzen, "gridOP").Single(z => z.AutoIDCashTermin == rechnung.AutoIDCashTermin).Hinweis);
+
+                Markiere(finanzen, "gridOP", weitere);
+                MitDialogen<MITETOR.Modules.centralNotizen>(() => Klick(finanzen, "lblNotizenVorhanden"), uebersicht =>
+                {
+                    karten = Feld<DevExpress.XtraGrid.Views.Layout.LayoutView>(uebersicht, "layoutView1").RowCount;
+                    DoppelKlickAufGrid(Feld<GridControl>(uebersicht, "gridControl1"), 0);
+                });
+                Assert.Equal(rechnung.AutoIDCashTermin, ((cashTermineWrapper)Feld<GridView>(finanzen, "gridOP").GetFocusedRow()).AutoIDCashTermin);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(1, karten);
+            var notiz = new XPQuery<tblNotizen>(start.AusDerDatenbank()).Single(n => n.datensatzID == rechnung.AutoIDCashTermin);
+            Assert.Equal(("Rückruf", "Kunde zahlt nächste Woche", "admin"), (notiz.Headline, notiz.Notiz, notiz.notizAufgenommenVon));
+        }
+
+        /// <summary>
+        /// A customer with an e-mail address, the mail server of the settings on this machine
+        /// (where none answers), the PDF attachment on.
+        /// </summary>
+        static KursOrganizer.CProperties MitMailversand(tblCashTermine termin)
+        {
+            CHelperClasses.setPropsTextEdit();
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = termin.Besteller, methodName = "eMail", itemContent = "erika@kunde.example", Order = 1 }.Save();
+            centralTempDataStore.Instance().loadMails();
+            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.jaOption;
+            einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = true;
+            return einstellungen;
+        }
+
+        /// <summary>
+        /// The marked reminders are sent by mail from the reminder list: each gets its letter from
+        /// the reminder template, stored with its PDF; the user is told the mail did not go out.
+        /// </summary>
+        [Fact]
+        public void MarkedRemindersAreSentByMailWithTheirLetterFromTheReminderTemplate()
+        {
+            Vorlage("Mahnung1", "Mahnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.MAHNUNG);
+            var rechnung = Rechnung(100270, 60m, t => t.Ausfuehrungstermin = DateTime.Today.AddDays(-30));
+            var mahnung = Rechnung(100270, 65m, t => { t.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif = rechnung.ReferenzTeilnehmerTarif; t.Mahnstufe = 1; t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString(); });
+            var einstellungen = MitMailversand(mahnung);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                Markiere(finanzen, "gridViewMahnungen", mahnung);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemMahnungenMassenBearbeitung"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.nein;
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+            }
+
+            Assert.Single(meldungen);
+            var session = start.AusDerDatenbank();
+            var brief = session.GetObjectByKey<centralGeneratedDocuments>(Gespeichert(mahnung).docID);
+            Assert.Equal(centralGeneratedDocuments.documentType.MAHNUNG, brief.DocumentType);
+            Assert.Contains("Mahnung 100270 an Kunde 100270", brief.RtfText);
+            Assert.Equal(0, Gespeichert(rechnung).docID);
+            Assert.Single(new XPQuery<centralGeneratedDocuments>(session).Where(c => c.isAttachedToDocId == brief.centralStorageID && c.docExt == ".pdf"));
+        }
+
+        /// <summary>
+        /// A marked credit note is sent by mail from the credit note list with its letter from the
+        /// credit note template; a selection mixing staff billings and other credit notes is refused.
+        /// </summary>
+        [Fact]
+        public void AMarkedCreditNoteIsSentByMailWithItsLetterButNotMixedWithStaffBillings()
+        {
+            Vorlage("GutschriftsFormularNormal", "Gutschrift an [Name]", centralGeneratedDocuments.documentType.GUTSCHRIFT);
+            var gutschrift = Rechnung(100280, 22m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 280; t.GroupForSummaryInt = -1; });
+            var personal = Rechnung(100281, 90m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 281; t.GroupForSummaryInt = -1; t.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung = true; });
+            var einstellungen = MitMailversand(gutschrift);
+
+            var finanzen = Finanzen();
+            List<string> gemischt, meldungen;
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                var view = Feld<GridView>(finanzen, "gridViewGutschriften");
+                Markiere(finanzen, "gridViewGutschriften", personal);
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", gutschrift.AutoIDCashTermin));
+                gemischt = MitDialogen(() => Waehle(finanzen, "navBarItemGutschriftenerstellenUndEMail"));
+                Markiere(finanzen, "gridViewGutschriften", gutschrift);
+                meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemGutschriftenerstellenUndEMail"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.nein;
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+            }
+
+            Assert.Single(gemischt);
+            Assert.Single(meldungen);
+            Assert.Equal(0, Gespeichert(personal).docID);
+            var brief = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(Gespeichert(gutschrift).docID);
+            Assert.Equal(centralGeneratedDocuments.documentType.GUTSCHRIFT, brief.DocumentType);
+            Assert.Contains("Gutschrift an Kunde 100280", brief.RtfText);
+        }
+
+        /// <summary>
+        /// The payment editor opened on an open invoice works the amount out anew from the
+        /// entered main amount and saves it on the entry; a paid invoice is not opened.
+        /// </summary>
+        [Fact]
+        public void ThePaymentEditorRecalculatesAnOpenInvoiceFromTheNewAmountButOpensNoPaidOne()
+        {
+            var rechnung = Rechnung(100290, 100m, t => t.OriginalNetto = 100m);
+            var bezahlt = Rechnung(100291, 50m, t => (t.isProcessedCashTermine, t.bezahltAm) = (true, DateTime.Today));
+
+            var finanzen = Finanzen();
+            List<string> abgelehnt;
+            try
+            {
+                Markiere(finanzen, "gridOP", bezahlt);
+                abgelehnt = MitDialogen(() => Waehle(finanzen, "navBarItemZahlungBearbeiten"));
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.helperForms.frmZahlungNachbearbeiten>(() => Waehle(finanzen, "navBarItemZahlungBearbeiten"), editor =>
+                {
+                    Feld<DevExpress.XtraEditors.BaseEdit>(editor, "calcEditHauptbetrag").EditValue = 80m;
+                    Klick(editor, "lblNeuCalc");
+                    Klick(editor, "lblSaveCalc");
+                    Klick(editor, "lblBack");
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(abgelehnt);
+            Assert.Equal(80m, Gespeichert(rechnung).CashBetrag);
+            Assert.Equal(50m, Gespeichert(bezahlt).CashBetrag);
+        }
+
+        /// <summary>
+        /// An invoice is cancelled through a cancellation tariff: the cancellation fee is booked
+        /// for the customer as a contract of that tariff, and the invoice is voided by a credit
+        /// note of its amount.
+        /// </summary>
+        [Fact]
+        public void CancellingThroughACancellationTariffBooksTheFeeAndCreditsTheInvoice()
+        {
+            var rechnung = Rechnung(100300, 70m);
+            var stornotarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Stornogebühr", BasePrice = 10m, UmsatzsteuerWert = 0, aktiv = true, isStornoTarif = true, repGuid = Guid.NewGuid().ToString() };
+            var zahlarten = new KursOrganizer.PaymentMethodList();
+            zahlarten.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            stornotarif.setPaymentMethods(zahlarten);
+            stornotarif.Save();
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen(() => Waehle(finanzen, "navBarItemStorno"), dialog =>
+                {
+                    if (dialog is MITETOR.helperForms.StornoProviderMenu menue)
+                    {
+                        KlickAuf(Alle(menue).OfType<Button>().Single(b => b.Text == "Stornorechnung über einen Stornotarif anlegen"));
+                        return true;
+                    }
+                    if (!(dialog is MITETOR.Booking.frmBookingTarifSpecs specs)) return false;
+                    var liste = Feld<GridView>(specs, "gridMitgliedschaften");
+                    liste.FocusedRowHandle = Enumerable.Range(0, liste.DataRowCount).Single(z => ((tblMitgliedschaft)liste.GetRow(z)).AutoIDMitgliedschaft == stornotarif.AutoIDMitgliedschaft);
+                    MitDialogen(() => KlickAuf(Feld<GridControl>(specs, "dGVMitgliedschaften")));
+                    MitDialogen(() => Klick(specs, "btnBuchungerstellen"));
+                    return true;
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                stornotarif.isStornoTarif = false;
+                stornotarif.aktiv = false;
+                stornotarif.Save();
+            }
+
+            var db = start.AusDerDatenbank();
+            Assert.True(new XPQuery<tblTarifeTeilnehmer>(db).Any(t => t.RefIDToTarif.AutoIDMitgliedschaft == stornotarif.AutoIDMitgliedschaft && t.RefToTeilnehmer.TNID == rechnung.Besteller.TNID));
+            var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin && c.IsGutschrift);
+            Assert.Equal(70m, gutschrift.CashBetrag);
+            Assert.True(Gespeichert(rechnung).entwertet);
+        }
     }
 }
