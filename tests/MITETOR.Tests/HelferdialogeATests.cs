@@ -268,7 +268,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void PickingACourseForAWaitingListEntryFillsItsCourseTypeAndLocation()
+        public void PickingACourseForAWaitingListEntryFillsItsCourseTypeAndLocationWhichStayWhenTheCourseIsCleared()
         {
             var (person, kurs) = TeilnehmerUndKurs("Weber");
             using (var eingabe = new GlobalWaitingListInput())
@@ -278,7 +278,12 @@ namespace MITETOR.Tests
                 Feld<LookUpEdit>(eingabe, "leSpeziellerKurs").EditValue = kurs.GuidKursID;
                 Assert.Equal((object)kurs.KursIDReftblKursPool.IDKursPool, Feld<LookUpEdit>(eingabe, "leKursart").EditValue);
                 Assert.Equal((object)kurs.KursRaumID.tblKursstandorte.KursStandortID, Feld<LookUpEdit>(eingabe, "leLocation").EditValue);
+                // Clearing the course keeps its type and location for the wish.
+                Klick(eingabe, "lblClearSpeziellenKurs");
+                Klick(eingabe, "btnSave");
             }
+            var eintrag = new XPQuery<tblGlobalWaitingList>(start.AusDerDatenbank()).Single(w => w.idTeilnehmer == person.TNID);
+            Assert.Equal((Guid.Empty, kurs.KursIDReftblKursPool.IDKursPool, kurs.KursRaumID.tblKursstandorte.KursStandortID), (eintrag.GuidIDKurs, eintrag.idKursart, eintrag.idLocation));
         }
 
         [Fact]
@@ -407,6 +412,59 @@ namespace MITETOR.Tests
                 Assert.Equal(("Note für die Kursleitung", "Staffelei mitbringen?"), (preise.CustomDataSurvey.Single().Description, preise.CustomDataExtension.Single().Description));
                 Assert.True(string.IsNullOrEmpty(db.GetObjectByKey<tblKursPool>(eigene.IDKursPool).additionalPriceInformation));
             }
+        }
+
+        [Fact]
+        public void LessonLengthsOfAOneDayEventAreStoredWithItsCourseTypeAndResetClearsThem()
+        {
+            var pool = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Workshop " + Guid.NewGuid().ToString("N").Substring(0, 8), Aktiv = true, AnzahlEinheiten = 3, IsSpecialOneDayEvent = true, UmsatzsteuerWert = 19, repGuid = Guid.NewGuid().ToString() };
+            pool.Save();
+            // The screen saves a course type only with a tariff ticked.
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = pool, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Tarif " + pool.KursBezeichung, BasePrice = 50m, UmsatzsteuerWert = 19, aktiv = true, tarifDefinition = tblMitgliedschaft.tarifArt.nurBeiKursbuchung, repGuid = Guid.NewGuid().ToString() } }.Save();
+            // As the admin tile opens the course types screen; the "..." beside the duration opens the editor.
+            MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmKursStore>(null));
+            using (var grundlagen = Application.OpenForms.OfType<frmKursStore>().Last())
+            {
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                MitDialogen(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), Enumerable.Range(0, liste.DataRowCount).Single(i => (liste.GetRow(i) as tblKursPool)?.IDKursPool == pool.IDKursPool)));
+                string titel = null;
+                MitDialogen<CreditPointEditorCoursePool>(() => Klick(grundlagen, "openUnitLengthEditor"), editor =>
+                {
+                    titel = editor.Text;
+                    Tippe(Feld<DevExpress.XtraGrid.GridControl>(editor, "dgvCreditpointEditor"), 1, "CreditPoints", "45");
+                    Klick(editor, "btnSaveAndExit");
+                });
+                Assert.Equal(("Einzelstundenlänge Editieren", false), (titel, Feld<SpinEdit>(grundlagen, "txtKursDuration").Enabled));
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+                var gelesen = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool);
+                Assert.Equal(new[] { (1, 0m), (2, 45m), (3, 0m) }, gelesen.getUnitsLengthListPerLesson(gelesen.UnitLengthPerLessonField).UnitLengthList.Select(u => (u.UnitNumber, u.CreditPoints)));
+
+                MitDialogen<CreditPointEditorCoursePool>(() => Klick(grundlagen, "openUnitLengthEditor"), editor => Klick(editor, "btnDeactivate"));
+                Assert.True(Feld<SpinEdit>(grundlagen, "txtKursDuration").Enabled);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            var geleert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool);
+            Assert.Empty(geleert.getUnitsLengthListPerLesson(geleert.UnitLengthPerLessonField).UnitLengthList);
+        }
+
+        [Fact]
+        public void ChoicesCanBeEnteredOnlyForAListQuestionOfTheExtraData()
+        {
+            var zusatz = new AdditionalPrices();
+            zusatz.CustomDataExtension.Add(new CustomDataExtensions { Description = "Allergien", valueType = CustomDataExtensions.datatypes.text });
+            zusatz.CustomDataExtension.Add(new CustomDataExtensions { Description = "T-Shirt-Größe", valueType = CustomDataExtensions.datatypes.singleStringListBox });
+            // As the course types screen opens it (btnEditCustomDataExtension_Click).
+            using (var editor = Zeige(new EditCustomDataExtension(zusatz, Kurs(1, "Lauftreff").KursIDReftblKursPool.IDKursPool)))
+            {
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(editor, "gridControl1");
+                KlickeZeile(grid, 1);
+                Tippe(grid, 1, "listItems", "S;M;L");
+                KlickeZeile(grid, 0);
+                Assert.False(Bearbeitbar(grid, 0, "listItems"));
+                Klick(editor, "btnSave");
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+            }
+            Assert.Equal(new[] { (string)null, "S;M;L" }, zusatz.CustomDataExtension.Select(c => c.listItems));
         }
     }
 }
