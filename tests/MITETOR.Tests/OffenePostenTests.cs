@@ -983,9 +983,9 @@ namespace MITETOR.Tests
         [Fact]
         public void TheCustomerAccountOfAnEntrySumsThePayersInvoicesCreditNotesAndPayments()
         {
-            var rechnung = Rechnung(100210, 100m);
-            Rechnung(100211, 50m, t => { t.Besteller = rechnung.Besteller; t.bezahltAm = DateTime.Today; t.isProcessedCashTermine = true; });
-            Rechnung(100212, 30m, t => { t.Besteller = rechnung.Besteller; t.IsGutschrift = true; t.GroupForGutschrift = 212; t.GroupForSummaryInt = -1; });
+            var rechnung = Rechnung(100310, 100m);
+            Rechnung(100311, 50m, t => { t.Besteller = rechnung.Besteller; t.bezahltAm = DateTime.Today; t.isProcessedCashTermine = true; });
+            Rechnung(100312, 30m, t => { t.Besteller = rechnung.Besteller; t.IsGutschrift = true; t.GroupForGutschrift = 312; t.GroupForSummaryInt = -1; });
 
             var finanzen = Finanzen();
             string summen = null;
@@ -1009,10 +1009,10 @@ namespace MITETOR.Tests
         [Fact]
         public void TheConsistencyCheckFindsAPaymentDateWithoutPaidMarkAndAnInvoiceNumberOfTwoReceivers()
         {
-            var ohneMarke = Rechnung(100220, 40m, t => t.bezahltAm = DateTime.Today);
-            var erster = Rechnung(100221, 10m);
-            var zweiter = Rechnung(100221, 20m);
-            var richtig = Rechnung(100222, 30m);
+            var ohneMarke = Rechnung(100320, 40m, t => t.bezahltAm = DateTime.Today);
+            var erster = Rechnung(100321, 10m);
+            var zweiter = Rechnung(100321, 20m);
+            var richtig = Rechnung(100322, 30m);
 
             var finanzen = Finanzen();
             var befunde = new List<(int, string)>();
@@ -1041,10 +1041,10 @@ namespace MITETOR.Tests
         [Fact]
         public void TheSepaCheckBackMarksTheEntriesInTheFileAndRecordsThemAsCollected()
         {
-            var drin = Rechnung(100230, 25m, t => { t.IBANKunde = "DE89370400440532013000"; t.SEPAUsedEndToEndReference = "E2E-100230"; });
-            var draussen = Rechnung(100231, 35m, t => { t.IBANKunde = "DE02120300000000202051"; t.SEPAUsedEndToEndReference = "E2E-100231"; });
+            var drin = Rechnung(100330, 25m, t => { t.IBANKunde = "DE89370400440532013000"; t.SEPAUsedEndToEndReference = "E2E-100330"; });
+            var draussen = Rechnung(100331, 35m, t => { t.IBANKunde = "DE02120300000000202051"; t.SEPAUsedEndToEndReference = "E2E-100331"; });
             string datei = Path.Combine(Path.GetTempPath(), "sepa-" + Guid.NewGuid().ToString("N") + ".xml");
-            File.WriteAllText(datei, "<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.008.001.02\"><CstmrDrctDbtInitn><PmtInf><DrctDbtTxInf><PmtId><EndToEndId>E2E-100230</EndToEndId></PmtId></DrctDbtTxInf></PmtInf></CstmrDrctDbtInitn></Document>");
+            File.WriteAllText(datei, "<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.008.001.02\"><CstmrDrctDbtInitn><PmtInf><DrctDbtTxInf><PmtId><EndToEndId>E2E-100330</EndToEndId></PmtId></DrctDbtTxInf></PmtInf></CstmrDrctDbtInitn></Document>");
 
             var finanzen = Finanzen();
             List<string> meldungen;
@@ -1079,7 +1079,7 @@ namespace MITETOR.Tests
         [Fact]
         public void ChangingThePaymentDetailsOfAnInvoiceStoresTheIbanAndOnConfirmationANewAccountOfThePayer()
         {
-            var rechnung = Rechnung(100240, 45m);
+            var rechnung = Rechnung(100340, 45m);
 
             var finanzen = Finanzen();
             List<string> meldungen;
@@ -1109,7 +1109,7 @@ namespace MITETOR.Tests
         [Fact]
         public void APartPaymentCorrectedInItsEditorIsStoredOnTheInvoice()
         {
-            var rechnung = Rechnung(100250, 80m, t =>
+            var rechnung = Rechnung(100350, 80m, t =>
             {
                 var zahlungen = new CPaymentAmountStatusList();
                 zahlungen.Data.Add(new paymentAmountStatus { dateOfPayment = DateTime.Today, payedAmount = 20m, usedAccount = "Kasse" });
@@ -1142,8 +1142,8 @@ namespace MITETOR.Tests
         [Fact]
         public void TheSepaDataEditedOnAnInvoiceItemArePassedToTheOtherItemsOfTheInvoiceOnRequest()
         {
-            var erster = Rechnung(100260, 30m);
-            var zweiter = Rechnung(100260, 40m, t => { t.Besteller = erster.Besteller; t.ReferenzTeilnehmerTarif.RefToTeilnehmer = erster.Besteller; t.ReferenzTeilnehmerTarif.Besteller = erster.Besteller; });
+            var erster = Rechnung(100360, 30m);
+            var zweiter = Rechnung(100360, 40m, t => { t.Besteller = erster.Besteller; t.ReferenzTeilnehmerTarif.RefToTeilnehmer = erster.Besteller; t.ReferenzTeilnehmerTarif.Besteller = erster.Besteller; });
             DateTime einzug = DateTime.Today.AddDays(20);
 
             var finanzen = Finanzen();
@@ -1172,7 +1172,7 @@ namespace MITETOR.Tests
         {
             var art = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Pilates", GesamtPreis = 100m, ReduzierterBetragNetto = 80m, UmsatzsteuerWert = 19m, repGuid = Guid.NewGuid().ToString() };
             art.Save();
-            var rechnung = Rechnung(100270, 119m, t =>
+            var rechnung = Rechnung(100370, 119m, t =>
             {
                 t.ReferenzTeilnehmerTarif.GuidIDFromCourse = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = art, Kursnummer = "P-270", Kursname = "Pilates" };
                 t.ReferenzTeilnehmerTarif.GuidIDFromCourse.Save();
@@ -1203,15 +1203,15 @@ namespace MITETOR.Tests
         [Fact]
         public void ABankStatementAsCamtCsvBooksThePaymentsCoveringTheInvoiceTheirPurposeNames()
         {
-            var erster = Rechnung(100280, 30m);
-            var zweiter = Rechnung(100280, 29.5m, t => { t.Besteller = erster.Besteller; t.ReferenzTeilnehmerTarif.Besteller = erster.Besteller; });
-            var teilweise = Rechnung(100281, 50m);
+            var erster = Rechnung(100380, 30m);
+            var zweiter = Rechnung(100380, 29.5m, t => { t.Besteller = erster.Besteller; t.ReferenzTeilnehmerTarif.Besteller = erster.Besteller; });
+            var teilweise = Rechnung(100381, 50m);
             string datei = Path.Combine(Path.GetTempPath(), "camt-" + Guid.NewGuid().ToString("N") + ".csv");
             File.WriteAllLines(datei, new[]
             {
                 "Buchungstag;Verwendungszweck;Beguenstigter/Zahlungspflichtiger;Betrag",
-                "03.12.2026;\"RE 100280; Kurs\";Erika Kunde;59,50",
-                "04.12.2026;Rechnung 100281;Erika Kunde;20,00",
+                "03.12.2026;\"RE 100380; Kurs\";Erika Kunde;59,50",
+                "04.12.2026;Rechnung 100381;Erika Kunde;20,00",
             }, System.Text.Encoding.Default);
 
             var finanzen = Finanzen();
@@ -1244,9 +1244,9 @@ namespace MITETOR.Tests
         {
             Vorlage("RechnungsvorlageKursBuchung", @"Rechnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.Rechnung);
             CHelperClasses.setPropsTextEdit();
-            var alt = new centralGeneratedDocuments(XpoDefault.Session) { DocName = "Rechnung 100290 alt", topic = "Rechnung", docExt = ".rtf", RtfText = @"{\rtf1\ansi alt}", DocumentType = centralGeneratedDocuments.documentType.Rechnung };
+            var alt = new centralGeneratedDocuments(XpoDefault.Session) { DocName = "Rechnung 100390 alt", topic = "Rechnung", docExt = ".rtf", RtfText = @"{\rtf1\ansi alt}", DocumentType = centralGeneratedDocuments.documentType.Rechnung };
             alt.Save();
-            var rechnung = Rechnung(100290, 60m, t => t.docID = alt.centralStorageID);
+            var rechnung = Rechnung(100390, 60m, t => t.docID = alt.centralStorageID);
 
             var finanzen = Finanzen();
             List<string> dialoge;
@@ -1271,7 +1271,7 @@ namespace MITETOR.Tests
             Assert.StartsWith("Auswahl", dialoge[0]);
             var neu = Gespeichert(rechnung).docID;
             Assert.NotEqual(alt.centralStorageID, neu);
-            Assert.Contains("Rechnung 100290 an Kunde 100290", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(neu).RtfText);
+            Assert.Contains("Rechnung 100390 an Kunde 100390", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(neu).RtfText);
         }
 
         /// <summary>
