@@ -140,6 +140,34 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheContactOfABookingIsChosenFromThePersonsOfTheBookersGroup()
+        {
+            var kurs = Kurs("Aquafit", 3, 10);
+            var person = Person("Gruppe");
+            var kontakt = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Kurt", Nachname = "Gruppe", DisplayName = "Gruppe, Kurt", GroupIndex = person.TNID };
+            kontakt.Save();
+            var fremd = Person("Fremd");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                maske.WaehleAnmeldung(person);
+                object fremdGewaehlt = 0;
+                MitDialogen<MITETOR.helperForms.frmPeopleHelper>(() => Menue(maske.Buchung, "ansprechpartnerEditierenToolStripMenuItem"), auswahl =>
+                {
+                    var liste = Feld<DevExpress.XtraEditors.LookUpEdit>(auswahl, "leAdress");
+                    liste.Text = fremd.DisplayName;
+                    fremdGewaehlt = liste.EditValue;
+                    liste.Text = kontakt.DisplayName;
+                    Klick(auswahl, "btnOK");
+                });
+                Assert.Null(fremdGewaehlt);
+            }
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal(kontakt.TNID, vertrag.Applicant.TNID);
+        }
+
+        [Fact]
         public void ACancelledBookingEndsTheContractWithItsReasonAndFreesTheComingDates()
         {
             var kurs = Kurs("Yoga", 3, 10);
@@ -293,6 +321,453 @@ namespace MITETOR.Tests
                 });
 
                 Assert.Equal(mutter.TNID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kind.TNID).Besteller.TNID);
+            }
+        }
+
+        [Fact]
+        public void TheAddressExportOfTheMarkedRegistrationsListsTheirAddressesSortedBySurname()
+        {
+            var kurs = Kurs("Zumba", 3);
+            var zweite = Person("Zeller");
+            var erste = Person("Adler");
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var sortierung = einstellungen.SortiermechanismusExportVonStammdaten;
+            einstellungen.SortiermechanismusExportVonStammdaten = KursOrganizer.CProperties.Teilnehmerlistensortierung.Nachname;
+            var namen = new List<string>();
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, zweite);
+                    maske.Buche();
+                    maske.Waehle(kurs, erste);
+                    maske.Buche();
+                    var anmeldungen = (DevExpress.XtraGrid.Views.Grid.GridView)maske.Sicht("gridAktuelleAnmeldungen");
+                    anmeldungen.SelectAll();
+                    MitDialogen<MITETOR.helperForms.AdressExport>(() => Menue(maske.Buchung, "exportTeilnehmerlisteToolStripMenuItem"), export =>
+                    {
+                        var tabelle = Alle(export).OfType<DataGridView>().Single();
+                        namen.AddRange(tabelle.Rows.Cast<DataGridViewRow>().Select(z => z.Cells["Anrede"].Value + " " + z.Cells["Nachname"].Value));
+                        export.DialogResult = DialogResult.OK;
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.SortiermechanismusExportVonStammdaten = sortierung;
+            }
+
+            Assert.Equal(new[] { "Frau Adler", "Frau Zeller" }, namen);
+        }
+
+        [Fact]
+        public void TheListOfContractsWithoutInvoiceShowsTheUnbilledContractButNotABookedOne()
+        {
+            var kurs = Kurs("Boxen", 3);
+            var gebucht = Person("Gebucht " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var offen = Person("Offen " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = offen, Besteller = offen, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Kursgebühr Boxen" }, FromDate = DateTime.Today }.Save();
+            var personen = new List<string>();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, gebucht);
+                maske.Buche();
+                MitDialogen<MITETOR.helperForms.FehlendeAbrechnungen>(() => Menue(maske.Buchung, "verträgeOhneRechnungToolStripMenuItem"), liste =>
+                {
+                    personen.AddRange(Alle(liste).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => Convert.ToString(z.Cells["Person"].Value)));
+                    liste.DialogResult = DialogResult.OK;
+                });
+            }
+
+            Assert.Contains(offen.DisplayName, personen);
+            Assert.DoesNotContain(gebucht.DisplayName, personen);
+        }
+
+        [Fact]
+        public void TheMassBookingBooksTheTickedPersonsOnTheChosenCourseWithoutAnInvoice()
+        {
+            var kurs = Kurs("Aqua", 3, 10);
+            var person = Person("Masse " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            List<string> meldungen;
+            using (var maske = new Maske())
+            {
+                meldungen = MitDialogen<MITETOR.helperForms.MassBookingForm>(() => Menue(maske.Buchung, "massenBuchungOhneREErzeugungToolStripMenuItem"), form =>
+                {
+                    var auswahl = Alle(form).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single();
+                    auswahl.EditValue = auswahl.Properties.Items.Cast<MITETOR.helperForms.Auswahl<tblKursTimelineMainEntry>>().Single(k => k.Wert.GuidKursID == kurs.GuidKursID);
+                    var personen = Alle(form).OfType<CheckedListBox>().Single();
+                    personen.SetItemChecked(personen.Items.Cast<MITETOR.helperForms.Auswahl<tblTeilnehmer>>().ToList().FindIndex(p => p.Wert.TNID == person.TNID), true);
+                    form.BeginInvoke(new Action(() => KlickAuf(Alle(form).OfType<DevExpress.XtraEditors.SimpleButton>().Single())));
+                });
+            }
+
+            Assert.Equal(new[] { "1 Personen gebucht." }, meldungen);
+            Session db = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal((kurs.GuidKursID, "Massenbuchung"), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.Anmeldeart));
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+            Assert.False(new XPQuery<tblCashTermine>(db).Any(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
+        }
+
+        [Fact]
+        public void TheExcelListOfACourseBooksItsPersonsAndAddsThoseNotInTheAddressBook()
+        {
+            var kurs = Kurs("Spinning", 3, 10);
+            var bekannt = Person("Bekannt " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            string neu = "Neu " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string datei = Path.Combine(Path.GetTempPath(), "kursliste-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var mappe = new ClosedXML.Excel.XLWorkbook())
+            {
+                var blatt = mappe.Worksheets.Add("Teilnehmer");
+                string[][] zeilen = { new[] { "Vorname", "Nachname" }, new[] { "Berta", bekannt.Nachname }, new[] { "Ida", neu } };
+                for (int z = 0; z < zeilen.Length; z++)
+                    for (int s = 0; s < zeilen[z].Length; s++)
+                        blatt.Cell(z + 1, s + 1).Value = zeilen[z][s];
+                mappe.SaveAs(datei);
+            }
+
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, bekannt);
+                    MitDialogen(() => Menue(maske.Buchung, "KursteilnehmerAusExcelListeImportierenToolStripMenuItem"), f =>
+                    {
+                        if (f is MITETOR.helperForms.ImportParticipantsToCourse import)
+                        {
+                            var knoepfe = Alle(import).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                            import.BeginInvoke(new Action(() =>
+                            {
+                                KlickAuf(knoepfe.Single(k => k.Text == "Excel-Liste öffnen"));
+                                KlickAuf(knoepfe.Single(k => k.Text == "In den Kurs buchen"));
+                                import.DialogResult = DialogResult.OK;
+                            }));
+                            return true;
+                        }
+                        return DateiDialog(f, datei);
+                    });
+                }
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+
+            Session db = start.AusDerDatenbank();
+            var gebucht = new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.GuidIDFromCourse.GuidKursID == kurs.GuidKursID).Select(v => v.RefToTeilnehmer.Nachname).ToList();
+            Assert.Equal(new[] { bekannt.Nachname, neu }.OrderBy(n => n), gebucht.OrderBy(n => n));
+            Assert.Equal(1, new XPQuery<tblTeilnehmer>(db).Count(t => t.Nachname == bekannt.Nachname));
+            Assert.Equal(4, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblKursTimeline.GuidKursID.GuidKursID == kurs.GuidKursID));
+        }
+
+        [Fact]
+        public void TheSingleLessonBillingRunBillsTheLessonsTakenInThePeriodAtTheCoursePricePerDate()
+        {
+            Session session = XpoDefault.Session;
+            var person = Person("Einzel " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Einzelstunden", DisplayedKursName = "Einzelstunden", Kursnummer = "ES-" + person.TNID, BruttoPreis = 90m };
+            var tage = new[] { 1, 8, 15 }.Select(tag => new DateTime(2011, 3, tag, 18, 0, 0)).ToList();
+            var termine = tage.Select(t => new tblKursTimeline(session) { GuidKursID = kurs, Kursname = kurs.Kursname, StartTime = t, EndTime = t.AddHours(1) }).ToList();
+            termine.ForEach(t => kurs.KursTimeLine.Add(t));
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Einzelstunden" }, FromDate = tage[0] };
+            var stunden = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }).ToList();
+            stunden.ForEach(s => s.Save());
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var abrechnung = einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses;
+            einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses = KursOrganizer.CProperties.preisAuswahlREOffen.Gesamtpreis;
+            List<string> meldungen;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    meldungen = MitDialogen(() => Menue(maske.Buchung, "rechnungslegungohneIndividualRabatteToolStripMenuItem"), f =>
+                    {
+                        if (!(f is MITETOR.Modules.CreateInvoicesFormBookingsBasedOnSingleLesson lauf))
+                            return false;
+                        Feld<DevExpress.XtraEditors.DateEdit>(lauf, "dateVon").DateTime = new DateTime(2011, 3, 1);
+                        Feld<DevExpress.XtraEditors.DateEdit>(lauf, "dateBis").DateTime = new DateTime(2011, 3, 31);
+                        var knoepfe = Alle(lauf).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                        lauf.BeginInvoke(new Action(() =>
+                        {
+                            KlickAuf(knoepfe.Single(k => k.Text == "Daten ermitteln"));
+                            KlickAuf(knoepfe.Single(k => k.Text == "Abrechnen"));
+                            lauf.DialogResult = DialogResult.OK;
+                        }));
+                        return true;
+                    }, DialogResult.Yes);
+                }
+            }
+            finally
+            {
+                einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses = abrechnung;
+            }
+
+            Assert.Equal("1 Rechnungen erstellt.", meldungen.Last());
+            Session db = start.AusDerDatenbank();
+            var rechnung = new XPQuery<tblCashTermine>(db).Single(c => c.Besteller.TNID == person.TNID);
+            Assert.Equal((60m, vertrag.AutoIDNMTeilnehmerTarife), (rechnung.CashBetrag, rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife));
+            Assert.All(stunden, s => Assert.Equal(rechnung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(s.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
+
+        [Fact]
+        public void ReactivatingACancelledContractClearsTheCancellationAndRunsItToTheChosenEnd()
+        {
+            var kurs = Kurs("Ballett", 3, 10);
+            var person = Person("Zurueck " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            DateTime ende = DateTime.Today.AddMonths(6);
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                vertrag.QuitByCustomer = true;
+                vertrag.ContractQuitReason = "Umzug";
+                vertrag.dateQuitedOutOfConract = DateTime.Today;
+                vertrag.Save();
+                maske.Waehle(kurs, person);
+                maske.WaehleAnmeldung(person);
+                MitDialogen<MITETOR.userControls.reactivateContractsWithDate>(() => Menue(maske.Buchung, "toolStripMenuItemContractReaktivieren"), dialog =>
+                {
+                    Alle(dialog).OfType<DevExpress.XtraEditors.DateEdit>().Single().DateTime = ende;
+                    KlickAuf(dialog.AcceptButton);
+                });
+            }
+
+            var gespeichert = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal((false, false, "", ende), (gespeichert.QuitByCustomer, gespeichert.Expired, gespeichert.ContractQuitReason, gespeichert.ToDate));
+            Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+        }
+
+        [Fact]
+        public void TheHistoryOfABookedContractShowsItsBookingEntry()
+        {
+            var kurs = Kurs("Tango", 3, 10);
+            var person = Person("Historie " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var eintraege = new List<Contracthistory>();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                maske.Waehle(kurs, person);
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                var historie = maske.Sicht("gridBookedMembership");
+                historie.FocusedRowHandle = Enumerable.Range(0, historie.RowCount).Single(i => ((BookingHistory)historie.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                MitDialogen<MITETOR.helperForms.ContractHistoryViewer>(() => Menue(maske.Buchung, "toolStripMenuItem2"), viewer =>
+                {
+                    eintraege.AddRange((IEnumerable<Contracthistory>)Alle(viewer).OfType<DataGridView>().Single().DataSource);
+                    viewer.DialogResult = DialogResult.OK;
+                });
+            }
+
+            var eintrag = Assert.Single(eintraege);
+            Assert.Equal((DateTime.Today.AddDays(3), DateTime.Today.AddDays(10)), (eintrag.vertragStart, eintrag.vertragEnde));
+            Assert.StartsWith(Datenbank.Login.frm_login.Instance().User, eintrag.angelegtDurch);
+        }
+
+        [Fact]
+        public void AUnitOfThePersonsCourseUnitAccountCorrectedInItsEditorIsStoredWithThePerson()
+        {
+            var kurs = Kurs("Karate", 3);
+            var person = Person("Einheiten " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            person.setCourseUnitCounters(new CourseUnitCounterList { data = new List<CourseUnitCounterItems> { new CourseUnitCounterItems { courseUnits = 10m, createdOn = DateTime.Today, createdBy = "admin" } } });
+            person.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            bool vorher = einstellungen.nutzeCourseUnitCounterOnBookingForm;
+            einstellungen.nutzeCourseUnitCounterOnBookingForm = true;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitDialogen<MITETOR.helperForms.CourseUnitCounterForm>(() => Menue(maske.Buchung, "verbrauchseinheitenBearbeitenToolStripMenuItem"), konto =>
+                    {
+                        var tabelle = Alle(konto).OfType<DataGridView>().Single();
+                        tabelle.CurrentCell = tabelle.Rows[0].Cells["courseUnits"];
+                        tabelle.BeginEdit(true);
+                        tabelle.EditingControl.Text = "8";
+                        KlickAuf(konto.AcceptButton);
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.nutzeCourseUnitCounterOnBookingForm = vorher;
+            }
+
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
+            Assert.Equal(8m, Assert.Single(gespeichert.getCourseUnitCounters().data).courseUnits);
+        }
+
+        [Fact]
+        public void AVoucherCodeEnteredForThePersonAssignsTheVoucherToThem()
+        {
+            var kurs = Kurs("Yoga", 3);
+            var person = Person("Gutschein " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            string code = "GS-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var gutschein = new tblTarifeTeilnehmer(XpoDefault.Session) { GutscheinCode = code, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Gutschein 50 EUR" }, FromDate = DateTime.Today };
+            gutschein.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.nutzeGutscheinModul;
+            einstellungen.nutzeGutscheinModul = KursOrganizer.CProperties.boolVal.ja;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitDialogen<MITETOR.helperForms.getGutscheinCode>(() => Klick(maske.Buchung, "lblGetGutscheinCode"), dialog =>
+                    {
+                        Alle(dialog).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = code;
+                        KlickAuf(dialog.AcceptButton);
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.nutzeGutscheinModul = vorher;
+            }
+
+            Assert.Equal(person.TNID, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(gutschein.AutoIDNMTeilnehmerTarife).RefToTeilnehmer.TNID);
+        }
+
+        [Fact]
+        public void AMultiBookingBooksThePersonIntoEveryListedCourseAndEmptiesTheList()
+        {
+            var kurs1 = Kurs("Aquafit", 4);
+            var kurs2 = Kurs("Rueckenschule", 5, 12);
+            var person = Person("Mehrfach");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.kursBuchungMehrfachBuchungsOptionen;
+            eigenschaften.kursBuchungMehrfachBuchungsOptionen = KursOrganizer.CProperties.kursbuchungsOptionen.all;
+            using (var maske = new Maske())
+            try
+            {
+                var reiter = Feld<DevExpress.XtraLayout.TabbedControlGroup>(maske.Buchung, "tabbedControlGroup1");
+                reiter.SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(maske.Buchung, "layoutControlGroupMehrereKurse");
+                Application.DoEvents();
+                maske.Waehle(kurs1, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                maske.Waehle(kurs2, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                Assert.Equal(2, Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items.Count);
+                MitBestaetigung(() => Klick(maske.Buchung, "btnBookMultiKurseOhneEinzelEingabe"), f => false);
+
+                Session db = start.AusDerDatenbank();
+                var vertraege = new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.RefToTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(new[] { kurs1.GuidKursID, kurs2.GuidKursID }.OrderBy(g => g), vertraege.Select(v => v.GuidIDFromCourse.GuidKursID).OrderBy(g => g));
+                Assert.Equal(3, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID && t.Teilnehmer));
+                Assert.Empty(Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items);
+            }
+            finally
+            {
+                eigenschaften.kursBuchungMehrfachBuchungsOptionen = vorher;
+            }
+        }
+
+        [Fact]
+        public void TheLotteryBooksAsManyApplicantsFromTheWaitingListAsPlacesAreFreeAndTakesTheWinnersOffIt()
+        {
+            var kurs = Kurs("Tanzkurs", 4, 11);
+            kurs.KursIDReftblKursPool.TeilnehmerLimit = 1;
+            kurs.KursIDReftblKursPool.Save();
+            var bewerber = new[] { Person("Losglueck"), Person("Lospech") };
+            foreach (var person in bewerber)
+                foreach (var termin in kurs.KursTimeLine)
+                    new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, WarteListe = true, GuidIDKurs = kurs.GuidKursID, BookingDate = DateTime.Today }.Save();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, bewerber[0]);
+                MitBestaetigung(() => Menue(maske.Buchung, "losverfahrenAnwendenToolStripMenuItem"), f => false);
+
+                Session db = start.AusDerDatenbank();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.GuidIDFromCourse.GuidKursID == kurs.GuidKursID);
+                var gewinner = vertrag.RefToTeilnehmer.TNID;
+                Assert.Contains(gewinner, bewerber.Select(b => b.TNID));
+                Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == gewinner && t.Teilnehmer));
+                var warteliste = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.GuidIDKurs == kurs.GuidKursID && t.WarteListe).ToList();
+                Assert.Equal(2, warteliste.Count);
+                Assert.All(warteliste, t => Assert.NotEqual(gewinner, t.RefIDtblTeilnehmer.TNID));
+            }
+        }
+
+        [Fact]
+        public void ACancelledCourseBookingIsReactivatedFromTheHistoryUntilTheEnteredEnd()
+        {
+            var kurs = Kurs("Bauchtanz", 7);
+            var person = Person("Wiederkehr");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                // As the cancellation leaves it: ended by the customer, with its reason.
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                vertrag.Expired = true;
+                vertrag.QuitByCustomer = true;
+                vertrag.ContractQuitReason = "Umzug";
+                vertrag.Save();
+                maske.Waehle(kurs, person);
+                var historie = maske.Sicht("gridBookedMembership");
+                int zeile = Enumerable.Range(0, historie.RowCount).Single(i => ((BookingHistory)historie.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                KlickeZeile(Feld<GridControl>(maske.Buchung, "dGVBookedMembership"), zeile);
+                DateTime ende = DateTime.Today.AddDays(60);
+                var dialoge = MitBestaetigung(() => Menue(maske.Buchung, "toolStripBuchungReaktivieren"), f =>
+                {
+                    if (f is MITETOR.userControls.reactivateContractsWithDate)
+                    {
+                        Alle(f).OfType<DevExpress.XtraEditors.DateEdit>().Single().DateTime = ende;
+                        return false;
+                    }
+                    f.DialogResult = DialogResult.Yes;
+                    return true;
+                });
+
+                Assert.Equal(2, dialoge.Count);
+                var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((false, false, "", ende), (gespeichert.Expired, gespeichert.QuitByCustomer, gespeichert.ContractQuitReason ?? "", gespeichert.ToDate.Date));
+                Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+            }
+        }
+    
+        [Fact]
+        public void AnEntryPickedFromTheGlobalWaitingListChoosesItsPersonAndFindsItsCourse()
+        {
+            var kurs = Kurs("Salsa fuer Paare", 9);
+            Kurs("Hip Hop", 9);
+            var person = Person("Wartend");
+            new tblGlobalWaitingList(XpoDefault.Session) { Headline = "Salsa gewuenscht", idTeilnehmer = person.TNID, GuidSpeziellerKurs = kurs.GuidKursID, TerminFindenZum = DateTime.Today.AddDays(1) }.Save();
+            using (var maske = new Maske())
+            {
+                MitBestaetigung(() => Klick(maske.Buchung, "lblOpenGlobaleWarteliste"), f =>
+                {
+                    var zeilen = Feld<ColumnView>(f, "gridViewWarteliste");
+                    DoppelKlick(Feld<GridControl>(f, "dGVWarteliste"), Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblGlobalWaitingList)zeilen.GetRow(i)).idTeilnehmer == person.TNID));
+                    return true;
+                });
+
+                Assert.Equal(person.DisplayName, Feld<DevExpress.XtraEditors.TextEdit>(maske.Buchung, "txtSelectedPerson").Text);
+                var kurse = maske.Sicht("advBandedGridaktuelleKurse");
+                Assert.Equal(new[] { kurs.GuidKursID }, Enumerable.Range(0, kurse.RowCount).Select(i => ((tblKursTimelineMainEntry)kurse.GetRow(i)).GuidKursID));
+            }
+        }
+    
+        [Fact]
+        public void AMailToAllOfTheCourseOpensTheLetterEditorForItsParticipantsAndTheirContracts()
+        {
+            var kurs = Kurs("Nordic Walking", 6);
+            var person = Person("Empfaenger");
+            start.MitRechten();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                MitBestaetigung(() => Menue(maske.Buchung, "eMailAnAlleSendenToolStripMenuItem"), f => false);
+
+                var editor = Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperCentralKursListe>().Single();
+                editor.Close();
+                var werte = globaleWerteTextEditor.Instance();
+                Assert.Equal(kurs.GuidKursID, werte.guidKurs);
+                Assert.Equal(new[] { person.TNID }, werte.teilnehmerIDListe);
+                Assert.Equal(new[] { vertrag.AutoIDNMTeilnehmerTarife }, CashLoaders.Instance().tarifeDerKundenVonBuchungsForm.Select(t => t.AutoIDNMTeilnehmerTarife));
             }
         }
     }

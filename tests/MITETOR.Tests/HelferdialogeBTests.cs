@@ -9,6 +9,7 @@ using K3Daten;
 using K3Daten.Data;
 using MITETOR.classes;
 using MITETOR.helperForms;
+using MITETOR.ParticipantsExtensions;
 using Xunit;
 using static MITETOR.Tests.Bedienung;
 
@@ -305,6 +306,123 @@ namespace MITETOR.Tests
             finally
             {
                 start.MitRechten();
+            }
+        }
+
+        [Fact]
+        public void TheSeminarPortalTextOfACourseTypeIsEditedFromItsStoredTextAndSavedAtOnce()
+        {
+            var pool = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Excel " + Guid.NewGuid().ToString("N").Substring(0, 8), Aktiv = true, UmsatzsteuerWert = 19, repGuid = Guid.NewGuid().ToString(), semigatorDescription = "Tabellen für Einsteiger" };
+            pool.Save();
+            // The screen saves a course type only with a tariff ticked.
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = pool, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Tarif " + pool.KursBezeichung, BasePrice = 50m, UmsatzsteuerWert = 19, aktiv = true, tarifDefinition = tblMitgliedschaft.tarifArt.nurBeiKursbuchung, repGuid = Guid.NewGuid().ToString() } }.Save();
+            MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmKursStore>(null));
+            using (var grundlagen = Application.OpenForms.OfType<frmKursStore>().Last())
+            {
+                var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(grundlagen, "gridKursStore");
+                MitDialogen(() => KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGVKursStore"), Enumerable.Range(0, liste.DataRowCount).Single(i => (liste.GetRow(i) as tblKursPool)?.IDKursPool == pool.IDKursPool)));
+                Reiter(grundlagen, "xtraTabOptikUndInhalt");
+                // "No" to taking the description as the base: the editor starts from the stored portal text.
+                string vorher = null;
+                var fragen = MitDialogen<frmReducedHTMLEdit>(() => Klick(grundlagen, "btnSemigatorText"), editor =>
+                {
+                    var text = Feld<MemoEdit>(editor, "memoEdit1");
+                    vorher = text.Text;
+                    text.SelectionStart = 0;
+                    text.SelectionLength = 8;
+                    Klick(editor, "btnMarkStrong");
+                    Klick(editor, "btnOK");
+                }, DialogResult.No);
+                Assert.Equal((1, "Tabellen für Einsteiger"), (fragen.Count, vorher));
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            Assert.Equal("<strong>Tabellen</strong> für Einsteiger", start.AusDerDatenbank().GetObjectByKey<tblKursPool>(pool.IDKursPool).semigatorDescription);
+        }
+
+        [Fact]
+        public void AStoredSmsOfAPersonIsShownReadOnlyWithItsDateAndSender()
+        {
+            var person = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Ute", Nachname = "Sms" + Guid.NewGuid().ToString("N").Substring(0, 6), Participant = true, Payer = true };
+            person.DisplayName = person.Nachname + ", Ute";
+            person.Save();
+            var tag = new DateTime(2026, 11, 3, 10, 15, 0);
+            new centralGeneratedDocuments(XpoDefault.Session) { RefTotblTeilnehmerGD = person, docExt = ".sms", DocName = "SMS", topic = "Terminerinnerung", RtfText = "Ihr Kurs beginnt morgen", docDate = tag, Creator = "admin" }.Save();
+            // What MainFrm does at start, after the login; then the address book as the navigation opens it, the person is loaded from its list and the document opened.
+            K3Daten.nations.fillNationsList();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            DevExpress.Metro.Navigation.Navigation.Host = null;
+            DevExpress.Metro.Navigation.Navigation.GoTo<Participants>(null);
+            Application.DoEvents();
+            using (var fenster = Application.OpenForms.Cast<Form>().Last())
+            {
+                var adressbuch = fenster.Controls.OfType<Participants>().Single();
+                Waehle(adressbuch, "refreshToolStripMenuItem1");
+                var liste = Feld<CustomerListUserControl>(adressbuch, "customerListUserControl2");
+                liste.gridViewTeilnehmerListe.FocusedRowHandle = Enumerable.Range(0, liste.gridViewTeilnehmerListe.RowCount).Single(i => ((tblTeilnehmer)liste.gridViewTeilnehmerListe.GetRow(i)).TNID == person.TNID);
+                KlickAuf(liste.dGVTeilnehmerliste);
+                var dokumente = Feld<ColumnView>(adressbuch, "gridDocs");
+                dokumente.FocusedRowHandle = Enumerable.Range(0, dokumente.RowCount).Single(i => ((customerDocumentsRepresentation)dokumente.GetRow(i)).docExt == ".sms");
+                (string, string, bool) gezeigt = default;
+                MitDialogen<frmMemoTextEdit>(() => Klick(adressbuch, "lblOpenDok"), sms =>
+                {
+                    gezeigt = (sms.Text, Feld<MemoEdit>(sms, "memoEdit1").Text, Feld<MemoEdit>(sms, "memoEdit1").Enabled);
+                    sms.DialogResult = DialogResult.Cancel;
+                });
+                Assert.Equal(("SMS Text", "Ihr Kurs beginnt morgen vom: " + tag + " von: admin", false), gezeigt);
+            }
+        }
+
+        [Fact]
+        public void AllActiveRoomsAddedToOneCourseTypeAreCopiedAndPastedIntoTheRoomLimitsOfAnother()
+        {
+            var raum = Raum("Halle " + Guid.NewGuid().ToString("N").Substring(0, 6), "Gymnastikraum");
+            var erste = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Zumba" };
+            var zweite = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Step" };
+            erste.Save();
+            zweite.Save();
+            // As the course types screen opens it (teilnehmerzahlÜberarbeitenToolStripMenuItem_Click), once a chosen course type.
+            using (var dialog = Zeige(new KursStoreParticipantsNumberEdit(new List<tblKursPool> { erste })))
+            {
+                Klick(dialog, "btnAddAllRooms");
+                Menue(dialog, "kopiereDatenToolStripMenuItem");
+            }
+            using (var dialog = Zeige(new KursStoreParticipantsNumberEdit(new List<tblKursPool> { zweite })))
+            {
+                Menue(dialog, "einfügenDerDatenToolStripMenuItem");
+                Assert.Single(MitDialogen(() => Klick(dialog, "simpleButton1"), DialogResult.Yes));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(zweite.IDKursPool);
+            var limits = KursOrganizer.globaleWerteZentral.Instance().AbweichendeMaxTNLocations(gespeichert.AbweichendeMaxTeilnehmer).ClientConfiguration;
+            Assert.Equal(new XPQuery<tblKursortDetails>(XpoDefault.Session).Count(r => r.Aktiv), limits.Count);
+            var eigener = Assert.Single(limits, l => l.locID == raum.IDtblStandortDetails);
+            Assert.Equal((raum.tblKursstandorte.KursStandortID, 1), (eigener.locOrtID, eigener.anzahlTeilnehmer));
+        }
+
+        [Fact]
+        public void ARollingStartFromAChosenUnitRotatesTheAreasAndLessonContentsToBeginThere()
+        {
+            var gebiete = new KursOrganizer.GebietKursZuordnung();
+            foreach (string name in new[] { "Theorie", "Praxis", "Prüfung" })
+                gebiete.ClientConfiguration.Add(new KursOrganizer.GebietsZuordnungKurseinheiten { NameDerGebietszuordnung = name });
+            var stunden = tblKursTimeline.createStundenbeschreibung();
+            stunden.Rows[0]["Lerninhalt"] = "Grundlagen";
+            stunden.Rows.Add(2, "Übungen", "", "");
+            stunden.Rows.Add(3, "Test", "", "");
+            var kurs = new tblKursPool(XpoDefault.Session)
+            {
+                AnzahlEinheiten = 3,
+                StundenZuordnungFachgebiete = KursOrganizer.globaleWerteZentralGebiete.Instance().convertGebietsKursZuordnung(gebiete),
+                StundenEinzelbeschreibungen = tblKursPool.getStringFromStundenbeschreibungen(stunden),
+            };
+            using (var auswahl = new frmRoulierendeErsteEinheitWaehlen())
+            {
+                auswahl.loadForm(kurs);
+                Zeige(auswahl);
+                KlickeZeile(Feld<DevExpress.XtraGrid.GridControl>(auswahl, "dGVGebietsZuordnung"), 1);
+                Klick(auswahl, "btnAccept");
+                Assert.Equal(DialogResult.OK, auswahl.DialogResult);
+                Assert.Equal(new[] { ("Praxis", 1), ("Prüfung", 2), ("Theorie", 3) }, auswahl.gebietsListCopy.ClientConfiguration.Select(g => (g.NameDerGebietszuordnung, g.nummerDerKursEinheit)));
+                Assert.Equal(new object[] { "Übungen", "Test", "Grundlagen" }, auswahl.dtRoulierend.Rows.Cast<System.Data.DataRow>().Select(r => r["Lerninhalt"]));
             }
         }
     }
