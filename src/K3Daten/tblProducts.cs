@@ -57,5 +57,8 @@ namespace K3Daten
             bestellung.Save();
             return bestellung;
         }
+
+        /// <summary>The product as the recommendation list stores it: its ID.</summary>
+        public override string ToString() => ID.ToString();
     }
 }

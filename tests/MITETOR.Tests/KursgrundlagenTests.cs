@@ -1,10 +1,14 @@
 using System;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using K3Daten;
+using K3Daten.PriceClasses;
 using Xunit;
 using static MITETOR.Tests.Bedienung;
 
@@ -266,6 +270,219 @@ namespace MITETOR.Tests
             var neu = gelesen.GetObjectByKey<tblKursPool>(gewaehlt.IDKursPool);
             Assert.Equal((3, 8, false), (neu.TeilnehmerMin, neu.TeilnehmerLimit, neu.TeilnehmerUnlimited));
             Assert.Equal(12, gelesen.GetObjectByKey<tblKursPool>(andere.IDKursPool).TeilnehmerLimit);
+        }
+            /// <summary>A template that can be saved: it has its course tariff.</summary>
+        static tblKursPool MitTarif(tblKursPool vorlage)
+        {
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = vorlage, RefIDToTarif = Tarif(Name("Kursgebühr " + vorlage.KursBezeichung)) }.Save();
+            return vorlage;
+        }
+
+        [Fact]
+        public void PricesEnteredPerLocationAreSavedWithTheTemplate()
+        {
+            var vorlage = MitTarif(Vorlage(Name("Aquajogging")));
+            var standort = new tblKursstandorte(XpoDefault.Session) { Standortname = "Hallenbad Süd", Standort = "Hallenbad Süd", LocationsGuid = Guid.NewGuid().ToString() };
+            standort.Save();
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Reiter(grundlagen, "xtraTabPreisgestaltung");
+                MitDialogen<MITETOR.helperForms.PricePerLocationEditor>(() => Klick(grundlagen, "btnPricesPerLocation"), dialog =>
+                {
+                    // Mono's grid loses its place when the new-row line takes a row, so the row is added to the list it shows.
+                    Feld<DataGridView>(dialog, "grid").AllowUserToAddRows = false;
+                    Feld<BindingList<anzPerLoc>>(dialog, "preise").Add(new anzPerLoc { LocationID = standort.LocationsGuid, NormalPrice = 95m, ReducedPrice = 80m });
+                    KlickAuf(dialog.AcceptButton);
+                });
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            var preis = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).GetPricesPerLocations().PricesPerLocationsList.Single();
+            Assert.Equal((standort.LocationsGuid, 95m, 80m), (preis.LocationID, preis.NormalPrice, preis.ReducedPrice));
+        }
+
+        [Fact]
+        public void ACalculationSheetSavedInTheViewerIsKeptAsDocumentOfTheTemplate()
+        {
+            var vorlage = Vorlage(Name("Segelkurs"));
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Reiter(grundlagen, "xtraTabPreisgestaltung");
+                MitDialogen<K3Excel.ExcelViewer>(() => Klick(grundlagen, "btnCalculations"), viewer =>
+                {
+                    viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                    viewer.DialogResult = DialogResult.OK;
+                });
+            }
+            Session gelesen = start.AusDerDatenbank();
+            string dokument = gelesen.GetObjectByKey<tblKursPool>(vorlage.IDKursPool).ExcelDocID;
+            Assert.NotNull(dbLookUp.getCentralGeneratedDocsByRepID(dokument, gelesen)?.doc);
+        }
+
+        [Fact]
+        public void TheSurveyQuestionsSetUpForATemplateAreSavedWithIt()
+        {
+            var vorlage = MitTarif(Vorlage(Name("Kletterkurs")));
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Reiter(grundlagen, "xtraTabOptikUndInhalt");
+                MitDialogen<MITETOR.helperForms.EditCustomDataExtension>(() => Klick(grundlagen, "btnConfigureSurvey"), dialog =>
+                {
+                    dialog.baseExtension.CustomDataSurvey.Add(new CustomDataExtensions { Description = "Wie zufrieden waren Sie?", valueType = CustomDataExtensions.datatypes.rating });
+                    Klick(dialog, "btnSave");
+                });
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool);
+            Assert.Equal("Wie zufrieden waren Sie?", gespeichert.getAdditionalPrices(gespeichert.additionalPriceInformation).CustomDataSurvey.Single().Description);
+        }
+
+        [Fact]
+        public void TheIconPictureChosenFromAFileIsSavedWithTheTemplate()
+        {
+            var vorlage = MitTarif(Vorlage(Name("Kanu")));
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (var bild = new System.Drawing.Bitmap(16, 12))
+                bild.Save(datei, System.Drawing.Imaging.ImageFormat.Png);
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                MitDialogen(() => Klick(grundlagen, "btnSelectPic"), datei: datei);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            Assert.Equal(16, start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).KursIcon.Width);
+        }
+
+        [Fact]
+        public void PredecessorsRecommendedCoursesAndProductsAddedAreSavedWithTheTemplate()
+        {
+            var vorlage = MitTarif(Vorlage(Name("Segeln B")));
+            var vorgaenger = Vorlage(Name("Segeln A"));
+            var empfehlung = Vorlage(Name("Knotenkunde"));
+            var produkt = new tblProducts(XpoDefault.Session) { ProductName = "Segelhandschuhe", InternalShortCode = "SH", Available = true, SalesPrice = 19.9m, VAT = 19 };
+            produkt.Save();
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupPRedecessorGroup").Expanded = true;
+                Feld<LookUpEdit>(grundlagen, "lookUpEditPredecessors").EditValue = vorgaenger.IDKursPool;
+                Klick(grundlagen, "btnAddPredecessor");
+                Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupKursempfehlungen").Expanded = true;
+                Feld<LookUpEdit>(grundlagen, "lookUpEditCourseAdvices").EditValue = empfehlung.IDKursPool;
+                Klick(grundlagen, "btnAddKursempfehlung");
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(grundlagen, "tabbedControlGroup3").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupProdukteWebresourcen");
+                Feld<LookUpEdit>(grundlagen, "lookUpEditWebResourcesAdvices").EditValue = produkt.ID;
+                Klick(grundlagen, "btnAddProductsTo");
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool);
+            Assert.Equal(vorgaenger.repGuid + ";", gespeichert.CoursePredecessors);
+            Assert.Equal(empfehlung.repGuid + ";", gespeichert.CourseProductsAdvices);
+            Assert.Equal(produkt.ID + ";", gespeichert.WebResourcesAdvices);
+        }
+
+        [Fact]
+        public void TheParticipantNumbersPerRoomCopiedFromOneTemplateArePastedIntoAnother()
+        {
+            var standort = new tblKursstandorte(XpoDefault.Session) { Standortname = "Studio Nord", Standort = "Studio Nord" };
+            standort.Save();
+            var raum = new tblKursortDetails(XpoDefault.Session) { Aktiv = true, DisplayName = "Spiegelsaal", Raum = "Spiegelsaal", refTotblKurstandorte = standort };
+            raum.Save();
+            var liste = new KursOrganizer.abweichendeTeilnehmerAnzahlJeLocation();
+            liste.ClientConfiguration.Add(new KursOrganizer.TeilnehmerAnzahlJeLocation { locID = raum.IDtblStandortDetails, NameDerLocation = raum.DisplayName, Raumname = raum.Raum, anzahlTeilnehmer = 8, MinAnzahlTeilnehmer = 3, locOrtID = standort.KursStandortID });
+            var quelle = Vorlage(Name("Bodyforming"), v => v.AbweichendeMaxTeilnehmer = new KursOrganizer.globaleWerteZentral().convertAbweichendeMaxTN(liste));
+            var ziel = MitTarif(Vorlage(Name("Bauch Beine Po")));
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, quelle);
+                Menue(grundlagen, "kopiereDatenToolStripMenuItem");
+                Waehle(grundlagen, ziel);
+                Menue(grundlagen, "einfügenDerDatenToolStripMenuItem");
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+            string gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(ziel.IDKursPool).AbweichendeMaxTeilnehmer;
+            var zeile = new KursOrganizer.globaleWerteZentral().AbweichendeMaxTNLocations(gespeichert).ClientConfiguration.Single();
+            Assert.Equal((raum.IDtblStandortDetails, 8, 3), (zeile.locID, zeile.anzahlTeilnehmer, zeile.MinAnzahlTeilnehmer));
+        }
+
+        /// <summary>A planned course of the template with the given cost centre and revenue account.</summary>
+        static tblKursTimelineMainEntry GeplanterKurs(tblKursPool vorlage, int kostenstelle, int erloeskonto)
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = vorlage, Kursname = vorlage.KursBezeichung, DisplayedKursName = vorlage.KursBezeichung, Kursnummer = Name("K"), StartTime = DateTime.Today.AddDays(14), Status = buchungsStatus.geplant, CostCentre = kostenstelle, revenueAccount = erloeskonto };
+            kurs.Save();
+            return kurs;
+        }
+
+        /// <summary>
+        /// Every course is planned from a template; courses other tests stored bare get one, as the
+        /// bulk runs match each course by its template.
+        /// </summary>
+        static void AlleKurseMitVorlage()
+        {
+            var ohne = new XPCollection<tblKursTimelineMainEntry>(XpoDefault.Session, CriteriaOperator.Parse("KursIDReftblKursPool Is Null"));
+            if (ohne.Count == 0) return;
+            var vorlage = Vorlage(Name("Altbestand"));
+            foreach (var kurs in ohne)
+            {
+                kurs.KursIDReftblKursPool = vorlage;
+                kurs.Save();
+            }
+        }
+
+        [Fact]
+        public void TheTemplatesCostCentreIsFilledIntoItsCoursesThatHaveNone()
+        {
+            AlleKurseMitVorlage();
+            var vorlage = Vorlage(Name("Reha-Sport"), v => v.KostenstelleGrundumsatz = "4711");
+            var ohne = GeplanterKurs(vorlage, 0, 0);
+            var mit = GeplanterKurs(vorlage, 300, 0);
+            using (var grundlagen = Grundlagen())
+                MitDialogen(() => Menue(grundlagen, "kostenstellenInGeplantenKursenNachtragenToolStripMenuItem1"), DialogResult.Yes);
+            Session gelesen = start.AusDerDatenbank();
+            Assert.Equal(4711, gelesen.GetObjectByKey<tblKursTimelineMainEntry>(ohne.GuidKursID).CostCentre);
+            Assert.Equal(300, gelesen.GetObjectByKey<tblKursTimelineMainEntry>(mit.GuidKursID).CostCentre);
+        }
+
+        [Fact]
+        public void TheTemplatesRevenueAccountOverwritesThatOfAllItsCourses()
+        {
+            AlleKurseMitVorlage();
+            var vorlage = Vorlage(Name("Koronarsport"), v => v.ErloeskontoGrundumsatz = "8400");
+            var kurs = GeplanterKurs(vorlage, 0, 8300);
+            using (var grundlagen = Grundlagen())
+                MitDialogen(() => Menue(grundlagen, "erlöskontenInAllenKursenAbgleichenÜberschreibenToolStripMenuItem"), DialogResult.Yes);
+            Assert.Equal(8400, start.AusDerDatenbank().GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).revenueAccount);
+        }
+
+        [Fact]
+        public void SwitchingTheEditingLanguageShowsTheSelectionListsInThatLanguage()
+        {
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.nutzeMultilingualInterface;
+            var sprache = languageChoise.ChoosenLanguageForEditingKursPool;
+            var eintrag = new KursOrganizer.classes.multiSelectableItem { descriptionDE = "Anfänger", descriptionEN = "Beginners", descriptionFR = "Débutants", descriptionIT = "Principianti" };
+            var primaer = multiPurposeItems.multiSelectableItemsList.dataMultiSelectablePrimary;
+            primaer.Add(eintrag);
+            // Turned on as the settings screen does for a multilingual licence.
+            eigenschaften.nutzeMultilingualInterface = KursOrganizer.CProperties.boolVal.ja;
+            try
+            {
+                using (var grundlagen = Grundlagen())
+                {
+                    Feld<LookUpEdit>(grundlagen, "lookUpEditSprache").EditValue = languageChoise.languages.en;
+                    Application.DoEvents();
+                    Assert.Equal(languageChoise.languages.en, languageChoise.ChoosenLanguageForEditingKursPool);
+                    Assert.Contains("Beginners", Feld<CheckedListBoxControl>(grundlagen, "chkMultiSelectableItemsPrimary").Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Select(i => i.Value?.ToString()));
+                }
+            }
+            finally
+            {
+                eigenschaften.nutzeMultilingualInterface = vorher;
+                primaer.Remove(eintrag);
+                languageChoise.ChoosenLanguageForEditingKursPool = sprache;
+            }
         }
     }
 }
