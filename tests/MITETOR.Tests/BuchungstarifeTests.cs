@@ -236,6 +236,33 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void CancellingTheBookingOfAForgottenPersonExpiresTheContractAndDeletesItsComingDates()
+        {
+            var kurs = Kurs(null, 10, 3, 10);
+            var person = Person("Vogt");
+            person.Mystify();
+            person.IsMystified = true;
+            person.Save();
+            var buchung = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, RefIDToTarif = new XPQuery<tblNMKurseTarife>(XpoDefault.Session).First(n => n.RefToKursPool.IDKursPool == kurs.KursIDReftblKursPool.IDKursPool).RefIDToTarif, FromDate = kurs.StartTime.Date, ToDate = kurs.EndTime.Date, CountDatesLeft = 2 };
+            buchung.Save();
+            foreach (var termin in kurs.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = buchung }.Save();
+
+            using (var liste = Zeige(new BuchungenMitMystifyedPersons()))
+            {
+                var ansicht = Feld<GridView>(liste, "gridView1");
+                ansicht.FocusedRowHandle = Enumerable.Range(0, ansicht.DataRowCount).Single(i => ((tblTarifeTeilnehmer)ansicht.GetRow(i)).AutoIDNMTeilnehmerTarife == buchung.AutoIDNMTeilnehmerTarife);
+                ansicht.ClearSelection();
+                ansicht.SelectRow(ansicht.FocusedRowHandle);
+                Assert.Contains("Vogt, Lena wirklich aus dem Kurs löschen?", MitDialogen(() => Klick(liste, "btnStorno")).First());
+            }
+            Session gelesen = start.AusDerDatenbank();
+            var storniert = gelesen.GetObjectByKey<tblTarifeTeilnehmer>(buchung.AutoIDNMTeilnehmerTarife);
+            Assert.Equal((true, 0), (storniert.Expired, storniert.CountDatesLeft));
+            Assert.Empty(new XPQuery<tblNMKurseTeilnehmer>(gelesen).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+        }
+
+        [Fact]
         public void BankDataEnteredInTheTariffBookingAreStoredAndOfferTheDirectDebit()
         {
             var tarif = Abo(Name("Monatsabo"), 30m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", anzahlZahlungen = 1, KontoRequired = true, isSEPABased = true });
