@@ -263,6 +263,39 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AVoucherCodeEnteredInTheCourseBookingPassesTheVoucherToThePerson()
+        {
+            var kurs = Kurs(null, 10, 1, 8);
+            var person = Person("Winter");
+            var schenker = Person("Sommer");
+            string code = "GS-" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            var gutscheinTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Geschenkgutschein"), BasePrice = 50m, aktiv = true, isUsedAsGutscheinTarif = true };
+            gutscheinTarif.Save();
+            var gutschein = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = schenker, Besteller = schenker, RefIDToTarif = gutscheinTarif, GutscheinCode = code, FromDate = DateTime.Today, ToDate = DateTime.Today.AddYears(1) };
+            gutschein.Save();
+
+            frmBookingSpecificationsNewPriceModel details = null;
+            Kursbuchung(kurs, person, false, f =>
+            {
+                if (f is frmBookingSpecificationsNewPriceModel dialog && details == null)
+                {
+                    details = dialog;
+                    dialog.BeginInvoke(new Action(() => Klick(dialog, "lblGutscheinCode")));
+                    return true;
+                }
+                if (!(f is MITETOR.helperForms.getGutscheinCode eingabe))
+                    return false;
+                Alle(eingabe).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = code;
+                KlickAuf(eingabe.AcceptButton);
+                // Once the voucher is taken, the booking itself is left.
+                details.BeginInvoke(new Action(() => KlickAuf(Feld<DevExpress.XtraEditors.SimpleButton>(details, "btnAbbrechen"))));
+                return true;
+            });
+
+            Assert.Equal(person.TNID, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(gutschein.AutoIDNMTeilnehmerTarife).RefToTeilnehmer.TNID);
+        }
+
+        [Fact]
         public void BankDataEnteredInTheTariffBookingAreStoredAndOfferTheDirectDebit()
         {
             var tarif = Abo(Name("Monatsabo"), 30m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", anzahlZahlungen = 1, KontoRequired = true, isSEPABased = true });
