@@ -50,6 +50,8 @@ namespace MITETOR.helperForms
         protected override bool Accept()
         {
             grid.EndEdit();
+            // The row being edited is committed too (the grid keeps it open until the row is left).
+            grid.BindingContext[dtExtraKosten].EndCurrentEdit();
             foreach (DataRow row in dtExtraKosten.Rows)
                 if (row.RowState != DataRowState.Deleted)
                     HelperClassStreamHelper.getCalculatedDataRowExtrakosten(row);

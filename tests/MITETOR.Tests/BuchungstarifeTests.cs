@@ -296,6 +296,55 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ExtraCostsChangedInTheCourseBookingAreShownWithTheirNewTotal()
+        {
+            var kurs = Kurs(null, 10, 1, 8);
+            var kosten = HelperClassStreamHelper.createExtraKostenTabelle(true);
+            kosten.Rows.Add("Skriptgebühr", 1m, false, 10m, 19m, 11.9m, 11.9m, 10m, true);
+            kurs.ExtraKostenTabelle = HelperClassStreamHelper.getStringFromExtraKostenTabelle(kosten);
+            kurs.useExtrakostenTabelleBeiBuchung = true;
+            kurs.Save();
+            var person = Person("Krüger");
+
+            frmBookingSpecificationsNewPriceModel details = null;
+            string[] angezeigt = null;
+            Kursbuchung(kurs, person, false, f =>
+            {
+                if (f is frmBookingSpecificationsNewPriceModel dialog && details == null)
+                {
+                    details = dialog;
+                    dialog.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(Feld<Control>(dialog, "lstExtraKosten"), new object[] { EventArgs.Empty })));
+                    return true;
+                }
+                if (!(f is MITETOR.helperForms.frmExtraKostenBearbeiten bearbeiten))
+                    return false;
+                var tabelle = Alle(bearbeiten).OfType<DataGridView>().Single();
+                tabelle.CurrentCell = tabelle.Rows[0].Cells["AnzahlEinheiten"];
+                tabelle.BeginEdit(true);
+                tabelle.EditingControl.Text = "2";
+                tabelle.EndEdit();
+                KlickAuf(bearbeiten.AcceptButton);
+                // Once the dialog has handed its costs back (the list is filled again), the booking itself is left.
+                var warten = new Timer { Interval = 50 };
+                int runden = 0;
+                warten.Tick += (o, e) =>
+                {
+                    var liste = Feld<DevExpress.XtraEditors.CheckedListBoxControl>(details, "lstExtraKosten");
+                    if (bearbeiten.Visible || (liste.Items.Count == 0 && ++runden < 40))
+                        return;
+                    warten.Dispose();
+                    angezeigt = liste.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Select(i => i.Value.ToString()).ToArray();
+                    KlickAuf(Feld<DevExpress.XtraEditors.SimpleButton>(details, "btnAbbrechen"));
+                };
+                warten.Start();
+                return true;
+            });
+
+            Assert.Equal(new[] { "Skriptgebühr " + BookingMethods.getCurVal(23.8m) }, angezeigt);
+        }
+
+        [Fact]
         public void BankDataEnteredInTheTariffBookingAreStoredAndOfferTheDirectDebit()
         {
             var tarif = Abo(Name("Monatsabo"), 30m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", anzahlZahlungen = 1, KontoRequired = true, isSEPABased = true });
