@@ -345,6 +345,48 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ADiscountCardBookedFromTheCourseBookingIsTheNewContractOfThePerson()
+        {
+            var kurs = Kurs(null, 10, 1, 8);
+            var person = Person("Hahn");
+            var karte = Abo(Name("Zehnerkarte Aqua"), 90m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            karte.Rabattkarte = true;
+            karte.Save();
+
+            frmBookingSpecificationsNewPriceModel details = null;
+            bool gebucht = false;
+            Kursbuchung(kurs, person, false, f =>
+            {
+                if (f is frmBookingSpecificationsNewPriceModel dialog && details == null)
+                {
+                    details = dialog;
+                    dialog.BeginInvoke(new Action(() => Klick(dialog, "lblNeueRabattkarte")));
+                    return true;
+                }
+                if (f is frmBookingTarifSpecs specs && !gebucht)
+                {
+                    gebucht = true;
+                    var liste = Feld<GridView>(specs, "gridMitgliedschaften");
+                    liste.FocusedRowHandle = Enumerable.Range(0, liste.DataRowCount).Single(i => ((tblMitgliedschaft)liste.GetRow(i)).AutoIDMitgliedschaft == karte.AutoIDMitgliedschaft);
+                    KlickAuf(Feld<GridControl>(specs, "dGVMitgliedschaften"));
+                    specs.BeginInvoke(new Action(() => Klick(specs, "btnBuchungerstellen")));
+                    // Back in the course booking, it is left; the new card stays valid.
+                    details.BeginInvoke(new Action(() => details.BeginInvoke(new Action(() => KlickAuf(Feld<DevExpress.XtraEditors.SimpleButton>(details, "btnAbbrechen"))))));
+                    return true;
+                }
+                if (f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null && gebucht)
+                {
+                    f.DialogResult = DialogResult.No;
+                    return true;
+                }
+                return false;
+            });
+
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(t => t.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal((karte.AutoIDMitgliedschaft, false), (vertrag.RefIDToTarif.AutoIDMitgliedschaft, vertrag.Expired));
+        }
+
+        [Fact]
         public void BankDataEnteredInTheTariffBookingAreStoredAndOfferTheDirectDebit()
         {
             var tarif = Abo(Name("Monatsabo"), 30m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", anzahlZahlungen = 1, KontoRequired = true, isSEPABased = true });
