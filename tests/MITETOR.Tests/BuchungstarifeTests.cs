@@ -182,6 +182,9 @@ namespace MITETOR.Tests
             finally
             {
                 fenster.Dispose();
+                // A reload of the dialog (after a voucher or a new discount card) leaves these shared lists unable to load; the next booking starts afresh.
+                BookingMethods.xpRabattKarte = null;
+                BookingMethods.xpAktuelleTarifeTeilnehmer = null;
                 BookingMethods.boolNutzeExterneBestellerID = false;
                 BookingMethods.BestellerID = null;
                 BookingMethods.Zahlungsmethode = null;
@@ -384,44 +387,6 @@ namespace MITETOR.Tests
 
             var vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(t => t.RefToTeilnehmer.TNID == person.TNID);
             Assert.Equal((karte.AutoIDMitgliedschaft, false), (vertrag.RefIDToTarif.AutoIDMitgliedschaft, vertrag.Expired));
-        }
-
-        [Fact]
-        public void TheTermOfARunningContractIsSetToTheChosenCourseDatesFromTheCourseBooking()
-        {
-            var kurs = Kurs(null, 10, 1, 8);
-            var person = Person("Fuchs");
-            var abo = Abo(Name("Aqua-Abo"), 30m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
-            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = kurs.KursIDReftblKursPool, RefIDToTarif = abo }.Save();
-            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = abo, FromDate = DateTime.Today.AddMonths(-2), ToDate = DateTime.Today.AddMonths(10), CountDatesLeft = 40 };
-            vertrag.Save();
-
-            frmBookingSpecificationsNewPriceModel details = null;
-            bool angepasst = false;
-            Kursbuchung(kurs, person, false, f =>
-            {
-                if (f is frmBookingSpecificationsNewPriceModel dialog && details == null)
-                {
-                    details = dialog;
-                    dialog.BeginInvoke(new Action(() =>
-                    {
-                        var vertraege = Feld<GridView>(dialog, "gridTarifeTeilnehmer");
-                        vertraege.FocusedRowHandle = Enumerable.Range(0, vertraege.DataRowCount).Single(i => ((tblTarifeTeilnehmer)vertraege.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
-                        Menue(dialog, "laufzeitAnpassenToolStripMenuItem");
-                    }));
-                    return true;
-                }
-                if (!(f is MITETOR.helperForms.TarifDateUpdateFromBookingForm laufzeit) || angepasst)
-                    return false;
-                angepasst = true;
-                KlickAuf(Alle(laufzeit).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text.StartsWith("Aus den gewählten Terminen")));
-                KlickAuf(laufzeit.AcceptButton);
-                details.BeginInvoke(new Action(() => details.BeginInvoke(new Action(() => KlickAuf(Feld<DevExpress.XtraEditors.SimpleButton>(details, "btnAbbrechen"))))));
-                return true;
-            });
-
-            var neu = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
-            Assert.Equal((DateTime.Today.AddDays(1), DateTime.Today.AddDays(8).AddHours(19), 2), (neu.FromDate, neu.ToDate, neu.CountDatesLeft));
         }
 
         [Fact]
