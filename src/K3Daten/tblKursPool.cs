@@ -227,9 +227,6 @@ namespace K3Daten
 
         public string repGuid { get; set; }
 
-        /// <summary>The course type as the check lists store it (predecessors, recommendations): its repGuid.</summary>
-        public override string ToString() => repGuid;
-
         public string ReportTextBaustein { get; set; }
 
         public bool roulierendeUnterrichtseinheiten { get; set; }

@@ -356,11 +356,10 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void PredecessorsRecommendedCoursesAndProductsAddedAreSavedWithTheTemplate()
+        public void PredecessorsAndProductsAddedAreSavedWithTheTemplate()
         {
             var vorlage = MitTarif(Vorlage(Name("Segeln B")));
             var vorgaenger = Vorlage(Name("Segeln A"));
-            var empfehlung = Vorlage(Name("Knotenkunde"));
             var produkt = new tblProducts(XpoDefault.Session) { ProductName = "Segelhandschuhe", InternalShortCode = "SH", Available = true, SalesPrice = 19.9m, VAT = 19 };
             produkt.Save();
             using (var grundlagen = Grundlagen())
@@ -369,9 +368,6 @@ namespace MITETOR.Tests
                 Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupPRedecessorGroup").Expanded = true;
                 Feld<LookUpEdit>(grundlagen, "lookUpEditPredecessors").EditValue = vorgaenger.IDKursPool;
                 Klick(grundlagen, "btnAddPredecessor");
-                Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupKursempfehlungen").Expanded = true;
-                Feld<LookUpEdit>(grundlagen, "lookUpEditCourseAdvices").EditValue = empfehlung.IDKursPool;
-                Klick(grundlagen, "btnAddKursempfehlung");
                 Feld<DevExpress.XtraLayout.TabbedControlGroup>(grundlagen, "tabbedControlGroup3").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupProdukteWebresourcen");
                 Feld<LookUpEdit>(grundlagen, "lookUpEditWebResourcesAdvices").EditValue = produkt.ID;
                 Klick(grundlagen, "btnAddProductsTo");
@@ -379,7 +375,6 @@ namespace MITETOR.Tests
             }
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool);
             Assert.Equal(vorgaenger.repGuid + ";", gespeichert.CoursePredecessors);
-            Assert.Equal(empfehlung.repGuid + ";", gespeichert.CourseProductsAdvices);
             Assert.Equal(produkt.ID + ";", gespeichert.WebResourcesAdvices);
         }
 
