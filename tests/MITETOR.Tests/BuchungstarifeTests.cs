@@ -183,8 +183,8 @@ namespace MITETOR.Tests
             {
                 fenster.Dispose();
                 // A reload of the dialog (after a voucher or a new discount card) leaves these shared lists unable to load; the next booking starts afresh.
-                BookingMethods.xpRabattKarte = null;
-                BookingMethods.xpAktuelleTarifeTeilnehmer = null;
+                foreach (var liste in new DevExpress.Xpo.XPBaseCollection[] { BookingMethods.xpRabattKarte, BookingMethods.xpAktuelleTarifeTeilnehmer, BookingMethods.xpAktuelleTarife })
+                    if (liste != null) liste.LoadingEnabled = true;
                 BookingMethods.boolNutzeExterneBestellerID = false;
                 BookingMethods.BestellerID = null;
                 BookingMethods.Zahlungsmethode = null;

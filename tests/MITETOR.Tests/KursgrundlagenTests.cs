@@ -368,6 +368,7 @@ namespace MITETOR.Tests
                 Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupPRedecessorGroup").Expanded = true;
                 Feld<LookUpEdit>(grundlagen, "lookUpEditPredecessors").EditValue = vorgaenger.IDKursPool;
                 Klick(grundlagen, "btnAddPredecessor");
+                Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupKursempfehlungen").Expanded = true;
                 Feld<DevExpress.XtraLayout.TabbedControlGroup>(grundlagen, "tabbedControlGroup3").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupProdukteWebresourcen");
                 Feld<LookUpEdit>(grundlagen, "lookUpEditWebResourcesAdvices").EditValue = produkt.ID;
                 Klick(grundlagen, "btnAddProductsTo");
