@@ -325,6 +325,311 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheAddressExportOfTheMarkedRegistrationsListsTheirAddressesSortedBySurname()
+        {
+            var kurs = Kurs("Zumba", 3);
+            var zweite = Person("Zeller");
+            var erste = Person("Adler");
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var sortierung = einstellungen.SortiermechanismusExportVonStammdaten;
+            einstellungen.SortiermechanismusExportVonStammdaten = KursOrganizer.CProperties.Teilnehmerlistensortierung.Nachname;
+            var namen = new List<string>();
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, zweite);
+                    maske.Buche();
+                    maske.Waehle(kurs, erste);
+                    maske.Buche();
+                    var anmeldungen = (DevExpress.XtraGrid.Views.Grid.GridView)maske.Sicht("gridAktuelleAnmeldungen");
+                    anmeldungen.SelectAll();
+                    MitDialogen<MITETOR.helperForms.AdressExport>(() => Menue(maske.Buchung, "exportTeilnehmerlisteToolStripMenuItem"), export =>
+                    {
+                        var tabelle = Alle(export).OfType<DataGridView>().Single();
+                        namen.AddRange(tabelle.Rows.Cast<DataGridViewRow>().Select(z => z.Cells["Anrede"].Value + " " + z.Cells["Nachname"].Value));
+                        export.DialogResult = DialogResult.OK;
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.SortiermechanismusExportVonStammdaten = sortierung;
+            }
+
+            Assert.Equal(new[] { "Frau Adler", "Frau Zeller" }, namen);
+        }
+
+        [Fact]
+        public void TheListOfContractsWithoutInvoiceShowsTheUnbilledContractButNotABookedOne()
+        {
+            var kurs = Kurs("Boxen", 3);
+            var gebucht = Person("Gebucht " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var offen = Person("Offen " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = offen, Besteller = offen, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Kursgebühr Boxen" }, FromDate = DateTime.Today }.Save();
+            var personen = new List<string>();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, gebucht);
+                maske.Buche();
+                MitDialogen<MITETOR.helperForms.FehlendeAbrechnungen>(() => Menue(maske.Buchung, "verträgeOhneRechnungToolStripMenuItem"), liste =>
+                {
+                    personen.AddRange(Alle(liste).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => Convert.ToString(z.Cells["Person"].Value)));
+                    liste.DialogResult = DialogResult.OK;
+                });
+            }
+
+            Assert.Contains(offen.DisplayName, personen);
+            Assert.DoesNotContain(gebucht.DisplayName, personen);
+        }
+
+        [Fact]
+        public void TheMassBookingBooksTheTickedPersonsOnTheChosenCourseWithoutAnInvoice()
+        {
+            var kurs = Kurs("Aqua", 3, 10);
+            var person = Person("Masse " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            List<string> meldungen;
+            using (var maske = new Maske())
+            {
+                meldungen = MitDialogen<MITETOR.helperForms.MassBookingForm>(() => Menue(maske.Buchung, "massenBuchungOhneREErzeugungToolStripMenuItem"), form =>
+                {
+                    var auswahl = Alle(form).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single();
+                    auswahl.EditValue = auswahl.Properties.Items.Cast<MITETOR.helperForms.Auswahl<tblKursTimelineMainEntry>>().Single(k => k.Wert.GuidKursID == kurs.GuidKursID);
+                    var personen = Alle(form).OfType<CheckedListBox>().Single();
+                    personen.SetItemChecked(personen.Items.Cast<MITETOR.helperForms.Auswahl<tblTeilnehmer>>().ToList().FindIndex(p => p.Wert.TNID == person.TNID), true);
+                    form.BeginInvoke(new Action(() => KlickAuf(Alle(form).OfType<DevExpress.XtraEditors.SimpleButton>().Single())));
+                });
+            }
+
+            Assert.Equal(new[] { "1 Personen gebucht." }, meldungen);
+            Session db = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal((kurs.GuidKursID, "Massenbuchung"), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.Anmeldeart));
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+            Assert.False(new XPQuery<tblCashTermine>(db).Any(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
+        }
+
+        [Fact]
+        public void TheExcelListOfACourseBooksItsPersonsAndAddsThoseNotInTheAddressBook()
+        {
+            var kurs = Kurs("Spinning", 3, 10);
+            var bekannt = Person("Bekannt " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            string neu = "Neu " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string datei = Path.Combine(Path.GetTempPath(), "kursliste-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var mappe = new ClosedXML.Excel.XLWorkbook())
+            {
+                var blatt = mappe.Worksheets.Add("Teilnehmer");
+                string[][] zeilen = { new[] { "Vorname", "Nachname" }, new[] { "Berta", bekannt.Nachname }, new[] { "Ida", neu } };
+                for (int z = 0; z < zeilen.Length; z++)
+                    for (int s = 0; s < zeilen[z].Length; s++)
+                        blatt.Cell(z + 1, s + 1).Value = zeilen[z][s];
+                mappe.SaveAs(datei);
+            }
+
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, bekannt);
+                    MitDialogen(() => Menue(maske.Buchung, "KursteilnehmerAusExcelListeImportierenToolStripMenuItem"), f =>
+                    {
+                        if (f is MITETOR.helperForms.ImportParticipantsToCourse import)
+                        {
+                            var knoepfe = Alle(import).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                            import.BeginInvoke(new Action(() =>
+                            {
+                                KlickAuf(knoepfe.Single(k => k.Text == "Excel-Liste öffnen"));
+                                KlickAuf(knoepfe.Single(k => k.Text == "In den Kurs buchen"));
+                                import.DialogResult = DialogResult.OK;
+                            }));
+                            return true;
+                        }
+                        return DateiDialog(f, datei);
+                    });
+                }
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+
+            Session db = start.AusDerDatenbank();
+            var gebucht = new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.GuidIDFromCourse.GuidKursID == kurs.GuidKursID).Select(v => v.RefToTeilnehmer.Nachname).ToList();
+            Assert.Equal(new[] { bekannt.Nachname, neu }.OrderBy(n => n), gebucht.OrderBy(n => n));
+            Assert.Equal(1, new XPQuery<tblTeilnehmer>(db).Count(t => t.Nachname == bekannt.Nachname));
+            Assert.Equal(4, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblKursTimeline.GuidKursID.GuidKursID == kurs.GuidKursID));
+        }
+
+        [Fact]
+        public void TheSingleLessonBillingRunBillsTheLessonsTakenInThePeriodAtTheCoursePricePerDate()
+        {
+            Session session = XpoDefault.Session;
+            var person = Person("Einzel " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Einzelstunden", DisplayedKursName = "Einzelstunden", Kursnummer = "ES-" + person.TNID, BruttoPreis = 90m };
+            var tage = new[] { 1, 8, 15 }.Select(tag => new DateTime(2011, 3, tag, 18, 0, 0)).ToList();
+            var termine = tage.Select(t => new tblKursTimeline(session) { GuidKursID = kurs, Kursname = kurs.Kursname, StartTime = t, EndTime = t.AddHours(1) }).ToList();
+            termine.ForEach(t => kurs.KursTimeLine.Add(t));
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Einzelstunden" }, FromDate = tage[0] };
+            var stunden = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }).ToList();
+            stunden.ForEach(s => s.Save());
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var abrechnung = einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses;
+            einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses = KursOrganizer.CProperties.preisAuswahlREOffen.Gesamtpreis;
+            List<string> meldungen;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    meldungen = MitDialogen(() => Menue(maske.Buchung, "rechnungslegungohneIndividualRabatteToolStripMenuItem"), f =>
+                    {
+                        if (!(f is MITETOR.Modules.CreateInvoicesFormBookingsBasedOnSingleLesson lauf))
+                            return false;
+                        Feld<DevExpress.XtraEditors.DateEdit>(lauf, "dateVon").DateTime = new DateTime(2011, 3, 1);
+                        Feld<DevExpress.XtraEditors.DateEdit>(lauf, "dateBis").DateTime = new DateTime(2011, 3, 31);
+                        var knoepfe = Alle(lauf).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                        lauf.BeginInvoke(new Action(() =>
+                        {
+                            KlickAuf(knoepfe.Single(k => k.Text == "Daten ermitteln"));
+                            KlickAuf(knoepfe.Single(k => k.Text == "Abrechnen"));
+                            lauf.DialogResult = DialogResult.OK;
+                        }));
+                        return true;
+                    }, DialogResult.Yes);
+                }
+            }
+            finally
+            {
+                einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses = abrechnung;
+            }
+
+            Assert.Equal("1 Rechnungen erstellt.", meldungen.Last());
+            Session db = start.AusDerDatenbank();
+            var rechnung = new XPQuery<tblCashTermine>(db).Single(c => c.Besteller.TNID == person.TNID);
+            Assert.Equal((60m, vertrag.AutoIDNMTeilnehmerTarife), (rechnung.CashBetrag, rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife));
+            Assert.All(stunden, s => Assert.Equal(rechnung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(s.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
+
+        [Fact]
+        public void ReactivatingACancelledContractClearsTheCancellationAndRunsItToTheChosenEnd()
+        {
+            var kurs = Kurs("Ballett", 3, 10);
+            var person = Person("Zurueck " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            DateTime ende = DateTime.Today.AddMonths(6);
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                vertrag.QuitByCustomer = true;
+                vertrag.ContractQuitReason = "Umzug";
+                vertrag.dateQuitedOutOfConract = DateTime.Today;
+                vertrag.Save();
+                maske.Waehle(kurs, person);
+                maske.WaehleAnmeldung(person);
+                MitDialogen<MITETOR.userControls.reactivateContractsWithDate>(() => Menue(maske.Buchung, "toolStripMenuItemContractReaktivieren"), dialog =>
+                {
+                    Alle(dialog).OfType<DevExpress.XtraEditors.DateEdit>().Single().DateTime = ende;
+                    KlickAuf(dialog.AcceptButton);
+                });
+            }
+
+            var gespeichert = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal((false, false, "", ende), (gespeichert.QuitByCustomer, gespeichert.Expired, gespeichert.ContractQuitReason, gespeichert.ToDate));
+            Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+        }
+
+        [Fact]
+        public void TheHistoryOfABookedContractShowsItsBookingEntry()
+        {
+            var kurs = Kurs("Tango", 3, 10);
+            var person = Person("Historie " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var eintraege = new List<Contracthistory>();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                maske.Waehle(kurs, person);
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                var historie = maske.Sicht("gridBookedMembership");
+                historie.FocusedRowHandle = Enumerable.Range(0, historie.RowCount).Single(i => ((BookingHistory)historie.GetRow(i)).AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+                MitDialogen<MITETOR.helperForms.ContractHistoryViewer>(() => Menue(maske.Buchung, "toolStripMenuItem2"), viewer =>
+                {
+                    eintraege.AddRange((IEnumerable<Contracthistory>)Alle(viewer).OfType<DataGridView>().Single().DataSource);
+                    viewer.DialogResult = DialogResult.OK;
+                });
+            }
+
+            var eintrag = Assert.Single(eintraege);
+            Assert.Equal((DateTime.Today.AddDays(3), DateTime.Today.AddDays(10)), (eintrag.vertragStart, eintrag.vertragEnde));
+            Assert.StartsWith(Datenbank.Login.frm_login.Instance().User, eintrag.angelegtDurch);
+        }
+
+        [Fact]
+        public void AUnitOfThePersonsCourseUnitAccountCorrectedInItsEditorIsStoredWithThePerson()
+        {
+            var kurs = Kurs("Karate", 3);
+            var person = Person("Einheiten " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            person.setCourseUnitCounters(new CourseUnitCounterList { data = new List<CourseUnitCounterItems> { new CourseUnitCounterItems { courseUnits = 10m, createdOn = DateTime.Today, createdBy = "admin" } } });
+            person.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            bool vorher = einstellungen.nutzeCourseUnitCounterOnBookingForm;
+            einstellungen.nutzeCourseUnitCounterOnBookingForm = true;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitDialogen<MITETOR.helperForms.CourseUnitCounterForm>(() => Menue(maske.Buchung, "verbrauchseinheitenBearbeitenToolStripMenuItem"), konto =>
+                    {
+                        var tabelle = Alle(konto).OfType<DataGridView>().Single();
+                        tabelle.CurrentCell = tabelle.Rows[0].Cells["courseUnits"];
+                        tabelle.BeginEdit(true);
+                        tabelle.EditingControl.Text = "8";
+                        KlickAuf(konto.AcceptButton);
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.nutzeCourseUnitCounterOnBookingForm = vorher;
+            }
+
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID);
+            Assert.Equal(8m, Assert.Single(gespeichert.getCourseUnitCounters().data).courseUnits);
+        }
+
+        [Fact]
+        public void AVoucherCodeEnteredForThePersonAssignsTheVoucherToThem()
+        {
+            var kurs = Kurs("Yoga", 3);
+            var person = Person("Gutschein " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            string code = "GS-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var gutschein = new tblTarifeTeilnehmer(XpoDefault.Session) { GutscheinCode = code, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Gutschein 50 EUR" }, FromDate = DateTime.Today };
+            gutschein.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.nutzeGutscheinModul;
+            einstellungen.nutzeGutscheinModul = KursOrganizer.CProperties.boolVal.ja;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitDialogen<MITETOR.helperForms.getGutscheinCode>(() => Klick(maske.Buchung, "lblGetGutscheinCode"), dialog =>
+                    {
+                        Alle(dialog).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = code;
+                        KlickAuf(dialog.AcceptButton);
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.nutzeGutscheinModul = vorher;
+            }
+
+            Assert.Equal(person.TNID, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(gutschein.AutoIDNMTeilnehmerTarife).RefToTeilnehmer.TNID);
+        }
+
+        [Fact]
         public void AMultiBookingBooksThePersonIntoEveryListedCourseAndEmptiesTheList()
         {
             var kurs1 = Kurs("Aquafit", 4);

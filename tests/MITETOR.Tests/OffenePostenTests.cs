@@ -980,6 +980,300 @@ namespace MITETOR.Tests
             Assert.Equal((true, DateTime.Today, "manuell - Kasse", "DE89370400440532013000"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
         }
 
+        [Fact]
+        public void TheCustomerAccountOfAnEntrySumsThePayersInvoicesCreditNotesAndPayments()
+        {
+            var rechnung = Rechnung(100310, 100m);
+            Rechnung(100311, 50m, t => { t.Besteller = rechnung.Besteller; t.bezahltAm = DateTime.Today; t.isProcessedCashTermine = true; });
+            Rechnung(100312, 30m, t => { t.Besteller = rechnung.Besteller; t.IsGutschrift = true; t.GroupForGutschrift = 312; t.GroupForSummaryInt = -1; });
+
+            var finanzen = Finanzen();
+            string summen = null;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.helperForms.CustomerBalances>(() => Menue(finanzen, "kundenkontoToolStripMenuItem"), konto =>
+                {
+                    summen = Alle(konto).OfType<DevExpress.XtraEditors.LabelControl>().Single().Text;
+                    konto.DialogResult = DialogResult.OK;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(string.Format("Rechnungen: {0:N2}   Gutschriften: {1:N2}   Bezahlt: {2:N2}   Offen: {3:N2}", 150m, 30m, 50m, 70m), summen);
+        }
+
+        [Fact]
+        public void TheConsistencyCheckFindsAPaymentDateWithoutPaidMarkAndAnInvoiceNumberOfTwoReceivers()
+        {
+            var ohneMarke = Rechnung(100320, 40m, t => t.bezahltAm = DateTime.Today);
+            var erster = Rechnung(100321, 10m);
+            var zweiter = Rechnung(100321, 20m);
+            var richtig = Rechnung(100322, 30m);
+
+            var finanzen = Finanzen();
+            var befunde = new List<(int, string)>();
+            try
+            {
+                MitDialogen<MITETOR.frmKonsistenzCheck>(() => Waehle(finanzen, "navBarItemShowExtraForm"), pruefung =>
+                {
+                    befunde.AddRange(Alle(pruefung).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => ((int)z.Cells["Eintrag"].Value, (string)z.Cells["Pruefung"].Value)));
+                    pruefung.DialogResult = DialogResult.OK;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var ids = new[] { ohneMarke, erster, zweiter, richtig }.Select(t => t.AutoIDCashTermin).ToList();
+            Assert.Equal(new[]
+            {
+                (ohneMarke.AutoIDCashTermin, "Zahlungsdatum, aber nicht als bezahlt gekennzeichnet"),
+                (erster.AutoIDCashTermin, "Rechnungsnummer bei mehreren Empfängern"),
+                (zweiter.AutoIDCashTermin, "Rechnungsnummer bei mehreren Empfängern"),
+            }, befunde.Where(b => ids.Contains(b.Item1)).OrderBy(b => b.Item1));
+        }
+
+        [Fact]
+        public void TheSepaCheckBackMarksTheEntriesInTheFileAndRecordsThemAsCollected()
+        {
+            var drin = Rechnung(100330, 25m, t => { t.IBANKunde = "DE89370400440532013000"; t.SEPAUsedEndToEndReference = "E2E-100330"; });
+            var draussen = Rechnung(100331, 35m, t => { t.IBANKunde = "DE02120300000000202051"; t.SEPAUsedEndToEndReference = "E2E-100331"; });
+            string datei = Path.Combine(Path.GetTempPath(), "sepa-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(datei, "<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.008.001.02\"><CstmrDrctDbtInitn><PmtInf><DrctDbtTxInf><PmtId><EndToEndId>E2E-100330</EndToEndId></PmtId></DrctDbtTxInf></PmtInf></CstmrDrctDbtInitn></Document>");
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                meldungen = MitDialogen(() => Waehle(finanzen, "navbarItemSEPADateiCheckBack"), f =>
+                {
+                    if (f is MITETOR.helperForms.SepaCheckBack pruefung)
+                    {
+                        var knoepfe = Alle(pruefung).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                        pruefung.BeginInvoke(new Action(() =>
+                        {
+                            KlickAuf(knoepfe.Single(k => k.Text == "SEPA-Datei wählen"));
+                            KlickAuf(knoepfe.Single(k => k.Text == "Enthaltene als eingezogen kennzeichnen"));
+                            pruefung.DialogResult = DialogResult.OK;
+                        }));
+                        return true;
+                    }
+                    return DateiDialog(f, datei);
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                File.Delete(datei);
+            }
+
+            Assert.Contains("1 von 1 Einträgen der Datei gefunden.", meldungen);
+            Assert.Equal((true, false), (Gespeichert(drin).isSEPAProcessed, Gespeichert(draussen).isSEPAProcessed));
+        }
+
+        [Fact]
+        public void ChangingThePaymentDetailsOfAnInvoiceStoresTheIbanAndOnConfirmationANewAccountOfThePayer()
+        {
+            var rechnung = Rechnung(100340, 45m);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                meldungen = MitDialogen<MITETOR.helperForms.changeZahlartOffenePosten>(() => Menue(finanzen, "zahlartÄndernToolStripMenuItem"), dialog =>
+                {
+                    var felder = Alle(dialog).OfType<DevExpress.XtraEditors.TextEdit>().Where(t => t.GetType() == typeof(DevExpress.XtraEditors.TextEdit)).ToList();
+                    felder[0].Text = "Erika Kunde";
+                    felder[1].Text = "DE89 3704 0044 0532 0130 00";
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(meldungen);
+            var gespeichert = Gespeichert(rechnung);
+            Assert.Equal(("DE89370400440532013000", "37040044", "0532013000", "Erika Kunde"), (gespeichert.IBANKunde, gespeichert.Blz, gespeichert.Konto, gespeichert.KontoInhaber));
+            var konto = Assert.Single(new XPQuery<tblKonto>(start.AusDerDatenbank()).Where(k => k.RefTotblTeilnehmerKTO.TNID == rechnung.Besteller.TNID).ToList());
+            Assert.Equal(("37040044", "0532013000"), (konto.Blz, konto.Konto));
+        }
+
+        [Fact]
+        public void APartPaymentCorrectedInItsEditorIsStoredOnTheInvoice()
+        {
+            var rechnung = Rechnung(100350, 80m, t =>
+            {
+                var zahlungen = new CPaymentAmountStatusList();
+                zahlungen.Data.Add(new paymentAmountStatus { dateOfPayment = DateTime.Today, payedAmount = 20m, usedAccount = "Kasse" });
+                t.setPaymentAmountStatusList(zahlungen);
+            });
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.helperForms.frmTeilzahlungsBearbeitung>(() => Waehle(finanzen, "navBarItemTeilbetragsBearbeitung"), dialog =>
+                {
+                    var tabelle = Alle(dialog).OfType<DataGridView>().Single();
+                    tabelle.CurrentCell = tabelle.Rows[0].Cells["payedAmount"];
+                    tabelle.BeginEdit(true);
+                    tabelle.EditingControl.Text = "25";
+                    KlickAuf(dialog.AcceptButton);
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var gespeichert = Gespeichert(rechnung);
+            var zahlung = Assert.Single(gespeichert.getPaymentAmountStatusList(gespeichert.paymentAmountStatus).Data);
+            Assert.Equal((25m, "Kasse"), (zahlung.payedAmount, zahlung.usedAccount));
+        }
+
+        [Fact]
+        public void TheSepaDataEditedOnAnInvoiceItemArePassedToTheOtherItemsOfTheInvoiceOnRequest()
+        {
+            var erster = Rechnung(100360, 30m);
+            var zweiter = Rechnung(100360, 40m, t => { t.Besteller = erster.Besteller; t.ReferenzTeilnehmerTarif.RefToTeilnehmer = erster.Besteller; t.ReferenzTeilnehmerTarif.Besteller = erster.Besteller; });
+            DateTime einzug = DateTime.Today.AddDays(20);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Markiere(finanzen, "gridOP", erster);
+                meldungen = MitDialogen<MITETOR.helperForms.SEPAUeberarbeitungCashTermin>(() => Waehle(finanzen, "navBarItemSEPAAufbereitung"), dialog =>
+                {
+                    Alle(dialog).OfType<DevExpress.XtraEditors.TextEdit>().First(t => t.GetType() == typeof(DevExpress.XtraEditors.TextEdit)).Text = "de89 3704 0044 0532 0130 00";
+                    Alle(dialog).OfType<DevExpress.XtraEditors.DateEdit>().First().DateTime = einzug;
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(meldungen);
+            Assert.All(new[] { erster, zweiter }.Select(Gespeichert), t => Assert.Equal(("DE89370400440532013000", einzug), (t.IBANKunde, t.Ausfuehrungstermin)));
+        }
+
+        [Fact]
+        public void ThePriceCategoryOfACourseInvoicesContractIsCorrectedToOneOfTheCourseTypesPrices()
+        {
+            var art = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Pilates", GesamtPreis = 100m, ReduzierterBetragNetto = 80m, UmsatzsteuerWert = 19m, repGuid = Guid.NewGuid().ToString() };
+            art.Save();
+            var rechnung = Rechnung(100370, 119m, t =>
+            {
+                t.ReferenzTeilnehmerTarif.GuidIDFromCourse = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = art, Kursnummer = "P-270", Kursname = "Pilates" };
+                t.ReferenzTeilnehmerTarif.GuidIDFromCourse.Save();
+                t.ReferenzTeilnehmerTarif.PriceCategory = "Normalpreis";
+            });
+
+            var finanzen = Finanzen();
+            var angeboten = new List<string>();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen<MITETOR.helperForms.PreiskategorieNachbessern>(() => Waehle(finanzen, "navBarItemChangePreiskategorie"), dialog =>
+                {
+                    angeboten.AddRange(((System.Collections.IEnumerable)dialog.cboPriceModell.Properties.DataSource).Cast<priceDetails>().Select(p => p.Description));
+                    dialog.cboPriceModell.EditValue = "reduzierter Preis";
+                    KlickAuf(dialog.AcceptButton);
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal(new[] { "Normalpreis", "reduzierter Preis" }, angeboten);
+            Assert.Equal("reduzierter Preis", Gespeichert(rechnung).ReferenzTeilnehmerTarif.PriceCategory);
+        }
+
+        [Fact]
+        public void ABankStatementAsCamtCsvBooksThePaymentsCoveringTheInvoiceTheirPurposeNames()
+        {
+            var erster = Rechnung(100380, 30m);
+            var zweiter = Rechnung(100380, 29.5m, t => { t.Besteller = erster.Besteller; t.ReferenzTeilnehmerTarif.Besteller = erster.Besteller; });
+            var teilweise = Rechnung(100381, 50m);
+            string datei = Path.Combine(Path.GetTempPath(), "camt-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllLines(datei, new[]
+            {
+                "Buchungstag;Verwendungszweck;Beguenstigter/Zahlungspflichtiger;Betrag",
+                "03.12.2026;\"RE 100380; Kurs\";Erika Kunde;59,50",
+                "04.12.2026;Rechnung 100381;Erika Kunde;20,00",
+            }, System.Text.Encoding.Default);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                Waehle(finanzen, "navBarItemCAMTCSV");
+                var editor = Application.OpenForms.OfType<MITETOR.helperForms.CAMTCSVEditor>().Single();
+                var knoepfe = Alle(editor).OfType<DevExpress.XtraEditors.SimpleButton>().ToList();
+                meldungen = MitDialogen(() =>
+                {
+                    KlickAuf(knoepfe.Single(k => k.Text == "CSV-Datei öffnen"));
+                    KlickAuf(knoepfe.Single(k => k.Text == "Zugeordnete Zahlungen buchen"));
+                }, DialogResult.OK, datei);
+                editor.Dispose();
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                File.Delete(datei);
+            }
+
+            Assert.Equal(new[] { "1 Zahlungen gebucht." }, meldungen);
+            Assert.All(new[] { erster, zweiter }.Select(Gespeichert), t => Assert.Equal((true, new DateTime(2026, 12, 3)), (t.isProcessedCashTermine, t.bezahltAm)));
+            Assert.False(Gespeichert(teilweise).isProcessedCashTermine);
+        }
+
+        [Fact]
+        public void AnInvoiceThatHasADocumentIsMadeAnewWhenTheUserChoosesSo()
+        {
+            Vorlage("RechnungsvorlageKursBuchung", @"Rechnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.Rechnung);
+            CHelperClasses.setPropsTextEdit();
+            var alt = new centralGeneratedDocuments(XpoDefault.Session) { DocName = "Rechnung 100390 alt", topic = "Rechnung", docExt = ".rtf", RtfText = @"{\rtf1\ansi alt}", DocumentType = centralGeneratedDocuments.documentType.Rechnung };
+            alt.Save();
+            var rechnung = Rechnung(100390, 60m, t => t.docID = alt.centralStorageID);
+
+            var finanzen = Finanzen();
+            List<string> dialoge;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                dialoge = MitDialogen(() => Waehle(finanzen, "navBarItemREHauptFormular"), f =>
+                {
+                    if (!(f is MITETOR.helperForms.InvoiceRePrintOrNew auswahl))
+                        return false;
+                    KlickAuf(Alle(auswahl).OfType<DevExpress.XtraEditors.SimpleButton>().Single(k => k.Text == "Neues Dokument erstellen"));
+                    return true;
+                }, DialogResult.No);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
+                    editor.Dispose();
+            }
+
+            Assert.StartsWith("Auswahl", dialoge[0]);
+            var neu = Gespeichert(rechnung).docID;
+            Assert.NotEqual(alt.centralStorageID, neu);
+            Assert.Contains("Rechnung 100390 an Kunde 100390", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(neu).RtfText);
+        }
+
         /// <summary>
         /// Overriding the bank statement of a paid invoice sets it unpaid again and, as the user
         /// asks, raises its first reminder with the reminder fee and the return-debit fee.
