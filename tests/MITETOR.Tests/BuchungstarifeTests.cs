@@ -182,6 +182,9 @@ namespace MITETOR.Tests
             finally
             {
                 fenster.Dispose();
+                // A reload of the dialog (after a voucher or a new discount card) leaves these shared lists unable to load; the next booking starts afresh.
+                foreach (var liste in new DevExpress.Xpo.XPBaseCollection[] { BookingMethods.xpRabattKarte, BookingMethods.xpAktuelleTarifeTeilnehmer, BookingMethods.xpAktuelleTarife })
+                    if (liste != null) liste.LoadingEnabled = true;
                 BookingMethods.boolNutzeExterneBestellerID = false;
                 BookingMethods.BestellerID = null;
                 BookingMethods.Zahlungsmethode = null;
@@ -233,6 +236,157 @@ namespace MITETOR.Tests
                 Assert.NotEqual("Schubert, Lena", person.DisplayName);
                 Assert.Equal("Schubert, Lena", ansicht.GetRowCellValue(zeile, "gridColumn8"));
             }
+        }
+
+        [Fact]
+        public void CancellingTheBookingOfAForgottenPersonExpiresTheContractAndDeletesItsComingDates()
+        {
+            var kurs = Kurs(null, 10, 3, 10);
+            var person = Person("Vogt");
+            person.Mystify();
+            person.IsMystified = true;
+            person.Save();
+            var buchung = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, RefIDToTarif = new XPQuery<tblNMKurseTarife>(XpoDefault.Session).First(n => n.RefToKursPool.IDKursPool == kurs.KursIDReftblKursPool.IDKursPool).RefIDToTarif, FromDate = kurs.StartTime.Date, ToDate = kurs.EndTime.Date, CountDatesLeft = 2 };
+            buchung.Save();
+            foreach (var termin in kurs.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = buchung }.Save();
+
+            using (var liste = Zeige(new BuchungenMitMystifyedPersons()))
+            {
+                var ansicht = Feld<GridView>(liste, "gridView1");
+                ansicht.FocusedRowHandle = Enumerable.Range(0, ansicht.DataRowCount).Single(i => ((tblTarifeTeilnehmer)ansicht.GetRow(i)).AutoIDNMTeilnehmerTarife == buchung.AutoIDNMTeilnehmerTarife);
+                ansicht.ClearSelection();
+                ansicht.SelectRow(ansicht.FocusedRowHandle);
+                Assert.Contains("Vogt, Lena wirklich aus dem Kurs löschen?", MitDialogen(() => Klick(liste, "btnStorno")).First());
+            }
+            Session gelesen = start.AusDerDatenbank();
+            var storniert = gelesen.GetObjectByKey<tblTarifeTeilnehmer>(buchung.AutoIDNMTeilnehmerTarife);
+            Assert.Equal((true, 0), (storniert.Expired, storniert.CountDatesLeft));
+            Assert.Empty(new XPQuery<tblNMKurseTeilnehmer>(gelesen).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+        }
+
+        [Fact]
+        public void AVoucherCodeEnteredInTheCourseBookingPassesTheVoucherToThePerson()
+        {
+            var kurs = Kurs(null, 10, 1, 8);
+            var person = Person("Winter");
+            var schenker = Person("Sommer");
+            string code = "GS-" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            var gutscheinTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = Name("Geschenkgutschein"), BasePrice = 50m, aktiv = true, isUsedAsGutscheinTarif = true };
+            gutscheinTarif.Save();
+            var gutschein = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = schenker, Besteller = schenker, RefIDToTarif = gutscheinTarif, GutscheinCode = code, FromDate = DateTime.Today, ToDate = DateTime.Today.AddYears(1) };
+            gutschein.Save();
+
+            frmBookingSpecificationsNewPriceModel details = null;
+            Kursbuchung(kurs, person, false, f =>
+            {
+                if (f is frmBookingSpecificationsNewPriceModel dialog && details == null)
+                {
+                    details = dialog;
+                    dialog.BeginInvoke(new Action(() => Klick(dialog, "lblGutscheinCode")));
+                    return true;
+                }
+                if (!(f is MITETOR.helperForms.getGutscheinCode eingabe))
+                    return false;
+                Alle(eingabe).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = code;
+                KlickAuf(eingabe.AcceptButton);
+                // Once the voucher is taken, the booking itself is left.
+                details.BeginInvoke(new Action(() => KlickAuf(Feld<DevExpress.XtraEditors.SimpleButton>(details, "btnAbbrechen"))));
+                return true;
+            });
+
+            Assert.Equal(person.TNID, start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(gutschein.AutoIDNMTeilnehmerTarife).RefToTeilnehmer.TNID);
+        }
+
+        [Fact]
+        public void ExtraCostsChangedInTheCourseBookingAreShownWithTheirNewTotal()
+        {
+            var kurs = Kurs(null, 10, 1, 8);
+            var kosten = HelperClassStreamHelper.createExtraKostenTabelle(true);
+            kosten.Rows.Add("Skriptgebühr", 1m, false, 10m, 19m, 11.9m, 11.9m, 10m, true);
+            kurs.ExtraKostenTabelle = HelperClassStreamHelper.getStringFromExtraKostenTabelle(kosten);
+            kurs.useExtrakostenTabelleBeiBuchung = true;
+            kurs.Save();
+            var person = Person("Krüger");
+
+            frmBookingSpecificationsNewPriceModel details = null;
+            string[] angezeigt = null;
+            Kursbuchung(kurs, person, false, f =>
+            {
+                if (f is frmBookingSpecificationsNewPriceModel dialog && details == null)
+                {
+                    details = dialog;
+                    dialog.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(Feld<Control>(dialog, "lstExtraKosten"), new object[] { EventArgs.Empty })));
+                    return true;
+                }
+                if (!(f is MITETOR.helperForms.frmExtraKostenBearbeiten bearbeiten))
+                    return false;
+                var tabelle = Alle(bearbeiten).OfType<DataGridView>().Single();
+                tabelle.CurrentCell = tabelle.Rows[0].Cells["AnzahlEinheiten"];
+                tabelle.BeginEdit(true);
+                tabelle.EditingControl.Text = "2";
+                tabelle.EndEdit();
+                KlickAuf(bearbeiten.AcceptButton);
+                // Once the dialog has handed its costs back (the list is filled again), the booking itself is left.
+                var warten = new Timer { Interval = 50 };
+                int runden = 0;
+                warten.Tick += (o, e) =>
+                {
+                    var liste = Feld<DevExpress.XtraEditors.CheckedListBoxControl>(details, "lstExtraKosten");
+                    if (bearbeiten.Visible || (liste.Items.Count == 0 && ++runden < 40))
+                        return;
+                    warten.Dispose();
+                    angezeigt = liste.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Select(i => i.Value.ToString()).ToArray();
+                    KlickAuf(Feld<DevExpress.XtraEditors.SimpleButton>(details, "btnAbbrechen"));
+                };
+                warten.Start();
+                return true;
+            });
+
+            Assert.Equal(new[] { "Skriptgebühr " + BookingMethods.getCurVal(23.8m) }, angezeigt);
+        }
+
+        [Fact]
+        public void ADiscountCardBookedFromTheCourseBookingIsTheNewContractOfThePerson()
+        {
+            var kurs = Kurs(null, 10, 1, 8);
+            var person = Person("Hahn");
+            var karte = Abo(Name("Zehnerkarte Aqua"), 90m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            karte.Rabattkarte = true;
+            karte.Save();
+
+            frmBookingSpecificationsNewPriceModel details = null;
+            bool gebucht = false;
+            Kursbuchung(kurs, person, false, f =>
+            {
+                if (f is frmBookingSpecificationsNewPriceModel dialog && details == null)
+                {
+                    details = dialog;
+                    dialog.BeginInvoke(new Action(() => Klick(dialog, "lblNeueRabattkarte")));
+                    return true;
+                }
+                if (f is frmBookingTarifSpecs specs && !gebucht)
+                {
+                    gebucht = true;
+                    var liste = Feld<GridView>(specs, "gridMitgliedschaften");
+                    liste.FocusedRowHandle = Enumerable.Range(0, liste.DataRowCount).Single(i => ((tblMitgliedschaft)liste.GetRow(i)).AutoIDMitgliedschaft == karte.AutoIDMitgliedschaft);
+                    KlickAuf(Feld<GridControl>(specs, "dGVMitgliedschaften"));
+                    specs.BeginInvoke(new Action(() => Klick(specs, "btnBuchungerstellen")));
+                    // Back in the course booking, it is left; the new card stays valid.
+                    details.BeginInvoke(new Action(() => details.BeginInvoke(new Action(() => KlickAuf(Feld<DevExpress.XtraEditors.SimpleButton>(details, "btnAbbrechen"))))));
+                    return true;
+                }
+                if (f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null && gebucht)
+                {
+                    f.DialogResult = DialogResult.No;
+                    return true;
+                }
+                return false;
+            });
+
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(t => t.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Equal((karte.AutoIDMitgliedschaft, false), (vertrag.RefIDToTarif.AutoIDMitgliedschaft, vertrag.Expired));
         }
 
         [Fact]
