@@ -227,6 +227,9 @@ namespace K3Daten
 
         public string repGuid { get; set; }
 
+        /// <summary>A course type stands for its repGuid where a list of them is stored as text (the course recommendations).</summary>
+        public override string ToString() => repGuid;
+
         public string ReportTextBaustein { get; set; }
 
         public bool roulierendeUnterrichtseinheiten { get; set; }

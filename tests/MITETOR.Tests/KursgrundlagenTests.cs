@@ -356,7 +356,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void PredecessorsAndProductsAddedAreSavedWithTheTemplate()
+        public void PredecessorsRecommendationsAndProductsAddedAreSavedWithTheTemplate()
         {
             var vorlage = MitTarif(Vorlage(Name("Segeln B")));
             var vorgaenger = Vorlage(Name("Segeln A"));
@@ -369,6 +369,8 @@ namespace MITETOR.Tests
                 Feld<LookUpEdit>(grundlagen, "lookUpEditPredecessors").EditValue = vorgaenger.IDKursPool;
                 Klick(grundlagen, "btnAddPredecessor");
                 Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupKursempfehlungen").Expanded = true;
+                Feld<LookUpEdit>(grundlagen, "lookUpEditCourseAdvices").EditValue = vorgaenger.IDKursPool;
+                Klick(grundlagen, "btnAddKursempfehlung");
                 Feld<DevExpress.XtraLayout.TabbedControlGroup>(grundlagen, "tabbedControlGroup3").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(grundlagen, "layoutControlGroupProdukteWebresourcen");
                 Feld<LookUpEdit>(grundlagen, "lookUpEditWebResourcesAdvices").EditValue = produkt.ID;
                 Klick(grundlagen, "btnAddProductsTo");
@@ -377,6 +379,7 @@ namespace MITETOR.Tests
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool);
             Assert.Equal(vorgaenger.repGuid + ";", gespeichert.CoursePredecessors);
             Assert.Equal(produkt.ID + ";", gespeichert.WebResourcesAdvices);
+            Assert.Equal(vorgaenger.repGuid + ";", gespeichert.CourseProductsAdvices);
         }
 
         [Fact]
