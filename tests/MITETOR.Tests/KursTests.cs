@@ -302,9 +302,10 @@ namespace MITETOR.Tests
             {
                 details.loadForm(tarif.AutoIDMitgliedschaft);
                 Zeige(details);
-                var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(details, "dGVAssigendKurse").MainView;
-                Assert.Equal(1, zeilen.RowCount);
-                Assert.Equal("Spinning", zeilen.GetRowCellValue(0, "RefToKursPool.KursBezeichung"));
+                // The grid has no columns of its own: it shows the collection's displayable properties.
+                var tabelle = Feld<DataGridView>(Feld<DevExpress.XtraGrid.GridControl>(details, "dGVAssigendKurse"), "Grid");
+                Assert.Equal(new object[] { "Spinning" }, tabelle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue));
+                Assert.True(tabelle.ClientRectangle.Contains(tabelle.GetCellDisplayRectangle(0, 0, false)));
             }
 
             var person = new tblTeilnehmer(session) { DisplayName = "Vertragsnehmer" };

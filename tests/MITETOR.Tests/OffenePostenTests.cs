@@ -275,6 +275,38 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// The screen opened again from its tile reads its rows anew: the paid box ticked before
+        /// is no longer in edit, so the invoice that now stands in its row is not booked.
+        /// </summary>
+        [Fact]
+        public void OpeningTheScreenAgainAfterTickingThePaidBoxBooksNoOtherInvoice()
+        {
+            var geloescht = Rechnung(100035, 10m);
+            var bezahlt = Rechnung(100036, 20m);
+            var danach = Rechnung(100037, 30m);
+
+            var finanzen = Finanzen();
+            List<string> meldungen;
+            try
+            {
+                var view = Feld<GridView>(finanzen, "gridOP");
+                MitDialogen(() => Ankreuzen(Feld<GridControl>(finanzen, "genewr"), view.LocateByValue("AutoIDCashTermin", bezahlt.AutoIDCashTermin), "isProcessedCashTermine"), DialogResult.Yes);
+                // Meanwhile the entry before it was deleted elsewhere.
+                geloescht.Delete();
+                meldungen = MitDialogen(finanzen.UpdateLexwareschnittstelle, DialogResult.Yes);
+                Assert.False(Zeilen(finanzen, "gridOP").Single(z => z.AutoIDCashTermin == danach.AutoIDCashTermin).isProcessedCashTermine);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            // Only the question of the reload itself.
+            Assert.Single(meldungen);
+            Assert.True(Gespeichert(bezahlt).isProcessedCashTermine);
+        }
+
+        /// <summary>
         /// The first reminder of a due invoice is made from the invoice list, the second from the
         /// reminder list (where the first one is shown focused): each is a new entry at its stage,
         /// due today, pointing to the invoice and carrying the fees so far; a second first

@@ -514,6 +514,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 columnsDirty = true;
                 return;
             }
+            if (Shown && GridControl.Grid.IsCurrentCellInEditMode)
+            {
+                // A cell's edit (a check box ticked) ends before the rows are read again: ended later,
+                // it would post its value to the row then standing in its place.
+                GridControl.Grid.CancelEdit();
+            }
             object focusedRow = newRow != null && !IsValidRowHandle(focusedRowHandle) ? newRow : GetFocusedRow();
             int previous = focusedRowHandle;
             IList before = list;
@@ -569,11 +575,16 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return;
             }
-            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(list))
+            // An XPO collection's displayable properties (paths) choose the columns where they are set.
+            string displayable = (list as DevExpress.Xpo.XPBaseCollection)?.DisplayableProperties;
+            IEnumerable<string> fields = string.IsNullOrEmpty(displayable)
+                ? ListBindingHelper.GetListItemProperties(list).Cast<PropertyDescriptor>().Select(p => p.Name)
+                : displayable.Split(';').Select(f => f.Trim());
+            foreach (string field in fields)
             {
-                if (Columns.ColumnByFieldName(property.Name) == null)
+                if (Columns.ColumnByFieldName(field) == null)
                 {
-                    GridColumn column = Columns.AddField(property.Name);
+                    GridColumn column = Columns.AddField(field);
                     column.Visible = true;
                 }
             }
