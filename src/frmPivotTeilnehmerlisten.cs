@@ -212,6 +212,8 @@ namespace MITETOR
         private DevExpress.XtraPivotGrid.PivotGridField pivotGridFieldUST19;
         private DevExpress.XtraEditors.LabelControl lblShowInMap;
         private DevExpress.XtraLayout.LayoutControlItem lcilblShowInMap;
+        private DevExpress.XtraEditors.LabelControl lblPrintPreview;
+        private DevExpress.XtraLayout.LayoutControlItem lcilblPrintPreview;
         private DevExpress.XtraPivotGrid.PivotGridField minTN;
         private DevExpress.XtraPivotGrid.PivotGridField maxTN;
         private DevExpress.XtraPivotGrid.PivotGridField tnTotal;
@@ -529,6 +531,7 @@ namespace MITETOR
             this.lblSave = new DevExpress.XtraEditors.LabelControl();
             this.lblExportUmsatzNachExcel = new DevExpress.XtraEditors.LabelControl();
             this.lblShowInMap = new DevExpress.XtraEditors.LabelControl();
+            this.lblPrintPreview = new DevExpress.XtraEditors.LabelControl();
             this.chkChangeAxis = new DevExpress.XtraEditors.CheckEdit();
             this.chkSelctionMode = new DevExpress.XtraEditors.CheckEdit();
             this.listBoxControl1 = new DevExpress.XtraEditors.ListBoxControl();
@@ -555,6 +558,7 @@ namespace MITETOR
             this.lcilblSave = new DevExpress.XtraLayout.LayoutControlItem();
             this.lcilblExportUmsatzNachExcel = new DevExpress.XtraLayout.LayoutControlItem();
             this.lcilblShowInMap = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcilblPrintPreview = new DevExpress.XtraLayout.LayoutControlItem();
             this.lcichkChangeAxis = new DevExpress.XtraLayout.LayoutControlItem();
             this.lcichkSelctionMode = new DevExpress.XtraLayout.LayoutControlItem();
             this.lcilistBoxControl1 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -625,6 +629,7 @@ namespace MITETOR
             ((System.ComponentModel.ISupportInitialize)(this.lcilblSave)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcilblExportUmsatzNachExcel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcilblShowInMap)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcilblPrintPreview)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcichkChangeAxis)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcichkSelctionMode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcilistBoxControl1)).BeginInit();
@@ -655,6 +660,7 @@ namespace MITETOR
             this.layoutControl1.Controls.Add(this.lblSave);
             this.layoutControl1.Controls.Add(this.lblExportUmsatzNachExcel);
             this.layoutControl1.Controls.Add(this.lblShowInMap);
+            this.layoutControl1.Controls.Add(this.lblPrintPreview);
             this.layoutControl1.Controls.Add(this.chkChangeAxis);
             this.layoutControl1.Controls.Add(this.chkSelctionMode);
             this.layoutControl1.Controls.Add(this.listBoxControl1);
@@ -712,9 +718,19 @@ namespace MITETOR
             this.lblShowInMap.Text = "Teilnehmer auf der Karte zeigen";
             this.lblShowInMap.Click += new System.EventHandler(this.lblShowInMap_Click);
             // 
+            // lblPrintPreview
+            // 
+            this.lblPrintPreview.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblPrintPreview.Location = new System.Drawing.Point(12, 122);
+            this.lblPrintPreview.Name = "lblPrintPreview";
+            this.lblPrintPreview.Size = new System.Drawing.Size(200, 20);
+            this.lblPrintPreview.TabIndex = 23;
+            this.lblPrintPreview.Text = "Druckvorschau";
+            this.lblPrintPreview.Click += new System.EventHandler(this.btnPRintPreview_Click);
+            // 
             // chkChangeAxis
             // 
-            this.chkChangeAxis.Location = new System.Drawing.Point(12, 122);
+            this.chkChangeAxis.Location = new System.Drawing.Point(12, 148);
             this.chkChangeAxis.Name = "chkChangeAxis";
             this.chkChangeAxis.Properties.Caption = "Achsen vertauschen";
             this.chkChangeAxis.Size = new System.Drawing.Size(200, 20);
@@ -723,7 +739,7 @@ namespace MITETOR
             // 
             // chkSelctionMode
             // 
-            this.chkSelctionMode.Location = new System.Drawing.Point(12, 148);
+            this.chkSelctionMode.Location = new System.Drawing.Point(12, 174);
             this.chkSelctionMode.Name = "chkSelctionMode";
             this.chkSelctionMode.Properties.Caption = "Nur Auswahl als Graphik";
             this.chkSelctionMode.Size = new System.Drawing.Size(200, 20);
@@ -732,9 +748,9 @@ namespace MITETOR
             // 
             // listBoxControl1
             // 
-            this.listBoxControl1.Location = new System.Drawing.Point(12, 180);
+            this.listBoxControl1.Location = new System.Drawing.Point(12, 206);
             this.listBoxControl1.Name = "listBoxControl1";
-            this.listBoxControl1.Size = new System.Drawing.Size(200, 526);
+            this.listBoxControl1.Size = new System.Drawing.Size(200, 500);
             this.listBoxControl1.TabIndex = 5;
             this.listBoxControl1.DoubleClick += new System.EventHandler(this.listBoxControl1_DoubleClick);
             // 
@@ -1175,6 +1191,7 @@ namespace MITETOR
             this.lcilblSave,
             this.lcilblExportUmsatzNachExcel,
             this.lcilblShowInMap,
+            this.lcilblPrintPreview,
             this.lcichkChangeAxis,
             this.lcichkSelctionMode,
             this.lcilistBoxControl1,
@@ -1200,6 +1217,12 @@ namespace MITETOR
             this.lcilblShowInMap.Control = this.lblShowInMap;
             this.lcilblShowInMap.Name = "lcilblShowInMap";
             this.lcilblShowInMap.TextVisible = false;
+            // 
+            // lcilblPrintPreview
+            // 
+            this.lcilblPrintPreview.Control = this.lblPrintPreview;
+            this.lcilblPrintPreview.Name = "lcilblPrintPreview";
+            this.lcilblPrintPreview.TextVisible = false;
             // 
             // lcichkChangeAxis
             // 
@@ -1380,6 +1403,7 @@ namespace MITETOR
             ((System.ComponentModel.ISupportInitialize)(this.lcilistBoxControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcichkSelctionMode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcichkChangeAxis)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcilblPrintPreview)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcilblShowInMap)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcilblExportUmsatzNachExcel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcilblSave)).EndInit();

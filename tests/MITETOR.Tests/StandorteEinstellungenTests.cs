@@ -933,6 +933,28 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>The print preview of the revenue evaluation shows the pivot's rows.</summary>
+        [Fact]
+        public void ThePrintPreviewOfTheRevenueEvaluationShowsItsRows()
+        {
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Druckkurs" };
+            kurs.Save();
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Druck, Dora" }, GuidIDFromCourse = kurs };
+            vertrag.RefToTeilnehmer.Save();
+            vertrag.Save();
+            new tblCashTermine(XpoDefault.Session) { ReferenzTeilnehmerTarif = vertrag, CashBetrag = 75m, Ausfuehrungstermin = DateTime.Today }.Save();
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(1), true);
+
+            var zeilen = new List<string>();
+            using (var statistik = Statistik())
+                MitDialogen(() => Klick(statistik, "lblPrintPreview"), f =>
+                {
+                    zeilen.AddRange(Alle(f).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(z => string.Join(" | ", z.Cells.Cast<DataGridViewCell>().Select(c => c.Value))));
+                    return false;
+                });
+            Assert.Contains(zeilen, z => z.StartsWith("Druckkurs | 75"));
+        }
+
         /// <summary>The map of the revenue evaluation lists each customer of the entries once, with the address.</summary>
         [Fact]
         public void TheMapOfTheRevenueEvaluationListsEachCustomerOnceWithTheAddress()

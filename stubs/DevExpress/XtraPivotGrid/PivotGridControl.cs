@@ -270,21 +270,25 @@ namespace DevExpress.XtraPivotGrid
             DevExpress.XtraGrid.GridExport.WriteXls(filePath, Name, captions, rows);
         }
 
+        /// <summary>
+        /// Shows the table as it prints in a window of its own: Mono's print preview needs an
+        /// installed printer (without one it only repeats "No printers are installed").
+        /// </summary>
         public void ShowPrintPreview()
         {
-            using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+            using (Form preview = new Form { Text = "Druckvorschau", Size = new System.Drawing.Size(900, 600), StartPosition = FormStartPosition.CenterParent })
             {
-                System.Drawing.Printing.PrintDocument document = new System.Drawing.Printing.PrintDocument();
-                document.PrintPage += (s, e) =>
+                DataGridView table = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false, BackgroundColor = System.Drawing.SystemColors.Window };
+                foreach (DataGridViewColumn column in grid.Columns)
                 {
-                    using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(grid.Width, grid.Height))
-                    {
-                        grid.DrawToBitmap(image, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
-                        e.Graphics.DrawImage(image, e.MarginBounds.Location);
-                    }
-                };
-                dialog.Document = document;
-                dialog.ShowDialog(this);
+                    table.Columns.Add(column.Name, column.HeaderText);
+                }
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    table.Rows.Add(row.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+                }
+                preview.Controls.Add(table);
+                preview.ShowDialog(this);
             }
         }
 
