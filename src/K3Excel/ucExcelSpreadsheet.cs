@@ -58,6 +58,14 @@ namespace K3Excel
             int rows = System.Math.Max(sheet.LastRowUsed()?.RowNumber() ?? 0, 50);
             int columns = System.Math.Max(sheet.LastColumnUsed()?.ColumnNumber() ?? 0, 10);
             var grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, Tag = sheet };
+            // A formula cell shows its result and is edited as its formula (kept in the cell's Tag until then).
+            grid.CellBeginEdit += (s, e) =>
+            {
+                DataGridViewCell edited = grid[e.ColumnIndex, e.RowIndex];
+                if (edited.Tag != null)
+                    edited.Value = edited.Tag;
+                edited.Tag = null;
+            };
             for (int c = 1; c <= columns; c++)
                 grid.Columns.Add(XLHelper.GetColumnLetterFromNumber(c), XLHelper.GetColumnLetterFromNumber(c));
             grid.Rows.Add(rows);
@@ -69,6 +77,8 @@ namespace K3Excel
                     IXLCell cell = sheet.Cell(r, c);
                     if (!cell.IsEmpty())
                         grid.Rows[r - 1].Cells[c - 1].Value = cell.GetFormattedString();
+                    if (cell.HasFormula)
+                        grid.Rows[r - 1].Cells[c - 1].Tag = "=" + cell.FormulaA1;
                 }
             }
             var page = new TabPage(sheet.Name);
@@ -88,10 +98,12 @@ namespace K3Excel
                     {
                         IXLCell cell = sheet.Cell(row.Index + 1, shown.ColumnIndex + 1);
                         string text = shown.Value as string;
-                        if (cell.HasFormula || text == cell.GetFormattedString())
+                        if (shown.Tag != null || text == cell.GetFormattedString())
                             continue;
                         if (string.IsNullOrEmpty(text))
                             cell.Clear(XLClearOptions.Contents);
+                        else if (text.StartsWith("="))
+                            cell.FormulaA1 = text.Substring(1);
                         else if (double.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out double number))
                             cell.Value = number;
                         else

@@ -301,20 +301,36 @@ namespace MITETOR.Tests
             Assert.Equal((standort.LocationsGuid, 95m, 80m), (preis.LocationID, preis.NormalPrice, preis.ReducedPrice));
         }
 
+        /// <summary>A formula typed into the calculation sheet is computed: the sheet reopens with its result.</summary>
         [Fact]
-        public void ACalculationSheetSavedInTheViewerIsKeptAsDocumentOfTheTemplate()
+        public void ACalculationSheetSavedInTheViewerIsKeptWithTheTemplateAndComputesItsFormulas()
         {
             var vorlage = Vorlage(Name("Segelkurs"));
+            string ergebnis = null;
             using (var grundlagen = Grundlagen())
             {
                 Waehle(grundlagen, vorlage);
                 Reiter(grundlagen, "xtraTabPreisgestaltung");
                 MitDialogen<K3Excel.ExcelViewer>(() => Klick(grundlagen, "btnCalculations"), viewer =>
                 {
+                    var blatt = Alle(viewer).OfType<DataGridView>().Single();
+                    foreach (var (zeile, text) in new[] { (0, "45"), (1, "6"), (2, "=B1*B2") })
+                    {
+                        blatt.CurrentCell = blatt[1, zeile];
+                        blatt.BeginEdit(true);
+                        blatt.EditingControl.Text = text;
+                        blatt.EndEdit();
+                    }
                     viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
                     viewer.DialogResult = DialogResult.OK;
                 });
+                MitDialogen<K3Excel.ExcelViewer>(() => Klick(grundlagen, "btnCalculations"), viewer =>
+                {
+                    ergebnis = (string)Alle(viewer).OfType<DataGridView>().Single()[1, 2].Value;
+                    viewer.DialogResult = DialogResult.OK;
+                });
             }
+            Assert.Equal("270", ergebnis);
             Session gelesen = start.AusDerDatenbank();
             string dokument = gelesen.GetObjectByKey<tblKursPool>(vorlage.IDKursPool).ExcelDocID;
             Assert.NotNull(dbLookUp.getCentralGeneratedDocsByRepID(dokument, gelesen)?.doc);
