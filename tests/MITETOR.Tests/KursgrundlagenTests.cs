@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -282,23 +281,36 @@ namespace MITETOR.Tests
         public void PricesEnteredPerLocationAreSavedWithTheTemplate()
         {
             var vorlage = MitTarif(Vorlage(Name("Aquajogging")));
-            var standort = new tblKursstandorte(XpoDefault.Session) { Standortname = "Hallenbad Süd", Standort = "Hallenbad Süd", LocationsGuid = Guid.NewGuid().ToString() };
-            standort.Save();
+            var standorte = new[] { "Hallenbad Süd", "Hallenbad Nord" }.Select(name => new tblKursstandorte(XpoDefault.Session) { Standortname = name, Standort = name, LocationsGuid = Guid.NewGuid().ToString() }).ToList();
+            standorte.ForEach(s => s.Save());
+            object[] gezeigt = null;
             using (var grundlagen = Grundlagen())
             {
                 Waehle(grundlagen, vorlage);
                 Reiter(grundlagen, "xtraTabPreisgestaltung");
                 MitDialogen<MITETOR.helperForms.PricePerLocationEditor>(() => Klick(grundlagen, "btnPricesPerLocation"), dialog =>
                 {
-                    // Mono's grid loses its place when the new-row line takes a row, so the row is added to the list it shows.
-                    Feld<DataGridView>(dialog, "grid").AllowUserToAddRows = false;
-                    Feld<BindingList<anzPerLoc>>(dialog, "preise").Add(new anzPerLoc { LocationID = standort.LocationsGuid, NormalPrice = 95m, ReducedPrice = 80m });
+                    var tabelle = Feld<DataGridView>(dialog, "grid");
+                    foreach (var (standort, normal, ermaessigt) in new[] { (standorte[0], "95", "80"), (standorte[1], "90", "75") })
+                    {
+                        Feld<LookUpEdit>(dialog, "standortAuswahl").EditValue = standort.LocationsGuid;
+                        KlickeKnopf(dialog, "Standort hinzufügen");
+                        foreach (var (spalte, text) in new[] { (1, normal), (2, ermaessigt) })
+                        {
+                            tabelle.CurrentCell = tabelle[spalte, tabelle.RowCount - 1];
+                            tabelle.BeginEdit(true);
+                            tabelle.EditingControl.Text = text;
+                            tabelle.EndEdit();
+                        }
+                    }
+                    gezeigt = tabelle.Rows.Cast<DataGridViewRow>().Select(z => z.Cells[0].FormattedValue).ToArray();
                     KlickAuf(dialog.AcceptButton);
                 });
                 Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
             }
-            var preis = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).GetPricesPerLocations().PricesPerLocationsList.Single();
-            Assert.Equal((standort.LocationsGuid, 95m, 80m), (preis.LocationID, preis.NormalPrice, preis.ReducedPrice));
+            Assert.Equal(new object[] { "Hallenbad Süd", "Hallenbad Nord" }, gezeigt);
+            var preise = start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool).GetPricesPerLocations().PricesPerLocationsList;
+            Assert.Equal(new[] { (standorte[0].LocationsGuid, 95m, 80m), (standorte[1].LocationsGuid, 90m, 75m) }, preise.Select(p => (p.LocationID, p.NormalPrice, p.ReducedPrice)));
         }
 
         /// <summary>A formula typed into the calculation sheet is computed: the sheet reopens with its result.</summary>
