@@ -132,7 +132,7 @@ namespace MITETOR.Modules
             {
                 // Drill-down on the focused cell yields the source rows behind that
                 // participant/kind cell; column 0 is read as the participant and column 2 as the
-                // kind, so this depends on the order of the pivot fields in the designer.
+                // kind, so this depends on the order of the properties of eMailsDisplayItems.
                 PivotDrillDownDataSource ds = pivotGridControl1.Cells.GetFocusedCellInfo().CreateDrillDownDataSource();
                 PivotDrillDownDataRow row = new PivotDrillDownDataRow(ds, 0);
                 tblTeilnehmer td = (tblTeilnehmer)ds.GetValue(0, 0);

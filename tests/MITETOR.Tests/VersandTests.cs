@@ -66,7 +66,7 @@ namespace MITETOR.Tests
     
 
         [Fact]
-        public void EMailSelectorPicksTheStandardAddressOrTheFirstOneAndCanSwitchAllToAnotherKind()
+        public void EMailSelectorPicksTheStandardAddressOrTheFirstOneTheTickedOneAndCanSwitchAllToAnotherKind()
         {
             Session session = XpoDefault.Session;
             var anna = new tblTeilnehmer(session) { DisplayName = "Anna", DisplayNameFullTitels = "Anna" };
@@ -84,10 +84,22 @@ namespace MITETOR.Tests
                 Klick(auswahl, "btnTakeSelection");
                 Assert.Equal(("anna@example.org", "bert@privat.example"), (versand[anna], versand[bert]));
 
-                Feld<DevExpress.XtraEditors.ComboBoxEdit>(auswahl, "comboBoxEdit1").Text = "eMail2";
+                // Anna's private address is ticked in the pivot.
+                var tabelle = Feld<DataGridView>(Feld<DevExpress.XtraPivotGrid.PivotGridControl>(auswahl, "pivotGridControl1"), "grid");
+                var zelle = (DataGridViewCheckBoxCell)tabelle.Rows.Cast<DataGridViewRow>().Single(z => Equals(z.Cells[0].Value, "Anna"))
+                    .Cells[tabelle.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "eMail2 | Ausgewählt").Index];
+                var mitte = tabelle.GetCellDisplayRectangle(zelle.ColumnIndex, zelle.RowIndex, false);
+                foreach (var taste in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(DataGridView).GetMethod(taste, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(tabelle, new object[] { new MouseEventArgs(MouseButtons.Left, 1, mitte.X + mitte.Width / 2, mitte.Y + mitte.Height / 2, 0) });
+                Application.DoEvents();
+                Klick(auswahl, "btnTakeSelection");
+                Assert.Equal("anna@privat.example", versand[anna]);
+
+                Feld<DevExpress.XtraEditors.ComboBoxEdit>(auswahl, "comboBoxEdit1").Text = "eMail";
                 Klick(auswahl, "btnAssign");
                 Klick(auswahl, "btnTakeSelection");
-                Assert.Equal(("anna@privat.example", "bert@privat.example"), (versand[anna], versand[bert]));
+                Assert.Equal(("anna@example.org", "bert@privat.example"), (versand[anna], versand[bert]));
             }
         }
     }

@@ -39,6 +39,7 @@ namespace DevExpress.XtraPivotGrid
                 BackgroundColor = System.Drawing.SystemColors.Window
             };
             Controls.Add(grid);
+            grid.CellClick += OnCheckCellClicked;
             Fields = new PivotGridFieldCollection(this);
             Cells = new PivotGridCells(this);
         }
@@ -163,7 +164,11 @@ namespace DevExpress.XtraPivotGrid
                 string prefix = string.Join(" | ", columnValues[column].Select(v => Convert.ToString(v, CultureInfo.CurrentCulture)));
                 foreach (PivotGridField field in dataFields)
                 {
-                    grid.Columns.Add("", prefix.Length == 0 ? field.GetCaption() : prefix + " | " + field.GetCaption());
+                    // A field edited by a check editor shows check boxes that the user can tick.
+                    DataGridViewColumn dataColumn = field.FieldEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    dataColumn.HeaderText = prefix.Length == 0 ? field.GetCaption() : prefix + " | " + field.GetCaption();
+                    dataColumn.Tag = field;
+                    grid.Columns.Add(dataColumn);
                 }
             }
             foreach (string row in rowOrder)
@@ -176,7 +181,9 @@ namespace DevExpress.XtraPivotGrid
                     List<object> cellRows = (indexes ?? new List<int>()).Select(n => records[n]).ToList();
                     foreach (PivotGridField field in dataFields)
                     {
-                        line.Add(cellRows.Count == 0 ? field.EmptyCellText : field.CellFormat.GetDisplayText(Summary(field, cellRows)));
+                        object summary = cellRows.Count == 0 ? null : Summary(field, cellRows);
+                        line.Add(field.FieldEdit is RepositoryItemCheckEdit ? (summary == null ? null : (object)Convert.ToBoolean(summary, CultureInfo.CurrentCulture))
+                            : cellRows.Count == 0 ? field.EmptyCellText : field.CellFormat.GetDisplayText(summary));
                         cellRecords.Add(cellRows);
                         cellFields.Add(field);
                     }
@@ -186,6 +193,30 @@ namespace DevExpress.XtraPivotGrid
                     grid.Rows.Add(line.ToArray());
                 }
             }
+        }
+
+        /// <summary>
+        /// A click on a cell of a field with a check editor ticks it (or takes the tick away) and
+        /// goes to the editor's handlers, which see the editor with the new value and the cell
+        /// focused (once the click is done, as they may build the table anew).
+        /// </summary>
+        private void OnCheckCellClicked(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !((grid.Columns[e.ColumnIndex].Tag as PivotGridField)?.FieldEdit is RepositoryItemCheckEdit check) || FocusedCellRecords().Count == 0)
+            {
+                return;
+            }
+            bool value = !true.Equals(grid[e.ColumnIndex, e.RowIndex].Value);
+            grid[e.ColumnIndex, e.RowIndex].Value = value;
+            BeginInvoke((Action)(() =>
+            {
+                using (DevExpress.XtraEditors.CheckEdit editor = new DevExpress.XtraEditors.CheckEdit())
+                {
+                    editor.Checked = value;
+                    check.RaiseEditValueChanged(editor, EventArgs.Empty);
+                    check.RaiseCheckedChanged(editor, EventArgs.Empty);
+                }
+            }));
         }
 
         private object Summary(PivotGridField field, List<object> cellRows)
@@ -449,9 +480,10 @@ namespace DevExpress.XtraPivotGrid
 
         public PivotDrillDownDataRow this[int index] => new PivotDrillDownDataRow(this, index);
 
-        public object GetValue(int rowIndex, int fieldIndex)
+        /// <summary>The value of a column of the data source (its item properties in their order) in a row.</summary>
+        public object GetValue(int rowIndex, int columnIndex)
         {
-            return GetValue(rowIndex, owner.Fields[fieldIndex]);
+            return ListBindingHelper.GetListItemProperties(owner.Records())[columnIndex].GetValue(records[rowIndex]);
         }
 
         public object GetValue(int rowIndex, string fieldName)
