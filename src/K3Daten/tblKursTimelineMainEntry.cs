@@ -58,7 +58,13 @@ namespace K3Daten
 
         public string DisplayedKursNameLongWithStartDate { get; set; }
 
-        public DateTime EndTime { get; set; }
+        /// <summary>The end of the course: its last date's end, as updateCalculatedFields keeps it in EndTimePersistent.</summary>
+        [NonPersistent]
+        public DateTime EndTime
+        {
+            get { return EndTimePersistent; }
+            set { EndTimePersistent = value; }
+        }
 
         public DateTime EndTimePersistent { get; set; }
 
@@ -127,7 +133,13 @@ namespace K3Daten
 
         public string ToDoListInformation { get; set; }
 
-        public DateTime StartTime { get; set; }
+        /// <summary>The start of the course: its first date's start, as updateCalculatedFields keeps it in StartTimePersistent.</summary>
+        [NonPersistent]
+        public DateTime StartTime
+        {
+            get { return StartTimePersistent; }
+            set { StartTimePersistent = value; }
+        }
 
         public DateTime StartTimePersistent { get; set; }
 
