@@ -8,7 +8,9 @@ namespace MITETOR.Modules
 {
     /// <summary>
     /// Bills the single lessons taken: each booking of a participant on a course date of the
-    /// period not billed yet (and not cancelled), at the course price shared out over its dates.
+    /// period that was booked for later invoicing (NachtraeglicheRechnungslegung; a booking
+    /// invoiced when made is left out) and is not billed yet (nor cancelled), at the course price
+    /// shared out over its dates.
     /// One item per contract (or per person where a date was booked without contract); the
     /// bookings are marked billed with the invoice number.
     /// </summary>
@@ -22,7 +24,7 @@ namespace MITETOR.Modules
         protected override List<Rechnungsposten> Posten(DateTime von, DateTime bis)
         {
             var buchungen = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session)
-                .Where(b => b.Teilnehmer && !b.InAbrechnungEingetragen && !b.KursGestrichen && b.RefIDtblKursTimeline != null && b.RefIDtblTeilnehmer != null).ToList()
+                .Where(b => b.Teilnehmer && b.NachtraeglicheRechnungslegung && !b.InAbrechnungEingetragen && !b.KursGestrichen && b.RefIDtblKursTimeline != null && b.RefIDtblTeilnehmer != null).ToList()
                 .Where(b => b.RefIDtblKursTimeline.StartTime >= von && b.RefIDtblKursTimeline.StartTime <= bis && !b.RefIDtblKursTimeline.KursGestrichen)
                 .ToList();
             return buchungen.GroupBy(b => new { Vertrag = b.VerrechnungsID, Person = b.RefIDtblTeilnehmer, Kurs = b.RefIDtblKursTimeline.GuidKursID })

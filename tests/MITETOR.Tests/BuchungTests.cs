@@ -461,7 +461,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void TheSingleLessonBillingRunBillsTheLessonsTakenInThePeriodAtTheCoursePricePerDate()
+        public void TheSingleLessonBillingRunBillsTheLessonsBookedForLaterInvoicingAtTheCoursePricePerDate()
         {
             Session session = XpoDefault.Session;
             var person = Person("Einzel " + Guid.NewGuid().ToString("N").Substring(0, 6));
@@ -470,8 +470,11 @@ namespace MITETOR.Tests
             var termine = tage.Select(t => new tblKursTimeline(session) { GuidKursID = kurs, Kursname = kurs.Kursname, StartTime = t, EndTime = t.AddHours(1) }).ToList();
             termine.ForEach(t => kurs.KursTimeLine.Add(t));
             var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Einzelstunden" }, FromDate = tage[0] };
-            var stunden = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }).ToList();
+            var stunden = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID, NachtraeglicheRechnungslegung = true }).ToList();
             stunden.ForEach(s => s.Save());
+            // Booked normally, invoiced when booked: his lessons are not billed again.
+            var carl = Person("Normal " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            termine.ForEach(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = carl, Teilnehmer = true, GuidIDKurs = kurs.GuidKursID }.Save());
             var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
             var abrechnung = einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses;
             einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses = KursOrganizer.CProperties.preisAuswahlREOffen.Gesamtpreis;
