@@ -45,7 +45,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void LaterInvoicingBillsTheEndedCourseBookingsWaitingForTheirInvoiceOnce()
+        public void LaterInvoicingBillsTheEndedCourseBookingsWaitingForTheirInvoiceOnceEachCustomer()
         {
             Session session = XpoDefault.Session;
             var zahlverfahren = new KursOrganizer.PaymentMethodList();
@@ -53,15 +53,21 @@ namespace MITETOR.Tests
             var kursart = new tblKursPool(session) { KursBezeichung = "Erste Hilfe", repGuid = Guid.NewGuid().ToString(), GesamtPreis = 100m, UmsatzsteuerWert = 19m, Aktiv = true };
             kursart.setPaymentMethods(zahlverfahren);
             var start = DateTime.Today.AddDays(-20).AddHours(9);
-            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Erste Hilfe", DisplayedKursName = "Erste Hilfe", Kursnummer = "EH-7", StartTime = start, EndTime = start.AddDays(7).AddHours(3), Status = buchungsStatus.Kurs, ApprovalStatusByAdmin = courseStatus.approved };
-            var person = new tblTeilnehmer(session) { DisplayName = "Kunde, Karl", Nachname = "Kunde", Vorname = "Karl", repGuid = Guid.NewGuid().ToString() };
-            var buchung = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true }, GuidIDFromCourse = kurs, FromDate = start.Date, ToDate = kurs.EndTime.Date, Buchungsvermerk = "Kursbuchung EH-7", dateCreate = start.Date.AddDays(-10) };
-            // The booking screen with "invoice later" marks the participant's dates.
-            var termine = new[] { 0, 7 }.Select(tag => new tblNMKurseTeilnehmer(session)
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Erste Hilfe", DisplayedKursName = "Erste Hilfe", Kursnummer = "EH-7", Status = buchungsStatus.Kurs, ApprovalStatusByAdmin = courseStatus.approved };
+            var daten = new[] { 0, 7 }.Select(tag => new tblKursTimeline(session) { GuidKursID = kurs, KursIDReftblKursPool = kursart, Kursname = kurs.Kursname, Kursnummer = kurs.Kursnummer, StartTime = start.AddDays(tag), EndTime = start.AddDays(tag).AddHours(3) }).ToList();
+            daten.ForEach(d => d.Save());
+            // The course's start and end as the course screens keep them: from its dates.
+            kurs.updateCalculatedFields();
+            var buchungen = new[] { "Karl", "Klara" }.Select(vorname =>
             {
-                RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, KursIDReftblKursPool = kursart, Kursname = kurs.Kursname, Kursnummer = kurs.Kursnummer, StartTime = start.AddDays(tag), EndTime = start.AddDays(tag).AddHours(3) },
-                RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = buchung, GuidIDKurs = kurs.GuidKursID, NachtraeglicheRechnungslegung = true, BookingDate = buchung.dateCreate,
+                var person = new tblTeilnehmer(session) { DisplayName = "Kunde, " + vorname, Nachname = "Kunde", Vorname = vorname, repGuid = Guid.NewGuid().ToString() };
+                return new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true }, GuidIDFromCourse = kurs, FromDate = start.Date, ToDate = start.AddDays(7).Date, Buchungsvermerk = "Kursbuchung EH-7", dateCreate = start.Date.AddDays(-10) };
             }).ToList();
+            // The booking screen with "invoice later" marks the participants' dates.
+            var termine = buchungen.SelectMany(buchung => daten.Select(datum => new tblNMKurseTeilnehmer(session)
+            {
+                RefIDtblKursTimeline = datum, RefIDtblTeilnehmer = buchung.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = buchung, GuidIDKurs = kurs.GuidKursID, NachtraeglicheRechnungslegung = true, BookingDate = buchung.dateCreate,
+            })).ToList();
             termine.ForEach(t => t.Save());
 
             string protokoll = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "Abrechnungsprotokoll.txt");
@@ -74,18 +80,19 @@ namespace MITETOR.Tests
                     Feld<DateEdit>(form, "dateEdit2").DateTime = DateTime.Today;
                     Klick(form, "btnCreateData");
                     var liste = (GridView)Feld<GridControl>(form, "gridControl1").MainView;
-                    Assert.Equal(buchung, liste.GetRow(Assert.Single(Enumerable.Range(0, liste.RowCount))));
+                    Assert.Equal(buchungen, Enumerable.Range(0, liste.RowCount).Select(liste.GetRow).Cast<tblTarifeTeilnehmer>().OrderBy(b => b.RefToTeilnehmer.Vorname));
                     Assert.Single(MitDialogen(() => Klick(form, "btnProcessInvoices"), DialogResult.Yes));
                     Assert.Equal(0, liste.RowCount);
                 }
             });
 
             Session db = programm.AusDerDatenbank();
-            var rechnung = new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == buchung.AutoIDNMTeilnehmerTarife);
-            Assert.Equal((119m, "Rechnung", person.TNID), (rechnung.CashBetrag, rechnung.Zahlart, rechnung.Besteller.TNID));
+            var rechnungen = buchungen.Select(b => new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == b.AutoIDNMTeilnehmerTarife)).ToList();
+            Assert.Equal(buchungen.Select(b => (119m, "Rechnung", b.RefToTeilnehmer.TNID)), rechnungen.Select(r => (r.CashBetrag, r.Zahlart, r.Besteller.TNID)));
+            Assert.NotEqual(rechnungen[0].GroupForSummaryInt, rechnungen[1].GroupForSummaryInt);
             Assert.All(termine, t => Assert.False(db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).NachtraeglicheRechnungslegung));
             Assert.Equal(courseStatus.Angefordert, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).ApprovalStatusByAdmin);
-            Assert.Contains("119,00 € EH-7 - Erste Hilfe | Kunde, Karl", System.IO.File.ReadAllText(protokoll));
+            Assert.Contains("119,00 € EH-7 - Erste Hilfe | Kunde, Klara", System.IO.File.ReadAllText(protokoll));
         }
 
         /// <summary>

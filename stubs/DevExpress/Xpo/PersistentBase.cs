@@ -5,7 +5,8 @@ using System.Collections.Generic;
 
 namespace DevExpress.Xpo
 {
-    public abstract class PersistentBase
+    /// <summary>Persistent objects compare by their keys (a list sorted by a reference to one).</summary>
+    public abstract class PersistentBase : System.IComparable
     {
         /// <summary>Takes the session that is loading the object, else XpoDefault.Session.</summary>
         protected PersistentBase() : this(null)
@@ -22,6 +23,11 @@ namespace DevExpress.Xpo
         }
 
         public Session Session { get; }
+
+        public int CompareTo(object obj)
+        {
+            return System.Collections.Comparer.Default.Compare(ClassMeta.KeyOf(this), ClassMeta.KeyOf(obj));
+        }
 
         public bool IsDeleted { get; internal set; }
 
