@@ -513,6 +513,47 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void CustomFieldsEnteredInTheRegistrationsListAreStoredOnTheContractsOfTheirPersons()
+        {
+            var felder = new[] { ("Foto", tblPublicEnums.datatypes.true_false), ("Shirt", tblPublicEnums.datatypes.list), ("Geschwister", tblPublicEnums.datatypes.some_number) }
+                .Select(f => new tblPublicEnums(XpoDefault.Session) { Description = f.Item1, valueType = f.Item2, listItems = "S;M;L", visible = true, UsageContext = tblPublicEnums.formAndControlUsage.BookingParticipantslistOrContactDetails }).ToList();
+            felder.ForEach(f => f.Save());
+            var kurs = Kurs("Ferienlager", 5);
+            var personen = new[] { Person("Feld " + Guid.NewGuid().ToString("N").Substring(0, 6)), Person("Feld " + Guid.NewGuid().ToString("N").Substring(0, 6)) };
+            var eingaben = new[] { new[] { "true", "S", "1" }, new[] { "false", "L", "2" } };
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    foreach (var person in personen)
+                    {
+                        maske.Waehle(kurs, person);
+                        maske.Buche();
+                    }
+                    var anmeldungen = maske.Sicht("gridAktuelleAnmeldungen");
+                    for (int p = 0; p < personen.Length; p++)
+                    {
+                        int zeile = Enumerable.Range(0, anmeldungen.RowCount).Single(i => ((DataRepresentationParticipantslist)anmeldungen.GetRow(i)).TNID == personen[p].TNID);
+                        for (int f = 0; f < felder.Count; f++)
+                            Tippe(Feld<GridControl>(maske.Buchung, "dGVAktuelleAnmeldungen"), zeile, "f" + felder[f].Description, eingaben[p][f]);
+                    }
+                }
+            }
+            finally
+            {
+                felder.ForEach(f => f.Delete());
+            }
+
+            Session db = start.AusDerDatenbank();
+            for (int p = 0; p < personen.Length; p++)
+            {
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == personen[p].TNID);
+                var werte = vertrag.getFieldExtensions(vertrag.fieldExtensions).CustomDataExtension;
+                Assert.Equal(eingaben[p], felder.Select(f => Convert.ToString(werte.Single(w => w.Description == f.Description).value)));
+            }
+        }
+
+        [Fact]
         public void ReactivatingACancelledContractClearsTheCancellationAndRunsItToTheChosenEnd()
         {
             var kurs = Kurs("Ballett", 3, 10);

@@ -996,7 +996,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             Type type = column.UnboundType == UnboundColumnType.Bound ? FieldAccess.GetFieldType(list, column.FieldName)
                 : column.UnboundType == UnboundColumnType.Boolean ? typeof(bool) : column.UnboundDataType;
-            DataGridViewColumn result = type == typeof(bool) || type == typeof(bool?)
+            // A yes/no value shows as a check box unless its column has an editor of another kind
+            // (a combo box of "true"/"false" shows as text).
+            DataGridViewColumn result = (type == typeof(bool) || type == typeof(bool?)) && (column.ColumnEdit == null || column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)
                 ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { ThreeState = type == typeof(bool?) }
                 : new DataGridViewTextBoxColumn();
             result.Tag = column;
@@ -1075,33 +1077,32 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             Type type = column.UnboundType == UnboundColumnType.Bound ? FieldAccess.GetFieldType(list, column.FieldName) : null;
             object value = FieldAccess.ConvertTo(e.Value, type);
-            if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check)
+            // Mono's grid posts a committed check cell once more when the edit ends: the editor
+            // has not changed then, and raises nothing.
+            if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit && Equals(value, GetRowCellValue(e.RowIndex, column)))
             {
-                // Mono's grid posts a committed check cell once more when the edit ends: the
-                // editor has not changed then, and raises nothing.
-                if (Equals(value, GetRowCellValue(e.RowIndex, column)))
-                {
-                    return;
-                }
-                value = InPlaceCheckEdit(check, e.RowIndex, column, value);
+                return;
             }
+            value = InPlaceEdit(column.ColumnEdit, e.RowIndex, column, value);
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
             SetRowCellValue(e.RowIndex, column, value);
         }
 
         /// <summary>
-        /// A check box ticked in a cell is the column's in-place editor: the handlers of its
-        /// repository item see the editor with the new value before the value goes to the row, and
-        /// the value they leave in the editor is the one posted. An unchanged value raises nothing.
+        /// A value ticked, chosen or typed in a cell goes through the column's in-place editor (of
+        /// its repository item's kind, the item its Tag): the handlers of the item see the editor
+        /// with the new value before the value goes to the row, and the value they leave in the
+        /// editor is the one posted. An unchanged value raises nothing.
         /// </summary>
-        private object InPlaceCheckEdit(DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check, int rowHandle, GridColumn column, object value)
+        private object InPlaceEdit(DevExpress.XtraEditors.Repository.RepositoryItem item, int rowHandle, GridColumn column, object value)
         {
-            using (var editor = new DevExpress.XtraEditors.CheckEdit())
+            using (DevExpress.XtraEditors.BaseEdit editor = InPlaceEditor(item))
             {
-                editor.Properties.ValueChecked = check.ValueChecked;
-                editor.Properties.ValueUnchecked = check.ValueUnchecked;
-                editor.Properties.ValueGrayed = check.ValueGrayed;
-                editor.Properties.AllowGrayed = check.AllowGrayed;
+                if (editor == null)
+                {
+                    return value;
+                }
+                editor.Tag = item;
                 editor.EditValue = GetRowCellValue(rowHandle, column);
                 if (Equals(editor.EditValue, value))
                 {
@@ -1109,9 +1110,34 @@ namespace DevExpress.XtraGrid.Views.Base
                     return value;
                 }
                 editor.EditValue = value;
-                check.RaiseEditValueChanged(editor, EventArgs.Empty);
-                check.RaiseCheckedChanged(editor, EventArgs.Empty);
+                item.RaiseEditValueChanged(editor, EventArgs.Empty);
+                (item as DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)?.RaiseCheckedChanged(editor, EventArgs.Empty);
                 return editor.EditValue;
+            }
+        }
+
+        /// <summary>An editor of a repository item's kind, for the kinds whose change events the program handles in grids; else null.</summary>
+        private static DevExpress.XtraEditors.BaseEdit InPlaceEditor(DevExpress.XtraEditors.Repository.RepositoryItem item)
+        {
+            switch (item)
+            {
+                case DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit check:
+                    var editor = new DevExpress.XtraEditors.CheckEdit();
+                    editor.Properties.ValueChecked = check.ValueChecked;
+                    editor.Properties.ValueUnchecked = check.ValueUnchecked;
+                    editor.Properties.ValueGrayed = check.ValueGrayed;
+                    editor.Properties.AllowGrayed = check.AllowGrayed;
+                    return editor;
+                case DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit _:
+                    return new DevExpress.XtraEditors.CheckedComboBoxEdit();
+                case DevExpress.XtraEditors.Repository.RepositoryItemComboBox _:
+                    return new DevExpress.XtraEditors.ComboBoxEdit();
+                case DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit _:
+                    return new DevExpress.XtraEditors.CalcEdit();
+                case DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit _:
+                    return new DevExpress.XtraEditors.MemoEdit();
+                default:
+                    return null;
             }
         }
 
