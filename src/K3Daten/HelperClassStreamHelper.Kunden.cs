@@ -202,6 +202,8 @@ namespace K3Daten
             if (vorhandeneErsetzen)
                 foreach (ToDoListsForCourses offen in new XPQuery<ToDoListsForCourses>(session).Where(t => t.CourseReference == kurs && !t.ClosedCase).ToList())
                     offen.Delete();
+            // The template's list as stored: the course types screen saves it in a unit of work of its own.
+            kurs.KursIDReftblKursPool?.Reload();
             toDoList liste = !string.IsNullOrEmpty(kurs.ToDoListInformation) ? kurs.getToDoListInformation(kurs.ToDoListInformation)
                 : kurs.KursIDReftblKursPool?.getToDoListInformation(kurs.KursIDReftblKursPool.ToDoListInformation) ?? new toDoList();
             foreach (CustomDataExtensions punkt in liste.ToDoList)

@@ -24,6 +24,12 @@ namespace MITETOR.Modules
             Size = new System.Drawing.Size(900, 520);
             chkAuchErledigte.CheckedChanged += (s, e) => UpdateStateOnActivate();
             grid.CurrentCellDirtyStateChanged += (s, e) => grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            // The grid makes its columns when it binds (once shown, and after each new list): only "Erledigt" can be edited.
+            grid.DataBindingComplete += (s, e) =>
+            {
+                foreach (DataGridViewColumn spalte in grid.Columns)
+                    spalte.ReadOnly = spalte.DataPropertyName != nameof(Aufgabe.Erledigt);
+            };
             grid.CellValueChanged += (s, e) =>
             {
                 if (e.RowIndex >= 0 && grid.Rows[e.RowIndex].DataBoundItem is Aufgabe aufgabe)
@@ -46,8 +52,6 @@ namespace MITETOR.Modules
                 .Select(t => new Aufgabe(t))
                 .OrderBy(a => a.Faellig)
                 .ToList();
-            foreach (DataGridViewColumn spalte in grid.Columns)
-                spalte.ReadOnly = spalte.DataPropertyName != nameof(Aufgabe.Erledigt);
         }
 
         /// <summary>One to-do item as the list shows it.</summary>

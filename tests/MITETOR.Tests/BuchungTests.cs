@@ -554,6 +554,50 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheToDoListOfACourseShowsItsTemplatesToDosDueBeforeItsStartAndStoresOneTickedAsDone()
+        {
+            var kurs = Kurs("Kanu", 10);
+            var liste = new toDoList();
+            liste.ToDoList.Add(new CustomDataExtensions { Description = "Boote prüfen", valueType = CustomDataExtensions.datatypes.text, ToDoListDaysBeforeCourseStart = 3 });
+            // The course types screen saves the template's list in a unit of work of its own.
+            using (UnitOfWork uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
+            {
+                var vorlage = uow.GetObjectByKey<tblKursPool>(kurs.KursIDReftblKursPool.IDKursPool);
+                vorlage.setToDoListInformation(liste);
+                vorlage.Save();
+                uow.CommitChanges();
+            }
+            // Applied to the template's courses from its to-do list (all courses: no).
+            using (var editor = Zeige(new MITETOR.helperForms.EditCustomDataExtension(liste, kurs.KursIDReftblKursPool.IDKursPool)))
+            {
+                int frage = 0;
+                MitDialogen(() => Klick(editor, "btnCopyToAllCourses"), f => { f.DialogResult = frage++ == 0 ? DialogResult.Yes : DialogResult.No; return true; });
+            }
+            var faellig = new List<object>();
+            bool abhakbar = false;
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, Person("Kanute"));
+                MitDialogen<MITETOR.Modules.ToDoListItemsLister>(() => Waehle(maske.Buchung, "tileItemKursToDoListe"), aufgaben =>
+                {
+                    var tabelle = Alle(aufgaben).OfType<DataGridView>().Single();
+                    faellig.AddRange(tabelle.Rows.Cast<DataGridViewRow>().Select(z => z.Cells["Faellig"].Value));
+                    tabelle.CurrentCell = tabelle.Rows[0].Cells["Erledigt"];
+                    abhakbar = tabelle.BeginEdit(true);
+                    ((IDataGridViewEditingCell)tabelle.CurrentCell).EditingCellFormattedValue = true;
+                    tabelle.NotifyCurrentCellDirty(true);
+                    tabelle.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    aufgaben.DialogResult = DialogResult.OK;
+                });
+            }
+
+            Assert.Equal(new object[] { DateTime.Today.AddDays(7) }, faellig);
+            Assert.True(abhakbar);
+            var todo = new XPQuery<ToDoListsForCourses>(start.AusDerDatenbank()).Single(t => t.CourseReference.GuidKursID == kurs.GuidKursID);
+            Assert.Equal(("Boote prüfen", true), (todo.Description, todo.ClosedCase));
+        }
+
+        [Fact]
         public void ReactivatingACancelledContractClearsTheCancellationAndRunsItToTheChosenEnd()
         {
             var kurs = Kurs("Ballett", 3, 10);
