@@ -373,10 +373,6 @@ namespace K3Daten
         {
             Nachname = Crypto.EncryptStringAES(Nachname, cryptPWD);
             Vorname = Crypto.EncryptStringAES(Vorname, cryptPWD);
-            DisplayName = Nachname + ", " + Vorname;
-            DisplayNameReverse = Vorname + " " + Nachname;
-            DisplayNameFullTitels = DisplayName;
-            DisplayNameFullTitelsReverse = DisplayNameReverse;
             foreach (tblAdresse adresse in TeilnehmerAdresse)
             {
                 adresse.Strasse = Crypto.EncryptStringAES(adresse.Strasse, cryptPWD);
@@ -387,6 +383,30 @@ namespace K3Daten
                 detail.itemContent = Crypto.EncryptStringAES(detail.itemContent, cryptPWD);
                 detail.Save();
             }
+        }
+
+        /// <summary>
+        /// Fills the display names from the name parts ("Vorname Nachname", reversed "Nachname,
+        /// Vorname", the full forms with the titles; a company entry: its company name). An entry
+        /// without a name keeps the display names it was given.
+        /// </summary>
+        public override void Save()
+        {
+            if (isFirmenEintrag && !string.IsNullOrEmpty(OrganisationName))
+                DisplayName = DisplayNameReverse = DisplayNameFullTitels = DisplayNameFullTitelsReverse = OrganisationName;
+            else if (!string.IsNullOrEmpty(Nachname + Vorname))
+            {
+                DisplayName = Namen(" ", Vorname, Nachname);
+                DisplayNameReverse = Namen(", ", Nachname, Vorname);
+                DisplayNameFullTitels = Namen(" ", Titels, Vorname, Nachname, TitelsBehindTheName);
+                DisplayNameFullTitelsReverse = Namen(", ", Nachname, Namen(" ", Titels, Vorname, TitelsBehindTheName));
+            }
+            base.Save();
+        }
+
+        static string Namen(string trenner, params string[] teile)
+        {
+            return string.Join(trenner, teile.Where(t => !string.IsNullOrWhiteSpace(t)).Select(t => t.Trim()));
         }
 
         /// <summary>Creates a location (tblKursstandorte) from the company entry and its first address; the company is its organiser.</summary>

@@ -58,7 +58,6 @@ namespace MITETOR.helperForms
             {
                 Vorname = zeile.Vorname,
                 Nachname = zeile.Nachname,
-                DisplayName = zeile.Nachname + ", " + zeile.Vorname,
                 Participant = !kursleitung,
                 CourseLeader = kursleitung,
                 repGuid = streamHelper.getGuid()

@@ -33,7 +33,7 @@ namespace MITETOR.Tests
         static tblCashTermine Rechnung(int nummer, decimal betrag, Action<tblCashTermine> mehr = null)
         {
             Session session = XpoDefault.Session;
-            var kunde = new tblTeilnehmer(session) { DisplayName = "Kunde " + nummer, Vorname = "Erika", Nachname = "Kunde " + nummer };
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Kunde " + nummer, Nachname = "Kunde " + nummer };
             var termin = new tblCashTermine(session)
             {
                 GroupForSummaryInt = nummer,

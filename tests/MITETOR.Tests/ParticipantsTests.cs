@@ -135,6 +135,27 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AContactSavedOrEditedGetsTheDisplayNamesOfItsName()
+        {
+            var adressbuch = Adressbuch();
+            Klick(adressbuch, "lblNeuerEintrag");
+            Feld<ComboBoxEdit>(adressbuch, "cboAnrede").EditValue = "Frau";
+            Feld<Control>(adressbuch, "cboVorgestellterTitel").Text = "Dr.";
+            Feld<Control>(adressbuch, "txtForename").Text = "Greta";
+            string nachname = Name();
+            Feld<Control>(adressbuch, "txtSurename").Text = nachname;
+            Rolle(adressbuch, "Participant");
+            MitDialogen(() => Klick(adressbuch, "lblSave"), AdressDialog("Hauptstraße"));
+            var gespeichert = new XPQuery<tblTeilnehmer>(start.AusDerDatenbank()).Single(t => t.Nachname == nachname);
+            Assert.Equal(("Greta " + nachname, nachname + ", Greta", "Dr. Greta " + nachname, nachname + ", Dr. Greta"), (gespeichert.DisplayName, gespeichert.DisplayNameReverse, gespeichert.DisplayNameFullTitels, gespeichert.DisplayNameFullTitelsReverse));
+
+            Lade(adressbuch, gespeichert);
+            Feld<Control>(adressbuch, "txtForename").Text = "Grete";
+            MitDialogen(() => Klick(adressbuch, "btnSaveGrunddaten"));
+            Assert.Equal(nachname + ", Grete", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(gespeichert.TNID).DisplayNameReverse);
+        }
+
+        [Fact]
         public void ASubEntryBelongsToItsPayerAndStartsWithThePayersAddress()
         {
             var zahler = Person(Name());
@@ -749,7 +770,7 @@ namespace MITETOR.Tests
         public void ACompanyIsTurnedIntoACourseLocationWithItsAddressButAPersonIsNot()
         {
             var person = Person(Name());
-            var firma = Person(Name(), p => { p.isFirmenEintrag = true; p.DisplayName = "Tagungshaus " + p.Nachname; });
+            var firma = Person(Name(), p => { p.isFirmenEintrag = true; p.OrganisationName = "Tagungshaus " + p.Nachname; });
             Adresse(firma, "Seestraße");
             var adressbuch = Adressbuch();
 
