@@ -333,6 +333,25 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheAccountingTabSavesTheDebtorNumberOfAContactThatIsNoHealthInsurer()
+        {
+            var person = Person(Name());
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+            // The user opens the accounting tab and brings its folded fields in through the layout's customization.
+            Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupTabs").Expanded = true;
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(adressbuch, "tabbedControlGroupTabGroup").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupDebitorenKreditoren");
+            var felder = Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroup3");
+            felder.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            felder.Expanded = true;
+            Feld<Control>(adressbuch, "txtDebt1").Text = person.Nachname;
+
+            Assert.Empty(MitDialogen(() => Klick(adressbuch, "btnSaveFibu")));
+
+            Assert.Equal(person.Nachname, start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).DebitorenKreditoren.Single().Debitorennummer1);
+        }
+
+        [Fact]
         public void TheExcelImportAddsThePersonsOfTheListNotInTheAddressBookYet()
         {
             var vorhanden = Person(Name());

@@ -37,6 +37,17 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
 
+        /// <summary>A number given is kept as a decimal, as the program's casts expect.</summary>
+        public override object EditValue
+        {
+            get => base.EditValue;
+            set
+            {
+                TypeCode art = Type.GetTypeCode(value?.GetType());
+                base.EditValue = art >= TypeCode.SByte && art <= TypeCode.Double ? Convert.ToDecimal(value) : value;
+            }
+        }
+
         public decimal Value
         {
             get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture);
