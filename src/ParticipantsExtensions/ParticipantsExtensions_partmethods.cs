@@ -204,6 +204,7 @@ namespace MITETOR.ParticipantsExtensions
                 }
             }
 
+            newPart.isFirmenEintrag = chkPrivatOrBusiness.Checked;
             if (chkPrivatOrBusiness.Checked)
             {
                 newPart.OrganisationName = txtCompanyName.Text;

@@ -156,6 +156,26 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AContactSavedAsACompanyIsNamedByItsCompanyAndCannotBeForgotten()
+        {
+            var adressbuch = Adressbuch();
+            Klick(adressbuch, "lblNeuerEintrag");
+            Feld<ComboBoxEdit>(adressbuch, "cboAnrede").EditValue = "Herr";
+            Feld<CheckEdit>(adressbuch, "chkPrivatOrBusiness").Checked = true;
+            string firma = "Zahler GmbH " + Name();
+            Feld<Control>(adressbuch, "txtCompanyName").Text = firma;
+            Rolle(adressbuch, "Participant");
+            MitDialogen(() => Klick(adressbuch, "lblSave"), AdressDialog("Zahlerweg"));
+            var gespeichert = new XPQuery<tblTeilnehmer>(start.AusDerDatenbank()).Single(t => t.OrganisationName == firma);
+
+            Lade(adressbuch, gespeichert);
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "anwendenToolStripMenuItem"), DialogResult.Yes));
+
+            gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(gespeichert.TNID);
+            Assert.Equal((false, firma), (gespeichert.IsMystified, gespeichert.DisplayName));
+        }
+
+        [Fact]
         public void ASubEntryBelongsToItsPayerAndStartsWithThePayersAddress()
         {
             var zahler = Person(Name());
