@@ -66,7 +66,7 @@ namespace MITETOR.helperForms
             if (zeile.Strasse.Length + zeile.PLZ.Length + zeile.Ort.Length > 0)
                 new tblAdresse(session) { Strasse = zeile.Strasse, Hausnummer = zeile.Hausnummer, PLZ = zeile.PLZ, Ort = zeile.Ort, RefToTblTeilnehmerAd = person, repGuid = streamHelper.getGuid() }.Save();
             int stelle = 0;
-            foreach (var kontakt in new[] { new { Art = "E-Mail", Inhalt = zeile.EMail }, new { Art = "Telefon", Inhalt = zeile.Telefon } }.Where(k => k.Inhalt.Length > 0))
+            foreach (var kontakt in new[] { new { Art = "eMail", Inhalt = zeile.EMail }, new { Art = "Telefon", Inhalt = zeile.Telefon } }.Where(k => k.Inhalt.Length > 0))
                 new tblContactDetails(session) { methodName = kontakt.Art, itemContent = kontakt.Inhalt, Order = stelle++, RefTotblTeilnehmerCD = person, repGuid = streamHelper.getGuid() }.Save();
             zeile.Person = person;
             zeile.Status = "angelegt";

@@ -414,7 +414,7 @@ namespace MITETOR.Tests
             var db = start.AusDerDatenbank();
             Assert.Equal(1, new XPQuery<tblTeilnehmer>(db).Count(t => t.Nachname == vorhanden.Nachname));
             var person = new XPQuery<tblTeilnehmer>(db).Single(t => t.Nachname == neu);
-            Assert.Equal(("Ida", true, "ida@example.org", "Stuttgart"), (person.Vorname, person.Participant, person.getEMail, person.TeilnehmerAdresse.Single().Ort));
+            Assert.Equal(("Ida", true, "ida@example.org", "Stuttgart"), (person.Vorname, person.Participant, person.GetContactMethodByNameOfGivenTeilnehmer("eMail"), person.TeilnehmerAdresse.Single().Ort));
         }
 
         [Fact]
