@@ -45,7 +45,9 @@ namespace MITETOR.Word
 
             werte["Rechnungsnummer"] = cash?.GroupForSummaryInt.ToString();
             werte["Gutschriftsnummer"] = cash?.GroupForGutschrift.ToString();
-            werte["Betrag"] = cash?.CashBetrag.ToString("N2", Deutsch);
+            // The amount of the whole document: the entries of its invoice number at its reminder level.
+            werte["Betrag"] = (cash == null || cash.GroupForSummaryInt <= 0 ? cash?.CashBetrag
+                : new XPQuery<tblCashTermine>(session).Where(c => c.GroupForSummaryInt == cash.GroupForSummaryInt && c.Mahnstufe == cash.Mahnstufe && !c.entwertet).Sum(c => c.CashBetrag))?.ToString("N2", Deutsch);
             werte["Faelligkeit"] = cash?.Ausfuehrungstermin.ToString("dd.MM.yyyy");
 
             werte["Kursname"] = kurs?.Kursname;

@@ -195,7 +195,7 @@ namespace MITETOR.Tests
             Assert.Equal(centralGeneratedDocuments.documentType.Rechnung, dokument.DocumentType);
             Assert.Equal(erste.Besteller.TNID, dokument.RefTotblTeilnehmerGD.TNID);
             Assert.Contains("Rechnung 100010 an Kunde 100010", dokument.RtfText);
-            Assert.Contains("Betrag 50,00 EUR", dokument.RtfText);
+            Assert.Contains("Betrag 75,00 EUR", dokument.RtfText);
         }
 
         /// <summary>
