@@ -46,7 +46,8 @@ namespace MITETOR.Modules
             int[] auswahl = gridViewMahnungen.GetSelectedRows();
             if (auswahl.Length <= 1)
             {
-                createMahnung(MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Mahnung);
+                // The reminder form createMahnung knows: its template (Mahnung1) serves every level.
+                createMahnung(MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.MahnungErsteMahnstufe);
                 return;
             }
 

@@ -1664,5 +1664,41 @@ namespace MITETOR.Tests
             Assert.Equal(70m, gutschrift.CashBetrag);
             Assert.True(Gespeichert(rechnung).entwertet);
         }
+
+        /// <summary>
+        /// A single marked reminder is printed from the reminder list with its letter from the
+        /// reminder template, at the first level as at the second.
+        /// </summary>
+        [Fact]
+        public void ASingleMarkedReminderIsPrintedWithItsLetterAtEitherLevel()
+        {
+            Vorlage("Mahnung1", "Mahnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.MAHNUNG);
+            CHelperClasses.setPropsTextEdit();
+            var rechnung = Rechnung(100410, 40m, t => t.Ausfuehrungstermin = DateTime.Today.AddDays(-40));
+            var mahnungen = new[] { 1, 2 }.Select(stufe => Rechnung(100410, 40m + 5m * stufe, t =>
+            {
+                (t.Besteller, t.ReferenzTeilnehmerTarif, t.Mahnstufe) = (rechnung.Besteller, rechnung.ReferenzTeilnehmerTarif, stufe);
+                t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString();
+            })).ToList();
+
+            var finanzen = Finanzen();
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                foreach (var mahnung in mahnungen)
+                {
+                    Markiere(finanzen, "gridViewMahnungen", mahnung);
+                    MitDialogen(() => Waehle(finanzen, "navBarItemMahnungDrucken"), DialogResult.No);
+                }
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
+                    editor.Dispose();
+            }
+
+            Assert.All(mahnungen, m => Assert.Contains("Mahnung 100410 an Kunde 100410", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(Gespeichert(m).docID)?.RtfText));
+        }
     }
 }
