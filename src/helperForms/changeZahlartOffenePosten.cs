@@ -8,8 +8,9 @@ namespace MITETOR.helperForms
 {
     /// <summary>
     /// Changes the payment method and bank details of an invoice entry. On OK the entry is saved;
-    /// changedKto then holds the entered bank details, ktoNew tells that the person had no
-    /// account yet, KtoChanged that the entered one differs from the person's account.
+    /// changedKto then holds the entered bank details (in the person's own account where there is
+    /// one), ktoNew tells that the person had no account yet, KtoChanged that the entered one
+    /// differs from the person's account.
     /// </summary>
     public class changeZahlartOffenePosten : PlainDialog
     {
@@ -68,18 +69,22 @@ namespace MITETOR.helperForms
         {
             string iban = (txtIBAN.Text ?? string.Empty).Replace(" ", string.Empty).ToUpperInvariant();
             bool deutsch = iban.Length == 22 && iban.StartsWith("DE");
-            changedKto = string.IsNullOrEmpty(iban) ? null : new tblKonto
+            string blz = deutsch ? iban.Substring(4, 8) : string.Empty;
+            string kontonummer = deutsch ? iban.Substring(12) : string.Empty;
+            ktoNew = konto == null && !string.IsNullOrEmpty(iban);
+            KtoChanged = konto != null && !string.IsNullOrEmpty(iban)
+                && (konto.IBANCode != iban || konto.BICCode != txtBIC.Text || konto.KontoInhaber != txtInhaber.Text || konto.Bank != txtBank.Text);
+            // The person's own account takes changed details (the caller saves it on request).
+            changedKto = string.IsNullOrEmpty(iban) ? null : konto ?? new tblKonto();
+            if (ktoNew || KtoChanged)
             {
-                KontoInhaber = txtInhaber.Text,
-                IBANCode = iban,
-                BICCode = txtBIC.Text,
-                Bank = txtBank.Text,
-                Blz = deutsch ? iban.Substring(4, 8) : string.Empty,
-                Konto = deutsch ? iban.Substring(12) : string.Empty
-            };
-            ktoNew = konto == null && changedKto != null;
-            KtoChanged = konto != null && changedKto != null
-                && (konto.IBANCode != changedKto.IBANCode || konto.BICCode != changedKto.BICCode || konto.KontoInhaber != changedKto.KontoInhaber || konto.Bank != changedKto.Bank);
+                changedKto.KontoInhaber = txtInhaber.Text;
+                changedKto.IBANCode = iban;
+                changedKto.BICCode = txtBIC.Text;
+                changedKto.Bank = txtBank.Text;
+                changedKto.Blz = blz;
+                changedKto.Konto = kontonummer;
+            }
 
             cash.Zahlart = cmbZahlart.EditValue?.ToString() ?? cash.Zahlart;
             cash.Barzahlung = chkBarzahlung.Checked;
@@ -87,9 +92,8 @@ namespace MITETOR.helperForms
             cash.IBANKunde = iban;
             cash.BICKunde = txtBIC.Text;
             cash.Bank = txtBank.Text;
-            cash.Blz = changedKto?.Blz;
-            cash.Konto = changedKto?.Konto;
-            cash.KontonummerBankabgleich = changedKto?.Konto;
+            cash.Blz = changedKto == null ? null : blz;
+            cash.Konto = changedKto == null ? null : kontonummer;
             cash.Save();
             return true;
         }

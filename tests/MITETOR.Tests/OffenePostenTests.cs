@@ -1700,5 +1700,39 @@ namespace MITETOR.Tests
 
             Assert.All(mahnungen, m => Assert.Contains("Mahnung 100410 an Kunde 100410", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(Gespeichert(m).docID)?.RtfText));
         }
+
+        /// <summary>
+        /// New bank details for a payer who has an account change that account, as the user
+        /// confirms; no other account is stored and the entry keeps its reconciliation account.
+        /// </summary>
+        [Fact]
+        public void NewBankDetailsOfAPayerWithAnAccountChangeThatAccount()
+        {
+            var rechnung = Rechnung(100420, 35m, t => t.KontonummerBankabgleich = "DE02120300000000202051");
+            var konto = new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = rechnung.Besteller, KontoInhaber = "Erika Kunde", IBANCode = "DE02100100100006820101" };
+            konto.Save();
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen<MITETOR.helperForms.changeZahlartOffenePosten>(() => Waehle(finanzen, "navBarItemZahlungsArtAendern"), dialog =>
+                {
+                    Feld<DevExpress.XtraEditors.TextEdit>(dialog, "txtIBAN").Text = "DE75 5121 0800 1245 1261 99";
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(fragen);
+            var geaendert = Assert.Single(new XPQuery<tblKonto>(start.AusDerDatenbank()).Where(k => k.IBANCode == "DE75512108001245126199").ToList());
+            Assert.Equal((konto.Oid, rechnung.Besteller.TNID, "1245126199"), (geaendert.Oid, geaendert.RefTotblTeilnehmerKTO.TNID, geaendert.Konto));
+            Assert.Equal("DE02120300000000202051", Gespeichert(rechnung).KontonummerBankabgleich);
+        }
+
     }
 }
