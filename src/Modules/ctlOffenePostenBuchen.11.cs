@@ -296,9 +296,25 @@ namespace MITETOR.Modules {
         /// bookings, the tariff ESR form for bookings without a course.
         /// </summary>
         private void createESR() {
-            dokumenteFuerAuswahlErzeugen(c => c.ReferenzTeilnehmerTarif.GuidIDFromCourse == null
-                ? documentsProcessorInterchange.Rechnungsformular.TarifMitESR
-                : documentsProcessorInterchange.Rechnungsformular.ESR, true);
+            dokumenteFuerAuswahlErzeugen(c => {
+                esrCodierzeilenSetzen(c);
+                return c.ReferenzTeilnehmerTarif.GuidIDFromCourse == null
+                    ? documentsProcessorInterchange.Rechnungsformular.TarifMitESR
+                    : documentsProcessorInterchange.Rechnungsformular.ESR;
+            }, true);
+        }
+
+        /// <summary>
+        /// Computes and stores the slip's coding lines before it is filled, as the invoice run of
+        /// the bookings does (CreateInvoicesFormBookings), with the company account.
+        /// </summary>
+        private void esrCodierzeilenSetzen(tblCashTermine cash) {
+            tblTeilnehmer kunde = cash.ReferenzTeilnehmerTarif.RefToTeilnehmer;
+            string kundennummer = MITETOR.classes.BuchhaltungsschnittstellenPersistentConfiguration.kundennummerErsetzung(kunde.ZusatzID, kunde.DisplayName);
+            cash.ESRCodierZeileKurz = streamHelperESR.ESRKurz(cash.Ausfuehrungstermin, kundennummer, cash.AutoIDCashTermin.ToString(), cash.GroupForSummaryInt.ToString());
+            cash.ESRCodierZeileLang = streamHelperESR.ESRLang(cash.Ausfuehrungstermin, kundennummer, cash.AutoIDCashTermin.ToString(), cash.CashBetrag.ToString(),
+                PropertiesClass.AbrechnungInWaehrung, PropertiesClass.KontonummerDesUnternehmens.ToString(), cash.GroupForSummaryInt.ToString());
+            cash.Save();
         }
 
         /// <summary>

@@ -49,6 +49,8 @@ namespace MITETOR.Word
             werte["Betrag"] = (cash == null || cash.GroupForSummaryInt <= 0 ? cash?.CashBetrag
                 : new XPQuery<tblCashTermine>(session).Where(c => c.GroupForSummaryInt == cash.GroupForSummaryInt && c.Mahnstufe == cash.Mahnstufe && !c.entwertet).Sum(c => c.CashBetrag))?.ToString("N2", Deutsch);
             werte["Faelligkeit"] = cash?.Ausfuehrungstermin.ToString("dd.MM.yyyy");
+            werte["ESRCodierZeileKurz"] = cash?.ESRCodierZeileKurz;
+            werte["ESRCodierZeileLang"] = cash?.ESRCodierZeileLang;
 
             werte["Kursname"] = kurs?.Kursname;
             werte["Kursnummer"] = kurs?.Kursnummer;

@@ -1734,5 +1734,36 @@ namespace MITETOR.Tests
             Assert.Equal("DE02120300000000202051", Gespeichert(rechnung).KontonummerBankabgleich);
         }
 
+        /// <summary>
+        /// The ESR slip of an invoice is made from the ESR template with its amount and its coding
+        /// line, computed from the invoice's number and amount before the slip is filled.
+        /// </summary>
+        [Fact]
+        public void AnEsrSlipCarriesTheCodingLineOfTheInvoicesNumberAndAmount()
+        {
+            Vorlage("ESRREchnungsVorlageTarife", "ESR [Rechnungsnummer] Betrag [Betrag] [ESRCodierZeileLang]", centralGeneratedDocuments.documentType.Rechnung);
+            CHelperClasses.setPropsTextEdit();
+            publicProperties.Instance().PropertiesClass.KontonummerDesUnternehmens = "DE02120300000000202051";
+            var rechnung = Rechnung(100430, 48.5m);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                Assert.Single(MitDialogen(() => Waehle(finanzen, "navBarItemESRErzeugen"), DialogResult.No));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
+                    editor.Dispose();
+            }
+
+            var schein = Gespeichert(rechnung);
+            Assert.Contains("000000100430", schein.ESRCodierZeileKurz);
+            Assert.StartsWith("210000004850", schein.ESRCodierZeileLang);
+            Assert.Contains("ESR 100430 Betrag 48,50 " + schein.ESRCodierZeileLang, start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(schein.docID).RtfText);
+        }
+
     }
 }
