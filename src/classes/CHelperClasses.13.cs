@@ -721,7 +721,8 @@ namespace MITETOR.classes
 				maxTeils = main.MaxParticipantPersistent;
 			}
 
-			int mitNeuem = dtDistinctTeilnehmer.Count(x => x.Teilnehmer) + 1;
+			// Without a list (re-invoicing from the finance screen) the course's bookings are counted.
+			int mitNeuem = (dtDistinctTeilnehmer ?? procHelper.dtMapDistinctTeilnehmer(main.GuidKursID)).Count(x => x.Teilnehmer) + 1;
 			if (mitNeuem > maxTeils && pool.OnCourseFilled == 0 && !Benutzerrechte.Instance().UserPropertiesFile.SonderrechtÜberbuchenVonNichtÜberbuchbarenKursen)
 			{
 				XtraMessageBox.Show(window, TLS_Kursdarfnichtueberbuchtsein);

@@ -1765,5 +1765,43 @@ namespace MITETOR.Tests
             Assert.Contains("ESR 100430 Betrag 48,50 " + schein.ESRCodierZeileLang, start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(schein.docID).RtfText);
         }
 
+        /// <summary>
+        /// An invoice entry of a course booking is invoiced anew through the booking: the course's
+        /// participants are counted from its bookings and the entry is booked again.
+        /// </summary>
+        [Fact]
+        public void AnEntryIsInvoicedAnewThroughTheBookingOfItsCourse()
+        {
+            var kurs = BuchungTests.Kurs("Rechnungskurs", 1, 8);
+            var rechnung = Rechnung(100440, 10m, t =>
+            {
+                t.ReferenzTeilnehmerTarif.GuidIDFromCourse = kurs;
+                t.ReferenzTeilnehmerTarif.RefIDToTarif = new XPQuery<tblNMKurseTarife>(XpoDefault.Session).First(n => n.RefToKursPool.IDKursPool == kurs.KursIDReftblKursPool.IDKursPool).RefIDToTarif;
+            });
+            foreach (var termin in kurs.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = rechnung.Besteller, Teilnehmer = true, VerrechnungsID = rechnung.ReferenzTeilnehmerTarif }.Save();
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitBestaetigung(() => Waehle(finanzen, "navBarItemChangeInvoiceWithBookingMechanism"), f =>
+                {
+                    if (f is MITETOR.Booking.frmBookingSpecificationsNewPriceModel details)
+                    {
+                        details.BeginInvoke(new Action(() => Klick(details, "btnBuchung")));
+                        return true;
+                    }
+                    return false;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var neu = Gespeichert(rechnung);
+            Assert.Equal((120m, 100440), (neu.CashBetrag, neu.GroupForSummaryInt));
+        }
     }
 }
