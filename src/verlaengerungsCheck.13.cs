@@ -748,8 +748,9 @@ namespace MITETOR
                 // Validity starts today and runs daysUntilExpires days. Example: 90 gives an end
                 // date ninety days from today.
                 pp.ToDate = DateTime.Today.AddDays((double)rabKarteFinal.daysUntilExpires);
-                // Each voucher gets its own new GUID as its code, separate from repGuid.
-                pp.GutscheinCode = K3Daten.streamHelper.getGuid();
+                // Numeric codes count up from the start number; otherwise each voucher gets its
+                // own new GUID as its code, separate from repGuid.
+                pp.GutscheinCode = blnNumeric ? (startZahl + i).ToString() : K3Daten.streamHelper.getGuid();
                 pp.Save();
                 // The record is already saved, so a failure to add it to the in-memory list is
                 // ignored.

@@ -51,9 +51,9 @@ namespace MITETOR
             tblTarifeTeilnehmer tTt = currentTT;
 
 
-            // Skips contracts already cancelled by the customer or given a cancellation date of
-            // today. A null date or DateTime.MinValue counts as not yet cancelled.
-            if (tTt != null && tTt.QuitByCustomer == false && (tTt.dateQuitedOutOfConract == null || tTt.dateQuitedOutOfConract.Value.Date != DateTime.Today.Date || tTt.dateQuitedOutOfConract == DateTime.MinValue))
+            // The cancellation list holds the contracts marked by "Kündigen"; one already
+            // processed is skipped by its reason below.
+            if (tTt != null)
             {
 
                 // A contract that already has a reason is taken as in progress and is not
@@ -144,8 +144,7 @@ namespace MITETOR
 
 
 
-                        // Stamped with the current time. A contract stamped today fails the check
-                        // at the top on a second run on the same day.
+                        // Stamped with the current time.
                         tTt.dateQuitedOutOfConract = DateTime.Now;
                         tTt.ContractQuitDocumentedBy = Datenbank.Login.frm_login.Instance().User + " Vertragsverlängerungsmaske";
 

@@ -244,7 +244,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void VouchersAreMadeAsDiscountCardContractsOfTheShopCustomerEachWithItsOwnCode()
+        public void VouchersAreMadeAsDiscountCardContractsOfTheShopCustomerWithNumericCodesFromTheStartNumber()
         {
             Session session = XpoDefault.Session;
             var karte = new tblMitgliedschaft(session) { Description = "Gutschein 10er " + Guid.NewGuid().ToString("N").Substring(0, 6), aktiv = true, RabattkarteGet = true, CountSingleEvents = 10, daysUntilExpires = 90, RabattInWaehrung = 25m };
@@ -253,23 +253,23 @@ namespace MITETOR.Tests
             shop.Save();
 
             var seite = Oeffne("tileItemMitgliedschaften");
-            var fragen = MitDialogen(() => Verweis(seite, "navBarItemGutscheineErzeugen"), f =>
+            // Three vouchers, with numeric codes from the start number 1000.
+            var zahlen = new Queue<int>(new[] { 3, 1000 });
+            MitDialogen(() => Verweis(seite, "navBarItemGutscheineErzeugen"), f =>
             {
                 if (f is MITETOR.helperForms.DropDownDecision)
                     Feld<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo").SelectedItem = karte.Description;
                 else if (f is MITETOR.helperForms.changeZahl)
-                    Feld<DevExpress.XtraEditors.SpinEdit>(f, "spinZahl").Value = 3;
+                    Feld<DevExpress.XtraEditors.SpinEdit>(f, "spinZahl").Value = zahlen.Dequeue();
                 else
                     return false;
                 KlickAuf(f.AcceptButton);
                 return true;
-            }, DialogResult.No);
-            Assert.Contains("Zahlencode", fragen.Last());
+            }, DialogResult.Yes);
 
             var gutscheine = new XPQuery<tblTarifeTeilnehmer>(programm.AusDerDatenbank()).Where(t => t.RefIDToTarif.AutoIDMitgliedschaft == karte.AutoIDMitgliedschaft).ToList();
-            Assert.Equal(3, gutscheine.Count);
             Assert.All(gutscheine, g => Assert.Equal((shop.TNID, true, 10, 25m, DateTime.Today.AddDays(90)), (g.RefToTeilnehmer.TNID, g.RabattCard, g.CountDatesLeft, g.abweichenderRabattkartenwert, g.ToDate)));
-            Assert.Equal(3, gutscheine.Select(g => g.GutscheinCode).Distinct().Count(c => !string.IsNullOrEmpty(c)));
+            Assert.Equal(new[] { "1000", "1001", "1002" }, gutscheine.Select(g => g.GutscheinCode).OrderBy(c => c));
         }
 
         [Fact]
@@ -317,6 +317,36 @@ namespace MITETOR.Tests
             Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupLaufendeVertraege");
             Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)2;
             return seite;
+        }
+
+        [Fact]
+        public void AContractCancelledFromTheRunningListIsProcessedInTheCancellationListWithItsReason()
+        {
+            var vertrag = Mitgliedschaft("Kuendigung, Kurt", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20));
+            var gruende = globaleWerte.Instance().dsLegacy.Tables["Kuendigungsgruende"];
+            if (gruende.Select("KuendigungsgruendeText = 'Umzug'").Length == 0)
+                gruende.Rows.Add("Umzug");
+
+            var seite = Laufende();
+            Fokus(seite, "dGVVerlaengerung", vertrag);
+            MitDialogen(() => Menue(seite, "toolStripMenuItemKuendigen"));
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupKuendigung");
+            Fokus(seite, "dGV_Kuendigung", vertrag);
+            MitDialogen(() => Menue(seite, "toolStripMenuItemKündigungdurchführen"), f =>
+            {
+                if (f is MITETOR.helperForms.frmVertragsVerlaengerungsZeitpunkt)
+                {
+                    KlickeKnopf(f, "Sofort kündigen");
+                    return true;
+                }
+                if (!(f is MITETOR.helperForms.DropDownDecision grund)) return false;
+                grund.selectedIndex = grund.comboList.IndexOf("Umzug");
+                KlickAuf(f.AcceptButton);
+                return true;
+            });
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal(("Umzug", true, DateTime.Today), (gespeichert.ContractQuitReason, gespeichert.Expired, gespeichert.ToDate));
         }
 
         [Fact]
