@@ -168,6 +168,28 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheReducedFeeSwitchBillsTheCourseTypesReducedHourlyFeeForALeaderWhoseRecordAllowsIt()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-11);
+            var termin = Kursleiter("Reduziert, Rita", "RH-" + Guid.NewGuid().ToString("N").Substring(0, 6), 30m, monat, 14).Single();
+            termin.RefIDtblKursTimeline.KursIDReftblKursPool = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Pilates", TeamleaderHonorarJeStunde = 30m, TeamleiterHonorarJeStundeReduziert = 20m };
+            termin.RefIDtblKursTimeline.Save();
+            var konto = new XPQuery<tblDebitorenKreditorenManagement>(XpoDefault.Session).Single(d => d.RefTotblTeilnehmerDeKr.TNID == termin.RefIDtblTeilnehmer.TNID);
+            konto.nutzeReduziertenHonorarbetragAusKursPool = true;
+            konto.Save();
+
+            var seite = Monatsansicht(termin.RefIDtblTeilnehmer, monat);
+            var liste = Monatsliste(seite);
+            liste.FocusedRowHandle = 0;
+            Assert.Empty(MitDialogen(() => Menue(seite, "switchBetragReduziertesHonorarToolStripMenuItem")));
+            Assert.Equal(30m, liste.GetRowCellValue(0, "genutzerBetrag"));
+            MitDialogen(() => Klick(seite, "lblCreateAbrechnungFor"), DialogResult.Yes);
+
+            var gutschrift = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Single(c => c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == termin.RefIDtblTeilnehmer.TNID);
+            Assert.Equal(30m, gutschrift.CashBetrag);
+        }
+
+        [Fact]
         public void TheBookingBatchExportsThePastAttendedUnbilledDatesAndMarksThemBilled()
         {
             var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-5);

@@ -608,9 +608,10 @@ namespace K3Daten.Data
 
         /// <summary>
         /// Fills one billing row from the course-leader booking: course, date, amounts and state;
-        /// mitBetrag takes the amount again from the booking, mitStatus the state of the course.
+        /// mitBetrag takes the amount again from the booking; reduziertesHonorar (the billing's switch)
+        /// takes the course type's reduced fee for a leader whose record allows it.
         /// </summary>
-        public void copyAbrechnungsWrapper(abrechnungsWrapper zeile, tblNMKurseTeilnehmer nm, Dictionary<int, tblKursPool> kursarten, Dictionary<int, tblDebitorenKreditorenManagement> debitorenKreditoren, bool mitBetrag = true, bool mitStatus = true)
+        public void copyAbrechnungsWrapper(abrechnungsWrapper zeile, tblNMKurseTeilnehmer nm, Dictionary<int, tblKursPool> kursarten, Dictionary<int, tblDebitorenKreditorenManagement> debitorenKreditoren, bool mitBetrag = true, bool reduziertesHonorar = false)
         {
             zeile.Datensatz = nm;
             tblTeilnehmer person = nm.RefIDtblTeilnehmer;
@@ -642,7 +643,7 @@ namespace K3Daten.Data
                     zeile.GuidIDKurs = termin.GuidKursID.GuidKursID.ToString();
                     if (string.IsNullOrEmpty(zeile.Kursnummer)) zeile.Kursnummer = termin.GuidKursID.Kursnummer;
                 }
-                if (mitStatus) zeile.kursStatus = nm.KursGestrichen || termin.KursGestrichen ? buchungsStatus.In_Pruefung_Kurs_Gestrichen : termin.Status;
+                zeile.kursStatus = nm.KursGestrichen || termin.KursGestrichen ? buchungsStatus.In_Pruefung_Kurs_Gestrichen : termin.Status;
                 List<tblNMKurseTeilnehmer> teilnehmer = termin.TeilnehmerDesKurses.Where(n => n.Teilnehmer && !n.WarteListe).ToList();
                 zeile.AnzahlValiderTeilnehmer = teilnehmer.Count(n => n.VerrechnungsID != null || n.VerrechnungstarifTeilnahme != null);
                 zeile.AnzahlNichtBezahlterTeilnehmer = teilnehmer.Count - zeile.AnzahlValiderTeilnehmer;
@@ -655,7 +656,7 @@ namespace K3Daten.Data
             tblDebitorenKreditorenManagement dk = null;
             if (betrag == 0 && person != null && debitorenKreditoren != null && debitorenKreditoren.TryGetValue(person.TNID, out dk) && !dk.nutzeKeineHonorarAbrechnung)
             {
-                decimal stundenSatz = nm.Assistent ? dk.AssistentenHonorarJeStunde : dk.TeamleaderHonorarJeStunde;
+                decimal stundenSatz = nm.Assistent ? dk.AssistentenHonorarJeStunde : reduziertesHonorar && dk.nutzeReduziertenHonorarbetragAusKursPool && kursart != null ? kursart.TeamleiterHonorarJeStundeReduziert : dk.TeamleaderHonorarJeStunde;
                 betrag = Math.Round(stundenSatz * (decimal)zeile.DauerInStunden, 2);
             }
             zeile.genutzerBetrag = betrag;
