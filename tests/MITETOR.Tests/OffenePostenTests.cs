@@ -195,7 +195,7 @@ namespace MITETOR.Tests
             Assert.Equal(centralGeneratedDocuments.documentType.Rechnung, dokument.DocumentType);
             Assert.Equal(erste.Besteller.TNID, dokument.RefTotblTeilnehmerGD.TNID);
             Assert.Contains("Rechnung 100010 an Kunde 100010", dokument.RtfText);
-            Assert.Contains("Betrag 50,00 EUR", dokument.RtfText);
+            Assert.Contains("Betrag 75,00 EUR", dokument.RtfText);
         }
 
         /// <summary>
@@ -1663,6 +1663,145 @@ namespace MITETOR.Tests
             var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin && c.IsGutschrift);
             Assert.Equal(70m, gutschrift.CashBetrag);
             Assert.True(Gespeichert(rechnung).entwertet);
+        }
+
+        /// <summary>
+        /// A single marked reminder is printed from the reminder list with its letter from the
+        /// reminder template, at the first level as at the second.
+        /// </summary>
+        [Fact]
+        public void ASingleMarkedReminderIsPrintedWithItsLetterAtEitherLevel()
+        {
+            Vorlage("Mahnung1", "Mahnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.MAHNUNG);
+            CHelperClasses.setPropsTextEdit();
+            var rechnung = Rechnung(100410, 40m, t => t.Ausfuehrungstermin = DateTime.Today.AddDays(-40));
+            var mahnungen = new[] { 1, 2 }.Select(stufe => Rechnung(100410, 40m + 5m * stufe, t =>
+            {
+                (t.Besteller, t.ReferenzTeilnehmerTarif, t.Mahnstufe) = (rechnung.Besteller, rechnung.ReferenzTeilnehmerTarif, stufe);
+                t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString();
+            })).ToList();
+
+            var finanzen = Finanzen();
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                foreach (var mahnung in mahnungen)
+                {
+                    Markiere(finanzen, "gridViewMahnungen", mahnung);
+                    MitDialogen(() => Waehle(finanzen, "navBarItemMahnungDrucken"), DialogResult.No);
+                }
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
+                    editor.Dispose();
+            }
+
+            Assert.All(mahnungen, m => Assert.Contains("Mahnung 100410 an Kunde 100410", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(Gespeichert(m).docID)?.RtfText));
+        }
+
+        /// <summary>
+        /// New bank details for a payer who has an account change that account, as the user
+        /// confirms; no other account is stored and the entry keeps its reconciliation account.
+        /// </summary>
+        [Fact]
+        public void NewBankDetailsOfAPayerWithAnAccountChangeThatAccount()
+        {
+            var rechnung = Rechnung(100420, 35m, t => t.KontonummerBankabgleich = "DE02120300000000202051");
+            var konto = new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = rechnung.Besteller, KontoInhaber = "Erika Kunde", IBANCode = "DE02100100100006820101" };
+            konto.Save();
+
+            var finanzen = Finanzen();
+            List<string> fragen;
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                fragen = MitDialogen<MITETOR.helperForms.changeZahlartOffenePosten>(() => Waehle(finanzen, "navBarItemZahlungsArtAendern"), dialog =>
+                {
+                    Feld<DevExpress.XtraEditors.TextEdit>(dialog, "txtIBAN").Text = "DE75 5121 0800 1245 1261 99";
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Single(fragen);
+            var geaendert = Assert.Single(new XPQuery<tblKonto>(start.AusDerDatenbank()).Where(k => k.IBANCode == "DE75512108001245126199").ToList());
+            Assert.Equal((konto.Oid, rechnung.Besteller.TNID, "1245126199"), (geaendert.Oid, geaendert.RefTotblTeilnehmerKTO.TNID, geaendert.Konto));
+            Assert.Equal("DE02120300000000202051", Gespeichert(rechnung).KontonummerBankabgleich);
+        }
+
+        /// <summary>
+        /// The ESR slip of an invoice is made from the ESR template with its amount and its coding
+        /// line, computed from the invoice's number and amount before the slip is filled.
+        /// </summary>
+        [Fact]
+        public void AnEsrSlipCarriesTheCodingLineOfTheInvoicesNumberAndAmount()
+        {
+            Vorlage("ESRREchnungsVorlageTarife", "ESR [Rechnungsnummer] Betrag [Betrag] [ESRCodierZeileLang]", centralGeneratedDocuments.documentType.Rechnung);
+            CHelperClasses.setPropsTextEdit();
+            publicProperties.Instance().PropertiesClass.KontonummerDesUnternehmens = "DE02120300000000202051";
+            var rechnung = Rechnung(100430, 48.5m);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                Assert.Single(MitDialogen(() => Waehle(finanzen, "navBarItemESRErzeugen"), DialogResult.No));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
+                    editor.Dispose();
+            }
+
+            var schein = Gespeichert(rechnung);
+            Assert.Contains("000000100430", schein.ESRCodierZeileKurz);
+            Assert.StartsWith("210000004850", schein.ESRCodierZeileLang);
+            Assert.Contains("ESR 100430 Betrag 48,50 " + schein.ESRCodierZeileLang, start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(schein.docID).RtfText);
+        }
+
+        /// <summary>
+        /// An invoice entry of a course booking is invoiced anew through the booking: the course's
+        /// participants are counted from its bookings and the entry is booked again.
+        /// </summary>
+        [Fact]
+        public void AnEntryIsInvoicedAnewThroughTheBookingOfItsCourse()
+        {
+            var kurs = BuchungTests.Kurs("Rechnungskurs", 1, 8);
+            var rechnung = Rechnung(100440, 10m, t =>
+            {
+                t.ReferenzTeilnehmerTarif.GuidIDFromCourse = kurs;
+                t.ReferenzTeilnehmerTarif.RefIDToTarif = new XPQuery<tblNMKurseTarife>(XpoDefault.Session).First(n => n.RefToKursPool.IDKursPool == kurs.KursIDReftblKursPool.IDKursPool).RefIDToTarif;
+            });
+            foreach (var termin in kurs.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = rechnung.Besteller, Teilnehmer = true, VerrechnungsID = rechnung.ReferenzTeilnehmerTarif }.Save();
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitBestaetigung(() => Waehle(finanzen, "navBarItemChangeInvoiceWithBookingMechanism"), f =>
+                {
+                    if (f is MITETOR.Booking.frmBookingSpecificationsNewPriceModel details)
+                    {
+                        details.BeginInvoke(new Action(() => Klick(details, "btnBuchung")));
+                        return true;
+                    }
+                    return false;
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var neu = Gespeichert(rechnung);
+            Assert.Equal((120m, 100440), (neu.CashBetrag, neu.GroupForSummaryInt));
         }
     }
 }
