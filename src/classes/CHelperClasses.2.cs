@@ -944,7 +944,7 @@ namespace MITETOR.classes
                                     // the details form loads.
                                     using (MITETOR.helperForms.TerminierungTarifeMitgliedschaften tagges = new MITETOR.helperForms.TerminierungTarifeMitgliedschaften())
                                     {
-                                        tagges.loadForm(xpSelectedTimeLine);
+                                        tagges.loadForm(xpSelectedTimeLine, erstereStundenStart);
 
                                         if (tagges.ShowDialog(window) == DialogResult.Cancel)
                                         {

@@ -11,14 +11,14 @@ namespace MITETOR.helperForms
         readonly bool alleVorauswaehlen;
         readonly List<tblKursTimeline> termine = new List<tblKursTimeline>();
 
-        /// <summary>All dates are chosen at first.</summary>
+        /// <summary>The dates from the booking's start on are chosen at first.</summary>
         public TerminierungTarifeMitgliedschaften()
             : this(null, true)
         {
         }
 
         /// <param name="teil">The person booked (named in the caption).</param>
-        /// <param name="alleVorauswaehlen">Whether all dates are chosen at first.</param>
+        /// <param name="alleVorauswaehlen">Whether the dates from the booking's start on are chosen at first.</param>
         public TerminierungTarifeMitgliedschaften(tblTeilnehmer teil, bool alleVorauswaehlen)
             : base("Termine auswählen" + (teil == null ? string.Empty : " für " + teil.DisplayName), 380)
         {
@@ -30,14 +30,15 @@ namespace MITETOR.helperForms
         /// <summary>The chosen dates (after OK).</summary>
         public List<tblKursTimeline> selectedDays { get; } = new List<tblKursTimeline>();
 
-        public void loadForm(IEnumerable<tblKursTimeline> angebot)
+        /// <param name="ab">The booking's start: dates before it are not chosen at first.</param>
+        public void loadForm(IEnumerable<tblKursTimeline> angebot, System.DateTime ab = default(System.DateTime))
         {
             termine.Clear();
             lstTermine.Items.Clear();
             foreach (tblKursTimeline termin in angebot)
             {
                 termine.Add(termin);
-                lstTermine.Items.Add(termin.StartTime.ToString("ddd dd.MM.yyyy HH:mm") + "  " + termin.Kursname, alleVorauswaehlen);
+                lstTermine.Items.Add(termin.StartTime.ToString("ddd dd.MM.yyyy HH:mm") + "  " + termin.Kursname, alleVorauswaehlen && termin.StartTime.Date >= ab.Date);
             }
         }
 

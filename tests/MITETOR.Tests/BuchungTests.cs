@@ -241,6 +241,49 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ALateEntryIntoARunningCourseBooksFromThePickedDateOnAndTheCourseKeepsRunning()
+        {
+            var kurs = Kurs("Spaetstart", -7, 3, 10, 17);
+            // As the course editor sets a status: on the course and on each of its dates.
+            kurs.Status = buchungsStatus.running;
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.Status = buchungsStatus.running;
+                termin.Save();
+            }
+            var person = Person("Spaet");
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen;
+            einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen = KursOrganizer.CProperties.kursbuchungTerminBuchungBeiSpaetEinstieg.Erstausgewaehlter;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitBestaetigung(() => Klick(maske.Buchung, "btnBookCourse"), f =>
+                    {
+                        if (!(f is MITETOR.helperForms.TerminBuchungshelfer))
+                            return false;
+                        var termine = Feld<ColumnView>(f, "gridView1");
+                        termine.FocusedRowHandle = Enumerable.Range(0, termine.RowCount).Single(i => ((tblKursTimeline)termine.GetRow(i)).StartTime.Date == DateTime.Today.AddDays(10));
+                        Klick(f, "btnübernehmen");
+                        return true;
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen = vorher;
+            }
+
+            Session db = start.AusDerDatenbank();
+            var gebucht = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).Select(t => t.RefIDtblKursTimeline.StartTime).ToList();
+            Assert.Equal(new[] { DateTime.Today.AddDays(10).AddHours(18), DateTime.Today.AddDays(17).AddHours(18) }, gebucht.OrderBy(t => t));
+            Assert.Equal(buchungsStatus.running, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+        }
+
+        [Fact]
         public void AnInternalNoteWrittenOnABookingOfTheHistoryIsStoredOnItsContract()
         {
             var kurs = Kurs("Tango", 5);
