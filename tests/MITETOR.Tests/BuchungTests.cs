@@ -284,6 +284,28 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void APlannedCourseWhoseMinimumIsReachedByABookingTakesPlace()
+        {
+            var kurs = Kurs("Mindestzahl", 4, 11);
+            kurs.KursIDReftblKursPool.TeilnehmerMin = 1;
+            kurs.KursIDReftblKursPool.Save();
+            kurs.Status = buchungsStatus.geplant;
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.Status = buchungsStatus.geplant;
+                termin.Save();
+            }
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, Person("Mindest"));
+                maske.Buche();
+            }
+
+            Assert.Equal(buchungsStatus.findetStatt, start.AusDerDatenbank().GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+        }
+
+        [Fact]
         public void AnInternalNoteWrittenOnABookingOfTheHistoryIsStoredOnItsContract()
         {
             var kurs = Kurs("Tango", 5);
