@@ -1117,8 +1117,8 @@ namespace MITETOR.Booking
         }
 
         /// <summary>
-        /// Reactivates a cancelled course booking (its course dates are chosen in the
-        /// reactivation dialog).
+        /// Reactivates a cancelled course booking (the reactivation dialog books its course dates
+        /// from today to the chosen end again).
         /// </summary>
         private void kursBuchungReaktivieren(int vertragsnummer)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.XtraEditors;
 using K3Daten;
 using MITETOR.helperForms;
@@ -7,7 +8,8 @@ namespace MITETOR.userControls
 {
     /// <summary>
     /// Takes a cancelled or expired contract up again until a chosen end date: the cancellation is
-    /// cleared and the resumption written to the contract's history. OK saves the contract.
+    /// cleared and the resumption written to the contract's history. OK saves the contract and
+    /// books the person of a course booking again onto the course's dates from today to that end.
     /// </summary>
     public class reactivateContractsWithDate : PlainDialog
     {
@@ -48,6 +50,25 @@ namespace MITETOR.userControls
             });
             vertrag.setContractHistory(historie);
             vertrag.Save();
+            if (vertrag.GuidIDFromCourse != null)
+            {
+                foreach (tblKursTimeline termin in vertrag.GuidIDFromCourse.KursTimeLine.Where(t => t.StartTime >= DateTime.Today && t.StartTime.Date <= vertrag.ToDate
+                    && !t.TeilnehmerDesKurses.Any(n => n.RefIDtblTeilnehmer == vertrag.RefToTeilnehmer && n.Teilnehmer)).ToList())
+                {
+                    new tblNMKurseTeilnehmer(vertrag.Session)
+                    {
+                        GuidIDKurs = vertrag.GuidIDFromCourse.GuidKursID,
+                        RefIDtblKursTimeline = termin,
+                        RefIDtblTeilnehmer = vertrag.RefToTeilnehmer,
+                        Teilnehmer = true,
+                        VerrechnungsID = vertrag,
+                        VerrechnungstarifTeilnahme = vertrag.RefIDToTarif,
+                        BookingDate = DateTime.Now,
+                        PriceInformation = termin.PriceInformation,
+                        repGuid = streamHelper.getGuid()
+                    }.Save();
+                }
+            }
             return true;
         }
     }

@@ -755,16 +755,17 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void ACancelledCourseBookingIsReactivatedFromTheHistoryUntilTheEnteredEnd()
+        public void ACancelledCourseBookingIsReactivatedFromTheHistoryOnItsDatesUntilTheEnteredEnd()
         {
-            var kurs = Kurs("Bauchtanz", 7);
+            var kurs = Kurs("Bauchtanz", 7, 14, 21, 90);
             var person = Person("Wiederkehr");
             using (var maske = new Maske())
             {
                 maske.Waehle(kurs, person);
                 maske.Buche();
-                // As the cancellation leaves it: ended by the customer, with its reason.
+                // As the cancellation leaves it: ended by the customer, with its reason, off the coming dates.
                 var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                XpoDefault.Session.Delete(new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).ToList());
                 vertrag.Expired = true;
                 vertrag.QuitByCustomer = true;
                 vertrag.ContractQuitReason = "Umzug";
@@ -789,6 +790,9 @@ namespace MITETOR.Tests
                 var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
                 Assert.Equal((false, false, "", ende), (gespeichert.Expired, gespeichert.QuitByCustomer, gespeichert.ContractQuitReason ?? "", gespeichert.ToDate.Date));
                 Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+                var termine = new XPQuery<tblNMKurseTeilnehmer>(start.AusDerDatenbank()).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID && t.Teilnehmer && t.VerrechnungsID.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).ToList();
+                Assert.Equal(new[] { 7, 14, 21 }.Select(tag => DateTime.Today.AddDays(tag).AddHours(18)), termine.Select(t => t.RefIDtblKursTimeline.StartTime).OrderBy(t => t));
+                maske.WaehleAnmeldung(person);
             }
         }
     
