@@ -58,7 +58,13 @@ namespace K3Daten
 
         public string repGuid { get; set; }
 
-        public tblKursstandorte tblKursstandorte { get; set; }
+        /// <summary>The room's location under its other name: the same as refTotblKurstandorte.</summary>
+        [NonPersistent]
+        public tblKursstandorte tblKursstandorte
+        {
+            get { return refTotblKurstandorte; }
+            set { refTotblKurstandorte = value; }
+        }
 
         public int TeilnehmerLimit { get; set; }
 

@@ -819,6 +819,26 @@ namespace MITETOR.Tests
         }
     
         [Fact]
+        public void AWaitingListEntryForThePersonAndCourseIsStoredWithTheLocationOfTheCoursesRoom()
+        {
+            // The room stands at its location as the locations screen saves it.
+            var kurs = Kurs("Kletterkurs", 9);
+            var person = Person("Warteliste");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                MitDialogen<MITETOR.helperForms.GlobalWaitingListInput>(() => Menue(maske.Buchung, "teilnehmereintragZurGlobalenWartelisteMitDiesemKursHinzufügenToolStripMenuItem"), eingabe =>
+                {
+                    Feld<DevExpress.XtraEditors.TextEdit>(eingabe, "txtHeadline").Text = "Kletterkurs gewuenscht";
+                    Klick(eingabe, "btnSave");
+                });
+            }
+
+            var eintrag = new XPQuery<tblGlobalWaitingList>(start.AusDerDatenbank()).Single(w => w.idTeilnehmer == person.TNID);
+            Assert.Equal(("Kletterkurs gewuenscht", kurs.KursRaumID.refTotblKurstandorte.KursStandortID), (eintrag.Headline, eintrag.idLocation));
+        }
+
+        [Fact]
         public void AMailToAllOfTheCourseOpensTheLetterEditorForItsParticipantsAndTheirContracts()
         {
             var kurs = Kurs("Nordic Walking", 6);
