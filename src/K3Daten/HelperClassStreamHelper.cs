@@ -369,7 +369,7 @@ namespace K3Daten
         /// </summary>
         public static List<string> convertToList(string text)
         {
-            if (text == null) return new List<string>();
+            if (string.IsNullOrEmpty(text)) return new List<string>();
             return text.Split(';').Select(s => s.Trim()).ToList();
         }
 

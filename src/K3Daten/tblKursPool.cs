@@ -441,10 +441,10 @@ namespace K3Daten
             setCreditPointInformationPerLesson(list);
         }
 
-        /// <summary>The prices for persons with a characteristic, extra questions and texts per language, kept as XML text (additionalPriceInformation); empty when none.</summary>
+        /// <summary>The prices for persons with a characteristic, extra questions and texts per language, kept as XML text (additionalPriceInformation); empty when none, also where a null record was stored.</summary>
         public AdditionalPrices getAdditionalPrices(string text)
         {
-            return string.IsNullOrEmpty(text) ? new AdditionalPrices() : HelperClassStreamHelper.Deserialize<AdditionalPrices>(text);
+            return (string.IsNullOrEmpty(text) ? null : HelperClassStreamHelper.Deserialize<AdditionalPrices>(text)) ?? new AdditionalPrices();
         }
 
         public void setAdditionalPrices(AdditionalPrices prices)

@@ -89,6 +89,34 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ANewTemplateCanBeChosenSavedAndHandedToTheVatChangerAgain()
+        {
+            string name = Name("Aquarell Einsteiger");
+            var tarif = Tarif(Name("Malkurs"));
+            using (var grundlagen = Grundlagen())
+            {
+                Klick(grundlagen, "lblNeuerDatensatz");
+                Feld<TextEdit>(grundlagen, "txtKursname").Text = name;
+                Tarifwahl(grundlagen, tarif, true);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+                var vorlage = new XPQuery<tblKursPool>(start.AusDerDatenbank()).Single(k => k.KursBezeichung == name);
+                Waehle(grundlagen, vorlage);
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+                Waehle(grundlagen, vorlage);
+                var liste = Feld<GridView>(grundlagen, "gridKursStore");
+                liste.ClearSelection();
+                liste.SelectRow(Zeile(liste, vorlage));
+                MitDialogen<MITETOR.helperForms.VatChangerUI>(() => Feld<ToolStripMenuItem>(grundlagen, "vATChangerToolStripMenuItem").PerformClick(), dialog =>
+                {
+                    Feld<SpinEdit>(dialog, "spinAlt").Value = vorlage.UmsatzsteuerWert;
+                    Feld<SpinEdit>(dialog, "spinNeu").Value = 7m;
+                    KlickAuf(dialog.AcceptButton);
+                }, DialogResult.Yes);
+            }
+            Assert.Equal(7m, new XPQuery<tblKursPool>(start.AusDerDatenbank()).Single(k => k.KursBezeichung == name).UmsatzsteuerWert);
+        }
+
+        [Fact]
         public void ANewTemplateWithoutTariffIsNotSaved()
         {
             string name = Name("Yoga");
