@@ -158,7 +158,8 @@ namespace K3Daten
 
         public bool RabattkarteFreieBetragsEingabe { get; set; }
 
-        public bool RabattkarteGet { get; set; }
+        /// <summary>The discount-card flag under the name the booking dialogs read.</summary>
+        public bool RabattkarteGet => Rabattkarte;
 
         public bool RabattkarteProzent { get; set; }
 

@@ -390,6 +390,30 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ADiscountCardBookedInTheTariffDialogTakesItsShareOffTheNextCourse()
+        {
+            var karte = Abo(Name("10er Rabattkarte"), 30m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            karte.Rabattkarte = true;
+            karte.RabattkarteProzent = true;
+            karte.RabattInProzent = 0.1m;
+            karte.Save();
+            var person = Person("Vogt");
+            using (var specs = Buchungsdialog(karte, person))
+                Assert.Empty(MitDialogen(() => Klick(specs, "btnBuchungerstellen")));
+            var kurs = Kurs(null, 10, 1, 8);
+            kurs.KursIDReftblKursPool.GesamtPreis = 150m;
+            kurs.KursIDReftblKursPool.UmsatzsteuerWert = 19m;
+            kurs.KursIDReftblKursPool.Rabatt = true;
+            kurs.KursIDReftblKursPool.Save();
+
+            Kursbuchung(kurs, person, true, f => false);
+
+            Session gelesen = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(gelesen).Single(t => t.RefToTeilnehmer.TNID == person.TNID && t.GuidIDFromCourse != null);
+            Assert.Equal(160.65m, new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).Sum(c => c.CashBetrag));
+        }
+
+        [Fact]
         public void BankDataEnteredInTheTariffBookingAreStoredAndOfferTheDirectDebit()
         {
             var tarif = Abo(Name("Monatsabo"), 30m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", anzahlZahlungen = 1, KontoRequired = true, isSEPABased = true });

@@ -247,7 +247,7 @@ namespace MITETOR.Tests
         public void VouchersAreMadeAsDiscountCardContractsOfTheShopCustomerEachWithItsOwnCode()
         {
             Session session = XpoDefault.Session;
-            var karte = new tblMitgliedschaft(session) { Description = "Gutschein 10er " + Guid.NewGuid().ToString("N").Substring(0, 6), aktiv = true, RabattkarteGet = true, CountSingleEvents = 10, daysUntilExpires = 90, RabattInWaehrung = 25m };
+            var karte = new tblMitgliedschaft(session) { Description = "Gutschein 10er " + Guid.NewGuid().ToString("N").Substring(0, 6), aktiv = true, Rabattkarte = true, CountSingleEvents = 10, daysUntilExpires = 90, RabattInWaehrung = 25m };
             karte.Save();
             var shop = new XPQuery<tblTeilnehmer>(session).FirstOrDefault(t => t.ZusatzID == "-1") ?? new tblTeilnehmer(session) { DisplayName = "Webshop", Nachname = "Webshop", ZusatzID = "-1" };
             shop.Save();
@@ -403,7 +403,7 @@ namespace MITETOR.Tests
             var mitgliedschaft = Mitgliedschaft("Kachel, Kai", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(50));
             var kursvertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = mitgliedschaft.RefToTeilnehmer, Besteller = mitgliedschaft.Besteller, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true }, GuidIDFromCourse = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Aqua" }, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(30) };
             kursvertrag.Save();
-            var karte = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = mitgliedschaft.RefToTeilnehmer, Besteller = mitgliedschaft.Besteller, RefIDToTarif = new tblMitgliedschaft(session) { Description = "10er Karte", RabattkarteGet = true }, RabattCard = true, CountDatesLeft = 10, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(90) };
+            var karte = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = mitgliedschaft.RefToTeilnehmer, Besteller = mitgliedschaft.Besteller, RefIDToTarif = new tblMitgliedschaft(session) { Description = "10er Karte", Rabattkarte = true }, RabattCard = true, CountDatesLeft = 10, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(90) };
             karte.Save();
 
             foreach (var (kachel, erwartet) in new[] { ("tileItemKursVertraege", kursvertrag), ("tileItemVertraegeAusRabattkarten", karte), ("tileItemMitgliedschaften", mitgliedschaft) })
