@@ -65,6 +65,15 @@ namespace K3Daten
         public static languages ChoosenLanguageForEditingMitgliedschaften = languages.original;
 
         /// <summary>
+        /// Whether the texts of tariffs, course templates and locations act on their entry of the
+        /// chosen language (where they have one) rather than on the record's own value.
+        /// </summary>
+        internal static bool nutztSprachEintrag(languages gewaehlt)
+        {
+            return useMultiLanguageSupport && !loadOriginalValues && gewaehlt != languages.original;
+        }
+
+        /// <summary>
         /// Switches every multilingual item to the language, e.g. while a document is filled in
         /// the customer's language.
         /// </summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -25,7 +26,12 @@ namespace K3Daten
 
         public string AbweichendeMaxTeilnehmer { get; set; }
 
-        public string additionalPriceInformation { get; set; }
+        /// <summary>Setting the text drops the entries read from it before (getLanguages).</summary>
+        public string additionalPriceInformation { get { return preisText; } set { preisText = value; sprachen = null; } }
+
+        string preisText;
+
+        AdditionalPrices sprachen;
 
         public string PricesPerLocationsInformation { get; set; }
 
@@ -59,7 +65,11 @@ namespace K3Daten
 
         public decimal BasispreisEinheit { get; set; }
 
-        public string Bemerkung { get; set; }
+        [NonPersistent]
+        public string Bemerkung { get { return sprachText(BemerkungOriginal, e => e.Bemerkung); } set { BemerkungOriginal = sprachText(BemerkungOriginal, value, (e, v) => e.Bemerkung = v); } }
+
+        [Persistent("Bemerkung")]
+        string BemerkungOriginal { get; set; }
 
         public string BemerkungCertificate { get; set; }
 
@@ -73,9 +83,17 @@ namespace K3Daten
 
         public tblKursPool.webSchnittstelleBuchungsmechanismus courseBookingOptionsGeneral { get; set; }
 
-        public string CourseCategory { get; set; }
+        [NonPersistent]
+        public string CourseCategory { get { return sprachText(CourseCategoryOriginal, e => e.CourseCategory); } set { CourseCategoryOriginal = sprachText(CourseCategoryOriginal, value, (e, v) => e.CourseCategory = v); } }
 
-        public string CourseGroupingDetail { get; set; }
+        [Persistent("CourseCategory")]
+        string CourseCategoryOriginal { get; set; }
+
+        [NonPersistent]
+        public string CourseGroupingDetail { get { return sprachText(CourseGroupingDetailOriginal, e => e.CourseGroupingDetail); } set { CourseGroupingDetailOriginal = sprachText(CourseGroupingDetailOriginal, value, (e, v) => e.CourseGroupingDetail = v); } }
+
+        [Persistent("CourseGroupingDetail")]
+        string CourseGroupingDetailOriginal { get; set; }
 
         public string CoursePredecessors { get; set; }
 
@@ -85,11 +103,19 @@ namespace K3Daten
 
         public string CreditPointInformationPerLesson { get; set; }
 
-        public string creditPoints { get; set; }
+        [NonPersistent]
+        public string creditPoints { get { return sprachText(creditPointsOriginal, e => e.creditPoints); } set { creditPointsOriginal = sprachText(creditPointsOriginal, value, (e, v) => e.creditPoints = v); } }
+
+        [Persistent("creditPoints")]
+        string creditPointsOriginal { get; set; }
 
         public int DauerDerEinheit { get; set; }
 
-        public string DifferentCourseUnits { get; set; }
+        [NonPersistent]
+        public string DifferentCourseUnits { get { return sprachText(DifferentCourseUnitsOriginal, e => e.DifferentCourseUnits); } set { DifferentCourseUnitsOriginal = sprachText(DifferentCourseUnitsOriginal, value, (e, v) => e.DifferentCourseUnits = v); } }
+
+        [Persistent("DifferentCourseUnits")]
+        string DifferentCourseUnitsOriginal { get; set; }
 
         public decimal EinmalBetragNetto { get; set; }
 
@@ -107,7 +133,11 @@ namespace K3Daten
 
         public string ExternalLinkForBooking { get; set; }
 
-        public string ExtraKostenTabelle { get; set; }
+        [NonPersistent]
+        public string ExtraKostenTabelle { get { return sprachText(ExtraKostenTabelleOriginal, e => e.ExtraKostenTabelle); } set { ExtraKostenTabelleOriginal = sprachText(ExtraKostenTabelleOriginal, value, (e, v) => e.ExtraKostenTabelle = v); } }
+
+        [Persistent("ExtraKostenTabelle")]
+        string ExtraKostenTabelleOriginal { get; set; }
 
         public decimal GesamtPreis { get; set; }
 
@@ -149,17 +179,29 @@ namespace K3Daten
 
         public bool IsWebinar { get; set; }
 
-        public string Keywords { get; set; }
+        [NonPersistent]
+        public string Keywords { get { return sprachText(KeywordsOriginal, e => e.Keywords); } set { KeywordsOriginal = sprachText(KeywordsOriginal, value, (e, v) => e.Keywords = v); } }
+
+        [Persistent("Keywords")]
+        string KeywordsOriginal { get; set; }
 
         public string KostenstelleEinmalbetrag { get; set; }
 
         public string KostenstelleGrundumsatz { get; set; }
 
-        public string KursBezeichung { get; set; }
+        [NonPersistent]
+        public string KursBezeichung { get { return sprachText(KursBezeichungOriginal, e => e.Kursbezeichung); } set { KursBezeichungOriginal = sprachText(KursBezeichungOriginal, value, (e, v) => e.Kursbezeichung = v); } }
+
+        [Persistent("KursBezeichung")]
+        string KursBezeichungOriginal { get; set; }
 
         public int KursFarbe { get; set; }
 
-        public string Kursgruppe { get; set; }
+        [NonPersistent]
+        public string Kursgruppe { get { return sprachText(KursgruppeOriginal, e => e.Kursgruppe); } set { KursgruppeOriginal = sprachText(KursgruppeOriginal, value, (e, v) => e.Kursgruppe = v); } }
+
+        [Persistent("Kursgruppe")]
+        string KursgruppeOriginal { get; set; }
 
         public Image KursIcon { get; set; }
 
@@ -177,17 +219,37 @@ namespace K3Daten
 
         public int MaxCourseLeaderPerLesson { get; set; }
 
-        public string MetaDescription { get; set; }
+        [NonPersistent]
+        public string MetaDescription { get { return sprachText(MetaDescriptionOriginal, e => e.MetaDescription); } set { MetaDescriptionOriginal = sprachText(MetaDescriptionOriginal, value, (e, v) => e.MetaDescription = v); } }
+
+        [Persistent("MetaDescription")]
+        string MetaDescriptionOriginal { get; set; }
 
         public bool MonitorTeilnahmeAnzahl { get; set; }
 
-        public string multiSelectableItemsPrimary { get; set; }
+        [NonPersistent]
+        public string multiSelectableItemsPrimary { get { return sprachText(multiSelectableItemsPrimaryOriginal, e => e.multiSelectableItemsPrimary); } set { multiSelectableItemsPrimaryOriginal = sprachText(multiSelectableItemsPrimaryOriginal, value, (e, v) => e.multiSelectableItemsPrimary = v); } }
 
-        public string multiSelectableItemsQuaternary { get; set; }
+        [Persistent("multiSelectableItemsPrimary")]
+        string multiSelectableItemsPrimaryOriginal { get; set; }
 
-        public string multiSelectableItemsSecondary { get; set; }
+        [NonPersistent]
+        public string multiSelectableItemsQuaternary { get { return sprachText(multiSelectableItemsQuaternaryOriginal, e => e.multiSelectableItemsQuaternary); } set { multiSelectableItemsQuaternaryOriginal = sprachText(multiSelectableItemsQuaternaryOriginal, value, (e, v) => e.multiSelectableItemsQuaternary = v); } }
 
-        public string multiSelectableItemsTertiary { get; set; }
+        [Persistent("multiSelectableItemsQuaternary")]
+        string multiSelectableItemsQuaternaryOriginal { get; set; }
+
+        [NonPersistent]
+        public string multiSelectableItemsSecondary { get { return sprachText(multiSelectableItemsSecondaryOriginal, e => e.multiSelectableItemsSecondary); } set { multiSelectableItemsSecondaryOriginal = sprachText(multiSelectableItemsSecondaryOriginal, value, (e, v) => e.multiSelectableItemsSecondary = v); } }
+
+        [Persistent("multiSelectableItemsSecondary")]
+        string multiSelectableItemsSecondaryOriginal { get; set; }
+
+        [NonPersistent]
+        public string multiSelectableItemsTertiary { get { return sprachText(multiSelectableItemsTertiaryOriginal, e => e.multiSelectableItemsTertiary); } set { multiSelectableItemsTertiaryOriginal = sprachText(multiSelectableItemsTertiaryOriginal, value, (e, v) => e.multiSelectableItemsTertiary = v); } }
+
+        [Persistent("multiSelectableItemsTertiary")]
+        string multiSelectableItemsTertiaryOriginal { get; set; }
 
         public int MultiTicketPostTicketTime { get; set; }
 
@@ -230,7 +292,11 @@ namespace K3Daten
         /// <summary>A course type stands for its repGuid where a list of them is stored as text (the course recommendations).</summary>
         public override string ToString() => repGuid;
 
-        public string ReportTextBaustein { get; set; }
+        [NonPersistent]
+        public string ReportTextBaustein { get { return sprachText(ReportTextBausteinOriginal, e => e.ReportTextBaustein); } set { ReportTextBausteinOriginal = sprachText(ReportTextBausteinOriginal, value, (e, v) => e.ReportTextBaustein = v); } }
+
+        [Persistent("ReportTextBaustein")]
+        string ReportTextBausteinOriginal { get; set; }
 
         public bool roulierendeUnterrichtseinheiten { get; set; }
 
@@ -268,13 +334,29 @@ namespace K3Daten
 
         public bool TeilnehmerUnlimited { get; set; }
 
-        public string TextBaustein1 { get; set; }
+        [NonPersistent]
+        public string TextBaustein1 { get { return sprachText(TextBaustein1Original, e => e.Textbaustein1); } set { TextBaustein1Original = sprachText(TextBaustein1Original, value, (e, v) => e.Textbaustein1 = v); } }
 
-        public string TextBaustein2 { get; set; }
+        [Persistent("TextBaustein1")]
+        string TextBaustein1Original { get; set; }
 
-        public string TextBaustein3 { get; set; }
+        [NonPersistent]
+        public string TextBaustein2 { get { return sprachText(TextBaustein2Original, e => e.Textbaustein2); } set { TextBaustein2Original = sprachText(TextBaustein2Original, value, (e, v) => e.Textbaustein2 = v); } }
 
-        public string TextBaustein4 { get; set; }
+        [Persistent("TextBaustein2")]
+        string TextBaustein2Original { get; set; }
+
+        [NonPersistent]
+        public string TextBaustein3 { get { return sprachText(TextBaustein3Original, e => e.Textbaustein3); } set { TextBaustein3Original = sprachText(TextBaustein3Original, value, (e, v) => e.Textbaustein3 = v); } }
+
+        [Persistent("TextBaustein3")]
+        string TextBaustein3Original { get; set; }
+
+        [NonPersistent]
+        public string TextBaustein4 { get { return sprachText(TextBaustein4Original, e => e.Textbaustein4); } set { TextBaustein4Original = sprachText(TextBaustein4Original, value, (e, v) => e.Textbaustein4 = v); } }
+
+        [Persistent("TextBaustein4")]
+        string TextBaustein4Original { get; set; }
 
         public int TimingBookingPossibleInDaysBeforeCourseStart { get; set; }
 
@@ -288,7 +370,11 @@ namespace K3Daten
 
         public decimal UmsatzsteuerWertSonderbeitrag { get; set; }
 
-        public string underTitel { get; set; }
+        [NonPersistent]
+        public string underTitel { get { return sprachText(underTitelOriginal, e => e.underTitel); } set { underTitelOriginal = sprachText(underTitelOriginal, value, (e, v) => e.underTitel = v); } }
+
+        [Persistent("underTitel")]
+        string underTitelOriginal { get; set; }
 
         public string UnitLengthPerLessonField { get; set; }
 
@@ -330,7 +416,11 @@ namespace K3Daten
 
         public string Zielgruppen { get; set; }
 
-        public string Zulassungsvoraussetzung { get; set; }
+        [NonPersistent]
+        public string Zulassungsvoraussetzung { get { return sprachText(ZulassungsvoraussetzungOriginal, e => e.Zulassungsvoraussetzung); } set { ZulassungsvoraussetzungOriginal = sprachText(ZulassungsvoraussetzungOriginal, value, (e, v) => e.Zulassungsvoraussetzung = v); } }
+
+        [Persistent("Zulassungsvoraussetzung")]
+        string ZulassungsvoraussetzungOriginal { get; set; }
 
         public enum gkvPraeventionsListe
         {
@@ -450,6 +540,7 @@ namespace K3Daten
         public void setAdditionalPrices(AdditionalPrices prices)
         {
             additionalPriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+            sprachen = prices;
         }
 
         public void SetPriceJsonSettings(AdditionalPrices prices)
@@ -457,11 +548,44 @@ namespace K3Daten
             setAdditionalPrices(prices);
         }
 
-        /// <summary>The texts per language, kept with the additional prices.</summary>
+        /// <summary>
+        /// The texts per language, kept with the additional prices: the same object until the
+        /// text is set again, so that changes to its entries are stored with the next
+        /// setAdditionalPrices.
+        /// </summary>
         [NonPersistent]
         public AdditionalPrices getLanguages
         {
-            get { return getAdditionalPrices(additionalPriceInformation); }
+            get { return sprachen ?? (sprachen = getAdditionalPrices(additionalPriceInformation)); }
+        }
+
+        /// <summary>
+        /// The entry of the language chosen for editing (languageChoise.ChoosenLanguageForEditingKursPool) that the
+        /// texts kept per language act on; null where they act on the record's own values. The
+        /// own values are the private ...Original properties, stored under the texts' names.
+        /// </summary>
+        kursPoolLanguageItems sprachEintrag()
+        {
+            var sprache = languageChoise.ChoosenLanguageForEditingKursPool;
+            return languageChoise.nutztSprachEintrag(sprache) ? getLanguages.LanguageData.FirstOrDefault(e => e.language == sprache) : null;
+        }
+
+        /// <summary>The entry's text, or the record's own where the entry has none.</summary>
+        string sprachText(string eigenerText, Func<kursPoolLanguageItems, string> text)
+        {
+            var eintrag = sprachEintrag();
+            return eintrag == null || string.IsNullOrEmpty(text(eintrag)) ? eigenerText : text(eintrag);
+        }
+
+        /// <summary>Writes the value into the entry and gives the record's own text, or gives the value where there is no entry.</summary>
+        string sprachText(string eigenerText, string wert, Action<kursPoolLanguageItems, string> setze)
+        {
+            var eintrag = sprachEintrag();
+            if (eintrag == null)
+                return wert;
+            setze(eintrag, wert);
+            setAdditionalPrices(getLanguages);
+            return eigenerText;
         }
 
         public void setINITLanguage(AdditionalPrices prices)

@@ -46,7 +46,11 @@ namespace K3Daten
 
         public double longitude { get; set; }
 
-        public string NotizMemo { get; set; }
+        [NonPersistent]
+        public string NotizMemo { get { return sprachText(NotizMemoOriginal, NotizMemoEN, NotizMemoFR, NotizMemoIT); } set { NotizMemoOriginal = value; } }
+
+        [Persistent("NotizMemo")]
+        string NotizMemoOriginal { get; set; }
 
         public string NotizMemoEN { get; set; }
 
@@ -74,7 +78,11 @@ namespace K3Daten
 
         public string TelefonZentrale { get; set; }
 
-        public string Textbaustein2 { get; set; }
+        [NonPersistent]
+        public string Textbaustein2 { get { return sprachText(Textbaustein2Original, Textbaustein2EN, Textbaustein2FR, Textbaustein2IT); } set { Textbaustein2Original = value; } }
+
+        [Persistent("Textbaustein2")]
+        string Textbaustein2Original { get; set; }
 
         public string Textbaustein2EN { get; set; }
 
@@ -94,7 +102,11 @@ namespace K3Daten
             get { return GetCollection<tblKursortDetails>(nameof(xpStandortDetails)); }
         }
 
-        public string Zusatzbeschreibung { get; set; }
+        [NonPersistent]
+        public string Zusatzbeschreibung { get { return sprachText(ZusatzbeschreibungOriginal, ZusatzbeschreibungEN, ZusatzbeschreibungFR, ZusatzbeschreibungIT); } set { ZusatzbeschreibungOriginal = value; } }
+
+        [Persistent("Zusatzbeschreibung")]
+        string ZusatzbeschreibungOriginal { get; set; }
 
         public string ZusatzbeschreibungEN { get; set; }
 
@@ -113,6 +125,20 @@ namespace K3Daten
         public void setRegionInformation(KursOrganizer.GebietsLocationsList information)
         {
             GebietsInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(information);
+        }
+
+        /// <summary>
+        /// The text of the language chosen for editing locations
+        /// (languageChoise.ChoosenLanguageForEditingLocations: english, french or italian, as the
+        /// location screen writes them), or the location's own where that one is empty. The own
+        /// texts are the private ...Original properties, stored under the texts' names.
+        /// </summary>
+        static string sprachText(string eigenerText, string en, string fr, string it)
+        {
+            var sprache = languageChoise.ChoosenLanguageForEditingLocations;
+            string text = !languageChoise.nutztSprachEintrag(sprache) ? null
+                : sprache == languageChoise.languages.english ? en : sprache == languageChoise.languages.french ? fr : sprache == languageChoise.languages.italian ? it : null;
+            return string.IsNullOrEmpty(text) ? eigenerText : text;
         }
 
         public enum kindOfLocation

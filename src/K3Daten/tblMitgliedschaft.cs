@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace K3Daten
@@ -20,7 +21,12 @@ namespace K3Daten
         [Key(true)]
         public int AutoIDMitgliedschaft { get; set; }
 
-        public string additionalPriceInformation { get; set; }
+        /// <summary>Setting the text drops the entries read from it before (getLanguages).</summary>
+        public string additionalPriceInformation { get { return preisText; } set { preisText = value; sprachen = null; } }
+
+        string preisText;
+
+        AdditionalPrices sprachen;
 
         public bool aktiv { get; set; }
 
@@ -34,7 +40,11 @@ namespace K3Daten
 
         public decimal BasePriceReduziert { get; set; }
 
-        public string Bemerkung { get; set; }
+        [NonPersistent]
+        public string Bemerkung { get { return sprachText(BemerkungOriginal, e => e.Bemerkung); } set { BemerkungOriginal = sprachText(BemerkungOriginal, value, (e, v) => e.Bemerkung = v); } }
+
+        [Persistent("Bemerkung")]
+        string BemerkungOriginal { get; set; }
 
         public int BenoetigteZertifikatsTage { get; set; }
 
@@ -58,7 +68,11 @@ namespace K3Daten
 
         public DateTime? DefienedStartDate { get; set; }
 
-        public string Description { get; set; }
+        [NonPersistent]
+        public string Description { get { return sprachText(DescriptionOriginal, e => e.Description); } set { DescriptionOriginal = sprachText(DescriptionOriginal, value, (e, v) => e.Description = v); } }
+
+        [Persistent("Description")]
+        string DescriptionOriginal { get; set; }
 
         public string Details { get; set; }
 
@@ -100,7 +114,11 @@ namespace K3Daten
 
         public bool IsVorrausschauendeAbrechnung { get; set; }
 
-        public string Keywords { get; set; }
+        [NonPersistent]
+        public string Keywords { get { return sprachText(KeywordsOriginal, e => e.Keywords); } set { KeywordsOriginal = sprachText(KeywordsOriginal, value, (e, v) => e.Keywords = v); } }
+
+        [Persistent("Keywords")]
+        string KeywordsOriginal { get; set; }
 
         public string KostenstelleEinmalbetrag { get; set; }
 
@@ -112,19 +130,39 @@ namespace K3Daten
 
         public decimal MaxAmountForThirdPartyAmountOnRabattcard { get; set; }
 
-        public string MetaDescription { get; set; }
+        [NonPersistent]
+        public string MetaDescription { get { return sprachText(MetaDescriptionOriginal, e => e.MetaDescription); } set { MetaDescriptionOriginal = sprachText(MetaDescriptionOriginal, value, (e, v) => e.MetaDescription = v); } }
+
+        [Persistent("MetaDescription")]
+        string MetaDescriptionOriginal { get; set; }
 
         public int MindestLaufzeitInTagen { get; set; }
 
         public bool MonitorTeilnahmeAnzahl { get; set; }
 
-        public string multiSelectableItemsPrimary { get; set; }
+        [NonPersistent]
+        public string multiSelectableItemsPrimary { get { return sprachText(multiSelectableItemsPrimaryOriginal, e => e.multiSelectableItemsPrimary); } set { multiSelectableItemsPrimaryOriginal = sprachText(multiSelectableItemsPrimaryOriginal, value, (e, v) => e.multiSelectableItemsPrimary = v); } }
 
-        public string multiSelectableItemsQuaternary { get; set; }
+        [Persistent("multiSelectableItemsPrimary")]
+        string multiSelectableItemsPrimaryOriginal { get; set; }
 
-        public string multiSelectableItemsSecondary { get; set; }
+        [NonPersistent]
+        public string multiSelectableItemsQuaternary { get { return sprachText(multiSelectableItemsQuaternaryOriginal, e => e.multiSelectableItemsQuaternary); } set { multiSelectableItemsQuaternaryOriginal = sprachText(multiSelectableItemsQuaternaryOriginal, value, (e, v) => e.multiSelectableItemsQuaternary = v); } }
 
-        public string multiSelectableItemsTertiary { get; set; }
+        [Persistent("multiSelectableItemsQuaternary")]
+        string multiSelectableItemsQuaternaryOriginal { get; set; }
+
+        [NonPersistent]
+        public string multiSelectableItemsSecondary { get { return sprachText(multiSelectableItemsSecondaryOriginal, e => e.multiSelectableItemsSecondary); } set { multiSelectableItemsSecondaryOriginal = sprachText(multiSelectableItemsSecondaryOriginal, value, (e, v) => e.multiSelectableItemsSecondary = v); } }
+
+        [Persistent("multiSelectableItemsSecondary")]
+        string multiSelectableItemsSecondaryOriginal { get; set; }
+
+        [NonPersistent]
+        public string multiSelectableItemsTertiary { get { return sprachText(multiSelectableItemsTertiaryOriginal, e => e.multiSelectableItemsTertiary); } set { multiSelectableItemsTertiaryOriginal = sprachText(multiSelectableItemsTertiaryOriginal, value, (e, v) => e.multiSelectableItemsTertiary = v); } }
+
+        [Persistent("multiSelectableItemsTertiary")]
+        string multiSelectableItemsTertiaryOriginal { get; set; }
 
         public bool nutze3rdParty { get; set; }
 
@@ -165,7 +203,11 @@ namespace K3Daten
 
         public string repGuid { get; set; }
 
-        public string ReportTextBaustein { get; set; }
+        [NonPersistent]
+        public string ReportTextBaustein { get { return sprachText(ReportTextBausteinOriginal, e => e.ReportTextBaustein); } set { ReportTextBausteinOriginal = sprachText(ReportTextBausteinOriginal, value, (e, v) => e.ReportTextBaustein = v); } }
+
+        [Persistent("ReportTextBaustein")]
+        string ReportTextBausteinOriginal { get; set; }
 
         public string ShortURLName { get; set; }
 
@@ -173,23 +215,47 @@ namespace K3Daten
 
         public bool StrikteEinmalNutzung { get; set; }
 
-        public string TarifCategory { get; set; }
+        [NonPersistent]
+        public string TarifCategory { get { return sprachText(TarifCategoryOriginal, e => e.TarifCategory); } set { TarifCategoryOriginal = sprachText(TarifCategoryOriginal, value, (e, v) => e.TarifCategory = v); } }
+
+        [Persistent("TarifCategory")]
+        string TarifCategoryOriginal { get; set; }
 
         public tblMitgliedschaft.tarifArt tarifDefinition { get; set; }
 
-        public string TarifGruppe { get; set; }
+        [NonPersistent]
+        public string TarifGruppe { get { return sprachText(TarifGruppeOriginal, e => e.TarifGruppe); } set { TarifGruppeOriginal = sprachText(TarifGruppeOriginal, value, (e, v) => e.TarifGruppe = v); } }
+
+        [Persistent("TarifGruppe")]
+        string TarifGruppeOriginal { get; set; }
 
         public Image TarifIcon { get; set; }
 
         public Image TarifIconForHeader { get; set; }
 
-        public string TextBaustein1 { get; set; }
+        [NonPersistent]
+        public string TextBaustein1 { get { return sprachText(TextBaustein1Original, e => e.Textbaustein1); } set { TextBaustein1Original = sprachText(TextBaustein1Original, value, (e, v) => e.Textbaustein1 = v); } }
 
-        public string TextBaustein2 { get; set; }
+        [Persistent("TextBaustein1")]
+        string TextBaustein1Original { get; set; }
 
-        public string TextBaustein3 { get; set; }
+        [NonPersistent]
+        public string TextBaustein2 { get { return sprachText(TextBaustein2Original, e => e.Textbaustein2); } set { TextBaustein2Original = sprachText(TextBaustein2Original, value, (e, v) => e.Textbaustein2 = v); } }
 
-        public string TextBaustein4 { get; set; }
+        [Persistent("TextBaustein2")]
+        string TextBaustein2Original { get; set; }
+
+        [NonPersistent]
+        public string TextBaustein3 { get { return sprachText(TextBaustein3Original, e => e.Textbaustein3); } set { TextBaustein3Original = sprachText(TextBaustein3Original, value, (e, v) => e.Textbaustein3 = v); } }
+
+        [Persistent("TextBaustein3")]
+        string TextBaustein3Original { get; set; }
+
+        [NonPersistent]
+        public string TextBaustein4 { get { return sprachText(TextBaustein4Original, e => e.Textbaustein4); } set { TextBaustein4Original = sprachText(TextBaustein4Original, value, (e, v) => e.Textbaustein4 = v); } }
+
+        [Persistent("TextBaustein4")]
+        string TextBaustein4Original { get; set; }
 
         public decimal UmsatzsteuerWert { get; set; }
 
@@ -366,6 +432,7 @@ namespace K3Daten
         public void setAdditionalPrices(AdditionalPrices prices)
         {
             additionalPriceInformation = HelperClassStreamHelper.SerializeWithoutNameSpaces(prices);
+            sprachen = prices;
         }
 
         public void SetPriceJsonSettings(AdditionalPrices prices)
@@ -373,11 +440,44 @@ namespace K3Daten
             setAdditionalPrices(prices);
         }
 
-        /// <summary>The texts per language, kept with the additional prices.</summary>
+        /// <summary>
+        /// The texts per language, kept with the additional prices: the same object until the
+        /// text is set again, so that changes to its entries are stored with the next
+        /// setAdditionalPrices.
+        /// </summary>
         [NonPersistent]
         public AdditionalPrices getLanguages
         {
-            get { return getAdditionalPrices(additionalPriceInformation); }
+            get { return sprachen ?? (sprachen = getAdditionalPrices(additionalPriceInformation)); }
+        }
+
+        /// <summary>
+        /// The entry of the language chosen for editing (languageChoise.ChoosenLanguageForEditingMitgliedschaften) that the
+        /// texts kept per language act on; null where they act on the record's own values. The
+        /// own values are the private ...Original properties, stored under the texts' names.
+        /// </summary>
+        tblMitgliedschaftLanguageItems sprachEintrag()
+        {
+            var sprache = languageChoise.ChoosenLanguageForEditingMitgliedschaften;
+            return languageChoise.nutztSprachEintrag(sprache) ? getLanguages.LanguageDataMitgliedschaften.FirstOrDefault(e => e.language == sprache) : null;
+        }
+
+        /// <summary>The entry's text, or the record's own where the entry has none.</summary>
+        string sprachText(string eigenerText, Func<tblMitgliedschaftLanguageItems, string> text)
+        {
+            var eintrag = sprachEintrag();
+            return eintrag == null || string.IsNullOrEmpty(text(eintrag)) ? eigenerText : text(eintrag);
+        }
+
+        /// <summary>Writes the value into the entry and gives the record's own text, or gives the value where there is no entry.</summary>
+        string sprachText(string eigenerText, string wert, Action<tblMitgliedschaftLanguageItems, string> setze)
+        {
+            var eintrag = sprachEintrag();
+            if (eintrag == null)
+                return wert;
+            setze(eintrag, wert);
+            setAdditionalPrices(getLanguages);
+            return eigenerText;
         }
 
         public void setINITLanguage(AdditionalPrices prices)

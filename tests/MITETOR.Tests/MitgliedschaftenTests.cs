@@ -205,6 +205,43 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ANameSavedInEnglishLeavesTheGermanNameAsItWas()
+        {
+            string name = Name("Tanzkurs");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.nutzeMultilingualInterface;
+            // Turned on as the program's start does with the multilingual interface set.
+            eigenschaften.nutzeMultilingualInterface = KursOrganizer.CProperties.boolVal.ja;
+            languageChoise.useMultiLanguageSupport = true;
+            try
+            {
+                using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
+                {
+                    var bezeichnung = Feld<TextEdit>(tarife, "txtDescription");
+                    var sprache = Feld<LookUpEdit>(tarife, "lookUpEditsprache");
+                    Klick(tarife, "lblNeuerDatensatz");
+                    bezeichnung.Text = name;
+                    Assert.Empty(MitDialogen(() => Klick(tarife, "lblSave")));
+                    sprache.EditValue = languageChoise.languages.English;
+                    bezeichnung.Text = "Dance class";
+                    Assert.Empty(MitDialogen(() => Klick(tarife, "lblSave")));
+                    sprache.EditValue = languageChoise.languages.german;
+                    Assert.Equal(name, bezeichnung.Text);
+                    sprache.EditValue = languageChoise.languages.English;
+                    Assert.Equal("Dance class", bezeichnung.Text);
+                    sprache.EditValue = languageChoise.languages.german;
+                }
+            }
+            finally
+            {
+                eigenschaften.nutzeMultilingualInterface = vorher;
+                languageChoise.useMultiLanguageSupport = false;
+            }
+            var gespeichert = new XPQuery<tblMitgliedschaft>(start.AusDerDatenbank()).Single(t => t.Description == name);
+            Assert.Equal("Dance class", gespeichert.getLanguages.LanguageDataMitgliedschaften.Single(e => e.language == languageChoise.languages.English).Description);
+        }
+
+        [Fact]
         public void TheVatChangerReplacesTheRateOfTheSelectedTariffsOnly()
         {
             var gewaehlt = new[] { Tarif(Name("Abo A")), Tarif(Name("Abo B")) };

@@ -53,8 +53,10 @@ namespace DevExpress.Xpo
             var map = type.GetCustomAttribute<PersistentAttribute>(true);
             Table = map?.MapTo ?? type.Name;
             var bases = new[] { typeof(PersistentBase), typeof(XPBaseObject), typeof(XPLiteObject), typeof(XPCustomObject), typeof(XPObject) };
-            var props = type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+            // A non-public property is stored where it is marked [Persistent].
+            var props = type.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
                 .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.GetSetMethod(true) != null)
+                .Where(p => p.GetGetMethod() != null || p.IsDefined(typeof(PersistentAttribute), true))
                 .Where(p => !p.IsDefined(typeof(NonPersistentAttribute), true) && IsStorable(p.PropertyType))
                 .OrderBy(p => Depth(p.DeclaringType)).ThenBy(p => p.MetadataToken).ToList();
             // A key declared by the program's class wins over the Oid of XPObject.
