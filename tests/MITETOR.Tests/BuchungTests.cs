@@ -241,6 +241,71 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ALateEntryIntoARunningCourseBooksFromThePickedDateOnAndTheCourseKeepsRunning()
+        {
+            var kurs = Kurs("Spaetstart", -7, 3, 10, 17);
+            // As the course editor sets a status: on the course and on each of its dates.
+            kurs.Status = buchungsStatus.running;
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.Status = buchungsStatus.running;
+                termin.Save();
+            }
+            var person = Person("Spaet");
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen;
+            einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen = KursOrganizer.CProperties.kursbuchungTerminBuchungBeiSpaetEinstieg.Erstausgewaehlter;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitBestaetigung(() => Klick(maske.Buchung, "btnBookCourse"), f =>
+                    {
+                        if (!(f is MITETOR.helperForms.TerminBuchungshelfer))
+                            return false;
+                        var termine = Feld<ColumnView>(f, "gridView1");
+                        termine.FocusedRowHandle = Enumerable.Range(0, termine.RowCount).Single(i => ((tblKursTimeline)termine.GetRow(i)).StartTime.Date == DateTime.Today.AddDays(10));
+                        Klick(f, "btnübernehmen");
+                        return true;
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen = vorher;
+            }
+
+            Session db = start.AusDerDatenbank();
+            var gebucht = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).Select(t => t.RefIDtblKursTimeline.StartTime).ToList();
+            Assert.Equal(new[] { DateTime.Today.AddDays(10).AddHours(18), DateTime.Today.AddDays(17).AddHours(18) }, gebucht.OrderBy(t => t));
+            Assert.Equal(buchungsStatus.running, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+        }
+
+        [Fact]
+        public void APlannedCourseWhoseMinimumIsReachedByABookingTakesPlace()
+        {
+            var kurs = Kurs("Mindestzahl", 4, 11);
+            kurs.KursIDReftblKursPool.TeilnehmerMin = 1;
+            kurs.KursIDReftblKursPool.Save();
+            kurs.Status = buchungsStatus.geplant;
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.Status = buchungsStatus.geplant;
+                termin.Save();
+            }
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, Person("Mindest"));
+                maske.Buche();
+            }
+
+            Assert.Equal(buchungsStatus.findetStatt, start.AusDerDatenbank().GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+        }
+
+        [Fact]
         public void AnInternalNoteWrittenOnABookingOfTheHistoryIsStoredOnItsContract()
         {
             var kurs = Kurs("Tango", 5);
@@ -778,16 +843,17 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void ACancelledCourseBookingIsReactivatedFromTheHistoryUntilTheEnteredEnd()
+        public void ACancelledCourseBookingIsReactivatedFromTheHistoryOnItsDatesUntilTheEnteredEnd()
         {
-            var kurs = Kurs("Bauchtanz", 7);
+            var kurs = Kurs("Bauchtanz", 7, 14, 21, 90);
             var person = Person("Wiederkehr");
             using (var maske = new Maske())
             {
                 maske.Waehle(kurs, person);
                 maske.Buche();
-                // As the cancellation leaves it: ended by the customer, with its reason.
+                // As the cancellation leaves it: ended by the customer, with its reason, off the coming dates.
                 var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                XpoDefault.Session.Delete(new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).ToList());
                 vertrag.Expired = true;
                 vertrag.QuitByCustomer = true;
                 vertrag.ContractQuitReason = "Umzug";
@@ -812,6 +878,9 @@ namespace MITETOR.Tests
                 var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
                 Assert.Equal((false, false, "", ende), (gespeichert.Expired, gespeichert.QuitByCustomer, gespeichert.ContractQuitReason ?? "", gespeichert.ToDate.Date));
                 Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+                var termine = new XPQuery<tblNMKurseTeilnehmer>(start.AusDerDatenbank()).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID && t.Teilnehmer && t.VerrechnungsID.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).ToList();
+                Assert.Equal(new[] { 7, 14, 21 }.Select(tag => DateTime.Today.AddDays(tag).AddHours(18)), termine.Select(t => t.RefIDtblKursTimeline.StartTime).OrderBy(t => t));
+                maske.WaehleAnmeldung(person);
             }
         }
     
@@ -837,6 +906,26 @@ namespace MITETOR.Tests
             }
         }
     
+        [Fact]
+        public void AWaitingListEntryForThePersonAndCourseIsStoredWithTheLocationOfTheCoursesRoom()
+        {
+            // The room stands at its location as the locations screen saves it.
+            var kurs = Kurs("Kletterkurs", 9);
+            var person = Person("Warteliste");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                MitDialogen<MITETOR.helperForms.GlobalWaitingListInput>(() => Menue(maske.Buchung, "teilnehmereintragZurGlobalenWartelisteMitDiesemKursHinzufügenToolStripMenuItem"), eingabe =>
+                {
+                    Feld<DevExpress.XtraEditors.TextEdit>(eingabe, "txtHeadline").Text = "Kletterkurs gewuenscht";
+                    Klick(eingabe, "btnSave");
+                });
+            }
+
+            var eintrag = new XPQuery<tblGlobalWaitingList>(start.AusDerDatenbank()).Single(w => w.idTeilnehmer == person.TNID);
+            Assert.Equal(("Kletterkurs gewuenscht", kurs.KursRaumID.refTotblKurstandorte.KursStandortID), (eintrag.Headline, eintrag.idLocation));
+        }
+
         [Fact]
         public void AMailToAllOfTheCourseOpensTheLetterEditorForItsParticipantsAndTheirContracts()
         {
