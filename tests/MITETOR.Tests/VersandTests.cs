@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using K3Daten;
@@ -37,6 +41,62 @@ namespace MITETOR.Tests
                 sms.setTNIDs(ids);
                 Assert.Equal(new object[] { "+41791234567", "+04917123456", "" }, new[] { 0, 1, 2 }.Select(i => sms.dtReveiverList.Rows[i]["Nummer"]));
                 Assert.False(Feld<Control>(sms, "btnSend").Enabled);
+            }
+        }
+
+        /// <summary>
+        /// The gateway's replacement started on this machine and the program's setting pointed at
+        /// it: the window shows the balance, a text to two receivers leaves two messages in the
+        /// outbox and lowers the balance, a wrong password is refused with the window's message.
+        /// </summary>
+        [Fact]
+        public void TheSmsWindowSendsThroughTheGatewayTheSettingNames()
+        {
+            CProperties einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.SMSServerMobilNummerIdentifier = "Mobil";
+            einstellungen.SMSServerInternationaleVorwahl = "+49";
+            (einstellungen.SMSServerUser, einstellungen.SMSServerPasswort, einstellungen.SMSServerEigeneHandyNummer) = ("kursschule", "geheim", "+491700000000");
+            var ids = new List<int>();
+            foreach (var (name, nummer) in new[] { ("Anna", "0171 111"), ("Bert", "0171 222") })
+            {
+                var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name, Vorname = name };
+                person.Save();
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "Mobil", itemContent = nummer }.Save();
+                ids.Add(person.TNID);
+            }
+            var frei = new TcpListener(IPAddress.Loopback, 0);
+            frei.Start();
+            int port = ((IPEndPoint)frei.LocalEndpoint).Port;
+            frei.Stop();
+            string ausgang = Path.GetTempFileName();
+            var gateway = Process.Start(new ProcessStartInfo(Path.Combine(streamHelper.AssemblyDirectory, "SmsGateway.exe"), port + " \"" + ausgang + "\" kursschule geheim 10") { UseShellExecute = false, RedirectStandardOutput = true });
+            gateway.StandardOutput.ReadLine();
+            var programmEinstellungen = (System.Configuration.ApplicationSettingsBase)typeof(frmSMSSender).Assembly.GetType("MITETOR.Properties.Settings").GetProperty("Default").GetValue(null);
+            programmEinstellungen["MITETOR_de_smscreator_soap1_Send"] = "http://127.0.0.1:" + port + "/gateway/Send.asmx";
+            try
+            {
+                using (var sms = new frmSMSSender())
+                {
+                    sms.setTNIDs(ids);
+                    Zeige(sms);
+                    var guthaben = Feld<Control>(sms, "lblBalance");
+                    Assert.Equal("aktuelles Guthaben: 10 Stück SMS", guthaben.Text);
+                    Feld<Control>(sms, "memoEdit1").Text = "Hallo <Vorname>";
+
+                    Assert.Empty(MitDialogen(() => Klick(sms, "btnSend")));
+                    Assert.Equal("aktuelles Guthaben: 8 Stück SMS", guthaben.Text);
+
+                    einstellungen.SMSServerPasswort = "falsch";
+                    Assert.Equal(new[] { "Error: Benutzer oder Passwort falsch", "Error: Benutzer oder Passwort falsch" }, MitDialogen(() => Klick(sms, "btnSend")));
+                }
+                Assert.Equal(new[] { "+491700000000\t+49171111\tHallo Anna", "+491700000000\t+49171222\tHallo Bert" }, File.ReadAllLines(ausgang).Select(z => z.Substring(z.IndexOf('\t') + 1)));
+            }
+            finally
+            {
+                gateway.Kill();
+                programmEinstellungen.Reload();
+                (einstellungen.SMSServerUser, einstellungen.SMSServerPasswort, einstellungen.SMSServerEigeneHandyNummer) = (string.Empty, string.Empty, string.Empty);
+                File.Delete(ausgang);
             }
         }
 

@@ -13,7 +13,7 @@ namespace MITETOR.de.smscreator.soap1
 
         public Send()
         {
-            Url = "https://www.smscreator.de/gateway/Send.asmx";
+            Url = global::MITETOR.Properties.Settings.Default.MITETOR_de_smscreator_soap1_Send;
         }
 
         /// <summary>The remaining credit of the account, as the gateway words it.</summary>
