@@ -2,11 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Mail;
 using System.Runtime.Serialization.Formatters.Binary;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using K3Daten;
+using K3Daten.Data;
 using static MITETOR.Word.documentsProcessorInterchange;
 
 namespace MITETOR.Word
@@ -306,6 +309,64 @@ namespace MITETOR.Word
             if (globText.teilnehmerIDListe.Count == 0) return null;
             int tnid = globText.teilnehmerIDListe[0];
             return new XPQuery<tblTeilnehmer>(XpoDefault.Session).FirstOrDefault(t => t.TNID == tnid);
+        }
+
+        #endregion
+
+        #region E-Mail
+
+        /// <summary>
+        /// Sends the editor's text as PDF to the listed persons: the address dialog shows their
+        /// addresses and writes the chosen ones into the mailing list; each person with an address
+        /// gets the letter over the user's mail account and keeps it as a document, a person
+        /// without one is reported.
+        /// </summary>
+        private void PerEMailSenden()
+        {
+            List<int> ids = globText.teilnehmerIDListe;
+            List<tblTeilnehmer> personen = new XPQuery<tblTeilnehmer>(XpoDefault.Session).Where(t => ids.Contains(t.TNID)).ToList();
+            using (var auswahl = new MITETOR.Modules.eMailSelector(personen))
+            {
+                if (auswahl.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
+            }
+            byte[] pdf;
+            using (var server = new RichEditDocumentServer())
+            using (var strom = new MemoryStream())
+            {
+                server.RtfText = TextEditor.RtfText;
+                server.ExportToPdf(strom);
+                pdf = strom.ToArray();
+            }
+            eMailAccount konto = globaleWerte.Instance().MailAccount;
+            foreach (tblTeilnehmer person in personen)
+            {
+                centralTempDataStore.Instance().mailingList.TryGetValue(person, out string adresse);
+                if (string.IsNullOrEmpty(adresse))
+                {
+                    XtraMessageBox.Show(this, string.Format(TranslationStrings.TLS_EmpfaengerEmailnichtvalide, adresse, person.DisplayName));
+                    continue;
+                }
+                var document = DokumentAnlegen(TextEditor.RtfText, centralGeneratedDocuments.documentType.worddokument, person, "Dokument");
+                try
+                {
+                    using (var mail = new MailMessage(new MailAddress(konto.UserName, konto.DisplayName), new MailAddress(adresse)))
+                    using (var smtp = konto.Port == 0 ? new SmtpClient(konto.Smtp) : new SmtpClient(konto.Smtp, konto.Port))
+                    {
+                        mail.Subject = Path.GetFileNameWithoutExtension(document.DocName);
+                        mail.Body = TextEditor.Text;
+                        mail.Attachments.Add(new Attachment(new MemoryStream(pdf), Path.ChangeExtension(document.DocName, ".pdf"), "application/pdf"));
+                        smtp.Credentials = konto.useNetWorkCredentials ? CredentialCache.DefaultNetworkCredentials : new NetworkCredential(string.IsNullOrEmpty(konto.abweichenerLoginName) ? konto.UserName : konto.abweichenerLoginName, konto.Password);
+                        smtp.EnableSsl = globaleWerte.Instance().nutzeSSLBeiEmail;
+                        smtp.Send(mail);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    if (MITETOR.classes.publicProperties.Instance().PropertiesClass.ZeigeNativeFehlerMeldungenEMAilVersand)
+                        XtraMessageBox.Show(this, ex.Message);
+                }
+            }
+            if (personen.Count > 0) reloadDocList(personen[0].TNID);
         }
 
         #endregion

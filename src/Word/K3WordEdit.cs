@@ -12,7 +12,7 @@ namespace MITETOR.Word
     /// <summary>
     /// The program's text editor: templates (Vorlagen) are loaded, their placeholders filled from
     /// the records named in <see cref="globaleWerteTextEditor"/>, and the result stored as a
-    /// document of the person (centralGeneratedDocuments), printed or edited. One shared instance
+    /// document of the person (centralGeneratedDocuments), printed, mailed or edited. One shared instance
     /// serves the screens; "new K3WordEdit()" gives a dialog for editing a single text.
     /// </summary>
     public partial class K3WordEdit : XtraForm
@@ -88,6 +88,7 @@ namespace MITETOR.Word
             AddButton("Platzhalter ersetzen", (s, e) => platzhalterErsetzen(false, true));
             AddButton("Als Dokument speichern", (s, e) => DokumentSpeichern());
             AddButton("Drucken", (s, e) => printLoadedDocumentDirect());
+            AddButton("Per E-Mail senden", (s, e) => PerEMailSenden());
             btnOK.Click += (s, e) => Uebernehmen();
             btnOK.Visible = false;
             buttonLeiste.Controls.Add(btnOK);

@@ -2,7 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid;
@@ -769,6 +773,82 @@ namespace MITETOR.Tests
                 Assert.Equal(new[] { person.TNID }, werte.teilnehmerIDListe);
                 Assert.Equal(new[] { vertrag.AutoIDNMTeilnehmerTarife }, CashLoaders.Instance().tarifeDerKundenVonBuchungsForm.Select(t => t.AutoIDNMTeilnehmerTarife));
             }
+        }
+    
+
+        /// <summary>
+        /// A mail server on this machine that takes the given number of mails and hands them back;
+        /// the user's mail account is pointed at it.
+        /// </summary>
+        static Task<List<MimeKit.MimeMessage>> Mailserver(int mails)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = ((IPEndPoint)listener.LocalEndpoint).Port };
+            return Task.Run(() =>
+            {
+                var erhalten = new List<MimeKit.MimeMessage>();
+                while (erhalten.Count < mails)
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    {
+                        var leser = new StreamReader(client.GetStream());
+                        var schreiber = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                        schreiber.WriteLine("220 kursschule.example");
+                        for (string zeile = leser.ReadLine(); zeile != null && !zeile.StartsWith("QUIT"); zeile = leser.ReadLine())
+                        {
+                            if (zeile.StartsWith("DATA"))
+                            {
+                                schreiber.WriteLine("354 weiter");
+                                var daten = new StringBuilder();
+                                for (zeile = leser.ReadLine(); zeile != "."; zeile = leser.ReadLine())
+                                    daten.Append(zeile).Append("\r\n");
+                                erhalten.Add(MimeKit.MimeMessage.Load(new MemoryStream(Encoding.UTF8.GetBytes(daten.ToString()))));
+                            }
+                            schreiber.WriteLine("250 ok");
+                        }
+                        schreiber.WriteLine("221 bye");
+                    }
+                listener.Stop();
+                return erhalten;
+            });
+        }
+
+        /// <summary>
+        /// The letter of a mail to all of the course is sent from the editor: the address dialog
+        /// takes the participants' addresses, each address gets the letter as PDF over the user's
+        /// mail account and its person keeps it, a participant without an address is reported.
+        /// </summary>
+        [Fact]
+        public void TheLetterToAllOfTheCourseIsMailedAsPdfToEachParticipantWithAnAddress()
+        {
+            var kurs = Kurs("Aquafit", 6);
+            var personen = new[] { Person("Anna"), Person("Bert"), Person("Ohne") };
+            foreach (var person in personen.Take(2))
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = person.Nachname + "@kunde.example" }.Save();
+            centralTempDataStore.Instance().loadMailsForDifferentEMailMethodNames();
+            var postfach = Mailserver(2);
+            start.MitRechten();
+            List<string> meldungen;
+            using (var maske = new Maske())
+            {
+                foreach (var person in personen)
+                {
+                    maske.Waehle(kurs, person);
+                    maske.Buche();
+                }
+                MitBestaetigung(() => Menue(maske.Buchung, "eMailAnAlleSendenToolStripMenuItem"), f => false);
+                var editor = Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperCentralKursListe>().Single();
+                MITETOR.Word.K3WordEdit.Instance().TextEditor.Text = "Der Kurs beginnt im Hallenbad.";
+                meldungen = MitDialogen<MITETOR.Modules.eMailSelector>(() => KlickeKnopf(MITETOR.Word.K3WordEdit.Instance(), "Per E-Mail senden"), auswahl => Klick(auswahl, "btnTakeSelection"));
+                editor.Close();
+            }
+
+            Assert.Equal(new[] { "Die E-Mail-Adresse  des Empfängers Ohne, Berta ist nicht gültig." }, meldungen);
+            Assert.True(postfach.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal(new[] { "Anna@kunde.example", "Bert@kunde.example" }, postfach.Result.Select(m => m.To.Mailboxes.Single().Address).OrderBy(a => a));
+            Assert.All(postfach.Result, m => Assert.Equal("application/pdf", m.Attachments.Single().ContentType.MimeType));
+            var briefe = new XPQuery<centralGeneratedDocuments>(start.AusDerDatenbank()).Where(c => c.DocumentType == centralGeneratedDocuments.documentType.worddokument && c.RefTotblTeilnehmerGD != null).ToList();
+            Assert.Equal(new[] { 1, 1, 0 }, personen.Select(p => briefe.Count(c => c.RefTotblTeilnehmerGD.TNID == p.TNID)));
         }
     }
 }
