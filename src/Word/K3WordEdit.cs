@@ -12,8 +12,8 @@ namespace MITETOR.Word
     /// <summary>
     /// The program's text editor: templates (Vorlagen) are loaded, their placeholders filled from
     /// the records named in <see cref="globaleWerteTextEditor"/>, and the result stored as a
-    /// document of the person (centralGeneratedDocuments), printed, mailed or edited. One shared instance
-    /// serves the screens; "new K3WordEdit()" gives a dialog for editing a single text.
+    /// document of the person (centralGeneratedDocuments), printed, mailed or edited. One shared
+    /// instance serves the screens; "new K3WordEdit()" gives a dialog for editing a single text.
     /// </summary>
     public partial class K3WordEdit : XtraForm
     {
