@@ -135,6 +135,47 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AContactSavedOrEditedGetsTheDisplayNamesOfItsName()
+        {
+            var adressbuch = Adressbuch();
+            Klick(adressbuch, "lblNeuerEintrag");
+            Feld<ComboBoxEdit>(adressbuch, "cboAnrede").EditValue = "Frau";
+            Feld<Control>(adressbuch, "cboVorgestellterTitel").Text = "Dr.";
+            Feld<Control>(adressbuch, "txtForename").Text = "Greta";
+            string nachname = Name();
+            Feld<Control>(adressbuch, "txtSurename").Text = nachname;
+            Rolle(adressbuch, "Participant");
+            MitDialogen(() => Klick(adressbuch, "lblSave"), AdressDialog("Hauptstraße"));
+            var gespeichert = new XPQuery<tblTeilnehmer>(start.AusDerDatenbank()).Single(t => t.Nachname == nachname);
+            Assert.Equal(("Greta " + nachname, nachname + ", Greta", "Dr. Greta " + nachname, nachname + ", Dr. Greta"), (gespeichert.DisplayName, gespeichert.DisplayNameReverse, gespeichert.DisplayNameFullTitels, gespeichert.DisplayNameFullTitelsReverse));
+
+            Lade(adressbuch, gespeichert);
+            Feld<Control>(adressbuch, "txtForename").Text = "Grete";
+            MitDialogen(() => Klick(adressbuch, "btnSaveGrunddaten"));
+            Assert.Equal(nachname + ", Grete", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(gespeichert.TNID).DisplayNameReverse);
+        }
+
+        [Fact]
+        public void AContactSavedAsACompanyIsNamedByItsCompanyAndCannotBeForgotten()
+        {
+            var adressbuch = Adressbuch();
+            Klick(adressbuch, "lblNeuerEintrag");
+            Feld<ComboBoxEdit>(adressbuch, "cboAnrede").EditValue = "Herr";
+            Feld<CheckEdit>(adressbuch, "chkPrivatOrBusiness").Checked = true;
+            string firma = "Zahler GmbH " + Name();
+            Feld<Control>(adressbuch, "txtCompanyName").Text = firma;
+            Rolle(adressbuch, "Participant");
+            MitDialogen(() => Klick(adressbuch, "lblSave"), AdressDialog("Zahlerweg"));
+            var gespeichert = new XPQuery<tblTeilnehmer>(start.AusDerDatenbank()).Single(t => t.OrganisationName == firma);
+
+            Lade(adressbuch, gespeichert);
+            Assert.Single(MitDialogen(() => Waehle(adressbuch, "anwendenToolStripMenuItem"), DialogResult.Yes));
+
+            gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(gespeichert.TNID);
+            Assert.Equal((false, firma), (gespeichert.IsMystified, gespeichert.DisplayName));
+        }
+
+        [Fact]
         public void ASubEntryBelongsToItsPayerAndStartsWithThePayersAddress()
         {
             var zahler = Person(Name());
@@ -312,6 +353,25 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheAccountingTabSavesTheDebtorNumberOfAContactThatIsNoHealthInsurer()
+        {
+            var person = Person(Name());
+            var adressbuch = Adressbuch();
+            Lade(adressbuch, person);
+            // The user opens the accounting tab and brings its folded fields in through the layout's customization.
+            Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupTabs").Expanded = true;
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(adressbuch, "tabbedControlGroupTabGroup").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroupDebitorenKreditoren");
+            var felder = Feld<DevExpress.XtraLayout.LayoutControlGroup>(adressbuch, "layoutControlGroup3");
+            felder.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            felder.Expanded = true;
+            Feld<Control>(adressbuch, "txtDebt1").Text = person.Nachname;
+
+            Assert.Empty(MitDialogen(() => Klick(adressbuch, "btnSaveFibu")));
+
+            Assert.Equal(person.Nachname, start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).DebitorenKreditoren.Single().Debitorennummer1);
+        }
+
+        [Fact]
         public void TheExcelImportAddsThePersonsOfTheListNotInTheAddressBookYet()
         {
             var vorhanden = Person(Name());
@@ -354,7 +414,7 @@ namespace MITETOR.Tests
             var db = start.AusDerDatenbank();
             Assert.Equal(1, new XPQuery<tblTeilnehmer>(db).Count(t => t.Nachname == vorhanden.Nachname));
             var person = new XPQuery<tblTeilnehmer>(db).Single(t => t.Nachname == neu);
-            Assert.Equal(("Ida", true, "ida@example.org", "Stuttgart"), (person.Vorname, person.Participant, person.getEMail, person.TeilnehmerAdresse.Single().Ort));
+            Assert.Equal(("Ida", true, "ida@example.org", "Stuttgart"), (person.Vorname, person.Participant, person.GetContactMethodByNameOfGivenTeilnehmer("eMail"), person.TeilnehmerAdresse.Single().Ort));
         }
 
         [Fact]
@@ -749,7 +809,7 @@ namespace MITETOR.Tests
         public void ACompanyIsTurnedIntoACourseLocationWithItsAddressButAPersonIsNot()
         {
             var person = Person(Name());
-            var firma = Person(Name(), p => { p.isFirmenEintrag = true; p.DisplayName = "Tagungshaus " + p.Nachname; });
+            var firma = Person(Name(), p => { p.isFirmenEintrag = true; p.OrganisationName = "Tagungshaus " + p.Nachname; });
             Adresse(firma, "Seestraße");
             var adressbuch = Adressbuch();
 
