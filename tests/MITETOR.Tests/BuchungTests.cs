@@ -932,7 +932,7 @@ namespace MITETOR.Tests
                 editor.Close();
             }
 
-            Assert.Equal(new[] { "Die E-Mail-Adresse  des Empfängers Ohne, Berta ist nicht gültig." }, meldungen);
+            Assert.Equal(new[] { "Die E-Mail-Adresse  des Empfängers " + personen[2].DisplayName + " ist nicht gültig." }, meldungen);
             Assert.True(postfach.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal(new[] { "Anna@kunde.example", "Bert@kunde.example" }, postfach.Result.Select(m => m.To.Mailboxes.Single().Address).OrderBy(a => a));
             Assert.All(postfach.Result, m => Assert.Equal("application/pdf", m.Attachments.Single().ContentType.MimeType));
