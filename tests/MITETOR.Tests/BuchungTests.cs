@@ -2,7 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid;
@@ -241,6 +245,71 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ALateEntryIntoARunningCourseBooksFromThePickedDateOnAndTheCourseKeepsRunning()
+        {
+            var kurs = Kurs("Spaetstart", -7, 3, 10, 17);
+            // As the course editor sets a status: on the course and on each of its dates.
+            kurs.Status = buchungsStatus.running;
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.Status = buchungsStatus.running;
+                termin.Save();
+            }
+            var person = Person("Spaet");
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen;
+            einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen = KursOrganizer.CProperties.kursbuchungTerminBuchungBeiSpaetEinstieg.Erstausgewaehlter;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    MitBestaetigung(() => Klick(maske.Buchung, "btnBookCourse"), f =>
+                    {
+                        if (!(f is MITETOR.helperForms.TerminBuchungshelfer))
+                            return false;
+                        var termine = Feld<ColumnView>(f, "gridView1");
+                        termine.FocusedRowHandle = Enumerable.Range(0, termine.RowCount).Single(i => ((tblKursTimeline)termine.GetRow(i)).StartTime.Date == DateTime.Today.AddDays(10));
+                        Klick(f, "btnübernehmen");
+                        return true;
+                    });
+                }
+            }
+            finally
+            {
+                einstellungen.KursBuchungsOptionSpaeteinstiegTermineBelegen = vorher;
+            }
+
+            Session db = start.AusDerDatenbank();
+            var gebucht = new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).Select(t => t.RefIDtblKursTimeline.StartTime).ToList();
+            Assert.Equal(new[] { DateTime.Today.AddDays(10).AddHours(18), DateTime.Today.AddDays(17).AddHours(18) }, gebucht.OrderBy(t => t));
+            Assert.Equal(buchungsStatus.running, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+        }
+
+        [Fact]
+        public void APlannedCourseWhoseMinimumIsReachedByABookingTakesPlace()
+        {
+            var kurs = Kurs("Mindestzahl", 4, 11);
+            kurs.KursIDReftblKursPool.TeilnehmerMin = 1;
+            kurs.KursIDReftblKursPool.Save();
+            kurs.Status = buchungsStatus.geplant;
+            kurs.Save();
+            foreach (var termin in kurs.KursTimeLine)
+            {
+                termin.Status = buchungsStatus.geplant;
+                termin.Save();
+            }
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, Person("Mindest"));
+                maske.Buche();
+            }
+
+            Assert.Equal(buchungsStatus.findetStatt, start.AusDerDatenbank().GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+        }
+
+        [Fact]
         public void AnInternalNoteWrittenOnABookingOfTheHistoryIsStoredOnItsContract()
         {
             var kurs = Kurs("Tango", 5);
@@ -461,7 +530,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void TheSingleLessonBillingRunBillsTheLessonsTakenInThePeriodAtTheCoursePricePerDate()
+        public void TheSingleLessonBillingRunBillsTheLessonsBookedForLaterInvoicingAtTheCoursePricePerDate()
         {
             Session session = XpoDefault.Session;
             var person = Person("Einzel " + Guid.NewGuid().ToString("N").Substring(0, 6));
@@ -470,8 +539,11 @@ namespace MITETOR.Tests
             var termine = tage.Select(t => new tblKursTimeline(session) { GuidKursID = kurs, Kursname = kurs.Kursname, StartTime = t, EndTime = t.AddHours(1) }).ToList();
             termine.ForEach(t => kurs.KursTimeLine.Add(t));
             var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, GuidIDFromCourse = kurs, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Einzelstunden" }, FromDate = tage[0] };
-            var stunden = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID }).ToList();
+            var stunden = termine.Take(2).Select(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID, NachtraeglicheRechnungslegung = true }).ToList();
             stunden.ForEach(s => s.Save());
+            // Booked normally, invoiced when booked: his lessons are not billed again.
+            var carl = Person("Normal " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            termine.ForEach(t => new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = t, RefIDtblTeilnehmer = carl, Teilnehmer = true, GuidIDKurs = kurs.GuidKursID }.Save());
             var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
             var abrechnung = einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses;
             einstellungen.NachträglicheAbrechnungDurchStundenpreisOderGesamtpreisdesKurses = KursOrganizer.CProperties.preisAuswahlREOffen.Gesamtpreis;
@@ -507,6 +579,91 @@ namespace MITETOR.Tests
             var rechnung = new XPQuery<tblCashTermine>(db).Single(c => c.Besteller.TNID == person.TNID);
             Assert.Equal((60m, vertrag.AutoIDNMTeilnehmerTarife), (rechnung.CashBetrag, rechnung.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife));
             Assert.All(stunden, s => Assert.Equal(rechnung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(s.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
+        }
+
+        [Fact]
+        public void CustomFieldsEnteredInTheRegistrationsListAreStoredOnTheContractsOfTheirPersons()
+        {
+            var felder = new[] { ("Foto", tblPublicEnums.datatypes.true_false), ("Shirt", tblPublicEnums.datatypes.list), ("Geschwister", tblPublicEnums.datatypes.some_number) }
+                .Select(f => new tblPublicEnums(XpoDefault.Session) { Description = f.Item1, valueType = f.Item2, listItems = "S;M;L", visible = true, UsageContext = tblPublicEnums.formAndControlUsage.BookingParticipantslistOrContactDetails }).ToList();
+            felder.ForEach(f => f.Save());
+            var kurs = Kurs("Ferienlager", 5);
+            var personen = new[] { Person("Feld " + Guid.NewGuid().ToString("N").Substring(0, 6)), Person("Feld " + Guid.NewGuid().ToString("N").Substring(0, 6)) };
+            var eingaben = new[] { new[] { "true", "S", "1" }, new[] { "false", "L", "2" } };
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    foreach (var person in personen)
+                    {
+                        maske.Waehle(kurs, person);
+                        maske.Buche();
+                    }
+                    var anmeldungen = maske.Sicht("gridAktuelleAnmeldungen");
+                    for (int p = 0; p < personen.Length; p++)
+                    {
+                        int zeile = Enumerable.Range(0, anmeldungen.RowCount).Single(i => ((DataRepresentationParticipantslist)anmeldungen.GetRow(i)).TNID == personen[p].TNID);
+                        for (int f = 0; f < felder.Count; f++)
+                            Tippe(Feld<GridControl>(maske.Buchung, "dGVAktuelleAnmeldungen"), zeile, "f" + felder[f].Description, eingaben[p][f]);
+                    }
+                }
+            }
+            finally
+            {
+                felder.ForEach(f => f.Delete());
+            }
+
+            Session db = start.AusDerDatenbank();
+            for (int p = 0; p < personen.Length; p++)
+            {
+                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == personen[p].TNID);
+                var werte = vertrag.getFieldExtensions(vertrag.fieldExtensions).CustomDataExtension;
+                Assert.Equal(eingaben[p], felder.Select(f => Convert.ToString(werte.Single(w => w.Description == f.Description).value)));
+            }
+        }
+
+        [Fact]
+        public void TheToDoListOfACourseShowsItsTemplatesToDosDueBeforeItsStartAndStoresOneTickedAsDone()
+        {
+            var kurs = Kurs("Kanu", 10);
+            var liste = new toDoList();
+            liste.ToDoList.Add(new CustomDataExtensions { Description = "Boote prüfen", valueType = CustomDataExtensions.datatypes.text, ToDoListDaysBeforeCourseStart = 3 });
+            // The course types screen saves the template's list in a unit of work of its own.
+            using (UnitOfWork uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
+            {
+                var vorlage = uow.GetObjectByKey<tblKursPool>(kurs.KursIDReftblKursPool.IDKursPool);
+                vorlage.setToDoListInformation(liste);
+                vorlage.Save();
+                uow.CommitChanges();
+            }
+            // Applied to the template's courses from its to-do list (all courses: no).
+            using (var editor = Zeige(new MITETOR.helperForms.EditCustomDataExtension(liste, kurs.KursIDReftblKursPool.IDKursPool)))
+            {
+                int frage = 0;
+                MitDialogen(() => Klick(editor, "btnCopyToAllCourses"), f => { f.DialogResult = frage++ == 0 ? DialogResult.Yes : DialogResult.No; return true; });
+            }
+            var faellig = new List<object>();
+            bool abhakbar = false;
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, Person("Kanute"));
+                MitDialogen<MITETOR.Modules.ToDoListItemsLister>(() => Waehle(maske.Buchung, "tileItemKursToDoListe"), aufgaben =>
+                {
+                    var tabelle = Alle(aufgaben).OfType<DataGridView>().Single();
+                    faellig.AddRange(tabelle.Rows.Cast<DataGridViewRow>().Select(z => z.Cells["Faellig"].Value));
+                    tabelle.CurrentCell = tabelle.Rows[0].Cells["Erledigt"];
+                    abhakbar = tabelle.BeginEdit(true);
+                    ((IDataGridViewEditingCell)tabelle.CurrentCell).EditingCellFormattedValue = true;
+                    tabelle.NotifyCurrentCellDirty(true);
+                    tabelle.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    aufgaben.DialogResult = DialogResult.OK;
+                });
+            }
+
+            Assert.Equal(new object[] { DateTime.Today.AddDays(7) }, faellig);
+            Assert.True(abhakbar);
+            var todo = new XPQuery<ToDoListsForCourses>(start.AusDerDatenbank()).Single(t => t.CourseReference.GuidKursID == kurs.GuidKursID);
+            Assert.Equal(("Boote prüfen", true), (todo.Description, todo.ClosedCase));
         }
 
         [Fact]
@@ -690,16 +847,17 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void ACancelledCourseBookingIsReactivatedFromTheHistoryUntilTheEnteredEnd()
+        public void ACancelledCourseBookingIsReactivatedFromTheHistoryOnItsDatesUntilTheEnteredEnd()
         {
-            var kurs = Kurs("Bauchtanz", 7);
+            var kurs = Kurs("Bauchtanz", 7, 14, 21, 90);
             var person = Person("Wiederkehr");
             using (var maske = new Maske())
             {
                 maske.Waehle(kurs, person);
                 maske.Buche();
-                // As the cancellation leaves it: ended by the customer, with its reason.
+                // As the cancellation leaves it: ended by the customer, with its reason, off the coming dates.
                 var vertrag = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+                XpoDefault.Session.Delete(new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).ToList());
                 vertrag.Expired = true;
                 vertrag.QuitByCustomer = true;
                 vertrag.ContractQuitReason = "Umzug";
@@ -724,6 +882,9 @@ namespace MITETOR.Tests
                 var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
                 Assert.Equal((false, false, "", ende), (gespeichert.Expired, gespeichert.QuitByCustomer, gespeichert.ContractQuitReason ?? "", gespeichert.ToDate.Date));
                 Assert.False(gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Last().isKuendigung);
+                var termine = new XPQuery<tblNMKurseTeilnehmer>(start.AusDerDatenbank()).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID && t.Teilnehmer && t.VerrechnungsID.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).ToList();
+                Assert.Equal(new[] { 7, 14, 21 }.Select(tag => DateTime.Today.AddDays(tag).AddHours(18)), termine.Select(t => t.RefIDtblKursTimeline.StartTime).OrderBy(t => t));
+                maske.WaehleAnmeldung(person);
             }
         }
     
@@ -750,6 +911,26 @@ namespace MITETOR.Tests
         }
     
         [Fact]
+        public void AWaitingListEntryForThePersonAndCourseIsStoredWithTheLocationOfTheCoursesRoom()
+        {
+            // The room stands at its location as the locations screen saves it.
+            var kurs = Kurs("Kletterkurs", 9);
+            var person = Person("Warteliste");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                MitDialogen<MITETOR.helperForms.GlobalWaitingListInput>(() => Menue(maske.Buchung, "teilnehmereintragZurGlobalenWartelisteMitDiesemKursHinzufügenToolStripMenuItem"), eingabe =>
+                {
+                    Feld<DevExpress.XtraEditors.TextEdit>(eingabe, "txtHeadline").Text = "Kletterkurs gewuenscht";
+                    Klick(eingabe, "btnSave");
+                });
+            }
+
+            var eintrag = new XPQuery<tblGlobalWaitingList>(start.AusDerDatenbank()).Single(w => w.idTeilnehmer == person.TNID);
+            Assert.Equal(("Kletterkurs gewuenscht", kurs.KursRaumID.refTotblKurstandorte.KursStandortID), (eintrag.Headline, eintrag.idLocation));
+        }
+
+        [Fact]
         public void AMailToAllOfTheCourseOpensTheLetterEditorForItsParticipantsAndTheirContracts()
         {
             var kurs = Kurs("Nordic Walking", 6);
@@ -769,6 +950,82 @@ namespace MITETOR.Tests
                 Assert.Equal(new[] { person.TNID }, werte.teilnehmerIDListe);
                 Assert.Equal(new[] { vertrag.AutoIDNMTeilnehmerTarife }, CashLoaders.Instance().tarifeDerKundenVonBuchungsForm.Select(t => t.AutoIDNMTeilnehmerTarife));
             }
+        }
+    
+
+        /// <summary>
+        /// A mail server on this machine that takes the given number of mails and hands them back;
+        /// the user's mail account is pointed at it.
+        /// </summary>
+        static Task<List<MimeKit.MimeMessage>> Mailserver(int mails)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = ((IPEndPoint)listener.LocalEndpoint).Port };
+            return Task.Run(() =>
+            {
+                var erhalten = new List<MimeKit.MimeMessage>();
+                while (erhalten.Count < mails)
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    {
+                        var leser = new StreamReader(client.GetStream());
+                        var schreiber = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                        schreiber.WriteLine("220 kursschule.example");
+                        for (string zeile = leser.ReadLine(); zeile != null && !zeile.StartsWith("QUIT"); zeile = leser.ReadLine())
+                        {
+                            if (zeile.StartsWith("DATA"))
+                            {
+                                schreiber.WriteLine("354 weiter");
+                                var daten = new StringBuilder();
+                                for (zeile = leser.ReadLine(); zeile != "."; zeile = leser.ReadLine())
+                                    daten.Append(zeile).Append("\r\n");
+                                erhalten.Add(MimeKit.MimeMessage.Load(new MemoryStream(Encoding.UTF8.GetBytes(daten.ToString()))));
+                            }
+                            schreiber.WriteLine("250 ok");
+                        }
+                        schreiber.WriteLine("221 bye");
+                    }
+                listener.Stop();
+                return erhalten;
+            });
+        }
+
+        /// <summary>
+        /// The letter of a mail to all of the course is sent from the editor: the address dialog
+        /// takes the participants' addresses, each address gets the letter as PDF over the user's
+        /// mail account and its person keeps it, a participant without an address is reported.
+        /// </summary>
+        [Fact]
+        public void TheLetterToAllOfTheCourseIsMailedAsPdfToEachParticipantWithAnAddress()
+        {
+            var kurs = Kurs("Aquafit", 6);
+            var personen = new[] { Person("Anna"), Person("Bert"), Person("Ohne") };
+            foreach (var person in personen.Take(2))
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = person.Nachname + "@kunde.example" }.Save();
+            centralTempDataStore.Instance().loadMailsForDifferentEMailMethodNames();
+            var postfach = Mailserver(2);
+            start.MitRechten();
+            List<string> meldungen;
+            using (var maske = new Maske())
+            {
+                foreach (var person in personen)
+                {
+                    maske.Waehle(kurs, person);
+                    maske.Buche();
+                }
+                MitBestaetigung(() => Menue(maske.Buchung, "eMailAnAlleSendenToolStripMenuItem"), f => false);
+                var editor = Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperCentralKursListe>().Single();
+                MITETOR.Word.K3WordEdit.Instance().TextEditor.Text = "Der Kurs beginnt im Hallenbad.";
+                meldungen = MitDialogen<MITETOR.Modules.eMailSelector>(() => KlickeKnopf(MITETOR.Word.K3WordEdit.Instance(), "Per E-Mail senden"), auswahl => Klick(auswahl, "btnTakeSelection"));
+                editor.Close();
+            }
+
+            Assert.Equal(new[] { "Die E-Mail-Adresse  des Empfängers " + personen[2].DisplayName + " ist nicht gültig." }, meldungen);
+            Assert.True(postfach.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal(new[] { "Anna@kunde.example", "Bert@kunde.example" }, postfach.Result.Select(m => m.To.Mailboxes.Single().Address).OrderBy(a => a));
+            Assert.All(postfach.Result, m => Assert.Equal("application/pdf", m.Attachments.Single().ContentType.MimeType));
+            var briefe = new XPQuery<centralGeneratedDocuments>(start.AusDerDatenbank()).Where(c => c.DocumentType == centralGeneratedDocuments.documentType.worddokument && c.RefTotblTeilnehmerGD != null).ToList();
+            Assert.Equal(new[] { 1, 1, 0 }, personen.Select(p => briefe.Count(c => c.RefTotblTeilnehmerGD.TNID == p.TNID)));
         }
     }
 }
