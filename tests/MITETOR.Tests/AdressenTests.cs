@@ -101,6 +101,7 @@ namespace MITETOR.Tests
                 Feld<Control>(details, "textEdit1").Text = "+41 44 123 45 67";
                 Klick(details, "btnSaveContactDetails");
                 Assert.Equal("", art.Text);
+                Assert.True(ZeigtErsteZeile(Feld<DataGridView>(Feld<GridControl>(details, "dGVContactDetails"), "Grid")));
             }
             var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).TeilnehmerKontaktDetails.Single();
             Assert.Equal(("Telefon", "+41 44 123 45 67"), (gespeichert.methodName, gespeichert.itemContent));
@@ -128,6 +129,7 @@ namespace MITETOR.Tests
                 historie.loadForm(procHelper.dtMapDistinctTeilnehmerHistory(person.TNID));
                 Zeige(historie);
                 var zeilen = (ColumnView)Feld<GridControl>(historie, "dGVHistorie").MainView;
+                Assert.True(ZeigtErsteZeile(Feld<DataGridView>(Feld<GridControl>(historie, "dGVHistorie"), "Grid")));
                 Assert.Equal(2, zeilen.RowCount);
                 var yoga = Enumerable.Range(0, 2).Single(i => (string)zeilen.GetRowCellValue(i, "DisplayedKursName") == "Yoga");
                 Assert.Equal(new DateTime(2024, 1, 3), zeilen.GetRowCellValue(yoga, "StartTime"));

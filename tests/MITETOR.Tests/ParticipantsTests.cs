@@ -971,6 +971,7 @@ namespace MITETOR.Tests
                 {
                     try
                     {
+                        Assert.True(ZeigtErsteZeile(Feld<DataGridView>(Feld<DevExpress.XtraGrid.GridControl>(verteiler, "gridControl1"), "Grid")));
                         MitDialogen(() => Leiste(verteiler, "barButtonItemBlacklist"), datei: datei);
                         Feld<ComboBoxEdit>(verteiler, "cboSpalteDerBlacklistAdressen").EditValue = "Adresse";
                         Leiste(verteiler, "barButtonItemAuswahlentfernen");

@@ -1097,6 +1097,7 @@ namespace MITETOR.Tests
                 var kalender = new dorraRex.Calendar { Dock = DockStyle.Fill };
                 fenster.Controls.Add(kalender);
                 Zeige(fenster);
+                Assert.True(ZeigtErsteZeile(Feld<ListView>(Feld<DevExpress.XtraScheduler.SchedulerControl>(kalender, "schedulerControl1"), "list")));
                 MitDialogen(() => typeof(dorraRex.BaseModule).GetMethod("ButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(kalender, new object[] { "SaveCalendar" }), datei: datei);
             }
             string ics = File.ReadAllText(datei);
@@ -1141,6 +1142,7 @@ namespace MITETOR.Tests
             {
                 maske.loadForm(bearbeitet, new System.ComponentModel.BindingList<K3Daten.Data.courseLeader>(), termin, new System.ComponentModel.BindingList<K3Daten.Data.courseLeader>(), false);
                 MitDialogen(() => Zeige(maske));
+                Assert.DoesNotContain(maske.Controls.Cast<Control>().Where(c => c.Visible), c => !maske.ClientRectangle.Contains(c.Bounds) || maske.Controls.Cast<Control>().Any(d => d != c && d.Visible && d.Bounds.IntersectsWith(c.Bounds)));
                 var raum = Feld<DevExpress.XtraEditors.BaseEdit>(maske, "edtResource");
                 Assert.Equal(new[] { "Die Location ist zu dieser Zeit noch belegt" }, MitDialogen(() => raum.EditValue = b.IDtblStandortDetails));
                 Assert.Equal(a.IDtblStandortDetails, raum.EditValue);
