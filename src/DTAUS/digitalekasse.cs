@@ -30,7 +30,7 @@ namespace MITETOR.DTAUS
 		/// <summary>
 		/// Eigene Kontonummer
 		/// </summary>
-        public UInt32 KtoAuftraggeber = 0U;
+        public UInt64 KtoAuftraggeber = 0U;
 
 #region INTERNALS
 		private ArrayList DatensaetzeC;
@@ -196,7 +196,7 @@ namespace MITETOR.DTAUS
 		/// <summary>
 		/// Kontonummer des Freigebers/Absenders.
 		/// </summary>
-        public UInt32 KtoAuftraggeber;
+        public UInt64 KtoAuftraggeber;
 		/// <summary>
 		/// Bankleitzahl des Freigebers/Absenders.
 		/// </summary>

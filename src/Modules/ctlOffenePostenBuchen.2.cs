@@ -674,12 +674,12 @@ namespace MITETOR.Modules
         {
             string auftraggeber;
             uint blzAuftraggeber;
-            uint ktoAuftraggeber;
+            ulong ktoAuftraggeber;
             if (VeranstalterID > 0)
             {
                 tblTeilnehmer veranstalter = dbLookUp.getTeilnehmerByID(VeranstalterID);
                 tblKonto bank = veranstalter == null ? null : veranstalter.TeilnehmerBank.FirstOrDefault();
-                if (bank == null || !uint.TryParse(bank.Blz, out blzAuftraggeber) || !uint.TryParse(bank.Konto, out ktoAuftraggeber))
+                if (bank == null || !uint.TryParse(bank.Blz, out blzAuftraggeber) || !ulong.TryParse(bank.Konto, out ktoAuftraggeber))
                 {
                     XtraMessageBox.Show(this, TLS_KontodatenhinterlegenbeiVeranstalter);
                     return;
@@ -690,7 +690,7 @@ namespace MITETOR.Modules
             {
                 // A German IBAN holds the bank code and the account number: DEpp BBBBBBBB KKKKKKKKKK.
                 string iban = (PropertiesClass.SEPAIbanFirmenkonto ?? string.Empty).Replace(" ", "").ToUpper();
-                if (iban.Length != 22 || !iban.StartsWith("DE") || !uint.TryParse(iban.Substring(4, 8), out blzAuftraggeber) || !uint.TryParse(iban.Substring(12, 10), out ktoAuftraggeber))
+                if (iban.Length != 22 || !iban.StartsWith("DE") || !uint.TryParse(iban.Substring(4, 8), out blzAuftraggeber) || !ulong.TryParse(iban.Substring(12, 10), out ktoAuftraggeber))
                 {
                     XtraMessageBox.Show(this, TLS_KontoinformationenUnternehmenfehlen);
                     return;
@@ -731,7 +731,7 @@ namespace MITETOR.Modules
         /// number and bank code; returns the number of entries written and adds them to
         /// geschrieben.
         /// </summary>
-        private int dtaDateiSchreiben(MITETOR.DTAUS.TransactionType art, MITETOR.DTAUS.TransactionMode modus, List<cashTermineWrapper> eintraege, string auftraggeber, uint blzAuftraggeber, uint ktoAuftraggeber, List<cashTermineWrapper> geschrieben)
+        private int dtaDateiSchreiben(MITETOR.DTAUS.TransactionType art, MITETOR.DTAUS.TransactionMode modus, List<cashTermineWrapper> eintraege, string auftraggeber, uint blzAuftraggeber, ulong ktoAuftraggeber, List<cashTermineWrapper> geschrieben)
         {
             MITETOR.DTAUS.DatensatzA datei = new MITETOR.DTAUS.DatensatzA();
             datei.TransactionType = art;

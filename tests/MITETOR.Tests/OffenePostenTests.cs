@@ -1070,6 +1070,58 @@ namespace MITETOR.Tests
             }, befunde.Where(b => ids.Contains(b.Item1)).OrderBy(b => b.Item1));
         }
 
+        /// <summary>
+        /// "SEPA Datei Unidecodieren" writes the chosen file again as documents\&lt;name&gt;_1.xml with
+        /// its letters and quotes in ASCII, also those without an accent to strip (Æ, ø, „).
+        /// </summary>
+        [Fact]
+        public void TheSepaFileIsWrittenAgainWithItsNamesAndQuotesInAscii()
+        {
+            string name = "sepa-" + Guid.NewGuid().ToString("N");
+            string datei = Path.Combine(Path.GetTempPath(), name + ".xml");
+            File.WriteAllText(datei, "<Nm>Søren Ærø</Nm><Nm>Zoë Ærø</Nm><Ustrd>„Tanz“</Ustrd>");
+            var finanzen = Finanzen();
+            try
+            {
+                MitDialogen(() => Waehle(finanzen, "navBarItemUniDcodeFile"), DialogResult.OK, datei);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                File.Delete(datei);
+            }
+            string ausgabe = Path.Combine(streamHelper.AssemblyDirectory, "documents", name + "_1.xml");
+            string text = File.ReadAllText(ausgabe);
+            File.Delete(ausgabe);
+            Assert.Equal("<Nm>Soren AEro</Nm><Nm>Zoe AEro</Nm><Ustrd>\"Tanz\"</Ustrd>", text);
+        }
+
+        /// <summary>
+        /// "DTA erstellen" writes an open credit note into a credit transfer file under the company
+        /// account of the IBAN in the settings, also a 10-digit account above 4294967295.
+        /// </summary>
+        [Fact]
+        public void TheDtaFileOfAnOpenCreditNoteCarriesTheCompanysTenDigitAccount()
+        {
+            Rechnung(100390, 40m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 390; t.GroupForSummaryInt = -1; t.Blz = "37040044"; t.Konto = "0532013000"; });
+            publicProperties.Instance().PropertiesClass.SEPAIbanFirmenkonto = "DE44500105175407324931";
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "DTAUS_GK_*.txt");
+            var finanzen = Finanzen();
+            try
+            {
+                MitDialogen(() => Waehle(finanzen, "navBarItemDTAErstellen"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+            string datei = Assert.Single(Directory.GetFiles(ordner, "DTAUS_GK_*.txt").Except(vorher));
+            string text = File.ReadAllText(datei);
+            File.Delete(datei);
+            Assert.Contains("5407324931", text);
+        }
+
         [Fact]
         public void TheSepaCheckBackMarksTheEntriesInTheFileAndRecordsThemAsCollected()
         {
