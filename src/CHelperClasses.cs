@@ -451,7 +451,7 @@ namespace MITETOR
                     storageCheck = storageOnlineCol.Where(x => x.DocName == "MultiLingualDictionary").FirstOrDefault();
                     // Runs only while the marker is missing and multi-language support is switched
                     // on.
-                    if (storageCheck == null && K3Daten.languageChoise.useMultiLanguageSupport)
+                    if (storageCheck == null && MainProps.nutzeMultilingualInterface == KursOrganizer.CProperties.boolVal.ja)
                     {
                         setMultiLinugualDict();
                     }

@@ -125,7 +125,7 @@ namespace MITETOR
                         string myNumber = td.itemContent;
                         // A matching detail with no content counts as no number, so the row gets
                         // an empty number and is never sent.
-                        if (myNumber == null)
+                        if (string.IsNullOrEmpty(myNumber))
                         {
                             numberFound = false;
                             break;

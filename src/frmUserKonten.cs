@@ -30,6 +30,7 @@ namespace MITETOR
                 (nameof(tbl_login.GroupAssociation), "Gruppen"), (nameof(tbl_login.isKursleiter), "Kursleiter"), (nameof(tbl_login.Gebietsleiter), "Gebietsleiter") })
                 ansicht.Columns.AddVisible(feld, titel);
             grid.DataSource = logins;
+            ansicht.ValidateRow += (s, e) => { if (e.Row is tbl_login login && string.IsNullOrEmpty(login.Loginname)) { e.Valid = false; e.ErrorText = "Bitte einen Benutzernamen eingeben."; } };
             ansicht.RowUpdated += (s, e) => { if (e.Row is tbl_login login && !string.IsNullOrEmpty(login.Loginname)) login.Save(); };
             // The Delete key on a row deletes its user after asking.
             grid.KeyDown += (s, e) =>

@@ -486,7 +486,7 @@ namespace MITETOR.Modules {
         /// </summary>
         private void barButtonIConfirm_ItemClick(object sender, ItemClickEventArgs e) {
 
-            MITETOR.classes.CHelperClasses.convertOfferToBookedCourse(this._internalOffer, this);
+            if (!MITETOR.classes.CHelperClasses.convertOfferToBookedCourse(this._internalOffer, this)) return;
             this._internalOffer.isConfirmedOffer = true;
             globaleWerte.Instance().OfferTarif.setOfferInformation(this._internalOffer);
             globaleWerte.Instance().OfferTarif.Save();

@@ -205,7 +205,8 @@ namespace MITETOR.ParticipantsExtensions
                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItemExportList),
                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItemExportStammdaten),
                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItemKundennummernEinspielen),
-               new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItemMAssenTextEditor)
+               new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItemMAssenTextEditor),
+               new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItemNewsletterVerwalten)
             });
             this.barSubItemWeitereFunktionen3.Name = "barSubItemWeitereFunktionen3";
 

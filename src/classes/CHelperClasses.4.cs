@@ -191,10 +191,10 @@ namespace MITETOR.classes
             }
         }
 
-        public static void convertOfferToBookedCourse(InhouseOffer offer, IWin32Window window)
+        public static bool convertOfferToBookedCourse(InhouseOffer offer, IWin32Window window)
         {
             // A null offer is ignored without any message.
-            if (offer == null) return;
+            if (offer == null) return false;
 
             // Extra costs are copied to the course, and enabled for booking, only when at least
             // one line is selected; otherwise the course keeps its current table.
@@ -210,7 +210,7 @@ namespace MITETOR.classes
             if (!checkAndCreateForNewtblTeilnehmerFormPlaceholders(offer, window))
             {
                 XtraMessageBox.Show(window, TranslationStrings.TLS_Vorgangabgebrochen);
-                return;
+                return false;
             }
 
             if (offer.CalculationMethod == InhouseOffer.calucluationBase.fixedCalculation)
@@ -257,6 +257,7 @@ namespace MITETOR.classes
             // not keep the cash number of this run.
             BookingMethods.MehrfachBuchungTeilnehmer = false;
             BookingMethods.MehrfachbuchungCashNummer = 0;
+            return true;
         }
 
         static string TLS_PlatzhalterAnlegen = "Das Angebot enthält {0} Platzhalter-Person(en). Sollen dafür neue Einträge im Adressbuch angelegt werden?";

@@ -37,5 +37,13 @@ namespace MITETOR.Tests
             Assert.True(gespeichert != null, string.Join(" | ", meldungen));
             Assert.Equal(("Max", true, "Sehr geehrter Herr", "männlich"), (gespeichert.Vorname, gespeichert.Participant, gespeichert.BriefAnrede, gespeichert.Gender));
         }
+
+        [Fact]
+        public void TheNewsletterManagerOpensFromTheMenusFurtherFunctions()
+        {
+            var adressbuch = (Participants)Buchungen("Adressbuch");
+            var weitere = Feld<DevExpress.XtraBars.PopupMenu>(adressbuch, "popupMenu2").ItemLinks.Select(l => l.Item).OfType<DevExpress.XtraBars.BarSubItem>().Single(s => s.Caption == "Weitere Funktionen");
+            Assert.Contains("NewsletterVerwalten", MitBestaetigung(() => KlickAuf(weitere.ItemLinks.Single(l => l.Caption == "Newsletter Verteiler verwalten")), f => false));
+        }
     }
 }

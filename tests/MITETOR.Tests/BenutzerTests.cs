@@ -45,5 +45,17 @@ namespace MITETOR.Tests
             Assert.Equal("geheim", gelesen.Single(l => l.Loginname == "trainerin").Passwort);
             Assert.Null(gelesen.FirstOrDefault(l => l.Loginname == "ehemalig"));
         }
+
+        [Fact]
+        public void AUserRowWithoutALoginNameIsRefusedWithAMessage()
+        {
+            DevExpress.Metro.Navigation.Navigation.GoTo<frmUserKonten>(null);
+            using (var konten = Application.OpenForms.OfType<frmUserKonten>().Single())
+            {
+                var liste = Feld<GridControl>(konten, "grid");
+                Assert.Equal(new[] { "Bitte einen Benutzernamen eingeben." }, MitDialogen(() => Tippe(liste, ((GridView)liste.MainView).DataRowCount, "Passwort", "namenlos")));
+            }
+            Assert.Null(new XPQuery<tbl_login>(start.AusDerDatenbank()).FirstOrDefault(l => l.Passwort == "namenlos"));
+        }
     }
 }

@@ -150,6 +150,19 @@ namespace MITETOR.Tests
             Assert.Contains(gebucht, g => g.Key == kontakt.TNID);
         }
 
+        [Fact]
+        public void DecliningThePlaceholderPersonsLeavesTheOfferUnconfirmedAndTheCoursePlanned()
+        {
+            var seite = Angebot("TT-2", out var angebot, out _, out _, out var kurs);
+            Klick(seite, "btnAddPlacholderPerson");
+            Klick(seite, "btnAddPlacholderPerson");
+
+            Assert.Equal("Der Vorgang wurde abgebrochen.", MitDialogen(() => Leiste(seite, "barButtonIConfirm"), DialogResult.No).Last());
+            Session db = programm.AusDerDatenbank();
+            Assert.Equal(buchungsStatus.geplant, db.GetObjectByKey<tblKursTimelineMainEntry>(kurs.GuidKursID).Status);
+            Assert.False(db.GetObjectByKey<tblTarifeTeilnehmer>(angebot.AutoIDNMTeilnehmerTarife).getOfferInformation.isConfirmedOffer);
+        }
+
         /// <summary>The course request for a customer, as the booking screen's "Anfrage erstellen" opens it.</summary>
         [Fact]
         public void ACourseRequestForACustomerIsStoredOnlyWhenCreatedWithTemplateRoomAndNumber()

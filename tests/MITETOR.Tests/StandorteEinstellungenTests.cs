@@ -53,7 +53,7 @@ namespace MITETOR.Tests
             Application.DoEvents();
         }
 
-        static void KlickImReiter(object bildschirm, string feld)
+        internal static void KlickImReiter(object bildschirm, string feld)
         {
             Reiter(bildschirm, feld);
             Klick(bildschirm, feld);
@@ -378,7 +378,7 @@ namespace MITETOR.Tests
         }
 
         /// <summary>The settings centre as the administration tile shows it: a page that loads what is stored each time it becomes visible.</summary>
-        static void Einstellungen(Action<propertyKO> job)
+        internal static void Einstellungen(Action<propertyKO> job)
         {
             using (var fenster = new Form { Size = new System.Drawing.Size(1200, 800) })
             {

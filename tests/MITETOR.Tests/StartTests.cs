@@ -208,6 +208,41 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// A start with the multilingual interface on makes the dictionary's record; what the
+        /// settings' dictionary then saves is in it for the next start.
+        /// </summary>
+        [Fact]
+        public void WithTheMultilingualInterfaceTheStartMakesTheDictionaryRecordThatTheSettingsSaveTo()
+        {
+            var (woerterbuch, mehrsprachig) = (languageChoise.languageDictionary, CHelperClasses.MainProps.nutzeMultilingualInterface);
+            CHelperClasses.MainProps.nutzeMultilingualInterface = CProperties.boolVal.ja;
+            var neu = new[] { (KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.Relation, "Großmutter", "Grandmother", "Grand-mère", "Nonna"), (KursOrganizer.classes.multiLingualDictionaryItem.sourceItem.KontaktArt, "Faxnummer", "Fax number", "Numéro de fax", "Numero di fax") };
+            try
+            {
+                ImNeuenProfil(haupt =>
+                {
+                    var warten = Feld<DevExpress.XtraSplashScreen.SplashScreenManager>(haupt, "splashScreenManager1");
+                    MitDialogen(() => CHelperClasses.CommonUpdates(globaleWerte.Instance().dbConnect, warten, haupt));
+                    warten.CloseWaitForm();
+                    StandorteEinstellungenTests.Einstellungen(ko =>
+                    {
+                        // The two entries as typed into the dictionary's table.
+                        foreach (var (liste, de, en, fr, it) in neu)
+                            languageChoise.languageDictionary.data.Add(new KursOrganizer.classes.multiLingualDictionaryItem { itemSource = liste, descriptionDE = de, descriptionEN = en, descriptionFR = fr, descriptionIT = it });
+                        StandorteEinstellungenTests.KlickImReiter(ko, "btnSaveDict");
+                    });
+                    var satz = globaleWerte.Instance().dbConnect.GetNewSession().FindObject<centralStorageEngine>(new DevExpress.Data.Filtering.BinaryOperator("DocName", "MultiLingualDictionary"));
+                    var gelesen = (KursOrganizer.classes.multiLingualDictionary)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(satz.doc));
+                    Assert.Equal(neu, gelesen.data.Skip(gelesen.data.Count - 2).Select(w => (w.itemSource, w.descriptionDE, w.descriptionEN, w.descriptionFR, w.descriptionIT)));
+                });
+            }
+            finally
+            {
+                (languageChoise.languageDictionary, CHelperClasses.MainProps.nutzeMultilingualInterface) = (woerterbuch, mehrsprachig);
+            }
+        }
+
+        /// <summary>
         /// The administration page as the hub shows it, in a window of its own, while its screens
         /// open in a page panel of the test's; the job gets the page and the panel.
         /// </summary>

@@ -47,7 +47,8 @@ namespace MITETOR.Tests
         /// <summary>
         /// The gateway's replacement started on this machine and the program's setting pointed at
         /// it: the window shows the balance, a text to two receivers leaves two messages in the
-        /// outbox and lowers the balance, a wrong password is refused with the window's message.
+        /// outbox and lowers the balance (none goes to a third whose mobile number is empty), a
+        /// wrong password is refused with the window's message.
         /// </summary>
         [Fact]
         public void TheSmsWindowSendsThroughTheGatewayTheSettingNames()
@@ -57,7 +58,7 @@ namespace MITETOR.Tests
             einstellungen.SMSServerInternationaleVorwahl = "+49";
             (einstellungen.SMSServerUser, einstellungen.SMSServerPasswort, einstellungen.SMSServerEigeneHandyNummer) = ("kursschule", "geheim", "+491700000000");
             var ids = new List<int>();
-            foreach (var (name, nummer) in new[] { ("Anna", "0171 111"), ("Bert", "0171 222") })
+            foreach (var (name, nummer) in new[] { ("Anna", "0171 111"), ("Bert", "0171 222"), ("Carla", "") })
             {
                 var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = name, Vorname = name };
                 person.Save();
