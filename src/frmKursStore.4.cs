@@ -579,10 +579,11 @@ namespace MITETOR
             spinEditBookableBeforeDates.EditValue = poolItem.TimingBookingPossibleInDaysBeforeCourseStart;
             spinEditBookableTillBeforeDateInMinutes.EditValue = poolItem.TimingBookingPossibleInMinutesBeforeCoursestart;
 
-            var automaticBookings = HelperClassStreamHelper.convertToList(poolItem.AutomaticProductBookings);
+            var automaticBookings = HelperClassStreamHelper.convertToList(poolItem.AutomaticProductBookings).Where(id => id != string.Empty).ToList();
             automaticProductBookingsList.Clear();
-            // Unlike the other lists, a missing product is not skipped. Guid.Parse throws on a
-            // malformed ID, and reading a product that was not found throws as well.
+            // The empty entry after the last ';' is left out. Unlike the other lists, a missing
+            // product is not skipped: Guid.Parse throws on a malformed ID, and reading a product
+            // that was not found throws as well.
             if (automaticBookings.Count > 0)
             {
                 foreach (string productId in automaticBookings)

@@ -148,7 +148,7 @@ namespace MITETOR
             // The copy takes every stored field of the original but its key; it gets its own
             // replication id, and no short URL, which must stay unique.
             tblKursPool kopie = new tblKursPool(uow);
-            foreach (System.Reflection.PropertyInfo feld in typeof(tblKursPool).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
+            foreach (System.Reflection.PropertyInfo feld in typeof(tblKursPool).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
             {
                 if (feld.CanRead && feld.CanWrite && feld.GetIndexParameters().Length == 0 && feld.Name != nameof(tblKursPool.IDKursPool) && !feld.IsDefined(typeof(NonPersistentAttribute), true))
                     feld.SetValue(kopie, feld.GetValue(original));

@@ -62,7 +62,7 @@ namespace K3Daten
             if (webConnect == null) return;
             List<tblMitgliedschaft> liste = (tarife ?? new XPQuery<tblMitgliedschaft>(XpoDefault.Session).ToList())
                 .Where(t => t != null && (!nurAktive || t.aktiv) && (!nurImWebSichtbare || t.isVisibleOnWebSelection)).ToList();
-            System.Reflection.PropertyInfo[] werte = typeof(tblMitgliedschaft).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly)
+            System.Reflection.PropertyInfo[] werte = typeof(tblMitgliedschaft).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly)
                 .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && !p.IsDefined(typeof(KeyAttribute), true) && !p.IsDefined(typeof(NonPersistentAttribute), true)
                     && !typeof(PersistentBase).IsAssignableFrom(p.PropertyType) && !typeof(XPBaseCollection).IsAssignableFrom(p.PropertyType))
                 .ToArray();

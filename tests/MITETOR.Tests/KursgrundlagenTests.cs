@@ -198,6 +198,40 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AShadowCopyCarriesTheNameAndTextsOfItsTemplate()
+        {
+            var vorlage = Vorlage(Name("Qigong"), v => v.TextBaustein1 = "Bequeme Kleidung");
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Assert.Single(MitDialogen(() => Klick(grundlagen, "lblAddShadowCopy"), DialogResult.Yes));
+            }
+            var kopie = new XPQuery<tblKursPool>(start.AusDerDatenbank()).Single(k => k.ShadowParent != null && k.ShadowParent.IDKursPool == vorlage.IDKursPool);
+            Assert.Equal((vorlage.KursBezeichung, "Bequeme Kleidung"), (kopie.KursBezeichung, kopie.TextBaustein1));
+        }
+
+        [Fact]
+        public void AnAutomaticProductBookingIsShownWhenTheTemplateIsChosenAgain()
+        {
+            var produkt = new tblProducts(XpoDefault.Session) { ID = Guid.NewGuid(), Available = true, ProductName = Name("Handtuch") };
+            produkt.Save();
+            var vorlage = Vorlage(Name("Aquafitness"));
+            var andere = Vorlage(Name("Rückenschule"));
+            new tblNMKurseTarife(XpoDefault.Session) { RefToKursPool = vorlage, RefIDToTarif = Tarif(Name("Aquatarif")) }.Save();
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Reiter(grundlagen, "xtraTabZielgruppen");
+                var produkte = Feld<GridView>(grundlagen, "gridProducts");
+                DoppelKlickAufGrid(Feld<DevExpress.XtraGrid.GridControl>(grundlagen, "dGV_Products"), Enumerable.Range(0, produkte.DataRowCount).Single(i => ((tblProducts)produkte.GetRow(i)).ID == produkt.ID));
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+                Waehle(grundlagen, andere);
+                Waehle(grundlagen, vorlage);
+                Assert.Equal(produkt.ProductName, ((productBookings)Feld<GridView>(grundlagen, "gridViewautomaticproductsselected").GetRow(0)).ProduktName);
+            }
+        }
+
+        [Fact]
         public void TheVatChangerReplacesTheRateOfTheSelectedTemplatesOnly()
         {
             var gewaehlt = Vorlage(Name("Stretching"));

@@ -222,12 +222,13 @@ namespace MITETOR.Tests
                     Klick(tarife, "lblNeuerDatensatz");
                     bezeichnung.Text = name;
                     Assert.Empty(MitDialogen(() => Klick(tarife, "lblSave")));
-                    sprache.EditValue = languageChoise.languages.English;
+                    // en: a language the new tariff has no entry for (it gets German, English, Dutch and Automatic).
+                    sprache.EditValue = languageChoise.languages.en;
                     bezeichnung.Text = "Dance class";
                     Assert.Empty(MitDialogen(() => Klick(tarife, "lblSave")));
                     sprache.EditValue = languageChoise.languages.german;
                     Assert.Equal(name, bezeichnung.Text);
-                    sprache.EditValue = languageChoise.languages.English;
+                    sprache.EditValue = languageChoise.languages.en;
                     Assert.Equal("Dance class", bezeichnung.Text);
                     sprache.EditValue = languageChoise.languages.german;
                 }
@@ -238,7 +239,7 @@ namespace MITETOR.Tests
                 languageChoise.useMultiLanguageSupport = false;
             }
             var gespeichert = new XPQuery<tblMitgliedschaft>(start.AusDerDatenbank()).Single(t => t.Description == name);
-            Assert.Equal("Dance class", gespeichert.getLanguages.LanguageDataMitgliedschaften.Single(e => e.language == languageChoise.languages.English).Description);
+            Assert.Equal("Dance class", gespeichert.getLanguages.LanguageDataMitgliedschaften.Single(e => e.language == languageChoise.languages.en).Description);
         }
 
         [Fact]
@@ -269,6 +270,26 @@ namespace MITETOR.Tests
         {
             using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
                 Assert.Equal(new[] { "Sie können diese Funktion ohne Webshop nicht nutzen" }, MitDialogen(() => Menue(tarife, "webPublishToolStripMenuItem")));
+        }
+
+        [Fact]
+        public void WebPublishingWritesTheTariffsWithTheirNames()
+        {
+            var tarif = Tarif(Name("Webabo"));
+            tarif.isVisibleOnWebSelection = true;
+            tarif.Save();
+            bool shop = globaleWerte.Instance().NutzeWebShop;
+            globaleWerte.Instance().NutzeWebShop = true;
+            try
+            {
+                using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
+                    MitDialogen(() => Menue(tarife, "webPublishToolStripMenuItem"), DialogResult.Yes);
+            }
+            finally
+            {
+                globaleWerte.Instance().NutzeWebShop = shop;
+            }
+            Assert.Equal(tarif.Description, new XPQuery<tblMitgliedschaft>(start.WebVerbindung.GetNewSession()).Single(t => t.repGuid == tarif.repGuid).Description);
         }
 
         [Fact]
