@@ -577,11 +577,11 @@ namespace K3Daten
             return eintrag == null || string.IsNullOrEmpty(text(eintrag)) ? eigenerText : text(eintrag);
         }
 
-        /// <summary>Writes the value into the entry (made where the record keeps entries, but none for the chosen language) and gives the record's own text, or gives the value where there is no entry.</summary>
+        /// <summary>Writes the value into the entry (made where the record keeps entries, but none for the chosen language other than the screen's German) and gives the record's own text, or gives the value where there is no entry.</summary>
         string sprachText(string eigenerText, string wert, Action<kursPoolLanguageItems, string> setze)
         {
             var eintrag = sprachEintrag();
-            if (eintrag == null && getLanguages.LanguageData.Count > 0 && languageChoise.nutztSprachEintrag(languageChoise.ChoosenLanguageForEditingKursPool))
+            if (eintrag == null && getLanguages.LanguageData.Count > 0 && languageChoise.nutztSprachEintrag(languageChoise.ChoosenLanguageForEditingKursPool) && languageChoise.ChoosenLanguageForEditingKursPool != languageChoise.languages.Deutsch)
                 getLanguages.LanguageData.Add(eintrag = new kursPoolLanguageItems { language = languageChoise.ChoosenLanguageForEditingKursPool });
             if (eintrag == null)
                 return wert;

@@ -469,11 +469,11 @@ namespace K3Daten
             return eintrag == null || string.IsNullOrEmpty(text(eintrag)) ? eigenerText : text(eintrag);
         }
 
-        /// <summary>Writes the value into the entry (made where the record keeps entries, but none for the chosen language) and gives the record's own text, or gives the value where there is no entry.</summary>
+        /// <summary>Writes the value into the entry (made where the record keeps entries, but none for the chosen language other than the screen's German) and gives the record's own text, or gives the value where there is no entry.</summary>
         string sprachText(string eigenerText, string wert, Action<tblMitgliedschaftLanguageItems, string> setze)
         {
             var eintrag = sprachEintrag();
-            if (eintrag == null && getLanguages.LanguageDataMitgliedschaften.Count > 0 && languageChoise.nutztSprachEintrag(languageChoise.ChoosenLanguageForEditingMitgliedschaften))
+            if (eintrag == null && getLanguages.LanguageDataMitgliedschaften.Count > 0 && languageChoise.nutztSprachEintrag(languageChoise.ChoosenLanguageForEditingMitgliedschaften) && languageChoise.ChoosenLanguageForEditingMitgliedschaften != languageChoise.languages.german)
                 getLanguages.LanguageDataMitgliedschaften.Add(eintrag = new tblMitgliedschaftLanguageItems { language = languageChoise.ChoosenLanguageForEditingMitgliedschaften });
             if (eintrag == null)
                 return wert;

@@ -230,7 +230,10 @@ namespace MITETOR.Tests
                     Assert.Equal(name, bezeichnung.Text);
                     sprache.EditValue = languageChoise.languages.en;
                     Assert.Equal("Dance class", bezeichnung.Text);
+                    // German, the picker's first language, edits the tariff's own name.
                     sprache.EditValue = languageChoise.languages.german;
+                    bezeichnung.Text = name += " neu";
+                    Assert.Empty(MitDialogen(() => Klick(tarife, "lblSave")));
                 }
             }
             finally
