@@ -507,6 +507,7 @@ namespace MITETOR.Booking
             specs.externesKonto = BookingMethods.externesKonto;
             specs.specificProductList.AddRange(produktIDs);
             specs.TariflistenFilter = frmBookingTarifSpecs.FilterTarifListe.SpecificIDFilter;
+            BookingMethods.Zahlungsmethode = string.Empty;
             specs.loadForm(teil);
             specs.ShowDialog(this);
         }

@@ -112,9 +112,9 @@ namespace MITETOR.Booking
                 {
 
                     var allExt = TarifOfTeilnehmerTeilnehmerListe.getFieldExtensions(TarifOfTeilnehmerTeilnehmerListe.fieldExtensions).CustomDataExtension.ToList();
-                    // Only extensions placed on the Tarifeteilnehmer form count. If several share
-                    // a description, the first one wins.
-                    CustomFieldExtensions fieldsDTF = allExt.Where(c => c.dataExtensionPosition == tblPublicEnums.formAndControlUsage.Tarifeteilnehmer && c.fDescription == e.Column.FieldName).FirstOrDefault();
+                    // Only extensions placed in the general fields count. If several share a
+                    // description, the first one wins.
+                    CustomFieldExtensions fieldsDTF = allExt.Where(c => c.dataExtensionPosition == tblPublicEnums.formAndControlUsage.generalFields && c.fDescription == e.Column.FieldName).FirstOrDefault();
                     if (fieldsDTF != null)
                     {
                         // Simple text and every other value type are written unchanged; neither

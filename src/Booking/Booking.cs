@@ -302,7 +302,7 @@ namespace MITETOR.Booking
 
             BindingList<K3Daten.CustomFieldExtensions> customDataFields = fe.CustomDataExtension;
             K3Daten.CustomFieldExtensions customfield = new K3Daten.CustomFieldExtensions();
-            customfield.dataExtensionPosition = K3Daten.tblPublicEnums.formAndControlUsage.BookingParticipantslistOrContactDetails;
+            customfield.dataExtensionPosition = K3Daten.tblPublicEnums.formAndControlUsage.generalFields;
             customfield.Description = enumItem.Description;
             customfield.isMutliSelectable = enumItem.isMutliSelectable;
             customfield.listItems = enumItem.listItems;

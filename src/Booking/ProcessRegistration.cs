@@ -383,7 +383,7 @@ namespace MITETOR.Booking
                     if (tblKD.methodName.ToLower().Contains("fax"))
                         tblKD.itemContent = objRegData.Fax;
 
-                    if (tblKD.methodName.ToLower().Contains("e-mail"))
+                    if (tblKD.methodName.ToLower().Contains("email"))
                         tblKD.itemContent = objRegData.EMail;
 
                     if (K3Daten.globaleWerte.Instance().nutzeReplikation)

@@ -582,7 +582,7 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void CustomFieldsEnteredInTheRegistrationsListAreStoredOnTheContractsOfTheirPersons()
+        public void CustomFieldsEnteredInTheRegistrationsListAreStoredOnTheContractsOfTheirPersonsAndShownAgain()
         {
             var felder = new[] { ("Foto", tblPublicEnums.datatypes.true_false), ("Shirt", tblPublicEnums.datatypes.list), ("Geschwister", tblPublicEnums.datatypes.some_number) }
                 .Select(f => new tblPublicEnums(XpoDefault.Session) { Description = f.Item1, valueType = f.Item2, listItems = "S;M;L", visible = true, UsageContext = tblPublicEnums.formAndControlUsage.BookingParticipantslistOrContactDetails }).ToList();
@@ -607,6 +607,16 @@ namespace MITETOR.Tests
                             Tippe(Feld<GridControl>(maske.Buchung, "dGVAktuelleAnmeldungen"), zeile, "f" + felder[f].Description, eingaben[p][f]);
                     }
                 }
+                // After a new start the registrations list and the history show them again.
+                using (var maske = new Maske())
+                    for (int p = 0; p < personen.Length; p++)
+                    {
+                        maske.Waehle(kurs, personen[p]);
+                        var anmeldungen = maske.Sicht("gridAktuelleAnmeldungen");
+                        int zeile = Enumerable.Range(0, anmeldungen.RowCount).Single(i => ((DataRepresentationParticipantslist)anmeldungen.GetRow(i)).TNID == personen[p].TNID);
+                        Assert.Equal(eingaben[p], felder.Select(f => Convert.ToString(anmeldungen.GetRowCellValue(zeile, "f" + f.Description))));
+                        Assert.Equal(eingaben[p], felder.Select(f => Convert.ToString(maske.Sicht("gridBookedMembership").GetRowCellValue(0, "f" + f.Description))));
+                    }
             }
             finally
             {
@@ -620,6 +630,35 @@ namespace MITETOR.Tests
                 var werte = vertrag.getFieldExtensions(vertrag.fieldExtensions).CustomDataExtension;
                 Assert.Equal(eingaben[p], felder.Select(f => Convert.ToString(werte.Single(w => w.Description == f.Description).value)));
             }
+        }
+
+        [Fact]
+        public void ATariffBookedAfterACourseBookingIsPaidByItsOwnMethodInItsInstalments()
+        {
+            var kurs = Kurs("Rudern", 3);
+            var person = Person("Abo " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var abo = BuchungstarifeTests.Abo("Jahresabo " + person.Nachname, 300m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Überweisung", anzahlZahlungen = 6 });
+            var angeboten = new List<string>();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.Buche();
+                var tarife = maske.Sicht("gridMitgliedschaften");
+                tarife.FocusedRowHandle = Enumerable.Range(0, tarife.RowCount).Single(i => ((tblMitgliedschaft)tarife.GetRow(i)).AutoIDMitgliedschaft == abo.AutoIDMitgliedschaft);
+                MitBestaetigung(() => Klick(maske.Buchung, "btnBookMembership"), f =>
+                {
+                    if (!(f is MITETOR.Booking.frmBookingTarifSpecs specs))
+                        return false;
+                    MitDialogen(() => KlickAuf(Feld<GridControl>(specs, "dGVMitgliedschaften")));
+                    angeboten.AddRange(Feld<DevExpress.XtraEditors.ComboBoxEdit>(specs, "cboZahlart").Properties.Items.Cast<object>().Select(Convert.ToString));
+                    MitDialogen(() => Klick(specs, "btnBuchungerstellen"));
+                    return true;
+                });
+            }
+
+            Assert.Equal(new[] { "Überweisung" }, angeboten);
+            var zahlungen = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Where(c => c.ReferenzTeilnehmerTarif.RefIDToTarif.AutoIDMitgliedschaft == abo.AutoIDMitgliedschaft);
+            Assert.Equal(Enumerable.Repeat(59.50m, 6), zahlungen.Select(c => c.CashBetrag));
         }
 
         [Fact]

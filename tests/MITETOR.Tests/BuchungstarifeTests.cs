@@ -33,7 +33,7 @@ namespace MITETOR.Tests
         }
 
         /// <summary>A yearly membership (net price, 19 % VAT) paid by the one method given.</summary>
-        static tblMitgliedschaft Abo(string name, decimal netto, KursOrganizer.paymentItem zahlart)
+        internal static tblMitgliedschaft Abo(string name, decimal netto, KursOrganizer.paymentItem zahlart)
         {
             var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = name, BasePrice = netto, UmsatzsteuerWert = 19, aktiv = true, PaymentForDuration = true, PaymentDuration = 365, repGuid = Guid.NewGuid().ToString() };
             var zahlarten = new KursOrganizer.PaymentMethodList();

@@ -173,6 +173,32 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AWebAccountRegistrationTakenAsANewEntryKeepsItsEMailAddressUnderEMail()
+        {
+            var registrierung = new IndependentClassLibrary.Registrierung
+            {
+                Teilnehmer = new IndependentClassLibrary.RegistrierungTeilnehmer
+                {
+                    Anrede = "Frau", Vorname = "Nora", Nachname = "Neumeier", Benutzername = "nneumeier", Passwort = "geheim",
+                    Address = new IndependentClassLibrary.RegistrierungAdresse { Strasse = "Ulmenweg", Hausnummer = "5", PLZ = "79098", Ort = "Freiburg" },
+                    contact = new IndependentClassLibrary.RegistrierungKontakt { Email = "nora@example.org", Telefon = "0761 1234", Fax = "0761 5678" },
+                },
+            };
+            new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Teilnehmerregistrierungsdaten", OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(registrierung) }.Save();
+
+            using (var maske = new MITETOR.Booking.ProcessRegistration())
+            {
+                MitDialogen(() => Zeige(maske));
+                var liste = Feld<ColumnView>(maske, "gridView1");
+                DoppelKlickAufGrid(Feld<GridControl>(maske, "gridControl1"), Enumerable.Range(0, liste.RowCount).Single(i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == "nneumeier"));
+                MitDialogen(() => Klick(maske, "btnNewCustomer"), DialogResult.No);
+            }
+
+            var kontakte = new XPQuery<tblContactDetails>(start.AusDerDatenbank()).Where(k => k.RefTotblTeilnehmerCD.Nachname == "Neumeier").ToList();
+            Assert.Equal("nora@example.org", kontakte.Single(k => k.methodName == "eMail").itemContent);
+        }
+
+        [Fact]
         public void AWebRegistrationFormIsTakenIntoWorkWithItsCourseAndARefusalMarksItProcessed()
         {
             var kurs = BuchungTests.Kurs("Aquafit", 4, 11);
