@@ -350,6 +350,47 @@ namespace MITETOR.Tests
             Assert.All(gespeichert.Take(2), t => Assert.Equal(gutschrift.GroupForGutschrift, t.AbrechnungsIDBroker));
         }
 
+        /// <summary>
+        /// The overview printed through its preview's print button: the page (a PDF of the CUPS PDF
+        /// printer that .ci/run adds, written to ~/PDF) holds the leader's name and dates.
+        /// </summary>
+        [Fact]
+        public void TheOverviewPrintedFromItsPreviewHoldsTheLeadersDates()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-12);
+            var termine = Kursleiter("Drucker, Doris", 40m, monat, 3, 10);
+            var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            var liste = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(seite, "gridOP");
+            liste.ApplyFindFilter("Drucker, Doris");
+            // Only the date and name columns, so that their texts fit.
+            foreach (var spalte in liste.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.FieldName != "StartTime" && c.FieldName != "DisplayName"))
+                spalte.Visible = false;
+            var ablage = new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
+            DateTime seit = DateTime.Now.AddSeconds(-1);
+            MitDialogen(() => Leiste(seite, "barButtonItemPrint"), f =>
+            {
+                KlickeKnopf(f, "Drucken");
+                f.Close();
+                return true;
+            });
+
+            string Text(System.IO.FileInfo pdf)
+            {
+                var lesen = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                return lesen.StandardOutput.ReadToEnd();
+            }
+            // The printer writes the file a moment after the job.
+            string gedruckt = "";
+            for (int i = 0; i < 100 && !gedruckt.Contains("Drucker, Doris"); i++)
+            {
+                System.Threading.Thread.Sleep(200);
+                ablage.Refresh();
+                gedruckt = ablage.Exists ? string.Concat(ablage.GetFiles("*.pdf").Where(d => d.LastWriteTime >= seit).Select(Text)) : "";
+            }
+            Assert.Contains("Drucker, Doris", gedruckt);
+            Assert.All(termine, t => Assert.Contains(t.RefIDtblKursTimeline.StartTime.ToShortDateString(), gedruckt));
+        }
+
         /// <summary>The course-date overview of a leader's date (opened by no screen of the program; built as a caller would).</summary>
         [Fact]
         public void TheDateOverviewOfALeadersDateListsItsParticipantsAndItsCourseDetails()

@@ -727,8 +727,7 @@ namespace MITETOR.Tests
         /// <summary>
         /// A receipt is printed for a marked invoice paid in full: the payment method the user
         /// picks is noted with its account, the invoice is paid today and the receipt is made
-        /// from its template and kept for the invoice before it goes to the printer (there is
-        /// none here, so printing fails).
+        /// from its template and kept for the invoice before it goes to the printer.
         /// </summary>
         [Fact]
         public void AReceiptForAFullPaymentBooksThePaymentMethodAndKeepsTheReceipt()
@@ -747,13 +746,12 @@ namespace MITETOR.Tests
             try
             {
                 Markiere(finanzen, "gridOP", rechnung);
-                // The receipt goes straight to the default printer; this machine has none.
-                var fehler = Assert.Throws<System.Reflection.TargetInvocationException>(() => MitDialogen<K3Daten.helperForms.DropDownDecision>(() => Waehle(finanzen, "navBarItemQuittungen"), auswahl =>
+                // The receipt goes straight to the default printer (the PDF printer that .ci/run adds).
+                MitDialogen<K3Daten.helperForms.DropDownDecision>(() => Waehle(finanzen, "navBarItemQuittungen"), auswahl =>
                 {
                     auswahl.selectedIndex = 0;
                     KlickAuf(auswahl.AcceptButton);
-                }, DialogResult.Yes));
-                Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(fehler.InnerException);
+                }, DialogResult.Yes);
             }
             finally
             {

@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.Internal;
 
 namespace DevExpress.XtraGrid
@@ -197,6 +198,8 @@ namespace DevExpress.XtraGrid
             using (PrintDocument document = CreateDocument(view))
             using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document })
             {
+                // Printed from a new document: Mono's preview leaves the shown one printing into the preview.
+                TextOutput.AddPrintButton(dialog, () => CreateDocument(view).Print());
                 dialog.ShowDialog();
             }
         }
@@ -220,8 +223,13 @@ namespace DevExpress.XtraGrid
                     {
                         for (int c = 0; c < rows[next].Length; c++)
                         {
-                            RectangleF cell = new RectangleF(bounds.Left + c * columnWidth, y, columnWidth - 2, lineHeight);
-                            e.Graphics.DrawString(rows[next][c], font, Brushes.Black, cell);
+                            // Drawn at a point, cut to the column: Mono's printer output loses text drawn into a rectangle.
+                            string text = rows[next][c].Split('\r', '\n')[0];
+                            while (text.Length > 0 && e.Graphics.MeasureString(text, font).Width > columnWidth - 2)
+                            {
+                                text = text.Substring(0, text.Length - 1);
+                            }
+                            e.Graphics.DrawString(text, font, Brushes.Black, bounds.Left + c * columnWidth, y);
                         }
                         y += lineHeight;
                         next++;

@@ -131,12 +131,18 @@ namespace DevExpress.XtraPrinting
             using (var form = new Form { Text = "Vorschau", Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent })
             {
                 var text = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new System.Drawing.Font(FontFamilyName, 9f), Text = string.Join(Environment.NewLine, lines) };
-                var button = new Button { Text = "Drucken", Dock = DockStyle.Bottom };
-                button.Click += (s, e) => print();
                 form.Controls.Add(text);
-                form.Controls.Add(button);
+                AddPrintButton(form, print);
                 form.ShowDialog(owner);
             }
+        }
+
+        /// <summary>Gives a preview its button that prints.</summary>
+        public static void AddPrintButton(Form form, Action print)
+        {
+            var button = new Button { Text = "Drucken", Dock = DockStyle.Bottom };
+            button.Click += (s, e) => print();
+            form.Controls.Add(button);
         }
 
         private const string FontFamilyName = "Courier New";
