@@ -365,7 +365,6 @@ namespace MITETOR.Tests
             // Only the date and name columns, so that their texts fit.
             foreach (var spalte in liste.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.FieldName != "StartTime" && c.FieldName != "DisplayName"))
                 spalte.Visible = false;
-            var ablage = new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
             DateTime seit = DateTime.Now.AddSeconds(-1);
             MitDialogen(() => Leiste(seite, "barButtonItemPrint"), f =>
             {
@@ -373,20 +372,7 @@ namespace MITETOR.Tests
                 f.Close();
                 return true;
             });
-
-            string Text(System.IO.FileInfo pdf)
-            {
-                var lesen = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                return lesen.StandardOutput.ReadToEnd();
-            }
-            // The printer writes the file a moment after the job.
-            string gedruckt = "";
-            for (int i = 0; i < 100 && !gedruckt.Contains("Drucker, Doris"); i++)
-            {
-                System.Threading.Thread.Sleep(200);
-                ablage.Refresh();
-                gedruckt = ablage.Exists ? string.Concat(ablage.GetFiles("*.pdf").Where(d => d.LastWriteTime >= seit).Select(Text)) : "";
-            }
+            string gedruckt = Gedruckt(seit, "Drucker, Doris");
             Assert.Contains("Drucker, Doris", gedruckt);
             Assert.All(termine, t => Assert.Contains(t.RefIDtblKursTimeline.StartTime.ToShortDateString(), gedruckt));
         }

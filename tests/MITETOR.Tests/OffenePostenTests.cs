@@ -727,7 +727,8 @@ namespace MITETOR.Tests
         /// <summary>
         /// A receipt is printed for a marked invoice paid in full: the payment method the user
         /// picks is noted with its account, the invoice is paid today and the receipt is made
-        /// from its template and kept for the invoice before it goes to the printer.
+        /// from its template and kept for the invoice before it goes to the printer, whose page
+        /// holds it.
         /// </summary>
         [Fact]
         public void AReceiptForAFullPaymentBooksThePaymentMethodAndKeepsTheReceipt()
@@ -743,6 +744,7 @@ namespace MITETOR.Tests
             var rechnung = Rechnung(100140, 50m);
 
             var finanzen = Finanzen();
+            DateTime seit = DateTime.Now.AddSeconds(-1);
             try
             {
                 Markiere(finanzen, "gridOP", rechnung);
@@ -768,6 +770,7 @@ namespace MITETOR.Tests
             Assert.True(bezahlt.isReceiptCreated);
             Assert.Contains("Quittung 100140", quittung.RtfText);
             Assert.Contains("erhalten von Kunde 100140", quittung.RtfText);
+            Assert.Contains("Quittung 100140", Gedruckt(seit, "Quittung 100140"));
         }
 
         /// <summary>

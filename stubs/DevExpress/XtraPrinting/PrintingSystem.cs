@@ -117,7 +117,8 @@ namespace DevExpress.XtraPrinting
                         System.Drawing.SizeF size = e.Graphics.MeasureString(line.Length == 0 ? " " : line, font, e.MarginBounds.Width);
                         if (y + size.Height > e.MarginBounds.Bottom && y > e.MarginBounds.Top)
                             break;
-                        e.Graphics.DrawString(queue.Dequeue(), font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, size.Height));
+                        // Not clipped: Mono's printer output loses text clipped to a rectangle off the page's corner.
+                        e.Graphics.DrawString(queue.Dequeue(), font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, size.Height), new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip));
                         y += size.Height;
                     }
                     e.HasMorePages = queue.Count > 0;
