@@ -727,13 +727,13 @@ namespace MITETOR.Tests
         /// <summary>
         /// A receipt is printed for a marked invoice paid in full: the payment method the user
         /// picks is noted with its account, the invoice is paid today and the receipt is made
-        /// from its template and kept for the invoice before it goes to the printer, whose page
-        /// holds it.
+        /// from its template and kept for the invoice before it goes to the printer, whose pages
+        /// hold all its lines, also those at the page break.
         /// </summary>
         [Fact]
         public void AReceiptForAFullPaymentBooksThePaymentMethodAndKeepsTheReceipt()
         {
-            Vorlage("QuittungFormularNormal", @"Quittung [Rechnungsnummer] \\par erhalten von [Name]", centralGeneratedDocuments.documentType.DRUCKSACHEN_ANDERE);
+            Vorlage("QuittungFormularNormal", @"Quittung [Rechnungsnummer] \\par erhalten von [Name]" + string.Concat(Enumerable.Range(1, 90).Select(i => @" \par Zeile " + i)), centralGeneratedDocuments.documentType.DRUCKSACHEN_ANDERE);
             CHelperClasses.setPropsTextEdit();
             var einstellungen = publicProperties.Instance().PropertiesClass;
             einstellungen.nutzeQuittungsdruckFunktionalitaet = true;
@@ -770,7 +770,9 @@ namespace MITETOR.Tests
             Assert.True(bezahlt.isReceiptCreated);
             Assert.Contains("Quittung 100140", quittung.RtfText);
             Assert.Contains("erhalten von Kunde 100140", quittung.RtfText);
-            Assert.Contains("Quittung 100140", Gedruckt(seit, "Quittung 100140"));
+            string gedruckt = Gedruckt(seit, "Zeile 90");
+            Assert.Contains("Quittung 100140", gedruckt);
+            Assert.All(Enumerable.Range(1, 90), i => Assert.Contains("Zeile " + i + "\n", gedruckt));
         }
 
         /// <summary>

@@ -215,6 +215,7 @@ namespace DevExpress.XtraGrid
             {
                 using (Font font = new Font(FontFamily.GenericSansSerif, 8f))
                 {
+                    TextOutput.InHundredthsOfAnInch(e.Graphics);
                     Rectangle bounds = e.MarginBounds;
                     float columnWidth = columns.Count == 0 ? bounds.Width : (float)bounds.Width / columns.Count;
                     float lineHeight = font.GetHeight(e.Graphics) + 2;

@@ -110,6 +110,7 @@ namespace DevExpress.XtraPrinting
                     pd.DefaultPageSettings.Margins = margins;
                 pd.PrintPage += (s, e) =>
                 {
+                    InHundredthsOfAnInch(e.Graphics);
                     float y = e.MarginBounds.Top;
                     while (queue.Count > 0)
                     {
@@ -125,6 +126,17 @@ namespace DevExpress.XtraPrinting
                 };
                 pd.Print();
             }
+        }
+
+        /// <summary>
+        /// Makes one unit of a page's Graphics 1/100 inch, the unit of the page's bounds: Mono's printer
+        /// Graphics (that reports no visible area) draws text with one unit as one point, so text ran off
+        /// the page's right and bottom. Set, not added: Mono hands every page the same Graphics.
+        /// </summary>
+        public static void InHundredthsOfAnInch(System.Drawing.Graphics graphics)
+        {
+            if (graphics.VisibleClipBounds.IsEmpty)
+                graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0f, 0f, 0.72f, 0f, 0f);
         }
 
         public static void ShowPreview(IWin32Window owner, IList<string> lines, Action print)
