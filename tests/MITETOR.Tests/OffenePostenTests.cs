@@ -74,7 +74,13 @@ namespace MITETOR.Tests
             return Application.OpenForms.Cast<Form>().Select(f => f.Controls.OfType<ctlOffenePostenBuchen>().FirstOrDefault()).Last(c => c != null);
         }
 
-        static void Schliessen(ctlOffenePostenBuchen finanzen) => finanzen.FindForm().Dispose();
+        /// <summary>Closes the finance screen and the document editors it opened.</summary>
+        static void Schliessen(ctlOffenePostenBuchen finanzen)
+        {
+            finanzen.FindForm().Dispose();
+            foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
+                editor.Dispose();
+        }
 
         /// <summary>The rows a grid view shows (after its filter).</summary>
         static List<cashTermineWrapper> Zeilen(object screen, string ansicht)
@@ -184,8 +190,6 @@ namespace MITETOR.Tests
             finally
             {
                 Schliessen(finanzen);
-                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
-                    editor.Dispose();
             }
 
             var rechnung = Gespeichert(erste);
@@ -1351,8 +1355,6 @@ namespace MITETOR.Tests
             finally
             {
                 Schliessen(finanzen);
-                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
-                    editor.Dispose();
             }
 
             Assert.StartsWith("Auswahl", dialoge[0]);
@@ -1781,8 +1783,6 @@ namespace MITETOR.Tests
             finally
             {
                 Schliessen(finanzen);
-                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
-                    editor.Dispose();
             }
 
             Assert.All(mahnungen, m => Assert.Contains("Mahnung 100410 an Kunde 100410", start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(Gespeichert(m).docID)?.RtfText));
@@ -1842,8 +1842,6 @@ namespace MITETOR.Tests
             finally
             {
                 Schliessen(finanzen);
-                foreach (var editor in Application.OpenForms.OfType<MITETOR.userControls.K3WordEditorWrapperFinanzen>().ToList())
-                    editor.Dispose();
             }
 
             var schein = Gespeichert(rechnung);
