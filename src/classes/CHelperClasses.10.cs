@@ -175,9 +175,7 @@ namespace MITETOR.classes
                     newItem.Textbaustein2 = currentWork.TextBaustein2;
                     newItem.Textbaustein3 = currentWork.TextBaustein3;
                     newItem.Textbaustein4 = currentWork.TextBaustein4;
-                    // The Primary field takes its value from multiSelectableItemsSecondary, so the
-                    // Primary and Secondary fields of every seeded entry start out equal.
-                    newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                    newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                     newItem.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                     newItem.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                     newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
@@ -196,7 +194,7 @@ namespace MITETOR.classes
                     newItem.Textbaustein2 = currentWork.TextBaustein2;
                     newItem.Textbaustein3 = currentWork.TextBaustein3;
                     newItem.Textbaustein4 = currentWork.TextBaustein4;
-                    newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                    newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                     newItem.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                     newItem.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                     newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
@@ -215,7 +213,7 @@ namespace MITETOR.classes
                     newItem.Textbaustein2 = currentWork.TextBaustein2;
                     newItem.Textbaustein3 = currentWork.TextBaustein3;
                     newItem.Textbaustein4 = currentWork.TextBaustein4;
-                    newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                    newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                     newItem.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                     newItem.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                     newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
@@ -235,7 +233,7 @@ namespace MITETOR.classes
                     newItem.Textbaustein2 = currentWork.TextBaustein2;
                     newItem.Textbaustein3 = currentWork.TextBaustein3;
                     newItem.Textbaustein4 = currentWork.TextBaustein4;
-                    newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                    newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                     newItem.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                     newItem.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                     newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
@@ -267,7 +265,7 @@ namespace MITETOR.classes
                         newItem.Textbaustein2 = currentWork.TextBaustein2;
                         newItem.Textbaustein3 = currentWork.TextBaustein3;
                         newItem.Textbaustein4 = currentWork.TextBaustein4;
-                        newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                        newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                         newItem.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                         newItem.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                         newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
@@ -288,7 +286,7 @@ namespace MITETOR.classes
                         newItem.Textbaustein2 = currentWork.TextBaustein2;
                         newItem.Textbaustein3 = currentWork.TextBaustein3;
                         newItem.Textbaustein4 = currentWork.TextBaustein4;
-                        newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                        newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                         newItem.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                         newItem.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                         newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
@@ -309,7 +307,7 @@ namespace MITETOR.classes
                         newItem.Textbaustein2 = currentWork.TextBaustein2;
                         newItem.Textbaustein3 = currentWork.TextBaustein3;
                         newItem.Textbaustein4 = currentWork.TextBaustein4;
-                        newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                        newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                         newItem.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                         newItem.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                         newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
@@ -333,7 +331,7 @@ namespace MITETOR.classes
                         newItem.Textbaustein2 = currentWork.TextBaustein2;
                         newItem.Textbaustein3 = currentWork.TextBaustein3;
                         newItem.Textbaustein4 = currentWork.TextBaustein4;
-                        newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                        newItem.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                         newItem.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                         newItem.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                         newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
@@ -360,7 +358,7 @@ namespace MITETOR.classes
                         item.Textbaustein2 = currentWork.TextBaustein2;
                         item.Textbaustein3 = currentWork.TextBaustein3;
                         item.Textbaustein4 = currentWork.TextBaustein4;
-                        item.multiSelectableItemsPrimary = currentWork.multiSelectableItemsSecondary;
+                        item.multiSelectableItemsPrimary = currentWork.multiSelectableItemsPrimary;
                         item.multiSelectableItemsSecondary = currentWork.multiSelectableItemsSecondary;
                         item.multiSelectableItemsTertiary = currentWork.multiSelectableItemsTertiary;
                         item.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;

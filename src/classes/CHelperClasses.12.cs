@@ -45,7 +45,7 @@ namespace MITETOR.classes
 				eintrag.Textbaustein3 = p.TextBaustein3;
 				eintrag.Textbaustein4 = p.TextBaustein4;
 				eintrag.underTitel = p.underTitel;
-				eintrag.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+				eintrag.multiSelectableItemsPrimary = p.multiSelectableItemsPrimary;
 				eintrag.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
 				eintrag.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
 				eintrag.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;
@@ -86,9 +86,7 @@ namespace MITETOR.classes
 				d.Textbaustein2 = p.TextBaustein2;
 				d.Textbaustein3 = p.TextBaustein3;
 				d.Textbaustein4 = p.TextBaustein4;
-				// Primary takes its value from multiSelectableItemsSecondary, as in every other
-				// copy in this method. Secondary is set from the same property on the next line.
-				d.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+				d.multiSelectableItemsPrimary = p.multiSelectableItemsPrimary;
 				d.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
 				d.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
 				d.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;
@@ -106,7 +104,7 @@ namespace MITETOR.classes
 				d.Textbaustein2 = p.TextBaustein2;
 				d.Textbaustein3 = p.TextBaustein3;
 				d.Textbaustein4 = p.TextBaustein4;
-				d.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+				d.multiSelectableItemsPrimary = p.multiSelectableItemsPrimary;
 				d.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
 				d.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
 				d.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;
@@ -124,7 +122,7 @@ namespace MITETOR.classes
 				d.Textbaustein2 = p.TextBaustein2;
 				d.Textbaustein3 = p.TextBaustein3;
 				d.Textbaustein4 = p.TextBaustein4;
-				d.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+				d.multiSelectableItemsPrimary = p.multiSelectableItemsPrimary;
 				d.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
 				d.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
 				d.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;
@@ -142,7 +140,7 @@ namespace MITETOR.classes
 				d.Textbaustein2 = p.TextBaustein2;
 				d.Textbaustein3 = p.TextBaustein3;
 				d.Textbaustein4 = p.TextBaustein4;
-				d.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+				d.multiSelectableItemsPrimary = p.multiSelectableItemsPrimary;
 				d.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
 				d.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
 				d.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;
@@ -177,7 +175,7 @@ namespace MITETOR.classes
 						        Textbaustein2 = p.TextBaustein2,
 						        Textbaustein3 = p.TextBaustein3,
 						        Textbaustein4 = p.TextBaustein4,
-						        multiSelectableItemsPrimary = p.multiSelectableItemsSecondary,
+						        multiSelectableItemsPrimary = p.multiSelectableItemsPrimary,
 						        multiSelectableItemsSecondary = p.multiSelectableItemsSecondary,
 						        multiSelectableItemsTertiary = p.multiSelectableItemsTertiary,
 						        multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary
@@ -200,7 +198,7 @@ namespace MITETOR.classes
 						        Textbaustein2 = p.TextBaustein2,
 						        Textbaustein3 = p.TextBaustein3,
 						        Textbaustein4 = p.TextBaustein4,
-						        multiSelectableItemsPrimary = p.multiSelectableItemsSecondary,
+						        multiSelectableItemsPrimary = p.multiSelectableItemsPrimary,
 						        multiSelectableItemsSecondary = p.multiSelectableItemsSecondary,
 						        multiSelectableItemsTertiary = p.multiSelectableItemsTertiary,
 						        multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary
@@ -222,7 +220,7 @@ namespace MITETOR.classes
 					d.Textbaustein2 = p.TextBaustein2;
 					d.Textbaustein3 = p.TextBaustein3;
 					d.Textbaustein4 = p.TextBaustein4;
-					d.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+					d.multiSelectableItemsPrimary = p.multiSelectableItemsPrimary;
 					d.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
 					d.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
 					d.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;
@@ -245,7 +243,7 @@ namespace MITETOR.classes
 					d.Textbaustein2 = p.TextBaustein2;
 					d.Textbaustein3 = p.TextBaustein3;
 					d.Textbaustein4 = p.TextBaustein4;
-					d.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+					d.multiSelectableItemsPrimary = p.multiSelectableItemsPrimary;
 					d.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
 					d.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
 					d.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;
@@ -272,7 +270,7 @@ namespace MITETOR.classes
 					a.Textbaustein2 = p.TextBaustein2;
 					a.Textbaustein3 = p.TextBaustein3;
 					a.Textbaustein4 = p.TextBaustein4;
-					a.multiSelectableItemsPrimary = p.multiSelectableItemsSecondary;
+					a.multiSelectableItemsPrimary = p.multiSelectableItemsPrimary;
 					a.multiSelectableItemsSecondary = p.multiSelectableItemsSecondary;
 					a.multiSelectableItemsTertiary = p.multiSelectableItemsTertiary;
 					a.multiSelectableItemsQuaternary = p.multiSelectableItemsQuaternary;

@@ -61,7 +61,7 @@ namespace MITETOR.classes
                     // The four multiSelectable fields are copied in the same way for every
                     // language item in this method. Any change here must be repeated in each block
                     // to keep the items alike.
-                    temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                    temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                     temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                     temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                     temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;
@@ -87,7 +87,7 @@ namespace MITETOR.classes
                     temp.Textbaustein4 = poolEntry.TextBaustein4;
                     temp.underTitel = poolEntry.underTitel;
 
-                    temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                    temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                     temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                     temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                     temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;
@@ -113,7 +113,7 @@ namespace MITETOR.classes
                     temp.Textbaustein4 = poolEntry.TextBaustein4;
                     temp.underTitel = poolEntry.underTitel;
 
-                    temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                    temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                     temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                     temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                     temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;
@@ -139,7 +139,7 @@ namespace MITETOR.classes
                     temp.Textbaustein4 = poolEntry.TextBaustein4;
                     temp.underTitel = poolEntry.underTitel;
 
-                    temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                    temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                     temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                     temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                     temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;
@@ -187,7 +187,7 @@ namespace MITETOR.classes
                         temp.Textbaustein4 = poolEntry.TextBaustein4;
                         temp.underTitel = poolEntry.underTitel;
 
-                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                         temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                         temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                         temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;
@@ -217,7 +217,7 @@ namespace MITETOR.classes
                         temp.Textbaustein4 = poolEntry.TextBaustein4;
                         temp.underTitel = poolEntry.underTitel;
 
-                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                         temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                         temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                         temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;
@@ -247,7 +247,7 @@ namespace MITETOR.classes
                         temp.Textbaustein4 = poolEntry.TextBaustein4;
                         temp.underTitel = poolEntry.underTitel;
 
-                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                         temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                         temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                         temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;
@@ -279,7 +279,7 @@ namespace MITETOR.classes
                         temp.Textbaustein4 = poolEntry.TextBaustein4;
                         temp.underTitel = poolEntry.underTitel;
 
-                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                         temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                         temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                         temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;
@@ -317,7 +317,7 @@ namespace MITETOR.classes
                         temp.Textbaustein4 = poolEntry.TextBaustein4;
                         temp.underTitel = poolEntry.underTitel;
 
-                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsSecondary;
+                        temp.multiSelectableItemsPrimary = poolEntry.multiSelectableItemsPrimary;
                         temp.multiSelectableItemsSecondary = poolEntry.multiSelectableItemsSecondary;
                         temp.multiSelectableItemsTertiary = poolEntry.multiSelectableItemsTertiary;
                         temp.multiSelectableItemsQuaternary = poolEntry.multiSelectableItemsQuaternary;

@@ -213,6 +213,9 @@ namespace MITETOR.Tests
             // Turned on as the program's start does with the multilingual interface set.
             eigenschaften.nutzeMultilingualInterface = KursOrganizer.CProperties.boolVal.ja;
             languageChoise.useMultiLanguageSupport = true;
+            var eintrag = new KursOrganizer.classes.multiSelectableItem { descriptionDE = "Anfänger", descriptionEN = "Beginners" };
+            var primaer = multiPurposeItems.multiSelectableItemsList.dataMultiSelectablePrimary;
+            primaer.Add(eintrag);
             try
             {
                 using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
@@ -221,7 +224,11 @@ namespace MITETOR.Tests
                     var sprache = Feld<LookUpEdit>(tarife, "lookUpEditsprache");
                     Klick(tarife, "lblNeuerDatensatz");
                     bezeichnung.Text = name;
+                    Feld<CheckedListBoxControl>(tarife, "chkMultiSelectableItemsPrimary").Items[primaer.Count - 1].CheckState = CheckState.Checked;
                     Assert.Empty(MitDialogen(() => Klick(tarife, "lblSave")));
+                    // The entries made for the new tariff start with its selection of the first list.
+                    var neu = new XPQuery<tblMitgliedschaft>(start.AusDerDatenbank()).Single(t => t.Description == name);
+                    Assert.All(neu.getLanguages.LanguageDataMitgliedschaften, e => Assert.Contains("Anfänger", e.multiSelectableItemsPrimary));
                     // en: a language the new tariff has no entry for (it gets German, English, Dutch and Automatic).
                     sprache.EditValue = languageChoise.languages.en;
                     bezeichnung.Text = "Dance class";
@@ -240,6 +247,7 @@ namespace MITETOR.Tests
             {
                 eigenschaften.nutzeMultilingualInterface = vorher;
                 languageChoise.useMultiLanguageSupport = false;
+                primaer.Remove(eintrag);
             }
             var gespeichert = new XPQuery<tblMitgliedschaft>(start.AusDerDatenbank()).Single(t => t.Description == name);
             Assert.Equal("Dance class", gespeichert.getLanguages.LanguageDataMitgliedschaften.Single(e => e.language == languageChoise.languages.en).Description);
