@@ -39,6 +39,7 @@ namespace MITETOR.helperForms
                     .OrderBy(c => c.LessonNumber)
                     .ThenBy(c => c.StartTimeAgenda)
                     .ToList();
+                bool agendaRebuilt = false;
 
 				// Rebuilds only when templates exist and there are at least as many sessions as
 				// AnzahlEinheiten.
@@ -46,6 +47,7 @@ namespace MITETOR.helperForms
 				{
 					if (XtraMessageBox.Show(this, TLS_Agendagefunden, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
+						agendaRebuilt = true;
 						//damit die Liste der AgendalinkpoolAgendaBasicLines auch in der richtigen Reihenfolge angezeigt wird 
 
 						var bt = pool.AgendaEditorKurspoolReferences
@@ -95,7 +97,8 @@ namespace MITETOR.helperForms
 					XtraMessageBox.Show(this, TLS_AnzahlKursgrundlagengroesser);
 
                 //delete old one
-                DevExpress.Xpo.XpoDefault.Session.Delete(newAgenda);
+                if (agendaRebuilt)
+                    DevExpress.Xpo.XpoDefault.Session.Delete(newAgenda);
 
 
                 // Rebinds the grids after the entries have been created and deleted.

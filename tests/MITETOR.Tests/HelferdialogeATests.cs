@@ -123,11 +123,17 @@ namespace MITETOR.Tests
         {
             var kurs = Kurs(2, "Erste Hilfe");
             var pool = kurs.KursIDReftblKursPool;
-            foreach (var (einheit, stunde, minute) in new[] { (1, 9, 0), (1, 10, 15), (2, 9, 0) })
-                new AgendaEditorKurspool(XpoDefault.Session) { PoolReference = pool, LessonNumber = einheit, StartTimeAgenda = new DateTime(1753, 1, 1, stunde, minute, 0), EndTimeAgenda = new DateTime(1753, 1, 1, stunde + 1, minute, 0), Content = "Teil " + einheit }.Save();
             var termine = kurs.KursTimeLine.OrderBy(t => t.StartTime).ToList();
             var alt = new AgendaEditorKursTimeline(XpoDefault.Session) { TimelineReference = termine[0], LessonNumber = 1, StartTimeAgenda = termine[0].StartTime, Content = "alt" };
             alt.Save();
+            using (var editor = Zeige(new AgendaEditor(termine)))
+            {
+                // Without an agenda of the course type nothing is rebuilt, and the dates keep theirs.
+                Assert.Equal(2, MitDialogen(() => Klick(editor, "labelControlSyncAgenda"), DialogResult.Yes).Count);
+                Assert.Equal(1, Feld<GridView>(editor, "gridView1").RowCount);
+            }
+            foreach (var (einheit, stunde, minute) in new[] { (1, 9, 0), (1, 10, 15), (2, 9, 0) })
+                new AgendaEditorKurspool(XpoDefault.Session) { PoolReference = pool, LessonNumber = einheit, StartTimeAgenda = new DateTime(1753, 1, 1, stunde, minute, 0), EndTimeAgenda = new DateTime(1753, 1, 1, stunde + 1, minute, 0), Content = "Teil " + einheit }.Save();
 
             using (var editor = Zeige(new AgendaEditor(termine)))
             {
