@@ -52,12 +52,12 @@ namespace MITETOR.helperForms
             else
                 dateEditKuendigungseingang.DateTime = DateTime.MinValue;
 
-            // With no stored effective date the editor shows today, and pressing OK will save
-            // today as the cancellation date.
+            // With no stored effective date the editor also shows DateTime.MinValue, which stands
+            // for "not cancelled".
             if(tarifIntern.DateToCancelTheContract.HasValue)
                 dateEditKuendigungZum.DateTime = tarifIntern.DateToCancelTheContract.Value;
             else
-                dateEditKuendigungZum.DateTime = DateTime.Today;
+                dateEditKuendigungZum.DateTime = DateTime.MinValue;
 
 
             dateEditStart.DateTime = tarifIntern.FromDate;
@@ -138,11 +138,10 @@ namespace MITETOR.helperForms
                 tarifIntern.FromDate = dateEditStart.DateTime;
                 tarifIntern.Expired = checkEditExpired.Checked;
                 tarifIntern.isFinalAccounted = checkEditFinalAccounted.Checked;
-                // Both cancellation dates are always written back, so a contract with no
-                // cancellation receipt gets DateTime.MinValue and one with no effective date gets
-                // the date shown as today.
+                // Both cancellation dates are written back: the receipt date as shown
+                // (DateTime.MinValue for none), an empty effective date as no date.
                 tarifIntern.dateQuitedOutOfConract = dateEditKuendigungseingang.DateTime;
-                tarifIntern.DateToCancelTheContract = dateEditKuendigungZum.DateTime;
+                tarifIntern.DateToCancelTheContract = dateEditKuendigungZum.DateTime == DateTime.MinValue ? (DateTime?)null : dateEditKuendigungZum.DateTime;
                 tarifIntern.QuitByCustomer = checkEditDurchKundeGekuendigt.Checked;
                 tarifIntern.ContractQuitReason = cbKündigungsgrund.Text;
 
@@ -154,18 +153,20 @@ namespace MITETOR.helperForms
                 }
 
                 tarifIntern.Save();
-                // Any exception from committing the unit of work is swallowed, so the dialog still
-                // closes with OK even if nothing reached the database; Save alone only marks the
-                // object within its session.
+                // An exception from committing the unit of work is shown and the dialog stays
+                // open; within a UnitOfWork, Save alone only marks the object.
                 try
                 {
-                    // The cast assumes the contract was loaded through a UnitOfWork; a plain
-                    // Session makes the cast throw, which the surrounding catch absorbs.
-                    UnitOfWork uow = (UnitOfWork)tarifIntern.Session;
-                    uow.CommitChanges();
+                    // A plain Session has already written the object in Save, so only a
+                    // UnitOfWork needs a commit.
+                    UnitOfWork uow = tarifIntern.Session as UnitOfWork;
+                    if (uow != null)
+                        uow.CommitChanges();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    XtraMessageBox.Show(this, ex.Message);
+                    return;
                 }
                 DialogResult = DialogResult.OK;
             }
@@ -317,8 +318,13 @@ namespace MITETOR.helperForms
             if (nmkt == null)
                 return;
 
-            // Text that is not a number throws here; only ids added in loadForm are expected.
-            int no = Convert.ToInt32(cbEdit.Text);
+            // Text that is not a number is rejected; only ids added in loadForm are expected.
+            int no;
+            if (!int.TryParse(cbEdit.Text, out no))
+            {
+                e.Cancel = true;
+                return;
+            }
             nmkt.VerrechnungsID = dbLookUp.getTarifByID(no);
 
             if(globaleWerte.Instance().nutzeReplikation)

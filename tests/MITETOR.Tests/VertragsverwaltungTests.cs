@@ -492,12 +492,15 @@ namespace MITETOR.Tests
                     Assert.Equal(3, liste.RowCount);
                     liste.FocusedRowHandle = Enumerable.Range(0, liste.RowCount).Single(i => liste.GetRow(i) == gebucht[1]);
                     Assert.Single(MitDialogen(() => Klick(form, "simpleButtonDelete"), DialogResult.Yes));
+                    Assert.Empty(MitDialogen(() => Klick(form, "btnOK")));
                 }
             }
             finally
             {
                 rechte.TeilnehmerTerminNachtragen = KursOrganizer.UserProperties.RechteInvers.keinRecht;
             }
+            // OK on a contract without cancellation leaves it uncancelled.
+            Assert.Null(programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife).DateToCancelTheContract);
 
             var jetzt = new XPQuery<tblNMKurseTeilnehmer>(programm.AusDerDatenbank()).Where(n => n.GuidIDKurs == kurs.GuidKursID).ToList();
             Assert.Equal(new[] { termine[0].AutoIDKursDates, termine[2].AutoIDKursDates }, jetzt.Select(n => n.RefIDtblKursTimeline.AutoIDKursDates).OrderBy(i => i));
