@@ -66,6 +66,14 @@ namespace MITETOR
                 decimal sumproAnteil = 0M;
                 decimal summmeBrutto = 0M;
 
+                // Nothing left to settle in this period: no entry is written and no credit number is drawn.
+                if (!lstAbrechnung.Any(c => c.inAbrechnungEingetragen == false && (c.Anwesend == true || (c.isKrankheitstag == true && ZuschlaegeWochentage.LohnFortZahlungKrankheitsFall == CZuschlaegeWochentage.krankheitsAbschlag.gutschriftMitAbrechnung))))
+                {
+                    XtraMessageBox.Show(this, TLS_KeineneuenAbrechnungsdaten);
+                    gridControlMonatsAbrechnung.DataSource = lstAbrechnung;
+                    return;
+                }
+
                 // One credit number is drawn for the whole run and shared by every session settled
                 // here and by the payout entry through GroupForGutschrift.
                 int abrechnungsNr = K3Daten.HelperClassStreamHelper.CashGutschriftsnummernCheck(DevExpress.Xpo.XpoDefault.Session, K3Daten.gutschriftsChooser.Personalabrechung);
@@ -382,10 +390,10 @@ namespace MITETOR
                         cashT.dateCreateCashTermine = System.DateTime.Now;
                         cashT.Ausfuehrungstermin = System.DateTime.Today;
                         cashT.CashBetrag = Brutto;
-                        // Bank details and Besteller are still taken from the instructor refTn,
-                        // while the tariff row points to the organiser.
-                        refTn.TeilnehmerBank.Load();
-                        if (refTn.TeilnehmerBank.Count == 0)
+                        // Bank details and Besteller are taken from the organiser address, like
+                        // the tariff row.
+                        veranstalteradresse.TeilnehmerBank.Load();
+                        if (veranstalteradresse.TeilnehmerBank.Count == 0)
                         {
                             // The booking note always uses the month text here, whatever the
                             // billing period setting.
@@ -393,7 +401,7 @@ namespace MITETOR
                         }
                         else
                         {
-                            K3Daten.tblKonto _refAkonto = refTn.TeilnehmerBank[0];
+                            K3Daten.tblKonto _refAkonto = veranstalteradresse.TeilnehmerBank[0];
                             cashT.Bank = _refAkonto.Bank;
                             cashT.Blz = _refAkonto.Blz;
                             cashT.Konto = _refAkonto.Konto;
@@ -417,7 +425,7 @@ namespace MITETOR
                         cashT.inBuchhaltungUebertragen = false;
                         cashT.entwertet = false;
                         cashT.forDeletion = false;
-                        cashT.Besteller = refTn;
+                        cashT.Besteller = veranstalteradresse;
                         cashT.GroupForGutschrift = abrechnungsNr;
                         cashT.inBuchhaltungUebertragenKasse = false;
                         cashT.UmsatzSteuerHauptbetrag = Brutto - sumproAnteil;

@@ -64,6 +64,8 @@ namespace MITETOR.Tests
                 Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)Feld<DevExpress.XtraGrid.GridControl>(seite, "gridControlMonatsAbrechnung").MainView).RowCount);
                 var fragen = MitDialogen(() => Klick(seite, "lblCreateAbrechnungFor"), DialogResult.Yes);
                 Assert.Contains("Leiter, Lena im Monat " + monat.Year + "/" + monat.Month, Assert.Single(fragen));
+                // A second run of the settled month says there is nothing new and writes no further payout.
+                Assert.Equal(2, MitDialogen(() => Klick(seite, "lblCreateAbrechnungFor"), DialogResult.Yes).Count);
             }
             finally
             {
@@ -77,6 +79,40 @@ namespace MITETOR.Tests
             Assert.Equal((true, 120m, gespeichert[0].AbrechnungsID), (gutschrift.Auszahlung, gutschrift.CashBetrag, gutschrift.GroupForGutschrift));
             Assert.Equal(2, gutschrift.AnzeigeString.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).Length);
             Assert.True(gutschrift.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung);
+        }
+
+        [Fact]
+        public void TheCommissionOfAMonthIsPaidToTheLeadersOrganiserAndHisAccount()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-11);
+            var termine = Kursleiter("Provision, Paul", "PV-" + Guid.NewGuid().ToString("N").Substring(0, 6), 40m, monat, 4);
+            tblTeilnehmer leiter = termine[0].RefIDtblTeilnehmer;
+            var veranstalter = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Veranstalter, Vera", Nachname = "Veranstalter", Vorname = "Vera" };
+            veranstalter.Save();
+            new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = veranstalter, IBANCode = "DE89370400440532013000" }.Save();
+            new tblKonto(XpoDefault.Session) { RefTotblTeilnehmerKTO = leiter, IBANCode = "DE02120300000000202051" }.Save();
+            leiter.Reference = veranstalter.TNID;
+            leiter.Save();
+            termine[0].ProvisionsGebuehr = 7.5m;
+            termine[0].Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var (regel, modus) = (einstellungen.PersonalAbrechnungProvisionsregeln, einstellungen.KursleiterAbrechnungsmodus);
+            einstellungen.PersonalAbrechnungProvisionsregeln = CProperties.provisionsEintragBeiPersonalAbrechnung.ProvisionAlsZahlungEintragen;
+            einstellungen.KursleiterAbrechnungsmodus = CProperties.KundenKursleiterAbrechnung.KursleiterMonatsabrechnungsmodus;
+            try
+            {
+                var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+                Feld<LookUpEdit>(seite, "lookUpEditSelectMonat").EditValue = monat.Year + "/" + monat.Month;
+                Feld<LookUpEdit>(seite, "lookUpEditPersonenMonat").EditValue = leiter.TNID;
+                Assert.Single(MitDialogen(() => Klick(seite, "lblCreateAbrechnungFor"), DialogResult.Yes));
+            }
+            finally
+            {
+                (einstellungen.PersonalAbrechnungProvisionsregeln, einstellungen.KursleiterAbrechnungsmodus) = (regel, modus);
+            }
+
+            var provision = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Single(c => c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == veranstalter.TNID);
+            Assert.Equal((7.5m, veranstalter.TNID, "DE89370400440532013000"), (provision.CashBetrag, provision.Besteller.TNID, provision.IBANKunde));
         }
 
         /// <summary>The month tab of the settlement screen showing the dates of the chosen leader in the chosen month.</summary>
