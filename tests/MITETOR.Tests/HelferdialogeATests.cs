@@ -262,7 +262,7 @@ namespace MITETOR.Tests
                 var eintrag = new XPQuery<tblGlobalWaitingList>(db).Single(w => w.idTeilnehmer == person.TNID);
                 Assert.Equal(("Möchte in den Kurs", kurs.KursIDReftblKursPool.IDKursPool, kurs.KursRaumID.tblKursstandorte.KursStandortID, new DateTime(2027, 1, 15), start.Benutzer.Loginname),
                     (eintrag.Headline, eintrag.idKursart, eintrag.idLocation, eintrag.TerminFindenZum, eintrag.AufgenommenVon));
-                // The booking screen lists open entries of a course by this field (Booking.2.cs).
+                // The booking screen lists open entries of a course by this field (Booking.LoadForm.cs).
                 Assert.Single(new XPQuery<tblGlobalWaitingList>(db).Where(w => w.Erledigt == false && w.GuidSpeziellerKurs == kurs.GuidKursID));
             }
         }
