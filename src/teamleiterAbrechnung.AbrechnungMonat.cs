@@ -64,7 +64,7 @@ namespace MITETOR
                 string Buchungshinweis = string.Empty;
 
                 decimal sumproAnteil = 0M;
-                decimal summmeBrutto = 0M;
+                decimal summeNetto = 0M;
 
                 // Nothing left to settle in this period: no entry is written and no credit number is drawn.
                 if (!lstAbrechnung.Any(c => c.inAbrechnungEingetragen == false && (c.Anwesend == true || (c.isKrankheitstag == true && ZuschlaegeWochentage.LohnFortZahlungKrankheitsFall == CZuschlaegeWochentage.krankheitsAbschlag.gutschriftMitAbrechnung))))
@@ -85,10 +85,9 @@ namespace MITETOR
                     if (tmp.Anwesend == true && tmp.inAbrechnungEingetragen == false)
                     {
                         // sumproAnteil collects the commission share for the optional second
-                        // entry; summmeBrutto is the instructor's net amount, base plus surcharge,
-                        // despite its name.
+                        // entry; summeNetto is the instructor's net amount, base plus surcharge.
                         sumproAnteil = sumproAnteil + tmp.provisionsBetrag;
-                        summmeBrutto = summmeBrutto + tmp.genutzerBetrag + tmp.Zuschlag;
+                        summeNetto = summeNetto + tmp.genutzerBetrag + tmp.Zuschlag;
                         // The wrapper flag is set before the sick-day check below, so a session
                         // that is both attended and a sick day is counted only once.
                         tmp.inAbrechnungEingetragen = true;
@@ -126,7 +125,7 @@ namespace MITETOR
                         if (tmp.isKrankheitstag == true && tmp.inAbrechnungEingetragen == false)
                         {
                             sumproAnteil = sumproAnteil + tmp.provisionsBetrag;
-                            summmeBrutto = summmeBrutto + tmp.genutzerBetrag + tmp.Zuschlag;
+                            summeNetto = summeNetto + tmp.genutzerBetrag + tmp.Zuschlag;
                             tmp.inAbrechnungEingetragen = true;
                             tmp.Abrechnungsnummer = abrechnungsNr;
                             K3Daten.tblNMKurseTeilnehmer kt = tmp.Datensatz;
@@ -182,11 +181,11 @@ namespace MITETOR
                     K3Daten.tblDebitorenKreditorenManagement _dbTN = refTn.DebitorenKreditoren[0];
                     if (_dbTN.Vorsteuerabzug == true && PropertiesK3.PropertiesClass.AbrechnungInWaehrung == KursOrganizer.CProperties.Waehrung.CHF) ust = _dbTN.VATCourseleader;
                 }
-                decimal Brutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(summmeBrutto, ust, MITETOR.classes.publicProperties.Instance().PropertiesClass);
+                decimal Brutto = KursOrganizer.classes.BruttoNetto.getCalculatedBruttoValue(summeNetto, ust, MITETOR.classes.publicProperties.Instance().PropertiesClass);
                 // Clone copies only the schema of the VAT table, so the single row added next is
                 // the only detail line.
                 dtUmsatzsteuer = K3Daten.HelperClassStreamHelper.createdtUmsatzsteuer().Clone();
-                dtUmsatzsteuer = K3Daten.HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatzsteuer, summmeBrutto, ust, true);
+                dtUmsatzsteuer = K3Daten.HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatzsteuer, summeNetto, ust, true);
 
                 if (K3Daten.globaleWerte.Instance().nutzeReplikation == true)
                 {
@@ -235,7 +234,7 @@ namespace MITETOR
                 cashT.Barzahlung = false;
                 cashT.isProcessedCashTermine = false;
                 cashT.processedSpecialESR = false;
-                cashT.OriginalNetto = summmeBrutto;
+                cashT.OriginalNetto = summeNetto;
                 cashT.ReferenzTeilnehmerTarif = ograp;
                 cashT.AnzeigeString = Buchungshinweis;
                 cashT.Mahnstufe = 0;
@@ -249,7 +248,7 @@ namespace MITETOR
                 cashT.inBuchhaltungUebertragenKasse = false;
                 // The stored VAT amount is the difference between gross and net, so it is 0
                 // whenever ust is 0.
-                cashT.UmsatzSteuerHauptbetrag = Brutto - summmeBrutto;
+                cashT.UmsatzSteuerHauptbetrag = Brutto - summeNetto;
                 cashT.Zahlart = "personal Abrechnungsmethode";
                 // Saved before the payment-slip codes are generated because they use
                 // AutoIDCashTermin, which the first save assigns.

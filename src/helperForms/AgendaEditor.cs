@@ -34,7 +34,7 @@ namespace MITETOR.helperForms
 
                 // ToList runs the query now, before any new entry is saved, so the delete further
                 // down removes only the entries that existed before this rebuild.
-                var newAgenda = new XPQuery<AgendaEditorKursTimeline>(DevExpress.Xpo.XpoDefault.Session)
+                var oldAgenda = new XPQuery<AgendaEditorKursTimeline>(DevExpress.Xpo.XpoDefault.Session)
                     .Where(c => datesInts.Contains(c.TimelineReference.AutoIDKursDates))
                     .OrderBy(c => c.LessonNumber)
                     .ThenBy(c => c.StartTimeAgenda)
@@ -98,7 +98,7 @@ namespace MITETOR.helperForms
 
                 //delete old one
                 if (agendaRebuilt)
-                    DevExpress.Xpo.XpoDefault.Session.Delete(newAgenda);
+                    DevExpress.Xpo.XpoDefault.Session.Delete(oldAgenda);
 
 
                 // Rebinds the grids after the entries have been created and deleted.
