@@ -12,7 +12,7 @@ using static MITETOR.Tests.Bedienung;
 
 namespace MITETOR.Tests
 {
-    /// <summary>The booking of tariffs and the other booking dialogs of P10.</summary>
+    /// <summary>The booking of tariffs and the other booking dialogs.</summary>
     [Collection("Programm")]
     public class BuchungstarifeTests
     {

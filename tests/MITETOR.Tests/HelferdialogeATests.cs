@@ -14,7 +14,7 @@ using static MITETOR.Tests.Bedienung;
 
 namespace MITETOR.Tests
 {
-    /// <summary>The helper dialogs of P13: to-dos, agenda, credit points, custom data lists, the global waiting list.</summary>
+    /// <summary>Helper dialogs: to-dos, agenda, credit points, custom data lists, the global waiting list.</summary>
     [Collection("Programm")]
     public class HelferdialogeATests
     {

@@ -15,7 +15,7 @@ using static MITETOR.Tests.Bedienung;
 
 namespace MITETOR.Tests
 {
-    /// <summary>The helper dialogs of P14: the date list of a course, room order, web rows of unscheduled courses, the rich text edit form.</summary>
+    /// <summary>Further helper dialogs: the date list of a course, room order, web rows of unscheduled courses, the rich text edit form.</summary>
     [Collection("Programm")]
     public class HelferdialogeBTests
     {

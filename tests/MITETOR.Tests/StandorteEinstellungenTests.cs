@@ -12,7 +12,7 @@ using static MITETOR.Tests.Bedienung;
 
 namespace MITETOR.Tests
 {
-    /// <summary>Locations, settings, statistics, certificates, SMS and the other screens of P16.</summary>
+    /// <summary>Locations, settings, statistics, certificates, SMS and other screens.</summary>
     [Collection("Programm")]
     public class StandorteEinstellungenTests
     {

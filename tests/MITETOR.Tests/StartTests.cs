@@ -14,7 +14,7 @@ using static MITETOR.Tests.Bedienung;
 namespace MITETOR.Tests
 {
     /// <summary>
-    /// The start (P00): the main form stops at the licence check; what it does behind the check
+    /// The start: the main form stops at the licence check; what it does behind the check
     /// is driven through its own members on a main form that stopped there.
     /// </summary>
     [Collection("Programm")]
