@@ -594,7 +594,7 @@ namespace MITETOR
         private void gridAnsprechpartner_Click(object sender, EventArgs e)
         {
             // With no focused contact row there is nothing to open.
-            DataRow drRow = (DataRow)this.gridAnsprechpartner.GetDataRow(this.gridAnsprechpartner.FocusedRowHandle);
+            DataRow drRow = this.gridAnsprechpartner.GetDataRow(this.gridAnsprechpartner.FocusedRowHandle);
 
             if (drRow == null)
                 return;
@@ -716,7 +716,7 @@ namespace MITETOR
 
         private void detaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataRow drRow = (DataRow)this.gridAnsprechpartner.GetDataRow(this.gridAnsprechpartner.FocusedRowHandle);
+            DataRow drRow = this.gridAnsprechpartner.GetDataRow(this.gridAnsprechpartner.FocusedRowHandle);
 
             if (drRow == null)
                 return;

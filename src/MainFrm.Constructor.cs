@@ -166,7 +166,7 @@ namespace MITETOR
                         {
                             dbConnectInit = new Datenbank.MSSQL.CMSSQL(settings.GetServerNameAlternative, settings.GetDatabase(), settings.GetDbUser(), settings.GetDbPassword(), settings.GetMediaDatabase(), settings.GetDbPort());
                         }
-                        webSession = new DevExpress.Xpo.Session((DevExpress.Xpo.IDataLayer)dbConnectInit.dbSessionDL());
+                        webSession = new DevExpress.Xpo.Session(dbConnectInit.dbSessionDL());
                         try
                         {
                             webSession.ExecuteQuery(@"CREATE TABLE [ToDoListsForCourses](
@@ -250,7 +250,7 @@ namespace MITETOR
                         {
                             dbConnectInit = new Datenbank.MSSQLI.CMSSQLI(settings.GetServerNameAlternative, settings.GetDatabase(), settings.GetDbUser(), settings.GetDbPassword(), settings.GetMediaDatabase(), settings.GetDbPort());
                         }
-                        webSession = new DevExpress.Xpo.Session((DevExpress.Xpo.IDataLayer)dbConnectInit.dbSessionDL());
+                        webSession = new DevExpress.Xpo.Session(dbConnectInit.dbSessionDL());
                         try
                         {
                             webSession.ExecuteQuery(@"CREATE TABLE [ToDoListsForCourses](
@@ -353,7 +353,7 @@ namespace MITETOR
 
                                 dbConnectInit = new Datenbank.MySQL.CMySQL(settings.GetServerNameAlternative, settings.GetDatabase(), settings.GetDbUser(), settings.GetDbPassword(), settings.GetMediaDatabase(), settings.GetDbPort());
                             }
-                            webSession = new DevExpress.Xpo.Session((DevExpress.Xpo.IDataLayer)dbConnectInit.dbSessionDL());
+                            webSession = new DevExpress.Xpo.Session(dbConnectInit.dbSessionDL());
                             SetFullTextSearch(webSession, settings, this.splashScreenManager1, this);
                             try
                             {
@@ -446,7 +446,7 @@ namespace MITETOR
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("Prerequisit Performance... (.mdb)");
                             dbConnectInit = new Datenbank.Access.CAccess(settings.GetDatabase() + ".mdb", settings.GetMediaDatabase() + ".mdb");
-                            if (webSession == null || !webSession.IsConnected) webSession = new DevExpress.Xpo.Session((DevExpress.Xpo.IDataLayer)dbConnectInit.dbSessionDL(true));
+                            if (webSession == null || !webSession.IsConnected) webSession = new DevExpress.Xpo.Session(dbConnectInit.dbSessionDL(true));
                         }
                         break;
                     default:

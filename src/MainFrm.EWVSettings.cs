@@ -34,7 +34,7 @@ namespace MITETOR
                 if (EWVSettingObject != null)
                 {
 
-                    MemoryStream stream = new MemoryStream(((centralStorageEngine)EWVSettingObject).doc) { Position = 0 };
+                    MemoryStream stream = new MemoryStream(EWVSettingObject.doc) { Position = 0 };
                     bformatter = new BinaryFormatter();
                     EWVClients = (KursOrganizer.EWVClientBindiglist)bformatter.Deserialize(stream);
                     MainProps.EWVclientConfigurator = EWVClients.ClientConfiguration;

@@ -137,7 +137,7 @@ namespace MITETOR
                 }
                 else
                 {
-                    csE = ((centralStorageEngine)xps[0]);
+                    csE = xps[0];
                     versionID = csE.VersionsID;
                 }
                 MemoryStream memStream = new MemoryStream();
@@ -209,7 +209,7 @@ namespace MITETOR
                 // die Properties-Datei
                 if (xps1.Count > 0)
                 {
-                    centralStorageEngine csE = ((centralStorageEngine)xps1[0]);
+                    centralStorageEngine csE = xps1[0];
                     if (versionsProperties.propertiesVersion != csE.VersionsID)
                     {
                         var bFormatter = new BinaryFormatter();
@@ -241,7 +241,7 @@ namespace MITETOR
                 xps1.Criteria = CriteriaOperator.Parse("docExt like 'AbacusProperties'");
                 if (xps1.Count > 0)
                 {
-                    centralStorageEngine csE = ((centralStorageEngine)xps1[0]);
+                    centralStorageEngine csE = xps1[0];
                     var bFormatter = new BinaryFormatter();
                     using (var memoryStreamLocal = new MemoryStream(csE.doc))
                     {
@@ -261,7 +261,7 @@ namespace MITETOR
                 xps1.Criteria = CriteriaOperator.Parse("docExt like 'KontenRahmenAbacus'");
                 if (xps1.Count > 0)
                 {
-                    centralStorageEngine csE = ((centralStorageEngine)xps1[0]);
+                    centralStorageEngine csE = xps1[0];
                     var bFormatter = new BinaryFormatter();
                     using (var memoryStreamLocal = new MemoryStream(csE.doc))
                     {
@@ -286,7 +286,7 @@ namespace MITETOR
                 xps1.Criteria = CriteriaOperator.Parse("docExt like 'DatevProperties'");
                 if (xps1.Count > 0)
                 {
-                    centralStorageEngine csE = ((centralStorageEngine)xps1[0]);
+                    centralStorageEngine csE = xps1[0];
                     IFormatter bfomater = new BinaryFormatter();
                     using (var memoryStreamLocal = new MemoryStream(csE.doc))
                     {
@@ -306,7 +306,7 @@ namespace MITETOR
                 xps1.Criteria = CriteriaOperator.Parse("docExt like 'KontenrahmenDatev'");
                 if (xps1.Count > 0)
                 {
-                    centralStorageEngine csE = ((centralStorageEngine)xps1[0]);
+                    centralStorageEngine csE = xps1[0];
                     IFormatter bfomater = new BinaryFormatter();
                     using (var memoryStreamLocal = new MemoryStream(csE.doc))
                     {
@@ -328,7 +328,7 @@ namespace MITETOR
                 xps1.Criteria = CriteriaOperator.Parse("docExt like 'LexwareProperties'");
                 if (xps1.Count > 0)
                 {
-                    centralStorageEngine csE = ((centralStorageEngine)xps1[0]);
+                    centralStorageEngine csE = xps1[0];
                     IFormatter bfomater = new BinaryFormatter();
                     using (var memoryStreamLocal = new MemoryStream(csE.doc))
                     {
@@ -348,7 +348,7 @@ namespace MITETOR
                 xps1.Criteria = CriteriaOperator.Parse("docExt like 'KontenrahmenLexware'");
                 if (xps1.Count > 0)
                 {
-                    centralStorageEngine csE = ((centralStorageEngine)xps1[0]);
+                    centralStorageEngine csE = xps1[0];
                     IFormatter bfomater = new BinaryFormatter();
                     using (var memoryStreamLocal = new MemoryStream(csE.doc))
                     {
@@ -446,7 +446,7 @@ namespace MITETOR
                     };
                     if (xpsview.Count > 0)
                     {
-                        centralStorageEngine csE = ((centralStorageEngine)xpsview[0]);
+                        centralStorageEngine csE = xpsview[0];
                         var bFormatter = new BinaryFormatter();
                         using (var memoryStreamLocal = new MemoryStream(csE.doc))
                         {
@@ -473,7 +473,7 @@ namespace MITETOR
                     };
                     if (xpsview.Count > 0)
                     {
-                        centralStorageEngine csE = ((centralStorageEngine)xpsview[0]);
+                        centralStorageEngine csE = xpsview[0];
                         var bFormatter = new BinaryFormatter();
                         using (var memoryStreamLocal = new MemoryStream(csE.doc))
                         {
@@ -686,7 +686,7 @@ namespace MITETOR
                     stream1.Close();
                     if (xpsview.Count > 0)
                     {
-                        centralStorageEngine csELegacy = ((centralStorageEngine)xpsview[0]);
+                        centralStorageEngine csELegacy = xpsview[0];
                         if (versionsProperties.legacyVersion != csELegacy.VersionsID)
                         {
                             FileInfo filout = new FileInfo(Path.Combine(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "xml"), "Legacy.xml"));

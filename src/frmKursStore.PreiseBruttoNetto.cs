@@ -256,7 +256,7 @@ namespace MITETOR
                     // collection, and this order keeps the indices that remain valid.
                     for (int i = xpNMKurseTarife.Count; i > 0; i--)
                     {
-                        tblNMKurseTarife _kt = (tblNMKurseTarife)xpNMKurseTarife[i - 1];
+                        tblNMKurseTarife _kt = xpNMKurseTarife[i - 1];
                         // When replication is used, a delete entry is recorded for every link and
                         // then for the template, using each object's repGuid before it is deleted.
                         if (_globWerte.nutzeReplikation)

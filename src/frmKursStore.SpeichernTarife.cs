@@ -345,7 +345,7 @@ namespace MITETOR
             }
             else
             {
-                this.po = (tblKursPool)this.selectedKursPoolItem;
+                this.po = this.selectedKursPoolItem;
                 // Without a selected course in editMode there is nothing to edit.
                 if (this.po == null) return;
             }
@@ -432,7 +432,7 @@ namespace MITETOR
                         {
                             // If the user answers No, the box is checked again with the guard set
                             // so this handler does not run recursively.
-                            if (XtraMessageBox.Show(this, String.Format((string)TLS_Tarifentfernen, curM.Description), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
+                            if (XtraMessageBox.Show(this, String.Format(TLS_Tarifentfernen, curM.Description), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
                             {
                                 noListBoxReload = true;
                                 this.lstAbrechnung.SetItemChecked(this.lstAbrechnung.SelectedIndex, true);

@@ -723,11 +723,11 @@ namespace MITETOR
                     else
                     {
                         var sourceItem =
-                            (tblKursPool) xpKursPoolXpoDefaultSession.Session.FindObject<tblKursPool>(
+                            xpKursPoolXpoDefaultSession.Session.FindObject<tblKursPool>(
                                 new DevExpress.Data.Filtering.BinaryOperator("IDKursPool",
                                     Convert.ToInt32(poolItem.IDKursPool)));
 
-                        ((tblKursPool) sourceItem).Session.Reload(sourceItem);
+                        sourceItem.Session.Reload(sourceItem);
                     }
 
 
@@ -772,11 +772,11 @@ namespace MITETOR
                             uow.CommitChanges();
 
                             var sourceItem =
-                                (tblKursPool) xpKursPoolXpoDefaultSession.Session.FindObject<tblKursPool>(
+                                xpKursPoolXpoDefaultSession.Session.FindObject<tblKursPool>(
                                     new DevExpress.Data.Filtering.BinaryOperator("IDKursPool",
                                         Convert.ToInt32(itemTemp.IDKursPool)));
 
-                            ((tblKursPool) sourceItem).Session.Reload(sourceItem);
+                            sourceItem.Session.Reload(sourceItem);
                         }
                     }
 

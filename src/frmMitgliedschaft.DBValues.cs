@@ -406,7 +406,7 @@ namespace MITETOR
 
             // A missing date is shown as DateTime.MinValue instead of leaving the editor's
             // previous value.
-            this.dateEditPredefienedStartDate.DateTime = mitglied.DefienedStartDate.HasValue ? (DateTime)Convert.ToDateTime(mitglied.DefienedStartDate) : DateTime.MinValue;
+            this.dateEditPredefienedStartDate.DateTime = mitglied.DefienedStartDate.HasValue ? Convert.ToDateTime(mitglied.DefienedStartDate) : DateTime.MinValue;
 
             txtExternalWebLinkToProduct.Text = mitglied.ExternalPageForProductLinking;
             chkUseExternalWebLink.Checked = mitglied.UseExternalPageForProductLinking;
@@ -414,8 +414,8 @@ namespace MITETOR
             txtMindestlaufzeit.EditValue = mitglied.MindestLaufzeitInTagen;
 
             // The voucher validity dates use the same MinValue fallback as the start date.
-            this.dateEditVoucherUseValidTill.DateTime = mitglied.VoucherValidTill.HasValue ? (DateTime)Convert.ToDateTime(mitglied.VoucherValidTill) : DateTime.MinValue;
-            this.dateEditVoucherValidFrom.DateTime = mitglied.VoucherValidFrom.HasValue ? (DateTime)Convert.ToDateTime(mitglied.VoucherValidFrom) : DateTime.MinValue;
+            this.dateEditVoucherUseValidTill.DateTime = mitglied.VoucherValidTill.HasValue ? Convert.ToDateTime(mitglied.VoucherValidTill) : DateTime.MinValue;
+            this.dateEditVoucherValidFrom.DateTime = mitglied.VoucherValidFrom.HasValue ? Convert.ToDateTime(mitglied.VoucherValidFrom) : DateTime.MinValue;
         }
 
         /// <summary>

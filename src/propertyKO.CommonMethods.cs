@@ -267,7 +267,7 @@ namespace MITETOR
                     else
                     {
                         newDoc = dv[0];
-                        iVersion = (int)newDoc.VersionsID;
+                        iVersion = newDoc.VersionsID;
                     }
                     MemoryStream ms = new MemoryStream();
                     ms = K3Daten.HelperClassStreamHelper.CreateMemoryStream(fileKontenrahmen);
@@ -376,7 +376,7 @@ namespace MITETOR
                     else
                     {
                         newDoc = dv[0];
-                        iVersion = (int)newDoc.VersionsID;
+                        iVersion = newDoc.VersionsID;
                     }
                     MemoryStream ms = new MemoryStream();
                     // The database copy is read from xml\pro.pop under the program folder, so it
@@ -418,7 +418,7 @@ namespace MITETOR
                         else
                         {
                             newDoc = dv[0];
-                            iVersion = (int)newDoc.VersionsID;
+                            iVersion = newDoc.VersionsID;
                         }
                         MemoryStream ms = new MemoryStream();
                         // The file must already exist; if it is missing, the catch shows the
@@ -472,7 +472,7 @@ namespace MITETOR
                         else
                         {
                             newDoc = dv[0];
-                            iVersion = (int)newDoc.VersionsID;
+                            iVersion = newDoc.VersionsID;
                         }
                         MemoryStream ms = new MemoryStream();
                         ms = K3Daten.HelperClassStreamHelper.CreateMemoryStream(fileKontenrahmen);
@@ -654,7 +654,7 @@ namespace MITETOR
                     else
                     {
                         newDoc = dv[0];
-                        iVersion = (int)newDoc.VersionsID;
+                        iVersion = newDoc.VersionsID;
                     }
                     MemoryStream ms = new MemoryStream();
                     ms = K3Daten.HelperClassStreamHelper.CreateMemoryStream(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "xml\\legacy.xml"));

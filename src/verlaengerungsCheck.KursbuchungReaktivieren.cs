@@ -80,7 +80,7 @@ namespace MITETOR
 
                 tarif.CountDatesLeft = timelines.Count();
                 if (tarif.GuidIDFromCourse != null)
-                    tarif.ToDate = (DateTime)tarif.GuidIDFromCourse.getRealLastDate;
+                    tarif.ToDate = tarif.GuidIDFromCourse.getRealLastDate;
 
 
                 #region Optionenthalte "Nachvorgangsrechnungslegung erlauben"

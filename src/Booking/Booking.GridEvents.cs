@@ -136,7 +136,7 @@ namespace MITETOR.Booking
                 if (rowVal == null) return;
                 if (rowVal.IsWebAnmeldungUnprocessed) return;
 
-                K3Daten.tblTarifeTeilnehmer TarifOfTeilnehmerTeilnehmerListe = (K3Daten.tblTarifeTeilnehmer)rowVal.Contract;
+                K3Daten.tblTarifeTeilnehmer TarifOfTeilnehmerTeilnehmerListe = rowVal.Contract;
                 K3Daten.tblTarifeTeilnehmer tln = rowVal.Contract;
                 K3Daten.tblTeilnehmer tlnDetails = null;
                 // Without a contract, the participant is loaded by TNID. Otherwise the contract's

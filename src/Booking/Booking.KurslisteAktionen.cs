@@ -476,7 +476,7 @@ namespace MITETOR.Booking
                     return;
                 }
                 var queryTarif = new DevExpress.Xpo.XPQuery<K3Daten.tblTarifeTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
-                K3Daten.tblTarifeTeilnehmer tarifteilnehmer = (K3Daten.tblTarifeTeilnehmer)queryTarif.Where(c => c.repGuid == main.repGuidIDFromOffer).FirstOrDefault();
+                K3Daten.tblTarifeTeilnehmer tarifteilnehmer = queryTarif.Where(c => c.repGuid == main.repGuidIDFromOffer).FirstOrDefault();
                 if (tarifteilnehmer != null)
                 {
                     e.Value = tarifteilnehmer.getOfferInformation.InvoiceReceiverTblTeilnehmer.DisplayName;

@@ -285,7 +285,7 @@ namespace MITETOR.Booking
             {
                 tblTeilnehmer teilnehmer = null;
 
-                var view = (GridView)gridViewTeilnehmerListe;
+                var view = gridViewTeilnehmerListe;
                 // The focused row of the address book is used, not the clicked row from the event
                 // arguments, so e may be null.
                 teilnehmer = (tblTeilnehmer)view.GetRow(view.FocusedRowHandle);

@@ -428,7 +428,7 @@ namespace MITETOR.Booking
         {
             // GetFocusedRow returns null when no row is focused. The candidate memo is then
             // emptied.
-            ausgewaehlteDoublette = (tblTeilnehmer)((DevExpress.XtraGrid.Views.Grid.GridView)customerListUserControl1.gridViewTeilnehmerListe).GetFocusedRow();
+            ausgewaehlteDoublette = (tblTeilnehmer)customerListUserControl1.gridViewTeilnehmerListe.GetFocusedRow();
 
             
             string memoContent = string.Empty;

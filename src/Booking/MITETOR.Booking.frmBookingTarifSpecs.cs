@@ -52,7 +52,7 @@ namespace MITETOR.Booking
 				// every instalment is marked as a payout.
 				if (tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung.Count > 0)
 				{
-					tblRechnungsbetrag rechnungsbetrag = (tblRechnungsbetrag)tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung[0];
+					tblRechnungsbetrag rechnungsbetrag = tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung[0];
 					if (!rechnungsbetrag.Rechnung)
 					{
 						auszahlung = true;

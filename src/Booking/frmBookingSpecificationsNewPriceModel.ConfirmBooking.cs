@@ -102,7 +102,7 @@ namespace MITETOR.Booking
 
                             // The cast throws if KontoRequired is null, and this loop has no catch
                             // around it.
-                            if ((bool)tt.KontoRequired) boolNurMussFelderPruefen = true;
+                            if (tt.KontoRequired) boolNurMussFelderPruefen = true;
                         }
 
                     }
@@ -126,7 +126,7 @@ namespace MITETOR.Booking
                                     BookingMethods.MultipleBuchungen = false;
                                 }
 
-                                if ((bool)tt.KontoRequired) boolNurMussFelderPruefen = true;
+                                if (tt.KontoRequired) boolNurMussFelderPruefen = true;
                             }
                         }
                         else
@@ -144,7 +144,7 @@ namespace MITETOR.Booking
                                     BookingMethods.MultipleBuchungen = false;
                                 }
 
-                                if ((bool)tt.KontoRequired) boolNurMussFelderPruefen = true;
+                                if (tt.KontoRequired) boolNurMussFelderPruefen = true;
                             }
                         }
                     }
@@ -389,9 +389,9 @@ namespace MITETOR.Booking
 				{
 					// When contract management is skipped, the tariff handed over from the booking
 					// form stands in for the contract.
-					if ((bool)BookingMethods.keineVertragsverwaltungErstellen && BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract != null) BookingMethods.ausgewaelterTarifDesTeilnehmers = BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract;
+					if (BookingMethods.keineVertragsverwaltungErstellen && BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract != null) BookingMethods.ausgewaelterTarifDesTeilnehmers = BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract;
 					ZahlungsstromBuchen(BookingMethods.ausgewaelterTarifDesTeilnehmers, BookingMethods.Teminliste, BookingMethods.main, BookingMethods.selectedZahlart, this);
-					if ((bool)BookingMethods.keineVertragsverwaltungErstellen) BookingMethods.setCourseUnitsDuringBooking(BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract, false);
+					if (BookingMethods.keineVertragsverwaltungErstellen) BookingMethods.setCourseUnitsDuringBooking(BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract, false);
 					if (MITETOR.classes.publicProperties.Instance().PropertiesClass.nutzeGutschriftsgewährungAufVerrechnungsstunden && BookingMethods.keineVertragsverwaltungErstellen == false && BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract == null) BookingMethods.setCourseUnitsDuringBooking(BookingMethods.ausgewaelterTarifDesTeilnehmers, false);
 
                     // A negative total with the stored-value setting on offers to keep the credit

@@ -105,7 +105,7 @@ namespace MITETOR.Booking
                 {
                     // If the payment method's instalment count cannot be converted to int, the
                     // booking falls back to a single payment instead of failing.
-                    anzahlZahlungen = (int)selectedZahlart.anzahlZahlungen;
+                    anzahlZahlungen = selectedZahlart.anzahlZahlungen;
                 }
                 catch
                 {
@@ -121,7 +121,7 @@ namespace MITETOR.Booking
             // invoice, every term of this booking is marked as a payout.
             if (tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung.Count > 0)
             {
-                var foundInvoices = (tblRechnungsbetrag)tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung[0];
+                var foundInvoices = tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung[0];
                 if (!foundInvoices.Rechnung)
                 {
                     boolAuszahlung = true;

@@ -88,7 +88,7 @@ namespace MITETOR.Booking
             // Prüfen, ob die erste Rechnung per Gutschrift bereits erfolgt ist --> auch alle anderen Rechnungen als Gutschrift darstellen
             if (tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung.Count > 0)
             {
-                tblRechnungsbetrag re = ((tblRechnungsbetrag)tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung[0]);
+                tblRechnungsbetrag re = tarifReferenz.gebuchteTarifeDesTeilnehmerRechnung[0];
                 if (re.Rechnung == false)
                 {
                     alreadyCredit = true;

@@ -291,7 +291,7 @@ namespace MITETOR.Modules
             }
             else
             {
-                tblCashTermine t = (tblCashTermine)fme[0];
+                tblCashTermine t = fme[0];
 
                 createGutschriften(MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Gutschrift, t, false);
 
@@ -596,7 +596,7 @@ namespace MITETOR.Modules
                 // Fill the bytes[] array with the stream data
                 byte[] bytesInStream = new byte[stream.Length];
                 stream.Position = 0;
-                stream.Read(bytesInStream, 0, (int)bytesInStream.Length);
+                stream.Read(bytesInStream, 0, bytesInStream.Length);
                 // Use FileStream object to write to the specified file
                 fileStream.Write(bytesInStream, 0, bytesInStream.Length);
             }

@@ -166,7 +166,7 @@ namespace MITETOR.Modules
                 return;
             }
 
-            tblTarifeTeilnehmer tarRow = (tblTarifeTeilnehmer)(cash.ReferenzTeilnehmerTarif);
+            tblTarifeTeilnehmer tarRow = cash.ReferenzTeilnehmerTarif;
             tblTeilnehmer TNRow = dbLookUp.getTeilnehmerByID(tarRow.RefToTeilnehmer.TNID);
 
             tblKursTimelineMainEntry mainTimeLineRecord = tarRow.GuidIDFromCourse;
@@ -186,7 +186,7 @@ namespace MITETOR.Modules
             globText.guidKurs = mainTimeLineRecord == null ? Guid.Empty : mainTimeLineRecord.GuidKursID;
             globText.nutzeCashRecord = true;
             globText.TarifRecord = tarRow;
-            globText.MainTimelineRecord = mainTimeLineRecord == null ? null : (tblKursTimelineMainEntry)mainTimeLineRecord.UpdateTimelineComplete();
+            globText.MainTimelineRecord = mainTimeLineRecord == null ? null : mainTimeLineRecord.UpdateTimelineComplete();
             globText.isGutschrift = false;
 
 
@@ -202,7 +202,7 @@ namespace MITETOR.Modules
             globTextCash.formCaller = globaleWerteTextEditor.FormCaller.crmMain;
             if(mainTimeLineRecord != null) globTextCash.guidKurs = mainTimeLineRecord.GuidKursID;
             globTextCash.interneKommunikationAbbruch = false;
-            globTextCash.MainTimelineRecord = mainTimeLineRecord == null ? null:  (tblKursTimelineMainEntry)mainTimeLineRecord.UpdateTimelineComplete();
+            globTextCash.MainTimelineRecord = mainTimeLineRecord == null ? null:  mainTimeLineRecord.UpdateTimelineComplete();
             globTextCash.nutzeTarifRecord = true;
             globTextCash.TarifRecord = tarRow;
             globTextCash.teilnehmerIDListe.Clear();

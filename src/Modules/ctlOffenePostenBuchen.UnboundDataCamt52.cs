@@ -489,7 +489,7 @@ namespace MITETOR.Modules
 					foreach (var sepaDoc in camtDocs)
 					{
 						SepaBankToCustomerStatement bankToCustomer = (SepaBankToCustomerStatement)sepaDoc.Message;
-						SepaStatement statement = (SepaStatement)bankToCustomer.Statement;
+						SepaStatement statement = bankToCustomer.Statement;
 						foreach (SepaStatementEntry ssEntry in statement.Entries)
 						{
 							// With a single transaction detail the entry amount is used; otherwise

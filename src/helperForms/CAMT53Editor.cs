@@ -174,7 +174,7 @@ namespace MITETOR.helperForms
             // matched, while the other tabs only receive the same image when their list is
             // non-empty.
             if (assignedList.Count > 0)
-                layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image = ((object)(resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image"))) as System.Drawing.Image;
+                layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image = resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image") as System.Drawing.Image;
             else
             {
                 layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image = null;
@@ -182,21 +182,21 @@ namespace MITETOR.helperForms
 
             if (unassignedList.Count > 0)
             {
-                layoutControlGroupNichtgefundeneEinträge.CaptionImageOptions.Image = ((object)(resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image"))) as System.Drawing.Image;
+                layoutControlGroupNichtgefundeneEinträge.CaptionImageOptions.Image = resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image") as System.Drawing.Image;
             }
 
             if (unClearList.Count > 0)
             {
-                layoutControlGroupUnClear.CaptionImageOptions.Image = ((object)(resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image"))) as System.Drawing.Image;
+                layoutControlGroupUnClear.CaptionImageOptions.Image = resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image") as System.Drawing.Image;
             }
 
             if (AlreadyPaidList.Count > 0)
             {
-                layoutControlGroupAlreadyPaid.CaptionImageOptions.Image = ((object)(resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image"))) as System.Drawing.Image;
+                layoutControlGroupAlreadyPaid.CaptionImageOptions.Image = resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image") as System.Drawing.Image;
             }
             if (DoubledInvoiceNumbers.Count > 0)
             {
-                layoutControlGroupDoubled.CaptionImageOptions.Image = ((object)(resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image"))) as System.Drawing.Image;
+                layoutControlGroupDoubled.CaptionImageOptions.Image = resources.GetObject("layoutControlGroupCamtZuordnenBar.CaptionImageOptions.Image") as System.Drawing.Image;
             }
         }
 

@@ -33,7 +33,7 @@ namespace MITETOR.helperForms {
                 // the first one is used for the country code.
                 t.TeilnehmerAdresse.Load();
                 if (t.TeilnehmerAdresse.Count > 0) {
-                    tblAdresse adresse = (tblAdresse)t.TeilnehmerAdresse[0];
+                    tblAdresse adresse = t.TeilnehmerAdresse[0];
                     ch.LaenderCode = adresse.Landeskennzeichen.Trim();  
                 }
                 ch.loadForm(cashTermin, kc, title, t);  

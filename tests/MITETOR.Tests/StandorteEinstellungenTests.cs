@@ -666,7 +666,7 @@ namespace MITETOR.Tests
                 Menue(ko, "barButtonItemGrundlagendatenverteilen");
             });
             var gespeichert = new XPQuery<centralStorageEngine>(start.AusDerDatenbank()).Where(c => c.docExt == "legacy").ToList();
-            Assert.Equal(new[] { ("legacy.xml", vorher + 2) }, gespeichert.Select(c => (c.DocName, (int)c.VersionsID)));
+            Assert.Equal(new[] { ("legacy.xml", vorher + 2) }, gespeichert.Select(c => (c.DocName, c.VersionsID)));
             var inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(new MemoryStream(gespeichert[0].doc))));
             Assert.Equal(File.ReadAllBytes(Path.Combine(streamHelper.AssemblyDirectory, "xml", "Legacy.xml")), inhalt.ToArray());
         }

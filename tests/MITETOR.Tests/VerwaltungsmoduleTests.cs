@@ -155,7 +155,7 @@ namespace MITETOR.Tests
 
             string Einlass(string kachel, string code)
             {
-                var terminal = (Control)Verwaltung(kachel);
+                var terminal = Verwaltung(kachel);
                 var eingabe = Feld<DevExpress.XtraEditors.TextEdit>(terminal, "txtCode");
                 eingabe.Text = code;
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(eingabe, new object[] { new KeyEventArgs(Keys.Enter) });
