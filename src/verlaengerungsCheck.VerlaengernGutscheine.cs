@@ -134,19 +134,16 @@ namespace MITETOR
 
             tblTarifeTeilnehmer t = (tblTarifeTeilnehmer)gridViewKuendigung.GetFocusedRow();
             if (t == null) return;
-            tblTarifeTeilnehmer x = t;
             var param = sender as CheckEdit;
             if (param.Checked)
             {
-                x.isFinalAccounted = true;
                 t.isFinalAccounted = true;
             }
             else
             {
-                x.isFinalAccounted = false;
                 t.isFinalAccounted = false;
             }
-            x.Save();
+            t.Save();
         }
 
         private void repositoryItemCheckEditFinalAbgerechnetBeendeteVertraege_CheckedChanged(object sender, EventArgs e)
@@ -154,19 +151,16 @@ namespace MITETOR
 
             tblTarifeTeilnehmer t = (tblTarifeTeilnehmer)gridViewBeendet.GetFocusedRow();
             if (t == null) return;
-            tblTarifeTeilnehmer x = t;
             var param = sender as CheckEdit;
             if (param.Checked)
             {
-                x.isFinalAccounted = true;
                 t.isFinalAccounted = true;
             }
             else
             {
-                x.isFinalAccounted = false;
                 t.isFinalAccounted = false;
             }
-            x.Save();
+            t.Save();
         }
 
 
@@ -540,11 +534,9 @@ namespace MITETOR
             // Reloads the contract from storage before writing the reason, so the save starts from
             // the stored state.
             K3Daten.HelperClassStreamHelper.reloadTarif(t);
-            tblTarifeTeilnehmer x = t;
-            if (x == null) return;
             ComboBoxEdit e2 = (ComboBoxEdit)sender;
-            x.ContractQuitReason = e2.Text;
-            x.Save();
+            t.ContractQuitReason = e2.Text;
+            t.Save();
         }
 
         /// <summary>
@@ -555,11 +547,9 @@ namespace MITETOR
         {
             tblTarifeTeilnehmer t = (tblTarifeTeilnehmer)gridVerlaengerung.GetFocusedRow();
             if (t == null) return;
-            tblTarifeTeilnehmer x = t;
-            if (x == null) return;
             DevExpress.XtraEditors.DateEdit e2 = (DevExpress.XtraEditors.DateEdit)sender;
-            x.DateToCancelTheContract = e2.DateTime;
-            x.Save();
+            t.DateToCancelTheContract = e2.DateTime;
+            t.Save();
 
         }
 
@@ -571,11 +561,9 @@ namespace MITETOR
         {
             tblTarifeTeilnehmer t = (tblTarifeTeilnehmer)gridVerlaengerung.GetFocusedRow();
             if (t == null) return;
-            tblTarifeTeilnehmer x = t;
-            if (x == null) return;
             var param = sender as SpinEdit;
-            x.CountDatesLeft = Convert.ToInt32(param.Value);
-            x.Save();
+            t.CountDatesLeft = Convert.ToInt32(param.Value);
+            t.Save();
 
         }
 
@@ -902,11 +890,9 @@ namespace MITETOR
         {
             tblTarifeTeilnehmer t = (tblTarifeTeilnehmer)gridVerlaengerung.GetFocusedRow();
             if (t == null) return;
-            tblTarifeTeilnehmer x = t;
-            if (x == null) return;
             var param = sender as DevExpress.XtraEditors.DateEdit;
-            x.ToDate = param.DateTime;
-            x.Save();
+            t.ToDate = param.DateTime;
+            t.Save();
         }
 
         /// <summary>
