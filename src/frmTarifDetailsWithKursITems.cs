@@ -14,8 +14,6 @@ namespace MITETOR
 
         public void loadForm(int selectedTarif)
         {
-            int selectedTarifID = selectedTarif;
-
             // Each call opens a fresh unit of work.
             UnitOfWork TarifzuKurseUow = K3Daten.globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
 
@@ -24,7 +22,7 @@ namespace MITETOR
             newKursTarif.DisplayableProperties = "RefToKursPool.KursBezeichung;RefToKursPool.BemerkungLang";
             // Only links whose course is active are listed; the tariff is matched on
             // RefIDToTarif.AutoIDMitgliedschaft, passed as a parameter rather than concatenated.
-            newKursTarif.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("RefIDToTarif.AutoIDMitgliedschaft = ? AND RefToKursPool.Aktiv = true", selectedTarifID);
+            newKursTarif.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("RefIDToTarif.AutoIDMitgliedschaft = ? AND RefToKursPool.Aktiv = true", selectedTarif);
 
             dGVAssigendKurse.DataSource = newKursTarif;
 

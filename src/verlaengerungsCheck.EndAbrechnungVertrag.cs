@@ -615,15 +615,13 @@ namespace MITETOR
                     cashTermin.Barzahlung = true;
                 }
 
-                DateTime ddWerteTpT = firstDateOfBuchung;
-
                 // Dots and colons are removed from the short date to keep the booking text
                 // compact; the result depends on the current culture's date format.
-                String sDueDate = ddWerteTpT.ToShortDateString();
+                String sDueDate = firstDateOfBuchung.ToShortDateString();
                 sDueDate = sDueDate.Replace(".", "");
                 sDueDate = sDueDate.Replace(":", "");
 
-                cashTermin.Buchungsvermerk1 = "VNr.: " + tT.AutoIDNMTeilnehmerTarife.ToString() + "Monat: " + ddWerteTpT.Month + "  bis: " + sDueDate;
+                cashTermin.Buchungsvermerk1 = "VNr.: " + tT.AutoIDNMTeilnehmerTarife.ToString() + "Monat: " + firstDateOfBuchung.Month + "  bis: " + sDueDate;
 
                 DateTime ddWerte = DateTime.Today;
 

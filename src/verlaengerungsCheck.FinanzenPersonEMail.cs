@@ -300,11 +300,10 @@ namespace MITETOR
         private void anzahlEintritteÜberarbeitenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var row = gridVerlaengerung.GetFocusedRow() as K3Daten.tblTarifeTeilnehmer;
-            var q = row;
-            if (q == null) return;
+            if (row == null) return;
             // Expired and customer-cancelled contracts may not have their visit count changed. The
             // non-short-circuit | evaluates both flags.
-            if (q.Expired | q.QuitByCustomer)
+            if (row.Expired | row.QuitByCustomer)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Vertragausgelaufenodergekuendigt);
             }
@@ -312,21 +311,21 @@ namespace MITETOR
             {
                 // Only tariffs paid per single event keep a count of remaining visits. Other
                 // tariffs get a message instead.
-                if (q.RefIDToTarif.PaymentForSingleEvents)
+                if (row.RefIDToTarif.PaymentForSingleEvents)
                 {
                     MITETOR.helperForms.changeZahl z = new helperForms.changeZahl();
                     z.Text = "Geben Sie die neue Anzahl Eintritte an.";
-                    z.textFuerBox = q.CountDatesLeft;
+                    z.textFuerBox = row.CountDatesLeft;
                     z.loadForm();
                     if (z.ShowDialog(this) == DialogResult.OK)
                     {
-                        q.CountDatesLeft = z.textFuerBox;
-                        q.Save();
+                        row.CountDatesLeft = z.textFuerBox;
+                        row.Save();
                         gridVerlaengerung.RefreshRow(gridVerlaengerung.FocusedRowHandle);
                         // The row is reloaded after saving because the update leaves a field
                         // filled with null, as the existing comment notes. The grid row is
                         // refreshed before this reload.
-                        DevExpress.Xpo.XpoDefault.Session.Reload(q); //Reload welcher Wert durch update mit Null gefüllt ist.
+                        DevExpress.Xpo.XpoDefault.Session.Reload(row); //Reload welcher Wert durch update mit Null gefüllt ist.
                     }
                 }
                 else
@@ -545,9 +544,8 @@ namespace MITETOR
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
             var tarif = gridViewKuendigung.GetFocusedRow() as K3Daten.tblTarifeTeilnehmer;
-            var t = tarif;
-            if (t == null) return;
-            else if (!string.IsNullOrEmpty(t.ContractQuitReason))
+            if (tarif == null) return;
+            else if (!string.IsNullOrEmpty(tarif.ContractQuitReason))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Vertragwurdeschongekuendigt);
                 return;

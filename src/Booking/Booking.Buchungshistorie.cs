@@ -42,42 +42,41 @@ namespace MITETOR.Booking
 
             using (frmMemoTextEdit frm = new frmMemoTextEdit())
             {
-                var context = tarifeTeilnehmer;
-                if (context != null)
+                if (tarifeTeilnehmer != null)
                 {
                     // Reload the contract before reading its note so the dialog starts from the
                     // stored value, not a copy cached in this session.
-                    HelperClassStreamHelper.reloadTarif(context);
-                    frm.loadForm(context.InternalNote);
+                    HelperClassStreamHelper.reloadTarif(tarifeTeilnehmer);
+                    frm.loadForm(tarifeTeilnehmer.InternalNote);
 
                     if (frm.ShowDialog(this) == DialogResult.OK)
                     {
                         // Both the history row and the contract get the new note, so the grid
                         // shows it after RefreshRow without reloading the list.
                         historyLoad.InternalNote = frm.TextEdit;
-                        context.InternalNote = frm.TextEdit;
+                        tarifeTeilnehmer.InternalNote = frm.TextEdit;
 
                         // The replication entry is written before Save, and only when replication
                         // is switched on; it marks this contract row as changed ("up") under its
                         // repGuid.
                         if (globaleWerte.Instance().nutzeReplikation)
-                            streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.up, context.repGuid, null);
+                            streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTarifeTeilnehmer, replikationsStatus.repStatus.up, tarifeTeilnehmer.repGuid, null);
 
-                        context.Save();
+                        tarifeTeilnehmer.Save();
 
                         try
                         {
                         // Save only stages the change in the contract's session; the note reaches
                         // the database only when that session, used here as a UnitOfWork, is
                         // committed.
-                        UnitOfWork unitOfWork = (UnitOfWork)context.Session;
+                        UnitOfWork unitOfWork = (UnitOfWork)tarifeTeilnehmer.Session;
                         unitOfWork.CommitChanges();
                         }
                         catch { }
 
                         // Re-link the row to the reloaded contract so later actions on this row
                         // work on the same object.
-                        historyLoad.Contract = context;
+                        historyLoad.Contract = tarifeTeilnehmer;
 
                         gridBookedMembership.RefreshRow(gridBookedMembership.FocusedRowHandle);
                     }

@@ -54,33 +54,31 @@ namespace MITETOR.Booking {
 
             foreach(DataRepresentationParticipantslist data in dRows) {
 
-                var result = data;
-
-                if (result == null) {
+                if (data == null) {
                     XtraMessageBox.Show(this, TLS_ErstPersonwaehlenzumUmbuchen);
                     BookingMethods.keineVertragsverwaltungErstellen = false;
                     return;
                 }
 
-                if (!(result.NachtraeglicheRechnungslegung)) {
+                if (!(data.NachtraeglicheRechnungslegung)) {
                     XtraMessageBox.Show(this, TLS_Rechnungwurdebereitserzeugt);
                     BookingMethods.keineVertragsverwaltungErstellen = false;
                     return;
                 }
 
-                if (result.IsWebAnmeldungUnprocessed) {
+                if (data.IsWebAnmeldungUnprocessed) {
                     XtraMessageBox.Show(this, TLS_VorgemerkteWebanmeldungenFehler);
                     BookingMethods.keineVertragsverwaltungErstellen = false;
                     return;
                 }
 
-                if ((result.Leiter | result.Assi)) {
+                if ((data.Leiter | data.Assi)) {
                     XtraMessageBox.Show(this, TLS_KursleiterAssistentverwalten);
                     BookingMethods.keineVertragsverwaltungErstellen = false;
                     return;
                 }
 
-                var tarif = result.Contract;
+                var tarif = data.Contract;
 
                 if (tarif == null) {
                     BookingMethods.keineVertragsverwaltungErstellen = false;
@@ -95,33 +93,31 @@ namespace MITETOR.Booking {
 
                 BookingMethods.keineVertragsverwaltungErstellen = true;
 
-                var data = result;
-
-                if (data == null) {
+                if (result == null) {
                     XtraMessageBox.Show(this, TLS_ErstPersonwaehlen);
                     BookingMethods.keineVertragsverwaltungErstellen = false;
                     return;
                 }
 
-                if (!(data.NachtraeglicheRechnungslegung)) {
+                if (!(result.NachtraeglicheRechnungslegung)) {
                     XtraMessageBox.Show(this, TLS_Rechnungbereitserzeugt2);
                     BookingMethods.keineVertragsverwaltungErstellen = false;
                     return;
                 }
 
-                if (data.IsWebAnmeldungUnprocessed) {
+                if (result.IsWebAnmeldungUnprocessed) {
                     XtraMessageBox.Show(this, TLS_Webanmeldungen2);
                     BookingMethods.keineVertragsverwaltungErstellen = false;
                     return;
                 }
 
-                if ((data.Leiter | data.Assi)) {
+                if ((result.Leiter | result.Assi)) {
                     XtraMessageBox.Show(this, TLS_UmbuchenFehler);
                     BookingMethods.keineVertragsverwaltungErstellen = false;
                     return;
                 }
 
-                tblTarifeTeilnehmer tarif = data.Contract;
+                tblTarifeTeilnehmer tarif = result.Contract;
 
                 if (tarif == null) {
                     BookingMethods.keineVertragsverwaltungErstellen = false;

@@ -116,13 +116,11 @@ namespace MITETOR.Booking
             {
                 tblCashTermine Cash = new tblCashTermine();
                 {
-                    tblCashTermine Cash1 = Cash;
-
-                    Cash1.AnzahlZahlungen = Convert.ToInt32(i);
-                    Cash1.zahlungsNummerTeilzahlung = Convert.ToInt32(zahlungsNummer);
-                    Cash1.CreatorCashTermin = frm_login.Instance().User;
-                    Cash1.dateCreateCashTermine = DateTime.Now; Cash1.Auszahlung = alreadyCredit;
-                    Cash1.GroupForSummaryInt = ne; Cash1.SerializeAdditionalPricesPerProduct(dtEinzelpreise);
+                    Cash.AnzahlZahlungen = Convert.ToInt32(i);
+                    Cash.zahlungsNummerTeilzahlung = Convert.ToInt32(zahlungsNummer);
+                    Cash.CreatorCashTermin = frm_login.Instance().User;
+                    Cash.dateCreateCashTermine = DateTime.Now; Cash.Auszahlung = alreadyCredit;
+                    Cash.GroupForSummaryInt = ne; Cash.SerializeAdditionalPricesPerProduct(dtEinzelpreise);
                 }
                 if ((i) == 1)
                 {

@@ -366,9 +366,8 @@ namespace MITETOR.Modules
                                     singlePdfEntry.isAttachment = true;
                                     singlePdfEntry.isAttachedToDocId = cgdForGeneratedDocumentSingle.centralStorageID;
                                     singlePdfEntry.Save();
-                                    string pdffilename = destinationDirectoryFilename2Umlaute;
                                     if (!dictPdfDocs.ContainsKey(singlePdfEntry.centralStorageID))
-                                        dictPdfDocs.Add(singlePdfEntry.centralStorageID, pdffilename);
+                                        dictPdfDocs.Add(singlePdfEntry.centralStorageID, destinationDirectoryFilename2Umlaute);
                                     if (HelperClassStreamHelper.DocTypesToCopy.Contains(singlePdfEntry.DocumentType))
                                     {
                                         singlePdfEntry.SaveDocToSuperior();

@@ -150,8 +150,6 @@ namespace MITETOR.Modules
 
             string workingdir = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents");
 
-            string path = workingdir;
-
             XPQuery<tblTarifeTeilnehmer> db = new XPQuery<tblTarifeTeilnehmer>(uow);
 
             // Collects the participant IDs of non-expired tariffs whose tariff repGuid equals the
@@ -164,9 +162,9 @@ namespace MITETOR.Modules
                 RabattkartenInUse.AddRange(selResult);
             }
 
-            if (!System.IO.Directory.Exists(path))
+            if (!System.IO.Directory.Exists(workingdir))
             {
-                System.IO.Directory.CreateDirectory(path);
+                System.IO.Directory.CreateDirectory(workingdir);
             }
 
             dbconnect = globaleWerte.Instance().dbConnect;
@@ -308,10 +306,9 @@ namespace MITETOR.Modules
         {
             string workingdir = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "documents");
 
-            string path = workingdir;
-            if (!System.IO.Directory.Exists(path))
+            if (!System.IO.Directory.Exists(workingdir))
             {
-                System.IO.Directory.CreateDirectory(path);
+                System.IO.Directory.CreateDirectory(workingdir);
             }
 
             handleDataSource();

@@ -660,18 +660,17 @@ namespace MITETOR.Modules
             if (e.Column.FieldName == "daysOverPayment" && e.IsGetData)
             {
                 cashTermineWrapper tmpCashWrapper = (cashTermineWrapper) e.Row;
-                var calculatedValue = tmpCashWrapper;
-                if (calculatedValue != null)
+                if (tmpCashWrapper != null)
                 {
-                    if (!calculatedValue.isProcessedCashTermine)
+                    if (!tmpCashWrapper.isProcessedCashTermine)
                     {
 
                         // Only unprocessed items whose expected income date lies in the past show
                         // overdue days. Days truncates, so an income date two days and six hours
                         // before today shows 2.
-                        if (calculatedValue.calculatedPaymentIncomeDate < DateTime.Today)
+                        if (tmpCashWrapper.calculatedPaymentIncomeDate < DateTime.Today)
                         {
-                            e.Value = (DateTime.Today - calculatedValue.calculatedPaymentIncomeDate).Days;
+                            e.Value = (DateTime.Today - tmpCashWrapper.calculatedPaymentIncomeDate).Days;
                             
                         }
                     }

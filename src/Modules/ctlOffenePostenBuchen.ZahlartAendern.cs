@@ -344,9 +344,8 @@ namespace MITETOR.Modules
 				where !x.entwertet && x.GroupForSummaryInt > 1 && !string.IsNullOrEmpty(x.Zahungsmethode) && x.Zahungsmethode.Contains("Lastschrift")
 				group x by x.GroupForSummaryInt;
 			List<int> list2 = new List<int>();
-			IEnumerable<IGrouping<int, cashTermineWrapper>> enumerable2 = enumerable;
 			string text;
-			foreach (IGrouping<int, cashTermineWrapper> item in enumerable2)
+			foreach (IGrouping<int, cashTermineWrapper> item in enumerable)
 			{
 				text = string.Empty;
 				IEnumerable<cashTermineWrapper> enumerable3 = from x in CashLoaders.Instance().cashWrapperList

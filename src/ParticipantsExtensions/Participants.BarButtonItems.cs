@@ -852,11 +852,10 @@ namespace MITETOR.ParticipantsExtensions {
         private void lblNeuerUntereintrag_Click(object sender, EventArgs e) {
             tblTeilnehmer teilnehmer = (tblTeilnehmer)customerListUserControl2.gridViewTeilnehmerListe.GetRow(customerListUserControl2.gridViewTeilnehmerListe.FocusedRowHandle);
             if (teilnehmer == null) { XtraMessageBox.Show(this, TLS_AuswahltreffenAdressbuch); return; }
-            tblTeilnehmer teilTemp = teilnehmer;
             // Same parent rule as the ribbon sub-entry button: a non-payer with a Reference uses
             // the referenced record as parent.
-            if (!teilTemp.Payer && teilTemp.Reference != 0) teilFuerUnterEintrag = dbLookUp.getTeilnehmerByID(teilTemp.Reference);
-            else teilFuerUnterEintrag = teilTemp;
+            if (!teilnehmer.Payer && teilnehmer.Reference != 0) teilFuerUnterEintrag = dbLookUp.getTeilnehmerByID(teilnehmer.Reference);
+            else teilFuerUnterEintrag = teilnehmer;
 
             if (teilFuerUnterEintrag == null) return;
 

@@ -154,17 +154,16 @@ namespace MITETOR.classes
                 }
 
             }
-            tblTarifeTeilnehmer toLook = tarifVertrag;
-            tblTeilnehmer toLook2 = dbLookUp.getTeilnehmerByID(toLook.RefToTeilnehmer.TNID);
-            tblKursTimelineMainEntry nabersSischdId = toLook.GuidIDFromCourse;
+            tblTeilnehmer toLook2 = dbLookUp.getTeilnehmerByID(tarifVertrag.RefToTeilnehmer.TNID);
+            tblKursTimelineMainEntry nabersSischdId = tarifVertrag.GuidIDFromCourse;
 
             // For any tariff that is not a time block, the course entry is taken from a related
             // contract of the same participant that settles against this contract (VerrechnungsID)
             // and has a course. When no such contract exists, the contract's own course entry is
             // kept.
-            if (toLook.RefIDToTarif.tarifDefinition != tblMitgliedschaft.tarifArt.zeitBlock)
+            if (tarifVertrag.RefIDToTarif.tarifDefinition != tblMitgliedschaft.tarifArt.zeitBlock)
             {
-                var toLook3 = dbLookUp.getTarifByID(toLook.AutoIDNMTeilnehmerTarife.ToString(), XpoDefault.Session);
+                var toLook3 = dbLookUp.getTarifByID(tarifVertrag.AutoIDNMTeilnehmerTarife.ToString(), XpoDefault.Session);
                 var getTarifIdFromRelated = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Where(x => x.RefToTeilnehmer.TNID == toLook3.RefToTeilnehmer.TNID && x.GuidIDFromCourse != null && x.VerrechnungsID == toLook3).FirstOrDefault();
 
                 if (getTarifIdFromRelated != null && getTarifIdFromRelated.GuidIDFromCourse != null) nabersSischdId = getTarifIdFromRelated.GuidIDFromCourse;
@@ -174,7 +173,7 @@ namespace MITETOR.classes
             // A contract without a course entry gets Guid.Empty as its course ID instead of null.
             globText.guidKurs = nabersSischdId == null ? Guid.Empty : nabersSischdId.GuidKursID;
             globText.nutzeCashRecord = false;
-            globText.TarifRecord = toLook;
+            globText.TarifRecord = tarifVertrag;
             globText.MainTimelineRecord = nabersSischdId;
             globText.isGutschrift = false;
 
@@ -187,7 +186,7 @@ namespace MITETOR.classes
             gText.interneKommunikationAbbruch = false;
             gText.MainTimelineRecord = nabersSischdId;
             gText.nutzeTarifRecord = true;
-            gText.TarifRecord = toLook;
+            gText.TarifRecord = tarifVertrag;
             gText.teilnehmerIDListe.Clear();
             gText.teilnehmerIDListe.Add(tarifVertrag.RefToTeilnehmer.TNID);
             gText.TeilnehmerRecord = tarifVertrag.RefToTeilnehmer;
@@ -341,9 +340,9 @@ namespace MITETOR.classes
 
                     // The template language is taken from the contract's customer language.
                     if (publicProperties.Instance().PropertiesClass.NutzeKundenSprachQuelle == CProperties.customerLanguageChooseFrom.OK)
-                        langChoise = toLook.CustomerLanguage;
+                        langChoise = tarifVertrag.CustomerLanguage;
                     else
-                        langChoise = toLook.CustomerLanguage;
+                        langChoise = tarifVertrag.CustomerLanguage;
                     
                      
                     if (formular == Rechnungsformular.KursRechnung && !String.IsNullOrEmpty(globText.RechnungsvorlageKursBuchung))

@@ -188,25 +188,23 @@ namespace MITETOR.classes
             }
 
 
-            tblTarifeTeilnehmer workRecord = tarifVertrag;
-
             // The participant is fetched fresh by TNID, not taken from the reference held on the
             // contract.
-            K3Daten.tblTeilnehmer teilnehmer = dbLookUp.getTeilnehmerByID(workRecord.RefToTeilnehmer.TNID);
+            K3Daten.tblTeilnehmer teilnehmer = dbLookUp.getTeilnehmerByID(tarifVertrag.RefToTeilnehmer.TNID);
             // The starting timeline entry comes from the contract's own course. Non-tariff
             // contracts may replace it below.
-            tblKursTimelineMainEntry mainEntry = workRecord.GuidIDFromCourse.UpdateTimelineComplete();
+            tblKursTimelineMainEntry mainEntry = tarifVertrag.GuidIDFromCourse.UpdateTimelineComplete();
 
 
             // For anything other than a plain tariff, the course timeline comes from the
             // participant's contract whose VerrechnungsID points at this contract. It is used only
             // when such a contract with a course exists; otherwise the entry found above is kept.
-            if (workRecord.RefIDToTarif.tarifDefinition != K3Daten.tblMitgliedschaft.tarifArt.Tarif)
+            if (tarifVertrag.RefIDToTarif.tarifDefinition != K3Daten.tblMitgliedschaft.tarifArt.Tarif)
             {
 
                 // Loaded again by ID through the default session so the query below compares
                 // against an object from that same session.
-                tblTarifeTeilnehmer toLook = dbLookUp.getTarifByID(workRecord.AutoIDNMTeilnehmerTarife.ToString(), DevExpress.Xpo.XpoDefault.Session);
+                tblTarifeTeilnehmer toLook = dbLookUp.getTarifByID(tarifVertrag.AutoIDNMTeilnehmerTarife.ToString(), DevExpress.Xpo.XpoDefault.Session);
 
                 XPQuery<tblTarifeTeilnehmer> query = new XPQuery<tblTarifeTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
                 // FirstOrDefault takes only the first matching contract. If there are several, the
@@ -229,7 +227,7 @@ namespace MITETOR.classes
             // When no timeline entry exists, the course guid falls back to Guid.Empty.
             globText.guidKurs = (mainEntry != null ? mainEntry.GuidKursID : System.Guid.Empty);
             globText.nutzeCashRecord = false;
-            globText.TarifRecord = workRecord;
+            globText.TarifRecord = tarifVertrag;
             globText.MainTimelineRecord = mainEntry;
             globText.isGutschrift = false;
 
@@ -243,7 +241,7 @@ namespace MITETOR.classes
             item.interneKommunikationAbbruch = false;
             item.MainTimelineRecord = mainEntry;
             item.nutzeTarifRecord = true;
-            item.TarifRecord = workRecord;
+            item.TarifRecord = tarifVertrag;
             item.teilnehmerIDListe.Clear();
             item.teilnehmerIDListe.Add(tarifVertrag.RefToTeilnehmer.TNID);
             item.TeilnehmerRecord = tarifVertrag.RefToTeilnehmer;

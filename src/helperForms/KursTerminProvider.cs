@@ -126,7 +126,6 @@ namespace MITETOR.helperForms {
             }
             tblKursTimeline myKurs = (tblKursTimeline)this.cardViewTerminliste.GetFocusedRow();
             if (myKurs == null) return;
-            tblKursTimeline details = myKurs;
             globaleWerteTextEditor globals = globaleWerteTextEditor.Instance();
             // Every shared editor setting is reset before use, because the singleton keeps values
             // from whichever form opened the editor last. Anything not reset here would carry over
@@ -136,9 +135,9 @@ namespace MITETOR.helperForms {
             globals.CashTermineIDListe.Clear();
             globals.docIDZumLaden = 0;
             globals.formCaller = globaleWerteTextEditor.FormCaller.CentralTermineWordList;
-            globals.guidKurs = details.GuidKursID.GuidKursID;
+            globals.guidKurs = myKurs.GuidKursID.GuidKursID;
             globals.interneKommunikationAbbruch = false;
-            globals.MainTimelineRecord = details.GuidKursID;
+            globals.MainTimelineRecord = myKurs.GuidKursID;
             globals.nutzeCashRecord = false;
             globals.nutzeTarifRecord = false;
             globals.TarifRecord = null;
@@ -147,9 +146,9 @@ namespace MITETOR.helperForms {
             // participant collection, then copied into teilnehmerIDListe, so both lists hold the
             // same IDs for this session only.
             K3Daten.Data.CashLoaders.Instance().personenDesKursesPublic.Clear();
-            details.TeilnehmerDesKurses.Reload();
-            globals._KursDetail = details;
-            foreach (tblNMKurseTeilnehmer teilnehmer in details.TeilnehmerDesKurses) {
+            myKurs.TeilnehmerDesKurses.Reload();
+            globals._KursDetail = myKurs;
+            foreach (tblNMKurseTeilnehmer teilnehmer in myKurs.TeilnehmerDesKurses) {
                 K3Daten.Data.CashLoaders.Instance().personenDesKursesPublic.Add(teilnehmer.RefIDtblTeilnehmer.TNID);
             }
             globals.teilnehmerIDListe.AddRange(K3Daten.Data.CashLoaders.Instance().personenDesKursesPublic);
