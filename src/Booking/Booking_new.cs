@@ -426,8 +426,7 @@ namespace MITETOR.Booking {
 		/// dates in the current culture.
 		/// </summary>
 		private string buchungstext(string Buchungstext, tblTarifeTeilnehmer tarifReferenz) {
-			string txt = "Kursname: " + Buchungstext + " - Zeitraum: " + tarifReferenz.FromDate.ToShortDateString() + " - " + tarifReferenz.ToDate.ToShortDateString();
-			return txt;
+			return "Kursname: " + Buchungstext + " - Zeitraum: " + tarifReferenz.FromDate.ToShortDateString() + " - " + tarifReferenz.ToDate.ToShortDateString();
 		}
 
 		/// <summary>

@@ -91,8 +91,7 @@ namespace MITETOR.Booking
                 // the HTML. A null part encodes to null and joins as empty. For Hauptstr., 5,
                 // 10115, Berlin the result is "Hauptstr. 5</br>10115 Berlin</br>", with a trailing
                 // break after the city line.
-                string text = WebUtility.HtmlEncode(Strasse) + " " + WebUtility.HtmlEncode(Hausnummer) + "</br>" + WebUtility.HtmlEncode(PLZ) + " " + WebUtility.HtmlEncode(Ort) + "</br>";
-                return text;
+                return WebUtility.HtmlEncode(Strasse) + " " + WebUtility.HtmlEncode(Hausnummer) + "</br>" + WebUtility.HtmlEncode(PLZ) + " " + WebUtility.HtmlEncode(Ort) + "</br>";
             }
         }
         public string ArbeitetBei

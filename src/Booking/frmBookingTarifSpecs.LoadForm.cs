@@ -22,16 +22,14 @@ namespace MITETOR.Booking
         {
             // Builds the line text from the given course name and the tariff's start and end dates
             // in the current culture's short date format.
-            string buchungsText = string.Format("Kursname: {0} - Zeitraum: {1} - {2}", Buchungstext, tarifReferenz.FromDate.ToShortDateString(), tarifReferenz.ToDate.ToShortDateString());
-            return buchungsText;
+            return string.Format("Kursname: {0} - Zeitraum: {1} - {2}", Buchungstext, tarifReferenz.FromDate.ToShortDateString(), tarifReferenz.ToDate.ToShortDateString());
         }
 
         private string buchungstext(frmBookingTarifSpecs specs, tblTarifeTeilnehmer tarifReferenz)
         {
             // This overload never reads its specs argument. The name comes from the currently
             // selected mit, so mit must be set before an invoice entry is built.
-            string buchungsText = string.Format("Tarif | Mitgliedschaft: {0} - Zeitraum: {1} - {2}", mit.Description, tarifReferenz.FromDate.ToShortDateString(), tarifReferenz.ToDate.ToShortDateString());
-            return buchungsText;
+            return string.Format("Tarif | Mitgliedschaft: {0} - Zeitraum: {1} - {2}", mit.Description, tarifReferenz.FromDate.ToShortDateString(), tarifReferenz.ToDate.ToShortDateString());
         }
 
         /// <summary>

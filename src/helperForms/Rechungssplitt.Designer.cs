@@ -65,8 +65,7 @@ namespace MITETOR.helperForms
             s = s.Trim();
 
             string myNewString = string.Join(null, System.Text.RegularExpressions.Regex.Split(s, "[^\\d]"));
-            decimal myDecimal = Convert.ToDecimal(Convert.ToDecimal(myNewString) / Convert.ToDecimal(100));
-            return myDecimal;
+            return Convert.ToDecimal(Convert.ToDecimal(myNewString) / Convert.ToDecimal(100));
         }
         public void loadForm(K3Daten.Data.cashTermineWrapper WrapperToSplit, bool gutschriftsmodus, IWin32Window window)
         {

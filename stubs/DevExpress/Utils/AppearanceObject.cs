@@ -168,8 +168,7 @@ namespace DevExpress.Utils
                 return "";
             if (string.IsNullOrEmpty(FormatString) || !(value is IFormattable f))
                 return value.ToString();
-            string s = FormatString.Contains("{") ? string.Format(Format, FormatString, value) : f.ToString(FormatString, Format);
-            return s;
+            return FormatString.Contains("{") ? string.Format(Format, FormatString, value) : f.ToString(FormatString, Format);
         }
     }
 }

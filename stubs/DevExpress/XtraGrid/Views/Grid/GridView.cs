@@ -118,9 +118,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return null;
             }
-            string text = string.Join("    ", VisibleColumns.SelectMany(c => c.Summary.Select(item =>
+            return string.Join("    ", VisibleColumns.SelectMany(c => c.Summary.Select(item =>
                 c.GetCaption() + ": " + item.Format(item.Compute(ShownValues(string.IsNullOrEmpty(item.FieldName) ? c.FieldName : item.FieldName))))));
-            return text;
         }
 
         public GridHitInfo CalcHitInfo(Point point)
