@@ -443,7 +443,6 @@ namespace MITETOR.Modules {
                     tmpDatensatzWrap.Datensatz.processedSpecialESR = specWrap;
                     tmpDatensatzWrap.Datensatz.Save();
                 }
-                // With Task #31
                 if ((MITETOR.classes.publicProperties.Instance().PropertiesClass.setzeBezahltStatusBeiQuittungsdruck ||
                     MITETOR.classes.publicProperties.Instance().PropertiesClass.QuittungsdruckTriggertBezahltStatus) && tmpDatensatzWrap.isProcessedCashTermine)
                 {
