@@ -61,7 +61,7 @@ namespace MITETOR
 
                 // An empty location type becomes the enum value 0; any other text must match an
                 // enum name exactly, or parsing throws.
-                neuerOrt.LocationsType = String.IsNullOrEmpty(this.lookUpEditlocation.Text) ? (tblKursstandorte.kindOfLocation)0 : (tblKursstandorte.kindOfLocation)Enum.Parse(typeof(tblKursstandorte.kindOfLocation), this.lookUpEditlocation.Text);
+                neuerOrt.LocationsType = String.IsNullOrEmpty(this.lookUpEditlocation.Text) ? tblKursstandorte.kindOfLocation.undefiniert : (tblKursstandorte.kindOfLocation)Enum.Parse(typeof(tblKursstandorte.kindOfLocation), this.lookUpEditlocation.Text);
                 
                 neuerOrt.RTFBeschreibung = this.RTFTextControl.RtfText;
 
@@ -225,7 +225,7 @@ namespace MITETOR
                 editOrt.eMailStandort = this.txteMailAdress.Text;
                 editOrt.webPage = this.txtWebPage.Text;
 
-                editOrt.LocationsType = String.IsNullOrEmpty(this.lookUpEditlocation.Text) ? (tblKursstandorte.kindOfLocation)0 : (tblKursstandorte.kindOfLocation)Enum.Parse(typeof(tblKursstandorte.kindOfLocation), this.lookUpEditlocation.Text);
+                editOrt.LocationsType = String.IsNullOrEmpty(this.lookUpEditlocation.Text) ? tblKursstandorte.kindOfLocation.undefiniert : (tblKursstandorte.kindOfLocation)Enum.Parse(typeof(tblKursstandorte.kindOfLocation), this.lookUpEditlocation.Text);
 
                 editOrt.RTFBeschreibung = this.RTFTextControl.RtfText;
 

@@ -81,7 +81,7 @@ namespace MITETOR.Modules
             // the dialog is cancelled, or when no name matches.
             centralTempDataStore.Instance().VeranstalterAuswahlFuerNachfolgeFenster = null;
 
-            if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == (KursOrganizer.CProperties.mehrerVeranstalterAdressen)1 && MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLNutzeVeranstalterAuswahlBeiBuchhaltungsschnittstellen == true)
+            if (MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLMandantenVeranstalterAdressen == KursOrganizer.CProperties.mehrerVeranstalterAdressen.ja && MITETOR.classes.publicProperties.Instance().PropertiesClass.BWLNutzeVeranstalterAuswahlBeiBuchhaltungsschnittstellen == true)
             {
                 DevExpress.Xpo.XPQuery<tblTeilnehmer> query = new DevExpress.Xpo.XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
                 var lQuery = query.Where(c => c.isVeranstalter == true);
