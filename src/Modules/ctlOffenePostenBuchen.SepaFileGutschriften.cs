@@ -27,7 +27,7 @@ namespace MITETOR.Modules
             public void createSepaFileGutschriften(int VeranstalterId)
             {
                 bool showPreview = false;
-                if (PropertiesClass.kursBuchungMehrfachBuchungsOptionen != 0)
+                if (PropertiesClass.kursBuchungMehrfachBuchungsOptionen != KursOrganizer.CProperties.kursbuchungsOptionen.keine)
                 {
                     showPreview = true;
                 }

@@ -78,7 +78,7 @@ namespace MITETOR.classes
                     maxLimit = main.MaxParticipantPersistent;
                 }
                 bool isFullValue = false;
-                buchungsStatus maxStandStatus = 0;
+                buchungsStatus maxStandStatus = buchungsStatus.noch_nicht_gesetzt;
                 int sonderfallStatusCounter = 0;
                 // Occupancy counts are refreshed for this course before the per-session lookup
                 // below reads them.

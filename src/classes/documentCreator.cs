@@ -105,7 +105,7 @@ namespace MITETOR.classes
 
             string defAnmeldeformular = string.Empty;
             string formularAnmeldung = string.Empty;
-            documentType docType = 0;
+            documentType docType = documentType.none;
             globText.interneKommunikationAbbruch = false;
 
             switch (formular)
