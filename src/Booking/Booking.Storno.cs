@@ -468,10 +468,10 @@ namespace MITETOR.Booking
 
                     // Only the first invoice amount is mirrored as a credit note, with Rechnung =
                     // false, because of the break. The remaining amounts get no counter-entry.
-                    foreach (tblRechnungsbetrag egal2 in te.gebuchteTarifeDesTeilnehmerRechnung)
+                    foreach (tblRechnungsbetrag rechnung in te.gebuchteTarifeDesTeilnehmerRechnung)
                     {
                         //Gutschrift zur Stornierung
-                        tblRechnungsbetrag x = new tblRechnungsbetrag { Abrechnungstag = DateTime.Today, Bareinnahme = egal2.Bareinnahme, Buchungstextbasal = egal2.Buchungstextbasal, Einheiten = egal2.Einheiten, NettoBetrag = egal2.NettoBetrag, Rabatt = egal2.Rabatt, Rechnung = false, ReferenzTeilnehmerTarif = egal2.ReferenzTeilnehmerTarif, Steuer = egal2.Steuer, CreatorRE = frm_login.Instance().User, dateCreateRE = DateTime.Today, GuidDesKurses = egal2.GuidDesKurses };
+                        tblRechnungsbetrag x = new tblRechnungsbetrag { Abrechnungstag = DateTime.Today, Bareinnahme = rechnung.Bareinnahme, Buchungstextbasal = rechnung.Buchungstextbasal, Einheiten = rechnung.Einheiten, NettoBetrag = rechnung.NettoBetrag, Rabatt = rechnung.Rabatt, Rechnung = false, ReferenzTeilnehmerTarif = rechnung.ReferenzTeilnehmerTarif, Steuer = rechnung.Steuer, CreatorRE = frm_login.Instance().User, dateCreateRE = DateTime.Today, GuidDesKurses = rechnung.GuidDesKurses };
 
                         if (globaleWerte.Instance().nutzeReplikation)
                         {

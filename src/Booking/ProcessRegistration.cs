@@ -705,16 +705,16 @@ namespace MITETOR.Booking
                 unit.CommitChanges();
 
                 var lstdouble = check(objRegData.Firmenname, objRegData.Vorname, objRegData.Nachname, DateTime.Parse("01.01.1901"), objRegData.UserName, objRegData.EMail, objRegData.Anrede, objRegData.Ort, objRegData.ArbeitetBei, objRegData.Kundennummer);
-                var xxx = string.Empty;
+                var filter = string.Empty;
                 foreach (var x in lstdouble)
                 {
-                    xxx = xxx + "[TNID] = " + Convert.ToInt32(x.ToString()) + " OR ";
+                    filter = filter + "[TNID] = " + Convert.ToInt32(x.ToString()) + " OR ";
                 }
-                if (xxx.Length > 4)
-                    xxx = xxx.Remove(xxx.Length - 3);
+                if (filter.Length > 4)
+                    filter = filter.Remove(filter.Length - 3);
 
                 customerListUserControl1.gridViewTeilnehmerListe.BeginUpdate();
-                customerListUserControl1.gridViewTeilnehmerListe.ActiveFilterString = xxx;
+                customerListUserControl1.gridViewTeilnehmerListe.ActiveFilterString = filter;
                 customerListUserControl1.gridViewTeilnehmerListe.EndUpdate();
                 this.lblDoublettenData.Text = "Kontrolldaten";
 

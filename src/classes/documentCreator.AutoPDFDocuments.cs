@@ -155,7 +155,7 @@ namespace MITETOR.classes
 
             }
             tblTeilnehmer toLook2 = dbLookUp.getTeilnehmerByID(tarifVertrag.RefToTeilnehmer.TNID);
-            tblKursTimelineMainEntry nabersSischdId = tarifVertrag.GuidIDFromCourse;
+            tblKursTimelineMainEntry mainEntry = tarifVertrag.GuidIDFromCourse;
 
             // For any tariff that is not a time block, the course entry is taken from a related
             // contract of the same participant that settles against this contract (VerrechnungsID)
@@ -166,15 +166,15 @@ namespace MITETOR.classes
                 var toLook3 = dbLookUp.getTarifByID(tarifVertrag.AutoIDNMTeilnehmerTarife.ToString(), XpoDefault.Session);
                 var getTarifIdFromRelated = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Where(x => x.RefToTeilnehmer.TNID == toLook3.RefToTeilnehmer.TNID && x.GuidIDFromCourse != null && x.VerrechnungsID == toLook3).FirstOrDefault();
 
-                if (getTarifIdFromRelated != null && getTarifIdFromRelated.GuidIDFromCourse != null) nabersSischdId = getTarifIdFromRelated.GuidIDFromCourse;
+                if (getTarifIdFromRelated != null && getTarifIdFromRelated.GuidIDFromCourse != null) mainEntry = getTarifIdFromRelated.GuidIDFromCourse;
             }
 
             globText.CashRecord = null;
             // A contract without a course entry gets Guid.Empty as its course ID instead of null.
-            globText.guidKurs = nabersSischdId == null ? Guid.Empty : nabersSischdId.GuidKursID;
+            globText.guidKurs = mainEntry == null ? Guid.Empty : mainEntry.GuidKursID;
             globText.nutzeCashRecord = false;
             globText.TarifRecord = tarifVertrag;
-            globText.MainTimelineRecord = nabersSischdId;
+            globText.MainTimelineRecord = mainEntry;
             globText.isGutschrift = false;
 
             gText.CashRecord = null;
@@ -182,9 +182,9 @@ namespace MITETOR.classes
             gText.formCaller = globaleWerteTextEditor.FormCaller.notSpecifiedFormCaller;
             // gText.guidKurs is set only when a course entry exists, so otherwise it keeps
             // whatever value it had before.
-            if (nabersSischdId != null) gText.guidKurs = nabersSischdId.GuidKursID;
+            if (mainEntry != null) gText.guidKurs = mainEntry.GuidKursID;
             gText.interneKommunikationAbbruch = false;
-            gText.MainTimelineRecord = nabersSischdId;
+            gText.MainTimelineRecord = mainEntry;
             gText.nutzeTarifRecord = true;
             gText.TarifRecord = tarifVertrag;
             gText.teilnehmerIDListe.Clear();
