@@ -87,7 +87,7 @@ namespace MITETOR.Booking
 
         private void toolTipControllerBuchungshistorie_GetActiveObjectInfo(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e)
         {
-            GridHitInfo hitInfo = gridAktuelleAnmeldungen.CalcHitInfo(e.ControlMousePosition);
+            GridHitInfo hitInfo = gridBookedMembership.CalcHitInfo(e.ControlMousePosition);
             if (!hitInfo.InRow)
                 return;
 
