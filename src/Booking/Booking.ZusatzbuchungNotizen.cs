@@ -104,9 +104,8 @@ namespace MITETOR.Booking
                     f.loadForm(query.ToList());
                     if (f.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                     {
-                        // Any exception inside the booking loop is swallowed, so contract clones
-                        // already saved stay in place while later customers are silently not
-                        // booked.
+                        // Any exception inside the booking loop is reported, but contract clones
+                        // already saved stay in place and later customers are not booked.
                         try
                         {
                             foreach (var kunde in kunden)
@@ -145,11 +144,12 @@ namespace MITETOR.Booking
 
                                     if (queryExists.Count() > 0)
                                     {
-                                        // Returning here leaves the clone of this customer saved
-                                        // and skips every later customer, while earlier customers
+                                        // The clone of this customer is removed again and the
+                                        // next customer is handled, while earlier customers
                                         // keep their bookings.
+                                        saveCopy.Delete();
                                         XtraMessageBox.Show(this, TLS_TeilnehmerzukuenftigverbuchtFehler);
-                                        return;
+                                        continue;
                                     }
                                 }
                                 else
@@ -159,8 +159,9 @@ namespace MITETOR.Booking
                                     if (queryExists.Count() > 0)
                                     {
                                         //wer so schnell umbucht hat selbst schuld
+                                        saveCopy.Delete();
                                         XtraMessageBox.Show(this, TLS_UmbuchenFehler2);
-                                        return;
+                                        continue;
                                     }
                                 }
 
@@ -220,9 +221,11 @@ namespace MITETOR.Booking
                                 }
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
-
+                            if(splashScreenManager1.IsSplashFormVisible)
+                                splashScreenManager1.CloseWaitForm();
+                            XtraMessageBox.Show(this, TLS_DatenAktualisierungProblem + ex.Message);
                         }
                         finally
                         {
