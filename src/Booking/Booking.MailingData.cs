@@ -106,7 +106,7 @@ namespace MITETOR.Booking
             if (participantEmailAssignments == null)
                 yield break;
             this.splashScreenManager1.ActivateWithText(TLS_Editorwirdvorbereitet);
-            var totalAssignments = participantEmailAssignments.Sum(x => x.MailingReceivers.Count());
+            var totalAssignments = participantEmailAssignments.Sum(x => x.MailingReceivers?.Count() ?? 0);
             Debug.Print("Mailadressaten selektiert: {0:N0}, darin zugeordnete MRCs insgesamt: {1:N0}", participantEmailAssignments.Count, totalAssignments);
             // The first address seen for a participant is kept; a later differing address is only
             // checked by the debug assertion and never replaces it.
