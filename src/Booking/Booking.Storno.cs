@@ -149,8 +149,8 @@ namespace MITETOR.Booking
 
                 // Without a tariff reference on a non-waiting-list row, the booking is looked up
                 // from the course tariffs. Only an entry already marked Expired is taken. If none
-                // is found, te stays as it was and can still hold the tariff from an earlier call,
-                // because te is a field.
+                // is found, te stays null.
+                te = null;
                 if (dr.AutoIDNMTeilnehmerTarife == 0 && !dr.WarteListe) //Alte Termine beim Status abgeschlossen
                 {
                     
@@ -287,6 +287,10 @@ namespace MITETOR.Booking
 
                 }
 
+                Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = false;
+                Stornierungsprovider.Rabattkartenbetrag = 0;
+                Stornierungsprovider.RabattkartenbetragMitExtrakosten = 0;
+
                 List<tblNMKurseTeilnehmer> deleteList = new List<tblNMKurseTeilnehmer>();
 
                 if (!dr.WarteListe)
@@ -404,10 +408,10 @@ namespace MITETOR.Booking
                 //Code wichtig, um nur einen Tarif pro Anmeldung aktiv (dh. nicht storniert) zu haben
                 if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
 
-                // Only a tariff that was found gets cancelled. Expired, a booking note with a date
-                // stamp, zero remaining dates and a cancellation entry in the contract history are
-                // all set here.
-                if (te != null)
+                // Only an active, unbilled tariff that was found gets cancelled. Expired, a booking
+                // note with a date stamp, zero remaining dates and a cancellation entry in the
+                // contract history are all set here.
+                if (te != null && te.VerrechnungsID == null && !te.Expired)
                 {
                     HelperClassStreamHelper.reloadTarif(te);
 
