@@ -340,8 +340,8 @@ namespace MITETOR.Booking
 
                             // Contract selection has two stages. With more than one contract for
                             // the old course, the one named by the grid row's tariff ID is used.
-                            // Only if several still match does the user choose, and cancelling
-                            // that choice aborts the move.
+                            // Only if several still match, or none does, the user chooses, and
+                            // cancelling that choice aborts the move.
                             IEnumerable<tblTarifeTeilnehmer> almost = tempTarife.Where(c => c.GuidIDFromCourse == mainAlterKurs);
                             if (almost.Count() > 1)
                             {
@@ -349,6 +349,10 @@ namespace MITETOR.Booking
                                 int tarifID = Convert.ToInt32(activeParticipant.AutoIDNMTeilnehmerTarife);
 
                                 IEnumerable<tblTarifeTeilnehmer> solved = almost.Where(c => c.AutoIDNMTeilnehmerTarife == tarifID);
+                                if (!solved.Any())
+                                {
+                                    solved = almost;
+                                }
 
                                 using (helperForms.DropDownDecision chooseContract = new())
                                 {
