@@ -247,7 +247,7 @@ namespace MITETOR.Booking
             this.repComboAmpelStatus.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repComboAmpelStatus.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((short)(2)), 40),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((int)(2)), 40),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((int)(1)), 41),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((int)(0)), 42)});
             this.repComboAmpelStatus.Name = "repComboAmpelStatus";
