@@ -164,6 +164,7 @@ namespace MITETOR.Booking
                     if (testForSpace(1, kursToBeBooked) == false)
                     {
                         XtraMessageBox.Show(this, string.Format(TLS_Buchungwirdabgbrochen, kursToBeBooked.Kursnummer, kursToBeBooked.Kursname));
+                        classes.CHelperClasses.configureBookingForSingleBooking();
                         return;
                     }
 
@@ -186,6 +187,7 @@ namespace MITETOR.Booking
                     if (existVerrechnungsTarif == false)
                     {
                         XtraMessageBox.Show(this, string.Format(TLS_KursverfuegtnurueberVerrechnungstarife, kursToBeBooked.Kursnummer, kursToBeBooked.Kursname));
+                        classes.CHelperClasses.configureBookingForSingleBooking();
                         return;
                     }
                 }
