@@ -247,7 +247,7 @@ namespace MITETOR.Booking
                             tln.VerrechnungstarifTeilnahme = tarif.RefIDToTarif;
                             if (K3Daten.globaleWerte.Instance().nutzeReplikation)
                             {
-                                K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.tblTarifeTeilnehmer, K3Daten.replikationsStatus.repStatus.geaendert, tln.repGuid, null);
+                                K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.tblNMKurseTeilnehmer, K3Daten.replikationsStatus.repStatus.geaendert, tln.repGuid, null);
                             }
                             tln.Save();
                         }
