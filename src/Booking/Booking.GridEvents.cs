@@ -300,6 +300,7 @@ namespace MITETOR.Booking
                         if (globaleWerte.Instance().nutzeReplikation)
                         {
                             A.repGuid = streamHelper.getGuid();
+                            A.Save();
                             streamHelper.setReplikationsEintraege(replikationsStatus.propClass.xpAdresse,
                                                                     replikationsStatus.repStatus.erstellt, A.repGuid);
                         }
@@ -534,6 +535,7 @@ namespace MITETOR.Booking
             if (data.IsWebAnmeldungUnprocessed) return;
             var TarifID = data.AutoIDNMTeilnehmerTarife;
             tblTarifeTeilnehmer TarifEinesTeilnehmers = K3Daten.dbLookUp.getTarifByID(TarifID);
+            if (TarifEinesTeilnehmers == null) return;
             var ticketInfo = TarifEinesTeilnehmers.getEWVInformation;
             if (ticketInfo == null) return;
             string message = string.Empty;
