@@ -396,7 +396,7 @@ public partial class Booking : XtraUserControl, DevExpress.Metro.Navigation.IUpd
                 return;
             }
             // Without a contract or course questions there is nothing to show or create.
-            if (tblTarifeTeilnehmer2 == null || tblTarifeTeilnehmer2.GuidIDFromCourse.KursIDReftblKursPool.getAdditionalPrices(tblTarifeTeilnehmer2.GuidIDFromCourse.KursIDReftblKursPool.additionalPriceInformation).CustomDataExtension.Count <= 0)
+            if (tblTarifeTeilnehmer2 == null || tblTarifeTeilnehmer2.GuidIDFromCourse == null || tblTarifeTeilnehmer2.GuidIDFromCourse.KursIDReftblKursPool.getAdditionalPrices(tblTarifeTeilnehmer2.GuidIDFromCourse.KursIDReftblKursPool.additionalPriceInformation).CustomDataExtension.Count <= 0)
             {
                 XtraMessageBox.Show(this, TLS_KeineInformationenvorliegend);
                 return;
