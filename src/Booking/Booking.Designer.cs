@@ -128,7 +128,8 @@ namespace MITETOR.Booking {
 
                 if (teilnehmerGebucht.Count() > 1) {
                     if (XtraMessageBox.Show(this, TLS_Persondoppeltgebucht, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No) {
-                        BookingMethods.setCourseUnitsDuringBooking(BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract, true);
+                        BookingMethods.setCourseUnitsDuringBooking(tarif, true);
+                        BookingMethods.keineVertragsverwaltungErstellen = false;
                         return;
                     }
                 }
