@@ -270,9 +270,8 @@ namespace MITETOR.Booking {
             if (src.address == null)
             {
                 // Without its own address, the participant copies the invoice receiver's first
-                // address. If the receiver has none, an empty address is still stored. Indexing an
-                // empty collection throws rather than yielding null.
-                tblAdresse invoiceReceiverAddress = InvoiceReceiver.TeilnehmerAdresse?[0];
+                // address. If the receiver has none, an empty address is still stored.
+                tblAdresse invoiceReceiverAddress = InvoiceReceiver.TeilnehmerAdresse?.FirstOrDefault();
                 if (invoiceReceiverAddress != null)
                 {
                     adress.Ort = invoiceReceiverAddress.Ort;
@@ -326,9 +325,9 @@ namespace MITETOR.Booking {
                     else
                         c.itemContent = con.content;
 
-                    // Contact details are saved even when withSaving is false, unlike the person
+                    // Contact details are saved only when withSaving is true, like the person
                     // and the address.
-                    c.Save();
+                    if (withSaving) c.Save();
                     person.TeilnehmerKontaktDetails.Add(c);
                     if (withSaving) person.Save();
                 }
@@ -337,9 +336,8 @@ namespace MITETOR.Booking {
             //  Wenn ein Mitarbeiter geeintert wird, der nicht bekannt ist auslesen der Kontaktdetails des Availanten 
             if (src.ContactCollection == null)
             {
-                // Contacts copied from the invoice receiver are not added to exists, so the loop
-                // below also adds an empty entry for each "KontaktArt" type, giving duplicates of
-                // those types.
+                // Contacts copied from the invoice receiver are added to exists, so the loop
+                // below adds empty entries only for the remaining "KontaktArt" types.
                 foreach (var con in InvoiceReceiver.TeilnehmerKontaktDetails){
                     
                     var _search = publicProperties.Instance().ContactsOrdering.Configuration
@@ -360,7 +358,8 @@ namespace MITETOR.Booking {
                     else
                         c.itemContent = con.itemContent;
 
-                    c.Save();
+                    exists.Add(con.methodName);
+                    if (withSaving) c.Save();
                     person.TeilnehmerKontaktDetails.Add(c);
                     if (withSaving) person.Save();
                 }
@@ -380,7 +379,7 @@ namespace MITETOR.Booking {
                     contact.methodName = dr[0].ToString();
                     contact.RefTotblTeilnehmerCD = person;
                     contact.Order = _search;
-                    contact.Save();
+                    if (withSaving) contact.Save();
                     person.TeilnehmerKontaktDetails.Add(contact);
                 }
             }
