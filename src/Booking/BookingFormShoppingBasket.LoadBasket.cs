@@ -33,8 +33,8 @@ namespace MITETOR.Booking {
             // Participants with IsMystified set are left out of the participant list.
             customerListUserControl1.dGVTeilnehmerliste.DataSource = centralTempDataStore.Instance().xpTeilnehmerIntern.Where(x => x.IsMystified == false);
 
-            // The handler is attached again on every load, so after n loads one double click runs
-            // it n times.
+            // The handler is detached before it is attached, so it stays attached once across loads.
+            customerListUserControl1.dGVTeilnehmerliste.DoubleClick -= dGVTeilnehmerliste_DoubleClick;
             customerListUserControl1.dGVTeilnehmerliste.DoubleClick += dGVTeilnehmerliste_DoubleClick;
 
             InvoiceReceiver = null;
@@ -233,10 +233,9 @@ namespace MITETOR.Booking {
 
             PreLoadedDocuments.Clear();
 
-            foreach (var item in formatXML.BookingItems)
+            foreach (var item in formatXML.BookingItems.Where(z => z.Participants != null))
             {
-                // Unlike the extension loop above, Participants is not checked for null here, so a
-                // booking item without participants throws.
+                // As in the extension loop above, booking items without participants are skipped.
                 foreach (var subItem in item.Participants)
                 {
                     if(subItem.ParticipantDocuments!= null)
@@ -304,8 +303,11 @@ namespace MITETOR.Booking {
         {
            
             // GetFocusedRow returns null when no data row is focused, for example on a group row,
-            // and the Participants access then throws.
+            // and the click is then ignored.
             var tokenGetRowData = (bookingsBookinbgItem)gridViewOrderItems.GetFocusedRow();
+
+            if (tokenGetRowData == null)
+                return;
 
             gridControlParticipants.BeginUpdate();
             gridControlParticipants.DataSource = tokenGetRowData.Participants;
@@ -346,7 +348,7 @@ namespace MITETOR.Booking {
 
                     int iUnprocessedParticipants = 0;
 
-                    iUnprocessedParticipants = tr.Participants.Where(x => x.IsProcessedByBooking != true).Count();
+                    iUnprocessedParticipants = tr.Participants?.Where(x => x.IsProcessedByBooking != true).Count() ?? 0;
 
                     if (iUnprocessedParticipants > 0)
                     {
@@ -360,7 +362,7 @@ namespace MITETOR.Booking {
                     {
                         int iUnprocessedItems = 0;
 
-                        foreach (var item in formatXML.BookingItems)
+                        foreach (var item in formatXML.BookingItems.Where(z => z.Participants != null))
                         {
                             iUnprocessedItems = iUnprocessedItems + item.Participants.Where(x => x.IsProcessedByBooking != true).Count();
                         }
