@@ -78,6 +78,10 @@ namespace MITETOR.Booking
                             break;
                         }
                     }
+                    if (paymentMethod == null)
+                        paymentMethod =
+                             _localPaymentMethods.ClientConfiguration
+                                     .Where(x => x.NameDesZahlverfahrens == "Bar").FirstOrDefault();
 
 
                 }
@@ -180,8 +184,7 @@ namespace MITETOR.Booking
 
 
                     // The participant is marked as processed before the person check below; if
-                    // that check aborts, the mark stays set in memory and is not written back,
-                    // since the save at the end is skipped.
+                    // that check aborts, the marks set on this click are cleared again.
                     participant.IsProcessedByBooking = true;
                     selectedMassBookings.Add(massBooking);
                 }
@@ -192,6 +195,8 @@ namespace MITETOR.Booking
                     // course line is left half done.
                     if (entry.Person == null)
                     {
+                        foreach (var p in booking.Participants.Where(x => selectedMassBookings.Any(s => s.PersonRepGuid == x.Tnid)))
+                            p.IsProcessedByBooking = false;
                         MessageBox.Show(TLS_Teilnehmernichtgeprueft);
                         return;
                     }
@@ -367,9 +372,8 @@ namespace MITETOR.Booking
 
                         person.IsProcessedByBooking = true;
 
-                        // Entries are looked up by ItemID but stored with Tnid as PersonRepGuid,
-                        // so the two are compared as they stand.
-                        var bookingPerson = selected.FirstOrDefault(c => c.PersonRepGuid == person.ItemID);
+                        // Entries are looked up and stored with Tnid as PersonRepGuid.
+                        var bookingPerson = selected.FirstOrDefault(c => c.PersonRepGuid == person.Tnid);
                         if (bookingPerson != null)
                         {
                             // Adding the same product Guid twice for one person throws, because
@@ -394,8 +398,7 @@ namespace MITETOR.Booking
 
                     if (person != null)
                     {
-                        // paymentMethod is null when no configured method matches, so this line
-                        // would then throw.
+                        // paymentMethod falls back to cash when no configured method matches.
                         tblTarifeTeilnehmer tariffTnMembership = BookingHelpers.AddTarifToCustomer(_locMembershipForBooking,
                             person, InvoiceReceiver, new AdditionalPricesPerProducts(), paymentMethod.NameDesZahlverfahrens, XpoDefault.Session);
 
@@ -450,10 +453,9 @@ namespace MITETOR.Booking
                                 if (membershipT.OnAutomaticTarifCreationUseThisPricing)
                                 {
                                     decimal summe = tarifS.ReferenceOrderToTarif.Sum(x => x.UnitPrice * x.Quantity);
-                                    // A sum of zero makes this division throw, so a tariff whose
-                                    // predefined products are all priced at zero cannot use the
-                                    // override pricing.
-                                    decimal factor = membershipT.BasePrice / summe;
+                                    // A sum of zero leaves the factor at 1, so a tariff whose
+                                    // predefined products are all priced at zero gets no reduction.
+                                    decimal factor = summe != 0 ? membershipT.BasePrice / summe : 1;
                                     foreach (tblOrders order in tarifS.ReferenceOrderToTarif)
                                     {
                                         decimal netP = order.UnitPrice;
@@ -645,7 +647,7 @@ namespace MITETOR.Booking
             GridGroupRowInfo info = e.Info as GridGroupRowInfo;
             if (info == null) return;
 
-            bookingsBookinbgItem booking = (bookingsBookinbgItem)view.GetRow(e.RowHandle);
+            bookingsBookinbgItem booking = (bookingsBookinbgItem)view.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
 
 
             // The group text comes from the first row of the group, so grouping is assumed to keep
