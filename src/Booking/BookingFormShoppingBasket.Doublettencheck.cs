@@ -263,8 +263,8 @@ namespace MITETOR.Booking {
 
             foreach (BookingFormatXML.bookingsBookinbgItem BookingItem in this.formatXML.BookingItems)
             {
-                // A booking item with null Participants would throw here.
-                foreach (BookingFormatXML.bookingsBookinbgItemParticipant p in BookingItem.Participants)
+                // A booking item with null Participants is skipped.
+                foreach (BookingFormatXML.bookingsBookinbgItemParticipant p in BookingItem.Participants ?? Enumerable.Empty<BookingFormatXML.bookingsBookinbgItemParticipant>())
                 {
                     string pnachname = p.Nachname?.TrimEnd();
                     pnachname = pnachname?.ToLower();
@@ -335,7 +335,7 @@ namespace MITETOR.Booking {
             centralTempDataStore.Instance().xpTeilnehmerIntern.Add(newP);
             foreach (BookingFormatXML.bookingsBookinbgItem BookingItem in this.formatXML.BookingItems)
             {
-                foreach (BookingFormatXML.bookingsBookinbgItemParticipant p in BookingItem.Participants)
+                foreach (BookingFormatXML.bookingsBookinbgItemParticipant p in BookingItem.Participants ?? Enumerable.Empty<BookingFormatXML.bookingsBookinbgItemParticipant>())
                 {
                     // Entries are only linked when the new contact also exists among the distinct
                     // participants by salutation and name.
@@ -377,11 +377,13 @@ namespace MITETOR.Booking {
         /// <summary>
         /// Opens the duplicate check for the focused participant. Known participants are skipped
         /// with a message. Without its own address, the first address of the invoice recipient is
-        /// shown. Geburtsdatum must parse as a date, or DateTime.Parse throws.
+        /// shown. A Geburtsdatum that does not parse as a date is passed as DateTime.MinValue.
         /// </summary>
         private void gridViewParticipantsProcessor_DoubleClick(object sender , EventArgs e)
         {
             SelectedSingleTeilnehmer = (BookingFormatXML.bookingsBookinbgItemParticipant)gridViewParticipantsProcessor.GetFocusedRow();
+            if (SelectedSingleTeilnehmer == null)
+                return;
             if (SelectedSingleTeilnehmer.KnownUser)
             {
                 XtraMessageBox.Show(TLS_Datensatzbereitsbekannt);
@@ -392,7 +394,7 @@ namespace MITETOR.Booking {
             StringtoDisplay += SelectedSingleTeilnehmer.Anrede + " " + SelectedSingleTeilnehmer.Nachname + ", " + SelectedSingleTeilnehmer.Vorname + Environment.NewLine;
             if(SelectedSingleTeilnehmer.address == null)
             {
-                StringtoDisplay += InvoiceReceiver.TeilnehmerAdresse?[0].htmlAdress + Environment.NewLine;
+                StringtoDisplay += InvoiceReceiver.TeilnehmerAdresse?.FirstOrDefault()?.htmlAdress + Environment.NewLine;
                 StringtoDisplay = StringtoDisplay.Replace("<b>", "");
                 StringtoDisplay = StringtoDisplay.Replace("</b>", "");
             } else
@@ -406,7 +408,9 @@ namespace MITETOR.Booking {
             dgVParticipantsDoubletten.BeginUpdate();
             dgVParticipantsDoubletten.DataSource = null;
             // Participants are always checked as people: the company name is passed empty.
-            dgVParticipantsDoubletten.DataSource = check(SelectedSingleTeilnehmer.Vorname , SelectedSingleTeilnehmer.Nachname , string.Empty , SelectedSingleTeilnehmer.Anrede , DateTime.Parse(SelectedSingleTeilnehmer.Geburtsdatum));
+            DateTime birth;
+            DateTime.TryParse(SelectedSingleTeilnehmer.Geburtsdatum , out birth);
+            dgVParticipantsDoubletten.DataSource = check(SelectedSingleTeilnehmer.Vorname , SelectedSingleTeilnehmer.Nachname , string.Empty , SelectedSingleTeilnehmer.Anrede , birth);
             dgVParticipantsDoubletten.EndUpdate();
         }
 
@@ -417,6 +421,8 @@ namespace MITETOR.Booking {
         private void gridViewParticipantsDoubletten_Click(object sender , EventArgs e)
         {
             ausgewaehlteDoublette = (tblTeilnehmer)gridViewParticipantsDoubletten.GetFocusedRow();
+            if (ausgewaehlteDoublette == null)
+                return;
             string StringtoDisplay = string.Empty;
             StringtoDisplay += ausgewaehlteDoublette.DisplayNameFullTitels + Environment.NewLine;
             tblAdresse address = ausgewaehlteDoublette.TeilnehmerAdresse.FirstOrDefault();
@@ -574,7 +580,7 @@ namespace MITETOR.Booking {
             // Returning early on eingeteiltWechselsichtbaarkeit skips the tariff and discount flag
             // resets, the course status update and the wait form, but still clears the web-booking
             // payment flag and brings this control to the front.
-            if (MITETOR.classes.CHelperClasses.addPersonToCourse(xpSelectedTimeLine , teil , main , PropertiesClass , false , false , selectedBookingItemIndex , IDGuidFromWarteListe , Liste , splashScreenManager1 , this , BookslotsInTimeRange , Applicant)
+            if (MITETOR.classes.CHelperClasses.addPersonToCourse(xpSelectedTimeLine , teil , main , PropertiesClass , false , false , selectedBookingItemIndex , IDGuidFromWarteListe , Liste , splashScreenManager1 , this , BookslotsInTimeRange , applicant ?? Applicant)
                 == abschlussDerBuchung.eingeteiltWechselsichtbaarkeit)
             {
 				globalWerte.setPaymentStatusFromWebBooking = false;
