@@ -235,7 +235,7 @@ namespace MITETOR.Booking
                 if (guid != Guid.Empty)
                 {
                     var mainEntry = K3Daten.dbLookUp.getMaintimelineByGuid(guid);
-                    if (mainEntry != null)
+                    if (mainEntry != null && mainEntry.KursRaumID != null)
                     {
                         XPQuery<tblGlobalWaitingList> globaleeinträge = new XPQuery<tblGlobalWaitingList>(XpoDefault.Session);
                         // Also requires the entry location to equal the location of the course
@@ -427,7 +427,7 @@ namespace MITETOR.Booking
                 if (guid != Guid.Empty)
                 {
                     var mainEntry = K3Daten.dbLookUp.getMaintimelineByGuid(guid);
-                    if (mainEntry != null)
+                    if (mainEntry != null && mainEntry.KursRaumID != null)
                     {
                         XPQuery<tblGlobalWaitingList> globaleeinträge = new XPQuery<tblGlobalWaitingList>(XpoDefault.Session);
                         var blub_eintr = globaleeinträge.Where(c => c.Erledigt == false && c.idKursart == mainEntry.KursIDReftblKursPool.IDKursPool && c.idLocation == mainEntry.KursRaumID.tblKursstandorte.KursStandortID);
@@ -480,6 +480,7 @@ namespace MITETOR.Booking
                 frmadr.initForm(tnAdress, globaleWerte.Instance().dsLegacy.Tables["Adressart"], false, (int)PropertiesClass.Landeskennzeichen);
                 if (frmadr.ShowDialog(this) == DialogResult.OK)
                 {
+                    if (tnAdress == null) return;
                     // The values are copied into the persistent address object. No Save call
                     // follows in this branch.
                     tnAdress.Strasse = frmadr.tbladresse.Strasse;
@@ -521,8 +522,8 @@ namespace MITETOR.Booking
                 frmadr.initForm(virtualAdr, globaleWerte.Instance().dsLegacy.Tables["Adressart"], false, (int)PropertiesClass.Landeskennzeichen);
                 if (frmadr.ShowDialog(this) == DialogResult.OK)
                 {
-                    // Indexer access requires at least one address to exist.
-                    var tnAdress = tn.TeilnehmerAdresse[0];
+                    // FirstOrDefault yields null when the participant has no address.
+                    var tnAdress = tn.TeilnehmerAdresse.FirstOrDefault();
                     if (tnAdress == null) return;
                     tnAdress.Strasse = frmadr.tbladresse.Strasse;
                     tnAdress.PLZ = frmadr.tbladresse.PLZ;
