@@ -183,8 +183,11 @@ namespace MITETOR.Booking
                     string fileNameForVar = System.IO.Path.GetFileName(record.Name);
                     if (string.IsNullOrWhiteSpace(fileNameForVar) || fileNameForVar.Trim('.').Length == 0)
                         break;
-                    string baseDirectoryForVar = System.IO.Path.GetFullPath(string.IsNullOrEmpty(streamHelper.AssemblyDirectory) ? "." : streamHelper.AssemblyDirectory);
-                    string filePathForVar = System.IO.Path.Combine(streamHelper.AssemblyDirectory, fileNameForVar);
+                    if (DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format("Datei \"{0}\" mit dem zugeordneten Programm öffnen?", fileNameForVar), K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                        break;
+                    string baseDirectoryForVar = System.IO.Path.GetFullPath(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N")));
+                    Directory.CreateDirectory(baseDirectoryForVar);
+                    string filePathForVar = System.IO.Path.Combine(baseDirectoryForVar, fileNameForVar);
                     if (!string.Equals(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(filePathForVar)), baseDirectoryForVar.TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar), StringComparison.OrdinalIgnoreCase))
                         break;
                     File.WriteAllBytes(filePathForVar, byteArray);
