@@ -117,7 +117,7 @@ namespace MITETOR.Booking
                 // invoicing checkbox keeps its designer state.
                 if (formatXML != null)
                 {
-                    foreach (BookingFormatXML.bookingsBookinbgItem bItem in formatXML.BookingItems)
+                    foreach (BookingFormatXML.bookingsBookinbgItem bItem in formatXML.BookingItems.Where(z => z.Participants != null))
                     {
                         foreach (BookingFormatXML.bookingsBookinbgItemParticipant Participant in bItem.Participants)
                         {
@@ -187,8 +187,9 @@ namespace MITETOR.Booking
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
             }
             finally
             {
@@ -393,7 +394,7 @@ namespace MITETOR.Booking
         {
 
             DistinctParticipants.Clear();
-            foreach (BookingFormatXML.bookingsBookinbgItem bItem in XMLSource.BookingItems)
+            foreach (BookingFormatXML.bookingsBookinbgItem bItem in XMLSource.BookingItems.Where(z => z.Participants != null))
             {
                 foreach (BookingFormatXML.bookingsBookinbgItemParticipant pItem in bItem.Participants)
                 {
