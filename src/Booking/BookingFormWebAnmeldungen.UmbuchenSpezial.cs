@@ -278,14 +278,17 @@ namespace MITETOR.Booking
 
 
                         // With several contracts on the old course, only the one stored with the
-                        // selected grid row counts. The picker is shown only if more than one
-                        // contract matches that id. If the picker is cancelled, the method leaves
-                        // before any dates are booked.
+                        // selected grid row counts; a stored id of 0, or one that matches none of
+                        // them, offers all of them. The picker is shown only if more than one
+                        // contract matches. If the picker is cancelled, the method leaves before
+                        // any dates are booked.
                         if (teilTarife.Count() > 1)   // es kann ein Merker im Dataview ausgelesen werden, dann haben wir nur auf den einen Tarif zu booken
                         {
                             int tarifID = Convert.ToInt32(dr.AutoIDNMTeilnehmerTarife);
 
-                            IEnumerable<tblTarifeTeilnehmer> auswertungsTermine = teilTarife.Where(c => c.AutoIDNMTeilnehmerTarife == tarifID);
+                            IEnumerable<tblTarifeTeilnehmer> auswertungsTermine = teilTarife.Where(c => tarifID == 0 || c.AutoIDNMTeilnehmerTarife == tarifID);
+                            if (!auswertungsTermine.Any())
+                                auswertungsTermine = teilTarife;
 
                             using (DropDownDecision dropd = new DropDownDecision())
                             {
@@ -632,13 +635,16 @@ namespace MITETOR.Booking
                         dGVAktuelleAnmeldungen.DataSource = procHelper.dtDistinctTeilnehmerConvert(dtDistinctTeilnehmer);
                         dGVAktuelleAnmeldungen.Refresh();
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (splashScreenManager1.IsSplashFormVisible)
+                            splashScreenManager1.CloseWaitForm();
+                        DevExpress.XtraEditors.XtraMessageBox.Show(this, ex.Message);
                     }
                     finally
                     {
-                        // Errors inside the try are not reported; whatever was saved before the
-                        // error stays saved. The wait form is always closed here.
+                        // Errors inside the try are shown to the user; whatever was saved before
+                        // the error stays saved. The wait form is always closed here.
                         if (splashScreenManager1.IsSplashFormVisible)
                             splashScreenManager1.CloseWaitForm();
                     }
