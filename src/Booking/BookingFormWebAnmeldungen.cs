@@ -174,7 +174,7 @@ namespace MITETOR.Booking
                     nm.Save();
                     newList.Add(nm);
                 }
-                List<tblKursTimeline> taListList = new List<tblKursTimeline>(taList.ToList());
+                List<tblKursTimeline> taListList = new List<tblKursTimeline>(main.KursTimeLine);
                 // The status of the old course is recalculated after the person's future rows are
                 // removed and the new rows are saved.
                 CHelperClasses.changeKursStatus(main, taListList);
@@ -832,7 +832,7 @@ namespace MITETOR.Booking
         {
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridGroupRowInfo info = e.Info as DevExpress.XtraGrid.Views.Grid.ViewInfo.GridGroupRowInfo;
             if (info == null || info.Column == null || info.Column.FieldName != "GroupIndex") return;
-            tblTeilnehmer teil = gridViewTeilnehmerListe.GetRow(e.RowHandle) as tblTeilnehmer;
+            tblTeilnehmer teil = gridViewTeilnehmerListe.GetRow(gridViewTeilnehmerListe.GetDataRowHandleByGroupRowHandle(e.RowHandle)) as tblTeilnehmer;
             if (teil == null) return;
             tblTeilnehmer kopf = teil.GroupIndex == 0 ? null : dbLookUp.getTeilnehmerByID(teil.GroupIndex);
             info.GroupText = kopf == null ? "ohne Beziehung" : kopf.DisplayName;
@@ -1166,7 +1166,7 @@ namespace MITETOR.Booking
             tblTarifeTeilnehmer vertrag = vertragDerZeile(zeile);
             if (vertrag != null && vertrag.DurchMitgliedschaftAbgerechnet)
                 hinweis = TLS_NurKursdatenwerdengeloescht;
-            else if (vertrag != null)
+            else if (vertrag != null && vertrag.VerrechnungsID == null && !vertrag.Expired)
             {
                 ContracthistoryList historie = vertrag.getContractHistory(vertrag.ContractHistory);
                 historie.Data.Add(new Contracthistory { vertragStart = vertrag.FromDate, vertragEnde = austritt, isKuendigung = true, letzteKuendigungDurch = Datenbank.Login.frm_login.Instance().User });
@@ -1409,7 +1409,9 @@ namespace MITETOR.Booking
             glWerte.CashTermineIDListe.Clear();
             glWerte.docIDZumLaden = 0;
             glWerte.formCaller = globaleWerteTextEditor.FormCaller.Interessentenliste;
-            glWerte.guidKurs = getMain(false).GuidKursID;
+            tblKursTimelineMainEntry main = getMain(false);
+            if (main == null) { XtraMessageBox.Show(this, TLS_KeinKursdefiniert); return; }
+            glWerte.guidKurs = main.GuidKursID;
             glWerte.interneKommunikationAbbruch = false;
             glWerte.MainTimelineRecord = globaleWerte.Instance().MainTimelineAuswahl;
             glWerte.nutzeCashRecord = false;
