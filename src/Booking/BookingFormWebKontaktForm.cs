@@ -295,9 +295,11 @@ namespace MITETOR.Booking
 
         private void spontanNotizToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Opens the note dialog for the focused participant. The returned row is not checked
-            // for null before TNID is read.
+            // Opens the note dialog for the focused participant. Nothing happens when no
+            // participant row is focused.
             tblTeilnehmer feedback = (tblTeilnehmer)gridViewTeilnehmerListe.GetRow(gridViewTeilnehmerListe.FocusedRowHandle);
+            if (feedback == null)
+                return;
 
             using (centralNotizenAdd _NotizenAdd = new centralNotizenAdd(tblNotizen.notizGrund.Teilnehmer, feedback.TNID))
             {
@@ -615,7 +617,7 @@ namespace MITETOR.Booking
 
             try
             {
-                tblTeilnehmer teil = (tblTeilnehmer)view.GetRow(e.RowHandle);
+                tblTeilnehmer teil = (tblTeilnehmer)view.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
                 tblTeilnehmer refTN = null;
 
                 // GroupIndex 0 means the participant has no relation. When Reference is 0 the
