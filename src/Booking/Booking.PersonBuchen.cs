@@ -115,7 +115,7 @@ namespace MITETOR.Booking {
 			// For groupable courses with a multi-course selection, and only when the customer name
 			// matches the check below, a catering row priced at 2.50 is raised to 3 on the main
 			// entry for this booking. tempString keeps the stored table so it can be put back
-			// after a non-J result.
+			// after the booking.
 			if (!String.IsNullOrEmpty(PropertiesClass.NameDesKunden) && PropertiesClass.NameDesKunden.ToLower().Contains("solsafen") && main.KursIDReftblKursPool.isGroupable && dtMultiKurs.Rows.Count > 0) {
 				System.Data.DataTable dtExtraKosten = main.getExtraKostenTabelleFromString();
 				foreach (DataRow row in dtExtraKosten.Rows) {
@@ -151,6 +151,7 @@ namespace MITETOR.Booking {
 			if (CHelperClasses.addPersonToCourse(xpSelectedTimeLine, teil, main, PropertiesClass, NoDialogs, false, IDFromWarteListe, IDGuidFromWarteListe, dtDistinctTeilnehmer, splashScreenManager1, this) == abschlussDerBuchung.J) {
 				globalWerte.setPaymentStatusFromWebBooking = false;
 				CHelperClasses.ForceMaximizeWindow = false;
+				main.ExtraKostenTabelle = tempString;
 
 				this.BringToFront();
 
@@ -252,8 +253,8 @@ namespace MITETOR.Booking {
 				splashScreenManager1.CloseWaitForm();
 				this.Cursor = Cursors.Default;
 				// Restores the extra-cost table saved before the catering adjustment, so the
-				// raised price applies only to this booking. The J path returns earlier and does
-				// not restore it.
+				// raised price applies only to this booking. The J path restores it before it
+				// returns.
 				main.ExtraKostenTabelle = tempString;
 				dGVAktuelleAnmeldungen.DataSource = dtDistinctTeilnehmer;
 			}
