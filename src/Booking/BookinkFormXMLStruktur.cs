@@ -290,7 +290,7 @@ namespace MITETOR.Booking
 
         private void versionshistorieToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var actObj = (tblShoppingBasket)this.gridView1.GetFocusedRow();
+            var actObj = this.gridView1.GetFocusedRow() as tblShoppingBasket;
             if (actObj == null)
                 return;
 
@@ -303,7 +303,7 @@ namespace MITETOR.Booking
 
         private void freigabeApprovalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var actObj = (tblShoppingBasket)this.gridView1.GetFocusedRow();
+            var actObj = this.gridView1.GetFocusedRow() as tblShoppingBasket;
             if (actObj == null)
                 return;
 
