@@ -150,8 +150,8 @@ namespace MITETOR.Booking
                         // These static settings on Stornierungsprovider carry the credit from the
                         // dialog into the later loadForm call. Every path that reaches loadForm
                         // resets them to false and zero afterwards. If kB is null, or the contract
-                        // is billed or expired, loadForm is never called and the values set here
-                        // stay on the provider.
+                        // is billed or expired, loadForm is never called and the values are reset
+                        // after the contract checks.
                         Stornierungsprovider.Rabattkartenbetrag = thf.Restgeld;
                         Stornierungsprovider.RabattkartenbetragMitExtrakosten = thf.RestgeldMitExtrakosten;
 
@@ -264,6 +264,10 @@ namespace MITETOR.Booking
                     }
                 }
 
+                Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = false;
+                Stornierungsprovider.Rabattkartenbetrag = 0.0m;
+                Stornierungsprovider.RabattkartenbetragMitExtrakosten = 0.0m;
+
                 List<tblNMKurseTeilnehmer> relatedNMKTs = new List<tblNMKurseTeilnehmer>();
                 // Course ids are compared as strings on both sides. KursTag is the lower bound:
                 // with the default of today, every future unattended date of this participant in
@@ -336,7 +340,7 @@ namespace MITETOR.Booking
                 if (this.splashScreenManager1.IsSplashFormVisible) this.splashScreenManager1.CloseWaitForm();
 
                 #region Stornotarif Daten
-                if (selectedTarif != null)
+                if (selectedTarif != null && selectedTarif.VerrechnungsID == null && !selectedTarif.Expired)
                 {
                     HelperClassStreamHelper.reloadTarif(selectedTarif);
 
