@@ -21,6 +21,7 @@ namespace MITETOR.Booking
             _internalList = list;
             lookUpEditSuchmodus.Properties.DataSource = System.Enum.GetValues(typeof(K3Daten.AvailabilityHandling.CourseleaderMatchingForGivenTimeline.FindUsage));
             lookUpEditSuchmodus.EditValue = 0;
+            lookUpEditSuchmodus.EditValueChanged += new System.EventHandler(this.cboSearchMode_EditValueChanged);
 
             if (list.Count > 0)
             {
