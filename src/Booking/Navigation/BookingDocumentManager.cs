@@ -128,7 +128,7 @@ namespace MITETOR.Booking.Navigation
                     ((ProjectsMain)e.Control).lookUpProjekte.Update();
                 }
 
-                if (k3Projects.ProjectTransferInformations.SelectedTeilnehmerForProjectCreation == null)
+                if (k3Projects.ProjectTransferInformations.SelectedTeilnehmerForProjectCreation != null)
                     ((ProjectsMain)e.Control).LoadSpecificProjectsForTeilnehmer(k3Projects.ProjectTransferInformations.SelectedTeilnehmerForProjectCreation);
 
 
