@@ -249,7 +249,7 @@ namespace MITETOR.Booking
             newPart.birthName = string.Empty;
             newPart.CustomerLanguage = languageChoise.languages.Deutsch;
             newPart.TitelsBehindTheName = string.Empty;
-            newPart.Titels = string.Empty;
+            newPart.Titels = titel;
             newPart.Participant = true;
 
             if (parent != null)
@@ -666,6 +666,7 @@ namespace MITETOR.Booking
             #endregion
 
             #region Check Customer Number
+            if (!string.IsNullOrEmpty(kundennummer))
             {
                 var oTN = new XPQuery<tblTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
                 var oTeilnehmers = oTN.Where(x => x.ZusatzID == kundennummer);
@@ -724,6 +725,8 @@ namespace MITETOR.Booking
 
         private void btnNewCustomer_Click(object sender, EventArgs e)
         {
+            if (gridView1.GetFocusedRow() == null)
+                return;
             createNewCustomer();
 
             var objRegData = (RegistrationWrapper)gridView1.GetFocusedRow();
@@ -854,6 +857,8 @@ namespace MITETOR.Booking
         private void freigebenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var objRegData = (RegistrationWrapper)gridView1.GetFocusedRow();
+            if (objRegData == null)
+                return;
             var unit = (UnitOfWork)objRegData.ShoppingBasketData.Session;
             unit.Reload(objRegData.ShoppingBasketData);
 
@@ -900,7 +905,7 @@ namespace MITETOR.Booking
 
                 using (var unit = K3Daten.globaleWerte.Instance().WebConnect.GetNewUnitOfWork())
                 {
-                    var tntemp = K3Daten.dbLookUp.getTeilnehmerByRepID(objTeilnehmer.repGuid, unit);
+                    var tntemp = K3Daten.dbLookUp.getTeilnehmerByRepID(param.repGuid, unit);
                     if (tntemp == null)
                     {
                         XtraMessageBox.Show(this, TLS_LoginDatenFehler);
@@ -912,11 +917,13 @@ namespace MITETOR.Booking
                         tntemp.Pwd = objRegData.PWD;
                         tntemp.AuthMethod = tblTeilnehmer.authenticationType.password_pcExtern;
                         rmanag = new RightsManagementForCustomers();
-                        rmanag.AddOnlineAccounts = true;
+                        rmanag.AddOnlineAccounts = false;
                         rmanag.BookingForSelfUsage = false;
-                        rmanag.AddPersons = true;
+                        rmanag.BookingWithApproval = true;
+                        rmanag.BookingApprovalAdress = objTeilnehmer.getEMail;
+                        rmanag.AddPersons = false;
                         rmanag.Booking = true;
-                        rmanag.HasModificationRights = true;
+                        rmanag.HasModificationRights = false;
                         tntemp.SerializeRightsManagement(rmanag);
                         tntemp.AuthMethod = tblTeilnehmer.authenticationType.password_pcExtern;
                         tntemp.Save();
@@ -939,6 +946,8 @@ namespace MITETOR.Booking
         {
             //eine neue Firmenanschrift und eine neue private Adresse wird angelegt.
             //neuer Firmeneintrag
+            if (gridView1.GetFocusedRow() == null)
+                return;
             var tnCompany = new tblTeilnehmer();
             setDBEntries(tnCompany, true);
 
@@ -966,6 +975,8 @@ namespace MITETOR.Booking
         private void BtnDecline_Click(object sender, EventArgs e)
         {
             var objRegData = (RegistrationWrapper)gridView1.GetFocusedRow();
+            if (objRegData == null)
+                return;
             if (XtraMessageBox.Show(this, TLS_Restrierungseintragablehenen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 objRegData.ShoppingBasketData.IsProcessedByBooking = true;
@@ -984,16 +995,16 @@ namespace MITETOR.Booking
             newCustomerTNID = 0;
             var objRegData = (RegistrationWrapper)gridView1.GetFocusedRow();
             var objTeilnehmer = (tblTeilnehmer)customerListUserControl1.gridViewTeilnehmerListe.GetFocusedRow();
+            if (objRegData == null || objTeilnehmer == null)
+            {
+                XtraMessageBox.Show(this, TLS_KeineAuswahl);
+                return;
+            }
+
             var objFirma = objTeilnehmer.GetSuperiorOrParent();
             if (objFirma == null)
             {
                 XtraMessageBox.Show(TLS_KeinFirmeneintragoderkeineEmail);
-                return;
-            }
-
-            if (objRegData == null || objTeilnehmer == null)
-            {
-                XtraMessageBox.Show(this, TLS_KeineAuswahl);
                 return;
             }
 
