@@ -248,7 +248,7 @@ namespace MITETOR.Booking
                 // open.
                 deletePersonFromKurs(item, item.RefToTeilnehmer, item.Kursnummer);
 
-                var linq = stornoAnfragen.Where(x => x.IDNMTeilnehmerTarife == item.AutoIDNMTeilnehmerTarife).FirstOrDefault();
+                var linq = stornoAnfragen.Where(x => !x.IsProcessed && x.IDNMTeilnehmerTarife == item.AutoIDNMTeilnehmerTarife).FirstOrDefault();
                 if (linq != null)
                 {
                     if (deleteFinished)
@@ -334,7 +334,7 @@ namespace MITETOR.Booking
 
                         // Stornierungsprovider holds static state that its loadForm reads later.
                         // These values are set here and reset after the storno form has been
-                        // shown.
+                        // shown or skipped.
                         Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = true;
                         Stornierungsprovider.Rabattkartenbetrag = tbh.Restgeld;
                         Stornierungsprovider.RabattkartenbetragMitExtrakosten = tbh.RestgeldMitExtrakosten;
@@ -479,6 +479,10 @@ namespace MITETOR.Booking
                 }
             }
 
+            Stornierungsprovider.nutzeGuthabenAnzeigeRabattkarten = false;
+            Stornierungsprovider.Rabattkartenbetrag = 0;
+            Stornierungsprovider.RabattkartenbetragMitExtrakosten = 0;
+
             List<tblNMKurseTeilnehmer> tnkurs = new List<tblNMKurseTeilnehmer>();
             // Selects the participant's dates in this course that were not attended and start on
             // or after KursTag. Course guids are compared as strings.
@@ -560,7 +564,7 @@ namespace MITETOR.Booking
 
             if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
 
-            if (te != null)
+            if (te != null && te.VerrechnungsID == null && !te.Expired)
             {
                 K3Daten.HelperClassStreamHelper.reloadTarif(te);
 
@@ -753,12 +757,11 @@ namespace MITETOR.Booking
         private void layoutControlGroup1_CustomButtonClick(object sender, BaseButtonEventArgs e)
         {
             // Reload for the header button. Unlike ladeStornoAnfragenInGrid, it keeps the existing
-            // sessions, does not filter on the replication guid, does not copy timestamps, and
-            // queries the bookings through the web session.
+            // sessions, does not filter on the replication guid and does not copy timestamps.
             stornoAnfragen.Reload();
             var AllCancellationsToFilter = stornoAnfragen.Where(x => !x.IsProcessed).Select(x => x.IDNMTeilnehmerTarife).ToList();
             var CriteriaForCanellations = new InOperator("AutoIDNMTeilnehmerTarife", AllCancellationsToFilter);
-            gefiltert = new DevExpress.Xpo.XPCollection<tblTarifeTeilnehmer>(session);
+            gefiltert = new DevExpress.Xpo.XPCollection<tblTarifeTeilnehmer>(sessionLokal);
             gefiltert.Criteria = CriteriaForCanellations;
             gridControl_StornoAnfragen.DataSource = gefiltert;
         }
