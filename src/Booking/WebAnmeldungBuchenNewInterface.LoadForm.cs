@@ -89,10 +89,13 @@ namespace MITETOR.Booking
                 tblKursTimelineMainEntry kurs = dbLookUp.getMaintimelineByGuid(Anmeldung.GuidKurs, XpoDefault.Session);
 
 
-                txtKurs.Tag = kurs;
-                txtKurs.Text = string.Format("{0} - {1}({2} - {3})", kurs.Kursnummer, kurs.Kursname, kurs.StartTime.Date.ToShortDateString(), kurs.getRealLastDate.ToShortDateString());
+                if (kurs != null)
+                {
+                    txtKurs.Tag = kurs;
+                    txtKurs.Text = string.Format("{0} - {1}({2} - {3})", kurs.Kursnummer, kurs.Kursname, kurs.StartTime.Date.ToShortDateString(), kurs.getRealLastDate.ToShortDateString());
 
-                this.Parent.Text = "Webanmeldungen - " + txtKurs.Text;
+                    this.Parent.Text = "Webanmeldungen - " + txtKurs.Text;
+                }
             }
             else if (Anmeldung.isTarifBuchung)
             {
@@ -232,8 +235,12 @@ namespace MITETOR.Booking
                     kurs = dbLookUp.getMaintimelineByGuid(_Anmeldung.GuidKurs);
                 }
 
-                BookingMethods.fillPriceModell(kurs.KursIDReftblKursPool, kurs);
-                BookingMethods.overWritePriceDetails = BookingMethods.getSelectedPriceItemLookupAndSetter(_Anmeldung.ChoosenAmountDescription);
+                if (kurs != null)
+                {
+                    BookingMethods.fillPriceModell(kurs.KursIDReftblKursPool, kurs);
+                    BookingMethods.overWritePriceDetails = BookingMethods.getSelectedPriceItemLookupAndSetter(_Anmeldung.ChoosenAmountDescription);
+                }
+                else BookingMethods.getSelectedPriceItem = null;
             }
             else BookingMethods.getSelectedPriceItem = null;
 
