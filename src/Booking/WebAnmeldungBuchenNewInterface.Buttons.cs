@@ -423,7 +423,7 @@ namespace MITETOR.Booking
 							K3Daten.dbLookUp.updateMultiLingualWebKursGuids(tblAnmeldeformular.GuidKurs, value, authPkw: false);
 						}
 					}
-					else if (K3Daten.languageChoise.useMultiLanguageSupport)
+					else if (!K3Daten.languageChoise.useMultiLanguageSupport)
 					{
 						K3Daten.tblKursDetailsProc webKursByGuid2 = K3Daten.dbLookUp.getWebKursByGuid(tblAnmeldeformular.GuidKurs, WebSession);
 						WebSession.Reload(webKursByGuid2);
@@ -483,7 +483,7 @@ namespace MITETOR.Booking
 				using (System.IO.MemoryStream memoryStream4 = (System.IO.MemoryStream)binaryFormatter2.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(memoryStream3))))
 				{
 					string text2 = GetDocumentPath(Anmeldung.Dateiname + Anmeldung.Dateiformat);
-					if (text2 == null)
+					if (text2 == null || XtraMessageBox.Show(this, string.Format("Datei \"{0}\" mit dem zugeordneten Programm öffnen?", System.IO.Path.GetFileName(text2)), K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
 					{
 						return;
 					}
