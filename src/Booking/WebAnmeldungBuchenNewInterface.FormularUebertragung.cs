@@ -29,9 +29,9 @@ namespace MITETOR.Booking
                 DevExpress.XtraEditors.XtraMessageBox.Show(TLS_KeinDatensatzgewaehlt);
                 return;
             }
-            // When booking is prohibited and this is the only registration in the list, the method
-            // returns silently. With several registrations the instruction text below replaces the
-            // hint set here, and processing goes on.
+            // When booking is prohibited, the method returns. With a single registration in the
+            // list it returns silently; with several registrations it first shows a hint to choose
+            // the next record.
             if (Anmeldung.bookingProhibited)
             {
                 if (webanmeldungenList.Count == 1)
@@ -41,12 +41,12 @@ namespace MITETOR.Booking
                 else
                 {
                     labelControl1.Text = "<b>Anweisung:</b></br></br>Bitte wählen Sie den nächsten Datensatz";
+                    return;
                 }
 
             }
 
-            // This assignment always overwrites the text set in the prohibited branch above, so
-            // the user only ever sees this instruction once the method gets this far.
+            // The user sees this instruction once the method gets this far.
             labelControl1.Text = "<b>Anweisung:</b></br></br>Bitte wählen Sie jetzt, ob Sie die Buchung durchführen oder einzeln ablehnen möchten.";
 
 
@@ -324,28 +324,25 @@ namespace MITETOR.Booking
                             else
                             {
                                 // This branch runs when the bank data differ but the person has no
-                                // stored account. It creates an address from the registration, not
-                                // an account, and there is no confirmation question.
-                                K3Daten.tblAdresse adr = new K3Daten.tblAdresse();
-                                adr.Hausnummer = Anmeldung.Hausnummer;
-                                adr.Landeskennzeichen = Anmeldung.Landeskennzeichen;
-                                adr.Ort = Anmeldung.Wohnort;
-                                adr.PLZ = Anmeldung.PLZ;
-                                adr.Strasse = Anmeldung.Strasse;
-                                adr.Save();
-                                zuVerarbeitendePerson.TeilnehmerAdresse.Add(adr);
-                                zuVerarbeitendePerson.Save();
+                                // stored account. It creates an account from the registration, and
+                                // there is no confirmation question.
+                                K3Daten.tblKonto kt = new K3Daten.tblKonto();
+                                kt.Bank = Anmeldung.Bank;
+                                kt.BICCode = Anmeldung.BIC;
+                                kt.Blz = Anmeldung.Blz;
+                                kt.IBANCode = Anmeldung.IBAN;
+                                kt.isSEPAChecked = true;
+                                kt.Konto = Anmeldung.Konto;
+                                kt.KontoInhaber = Anmeldung.KontoInhaber;
+                                kt.RefTotblTeilnehmerKTO = zuVerarbeitendePerson;
+                                kt.SEPAMandatsReferenz = K3Daten.HelperClassStreamHelper.CreateSEPAMandatsReferenz(zuVerarbeitendePerson);
+                                kt.SEPAMandatsReferenzCreatedOn = DateTime.Today;
                                 if (K3Daten.globaleWerte.Instance().nutzeReplikation)
                                 {
-                                    if (string.IsNullOrEmpty(adr.repGuid))
-                                    {
-                                        adr.repGuid = K3Daten.streamHelper.getGuid();
-                                        K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.AdressDaten, K3Daten.replikationsStatus.repStatus.New, adr.repGuid, null);
-                                        adr.Save();
-                                    }
-                                    else
-                                        K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.AdressDaten, K3Daten.replikationsStatus.repStatus.Update, adr.repGuid, null);
+                                    kt.repGuid = K3Daten.streamHelper.getGuid();
+                                    K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.KontoDaten, K3Daten.replikationsStatus.repStatus.New, kt.repGuid, null);
                                 }
+                                kt.Save();
                             }
                         }
 
