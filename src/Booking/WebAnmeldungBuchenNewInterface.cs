@@ -762,9 +762,9 @@ namespace MITETOR.Booking
 					// not check SuperiorTNID. An accepted entry therefore appears in the normal
 					// view whatever its superior ID is.
 					if (this.FreigabeProzessNormalDaten)
-						dGVAnmeldungen.DataSource = xpAnmeldungenGesamt.Where(x => (x.IsAcceptedFromSuperior == true || x.HasBeenProcessedToSuperior == false));
+						dGVAnmeldungen.DataSource = xpAnmeldungenGesamt.Where(x => (x.IsAcceptedFromSuperior == true || x.HasBeenProcessedToSuperior == false)).ToList<tblAnmeldeformular>();
 					else
-						dGVAnmeldungen.DataSource = xpAnmeldungenGesamt.Where(x => (x.IsAcceptedFromSuperior == false && x.HasBeenProcessedToSuperior == true));
+						dGVAnmeldungen.DataSource = xpAnmeldungenGesamt.Where(x => (x.IsAcceptedFromSuperior == false && x.HasBeenProcessedToSuperior == true)).ToList<tblAnmeldeformular>();
 
 					dGVAnmeldungen.RefreshDataSource();
 				}
