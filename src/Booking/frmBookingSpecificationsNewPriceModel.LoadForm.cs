@@ -149,9 +149,9 @@ namespace MITETOR.Booking
                           List<string> optionParameters = HelperClassStreamHelper.convertToList(pd.optionalPriceSelector);
                           foreach (string optionparameter in optionParameters)
                           {
-                              if (!String.IsNullOrEmpty(pd.optionalPriceSelector) &&
+                              if (!String.IsNullOrEmpty(optionparameter) &&
                                   BookingMethods.teil.MultiplikatorBeschreibung
-                                      .Contains(pd.optionalPriceSelector))
+                                      .Contains(optionparameter))
                               {
                                   cboPriceModell.EditValue = pd.Description;
                                   break;
