@@ -407,11 +407,10 @@ namespace MITETOR.Booking
                                 decimal alterbetrag = rabattcard.abweichenderRabattkartenwert;
                                 decimal neuerBetrag = rabattcard.abweichenderRabattkartenwert + BookingMethods.EndBetragBrutto;
                                 rabattcard.BuchungsvermerkHistorisch = rabattcard.BuchungsvermerkHistorisch + " Alter Wert :" + rabattcard.abweichenderRabattkartenwert;
-                                // This works out to minus EndBetragBrutto, so the card value is
-                                // replaced by the credit, not added to it. For example, card 30
-                                // and total −20 gives 30 − (30 − 20) = 20. alterbetrag and
-                                // neuerBetrag are not used.
-                                rabattcard.abweichenderRabattkartenwert = rabattcard.abweichenderRabattkartenwert - (rabattcard.abweichenderRabattkartenwert + BookingMethods.EndBetragBrutto);
+                                // This subtracts the negative total, so the credit is added to
+                                // the card value. For example, card 30 and total −20 gives
+                                // 30 − (−20) = 50. alterbetrag and neuerBetrag are not used.
+                                rabattcard.abweichenderRabattkartenwert = rabattcard.abweichenderRabattkartenwert - BookingMethods.EndBetragBrutto;
                                 rabattcard.Save();
                             }
                             else
@@ -484,13 +483,14 @@ namespace MITETOR.Booking
                         if (XtraMessageBox.Show(this, TLS_Rabattkarteerstellen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             var xpp = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
+                            if (BookingMethods.keineVertragsverwaltungErstellen && BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract != null) BookingMethods.ausgewaelterTarifDesTeilnehmers = BookingMethods.tarifToSetFromBookingFormForAvoidCreatingContract;
                             var rabattcard = xpp.Where(c => c.RefIDToTarif.AutoIDMitgliedschaft == PropertiesKO.TarifIDWertguthabenMechanismus && c.RefToTeilnehmer.TNID == K3Daten.BookingMethods.ausgewaelterTarifDesTeilnehmers.RefToTeilnehmer.TNID && c.Expired == false && c.abweichenderRabattkartenwert>0).FirstOrDefault();
                             if (rabattcard != null)
                             {
                                 decimal alterbetrag = rabattcard.abweichenderRabattkartenwert;
                                 decimal neuerBetrag = rabattcard.abweichenderRabattkartenwert + BookingMethods.EndBetragBrutto;
                                 rabattcard.BuchungsvermerkHistorisch = rabattcard.BuchungsvermerkHistorisch + " Alter Wert :" + rabattcard.abweichenderRabattkartenwert;
-                                rabattcard.abweichenderRabattkartenwert = rabattcard.abweichenderRabattkartenwert - (rabattcard.abweichenderRabattkartenwert + BookingMethods.EndBetragBrutto);
+                                rabattcard.abweichenderRabattkartenwert = rabattcard.abweichenderRabattkartenwert - BookingMethods.EndBetragBrutto;
                                 rabattcard.Save();
                             }
                             else
@@ -533,8 +533,8 @@ namespace MITETOR.Booking
                 if (BookingMethods.BereitsAbgerechnet == false && BookingMethods.EndBetragBrutto > System.Convert.ToDecimal(0.009999)) rechnungsDetailsErstellen(BookingMethods.ausgewaelterTarifDesTeilnehmers, BookingMethods.main, this);
 
                 // Set whenever a card was marked as used in a branch below, so the fallback at the
-                // end does not mark it a second time. It is declared outside the loop, so once one
-                // card sets it, the fallback is skipped for every later card.
+                // end does not mark it a second time. It is declared outside the loop and reset
+                // for each checked card.
                 bool test46 = false;
 				if (boolShareWithTarif == false)
 				{
@@ -547,6 +547,7 @@ namespace MITETOR.Booking
 						{
 
 							bool endgueltig = false;
+							test46 = false;
 
 							try
 							{
