@@ -186,8 +186,8 @@ namespace MITETOR.Booking
                 ch = new K3Daten.Contracthistory();
                 ch.vertragStart = ttNew.FromDate;
                 ch.vertragEnde = ttNew.ToDate;
-                // New entries are stored with the cancellation flag set.
-                ch.isKuendigung = true;
+                // New entries are stored without the cancellation flag.
+                ch.isKuendigung = false;
                 ch.letzteKuendigungDurch = String.Empty;
                 ch.letzteWiederaufnahmeDurch = String.Empty;
                 ch.verlaengertDurch = String.Empty;
