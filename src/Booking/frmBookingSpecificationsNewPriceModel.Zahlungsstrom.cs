@@ -191,15 +191,11 @@ namespace MITETOR.Booking
                     //divide count evenly across all terms
                     extraKostenDivided = HelperClassStreamHelper.getExtraKostenBruttoSumme(BookingMethods.dtExtraKosten) / anzahlZahlungen;
 
-                    // Only the first row's unit count is read, and it is used as the base count
-                    // for every row.
-                    var extra = BookingMethods.dtExtraKosten.Rows[0]["AnzahlEinheiten"].ToString();
-                    var rb = Convert.ToDecimal(extra, CultureInfo.InvariantCulture);
-
                     foreach (DataRow dr in BookingMethods.dtExtraKosten.Rows)
                     {
-                        // Example: 6 units over 3 instalments gives each row a count of 2, and
-                        // each row is recalculated from that count.
+                        // Example: 6 units over 3 instalments gives the row a count of 2, and
+                        // the row is recalculated from that count.
+                        var rb = Convert.ToDecimal(dr["AnzahlEinheiten"].ToString(), CultureInfo.InvariantCulture);
                         dr["AnzahlEinheiten"] = rb/ anzahlZahlungen;
                         HelperClassStreamHelper.getCalculatedDataRowExtrakosten(dr);
                     }
@@ -438,14 +434,21 @@ namespace MITETOR.Booking
                         else
                         {
                             // Eigene Daten verwenden
-                            tblKonto konto = tarifReferenz.RefToTeilnehmer.TeilnehmerBank[0];
-                            cashTerminEntry.Bank = konto.Bank;
-                            cashTerminEntry.Blz = konto.Blz;
-                            cashTerminEntry.Konto = konto.Konto;
-                            cashTerminEntry.KontoInhaber = konto.KontoInhaber;
-                            cashTerminEntry.Ort = konto.Ort;
-                            cashTerminEntry.IBANKunde = konto.IBANCode;
-                            cashTerminEntry.BICKunde = konto.BICCode;
+                            try
+                            {
+                                tblKonto konto = tarifReferenz.RefToTeilnehmer.TeilnehmerBank[0];
+                                cashTerminEntry.Bank = konto.Bank;
+                                cashTerminEntry.Blz = konto.Blz;
+                                cashTerminEntry.Konto = konto.Konto;
+                                cashTerminEntry.KontoInhaber = konto.KontoInhaber;
+                                cashTerminEntry.Ort = konto.Ort;
+                                cashTerminEntry.IBANKunde = konto.IBANCode;
+                                cashTerminEntry.BICKunde = konto.BICCode;
+                            }
+                            catch
+                            {
+                                XtraMessageBox.Show(this, TLS_Kontodatenpruefen);
+                            }
 
                             if (publicProperties.Instance().PropertiesClass.SetzenDerKundennummer == CProperties.Kundennummersetzen.setzeKundennummer)
                             {
