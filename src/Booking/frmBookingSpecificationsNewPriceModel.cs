@@ -524,11 +524,11 @@ namespace MITETOR.Booking {
 		}
 
 		/// <summary>
-		/// This overload passes BookingMethods.teil, not _teil, and ignores noDates. _noDates is
+		/// This overload passes _teil and ignores noDates. _noDates is
 		/// always set to true afterward.
 		/// </summary>
 		public void loadForm(tblTeilnehmer _teil, tblKursTimelineMainEntry _main, System.Boolean noDates) {
-			loadForm(BookingMethods.teil, _main);
+			loadForm(_teil, _main);
 			BookingMethods._noDates = true;
 		}
 
