@@ -215,7 +215,7 @@ namespace MITETOR.Booking
             GD = new Contracthistory();
             GD.vertragStart = TT.FromDate;
             GD.vertragEnde = TT.ToDate;
-            GD.isKuendigung = true;
+            GD.isKuendigung = false;
 
             GD.letzteKuendigungDurch = string.Empty;
             GD.letzteWiederaufnahmeDurch = string.Empty;
@@ -303,9 +303,9 @@ namespace MITETOR.Booking
                     // The base price is spread over the bundled products. For example, with
                     // BasePrice 80 and an order total of 100, the ratio is 0.8, so an item priced
                     // 50 gets a discount of 50 - 40 = 10 (net), converted to gross. An order total
-                    // of 0 throws on the decimal division.
+                    // of 0 leaves the prices without a discount.
                     var total = TT.ReferenceOrderToTarif.Sum(x => x.UnitPrice * x.Quantity);
-                    var withDAsh = mit.BasePrice / total;
+                    var withDAsh = total != 0 ? mit.BasePrice / total : 1;
                     
                     foreach (var item in TT.ReferenceOrderToTarif)
                     {
@@ -393,12 +393,11 @@ namespace MITETOR.Booking
                         existingValidMembershipsCount++;
                     }
                 }
-                if (mit.isMehrfachBuchbar == false && isMehrfachBuchung == false)
                 {
 
                     // A participant who already holds the product is reported and skipped, and the
                     // loop goes on with the next participant.
-                    if (existingValidMembershipsCount > 0)
+                    if (mit.isMehrfachBuchbar == false && isMehrfachBuchung == false && existingValidMembershipsCount > 0)
                     {
                         XtraMessageBox.Show(this, TLS_Produktaktuellbei + bookingPerson.DisplayName );
                     }
@@ -439,7 +438,9 @@ namespace MITETOR.Booking
                 int urspr_monat = tarifeTeilnehmer.FromDate.Month;
                 createZahlungstermine();
                 if(tarifeTeilnehmer.RefToTeilnehmer.CustomersChoosenPaymentMethod != null)
-                selectedZahlart = teil.CustomersChoosenPaymentMethod;
+                selectedZahlart = tarifeTeilnehmer.RefToTeilnehmer.CustomersChoosenPaymentMethod;
+                else
+                    selectedZahlart = selectedZahlartIni;
                 boolNutzeExterneBestellerID = false;
                 BestellerID = tarifeTeilnehmer.RefToTeilnehmer;
                 ZahlungsstromBuchen(tarifeTeilnehmer, Teminliste, mit, selectedZahlart,this);
@@ -593,7 +594,7 @@ namespace MITETOR.Booking
             GD = new Contracthistory();
             GD.vertragStart = TT.FromDate;
             GD.vertragEnde = TT.ToDate;
-            GD.isKuendigung = true;
+            GD.isKuendigung = false;
 
             GD.letzteKuendigungDurch = string.Empty;
             GD.letzteWiederaufnahmeDurch = string.Empty;
