@@ -233,11 +233,18 @@ namespace MITETOR.Booking
                     }
                     else
                     {
-                        // Index 0 requires the participant to have at least one bank account
-                        // stored.
-                        tblKonto konto = tarifReferenz.RefToTeilnehmer.TeilnehmerBank[0];
-                        Cash.Bank = konto.Bank; Cash.Blz = konto.Blz; Cash.Konto = konto.Konto;
-                        Cash.KontoInhaber = konto.KontoInhaber; Cash.Ort = konto.Ort; Cash.IBANKunde = konto.IBANCode; Cash.BICKunde = konto.BICCode;
+                        // Without a stored bank account of the participant a message is shown,
+                        // and the instalment is saved without bank data.
+                        try
+                        {
+                            tblKonto konto = tarifReferenz.RefToTeilnehmer.TeilnehmerBank[0];
+                            Cash.Bank = konto.Bank; Cash.Blz = konto.Blz; Cash.Konto = konto.Konto;
+                            Cash.KontoInhaber = konto.KontoInhaber; Cash.Ort = konto.Ort; Cash.IBANKunde = konto.IBANCode; Cash.BICKunde = konto.BICCode;
+                        }
+                        catch
+                        {
+                            XtraMessageBox.Show(this, TLS_Kontodatenpruefen);
+                        }
                         if (publicProperties.Instance().PropertiesClass.SetzenDerKundennummer == CProperties.Kundennummersetzen.Kundennummer)
                         {
                             Cash.Buchungsvermerk1 = "KDNR " + tarifReferenz.RefToTeilnehmer.ZusatzID;
@@ -296,7 +303,7 @@ namespace MITETOR.Booking
                 }
                 // Looked up in the instalment's own session, so the reference belongs to the same
                 // XPO session as Cash.
-                Cash.Besteller = dbLookUp.getTeilnehmerByID(BestellerID.TNID, Cash.Session);
+                Cash.Besteller = dbLookUp.getTeilnehmerByID(BestellerID != null ? BestellerID.TNID : tarifReferenz.RefToTeilnehmer.TNID, Cash.Session);
                 Cash.IsGutschrift = false;
                 //wichtig für spätere Operationen 
                 Cash.inBuchhaltungUebertragen = false; Cash.entwertet = false; Cash.forDeletion = false;
