@@ -464,9 +464,9 @@ namespace MITETOR.Booking
             {
                 var tarifDefs = K3Daten.BookingMethods.xpAktuelleTarife.Where(c => c.RefIDToTarif.AsDefinedByCourse == false);
 
-                // ToDictionary throws if two current tariffs point to the same product ID. The
+                // Current tariffs are grouped by product ID, so each product appears once. The
                 // keys only feed the IN list.
-                var tarifDefsDict = tarifDefs.ToDictionary(x => x.RefIDToTarif.AutoIDMitgliedschaft);
+                var tarifDefsDict = tarifDefs.GroupBy(x => x.RefIDToTarif.AutoIDMitgliedschaft).ToDictionary(g => g.Key);
 
 
                 List<int> tarifIdList = new List<int>();
@@ -669,7 +669,10 @@ namespace MITETOR.Booking
                    // marked as multiple.
                    if (K3Daten.globaleWerte.Instance().setPaymentStatusFromWebBooking)
                    {
-                        if (K3Daten.globaleWerte.Instance().paymentItemFromWebBooking == paymentItem)
+                        if (hatKonto || paymentItem.KontoRequired == false)
+                            this.cboZahlart.Properties.Items.Add(paymentItem.NameDesZahlverfahrens);
+
+                        if (K3Daten.globaleWerte.Instance().paymentItemFromWebBooking.NameDesZahlverfahrens == paymentItem.NameDesZahlverfahrens)
                         {
                             for (int j = 0; j < cboZahlart.Properties.Items.Count; j++)
                             {
@@ -723,7 +726,8 @@ namespace MITETOR.Booking
                         this.cboZahlart.Properties.Items.Add("Bitte hinterlegen Sie Kontodaten!");
                     }
 
-                    this.cboZahlart.SelectedIndex = 0;
+                    if (this.cboZahlart.SelectedIndex < 0)
+                        this.cboZahlart.SelectedIndex = 0;
 
                     #endregion
 
