@@ -144,11 +144,13 @@ namespace MITETOR.Booking
                 foreach (paymentItem pi in pList.ClientConfiguration)
                 {
                     // For web bookings, only the method that matches the web request is processed.
-                    // The combo is still empty at this point, so the index loop finds nothing.
+                    // That method is added to the combo, if no account is needed or one is
+                    // stored, and then selected.
                     if (globaleWerte.Instance().setPaymentStatusFromWebBooking) // Custom setting from WEB - Request
                     {
-                        if (globaleWerte.Instance().paymentItemFromWebBooking == pi)
+                        if (globaleWerte.Instance().paymentItemFromWebBooking.NameDesZahlverfahrens == pi.NameDesZahlverfahrens)
                         {
+                            if (boolBankenvorhanden || !pi.KontoRequired) cboZahlart.Properties.Items.Add(pi.NameDesZahlverfahrens);
                             for (int i = 0; i < cboZahlart.Properties.Items.Count; i++)
                             {
                                 string elem = cboZahlart.Properties.Items[i].ToString();
@@ -700,8 +702,9 @@ namespace MITETOR.Booking
                 {
                     if (globaleWerte.Instance().setPaymentStatusFromWebBooking) // Custom setting from WEB - Request
                     {
-                        if (globaleWerte.Instance().paymentItemFromWebBooking == pi)
+                        if (globaleWerte.Instance().paymentItemFromWebBooking.NameDesZahlverfahrens == pi.NameDesZahlverfahrens)
                         {
+                            if (boolKontoZuGebrauchen || !pi.KontoRequired) cboZahlart.Properties.Items.Add(pi.NameDesZahlverfahrens);
                             for (int i = 0; i < cboZahlart.Properties.Items.Count; i++)
                             {
                                 string elem = cboZahlart.Properties.Items[i].ToString();
