@@ -6,10 +6,10 @@ namespace MITETOR
     {
         public override DateTime Floor(DateTime date)
         {
-            // MinValue has hour 0, so stepping back a day would throw.
+            // MinValue is before 08:00, so stepping back a week would throw.
             if (date == DateTime.MinValue) return date.AddHours(8);
             DateTime t = base.Floor(date);
-            if (date.Hour < 8) t = t.AddDays(-1);
+            if (date < t.AddHours(8)) t = t.AddDays(-7);
             return t.AddHours(8);
         }
     }
