@@ -362,9 +362,9 @@ namespace MITETOR.DTAUS
 			k.Append( AnzahlErweiterungssaetze );
 			k.Append( ErweiterungssaetzeTyp );
 
-			// This reads the field directly and is null when VerwendungszweckAuftraggeber was
-			// never set, which makes Fill throw.
-			k.Append( Helper.Fill(mVerwendungszweckAuftraggeber, FillSide.Right, ' ', 27) );
+			// This reads the field directly; when VerwendungszweckAuftraggeber was never set, it
+			// is written as 27 blanks.
+			k.Append( Helper.Fill(mVerwendungszweckAuftraggeber ?? "", FillSide.Right, ' ', 27) );
 
 			k.Append( Helper.CST(' ', 2) );
 
