@@ -93,13 +93,13 @@ namespace MITETOR
                     {
                         neuerOrt.NotizMemo = this.memoStandort.Text;
                         neuerOrt.Zusatzbeschreibung = this.txtBausteineLocation.Text;
-                        neuerOrt.Textbaustein2 = this.txtBausteineLocation.Text;
+                        neuerOrt.Textbaustein2 = this.txtBausteinLocation2.Text;
                     }
                     else if (K3Daten.languageChoise.ChoosenLanguageForEditingLocations == languageChoise.languages.english)
                     {
                         neuerOrt.NotizMemoEN = this.memoStandort.Text;
                         neuerOrt.ZusatzbeschreibungEN = this.txtBausteineLocation.Text;
-                        neuerOrt.Textbaustein2EN = this.txtBausteineLocation.Text;
+                        neuerOrt.Textbaustein2EN = this.txtBausteinLocation2.Text;
                     }
                     else if (K3Daten.languageChoise.ChoosenLanguageForEditingLocations == languageChoise.languages.french)
                     {
@@ -244,25 +244,25 @@ namespace MITETOR
                 {
                     editOrt.NotizMemo = this.memoStandort.Text;
                     editOrt.Zusatzbeschreibung = this.txtBausteineLocation.Text;
-                    editOrt.Textbaustein2 = this.txtBausteineLocation.Text;
+                    editOrt.Textbaustein2 = this.txtBausteinLocation2.Text;
                 }
                 else if (K3Daten.languageChoise.ChoosenLanguageForEditingLocations == languageChoise.languages.english)
                 {
                     editOrt.NotizMemoEN = this.memoStandort.Text;
                     editOrt.ZusatzbeschreibungEN = this.txtBausteineLocation.Text;
-                    editOrt.Textbaustein2EN = this.txtBausteineLocation.Text;
+                    editOrt.Textbaustein2EN = this.txtBausteinLocation2.Text;
                 }
                 else if (K3Daten.languageChoise.ChoosenLanguageForEditingLocations == languageChoise.languages.french)
                 {
                     editOrt.NotizMemoFR = this.memoStandort.Text;
                     editOrt.ZusatzbeschreibungFR = this.txtBausteineLocation.Text;
-                    editOrt.Textbaustein2FR = this.txtBausteineLocation.Text;
+                    editOrt.Textbaustein2FR = this.txtBausteinLocation2.Text;
                 }
                 else if (K3Daten.languageChoise.ChoosenLanguageForEditingLocations == languageChoise.languages.italian)
                 {
                     editOrt.NotizMemoIT = this.memoStandort.Text;
                     editOrt.ZusatzbeschreibungIT = this.txtBausteineLocation.Text;
-                    editOrt.Textbaustein2IT = this.txtBausteineLocation.Text;
+                    editOrt.Textbaustein2IT = this.txtBausteinLocation2.Text;
                 }
 
                 // Edits reuse the GUID given when the venue was created; no new GUID is made here.
@@ -577,7 +577,7 @@ namespace MITETOR
 
             // The caller is set back to standard so later openings of the participants view do not
             // act as if called from venues.
-            K3Daten.globaleWerte.Instance().ParticipantsNeuerTeilnehmer = true;
+            K3Daten.globaleWerte.Instance().ParticipantsNeuerTeilnehmer = false;
             K3Daten.globaleWerte.Instance().ParticipantsCaller = K3Daten.globaleWerte.ParticipamtsCallerEnum.standard;
 
             splashScreenManager1.CloseWaitForm();
