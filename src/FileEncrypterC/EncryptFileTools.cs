@@ -67,9 +67,10 @@ namespace FileEncrypterC
             RijndaelManaged RMCrypto = new RijndaelManaged();//RijndaelManagedAlgorithmIsEmployedHereForDecryption
 
             CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Write);//StreamToWriteDataToFileAfterDecryption
+            FileStream fsIn = null;
             try
             {
-                FileStream fsIn = new FileStream(_path , FileMode.Open, FileAccess.Read, FileShare.Read);
+                fsIn = new FileStream(_path , FileMode.Open, FileAccess.Read, FileShare.Read);
                 int data;
                 while ((data = fsIn.ReadByte()) != -1)
                     cs.WriteByte((byte)data);
@@ -85,6 +86,13 @@ namespace FileEncrypterC
             catch (Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (fsIn != null)
+                    fsIn.Close();
+                if (fsCrypt != null)
+                    fsCrypt.Close();
             }
         }
 
