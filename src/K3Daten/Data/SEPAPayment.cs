@@ -245,7 +245,7 @@ namespace K3Daten.Data
                     else
                     {
                         //mit Konto ref kontostrings laden
-                        tblKonto konto = c.ReferenzTeilnehmerTarif.Besteller.TeilnehmerBank.FirstOrDefault();
+                        tblKonto konto = c.ReferenzTeilnehmerTarif.Besteller != null ? c.ReferenzTeilnehmerTarif.Besteller.TeilnehmerBank.FirstOrDefault() : null;
                         if (konto != null)
                             endToEndRef = konto.SEPAMandatsReferenz + "-" + c.GroupForSummaryInt.ToString();
                         else
@@ -495,7 +495,7 @@ namespace K3Daten.Data
                     }
                     else
                     {
-                        tblKonto konto = c.ReferenzTeilnehmerTarif.Besteller.TeilnehmerBank.FirstOrDefault();
+                        tblKonto konto = c.ReferenzTeilnehmerTarif.Besteller != null ? c.ReferenzTeilnehmerTarif.Besteller.TeilnehmerBank.FirstOrDefault() : null;
                         if(konto != null)
                         {
                             aTransactionInfo.MandateDateOfSignature = konto.SEPAMandatsReferenzCreatedOn;
@@ -551,12 +551,11 @@ namespace K3Daten.Data
             }
 
             DateTime t1 = DateTime.Now;
-            // The file name uses the short date and time with the separators removed. It has
-            // minute resolution, so two runs within one minute create the same name, and
-            // File.Create overwrites the earlier file.
+            // The file name uses the short date and time with the separators removed, followed by
+            // the seconds and milliseconds, so runs within one minute get different names.
             string sDate = t1.ToShortDateString().Replace(".", "");
             string sTime = t1.ToShortTimeString().Replace(":", "");
-            string titel = string.Format("SEPAOutput {0}{1}", sDate, sTime);
+            string titel = string.Format("SEPAOutput {0}{1}{2}", sDate, sTime, t1.ToString("ssfff"));
             // The file goes into the documents subfolder under the assembly directory. File.Create
             // throws if that folder does not exist.
             using (FileStream aStream = File.Create(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, string.Format(@"documents\{0}.xml",titel))))
@@ -868,7 +867,7 @@ namespace K3Daten.Data
                 DateTime t1 = DateTime.Now;
                 string sDate = t1.ToShortDateString().Replace(".", "");
                 string sTime = t1.ToShortTimeString().Replace(":", "");
-                string titel = "SEPAGutschriftOutput " + sDate + sTime;
+                string titel = "SEPAGutschriftOutput " + sDate + sTime + t1.ToString("ssfff");
 
                 using (FileStream aStream = File.Create(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, @"documents\" + titel + ".xml")))
                 {
@@ -1294,7 +1293,7 @@ namespace K3Daten.Data
                     }
                     else
                     {
-                        tblKonto konto = c.ReferenzTeilnehmerTarif.Besteller.TeilnehmerBank.FirstOrDefault();
+                        tblKonto konto = c.ReferenzTeilnehmerTarif.Besteller != null ? c.ReferenzTeilnehmerTarif.Besteller.TeilnehmerBank.FirstOrDefault() : null;
                         if(konto != null)
                         {
                             aTransactionInfo.MandateDateOfSignature = konto.SEPAMandatsReferenzCreatedOn;
