@@ -35,6 +35,7 @@ namespace K3Daten.Data
                             if (entry.Umsatzsteuer == vatValueOriginal)
                             {
                                 entry.KostenJeEinheit = BruttoNetto.getCalculatedNettoValue(entry.BruttoKosten, vatValueNew, propsClass);
+                                entry.Umsatzsteuer = vatValueNew;
                             }
                         }
                         cash.ExtraKostenTabelle = HelperClassStreamHelper.SerializeWithoutNameSpaces(extkosten);
