@@ -445,7 +445,7 @@ namespace MITETOR
                 foreach(tblKursPool kpl in kp)
                 {
                     if(kpl.nutzePauschalierteMWST == mWstP)
-                        break;
+                        continue;
                     kpl.nutzePauschalierteMWST = mWstP;
                     kpl.Save();
                 }
