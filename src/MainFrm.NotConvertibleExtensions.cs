@@ -24,7 +24,7 @@ namespace MITETOR
             ".koptl", ".koChartMoney", ".kogtl", ".kottl",
             ".kopktl", ".koRabattCardMoney", ".SOPkogtl", ".k3AuslastungsData",
             ".WLAnsichten", ".GUkogtl", ".MAkogtl", ".ENkogtl", ".ExportStammdatenAnsichten",
-            ".ProjectsList", ".NotizenList", "'MtUiCfg", ".BookingHistory", ".OpenContracts",
+            ".ProjectsList", ".NotizenList", ".MtUiCfg", ".BookingHistory", ".OpenContracts",
             ".PlanungDetailListe", "RabattkartenListeQuickMenue", ".FMAnsichten", ".WSBooking", "RabattkartenListe", "StandortListe", "Buchhaltung", ".WEBAnsichtenAnmeldung", "Test"};
         #endregion
         #region Methods             
