@@ -560,6 +560,7 @@ namespace MITETOR
                     {
                         System.IO.MemoryStream memoryStreamLocal = new System.IO.MemoryStream(cSEeco.doc) { Position = 0 };
                         bformatter = new BinaryFormatter();
+                        bformatter.Binder = new ExcludedClientsBinder();
 
                         myWSEClients = ((WebShopExcludedClients)bformatter.Deserialize(memoryStreamLocal));
                         memoryStreamLocal.Close();
@@ -619,7 +620,7 @@ namespace MITETOR
                                             if (settingsWeb.alternateAdress != string.Empty)
                                             {
                                                 Uri myUri = new Uri(settingsWeb.alternateAdress);
-                                                System.Net.IPHostEntry hostInformation = System.Net.Dns.GetHostEntry(myUri.Authority);
+                                                System.Net.IPHostEntry hostInformation = System.Net.Dns.GetHostEntry(myUri.Host);
                                                 settingsWeb.GetServerNameAlternative = hostInformation.AddressList[0].ToString();
                                             }
                                             else
@@ -735,6 +736,30 @@ namespace MITETOR
             uow1.DropIdentityMap();
             uow1.Dispose();
 
+        }
+
+        private sealed class ExcludedClientsBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type? type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !IsAllowed(type))
+                    throw new SerializationException("Type not allowed: " + typeName);
+                return type;
+            }
+
+            private static bool IsAllowed(Type type)
+            {
+                if (type.IsArray) return IsAllowed(type.GetElementType()!);
+                if (type.IsGenericType && !type.GetGenericArguments().All(IsAllowed)) return false;
+                if (type.Assembly == typeof(WebShopExcludedClients).Assembly) return true;
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(System.ComponentModel.BindingList<>)) return true;
+                if (type.Assembly != typeof(object).Assembly) return false;
+                return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal)
+                    || type == typeof(DateTime) || type == typeof(TimeSpan) || type == typeof(Guid)
+                    || (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Nullable<>))
+                    || type.Namespace == "System.Collections.Generic";
+            }
         }
     }
 }
