@@ -73,7 +73,7 @@ namespace MITETOR
                             // The host part of the alternative address is resolved through DNS and
                             // the first returned address replaces ServerAdresse in the profile, so
                             // later connects use that address rather than the host name.
-                            IPHostEntry host = Dns.GetHostEntry(AdressURI.Authority);
+                            IPHostEntry host = Dns.GetHostEntry(AdressURI.Host);
                             PersistentClassStorage.Datenbankprofil1.ServerAdresse = host.AddressList[0].ToString();
                         }
 
@@ -330,7 +330,8 @@ namespace MITETOR
             if (spla != null && !spla.IsSplashFormVisible)
                 spla.ShowWaitForm();
 
-            spla.SetWaitFormDescription(TLS_EinmaligeBereinigungPostleitzahlen);
+            if (spla != null)
+                spla.SetWaitFormDescription(TLS_EinmaligeBereinigungPostleitzahlen);
             DevExpress.Spreadsheet.Workbook xlsx = new DevExpress.Spreadsheet.Workbook();
             xlsx.LoadDocument(System.IO.Path.Combine(K3Daten.streamHelper.AssemblyDirectory, @"externalResources\swisspostals.xlsx"), DevExpress.Spreadsheet.DocumentFormat.Xlsx);
             K3Daten.tblPostalCodes temp2;
