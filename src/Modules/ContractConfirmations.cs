@@ -239,9 +239,8 @@ namespace MITETOR.Modules
             if (!string.IsNullOrEmpty(publicProperties.Instance().PropertiesClass.NameDesKunden) 
                 && publicProperties.Instance().PropertiesClass.NameDesKunden.ToLower().Contains("neue"))
             {
-                // Beziehungsfeld is dereferenced directly here, so a null relationship throws
-                // whenever the customer-name condition holds.
-                if (anmeldungsformular.Beziehungsfeld.Contains("Kind") || anmeldungsformular.Beziehungsfeld.Contains("Partner"))
+                // A null relationship is treated as neither "Kind" nor "Partner".
+                if (anmeldungsformular.Beziehungsfeld != null && (anmeldungsformular.Beziehungsfeld.Contains("Kind") || anmeldungsformular.Beziehungsfeld.Contains("Partner")))
                 {
                     a.hasBeenSignedAsParent = true;
                     // Clearing the relationship happens after it was already copied above, so the
@@ -320,7 +319,7 @@ namespace MITETOR.Modules
                 {
                     // When the "neue" rule applies but the relationship is neither "Kind" nor
                     // "Partner", the flag is left at the new object's default.
-                    if (anmeldungsformular.Beziehungsfeld.Contains("Kind") || anmeldungsformular.Beziehungsfeld.Contains("Partner"))
+                    if (anmeldungsformular.Beziehungsfeld != null && (anmeldungsformular.Beziehungsfeld.Contains("Kind") || anmeldungsformular.Beziehungsfeld.Contains("Partner")))
                     {
                         a.hasBeenSignedAsParent = false;
                     }
