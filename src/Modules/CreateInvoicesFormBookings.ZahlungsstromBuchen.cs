@@ -114,17 +114,16 @@ namespace MITETOR.Modules
                 }
                 else if (MITETOR.classes.publicProperties.Instance().PropertiesClass.RegelZurVerteilungDerExtrakostenBeiTeilzahlung == KursOrganizer.CProperties.teilZahlungsRegelExtrakosten.Teilverteilung)
                 {
-                    // Partial distribution takes the unit count of the first extra cost row,
-                    // divides it by the number of instalments and applies the result to every row.
+                    // Partial distribution takes the unit count of each extra cost row and divides
+                    // it by the number of instalments.
                     // For example, 6 units over 3 instalments gives 2 units per row per
                     // instalment.
                     ExtraKostenArtikel = K3Daten.HelperClassStreamHelper.getExtraKostenBruttoSumme(K3Daten.BookingMethods.dtExtraKosten) / anzahlTermine;
 
-                    var s = K3Daten.BookingMethods.dtExtraKosten.Rows[0]["AnzahlEinheiten"].ToString();
-                    var SK = Convert.ToDecimal(s, CultureInfo.InvariantCulture);
-
                     foreach (System.Data.DataRow row in K3Daten.BookingMethods.dtExtraKosten.Rows)
                     {
+                        var s = row["AnzahlEinheiten"].ToString();
+                        var SK = Convert.ToDecimal(s, CultureInfo.InvariantCulture);
                         row["AnzahlEinheiten"] = SK / anzahlTermine;
                         K3Daten.HelperClassStreamHelper.getCalculatedDataRowExtrakosten(row);
                     }
@@ -256,7 +255,8 @@ namespace MITETOR.Modules
                 {
                     // Bank details come from one of three sources, in this order: the orderer's
                     // first stored account, the external account chosen in the booking, or the
-                    // participant's first account. The first and third need at least one account.
+                    // participant's first account. Where the first or third has none, a message asks
+                    // to check the account data.
                     if (tarifReferenz.Besteller != null)
                     {
                         try
@@ -304,14 +304,18 @@ namespace MITETOR.Modules
                     }
                     else
                     {
-                        K3Daten.tblKonto CashKonto = tarifReferenz.RefToTeilnehmer.TeilnehmerBank[0];
-                        cashTermin.Bank = CashKonto.Bank;
-                        cashTermin.Blz = CashKonto.Blz;
-                        cashTermin.Konto = CashKonto.Konto;
-                        cashTermin.KontoInhaber = CashKonto.KontoInhaber;
-                        cashTermin.Ort = CashKonto.Ort;
-                        cashTermin.IBANKunde = CashKonto.IBANCode;
-                        cashTermin.BICKunde = CashKonto.BICCode;
+                        try
+                        {
+                            K3Daten.tblKonto CashKonto = tarifReferenz.RefToTeilnehmer.TeilnehmerBank[0];
+                            cashTermin.Bank = CashKonto.Bank;
+                            cashTermin.Blz = CashKonto.Blz;
+                            cashTermin.Konto = CashKonto.Konto;
+                            cashTermin.KontoInhaber = CashKonto.KontoInhaber;
+                            cashTermin.Ort = CashKonto.Ort;
+                            cashTermin.IBANKunde = CashKonto.IBANCode;
+                            cashTermin.BICKunde = CashKonto.BICCode;
+                        }
+                        catch { DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_Kontodatenpruefen, tarifReferenz.RefToTeilnehmer.DisplayName)); }
 
                         if (MITETOR.classes.publicProperties.Instance().PropertiesClass.SetzenDerKundennummer == KursOrganizer.CProperties.Kundennummersetzen.Kundennummer)
                             cashTermin.Buchungsvermerk1 = "KDNR " + tarifReferenz.RefToTeilnehmer.ZusatzID;
@@ -597,7 +601,7 @@ namespace MITETOR.Modules
                 /*
                  * Konto zum Teilnehmer anlegen, falls das bisher noch nicht geschehen ist UND Ersteller des Kontos = Besteller des Tarifes ist
                  */
-                if (cashTermin.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == cashTermin.Besteller.TNID)
+                if (cashTermin.Besteller == null || cashTermin.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == cashTermin.Besteller.TNID)
                     K3Daten.Data.DebitorenKontenCheck.checkDebitorenKontoAndCreateBasedOnRules(tarifReferenz.RefToTeilnehmer);
 
                 #region allgemeine Protokoll-Eintrage
