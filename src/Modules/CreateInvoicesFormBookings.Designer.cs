@@ -329,8 +329,8 @@ namespace MITETOR.Modules
                 {
                     var customer = allPersonGroupedPersons.Where(c => c.InvoiceReceiver == Tarif.Besteller && Tarif.GuidIDFromCourse.KursIDReftblKursPool.repGuid == c.KursproduktRepGuid).FirstOrDefault();
 
-                    abweichung = customer.AnzahlBuchungen;
-                    var onUsage = additionalPrices.ClientConfiguration.Where(c => c.CustomInvoiceSpecialRules != null && c.CustomInvoiceSpecialRules.UseDatesEveryYear &&
+                    abweichung = customer?.AnzahlBuchungen ?? 0;
+                    var onUsage = customer == null ? null : additionalPrices.ClientConfiguration.Where(c => c.CustomInvoiceSpecialRules != null && c.CustomInvoiceSpecialRules.UseDatesEveryYear &&
                      (c.CustomInvoiceSpecialRules.PersonsBookedInDefinedPeriodMin <= customer.AnzahlBuchungen && !(c.CustomInvoiceSpecialRules.PersonsBookedInDefienedPeriodMax < customer.AnzahlBuchungen))).FirstOrDefault();
 
 
@@ -454,6 +454,7 @@ namespace MITETOR.Modules
                     if (MITETOR.classes.publicProperties.Instance().PropertiesClass.RabattCardCourseAbrechnungZumÜberschreiben == item.RefIDToTarif.repGuid)
                     {
                         dataTableRabatte.Rows.Clear();
+                        uMan = 0;
                         NettoSumme = Tarif.GuidIDFromCourse.KursIDReftblKursPool.GesamtPreis;
                         bruttoSumme = Tarif.GuidIDFromCourse.KursIDReftblKursPool.getBruttoPreis(null);
 
@@ -487,6 +488,7 @@ namespace MITETOR.Modules
                         {
                             BookingMethods.bookPersonMembership(mt, Tarif.RefToTeilnehmer, Tarif.dateCreate, paymentMethod, false, this.ToString(), Tarif.RefToTeilnehmer.ReferenceRepGuid);
                             dataTableRabatte.Rows.Clear();
+                            uMan = 0;
                             NettoSumme = Tarif.GuidIDFromCourse.KursIDReftblKursPool.GesamtPreis;
                             bruttoSumme = Tarif.GuidIDFromCourse.KursIDReftblKursPool.getBruttoPreis(null);
 
