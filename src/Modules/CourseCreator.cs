@@ -137,6 +137,7 @@ namespace MITETOR.Modules
         private K3Daten.tblTeilnehmer preselectedTblTeilnehmer = null;
         private K3Daten.tblKursortDetails preselectedKursortDetails = null;
         private K3Daten.tblKursTimelineMainEntry internalCourse = null;
+        private object sharedAppointmentsDataSource = null;
         private System.ComponentModel.IContainer components = null;
         public CourseCreator()
         {
@@ -160,6 +161,7 @@ namespace MITETOR.Modules
             // so the calendar shows that storage's rooms and appointments rather than an empty
             // one.
             this.schedulerData = K3Daten.Data.SchedulerInitialzer.schedulerData;
+            this.sharedAppointmentsDataSource = this.schedulerData?.Appointments.DataSource;
             this.schedulerPlan.DataStorage = schedulerData;
         }
         public CourseCreator(K3Daten.tblKursPool pool)
@@ -184,13 +186,16 @@ namespace MITETOR.Modules
         {
             this.internalCourse = this.unitOfWork.GetObjectByKey<K3Daten.tblKursTimelineMainEntry>(SelectedKurs.GuidKursID);
 
-            this.preselectedTblTeilnehmer = this.unitOfWork.GetObjectByKey<K3Daten.tblTeilnehmer>(SelectedKurs.AttachedCustomer.TNID);
+            if (SelectedKurs.AttachedCustomer != null)
+                this.preselectedTblTeilnehmer = this.unitOfWork.GetObjectByKey<K3Daten.tblTeilnehmer>(SelectedKurs.AttachedCustomer.TNID);
             this.PreselectedKursPool = this.unitOfWork.GetObjectByKey<K3Daten.tblKursPool>(SelectedKurs.KursIDReftblKursPool.IDKursPool);
             this.preselectedKursortDetails = this.unitOfWork.GetObjectByKey<K3Daten.tblKursortDetails>(SelectedKurs.KursRaumID.IDtblStandortDetails);
 
             this.InitializeComponent();
             preInit();
+            this.searchLookUpEditKurse.EditValueChanged -= this.searchLookUpEditKurse_EditValueChanged;
             this.BindData();
+            this.searchLookUpEditKurse.EditValueChanged += this.searchLookUpEditKurse_EditValueChanged;
             cboStatus.EditValue = SelectedKurs.Status;
             txtKursnummer.Text = SelectedKurs.Kursnummer;
             this.layoutControlItemSTatuis.Enabled = true;
@@ -359,7 +364,11 @@ namespace MITETOR.Modules
             {
                 // Reload first, so the duration is taken from the stored values and not from a
                 // half-edited row.
+                K3Daten.tblKursortDetails stagedRaum = SelectedRow.KursRaumID;
+                K3Daten.tblKursPool stagedPool = SelectedRow.KursIDReftblKursPool;
                 SelectedRow.Reload();
+                SelectedRow.KursRaumID = stagedRaum;
+                SelectedRow.KursIDReftblKursPool = stagedPool;
             }
             DevExpress.XtraEditors.DateEdit editor = (DevExpress.XtraEditors.DateEdit)sender;
 
@@ -406,7 +415,11 @@ namespace MITETOR.Modules
             }
             else
             {
+                K3Daten.tblKursortDetails stagedRaum = SelectedRow.KursRaumID;
+                K3Daten.tblKursPool stagedPool = SelectedRow.KursIDReftblKursPool;
                 SelectedRow.Reload();
+                SelectedRow.KursRaumID = stagedRaum;
+                SelectedRow.KursIDReftblKursPool = stagedPool;
             }
             if (checkUpValidBooking(SelectedRow.KursRaumID, SelectedRow) == false)
             {
@@ -498,7 +511,7 @@ namespace MITETOR.Modules
             switch (e.Button.Properties.Tag.ToString())
             {
                 case "addAppointment":
-                    K3Daten.tblKursTimeline newTimeline = new K3Daten.tblKursTimeline(this.unitOfWork);
+                    K3Daten.tblKursTimeline newTimeline = null;
                     // The new date is a copy of the earliest date, moved seven days later.
                     // Example: a first date of Mon 08:00–09:00 yields the following Monday at
                     // 08:00–09:00.
@@ -847,6 +860,14 @@ namespace MITETOR.Modules
 
         }
 
+
+        protected override void OnFormClosed(System.Windows.Forms.FormClosedEventArgs e)
+        {
+            // The shared storage gets its own appointment source back.
+            if (this.schedulerData != null)
+                this.schedulerData.Appointments.DataSource = this.sharedAppointmentsDataSource;
+            base.OnFormClosed(e);
+        }
 
         protected override void Dispose(bool disposing)
         {
@@ -1212,6 +1233,7 @@ namespace MITETOR.Modules
             // 
             // dGVTimelineDetails
             // 
+            this.dGVTimelineDetails.ContextMenuStrip = this.contextMenuStrip1;
             this.dGVTimelineDetails.Cursor = System.Windows.Forms.Cursors.Default;
             this.dGVTimelineDetails.DataSource = this.xpCollectionTimeline;
             gridLevelNode1.RelationName = "Level1";
