@@ -110,8 +110,8 @@ namespace MITETOR.Modules {
             this._internalOffer.generalDiscountItems.ListChanged += GeneralDiscountItems_ListChanged;
 
             // A confirmed offer can no longer be changed. The control is disabled before the
-            // message, so nothing can be edited while it is open. Any later
-            // prepareControlsWithDataSources call with a non-null offer sets Enabled back to true.
+            // message, so nothing can be edited while it is open. Later
+            // prepareControlsWithDataSources calls keep a confirmed offer disabled.
             if (this._internalOffer.isConfirmedOffer) {
                     this.Enabled = false;
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_Angebotbestaetigt);
@@ -148,7 +148,7 @@ namespace MITETOR.Modules {
             if (_internalOffer == null) {
                 this.Enabled = false;
                 return;
-            } else this.Enabled = true;
+            } else this.Enabled = !_internalOffer.isConfirmedOffer;
 
             this.lookUpEditKalkulationsmethode.Text= _internalOffer.CalculationMethod.ToString();
             this.lstAssignedPersons.DataSource = this._internalOffer.inhouseOfferPersonsList;
