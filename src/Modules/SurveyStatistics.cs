@@ -221,7 +221,8 @@ namespace MITETOR.Modules
                             break;
                         case (CustomDataExtensions.datatypes.date):
                             // Parsed with the current culture.
-                            k.dateTimeValues = DateTime.Parse(g.value.ToString());
+                            if (g.value != null)
+                                k.dateTimeValues = DateTime.Parse(g.value.ToString());
        
                             break;
                     }
@@ -344,9 +345,9 @@ namespace MITETOR.Modules
                     repositoryItemMemoEditText.Appearance.Options.UseTextOptions = true;
                     e.RepositoryItem = repositoryItemMemoEditText;
                     e.RepositoryItem.AutoHeight = true;
-                    // Makes the view measure its rows again, so the auto-height memo can grow the
-                    // row to fit wrapped text.
-                    gridView1.LayoutChanged();
+                    // Lets the view size each row to its content, so the auto-height memo can grow
+                    // the row to fit wrapped text.
+                    gridView1.OptionsView.RowAutoHeight = true;
                     break;
                 case (surveyDataStatistics.datatypes.number):
                     RepositoryItemCalcEdit repositoryItemCalcEditNumber = new RepositoryItemCalcEdit();
@@ -354,7 +355,7 @@ namespace MITETOR.Modules
                     break;
                 case (surveyDataStatistics.datatypes.boolean):
                     RepositoryItemCheckEdit repositoryItemCheckEditboolean = new RepositoryItemCheckEdit();
-                    repositoryItemCheckEditboolean.ValueChecked = false;
+                    repositoryItemCheckEditboolean.ValueChecked = "Ja";
                     e.RepositoryItem = repositoryItemCheckEditboolean;
                     break;
                 case (surveyDataStatistics.datatypes.date):
@@ -377,7 +378,7 @@ namespace MITETOR.Modules
                     repositoryItemMemoEditTextArea.Appearance.Options.UseTextOptions = true;
                     e.RepositoryItem = repositoryItemMemoEditTextArea;
                     e.RepositoryItem.AutoHeight = true;
-                    gridView1.LayoutChanged();
+                    gridView1.OptionsView.RowAutoHeight = true;
                     break;
             }
         }
