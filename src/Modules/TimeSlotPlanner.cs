@@ -78,7 +78,7 @@ namespace MITETOR.Modules
 			    AutoMergeOverlaps();
 			}
 			else
-			    this.DialogResult = DialogResult.Cancel;
+			    this.DialogResult = DialogResult.None;
 		}
 
 		private void AutoMergeOverlaps()
