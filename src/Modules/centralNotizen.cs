@@ -384,6 +384,8 @@ namespace MITETOR.Modules
             // Returns the record ID and the note source of the focused card. Setting DialogResult
             // closes the form when it was shown as a dialog.
             K3Daten.tblNotizen nc = (K3Daten.tblNotizen)layoutView1.GetRow(layoutView1.FocusedRowHandle);
+            if (nc == null)
+                return;
             DatensatzRueckgabe = nc.datensatzID;
             DatensatzArt = nc.notizQuelle;
             this.DialogResult = DialogResult.OK;
@@ -442,6 +444,8 @@ namespace MITETOR.Modules
         private void bearbeitenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             K3Daten.tblNotizen notiz = (K3Daten.tblNotizen)layoutView1.GetRow(layoutView1.FocusedRowHandle);
+            if (notiz == null)
+                return;
             // The edit dialog is modal and owned by this form.
             var x = new centralNotizenAdd(notiz);
             x.ShowDialog(this);
