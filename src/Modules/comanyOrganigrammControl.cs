@@ -198,9 +198,9 @@ namespace MITETOR.Modules {
             this.diagramOrgChartController1.Diagram = diagramControl1;
             this.textEdit_Abteilung.Text = selectedTeilnehmer.Abteilung;
             this.lookUpEditBearbeitungvon.Properties.DataSource = dataCompanyObjects;
-            this.lookUpEditBearbeitungvon.EditValue = selectedTeilnehmer;
+            this.lookUpEditBearbeitungvon.EditValue = selectedTeilnehmer.TNID;
             this.lookUpEdituebergeordnet.Properties.DataSource = dataCompanyObjects;
-            this.lookUpEdituebergeordnet.EditValue = selectedTeilnehmer.ParentInOrganisation;
+            this.lookUpEdituebergeordnet.EditValue = selectedTeilnehmer.ParentInOrganisation != null ? (object)selectedTeilnehmer.ParentInOrganisation.TNID : null;
         }
         /// <summary>
         /// Saves department and superior for the person chosen in the lookup, then re-lays out the
@@ -208,7 +208,6 @@ namespace MITETOR.Modules {
         /// leaves selectedTeilnehmer null and the assignment throws.
         /// </summary>
         private void simpleButton2_Click(object sender, EventArgs e) {
-            var source = diagramControl1.SelectedItems[0] as DiagramContainer;
             selectedTeilnehmer = lookUpEditBearbeitungvon.Properties.GetDataSourceRowByKeyValue(lookUpEditBearbeitungvon.EditValue) as K3Daten.tblTeilnehmer;
             selectedTeilnehmer.Abteilung = textEdit_Abteilung.Text;
 
@@ -239,7 +238,7 @@ namespace MITETOR.Modules {
         private void simpleButton1_Click(object sender, EventArgs e) {
             selectedTeilnehmer = lookUpEditBearbeitungvon.Properties.GetDataSourceRowByKeyValue(lookUpEditBearbeitungvon.EditValue) as K3Daten.tblTeilnehmer;
             this.textEdit_Abteilung.Text = selectedTeilnehmer.Abteilung;
-            this.lookUpEdituebergeordnet.EditValue = selectedTeilnehmer.ParentInOrganisation;
+            this.lookUpEdituebergeordnet.EditValue = selectedTeilnehmer.ParentInOrganisation != null ? (object)selectedTeilnehmer.ParentInOrganisation.TNID : null;
 
             foreach (DiagramItem item in this.diagramControl1.Items) {
                 if (item.DataContext == selectedTeilnehmer) {
@@ -255,8 +254,8 @@ namespace MITETOR.Modules {
             var containerItem = this.diagramControl1.SelectedItems[0] as DiagramContainer;
             if (containerItem != null && containerItem.DataContext != null) {
                 selectedTeilnehmer = containerItem.DataContext as K3Daten.tblTeilnehmer;
-                // The lookups are set by TNID here but by object in loadCompany and
-                // simpleButton1_Click; both forms are resolved through GetDataSourceRowByKeyValue
+                // The lookups are set by TNID here as in loadCompany and
+                // simpleButton1_Click; the key is resolved through GetDataSourceRowByKeyValue
                 // on save.
                 this.lookUpEditBearbeitungvon.EditValue = selectedTeilnehmer.TNID;
                 this.textEdit_Abteilung.Text = selectedTeilnehmer.Abteilung;
