@@ -177,7 +177,8 @@ namespace MITETOR.Modules {
                 if (MITETOR.classes.publicProperties.Instance().PropertiesClass.NutzeFlexibleEmailAuswahlBeiVersand)
                 {
                     List<tblTarifeTeilnehmer> personen = new List<tblTarifeTeilnehmer>();
-                    personen.Add(termineListe.FirstOrDefault().ReferenzTeilnehmerTarif);
+                    if (termineListe.Count > 0)
+                        personen.Add(termineListe.FirstOrDefault().ReferenzTeilnehmerTarif);
 
                     var mail_liste = MITETOR.Booking.Booking.GetBestellerAndTeilnehmerIdListeInteractively(personen.Count > 0 ? personen : personen,this,splashScreenManager1);
                     if (mail_liste != null && mail_liste.Any())
@@ -202,7 +203,10 @@ namespace MITETOR.Modules {
                     if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm(); // 12.07.2021
                     eMailSelector emailSel = new eMailSelector(personen);
                     if (emailSel.ShowDialog(this) == DialogResult.Cancel)
+                    {
+                        globText.RechnungsFormularNormal = sicheremerker;
                         return;
+                    }
                     
                     if(!splashScreenManager1.IsSplashFormVisible) 
                         splashScreenManager1.ShowWaitForm();
@@ -397,12 +401,12 @@ namespace MITETOR.Modules {
                             }
                             tmpDatensatzWrap.isProcessedCashTermine = true;
                             // This Save also persists the paid flag and date set before the
-                            // dialog. Cancelling the dialog leaves the method without saving them.
+                            // dialog. Cancelling the dialog ends the processing without saving them.
                             tmpDatensatz.Save();
                             K3Daten.Data.CashLoaders.updateCashTerminToWrapper(tmpDatensatzWrap, tmpDatensatz);
                         }
                         else
-                            return;
+                            break;
                     }
                 }
                 else if (!zahlungBereitsErfasst)
@@ -487,8 +491,8 @@ namespace MITETOR.Modules {
                         wrap.receiptDocID = tmpDatensatzWrap.Datensatz.receiptDocID;
 
                         wrap.Datensatz.isReceiptCreated = true;
-                        wrap.Datensatz.lastCreatedReceiptDate = tmpDatensatzWrap.Datensatz.dokErstelltAm;// checked
-                        wrap.Datensatz.receiptDocID = tmpDatensatzWrap.docID;// checked
+                        wrap.Datensatz.lastCreatedReceiptDate = tmpDatensatzWrap.Datensatz.lastCreatedReceiptDate;// checked
+                        wrap.Datensatz.receiptDocID = tmpDatensatzWrap.Datensatz.receiptDocID;// checked
 
                         if (K3Daten.globaleWerte.Instance().nutzeReplikation)
                             K3Daten.streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.tblCashtermine,
@@ -624,9 +628,12 @@ namespace MITETOR.Modules {
             else
             {
                 createRechnung(MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.RechnungNachDatum, true);
-                // Single requires exactly one loaded wrapper with this ID.
-                K3Daten.Data.cashTermineWrapper foundWrapper = K3Daten.Data.CashLoaders.Instance().cashWrapperList.Where(c => c.AutoIDCashTermin == processList.FirstOrDefault().AutoIDCashTermin).Single();
-                K3Daten.Data.CashLoaders.copyCashTerminToWrapper(foundWrapper, processList.FirstOrDefault());
+                if (processList.Count > 0)
+                {
+                    // Single requires exactly one loaded wrapper with this ID.
+                    K3Daten.Data.cashTermineWrapper foundWrapper = K3Daten.Data.CashLoaders.Instance().cashWrapperList.Where(c => c.AutoIDCashTermin == processList.FirstOrDefault().AutoIDCashTermin).Single();
+                    K3Daten.Data.CashLoaders.copyCashTerminToWrapper(foundWrapper, processList.FirstOrDefault());
+                }
             }
 
             // reset
