@@ -222,8 +222,8 @@ namespace MITETOR.Modules {
                 if (rc.ShowDialog(this) != DialogResult.Cancel) {
                     myCashT.ESRCodierZeileLang = rc.EsrLang;
                     myCashT.ESRCodierZeileKurz = rc.EsrKurz;
-                    // The amount returned by the dialog is parsed with invariant culture.
-                    myCashT.CashBetrag = Convert.ToDecimal(rc.Betrag, System.Globalization.CultureInfo.InvariantCulture);
+                    // The amount returned by the dialog is parsed in the culture it was written in.
+                    myCashT.CashBetrag = Convert.ToDecimal(rc.Betrag);
                     myCashT.Save();
                 }
             }
@@ -272,8 +272,10 @@ namespace MITETOR.Modules {
             } else {
 
                 createRechnung(0, true);
-                var cashre = CashLoaders.Instance().cashWrapperList.Where((c1) => c1.AutoIDCashTermin == processList.FirstOrDefault().AutoIDCashTermin).Single();
-                CashLoaders.copyCashTerminToWrapper(cashre, processList.FirstOrDefault());
+                if (processList.Count == 1) {
+                    var cashre = CashLoaders.Instance().cashWrapperList.Where((c1) => c1.AutoIDCashTermin == processList.FirstOrDefault().AutoIDCashTermin).Single();
+                    CashLoaders.copyCashTerminToWrapper(cashre, processList.FirstOrDefault());
+                }
                 genewr.RefreshDataSource();
 
             }
