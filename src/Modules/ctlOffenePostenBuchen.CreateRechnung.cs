@@ -37,6 +37,7 @@ namespace MITETOR.Modules
       globaleWerteTextEditor id = globaleWerteTextEditor.Instance();
       cashTermineWrapper row = (cashTermineWrapper) this.gridOP.GetRow(this.gridOP.FocusedRowHandle);
       InvoiceRePrintOrNew.printAuswahl printAuswahl = InvoiceRePrintOrNew.printAuswahl.New;
+      int oldDocID = 0;
       tblCashTermine cash = dbLookUp.getCashTerminByID(row.AutoIDCashTermin);
       // Reloads the record so the dunning level, docID and accounting flag checked below are
       // current from the database.
@@ -68,12 +69,11 @@ namespace MITETOR.Modules
                 noNewPrint = true;
               if (prepareToPrint.Selection == InvoiceRePrintOrNew.printAuswahl.New)
                 printAuswahl = InvoiceRePrintOrNew.printAuswahl.New;
-              // Deletes the old document but leaves printAuswahl at New, so execution falls
-              // through to build a replacement. cash.docID still holds the deleted id until the
-              // new save overwrites it.
+              // Leaves printAuswahl at New, so execution falls through to build a replacement.
+              // The old document is deleted once the new one has been saved.
               if (prepareToPrint.Selection == InvoiceRePrintOrNew.printAuswahl.NewAndDeleteOldOne)
               {
-                XpoDefault.Session.Delete((object) dbLookUp.getDocumentByID(cash.docID));
+                oldDocID = cash.docID;
               }
             }
           }
@@ -269,9 +269,11 @@ namespace MITETOR.Modules
           {
             RichEditControl richEditControl;
             languageChoise.languages languages;
-            // Repeats loading the template until the editor reports text. The editor is fetched
+            bool retried = false;
+            // Loads the template a second time if the editor reports no text. The editor is fetched
             // again on every pass, and an exception while reading RtfText just starts another
-            // pass. A missing template leaves through the !flag1 message instead.
+            // pass; a second failure ends with the template message. A missing template leaves
+            // through the !flag1 message instead.
             while (true)
             {
               richEditControl = K3WordEdit.Instance().TextEditor;
@@ -329,6 +331,14 @@ namespace MITETOR.Modules
               {
                 richEditControl = (RichEditControl) null;
               }
+              if (retried)
+              {
+                int num3 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+                if (this.splashScreenManager1.IsSplashFormVisible)
+                  this.splashScreenManager1.CloseWaitForm();
+                return;
+              }
+              retried = true;
             }
             // Placeholders are filled in the customer's language. Language items are reset to
             // German right after saving, so later output is not left in that language.
@@ -350,6 +360,8 @@ namespace MITETOR.Modules
           }
           else
           {
+            if (oldDocID > 0)
+              XpoDefault.Session.Delete((object) dbLookUp.getDocumentByID(oldDocID));
             K3WordEdit.Instance().loadDocID(this.globText.docIDZumLaden);
             K3WordEdit.Instance().reloadDocList(row.TNID);
             DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>((Control) this);
