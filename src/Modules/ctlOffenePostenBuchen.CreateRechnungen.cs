@@ -193,9 +193,8 @@ namespace MITETOR.Modules
 				{
 					RichEditControl ctrl;
 					languages sprache;
-					// The template is reloaded until the editor holds text. An empty document, or
-					// an exception while reading RtfText, repeats the load with a freshly fetched
-					// TextEditor. The loop only ends once Text is non-empty.
+					// An empty document, or an exception while reading RtfText, ends with the
+					// template message, and no invoice is made.
 					while (true)
 					{
 						ctrl = K3WordEdit.Instance().TextEditor;
@@ -251,13 +250,14 @@ namespace MITETOR.Modules
 							string test = (ctrl?.RtfText);
 							if (string.IsNullOrEmpty(ctrl.Text))
 							{
-								continue;
+								XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+								return;
 							}
 						}
 						catch
 						{
-							ctrl = null;
-							continue;
+							XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+							return;
 						}
 						break;
 					}
@@ -268,6 +268,10 @@ namespace MITETOR.Modules
 					K3WordEdit.Instance().platzhalterErsetzen(false, true);
 					K3WordEdit.Instance().saveRechnung(vorlagenTyp);
 					setAllLanguageItems(languages.unknown);
+					if (globText.interneKommunikationAbbruch)
+					{
+						return;
+					}
 					cash.dokErstelltAm = DateTime.Today;
 					cash.Save();
 					if (print)
