@@ -44,6 +44,7 @@ namespace MITETOR.Modules
 
             //Wenn Rechnung schon vorhanden wird gefragt ob alten Löschen und neuen erstellen , ansehen oder direkt drucken
             int docID = cash.docID;
+            bool deleteOld = false;
             // A docID above zero means a document is already linked to this item.
             if (docID > 0)
             {
@@ -68,9 +69,9 @@ namespace MITETOR.Modules
                             selection = InvoiceRePrintOrNew.printAuswahl.New;
                         if (frmprnt.Selection == InvoiceRePrintOrNew.printAuswahl.NewAndDeleteOldOne)
                         {
-                            // The old document is deleted, and creation of a new one continues
+                            // The old document is deleted once the new one has been saved
                             // below.
-                            XpoDefault.Session.Delete(K3Daten.dbLookUp.getDocumentByID(cash.docID));
+                            deleteOld = true;
                         }
                     }
                 }
@@ -254,8 +255,8 @@ namespace MITETOR.Modules
                 DevExpress.XtraRichEdit.RichEditControl result = null;
                 K3Daten.languageChoise.languages chosenLanguage;
 
-                // Loading repeats until the editor holds non-empty text. If reading the RTF
-                // throws, the attempt is made again, so the loop only ends on a loaded, non-empty
+                // If the editor holds no text or reading the RTF throws, a message is shown and
+                // no document is created, so the loop only ends on a loaded, non-empty
                 // document.
                 while (true)
                 {
@@ -312,12 +313,20 @@ namespace MITETOR.Modules
                     {
                         string textEditor = result.RtfText;
                         if (System.String.IsNullOrEmpty(result.Text))
-                            continue;
+                        {
+                            XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+                            if (splashScreenManager1.IsSplashFormVisible)
+                                splashScreenManager1.CloseWaitForm();
+                            return;
+                        }
                     }
                     catch
                     {
                         result = null;
-                        continue;
+                        XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+                        if (splashScreenManager1.IsSplashFormVisible)
+                            splashScreenManager1.CloseWaitForm();
+                        return;
                     }
                     break;
                 }
@@ -344,6 +353,8 @@ namespace MITETOR.Modules
                     splashScreenManager1.CloseWaitForm();
                 return;
             }
+            if (deleteOld)
+                XpoDefault.Session.Delete(K3Daten.dbLookUp.getDocumentByID(docID));
             // globText.docIDZumLaden is taken as the ID of the document saved above. The group
             // rows below are linked to that same ID.
             K3WordEdit.Instance().loadDocID(globText.docIDZumLaden);      
