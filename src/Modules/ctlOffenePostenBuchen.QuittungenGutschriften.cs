@@ -201,8 +201,9 @@ namespace MITETOR.Modules
 
                 // Multilingual mode loads the receipt template in the document language.
                 // NutzeKundenSprachQuelle decides whether that language comes from the participant
-                // or from the tariff record. The loop repeats until the control returns RTF
-                // without an exception and has non-empty text.
+                // or from the tariff record. The loop retries once if the control does not return
+                // RTF without an exception and non-empty text; after that the template error is shown.
+                bool editorRetried = false;
                 while (true)
                 {
                     rtedit = MITETOR.Word.K3WordEdit.Instance().TextEditor;
@@ -220,17 +221,29 @@ namespace MITETOR.Modules
                         return;
                     }
 
+                    bool editorReady;
                     try
                     {
                         // Reading RtfText only probes the control. If it throws, the editor is not
                         // usable yet, so the loop discards it and retries with a fresh TextEditor
                         // instance.
                         string temp = rtedit.RtfText;
-                        if (string.IsNullOrEmpty(rtedit.Text)) continue;
+                        editorReady = !string.IsNullOrEmpty(rtedit.Text);
                     }
                     catch
                     {
                         rtedit = null;
+                        editorReady = false;
+                    }
+
+                    if (!editorReady)
+                    {
+                        if (editorRetried)
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+                            return;
+                        }
+                        editorRetried = true;
                         continue;
                     }
 
@@ -245,6 +258,11 @@ namespace MITETOR.Modules
                 MITETOR.Word.K3WordEdit.Instance().platzhalterErsetzen(false, true);
                 MITETOR.Word.K3WordEdit.Instance().saveQuittung();
                 K3Daten.languageChoise.setAllLanguageItems(K3Daten.languageChoise.languages.deDE);
+
+                if (this.globText.interneKommunikationAbbruch)
+                {
+                    return;
+                }
 
                 if (print) MITETOR.Word.K3WordEdit.Instance().printLoadedDocumentDirect();
             }
@@ -319,9 +337,9 @@ namespace MITETOR.Modules
 
                         if (cash.GroupForSummaryInt == item.GroupForSummaryInt)
                         {
-                            // The receipt flag and ESR coding lines are copied from the
+                            // The receipt flag is set and the ESR coding lines are copied from the
                             // originating entry so the other members show the same state.
-                            item.isReceiptCreated = cash.isReceiptCreated;
+                            item.isReceiptCreated = true;
                             item.ESRCodierZeileKurz = cash.ESRCodierZeileKurz;
                             item.ESRCodierZeileLang = cash.ESRCodierZeileLang;
 
@@ -609,7 +627,7 @@ namespace MITETOR.Modules
 
                         if (cash.GroupForGutschrift == item.GroupForGutschrift)
                         {
-                            item.processedSpecialESR = cash.processedSpecialESR;
+                            item.processedSpecialESR = true;
                             item.ESRCodierZeileKurz = cash.ESRCodierZeileKurz;
                             item.ESRCodierZeileLang = cash.ESRCodierZeileLang;
 
