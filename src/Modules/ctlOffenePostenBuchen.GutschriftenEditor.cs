@@ -231,17 +231,18 @@ namespace MITETOR.Modules
 
                     if (string.IsNullOrEmpty(_edit.Text))
                     {
-                        continue;
+                        XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+                        return;
                     }
                 }
 
                 catch
                 {
-                    // A template that throws when read discards the whole server, and the next
-                    // pass builds a fresh one. An empty template only reloads into the same
-                    // server, so the loop repeats until a configured template yields text.
+                    // A template that throws when read discards the whole server and stops
+                    // creation with a message. An empty template stops creation the same way.
                     _edit = null;
-                    continue;
+                    XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+                    return;
                 }
 
                 break;
@@ -265,9 +266,9 @@ namespace MITETOR.Modules
 
             var checker = cash.GroupForSummaryInt;
 
-            // Only grouped entries (GroupForSummaryInt above zero) propagate the document to the
-            // rest of their group.
-            if(cash.GroupForSummaryInt > 0)
+            // Only grouped entries (GroupForSummaryInt and GroupForGutschrift above zero)
+            // propagate the document to the rest of their group.
+            if(cash.GroupForSummaryInt > 0 && cash.GroupForGutschrift > 0)
             {
                 using(UnitOfWork uow = K3Daten.globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
                 {
@@ -369,7 +370,7 @@ namespace MITETOR.Modules
 
             // Colour and text come from the flags of this one entry, not from all rows in the
             // group.
-            var itemToCreate = (K3Daten.Data.cashTermineWrapper)gridViewGutschriften.GetRow(e.RowHandle);
+            var itemToCreate = (K3Daten.Data.cashTermineWrapper)gridViewGutschriften.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
 
             
 
