@@ -37,7 +37,7 @@ namespace MITETOR.Modules
             else
             {
                 cashTermineWrapper ctSelected = (cashTermineWrapper)gridViewMahnungen.GetRow(gridViewMahnungen.FocusedRowHandle);
-                tblCashTermine cash = dbLookUp.getCashTerminByID(ctSelected.AutoIDCashTermin);
+                tblCashTermine cash = ctSelected == null ? null : dbLookUp.getCashTerminByID(ctSelected.AutoIDCashTermin);
                 if (cash != null)
                 {
                     // The entry is reloaded before its stage and flags are read below.
@@ -623,7 +623,9 @@ namespace MITETOR.Modules
         private void lblAddNotiz_Click(object sender, EventArgs e)
         {
             cashTermineWrapper ct = (cashTermineWrapper)gridOP.GetRow(gridOP.FocusedRowHandle);
+            if (ct == null) return;
             tblCashTermine cash = dbLookUp.getCashTerminByID(ct.AutoIDCashTermin);
+            if (cash == null) return;
             using (centralNotizenAdd f = new centralNotizenAdd(tblNotizen.notizGrund.center_offenePosten, cash.AutoIDCashTermin))
             {
                 if (f.ShowDialog(this) == DialogResult.OK)
