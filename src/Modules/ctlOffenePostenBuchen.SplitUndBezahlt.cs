@@ -696,6 +696,13 @@ namespace MITETOR.Modules
                     dataRow.bezahltAm = DateTime.Today;
                     dataRow.Datensatz.Save();
                 }
+                else
+                {
+                    boolnoReload = true;
+                    edit.Checked = false;
+                    boolnoReload = false;
+                    return;
+                }
 
                 // For cash payments the user picks from the configured accounts, the company
                 // account, or cash. Choosing cash or cancelling leaves the account as it is.
@@ -803,6 +810,10 @@ namespace MITETOR.Modules
                             row.isProcessedCashTermine = false;
                             row.bezahltAm = DateTime.MinValue;
                             row.Datensatz.paymentManuallyDocumented = true; //Wird gebraucht, wenn anschließend "Abgleich Kontoauszug" gemacht wird - sonst würde die in der peerEventTableModified Funktion wieder als bezahlt gesetzt werden ..
+                            if (globaleWerte.Instance().nutzeReplikation)
+                            {
+                                setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.geaendert, row.Datensatz.repGuid);
+                            }
                             row.Datensatz.Save();
                             genewr.RefreshDataSource();
                         }
@@ -817,20 +828,25 @@ namespace MITETOR.Modules
                         }
                         dataRow.Datensatz.Save();
                     }
-
+                    else
+                    {
+                        dataRow.Datensatz.isProcessedCashTermine = false;
+                        dataRow.Datensatz.bezahltAm = DateTime.MinValue;
+                        dataRow.isProcessedCashTermine = false;
+                        dataRow.bezahltAm = DateTime.MinValue;
+                        dataRow.Datensatz.paymentManuallyDocumented = false; //dieser Wert muss auf jeden Fall zurückgesetzt werden, sonst wird Abgleich Kontoauszug nicht funktionieren
+                        if (globaleWerte.Instance().nutzeReplikation)
+                        {
+                            setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.geaendert, dataRow.Datensatz.repGuid);
+                        }
+                        dataRow.Datensatz.Save();
+                    }
                 }
                 else
                 {
-                    dataRow.Datensatz.isProcessedCashTermine = false;
-                    dataRow.Datensatz.bezahltAm = DateTime.MinValue;
-                    dataRow.isProcessedCashTermine = false;
-                    dataRow.bezahltAm = DateTime.MinValue;
-                    dataRow.Datensatz.paymentManuallyDocumented = false; //dieser Wert muss auf jeden Fall zurückgesetzt werden, sonst wird Abgleich Kontoauszug nicht funktionieren
-                    if (globaleWerte.Instance().nutzeReplikation)
-                    {
-                        setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.geaendert, dataRow.Datensatz.repGuid);
-                    }
-                    dataRow.Datensatz.Save();
+                    boolnoReload = true;
+                    edit.Checked = true;
+                    boolnoReload = false;
                 }
             }
 
