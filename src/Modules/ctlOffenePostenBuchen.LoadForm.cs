@@ -218,14 +218,16 @@ namespace MITETOR.Modules
                 navBarGroupFinanzdatenPreFilter.Visible = true;
                 foreach (CheckedListBoxItem item in lstJahreszahlen.Items)
                 {
-                    // Checks the last year that has data and the current year, but the filter
-                    // range spans every year between them. Example: current year Y with data up to
-                    // Y+2 checks Y and Y+2, yet filters from 01.01.Y to 31.12.(Y+2) 23:00.
-                    if (item.ToString() == endeJahr.ToString() || aktuellesJahr.ToString() == item.ToString())
+                    // Checks every year from the earlier to the later of the last year that has
+                    // data and the current year, and the filter range spans the same years.
+                    // Example: current year Y with data up to Y+2 checks Y, Y+1 and Y+2 and
+                    // filters from 01.01.Y to 31.12.(Y+2) 23:00.
+                    int jahr;
+                    if (int.TryParse(item.ToString(), out jahr) && jahr >= Math.Min(endeJahr, aktuellesJahr) && jahr <= Math.Max(endeJahr, aktuellesJahr))
                     {
                         item.CheckState = CheckState.Checked;
-                        startDateToFilter = DateTime.Parse("01.01." + aktuellesJahr.ToString());
-                        DateTime da1 = DateTime.Parse("31.12." + endeJahr.ToString());
+                        startDateToFilter = DateTime.Parse("01.01." + Math.Min(endeJahr, aktuellesJahr).ToString());
+                        DateTime da1 = DateTime.Parse("31.12." + Math.Max(endeJahr, aktuellesJahr).ToString());
                         endDateToFilter = da1.AddHours(23);
                     }
                     else
@@ -423,7 +425,7 @@ namespace MITETOR.Modules
         private void barButtonItemEintragLoeschen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             cashTermineWrapper ctw = (cashTermineWrapper)gridOP.GetRow(gridOP.FocusedRowHandle);
-            tblCashTermine ti = dbLookUp.getCashTerminByID(ctw.AutoIDCashTermin);
+            tblCashTermine ti = ctw == null ? null : dbLookUp.getCashTerminByID(ctw.AutoIDCashTermin);
 
             if (ti == null)
             {
@@ -457,12 +459,12 @@ namespace MITETOR.Modules
                         if (globaleWerte.Instance().nutzeReplikation) streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, ti.repGuid, null);
                         ti.entwertet = true;
                         ti.Save();
+                        CashLoaders.Instance().cashWrapperList.Remove(ctw);
                     }
                     else XtraMessageBox.Show(this, TLS_AuswahlnochmalueberpruefenFehler);
-                    // The refresh and the removal of the wrapper from the shared list run whether
-                    // or not the user confirmed.
+                    // The refresh runs whether or not the user confirmed; the wrapper is removed
+                    // from the shared list only after confirmation.
                     refreshGridData();
-                    CashLoaders.Instance().cashWrapperList.Remove(ctw);
                 }
                 else
                 {
@@ -511,6 +513,7 @@ namespace MITETOR.Modules
                         // Spaces are removed from the stored code line before it is searched for
                         // as a substring of each file line.
                         Empfangsschein = Empfangsschein.Replace(" ", "");
+                        if (string.IsNullOrEmpty(Empfangsschein)) continue;
                         foreach (string loopString in dateiInhalt)
                         {
                             if (loopString.Contains(Empfangsschein))
