@@ -92,7 +92,7 @@ namespace MITETOR.Modules
                         try
                         {
                             if (!data.mailingListE_Invoice.ContainsKey(cashTermineWrapper.Datensatz.ReferenzTeilnehmerTarif.RefToTeilnehmer))
-                                mailingListItems.Add(cashTermineWrapper.Datensatz.Besteller);
+                                mailingListItems.Add(cashTermineWrapper.Datensatz.ReferenzTeilnehmerTarif.RefToTeilnehmer);
 
                         }
                         catch (Exception ex3)
@@ -148,7 +148,7 @@ namespace MITETOR.Modules
                                 {
                                     bool emailCheck = Validator.EmailIsValid(cashTermineWrapper.Datensatz.Besteller.getEMail);
                                     if (emailCheck)
-                                        data.mailingListE_Invoice.Add(cashTermineWrapper.Datensatz.Besteller, cashTermineWrapper.Datensatz.Besteller.getEMail);
+                                        data.mailingListE_Invoice[cashTermineWrapper.Datensatz.Besteller] = cashTermineWrapper.Datensatz.Besteller.getEMail;
                                 }
                                 catch
                                 {
@@ -156,6 +156,8 @@ namespace MITETOR.Modules
                                 }
                             }
                         }
+                        else if (!data.mailingList.ContainsKey(cashTermineWrapper.Datensatz.Besteller))
+                            mailingListItems.Add(cashTermineWrapper.Datensatz.Besteller);
                     }
                 }
             }
@@ -432,6 +434,7 @@ namespace MITETOR.Modules
                     else
                     {
                         RichEditControl _ree = new RichEditControl();
+                        _ree.RtfText = _reG.RtfText;
                         Section section = _ree.Document.Sections[0];
                         SubDocument sd = section.BeginUpdateHeader();
                         string dateinameKunde = sd.GetRtfText(sd.Range);
