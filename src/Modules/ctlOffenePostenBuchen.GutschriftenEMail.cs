@@ -187,7 +187,7 @@ namespace MITETOR.Modules
                             {
                                 bool EmailIstKorrekt = K3Daten.Validator.EmailIsValid(_Csh.Datensatz.Besteller.getEMail);
                                 if (EmailIstKorrekt)
-                                    data.mailingListE_Invoice.Add(_Csh.Datensatz.Besteller, _Csh.Datensatz.Besteller.getEMail);
+                                    data.mailingListE_Invoice[_Csh.Datensatz.Besteller] = _Csh.Datensatz.Besteller.getEMail;
                             }
                         }
                         if (!data.mailingListE_Invoice.ContainsKey(_Csh.Datensatz.Besteller))
@@ -208,6 +208,7 @@ namespace MITETOR.Modules
                 }
                 s += TLS_Dokumenterstellungwurdegestoppt;
                 XtraMessageBox.Show(this, s);
+                globText.GutschriftsFormularNormal = sOld;
                 return;
             }
             else
@@ -237,7 +238,7 @@ namespace MITETOR.Modules
 
                         cashTermineWrapper gg = CashLoaders.Instance().cashWrapperList.Where(c => (t.AutoIDCashTermin == c.AutoIDCashTermin)).SingleOrDefault();
 
-                        IEnumerable<cashTermineWrapper> gggg = CashLoaders.Instance().cashWrapperList.Where(c => (c.GroupForGutschrift == t.GroupForGutschrift));
+                        IEnumerable<cashTermineWrapper> gggg = CashLoaders.Instance().cashWrapperList.Where(c => (c.GroupForGutschrift == t.GroupForGutschrift && t.GroupForGutschrift > 0));
 
                         if (gggg.Count() > 1)
                         {
@@ -306,7 +307,7 @@ namespace MITETOR.Modules
                     x.docID = t.docID;
                 }
 
-                IEnumerable<cashTermineWrapper> gg = CashLoaders.Instance().cashWrapperList.Where(c => (c.GroupForGutschrift == t.GroupForGutschrift));
+                IEnumerable<cashTermineWrapper> gg = CashLoaders.Instance().cashWrapperList.Where(c => (c.GroupForGutschrift == t.GroupForGutschrift && t.GroupForGutschrift > 0));
 
                 if (gg.Count() > 1)
                 {
