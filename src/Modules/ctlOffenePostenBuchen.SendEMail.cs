@@ -111,9 +111,10 @@ namespace MITETOR.Modules {
             }
             catch (Exception e)
             {
-                // Errors are shown only when the native-error setting is on. Otherwise the method
-                // returns with no message and the caller cannot tell whether the mail went out.
+                // The inner exception detail is shown only when the native-error setting is on.
+                // Otherwise only the error message itself is shown.
                 if (MITETOR.classes.publicProperties.Instance().PropertiesClass.ZeigeNativeFehlerMeldungenEMAilVersand) XtraMessageBox.Show(e.Message + Environment.NewLine + e.InnerException?.Message);
+                else XtraMessageBox.Show(this, e.Message);
             }
         }
 
@@ -193,6 +194,7 @@ namespace MITETOR.Modules {
             catch (Exception e)
             {
                 if (MITETOR.classes.publicProperties.Instance().PropertiesClass.ZeigeNativeFehlerMeldungenEMAilVersand) XtraMessageBox.Show(e.Message + Environment.NewLine + e.InnerException?.Message);
+                else XtraMessageBox.Show(this, e.Message);
             }
 
         }
