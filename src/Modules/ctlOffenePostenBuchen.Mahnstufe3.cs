@@ -33,6 +33,10 @@ namespace MITETOR.Modules
                 return;
             }
             K3Daten.Data.cashTermineWrapper w = (K3Daten.Data.cashTermineWrapper)gridViewMahnungen.GetRow(gridViewMahnungen.FocusedRowHandle);
+            if (w == null)
+            {
+                return;
+            }
             K3Daten.tblCashTermine c = K3Daten.dbLookUp.getCashTerminByID(w.AutoIDCashTermin);
             // The record is reloaded from the session so the level and status checks below see
             // stored values, not cached ones.
@@ -98,6 +102,7 @@ namespace MITETOR.Modules
                 }
                 else
                 {
+                    wrapperList.Add(w);
                     foreach(cashTermineWrapper wrap in otherAccoundCashOpen)
                     {
                         wrapperList.Add(wrap);
