@@ -177,6 +177,14 @@ namespace MITETOR.Modules
                     cash.ProcessIDCashTermine = string.Empty;
                     cash.paymentManuallyDocumented = false;
                     cash.RuecklastschriftVerbuchen = true;
+                    if (globaleWerte.Instance().nutzeReplikation)
+                    {
+                        streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.geaendert, cash.repGuid);
+                    }
+
+                    cash.Save();
+                    CashLoaders.copyCashTerminToWrapper(wrapper, cash);
+                    colBezahltAm.OptionsColumn.AllowEdit = false;
                     if (XtraMessageBox.Show(this, TLS_Mahnstufeerhoehen2, TranslationStrings.TLS_MessageBoxTitleA, MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         // A dunning notice can only be raised while the invoice list (tab 0) is
@@ -452,6 +460,7 @@ namespace MITETOR.Modules
                                 zaehler++;
                             }
 
+                            cash = wrapper.Datensatz;
                             gridControlMahnungen.RefreshDataSource();
                             try
                             {
