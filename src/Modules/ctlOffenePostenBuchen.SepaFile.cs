@@ -60,6 +60,8 @@ namespace MITETOR.Modules
                             KontoNummerToAdd = StringKonto;
                         }
                     }
+                    else
+                        return;
                 }
             }
 
