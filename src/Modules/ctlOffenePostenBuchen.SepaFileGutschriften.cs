@@ -49,7 +49,7 @@ namespace MITETOR.Modules
 
                 // GetNextVisibleRow only walks rows that are currently visible, so groups are
                 // expanded first; data rows inside a collapsed group would be skipped.
-                gridOP.ExpandAllGroups();
+                gridViewGutschriften.ExpandAllGroups();
                 int rowHandle = gridViewGutschriften.GetVisibleRowHandle(0);
                 if (!splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.ShowWaitForm();
@@ -79,7 +79,8 @@ namespace MITETOR.Modules
                                 // wait form is closed first so it is not left on screen.
                                 if (paymCA != null && paymCA.isSEPABased)
                                 {
-                                    invoiceNos.Add(ca.Datensatz);
+                                    if (!invoiceNos.Contains(ca.Datensatz))
+                                        invoiceNos.Add(ca.Datensatz);
                                 }
                                 else
                                 {
