@@ -93,6 +93,7 @@ namespace MITETOR.Modules
                 if (liste.Count> 1)
                 {
                     XtraMessageBox.Show(this,TLS_KeinemehrfachVerarbeitungvorgesehen);
+                    globText.RechnungsFormularNormal = rechnung;
                     return;
                 }
                 createRechnung(documentsProcessorInterchange.Rechnungsformular.Rechnung, false);
@@ -148,6 +149,7 @@ namespace MITETOR.Modules
                 if (liste.Count > 1)
                 {
                     XtraMessageBox.Show(this, TLS_KeinemehrfachVerarbeitungvorgesehen);
+                    globText.GutschriftsFormularNormal = rechnung;
                     return;
                 }
                 else
@@ -377,6 +379,7 @@ namespace MITETOR.Modules
         private void personalabrechnungPrüfenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var wrapper = (cashTermineWrapper)gridViewGutschriften.GetFocusedRow();
+            if (wrapper == null) return;
                 #region Personalabrechnung
             // Only credit notes from staff billing contracts can be checked. With remaining
             // customer billing dates the check is opened by credit note group alone; otherwise the
@@ -408,6 +411,7 @@ namespace MITETOR.Modules
         private void alleNichtAbgerechnetenTermineDesKursleitersToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var wrapper = (cashTermineWrapper)gridViewGutschriften.GetFocusedRow();
+            if (wrapper == null) return;
             #region Personalabrechnung
             // Opens the staff billing check for the orderer id with the fixed group text "nichts".
             if (wrapper.Datensatz.ReferenzTeilnehmerTarif.RefIDToTarif.isPersonalabrechnung)
@@ -432,6 +436,7 @@ namespace MITETOR.Modules
             else
             {
                 var wrapper = (cashTermineWrapper)gridOP.GetFocusedRow();
+                if (wrapper == null) return;
                 var frmSEPAInput = new SEPAUeberarbeitungCashTermin();
                 frmSEPAInput.loadForm(wrapper);
                 if (frmSEPAInput.ShowDialog(this) == DialogResult.OK)
