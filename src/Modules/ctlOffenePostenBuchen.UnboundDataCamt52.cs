@@ -467,7 +467,7 @@ namespace MITETOR.Modules
 						}
 						catch (Exception ausnahme)
 						{
-							DevExpress.XtraEditors.XtraMessageBox.Show(String.Format(TLS_EintraghatFehlererzeugt,op.RmtInf.Strd.CdtrRefInf.Ref));
+							DevExpress.XtraEditors.XtraMessageBox.Show(String.Format(TLS_EintraghatFehlererzeugt, (op.RmtInf != null && op.RmtInf.Strd != null && op.RmtInf.Strd.CdtrRefInf != null) ? op.RmtInf.Strd.CdtrRefInf.Ref : string.Empty));
 							
 						}
 					}
