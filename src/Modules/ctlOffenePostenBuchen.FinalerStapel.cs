@@ -239,7 +239,7 @@ namespace MITETOR.Modules
             foreach (tblCashTermine item in lQuery)
             {
                 string searching = item.GroupForSummaryInt.ToString();
-                var tmpDatesDocId = cQuery.Where(c => c.topic.Contains("RENr" + searching) || c.topic.Contains("Rechnung Nr" + searching));
+                var tmpDatesDocId = cQuery.Where(c => containsInvoiceNumber(c.topic, "RENr" + searching) || containsInvoiceNumber(c.topic, "Rechnung Nr" + searching));
                 if (tmpDatesDocId.Count() > 0)
                 {
                     // An existing document date is kept; only a missing date is filled, using the
@@ -257,6 +257,19 @@ namespace MITETOR.Modules
             // The reload runs once, after all records have been saved.
             deepReload(true);
 
+        }
+
+        private static bool containsInvoiceNumber(string topic, string marker)
+        {
+            int idx = topic.IndexOf(marker, StringComparison.Ordinal);
+            while (idx >= 0)
+            {
+                int end = idx + marker.Length;
+                if (end >= topic.Length || !char.IsDigit(topic[end]))
+                    return true;
+                idx = topic.IndexOf(marker, idx + 1, StringComparison.Ordinal);
+            }
+            return false;
         }
 
         private void rechnungsdatumÄndernToolStripMenuItem_Click(object sender, EventArgs e)
@@ -377,9 +390,9 @@ namespace MITETOR.Modules
                                 cash.Datensatz.Save();
                             }
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            XtraMessageBox.Show(this, ex.Message);
                         }
                     }
                     uow.CommitChanges();
@@ -413,9 +426,9 @@ namespace MITETOR.Modules
                                 cash.Datensatz.Save();
                             }
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            XtraMessageBox.Show(this, ex.Message);
                         }
                     }
                     uow.CommitChanges();
