@@ -297,7 +297,7 @@ namespace MITETOR.Modules
             this.gridColumnFaelligkeitUrsprungsrechnung.FieldName = "FaelligkeitUrsprung";
             this.gridColumnFaelligkeitUrsprungsrechnung.Name = "gridColumnFaelligkeitUrsprungsrechnung";
             this.gridColumnFaelligkeitUrsprungsrechnung.UnboundType =
-                DevExpress.Data.UnboundColumnType.Boolean;
+                DevExpress.Data.UnboundColumnType.DateTime;
             this.gridColumnFaelligkeitUrsprungsrechnung.Visible = true;
             this.gridColumnFaelligkeitUrsprungsrechnung.VisibleIndex = 14;
             this.repositoryItemDateEdit21.AutoHeight = false;
