@@ -85,13 +85,13 @@ namespace MITETOR.Modules
                     // so other exports print every row.
                     this.gridOP.OptionsPrint.PrintSelectedRowsOnly = true; 
 
-                    // Rows whose wrapper already shows a batch number and the transferred flag are
-                    // unselected, so they are neither exported again nor renumbered.
+                    // Rows whose reloaded record already has a batch number and the transferred
+                    // flag are unselected, so they are neither exported again nor renumbered.
                     for (int i = 0; i < SelektierteMarkierungen.Length; i++)
                     {
                         cashTermineWrapper Datensatz = (cashTermineWrapper)this.gridOP.GetRow(SelektierteMarkierungen[i]);
                         XpoDefault.Session.Reload(Datensatz.Datensatz);
-                        if (Datensatz.BuchhaltungsstapelNummer > 0 && Datensatz.inBuchhaltungUebertragen)
+                        if (Datensatz.Datensatz.BuchhaltungsstapelNummer > 0 && Datensatz.Datensatz.inBuchhaltungUebertragen)
                         {
                             gridOP.UnselectRow(SelektierteMarkierungen[i]);
                         }
@@ -119,7 +119,7 @@ namespace MITETOR.Modules
                         cashTermineWrapper Datensatz = (cashTermineWrapper)this.gridOP.GetRow(SelektierteMarkierungenZahlung[i]);
                         XpoDefault.Session.Reload(Datensatz.Datensatz);
                         // Rows that already carry a batch number keep it.
-                        if (Datensatz.BuchhaltungsstapelNummer == 0 && !Datensatz.inBuchhaltungUebertragen)
+                        if (Datensatz.Datensatz.BuchhaltungsstapelNummer == 0 && !Datensatz.Datensatz.inBuchhaltungUebertragen)
                         {
                             Datensatz.Datensatz.BuchhaltungsstapelNummer = buchhaltungsStapelNumer;
                             Datensatz.Datensatz.inBuchhaltungUebertragen = true;
@@ -131,9 +131,10 @@ namespace MITETOR.Modules
                 }
                 catch (Exception ex)
                 {
-                    // Failures are only written to the console; rows saved before the failure stay
-                    // marked.
+                    // Failures are written to the console and shown to the user; rows saved before
+                    // the failure stay marked.
                     Console.WriteLine(ex);
+                    XtraMessageBox.Show(this, ex.Message);
                 }
                 finally
                 {
@@ -163,6 +164,7 @@ namespace MITETOR.Modules
             if (decision.ShowDialog(this) == DialogResult.OK)
             {
                 gridOP.OptionsPrint.PrintSelectedRowsOnly = true;
+                gridOP.ClearSelection();
                 string buchhaltungsstapelNummerString = decision.selectedValue;
                 // The list holds only numbers formatted from int values.
                 int buchhaltungsstapelNummer = Int32.Parse(buchhaltungsstapelNummerString);
