@@ -183,6 +183,9 @@ namespace MITETOR.Modules
 
                 if (PropertiesClass.nutzeESR)
                 {
+                    if (!withMahnung)
+                        alleEintraege = CashLoaders.Instance().cashWrapperList.Where(c => c.AutoIDCashTermin == selCash.AutoIDCashTermin && c.Mahnstufe == 0 && c.entwertet == false).ToList();
+
                     var termin = selCash;
                     if (!termin.processedSpecialESR && !termin.isProcessedCashTermine)
                     {
@@ -289,7 +292,7 @@ namespace MITETOR.Modules
                         tblCashTermine selC = sel.Datensatz;
 
 
-                        if (selC.isProcessedCashTermine && selC.bezahltAm < DateTime.Today)
+                        if (selC.isProcessedCashTermine && selC.bezahltAm.Date <= DateTime.Today)
                         {
                             //Geld wurde schon eigezahlt
                             if (XtraMessageBox.Show(this, string.Format(TLS_BetragschoninKasseeingebucht, globaleWerte.Instance().Produktname), K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -583,13 +586,13 @@ namespace MITETOR.Modules
                                 }
                             }
 
-                            XpoDefault.Session.Delete(listStudent2);
-
                             List<tblNMKurseTeilnehmer> bList2 = sSelStud.ToList();
                             if (PropertiesClass.NutzeEWVSchnittstelle == CProperties.nutzeEWVSchnittstelle.Datenexport)
                             {
                                 csEWV.changeBuchung(bList2, true);
                             }
+
+                            XpoDefault.Session.Delete(listStudent2);
                         }
                     }
                     #endregion
