@@ -260,6 +260,7 @@ namespace MITETOR.Modules
         {
             globaleWerteTextEditor globWerte = globaleWerteTextEditor.Instance();
             InvoiceRePrintOrNew.printAuswahl pg = InvoiceRePrintOrNew.printAuswahl.New;
+            int oldDocID = 0;
 
             cashTermineWrapper toUse = (cashTermineWrapper)gridViewGutschriften.GetRow(gridViewGutschriften.FocusedRowHandle);
             
@@ -298,11 +299,10 @@ namespace MITETOR.Modules
                             pg = InvoiceRePrintOrNew.printAuswahl.New;
                         }
 
-                        // The old document is deleted before the new one is built. Cancelling
-                        // after this point cannot bring it back.
+                        // The old document is deleted once the new one has been saved.
                         if (irpon.Selection == InvoiceRePrintOrNew.printAuswahl.NewAndDeleteOldOne)
                         {
-                             XpoDefault.Session.Delete(dbLookUp.getDocumentByID(cash.docID));
+                             oldDocID = cash.docID;
                         }
                     }
                
@@ -386,7 +386,7 @@ namespace MITETOR.Modules
             if (!tt.RefIDToTarif.isPersonalabrechnung)
             { 
                 globText.MainTimelineRecord = GuidForSet == null ? null : GuidForSet.UpdateTimelineComplete();
-                globText.guidKurs = tt.GuidIDFromCourse.GuidKursID;
+                globText.guidKurs = GuidForSet == null ? Guid.Empty : GuidForSet.GuidKursID;
 
                 if (GuidForSet != null)
                 {
@@ -497,6 +497,8 @@ namespace MITETOR.Modules
                     splashScreenManager1.CloseWaitForm();
                 return;
             }
+            if (oldDocID > 0)
+                XpoDefault.Session.Delete(dbLookUp.getDocumentByID(oldDocID));
 
             if (Word.documentsProcessorInterchange.winformsUsage)
             {
@@ -512,7 +514,7 @@ namespace MITETOR.Modules
 
             // Only grouped credit notes are shared. Every credit note with the same
             // GroupForGutschrift, including this one, gets the new document id.
-            if (cash.GroupForSummaryInt > 0)
+            if (cash.GroupForSummaryInt > 0 && cash.GroupForGutschrift > 0)
             {
                 // The copies live in a separate unit of work. XPO objects can only reference
                 // objects of their own session, so the participant is loaded again there.
