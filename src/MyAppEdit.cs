@@ -463,7 +463,7 @@ AppointmentConflictsCalculator cC =
                 if ((conflictingApp.ResourceId).Equals(testApp.ResourceId))
                 {
                  //resetting to original Time values
-                    if (conflictingApp.CustomFields[8].ToString() != testApp.CustomFields[8].ToString())
+                    if (Convert.ToString(conflictingApp.CustomFields[8]) != Convert.ToString(testApp.CustomFields[8]))
                     {
                         // Kept false for the same reason: the restored start also moves the end
                         // editors back.
@@ -509,7 +509,7 @@ AppointmentConflictsCalculator cC =
 
                     if (conflicts[0].ResourceId.Equals(testApp.ResourceId))
                     {
-                        if (conflicts[0].CustomFields[8].ToString() != testApp.CustomFields[8].ToString())
+                        if (Convert.ToString(conflicts[0].CustomFields[8]) != Convert.ToString(testApp.CustomFields[8]))
                         {
                             // Set to true so that putting the old resource back does not re-enter
                             // this handler and run the conflict check on the restored value.
@@ -694,7 +694,7 @@ AppointmentConflictsCalculator cC =
                 // the RTF is what gets stored.
                 if (reDetailInfosKursEinheit.Text.Length > 0 | memoEquipment.Text.Length > 0)
                 {
-                    if (!dtDetailInfos.Columns.Contains("Lerninhalt")) dtDetailInfos = createStundenbeschreibung().Copy();
+                    if (!dtDetailInfos.Columns.Contains("Lerninhalt") || dtDetailInfos.Rows.Count == 0) dtDetailInfos = createStundenbeschreibung().Copy();
                     dtDetailInfos.Rows[0][1] = reDetailInfosKursEinheit.RtfText;
                     dtDetailInfos.Rows[0][2] = this.memoEquipment.Text;
                     kt.DetaillierteInfos = tblKursTimeline.getStringFromStundenbeschreibungen(dtDetailInfos);
@@ -813,12 +813,14 @@ AppointmentConflictsCalculator cC =
                     try
 					{
                         na.Save();
+                        data.xpKursTermineLeiterIntern.Add(na);
                     }
-					catch
+					catch (Exception ex)
 					{
+                        XtraMessageBox.Show(this, ex.Message);
+                        ch.CheckState = CheckState.Unchecked;
                     }
-                    // The record is added to xpKursTermineLeiterIntern whether or not Save threw.
-                    data.xpKursTermineLeiterIntern.Add(na);
+                    // The record is added to xpKursTermineLeiterIntern only when Save succeeded.
                 }
             }
             else // Delete
@@ -904,11 +906,13 @@ AppointmentConflictsCalculator cC =
                     try
 					{
                         na.Save();
+                        data.xpKursTermineLeiterIntern.Add(na);
                     }
-					catch
+					catch (Exception ex)
 					{
+                        XtraMessageBox.Show(this, ex.Message);
+                        ch.CheckState = CheckState.Unchecked;
                     }
-                    data.xpKursTermineLeiterIntern.Add(na);
                 }
             }
             else // Delete
@@ -925,6 +929,7 @@ AppointmentConflictsCalculator cC =
                     tblNMKurseTeilnehmer nac = na.First();
                     if (globaleWerte.Instance().nutzeReplikation) streamHelper.setReplikationsEintraege(propClass.tblNMKurseTeilnehmer,repStatus.Delete, nac.repGuid,null);
                     data.xpKursTermineLeiterIntern.Remove(nac);
+                    nac.Delete();
                 }
             }
             this.gridAssistenten.RefreshData();
