@@ -249,7 +249,7 @@ namespace MITETOR.Navigation
                 K3Daten.globaleWerte.Instance().CallerCashTermine = K3Daten.globaleWerte.cashTermineCaller.fromOther;
                 // When the financial-data check is entered, the wait form is closed first. That
                 // way the retry message below is not hidden behind it.
-                if (K3Daten.Data.CashLoaders.Instance().IsFinancialDataReadyToUse())
+                if (!K3Daten.Data.CashLoaders.Instance().IsFinancialDataReadyToUse())
                 {
                     if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
                     if (!K3Daten.Data.CashLoaders.Instance().IsFinancialDataReadyToUse())
