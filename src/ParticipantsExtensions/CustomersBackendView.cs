@@ -198,7 +198,7 @@ namespace MITETOR.ParticipantsExtensions
             List<BookingHistory> bookingHistoryList = null;
             bookingHistoryList = procHelper.dtMapTarifHistory(Convert.ToInt32(teilnehmer.TNID.ToString()), false, this.ToString());
 
-            this.dGVKursHistorie.DataSource = bookingHistoryList.Where(x => x.Contract != null && x.Contract.GuidIDFromCourse != null);
+            this.dGVKursHistorie.DataSource = bookingHistoryList.Where(x => x.Contract != null && x.Contract.GuidIDFromCourse != null).ToList();
         }
         public void fillNameData(tblTeilnehmer teilnehmer)
         {
