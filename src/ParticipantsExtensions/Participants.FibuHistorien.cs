@@ -35,6 +35,10 @@ namespace MITETOR.ParticipantsExtensions
                     {
                         if (XtraMessageBox.Show(this, TLS_Debitorennummerexistiertbereits, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No) return;
                         debviewXP = actViewFibu.DebitorenKreditoren[0];
+                        if (globWerte.nutzeReplikation)
+                        {
+                            streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tbl_debkred, replikationsStatus.repStatus.updated, debviewXP.repGuid);
+                        }
                     }
                 }
                 // Reached when the number field was empty or the lookup found nothing. With
@@ -77,8 +81,8 @@ namespace MITETOR.ParticipantsExtensions
             // before they are read below, so their stored quota and maximum always become 0.
             if (actViewFibu.isKrankenkasse == false)
             {
-                spinKrankenkassenquaote.EditValue = 0;
-                spinKrankenkasseMaxBetrag.EditValue = 0;
+                spinKrankenkassenquaote.EditValue = 0m;
+                spinKrankenkasseMaxBetrag.EditValue = 0m;
             }
 
 
