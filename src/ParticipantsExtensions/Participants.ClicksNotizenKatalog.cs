@@ -455,7 +455,7 @@ namespace MITETOR.ParticipantsExtensions
                         // becomes "A;B;" after the ";;" replace.
                         if(atLEast_one_item_has_been_removed) teilnehmer.MultiplikatorBeschreibung = teilnehmer.MultiplikatorBeschreibung + ";";
                         if (!string.IsNullOrEmpty(teilnehmer.MultiplikatorBeschreibung)) teilnehmer.MultiplikatorBeschreibung = teilnehmer.MultiplikatorBeschreibung.Replace(";;", ";");
-                        if (teilnehmer.MultiplikatorBeschreibung.StartsWith(";")) teilnehmer.MultiplikatorBeschreibung = teilnehmer.MultiplikatorBeschreibung.Remove(0, 1);
+                        if (!string.IsNullOrEmpty(teilnehmer.MultiplikatorBeschreibung) && teilnehmer.MultiplikatorBeschreibung.StartsWith(";")) teilnehmer.MultiplikatorBeschreibung = teilnehmer.MultiplikatorBeschreibung.Remove(0, 1);
                         teilnehmer.Save();
 
                         if (globWerte.nutzeReplikation)
@@ -634,11 +634,16 @@ namespace MITETOR.ParticipantsExtensions
 
                         // Guarantees the trailing semicolon that removal depends on. Example: ";A"
                         // becomes ";A;" and then "A;".
-                        if(!teilnehmer.NewsletterEintraege.EndsWith(";")) teilnehmer.NewsletterEintraege = teilnehmer.NewsletterEintraege + ";";
+                        if(!string.IsNullOrEmpty(teilnehmer.NewsletterEintraege) && !teilnehmer.NewsletterEintraege.EndsWith(";")) teilnehmer.NewsletterEintraege = teilnehmer.NewsletterEintraege + ";";
 
                         if (!string.IsNullOrEmpty(teilnehmer.NewsletterEintraege)) teilnehmer.NewsletterEintraege = teilnehmer.NewsletterEintraege.Replace(";;", ";");
-                        if (teilnehmer.NewsletterEintraege.StartsWith(";")) teilnehmer.NewsletterEintraege = teilnehmer.NewsletterEintraege.Remove(0, 1);
+                        if (!string.IsNullOrEmpty(teilnehmer.NewsletterEintraege) && teilnehmer.NewsletterEintraege.StartsWith(";")) teilnehmer.NewsletterEintraege = teilnehmer.NewsletterEintraege.Remove(0, 1);
                         teilnehmer.Save();
+
+                        if (globWerte.nutzeReplikation)
+                        {
+                            streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblTeilnehmer, replikationsStatus.repStatus.Update, teilnehmer.repGuid);
+                        }
                     }
                 }
             }
