@@ -144,8 +144,8 @@ namespace MITETOR.ParticipantsExtensions
 			}
 			// Getting drag-and-drop object.
 			string[] filePaths = e.Data.GetData(DataFormats.FileDrop) as string[];
-			// If files are not defined exit.
-			if (filePaths == null)
+			// If files are not defined or no participant is selected exit.
+			if (filePaths == null || selectedParticipant == null)
 				return;
 			// Cycle through all files.
 			foreach (String file in filePaths)
