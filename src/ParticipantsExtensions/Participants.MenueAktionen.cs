@@ -246,7 +246,7 @@ namespace MITETOR.ParticipantsExtensions
             for (int i = 0; i < selectedRows2.Length; ++i)
             {
                 // The selection is re-read, so this pass sees the same rows as the rename above.
-                tblTeilnehmer currentElement = (tblTeilnehmer)customerListUserControl2.gridViewTeilnehmerListe.GetRow(selectedRows[i]);
+                tblTeilnehmer currentElement = (tblTeilnehmer)customerListUserControl2.gridViewTeilnehmerListe.GetRow(selectedRows2[i]);
                 if (currentElement.isFirmenEintrag) selectedCompanyBaseItems.Add(currentElement);
             }
 
@@ -310,7 +310,7 @@ namespace MITETOR.ParticipantsExtensions
 
         private void listBoxControl_hierarchiekonfig_DoubleClick(object sender, EventArgs e)
         {
-            string tempStr = this.listBoxControl_hierarchiekonfig.SelectedItem.ToString();
+            string tempStr = this.listBoxControl_hierarchiekonfig.SelectedItem?.ToString();
             if (string.IsNullOrEmpty(tempStr) == false && this.vorgesetztenlisteFuerListbox != null && this.vorgesetztenlisteFuerListbox.Count() > 0)
             {
                 foreach (var sub in this.vorgesetztenlisteFuerListbox)
