@@ -338,10 +338,10 @@ namespace MITETOR.ParticipantsExtensions
 
             if (publicProperties.Instance().PropertiesClass.ShowDeactivationOfSpecialContractsOnCompanyChangeInAdressbook)
             {
-                // A selected index of 0, and also no selection (-1), both give reference 0. The
+                // No selection (-1) gives reference 0. The
                 // tariff switch-off below runs only when that value differs from the stored
                 // Reference.
-                string reference = lePaymentReference.ItemIndex > 0 ? lePaymentReference.Properties.GetDataSourceValue("TNID", lePaymentReference.ItemIndex).ToString() : 0.ToString();
+                string reference = lePaymentReference.ItemIndex >= 0 ? lePaymentReference.Properties.GetDataSourceValue("TNID", lePaymentReference.ItemIndex).ToString() : 0.ToString();
                 var newReference = Convert.ToInt32(reference);
                 if (newPart.Reference != newReference)
                 {
@@ -551,6 +551,7 @@ namespace MITETOR.ParticipantsExtensions
                 newPart.Qualifikationen = val;
                 newPart.QualifikationenZusatz = val3;
                 newPart.NotizSonstiges = reBemerkung.RtfText;
+                if (languageChoise.useMultiLanguageSupport && richEditControlExtensionTExt.Text != string.Empty) newPart.NotizExtension = richEditControlExtensionTExt.RtfText;
                 if (isNew && languageChoise.useMultiLanguageSupport) lookUpEditsprache1.Enabled = true;
                 if (languageChoise.useMultiLanguageSupport) languageChoise.loadOriginalValues = false;
             }
@@ -805,17 +806,19 @@ namespace MITETOR.ParticipantsExtensions
                         if (separesult != null)
                         {
                             var paymentSEPa = searchResult.FirstOrDefault(x => x.isSEPABased);
-                            if (paymentSEPa == null) return;
-
-                            // set new PaymentMethod
-                            string paymentMethodNameOfCustomer = separesult.methodName;
-                            tblContactDetails tmpDet =
-                                newPart.TeilnehmerKontaktDetails.Where(c => c.methodName == paymentMethodNameOfCustomer)
-                                    .FirstOrDefault();
-                            if (tmpDet == null) return;
-
-                            tmpDet.itemContent = paymentSEPa.NameDesZahlverfahrens;
-                            tmpDet.Save();
+                            if (paymentSEPa != null)
+                            {
+                                // set new PaymentMethod
+                                string paymentMethodNameOfCustomer = separesult.methodName;
+                                tblContactDetails tmpDet =
+                                    newPart.TeilnehmerKontaktDetails.Where(c => c.methodName == paymentMethodNameOfCustomer)
+                                        .FirstOrDefault();
+                                if (tmpDet != null)
+                                {
+                                    tmpDet.itemContent = paymentSEPa.NameDesZahlverfahrens;
+                                    tmpDet.Save();
+                                }
+                            }
                         }
                     }
                     // Bankkonto nicht hinterlegt
@@ -823,20 +826,22 @@ namespace MITETOR.ParticipantsExtensions
                     {
                         // Setze das Kontoverfahren ohne Konto
                         var separesult = MITETOR.classes.publicProperties.Instance().contactMapper.data.Where(c => c.function == detailsToFunction.functionsEnum.PaymentMethod).FirstOrDefault();
-                        if (separesult == null) return;
+                        if (separesult != null)
                         {
                             var paymentSEPAnok = searchResult.FirstOrDefault(x => x.isSEPABased == false && x.KontoRequired == false);
-                            if (paymentSEPAnok == null) return;
-
-                            // set new PaymentMethod
-                            string paymentMethodNameOfCustomer = separesult.methodName;
-                            tblContactDetails tmpDet =
-                                newPart.TeilnehmerKontaktDetails.Where(c => c.methodName == paymentMethodNameOfCustomer)
-                                    .FirstOrDefault();
-                            if (tmpDet == null) return;
-
-                            tmpDet.itemContent = paymentSEPAnok.NameDesZahlverfahrens;
-                            tmpDet.Save();
+                            if (paymentSEPAnok != null)
+                            {
+                                // set new PaymentMethod
+                                string paymentMethodNameOfCustomer = separesult.methodName;
+                                tblContactDetails tmpDet =
+                                    newPart.TeilnehmerKontaktDetails.Where(c => c.methodName == paymentMethodNameOfCustomer)
+                                        .FirstOrDefault();
+                                if (tmpDet != null)
+                                {
+                                    tmpDet.itemContent = paymentSEPAnok.NameDesZahlverfahrens;
+                                    tmpDet.Save();
+                                }
+                            }
                         }
                     }
                 }
@@ -908,6 +913,12 @@ namespace MITETOR.ParticipantsExtensions
                                 tmpKonto.IBANCode = con1.IBANCode;
                                 tmpKonto.SEPAMandatsReferenzCreatedOn = con1.SEPAMandatsReferenzCreatedOn;
                                 tmpKonto.SEPAMandatsReferenz = con1.SEPAMandatsReferenz;
+
+                                if (globWerte.nutzeReplikation)
+                                {
+                                    tmpKonto.repGuid = streamHelper.getGuid();
+                                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKonto, replikationsStatus.repStatus.newEntry, tmpKonto.repGuid);
+                                }
                             }
                             else
                             {
@@ -931,6 +942,7 @@ namespace MITETOR.ParticipantsExtensions
 
                                     newPart.TeilnehmerBank.Add(tmpKonto);
                                 }
+                                else addAccount = false;
                             }
                         }
                         else
@@ -960,6 +972,7 @@ namespace MITETOR.ParticipantsExtensions
 
                                     newPart.TeilnehmerBank.Add(tmpKonto);
                                 }
+                                else addAccount = false;
                             }
                             else addAccount = false;
                         }
