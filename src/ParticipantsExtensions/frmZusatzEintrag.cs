@@ -96,8 +96,7 @@ namespace MITETOR.ParticipantsExtensions {
                     globaleWerte.Instance().dsLegacy.Tables["Berufsgruppen"].Rows.Add(newRow);
                 }
                 // Any exception from writing the file, the database or refreshing the list is
-                // swallowed. In that case the new row stays in the in-memory dataset and no
-                // message is shown.
+                // shown to the user. In that case the new row stays in the in-memory dataset.
                 try {
 
                     // The whole legacy dataset is written locally first. The database copy below
@@ -155,7 +154,8 @@ namespace MITETOR.ParticipantsExtensions {
                         }
                     }
                     XtraMessageBox.Show(this, TLS_Eintraghinzugefuegt);
-                } catch {
+                } catch (Exception ex) {
+                    XtraMessageBox.Show(this, ex.Message);
                 }
             }
         }
