@@ -77,10 +77,11 @@ namespace MITETOR
                     bemerkung = "<u><b>Details:</b></u>" + Environment.NewLine;
                     bemerkung += "<b>Kursnummer:</b> " + isCouresTimelineEntry.Kursnummer + Environment.NewLine;
                     bemerkung += "<b>Kursname:</b> " + isCouresTimelineEntry.Kursname + Environment.NewLine;
-                    // The course span reads isCouresEntry without a null check, so this line
-                    // throws when the main timeline lookup returns null.
-                    bemerkung += "<b>Kursspanne:</b> " + isCouresEntry.StartTime.ToShortDateString() + " - " + isCouresEntry.getRealLastDate.ToShortDateString()
-                        + Environment.NewLine;
+                    // The course span is only shown when the main timeline lookup returns
+                    // an entry.
+                    if (isCouresEntry != null)
+                        bemerkung += "<b>Kursspanne:</b> " + isCouresEntry.StartTime.ToShortDateString() + " - " + isCouresEntry.getRealLastDate.ToShortDateString()
+                            + Environment.NewLine;
                     bemerkung += "<b>Datum:</b> " + isCouresTimelineEntry.StartTime.ToShortDateString() + Environment.NewLine;
                     bemerkung += "<b>Zeit:</b> " + isCouresTimelineEntry.StartTime.ToShortTimeString() + " - " + isCouresTimelineEntry.EndTime.ToShortTimeString()
                         + Environment.NewLine;
