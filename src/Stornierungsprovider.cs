@@ -73,6 +73,7 @@ namespace MITETOR
         /// <param name="window">Window auf das dieses Formular Focus setzen soll</param>
         public static void loadForm(tblTeilnehmer teil, helperForms.StornoProviderMenu.stornoMethode selectedStornoMethode , decimal valOhneExtra, decimal valMitExtrakosten, System.Windows.Forms.IWin32Window window)
         {
+            Abbruch = false;
             switch (selectedStornoMethode)
             {
                 case helperForms.StornoProviderMenu.stornoMethode.RabattEintragen:
