@@ -137,12 +137,14 @@ namespace MITETOR
                                             break;
                                     }
                                     this.VertraegeNurEinzelnAbrechnen = false;
-                                    // The final-accounted mark is set after the switch for every
-                                    // branch that returns normally. Rows reaching the
-                                    // tarifUndNutzungVonTeilnehmer case are therefore marked as
-                                    // well.
-                                    Row.isFinalAccounted = true;
-                                    Row.Save();
+                                    // The final-accounted mark is set after the switch only for
+                                    // the tarifPreisUndNutzung setting, which is the one that
+                                    // settles contracts.
+                                    if (this.PropertiesClass.VertragsVerlaengerungDatenauswahl == CProperties.vertragsVerlaengerungPreisNutzung.tarifPreisUndNutzung)
+                                    {
+                                        Row.isFinalAccounted = true;
+                                        Row.Save();
+                                    }
                                 }
 
                             }
@@ -415,8 +417,9 @@ namespace MITETOR
             // block renewals now.
             inVerlangerungEnthalten.Clear(); // wichtig keksen
 
-            // This walks row handles 0..RowCount-1, which follow the grid's visible order.
-            for (int i = 0; i < gridVerlaengerung.RowCount; i++)
+            // This walks data row handles 0..DataRowCount-1, which include rows in collapsed
+            // groups.
+            for (int i = 0; i < gridVerlaengerung.DataRowCount; i++)
             {
                 if (!gridVerlaengerung.IsGroupRow(i))
                 {
@@ -508,7 +511,7 @@ namespace MITETOR
                 splashScreenManager1.ShowWaitForm();
             inVerlangerungEnthalten.Clear();
             List<tblTarifeTeilnehmer> freigegeben = new List<tblTarifeTeilnehmer>();
-            for (int i = 0; i < gridViewKuendigung.RowCount; i++)
+            for (int i = 0; i < gridViewKuendigung.DataRowCount; i++)
             {
                 tblTarifeTeilnehmer zeile = gridViewKuendigung.IsGroupRow(i) ? null : gridViewKuendigung.GetRow(i) as tblTarifeTeilnehmer;
                 if (zeile != null && zeile.Selected && !zeile.isFinalAccounted)
@@ -547,7 +550,7 @@ namespace MITETOR
             changedBankAccounts.Clear();
             GridView liste = aktiveListe;
             List<int> zeilen = liste.GetSelectedRows().ToList();
-            for (int i = 0; i < liste.RowCount; i++)
+            for (int i = 0; i < liste.DataRowCount; i++)
             {
                 tblTarifeTeilnehmer zeile = liste.IsGroupRow(i) ? null : liste.GetRow(i) as tblTarifeTeilnehmer;
                 if (zeile != null && zeile.Selected && !zeilen.Contains(i))
@@ -587,7 +590,7 @@ namespace MITETOR
         void kuendigungenFuerListeneintraege()
         {
             List<tblTarifeTeilnehmer> markiert = new List<tblTarifeTeilnehmer>();
-            for (int i = 0; i < gridViewKuendigung.RowCount; i++)
+            for (int i = 0; i < gridViewKuendigung.DataRowCount; i++)
             {
                 tblTarifeTeilnehmer zeile = gridViewKuendigung.IsGroupRow(i) ? null : gridViewKuendigung.GetRow(i) as tblTarifeTeilnehmer;
                 if (zeile != null && zeile.Selected)
@@ -602,7 +605,7 @@ namespace MITETOR
             foreach (tblTarifeTeilnehmer tarif in markiert)
             {
                 // The list is bound anew after each cancellation, so the row is looked up again.
-                for (int i = 0; i < gridViewKuendigung.RowCount; i++)
+                for (int i = 0; i < gridViewKuendigung.DataRowCount; i++)
                 {
                     if (gridViewKuendigung.GetRow(i) == tarif)
                     {
