@@ -72,8 +72,8 @@ namespace MITETOR.classes
             // even if a language is missing.
             if (currentKurs.getLanguages.data.Count < 4 && isInitLanguage == false)
             {
-                // This is the same collection read through getLanguages, so each Add below grows
-                // the set that the following Where checks look at.
+                // getLanguages reads a new copy each time, so the Where checks below look at the
+                // stored entries while each Add goes to this copy.
                 tblKurstimeLineMainEntryLanguages languages = currentKurs.getLanguages;
                 // Each language is checked on its own, so a course that has only German and
                 // English gets exactly two new entries, Italian and French.
@@ -100,8 +100,9 @@ namespace MITETOR.classes
                 if (currentKurs.getLanguages.data.Where(x => x.language == languageChoise.languages.français).Count() == 0)
                 {
                     tblKurstimeLineMainEntryLanguageItems newItem = new tblKurstimeLineMainEntryLanguageItems();
-                    // This new entry has no language set, unlike the German and Italian ones
-                    // above. It is added with whatever default language the item type has.
+                    // This new entry has its language set to French, like the German and Italian
+                    // ones above.
+                    newItem.language = languageChoise.languages.français;
                     newItem.DisplayedKursName = currentKurs.DisplayedKursName;
                     newItem.ExtraKostenTabelle = currentKurs.ExtraKostenTabelle;
                     newItem.Kursname = currentKurs.Kursname;
@@ -111,8 +112,9 @@ namespace MITETOR.classes
                 if (currentKurs.getLanguages.data.Where(x => x.language == languageChoise.languages.english).Count() == 0)
                 {
                     tblKurstimeLineMainEntryLanguageItems newItem = new tblKurstimeLineMainEntryLanguageItems();
-                    // As with the French entry, the language is not set here, so this item keeps
-                    // the item type's default language.
+                    // As with the French entry, the language is set here, so this item becomes
+                    // the English entry.
+                    newItem.language = languageChoise.languages.english;
                     newItem.DisplayedKursName = currentKurs.DisplayedKursName;
                     newItem.ExtraKostenTabelle = currentKurs.ExtraKostenTabelle;
                     newItem.Kursname = currentKurs.Kursname;
@@ -121,9 +123,9 @@ namespace MITETOR.classes
                 }
 
                 // The English entry is only looked up when no English entry exists.
-                if (currentKurs.getLanguages.data.Where(x => x.language == languageChoise.languages.english).Count() < 1)
+                if (languages.data.Where(x => x.language == languageChoise.languages.english).Count() < 1)
                 {
-                    var item = currentKurs.getLanguages.data.Where(x => x.language == languageChoise.languages.english).FirstOrDefault();
+                    var item = languages.data.Where(x => x.language == languageChoise.languages.english).FirstOrDefault();
                     item.DisplayedKursName = currentKurs.DisplayedKursName;
                     item.ExtraKostenTabelle = currentKurs.ExtraKostenTabelle;
                     item.Kursname = currentKurs.Kursname;
@@ -219,9 +221,10 @@ namespace MITETOR.classes
                     newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
                     prices.LanguageDataMitgliedschaften.Add(newItem);
 
-                    // No language is assigned to this fourth item, so in this branch it does not
-                    // become an English entry by explicit assignment.
+                    // English is assigned to this fourth item, so in this branch it becomes the
+                    // English entry by explicit assignment.
                     newItem = new tblMitgliedschaftLanguageItems();
+                    newItem.language = languageChoise.languages.english;
                     newItem.Description = currentWork.Description;
                     newItem.Bemerkung = currentWork.Bemerkung;
                     newItem.ReportTextBaustein = currentWork.ReportTextBaustein;
@@ -313,8 +316,8 @@ namespace MITETOR.classes
                         newItem.multiSelectableItemsQuaternary = currentWork.multiSelectableItemsQuaternary;
                         prices.LanguageDataMitgliedschaften.Add(newItem);
                     }
-                    // This adds English only when it is absent. The block below then overwrites
-                    // the now single English entry.
+                    // This adds English only when it is absent. The block below then leaves the
+                    // English entry as it is.
                     if (currentWork.getLanguages.LanguageDataMitgliedschaften.Where(x => x.language == languageChoise.languages.english).Count() == 0)
                     {
 
@@ -338,12 +341,11 @@ namespace MITETOR.classes
                         prices.LanguageDataMitgliedschaften.Add(newItem);
                     }
 
-                    // When there is exactly one English entry, its texts are always reset from the
-                    // membership's current values. This includes an English entry that existed
-                    // before this call, so any earlier English edits on a membership with fewer
-                    // than four entries are replaced. With two English entries the overwrite is
-                    // skipped.
-                    if (currentWork.getLanguages.LanguageDataMitgliedschaften.Where(x => x.language == languageChoise.languages.english).Count() == 1)
+                    // The English texts are only reset from the membership's current values when
+                    // no English entry exists. An English entry that existed before this call
+                    // keeps any earlier English edits on a membership with fewer than four
+                    // entries.
+                    if (currentWork.getLanguages.LanguageDataMitgliedschaften.Where(x => x.language == languageChoise.languages.english).Count() < 1)
                     {
                         var item = currentWork.getLanguages.LanguageDataMitgliedschaften.Where(x => x.language == languageChoise.languages.english).FirstOrDefault();
                         item.language = languageChoise.languages.english;
