@@ -322,6 +322,7 @@ namespace MITETOR.classes
 								kt.BookingDate = DateTime.Today;
 								kt.ClosedCase = false;
 								kt.PriceInformation = tl.PriceInformation;
+								kt.Nachholer = nachholer;
 
 								if (globaleWerte.Instance().nutzeReplikation)
 								{
@@ -341,10 +342,9 @@ namespace MITETOR.classes
 						}
 						else
                         {
-							// Unlike the other three branches, this one has no check for an
-							// existing row, so rebooking a date here adds a second row for the
-							// same person.
-							if (ersterKursTag.Date <= tl.StartTime.Date)
+							// Like the other three branches, dates where this person is already
+							// booked as a participant are skipped.
+							if (ersterKursTag.Date <= tl.StartTime.Date && tl.TeilnehmerDesKurses.Where(x => x.Teilnehmer && x.RefIDtblTeilnehmer.TNID == teilUOW.TNID).FirstOrDefault() == null)
 							{
 								if (splash != null) splash.SetWaitFormDescription(TranslationStrings.TLS_Terminewerdengeschrieben + tl.StartTime.ToLongDateString());
 								tblNMKurseTeilnehmer kt2 = new tblNMKurseTeilnehmer(uow);
@@ -367,6 +367,7 @@ namespace MITETOR.classes
 								kt2.BookingDate = DateTime.Today;
 								kt2.ClosedCase = false;
 								kt2.PriceInformation = tl.PriceInformation;
+								kt2.Nachholer = nachholer;
 								CBasePriceCourseUnit priceCalcTL = tl.getPriceInformation(tl.PriceInformation);
 
 								if (globaleWerte.Instance().nutzeReplikation)
@@ -475,7 +476,7 @@ namespace MITETOR.classes
 
 				//check if Teilnehmer has winneranwaerter
 				XPQuery<tblGlobalWaitingList> tblWinnerWaiting = new XPQuery<tblGlobalWaitingList>(XpoDefault.Session);
-				var queryWinnerWaiting = tblWinnerWaiting.Where(c => c.idTeilnehmer == teilUOW.TNID);
+				var queryWinnerWaiting = tblWinnerWaiting.Where(c => c.idTeilnehmer == teilUOW.TNID && c.Erledigt != true);
 
 				// Open global waiting-list entries are closed only if the user agrees; they are
 				// saved in the default session, not in the unit of work.
@@ -570,7 +571,7 @@ namespace MITETOR.classes
                     {
                         if (conflictTest.CustomFields.Count > 0)
                         {
-                            if (item.CustomFields[8].ToString() != conflictTest.CustomFields[8].ToString())
+                            if (Convert.ToString(item.CustomFields[8]) != conflictTest.CustomFields[8].ToString())
                             {
                                 return true;
                             }
