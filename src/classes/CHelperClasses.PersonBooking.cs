@@ -271,9 +271,10 @@ namespace MITETOR.classes
                                                                                                                               c.Teamleiter == true &&
                                                                                                                               c.RefIDtblKursTimeline.GuidKursID == main);
 
-                                        if (personAsNachholerOrTeilnehmer.Count() > 0)
                                         {
-                                            DialogResult dres =XtraMessageBox.Show(window,TranslationStrings.TLS_TeilnehmeristbereitsKursleiter, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo);
+                                            DialogResult dres = DialogResult.Yes;
+                                            if (personAsNachholerOrTeilnehmer.Count() > 0)
+                                                dres =XtraMessageBox.Show(window,TranslationStrings.TLS_TeilnehmeristbereitsKursleiter, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo);
 
                                             if (dres == DialogResult.No)
                                             {
@@ -358,9 +359,10 @@ namespace MITETOR.classes
                                                                                                                               c.Teamleiter == true &&
                                                                                                                               c.RefIDtblKursTimeline.GuidKursID == main);
 
-                                        if (personAsNachholerOrTeilnehmer.Count() > 0)
                                         {
-                                            DialogResult dres = XtraMessageBox.Show(window, TranslationStrings.TLS_TeilnehmeristbereitsKursleiter, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo);
+                                            DialogResult dres = DialogResult.Yes;
+                                            if (personAsNachholerOrTeilnehmer.Count() > 0)
+                                                dres = XtraMessageBox.Show(window, TranslationStrings.TLS_TeilnehmeristbereitsKursleiter, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo);
 
                                             if (dres == DialogResult.No)
                                             {
