@@ -180,10 +180,10 @@ namespace MITETOR.classes
                 return true;
 
             var xpc = new DevExpress.Xpo.XPQuery<tblKursTimeline>(XpoDefault.Session);
-            // Matches sessions in the same room that start strictly inside the appointment's start
-            // and end, excluding cancelled sessions and the appointment's own course, identified
+            // Matches sessions in the same room that overlap the appointment's start and end,
+            // excluding cancelled sessions and the appointment's own course, identified
             // by custom field 7. Returns true when there is no clash.
-            var temp = from c in xpc where c.StartTime > app.Start && c.StartTime < app.End && c.Status != buchungsStatus.abgebrochen && c.KursRaumID.IDtblStandortDetails.ToString() == app.ResourceId.ToString() && c.GuidKursID.GuidKursID.ToString() != app.CustomFields[7].ToString() select c;
+            var temp = from c in xpc where c.StartTime < app.End && c.EndTime > app.Start && c.Status != buchungsStatus.abgebrochen && c.KursRaumID.IDtblStandortDetails.ToString() == app.ResourceId.ToString() && c.GuidKursID.GuidKursID.ToString() != app.CustomFields[7].ToString() select c;
             if (temp.Count() == 0)
                 return true;
             else
@@ -196,9 +196,9 @@ namespace MITETOR.classes
             
             var xpc = new DevExpress.Xpo.XPQuery<tblKursTimeline>(XpoDefault.Session);
 
-            // Uses the same start-inside-window rule as the appointment overload, keyed on the
+            // Uses the same overlap rule as the appointment overload, keyed on the
             // session's own room and course.
-            var temp = from c in xpc where c.StartTime > app.StartTime && c.StartTime < app.EndTime && c.Status != buchungsStatus.abgebrochen && c.KursRaumID.IDtblStandortDetails.ToString() == app.KursRaumID.IDtblStandortDetails.ToString() && c.GuidKursID.GuidKursID.ToString() != app.GuidKursID.GuidKursID.ToString() select c;
+            var temp = from c in xpc where c.StartTime < app.EndTime && c.EndTime > app.StartTime && c.Status != buchungsStatus.abgebrochen && c.KursRaumID.IDtblStandortDetails.ToString() == app.KursRaumID.IDtblStandortDetails.ToString() && c.GuidKursID.GuidKursID.ToString() != app.GuidKursID.GuidKursID.ToString() select c;
 
             if (temp.Count() == 0)
                 return true;
