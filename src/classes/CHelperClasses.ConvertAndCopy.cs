@@ -573,9 +573,9 @@ namespace MITETOR.classes
             newTarif.VerrechnungsID = _tarif.VerrechnungsID;
             newTarif.vorGemerkteVerbrauchteEinheiten = _tarif.vorGemerkteVerbrauchteEinheiten;
             newTarif.ZurVerrechnungGenutzt = _tarif.ZurVerrechnungGenutzt;
-            // The previous mandate reference list is appended to itself here, and the active
-            // mandate is cleared so the copy needs a new SEPA mandate before it can be debited.
-            newTarif.SEPAAlteMandatsReferences = _tarif.SEPAAlteMandatsReferences + ";" + _tarif.SEPAAlteMandatsReferences;
+            // The active mandate reference is appended to the previous mandate reference list, and
+            // the active mandate is cleared so the copy needs a new SEPA mandate before it can be debited.
+            newTarif.SEPAAlteMandatsReferences = _tarif.SEPAAlteMandatsReferences + ";" + _tarif.SEPAMandatsReference;
             newTarif.SEPAMandatsReference = string.Empty;
             newTarif.contractAndSepaConfirmedDate = _tarif.contractAndSepaConfirmedDate;
             newTarif.GutscheinCode = _tarif.GutscheinCode;
@@ -670,8 +670,9 @@ namespace MITETOR.classes
                 rechnungsEmpfänger = newPeopleHelper.teilnehmerAuswahl;
             }
 
-            // If the first dialog is cancelled, the invoice receiver stays null and this line
-            // throws.
+            // If the first dialog is cancelled, the invoice receiver stays null and no offer is
+            // created.
+            if (rechnungsEmpfänger == null) return null;
             newPeopleHelper = new MITETOR.helperForms.frmPeopleHelper(rechnungsEmpfänger.GroupIndex);
             newPeopleHelper.Text = "Ansprechpartner wählen";
             if (newPeopleHelper.ShowDialog(window) == DialogResult.OK)
@@ -756,6 +757,7 @@ namespace MITETOR.classes
 
             // assign the offer to the course
             guid.repGuidIDFromOffer = newOffer.repGuid;
+            guid.Save();
 
             return newOffer;
         }
