@@ -185,9 +185,9 @@ namespace MITETOR.classes
                     tmlbl.Status = main.Status;
                     tmlbl.useEinmalkostenBeiBuchung = main.useEinmalkostenBeiBuchung;
                     tmlbl.useExtrakostenTabelleBeiBuchung = main.useExtrakostenTabelleBeiBuchung;
-                    // Unit prices are calculated with termincount2, the widened count, rather than
-                    // the number of sessions actually created.
-                    tmlbl.setPriceInformation(calculateUnitBasePrices(tmlbl, false, termincount2, main.getExtraKostenTabelleFromString()));
+                    // Unit prices are calculated with termincount, the number of sessions of the
+                    // original series.
+                    tmlbl.setPriceInformation(calculateUnitBasePrices(tmlbl, false, termincount, main.getExtraKostenTabelleFromString()));
 
                     l_stundenbeschreibungen.Rows.Clear();
                     tmlbl.VeranstalterAdresse = main.VeranstalterAdresse;
@@ -408,12 +408,11 @@ namespace MITETOR.classes
 
             if (takeWeeklyTl)
             {
-                // For each session, the first collected leader with the same weekday as the new
-                // date is used. This is the first one from the list, not the grouped one shown in
-                // the dialog.
+                // For each session, the leader proposed in the dialog for the weekday of the new
+                // date is used.
                 foreach (var x in main.KursTimeLine)
                 {
-                    var gg = tldata.Where(c => c.origninalDate.DayOfWeek == x.StartTime.DayOfWeek).FirstOrDefault();
+                    var gg = tldata.Where(c => c.origninalDate.DayOfWeek == x.StartTime.DayOfWeek).OrderByDescending(c => c.teilnehmerData).FirstOrDefault();
                     if (gg != null)
                     {
                         // Only team leaders not marked present are deleted. Leaders marked present
