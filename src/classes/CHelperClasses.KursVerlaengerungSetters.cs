@@ -266,9 +266,8 @@ namespace MITETOR.classes
                     tl.useEinmalkostenBeiBuchung = main.useEinmalkostenBeiBuchung;
                     tl.useExtrakostenTabelleBeiBuchung = main.useExtrakostenTabelleBeiBuchung;
 
-                    // Unit prices are calculated with count, which is the length of the extended
-                    // two-year list, as the number of units.
-                    tl.setPriceInformation(calculateUnitBasePrices(tl,false, count,main.getExtraKostenTabelleFromString() ));
+                    // Unit prices are calculated with iCount, the number of dates the user planned.
+                    tl.setPriceInformation(calculateUnitBasePrices(tl,false, iCount,main.getExtraKostenTabelleFromString() ));
 
                     part.Rows.Clear();
 
@@ -984,9 +983,9 @@ namespace MITETOR.classes
                             lang.data.Add(language);
                         }
 
-                        if (item.getLanguages.data.Where(x => x.language == languageChoise.languages.Portuguies).Count() == 1)
+                        if (lang.data.Where(x => x.language == languageChoise.languages.Portuguies).Count() == 0)
                         {
-                            basisGruppenLanguageItem language = item.getLanguages.data.Where(x => x.language == languageChoise.languages.Portuguies).FirstOrDefault();
+                            basisGruppenLanguageItem language = lang.data.Where(x => x.language == languageChoise.languages.Portuguies).FirstOrDefault();
                             language.language = languageChoise.languages.Portuguies;
                             language.additionalInformation = item.additionalInformation;
                             language.Beschreibung = item.Beschreibung;
