@@ -174,11 +174,10 @@ namespace MITETOR.classes
                         {
                             tblTarifeTeilnehmer TTll = (from c in Data.centralTempDataStore.Instance().dataTarife where nmT.VerrechnungsID != null && c.AutoIDNMTeilnehmerTarife == nmT.VerrechnungsID.AutoIDNMTeilnehmerTarife select c).FirstOrDefault();
                             // A quit date counts only when it is set and later than
-                            // DateTime.MinValue. The end date is then read from
-                            // DateToCancelTheContract.Value, which throws when that value is
-                            // empty. The method then returns false, and copies saved earlier in
-                            // the loop remain.
-                            if (TTll != null && TTll.dateQuitedOutOfConract.HasValue && TTll.dateQuitedOutOfConract.GetValueOrDefault() > DateTime.MinValue)
+                            // DateTime.MinValue, and a cancellation date is set. The end date
+                            // is then read from DateToCancelTheContract.Value; without a
+                            // cancellation date the person keeps permanent access.
+                            if (TTll != null && TTll.dateQuitedOutOfConract.HasValue && TTll.dateQuitedOutOfConract.GetValueOrDefault() > DateTime.MinValue && TTll.DateToCancelTheContract.HasValue)
                             {
                                 dateToCheck = TTll.DateToCancelTheContract.Value;
                                 permanetAccessAgainst = false;
