@@ -196,7 +196,7 @@ namespace MITETOR.classes
             // This works like GeoPointConverter.ConvertTo: only a non-null collection going to
             // string is handled here, and everything else is left to the base converter.
             if (destinationType != null && destinationType == typeof(string) && value != null && (value is GeoPointCollection))
-                return ((GeoPointCollection)value).ToString(culture);
+                return ((GeoPointCollection)value).ToString(CultureInfo.InvariantCulture);
 
             return base.ConvertTo(context, culture, value, destinationType);
         }
