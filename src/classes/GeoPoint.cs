@@ -110,10 +110,10 @@ namespace MITETOR.classes
         }
         public string ToString(IFormatProvider provider)
         {
-            NumberFormatInfo info = provider.GetFormat(typeof(NumberFormatInfo)) as NumberFormatInfo;
+            NumberFormatInfo info = NumberFormatInfo.GetInstance(provider);
             // A culture whose decimal mark is a comma gets ";" between the numbers, so 52.5 and
-            // 13.4 print as "52,5;13,4". Any other culture, or a provider with no number format,
-            // prints "52.5,13.4".
+            // 13.4 print as "52,5;13,4". Any other culture prints "52.5,13.4". A null provider,
+            // or one with no number format, uses the current culture.
             string separator = ((info != null) && (info.NumberDecimalSeparator == ",")) ? ";" : ",";
             return lat.ToString(provider) + separator + lon.ToString(provider);
         }
