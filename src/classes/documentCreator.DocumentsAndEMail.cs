@@ -57,12 +57,12 @@ namespace MITETOR.classes
                 {
                     // The mailing list is keyed by the participant object. A participant appearing
                     // more than once is validated once, and the first valid address found stays.
-                    if (!data.mailingList.ContainsKey(tarifEntry.Applicant) &&
+                    if (!data.mailingList.ContainsKey(tarifEntry.RefToTeilnehmer) &&
                         !string.IsNullOrEmpty(tarifEntry.Applicant?.getEMail))
                     {
                         var emailIsValid = Validator.EmailIsValid(tarifEntry.Applicant.getEMail);
                         if (emailIsValid)
-                            data.mailingList.Add(tarifEntry.Applicant, tarifEntry.Applicant.getEMail);
+                            data.mailingList.Add(tarifEntry.RefToTeilnehmer, tarifEntry.Applicant.getEMail);
                     }
                 }
                 else
@@ -363,7 +363,7 @@ namespace MITETOR.classes
                     if (!docIDs.Contains(data.docIDStornoDoc) &&
                         formular == Word.documentsProcessorInterchange.Rechnungsformular.Storno)
                     {
-                        docIDs.Add(data.docIDBooking);
+                        docIDs.Add(data.docIDStornoDoc);
                         var mvList = new massenVersandDatensaetze();
                         mvList.tarifObject = data;
                         switch (formular)
@@ -376,7 +376,7 @@ namespace MITETOR.classes
                                         publicProperties.Instance().PropertiesClass
                                             .eMailVersandvorlageStornoOderAbsageBestaetigung) &&
                                     !string.IsNullOrEmpty(publicProperties.Instance().PropertiesClass.VorlageStornoOderAbsage))
-                                    mvList.docID = data.docIDBooking;
+                                    mvList.docID = data.docIDStornoDoc;
                                 break;
                             case Word.documentsProcessorInterchange.Rechnungsformular.Warteliste:
                                 break;
@@ -605,7 +605,9 @@ namespace MITETOR.classes
                                         {
                                             XtraMessageBox.Show(string.Format(
                                                     TranslationStrings.TLS_VersandPDFFehler,
-                                                    dataE.tarifObject.RefToTeilnehmer.DisplayNameFullTitelsReverse),
+                                                    (dataE.tarifObject != null
+                                                        ? dataE.tarifObject.RefToTeilnehmer
+                                                        : dataE.NMKurseTeilnehmer.RefIDtblTeilnehmer).DisplayNameFullTitelsReverse),
                                                 TranslationStrings.TLS_Abbruch);
                                             return;
                                         }
