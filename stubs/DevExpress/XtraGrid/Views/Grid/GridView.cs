@@ -163,6 +163,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
         }
 
+        /// <summary>Rows are not grouped here, so a row handle is already a data row's handle.</summary>
+        public int GetDataRowHandleByGroupRowHandle(int rowHandle)
+        {
+            return rowHandle;
+        }
+
         public bool GetRowExpanded(int rowHandle)
         {
             return false;
