@@ -204,7 +204,8 @@ namespace MITETOR.Tests
 
         /// <summary>
         /// The mail server named in the settings is this machine, where none answers: the invoice
-        /// and its PDF are made and kept, and the user is told that the mail did not go out.
+        /// and its PDF are made and kept, and the user is told that the mail did not go out, also
+        /// when the detailed error messages are off.
         /// </summary>
         [Fact]
         public void AnInvoiceSentByMailIsMadeWithItsPdfAndTheUserIsToldWhenTheMailServerDoesNotAnswer()
@@ -212,7 +213,9 @@ namespace MITETOR.Tests
             Vorlage("RechnungsFormularNormal", "Rechnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.Rechnung);
             CHelperClasses.setPropsTextEdit();
             var rechnung = Rechnung(100020, 80m);
+            var zweite = Rechnung(100021, 30m);
             new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = rechnung.Besteller, methodName = "eMail", itemContent = "erika@kunde.example", Order = 1 }.Save();
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = zweite.Besteller, methodName = "eMail", itemContent = "max@kunde.example", Order = 1 }.Save();
             centralTempDataStore.Instance().loadMails();
             globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
             var einstellungen = publicProperties.Instance().PropertiesClass;
@@ -220,11 +223,14 @@ namespace MITETOR.Tests
             einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = true;
 
             var finanzen = Finanzen();
-            List<string> meldungen;
+            List<string> meldungen, ohneDetails;
             try
             {
                 Markiere(finanzen, "gridOP", rechnung);
                 meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemREHauptformularPerEmail"));
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+                Markiere(finanzen, "gridOP", zweite);
+                ohneDetails = MitDialogen(() => Waehle(finanzen, "navBarItemREHauptformularPerEmail"));
             }
             finally
             {
@@ -234,6 +240,7 @@ namespace MITETOR.Tests
             }
 
             Assert.Single(meldungen);
+            Assert.Single(ohneDetails);
             var session = start.AusDerDatenbank();
             var dokument = session.GetObjectByKey<centralGeneratedDocuments>(Gespeichert(rechnung).docID);
             Assert.Contains("Rechnung 100020 an Kunde 100020", dokument.RtfText);
