@@ -527,7 +527,8 @@ namespace MITETOR.Tests
         /// Cancelling an unpaid invoice of a course booking without a document ("Rechnungs- und
         /// Produktstorno"): a credit note of the same amount is written against it and, as no
         /// document was made of either, both are voided; the contract ends with a note in its history and the course dates not yet
-        /// attended are taken off the participant; attended ones stay.
+        /// attended are taken off the participant; attended ones stay. An invoice paid today is
+        /// paid back through a payout credit note.
         /// </summary>
         [Fact]
         public void CancellingAnUnpaidCourseInvoiceWritesACreditNoteEndsTheContractAndFreesTheOpenDates()
@@ -541,6 +542,7 @@ namespace MITETOR.Tests
             var offen = new tblNMKurseTeilnehmer(session) { GuidIDKurs = kurs.GuidKursID, RefIDtblTeilnehmer = kunde };
             besucht.Save();
             offen.Save();
+            var heuteBezahlt = Rechnung(100091, 25m, t => (t.isProcessedCashTermine, t.bezahltAm) = (true, DateTime.Today));
 
             var finanzen = Finanzen();
             List<string> meldungen;
@@ -550,6 +552,8 @@ namespace MITETOR.Tests
                 meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemStornoPlusProdukt"), DialogResult.Yes);
                 var entwertet = Zeilen(finanzen, "gridEntwertet");
                 Assert.True(Zeigt(entwertet, rechnung) && Zeigt(entwertet, new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin)));
+                Markiere(finanzen, "gridOP", heuteBezahlt);
+                MitDialogen(() => Waehle(finanzen, "navBarItemStornoPlusProdukt"), DialogResult.Yes);
             }
             finally
             {
@@ -567,6 +571,9 @@ namespace MITETOR.Tests
             Assert.True(Assert.Single(vertrag.getContractHistory(vertrag.ContractHistory).Data).isKuendigung);
             Assert.NotNull(db.GetObjectByKey<tblNMKurseTeilnehmer>(besucht.AutoIDNMKursTeilnehmer));
             Assert.Null(db.GetObjectByKey<tblNMKurseTeilnehmer>(offen.AutoIDNMKursTeilnehmer));
+            var rueckzahlung = new XPQuery<tblCashTermine>(db).Single(c => c.UrsprungsrechungsID == heuteBezahlt.AutoIDCashTermin);
+            Assert.Equal((true, true, 25m), (rueckzahlung.IsGutschrift, rueckzahlung.Auszahlung, rueckzahlung.CashBetrag));
+            Assert.True(Gespeichert(heuteBezahlt).entwertet);
         }
 
         /// <summary>
