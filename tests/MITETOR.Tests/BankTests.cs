@@ -194,6 +194,31 @@ namespace MITETOR.Tests
                 Assert.Equal("MANDAT-7-70001", gespeichert.SEPAUsedEndToEndReference);
                 Assert.False(gespeichert.isProcessedCashTermine);
             }
+
+            // With the mandate taken from the payer's account, a contract without a payer keeps its own mandate.
+            var ohneBesteller = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, RefIDToTarif = tarif.RefIDToTarif, SEPAMandatsReference = "MANDAT-8", contractAndSepaConfirmedDate = new DateTime(2023, 2, 1) };
+            ohneBesteller.Save();
+            var einzeln = new tblCashTermine(session)
+            {
+                GroupForSummaryInt = 70002, CashBetrag = 12m, ReferenzTeilnehmerTarif = ohneBesteller, Besteller = kunde, IBANKunde = "DE89370400440532013000", BICKunde = "COBADEFFXXX",
+                SEPAStateAbbuchungAbfolge = tblCashTermine.sepaStateAbbuchung.First, calculatedPaymentDay = DateTime.Today, Ausfuehrungstermin = DateTime.Today,
+            };
+            einzeln.Save();
+            var programm = publicProperties.Instance().PropertiesClass;
+            var bezug = programm.SEPAMandatsreferenzBezug;
+            programm.SEPAMandatsreferenzBezug = KursOrganizer.CProperties.SepaReferenceBezug.bezugKundennummer;
+            try
+            {
+                Assert.Empty(MitDialogen(() => SEPAPayment.createSEPAFile(new List<tblCashTermine> { einzeln }, einstellungen, 0, null)));
+            }
+            finally
+            {
+                programm.SEPAMandatsreferenzBezug = bezug;
+            }
+            datei = Assert.Single(Directory.GetFiles(ordner, "SEPAOutput*.xml").Except(vorher));
+            lastschrift = Assert.Single(XDocument.Load(datei).Descendants(ns + "DrctDbtTxInf"));
+            File.Delete(datei);
+            Assert.Equal(("MANDAT-8-70002", "MANDAT-8"), ((string)lastschrift.Descendants(ns + "EndToEndId").Single(), (string)lastschrift.Descendants(ns + "MndtId").Single()));
         }
     
 
