@@ -745,8 +745,8 @@ namespace MITETOR.Tests
         /// <summary>
         /// A receipt is printed for a marked invoice paid in full: the payment method the user
         /// picks is noted with its account, the invoice is paid today and the receipt is made
-        /// from its template and kept for the invoice before it goes to the printer, whose pages
-        /// hold all its lines, also those at the page break.
+        /// from its template and kept for the invoice and its other item before it goes to the
+        /// printer, whose pages hold all its lines, also those at the page break.
         /// </summary>
         [Fact]
         public void AReceiptForAFullPaymentBooksThePaymentMethodAndKeepsTheReceipt()
@@ -760,6 +760,7 @@ namespace MITETOR.Tests
                 new KursOrganizer.IndiviualPaymentMethodsClassMapper { PaymentMethod = "EC-Karte", BankIBAN = "DE02120300000000202051" },
             };
             var rechnung = Rechnung(100140, 50m);
+            var rate = Rechnung(100140, 20m, t => { t.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif = rechnung.ReferenzTeilnehmerTarif; });
 
             var finanzen = Finanzen();
             DateTime seit = DateTime.Now.AddSeconds(-1);
@@ -786,6 +787,7 @@ namespace MITETOR.Tests
             Assert.Equal((true, DateTime.Today, "EC-Karte", "DE02120300000000202051"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm.Date, bezahlt.PaymentMethodChoosenByUser, bezahlt.KontonummerBankabgleich));
             var quittung = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(bezahlt.receiptDocID);
             Assert.True(bezahlt.isReceiptCreated);
+            Assert.Equal((bezahlt.receiptDocID, bezahlt.lastCreatedReceiptDate), (Gespeichert(rate).receiptDocID, Gespeichert(rate).lastCreatedReceiptDate));
             Assert.Contains("Quittung 100140", quittung.RtfText);
             Assert.Contains("erhalten von Kunde 100140", quittung.RtfText);
             string gedruckt = Gedruckt(seit, "Zeile 90");
