@@ -260,7 +260,7 @@ namespace MITETOR.helperForms
                     if (publicProperties.Instance().PropertiesClass.NameDesKunden.ToLower().Contains("neue"))
                     {
 
-                        if (anmeldungsformular.Beziehungsfeld.Contains("Kind") || anmeldungsformular.Beziehungsfeld.Contains("Partner"))
+                        if (anmeldungsformular.Beziehungsfeld != null && (anmeldungsformular.Beziehungsfeld.Contains("Kind") || anmeldungsformular.Beziehungsfeld.Contains("Partner")))
                         {
                             // wenn als Beziehungsfeld Kind oder Partner eingetragen ist, wird von einer früheren Anmeldung des
                             //eigentlichen Anmelders ausgegangen.
@@ -366,7 +366,7 @@ namespace MITETOR.helperForms
                 if (!string.IsNullOrEmpty(publicProperties.Instance().PropertiesClass.NameDesKunden) &&
                     publicProperties.Instance().PropertiesClass.NameDesKunden.ToLower().Contains("neue"))
                 {
-                    if (anmeldungsformular.Beziehungsfeld.Contains("Kind") || anmeldungsformular.Beziehungsfeld.Contains("Partner"))
+                    if (anmeldungsformular.Beziehungsfeld != null && (anmeldungsformular.Beziehungsfeld.Contains("Kind") || anmeldungsformular.Beziehungsfeld.Contains("Partner")))
                     {
                         aHauptAnmeldung.hasBeenSignedAsParent = false;
 
