@@ -231,7 +231,7 @@ namespace MITETOR.Tests
                 Klick(planer, "addNewPlanSimpleButton");
                 var warnung = Assert.Single(MitDialogen(() => Klick(planer, "btnSave")));
                 Assert.Contains("Der Verfügbarkeits-Plan #2 hat keinen Namen", warnung);
-                Assert.Equal(DialogResult.Cancel, planer.DialogResult);
+                Assert.Equal(DialogResult.None, planer.DialogResult);
 
                 Feld<TextEdit>(planer, "txtPlanName").Text = "Winter";
                 Assert.Empty(MitDialogen(() => Klick(planer, "btnSave")));
@@ -281,6 +281,32 @@ namespace MITETOR.Tests
                 Assert.Equal("WD-1a", liste.GetRowCellDisplayText(0, liste.Columns["Kursnummer"]));
             }
             Assert.Equal("WD-1a", programm.AusDerDatenbank().GetObjectByKey<tblKursTimelineMainEntry>(anfrage.GuidKursID).Kursnummer);
+        }
+
+        /// <summary>A course request opened again in the course creator keeps the lengths of its dates; closing gives the shared calendar its own dates back.</summary>
+        [Fact]
+        public void ACourseRequestEditedAgainKeepsTheLengthOfItsDatesAndTheCalendarItsOwnDates()
+        {
+            Session session = XpoDefault.Session;
+            var vorlage = new tblKursPool(session) { KursBezeichung = "Inhouse Access", KursShort = "AC", DauerDerEinheit = 60, Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            var raum = new tblKursortDetails(session) { DisplayName = "Raum 6", Raum = "Raum 6", Aktiv = true, repGuid = Guid.NewGuid().ToString() };
+            var start = DateTime.Today.AddDays(21).AddHours(9);
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = vorlage, KursRaumID = raum, AttachedCustomer = new tblTeilnehmer(session) { DisplayName = "Firma Lang", Nachname = "Lang" }, Kursname = vorlage.KursBezeichung, DisplayedKursName = vorlage.KursBezeichung, Kursnummer = "AC-1", StartTime = start, EndTime = start.AddHours(3), Status = buchungsStatus.geplant };
+            var termin = new tblKursTimeline(session) { GuidKursID = kurs, KursIDReftblKursPool = vorlage, KursRaumID = raum, Kursname = kurs.Kursname, Kursnummer = "AC-1", StartTime = start, EndTime = start.AddHours(3), Status = buchungsStatus.geplant };
+            termin.Save();
+            kurs.Save();
+            if (K3Daten.Data.SchedulerInitialzer.schedulerData == null)
+                K3Daten.Data.SchedulerInitialzer.InitSchedulerData();
+            object kalendertermine = K3Daten.Data.SchedulerInitialzer.schedulerData.Appointments.DataSource;
+
+            using (var form = Zeige(new CourseCreator(kurs)))
+            {
+                var kopf = (Panel)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetProperty("Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Feld<DevExpress.XtraLayout.LayoutControlGroup>(form, "layoutControlGroup1"));
+                Assert.Empty(MitDialogen(() => KlickAuf(kopf.Controls.OfType<Button>().Single(b => b.Text == "Anlegen"))));
+                form.Close();
+            }
+            Assert.Equal(start.AddHours(3), programm.AusDerDatenbank().GetObjectByKey<tblKursTimeline>(termin.AutoIDKursDates).EndTime);
+            Assert.Same(kalendertermine, K3Daten.Data.SchedulerInitialzer.schedulerData.Appointments.DataSource);
         }
 
         /// <summary>The survey answers of chosen courses, each with the course's leaders, and their Excel export.</summary>
@@ -356,6 +382,31 @@ namespace MITETOR.Tests
                 Feld<CheckBox>(chart, "checkBox_nurVorgesetzte").Checked = false;
                 Assert.Equal(2, diagramm.Items.Count);
             }
+        }
+
+        /// <summary>The organisation chart: the department of the person it was opened for, saved straight away, keeps their superior.</summary>
+        [Fact]
+        public void TheOrgChartSavesTheDepartmentOfThePersonItOpenedForAndKeepsTheSuperior()
+        {
+            Session session = XpoDefault.Session;
+            string firmaGuid = Guid.NewGuid().ToString();
+            var chefin = new tblTeilnehmer(session) { DisplayName = "Leiter, Lisa", Nachname = "Leiter", GroupIndexRepGuid = firmaGuid };
+            chefin.Save();
+            var mitarbeiter = new tblTeilnehmer(session) { DisplayName = "Kraft, Karl", Nachname = "Kraft", GroupIndexRepGuid = firmaGuid, ParentInOrganisation = chefin };
+            mitarbeiter.Save();
+            K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerLoad();
+
+            using (var fenster = new Form())
+            {
+                var chart = new comanyOrganigrammControl { Dock = DockStyle.Fill };
+                fenster.Controls.Add(chart);
+                Zeige(fenster);
+                chart.loadCompany(mitarbeiter);
+                Feld<TextEdit>(chart, "textEdit_Abteilung").Text = "Einkauf";
+                Klick(chart, "simpleButton2");
+            }
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(mitarbeiter.TNID);
+            Assert.Equal(("Einkauf", chefin.TNID), (gespeichert.Abteilung, gespeichert.ParentInOrganisation?.TNID));
         }
 
         /// <summary>The dates pane of a course request: a date is added a week after the first, the first deleted; the course is stored with what is left.</summary>
