@@ -321,6 +321,22 @@ namespace MITETOR.Tests
                 Assert.Equal("Barrierefreier Zugang über den Hof.", text.Text.Trim());
         }
 
+        /// <summary>The two text blocks of a location, typed and saved, are each stored in their own field.</summary>
+        [Fact]
+        public void TheTwoTextBlocksOfALocationAreStoredEachInItsField()
+        {
+            var standort = Standort("Haus Linde", "Lindensaal");
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Tippe(orte, "txtBausteineLocation", "Parkplätze im Hof");
+                Tippe(orte, "txtBausteinLocation2", "Eingang über die Gartenseite");
+                MitDialogen(() => Klick(orte, "lblSaveStandort"));
+            }
+            var gespeichert = start.AusDerDatenbank().GetObjectByKey<tblKursstandorte>(standort.KursStandortID);
+            Assert.Equal(("Parkplätze im Hof", "Eingang über die Gartenseite"), (gespeichert.Zusatzbeschreibung, gespeichert.Textbaustein2));
+        }
+
         /// <summary>
         /// A new text document of a location is written in the editor and stored bound to the
         /// location; opened again from the list, the edit is stored in the same document.
