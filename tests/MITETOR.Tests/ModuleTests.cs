@@ -95,6 +95,46 @@ namespace MITETOR.Tests
             Assert.Contains("119,00 € EH-7 - Erste Hilfe | Kunde, Klara", System.IO.File.ReadAllText(protokoll));
         }
 
+        /// <summary>Later invoicing of a course whose kind has an additional price also bills a booking made without a booking note.</summary>
+        [Fact]
+        public void LaterInvoicingOfACourseWithAnAdditionalPriceAlsoBillsABookingWithoutANote()
+        {
+            Session session = XpoDefault.Session;
+            var zahlverfahren = new KursOrganizer.PaymentMethodList();
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Rechnung", anzahlZahlungen = 1 });
+            var kursart = new tblKursPool(session) { KursBezeichung = "Sanitätskurs", repGuid = Guid.NewGuid().ToString(), GesamtPreis = 100m, UmsatzsteuerWert = 19m, Aktiv = true };
+            kursart.setPaymentMethods(zahlverfahren);
+            var preise = new AdditionalPrices();
+            preise.ClientConfiguration.Add(new additionalPrice { Description = "Mitglied", MappingToCharacteristikaExtension = "Mitglied", nettoValue = 80m, VAT = 19m });
+            kursart.setAdditionalPrices(preise);
+            var start = DateTime.Today.AddDays(-20).AddHours(9);
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), KursIDReftblKursPool = kursart, Kursname = "Sanitätskurs", DisplayedKursName = "Sanitätskurs", Kursnummer = "SK-1", Status = buchungsStatus.Kurs, ApprovalStatusByAdmin = courseStatus.approved };
+            var datum = new tblKursTimeline(session) { GuidKursID = kurs, KursIDReftblKursPool = kursart, Kursname = kurs.Kursname, Kursnummer = kurs.Kursnummer, StartTime = start, EndTime = start.AddHours(3) };
+            datum.Save();
+            kurs.updateCalculatedFields();
+            var buchungen = new[] { ("Paul", "Kursbuchung SK-1"), ("Paula", null) }.Select(b =>
+            {
+                var person = new tblTeilnehmer(session) { DisplayName = "Kunde, " + b.Item1, Nachname = "Kunde", Vorname = b.Item1, repGuid = Guid.NewGuid().ToString() };
+                var buchung = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Kursbuchung", AsDefinedByCourse = true }, GuidIDFromCourse = kurs, FromDate = start.Date, ToDate = start.Date, Buchungsvermerk = b.Item2, dateCreate = start.Date.AddDays(-10) };
+                new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = datum, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = buchung, GuidIDKurs = kurs.GuidKursID, NachtraeglicheRechnungslegung = true, BookingDate = buchung.dateCreate }.Save();
+                return buchung;
+            }).ToList();
+
+            MitZahlverfahren(zahlverfahren, () =>
+            {
+                using (var form = Zeige(new CreateInvoicesFormBookings()))
+                {
+                    Feld<DateEdit>(form, "dateEdit1").DateTime = DateTime.Today.AddDays(-30);
+                    Feld<DateEdit>(form, "dateEdit2").DateTime = DateTime.Today;
+                    Klick(form, "btnCreateData");
+                    Assert.Single(MitDialogen(() => Klick(form, "btnProcessInvoices"), DialogResult.Yes));
+                }
+            });
+
+            Session db = programm.AusDerDatenbank();
+            Assert.All(buchungen, b => Assert.Equal(119m, new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == b.AutoIDNMTeilnehmerTarife).CashBetrag));
+        }
+
         /// <summary>
         /// An in-house offer as createOfferForCourse makes it (invoice receiver a company, its
         /// contact person chosen), opened in the offer screen as the booking screen's "Angebot
