@@ -387,6 +387,23 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>The survey statistics also list a card whose date question was left unanswered.</summary>
+        [Fact]
+        public void SurveyStatisticsListACardWithAnUnansweredDateQuestion()
+        {
+            Session session = XpoDefault.Session;
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Pilates", DisplayedKursName = "Pilates", Kursnummer = "P-1", StartTime = DateTime.Today.AddDays(-7).AddHours(18) };
+            var antworten = new SurveyDataStorage();
+            antworten.CustomerSurveyData.Add(new CustomDataExtensions { Description = "Wunschtermin", valueType = CustomDataExtensions.datatypes.date });
+            new tblSurveyData(session) { CourseGuid = kurs, ParticipantGuid = Guid.NewGuid().ToString(), SurveyData = Newtonsoft.Json.JsonConvert.SerializeObject(antworten) }.Save();
+
+            using (var statistik = Zeige(new SurveyStatistics(new List<string> { kurs.GuidKursID.ToString() })))
+            {
+                var liste = (GridView)Feld<GridControl>(statistik, "gridControl1").MainView;
+                Assert.Equal("Wunschtermin", ((surveyDataStatistics)liste.GetRow(Assert.Single(Enumerable.Range(0, liste.RowCount)))).Description);
+            }
+        }
+
         /// <summary>The organisation chart of a company: department and superior are saved; the filters show the chain above and below.</summary>
         [Fact]
         public void TheOrgChartSavesDepartmentAndSuperiorAndItsFiltersFollowThatSuperior()
