@@ -331,7 +331,7 @@ namespace MITETOR
                                 if (settings.alternateAdress != string.Empty)
                                 {
                                     Uri tUri = new Uri(settings.alternateAdress);
-                                    System.Net.IPHostEntry ImageHost = System.Net.Dns.GetHostEntry(tUri.Authority);
+                                    System.Net.IPHostEntry ImageHost = System.Net.Dns.GetHostEntry(tUri.Host);
 
                                     settings.GetServerNameAlternative = ImageHost.AddressList[0].ToString();
                                 }
