@@ -434,6 +434,8 @@ namespace MITETOR.Tests
             var vorher = einstellungen.NutzePauschaleVersteuerungsberechnung;
             ImNeuenProfil(haupt =>
             {
+                // A course type that has the setting already comes first; the later ones take it all the same.
+                new tblKursPool { KursBezeichung = "Zumba", nutzePauschalierteMWST = true }.Save();
                 var kurse = new[] { "Yoga", "Pilates" }.Select(n => new tblKursPool { KursBezeichung = n }).ToList();
                 kurse.ForEach(k => k.Save());
                 einstellungen.NutzePauschaleVersteuerungsberechnung = CProperties.pauschalVersteuerung.yes;
