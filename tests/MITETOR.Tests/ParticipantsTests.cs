@@ -119,6 +119,28 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ANewContactWhoseStandardPaymentNeedsAnAccountIsChangedByTheNextSave()
+        {
+            var zahlverfahren = new KursOrganizer.PaymentMethodList();
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", isSEPABased = true, KontoRequired = true, SetAsStandardAndFallbackPayment = true });
+            ModuleTests.MitZahlverfahren(zahlverfahren, () =>
+            {
+                var adressbuch = Adressbuch();
+                Klick(adressbuch, "lblNeuerEintrag");
+                Feld<ComboBoxEdit>(adressbuch, "cboAnrede").EditValue = "Frau";
+                Feld<Control>(adressbuch, "txtForename").Text = "Erika";
+                string nachname = Name();
+                Feld<Control>(adressbuch, "txtSurename").Text = nachname;
+                Rolle(adressbuch, "Participant");
+                MitDialogen(() => Klick(adressbuch, "lblSave"), AdressDialog("Hauptstraße"));
+                Feld<Control>(adressbuch, "txtForename").Text = "Erna";
+                MitDialogen(() => Klick(adressbuch, "lblSave"), AdressDialog("Hauptstraße"));
+
+                Assert.Equal("Erna", Assert.Single(new XPQuery<tblTeilnehmer>(start.AusDerDatenbank()).Where(t => t.Nachname == nachname)).Vorname);
+            });
+        }
+
+        [Fact]
         public void AStoredContactChosenInTheListIsShownAndSavedWithTheChanges()
         {
             var person = Person(Name());
