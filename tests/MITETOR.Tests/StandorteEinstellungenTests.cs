@@ -1174,6 +1174,41 @@ namespace MITETOR.Tests
                 (gespeichert.StartTime, gespeichert.EndTime, gespeichert.KursRaumID.IDtblStandortDetails, gespeichert.DisplayedKursName, gespeichert.SchedulerMemo));
         }
 
+        /// <summary>Unticking the booked assistant of a course date deletes the assistant's booking of that date.</summary>
+        [Fact]
+        public void UntickingTheBookedAssistantOfACourseDateDeletesTheBooking()
+        {
+            var standort = Standort("Kurshaus Ost", "Ost A");
+            var raum = Raum(standort, "Ost A");
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Yoga Ost" };
+            kurs.Save();
+            var beginn = DateTime.Today.AddDays(3).AddHours(9);
+            var termin = new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, KursRaumID = raum, KursOrtID = standort, Kursname = "Yoga Ost", DisplayedKursName = "Yoga Ost", StartTime = beginn, EndTime = beginn.AddHours(1), Duration = 60 };
+            termin.Save();
+            var assistentin = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Anna", Nachname = "Assist", DisplayName = "Assist, Anna", CourseLeader = true };
+            assistentin.Save();
+            var buchung = new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = assistentin, Assistent = true };
+            buchung.Save();
+            K3Daten.Data.centralTempDataStore.Instance().xpKursTermineLeiterIntern.Add(buchung);
+
+            var speicher = new DevExpress.XtraScheduler.SchedulerStorage();
+            speicher.Resources.Mappings.Id = "IDtblStandortDetails";
+            speicher.Resources.DataSource = new List<tblKursortDetails> { raum };
+            speicher.RefreshData();
+            var bearbeitet = speicher.CreateAppointment(DevExpress.XtraScheduler.AppointmentType.Normal);
+            (bearbeitet.Start, bearbeitet.End, bearbeitet.Subject, bearbeitet.ResourceId) = (beginn, beginn.AddHours(1), "Yoga Ost", raum.IDtblStandortDetails);
+            speicher.Appointments.Items.Add(bearbeitet);
+            using (var plan = new DevExpress.XtraScheduler.SchedulerControl { Storage = speicher })
+            using (var maske = new MyAppEdit(plan, bearbeitet, speicher))
+            {
+                var assistenten = new System.ComponentModel.BindingList<K3Daten.Data.courseLeader> { new K3Daten.Data.courseLeader { Datensatz = assistentin, TNID = assistentin.TNID, Zugeordnet = true } };
+                maske.loadForm(bearbeitet, new System.ComponentModel.BindingList<K3Daten.Data.courseLeader>(), termin, assistenten, false);
+                MitDialogen(() => Zeige(maske));
+                Ankreuzen(Feld<DevExpress.XtraGrid.GridControl>(maske, "dGVAssistenten"), 0, "Zugeordnet");
+            }
+            Assert.Null(start.AusDerDatenbank().GetObjectByKey<tblNMKurseTeilnehmer>(buchung.AutoIDNMKursTeilnehmer));
+        }
+
         static IEnumerable<Control> Alle(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
     }
 }
