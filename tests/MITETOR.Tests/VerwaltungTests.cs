@@ -22,6 +22,8 @@ namespace MITETOR.Tests
                 Assert.IsType(seite, seiten.Controls.Cast<Control>().Single(c => c.Visible && c != Feld<Control>(start, "tileControl1")));
             }
 
+            // What the program does at start: the finance data are loaded.
+            K3Daten.Data.CashLoaders.Instance().loadCashTermine(K3Daten.finanzdatenLadenMitJahresverhalten.ohne, K3Daten.finanzdatenEntwertungenLaden.ohne, 0, null, true);
             var fehler = new List<string>();
             foreach (var (kachel, bildschirm) in new[]
             {
