@@ -959,7 +959,7 @@ namespace MITETOR.helperForms
             this.repComboAmpelStatus.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repComboAmpelStatus.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", ((short)(2)), 40),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", 2, 40),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", 1, 41),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", 0, 42)});
             this.repComboAmpelStatus.Name = "repComboAmpelStatus";
