@@ -274,6 +274,41 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AnExtraCourseBookingForTheMarkedRegistrationsSkipsOnlyThePersonAlreadyInTheChosenCourse()
+        {
+            var kurs = Kurs("Pilates", 3, 10);
+            var zusatz = Kurs("Rueckenfit", 4, 11);
+            zusatz.Status = buchungsStatus.Anstehend;
+            zusatz.Save();
+            var schonDa = Person("Schonda");
+            var neu = Person("Neuzugang");
+            foreach (var termin in zusatz.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = zusatz.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = schonDa, Teilnehmer = true }.Save();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, schonDa);
+                maske.Buche();
+                maske.Waehle(kurs, neu);
+                maske.Buche();
+                ((DevExpress.XtraGrid.Views.Grid.GridView)maske.Sicht("gridAktuelleAnmeldungen")).SelectAll();
+                MitBestaetigung(() => Menue(maske.Buchung, "zusatzKursbuchungFürAlleSelektiertenTNsToolStripMenuItem"), f =>
+                {
+                    if (f is MITETOR.helperForms.changeCourseK3HelperForms)
+                    {
+                        var liste = Feld<DataGridView>(f, "grid");
+                        liste.CurrentCell = liste.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Kursnummer"].Value == zusatz.Kursnummer).Cells[0];
+                    }
+                    return false;
+                });
+            }
+
+            Session db = start.AusDerDatenbank();
+            Assert.Empty(new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.RefToTeilnehmer.TNID == schonDa.TNID && v.GuidIDFromCourse.GuidKursID == zusatz.GuidKursID));
+            Assert.Single(new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.RefToTeilnehmer.TNID == neu.TNID && v.GuidIDFromCourse.GuidKursID == zusatz.GuidKursID));
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == neu.TNID && t.GuidIDKurs == zusatz.GuidKursID));
+        }
+
+        [Fact]
         public void ALateEntryIntoARunningCourseBooksFromThePickedDateOnAndTheCourseKeepsRunning()
         {
             var kurs = Kurs("Spaetstart", -7, 3, 10, 17);
