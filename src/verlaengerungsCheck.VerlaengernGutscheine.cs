@@ -252,7 +252,7 @@ namespace MITETOR
             List<tblTarifeTeilnehmer> amBildschirmSichtbareTarife = new List<tblTarifeTeilnehmer>();
             // First pass: collects the rows that are visible, selected and eligible. Group rows
             // are skipped because GetRow returns no contract for them.
-            for (int saI = 0; saI < gridVerlaengerung.RowCount; saI++)
+            for (int saI = 0; saI < gridVerlaengerung.DataRowCount; saI++)
             {
                 if (!gridVerlaengerung.IsGroupRow(saI))
                 {
@@ -277,7 +277,7 @@ namespace MITETOR
 
             // Second pass over the same rows, with the same eligibility test, does the actual
             // renewal.
-            for (int saI = 0; saI < gridVerlaengerung.RowCount; saI++)
+            for (int saI = 0; saI < gridVerlaengerung.DataRowCount; saI++)
             {
                 if (!gridVerlaengerung.IsGroupRow(saI))
                 {
@@ -381,7 +381,7 @@ namespace MITETOR
             List<tblTarifeTeilnehmer> faellig = new List<tblTarifeTeilnehmer>();
             int tageBis = Convert.ToInt32(spinEditTageBisEnde.EditValue);
             int resteinheiten = PropertiesClass.VertragsverlaengerungDurchfuehrenBeiAnzahlTarifenAbFolgenderAnzahlResteinheiten;
-            for (int i = 0; i < gridVerlaengerung.RowCount; i++)
+            for (int i = 0; i < gridVerlaengerung.DataRowCount; i++)
             {
                 tblTarifeTeilnehmer t = gridVerlaengerung.IsGroupRow(i) ? null : gridVerlaengerung.GetRow(i) as tblTarifeTeilnehmer;
                 if (t == null || !t.Selected || t.RefIDToTarif.RabattkarteGet || t.QuitByCustomer)
@@ -760,7 +760,7 @@ namespace MITETOR
         private void navBarItemGutscheinCodesExportieren_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             List<string> zeilen = new List<string>();
-            for (int i = 0; i < gridVerlaengerung.RowCount; i++)
+            for (int i = 0; i < gridVerlaengerung.DataRowCount; i++)
             {
                 tblTarifeTeilnehmer t = gridVerlaengerung.IsGroupRow(i) ? null : gridVerlaengerung.GetRow(i) as tblTarifeTeilnehmer;
                 if (t != null && !string.IsNullOrEmpty(t.GutscheinCode))
