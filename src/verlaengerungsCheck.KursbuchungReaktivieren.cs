@@ -455,7 +455,7 @@ namespace MITETOR
         {
             List<tblTarifeTeilnehmer> pausierbar = new List<tblTarifeTeilnehmer>();
             List<string> nichtPausierbar = new List<string>();
-            for (int i = 0; i < this.gridVerlaengerung.RowCount; i++)
+            for (int i = 0; i < this.gridVerlaengerung.DataRowCount; i++)
             {
                 tblTarifeTeilnehmer tarif = this.gridVerlaengerung.IsGroupRow(i) ? null : this.gridVerlaengerung.GetRow(i) as tblTarifeTeilnehmer;
                 if (tarif == null || !tarif.Selected) continue;
