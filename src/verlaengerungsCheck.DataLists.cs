@@ -708,7 +708,7 @@ namespace MITETOR
         /// </summary>
         void auswahlSetzen(DevExpress.XtraGrid.Views.Grid.GridView view, bool auswahl)
         {
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if (view.IsGroupRow(i))
                     continue;
