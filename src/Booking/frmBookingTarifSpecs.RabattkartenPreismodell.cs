@@ -354,13 +354,13 @@ namespace MITETOR.Booking
         }
         else cboPriceModell.EditValue = "Normalpreis";
 
-        // A participant's multiplier description containing an optional price selector overrides
-        // the choice above; the first matching price wins.
+        // A participant's multiplier description containing one of the options of a price
+        // selector overrides the choice above; the first matching price wins.
         if (!String.IsNullOrEmpty(teil.MultiplikatorBeschreibung))
         {
           foreach (K3Daten.priceDetails item in priceData)
           {
-            if (!String.IsNullOrEmpty(item.optionalPriceSelector) && teil.MultiplikatorBeschreibung.Contains(item.optionalPriceSelector))
+            if (!String.IsNullOrEmpty(item.optionalPriceSelector) && HelperClassStreamHelper.convertToList(item.optionalPriceSelector).Any(m => !String.IsNullOrEmpty(m) && teil.MultiplikatorBeschreibung.Contains(m)))
             {
               cboPriceModell.EditValue = item.Description;
               break;
