@@ -820,7 +820,7 @@ namespace MITETOR.Tests
             }
 
             var eintrag = Assert.Single(eintraege);
-            Assert.Equal((DateTime.Today.AddDays(3), DateTime.Today.AddDays(10)), (eintrag.vertragStart, eintrag.vertragEnde));
+            Assert.Equal((DateTime.Today.AddDays(3), DateTime.Today.AddDays(10), false), (eintrag.vertragStart, eintrag.vertragEnde, eintrag.isKuendigung));
             Assert.StartsWith(Datenbank.Login.frm_login.Instance().User, eintrag.angelegtDurch);
         }
 

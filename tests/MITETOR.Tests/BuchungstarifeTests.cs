@@ -70,6 +70,7 @@ namespace MITETOR.Tests
             Session gelesen = start.AusDerDatenbank();
             var vertrag = new XPQuery<tblTarifeTeilnehmer>(gelesen).Single(t => t.RefToTeilnehmer.TNID == person.TNID);
             Assert.Equal(tarif.AutoIDMitgliedschaft, vertrag.RefIDToTarif.AutoIDMitgliedschaft);
+            Assert.False(Assert.Single(vertrag.getContractHistory(vertrag.ContractHistory).Data).isKuendigung);
             Assert.NotEmpty(new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
         }
 
