@@ -74,6 +74,29 @@ namespace MITETOR.Tests
             Assert.NotEmpty(new XPQuery<tblCashTermine>(gelesen).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife));
         }
 
+        /// <summary>
+        /// A booking from a web request books by the payment method the request names (read anew,
+        /// as the bookings workspace takes it from the installation's methods).
+        /// </summary>
+        [Fact]
+        public void AWebBookingBooksByThePaymentMethodOfTheRequest()
+        {
+            var tarif = Abo(Name("Webabo"), 60m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            var person = Person("Netz");
+            globaleWerte.Instance().setPaymentStatusFromWebBooking = true;
+            globaleWerte.Instance().paymentItemFromWebBooking = new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 };
+            try
+            {
+                using (var specs = Buchungsdialog(tarif, person))
+                    Assert.Empty(MitDialogen(() => Klick(specs, "btnBuchungerstellen")));
+            }
+            finally
+            {
+                globaleWerte.Instance().setPaymentStatusFromWebBooking = false;
+            }
+            Assert.Equal("Bar", new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(t => t.RefToTeilnehmer.TNID == person.TNID).paymentMethod);
+        }
+
         [Fact]
         public void BookingAPersonIntoACourseMakesTheCourseContractWithItsDatesAndPayment()
         {
