@@ -144,6 +144,34 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void WithLeadersAllowedAsParticipantsABookedPersonIsNotBookedIntoTheCourseAgain()
+        {
+            var kurs = Kurs("Rueckenfit", 3, 10);
+            var person = Person("Doppelt");
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.NutzeKursleiterTeilnehmerDoppelBelegungInDerTeilnehmerListe;
+            einstellungen.NutzeKursleiterTeilnehmerDoppelBelegungInDerTeilnehmerListe = true;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    maske.Buche();
+                    maske.Waehle(kurs, person);
+                    Assert.Contains("XtraMessageBox: " + TranslationStrings.TLS_DoppelteEintraege, maske.Buche());
+                }
+            }
+            finally
+            {
+                einstellungen.NutzeKursleiterTeilnehmerDoppelBelegungInDerTeilnehmerListe = vorher;
+            }
+
+            Session db = start.AusDerDatenbank();
+            Assert.Single(new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.RefToTeilnehmer.TNID == person.TNID));
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID));
+        }
+
+        [Fact]
         public void TheContactOfABookingIsChosenFromThePersonsOfTheBookersGroup()
         {
             var kurs = Kurs("Aquafit", 3, 10);
