@@ -117,5 +117,46 @@ namespace MITETOR.Tests
             Assert.Equal(centralGeneratedDocuments.documentType.ConfirmationOfEnrollment, brief.DocumentType);
             Assert.Contains("Anmeldebestätigung für Berta Bucher", brief.RtfText);
         }
+
+        /// <summary>
+        /// The cancellation confirmation of a booking that keeps its booking confirmation and its
+        /// cancellation letter sends the cancellation letter (here as PDF, kept as attachment of
+        /// the letter it was made from).
+        /// </summary>
+        [Fact]
+        public void ACancellationConfirmationSendsTheCancellationLetterKeptWithTheBooking()
+        {
+            var session = XpoDefault.Session;
+            var person = new tblTeilnehmer(session) { DisplayName = "Carla Storno", Vorname = "Carla", Nachname = "Storno" };
+            person.Save();
+            new tblContactDetails(session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = "carla@kunde.example", Order = 1 }.Save();
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Yogakurs", tarifDefinition = tblMitgliedschaft.tarifArt.Seminar, aktiv = true } };
+            vertrag.RefIDToTarif.Save();
+            vertrag.Save();
+            globaleWerteTextEditor.Instance().TarifRecord = vertrag;
+            foreach (var (formular, text) in new[] { (MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Anmeldebestätigung, "Anmeldebestätigung"), (MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Storno, "Stornobestätigung") })
+                using (var brief = new DevExpress.XtraRichEdit.RichEditDocumentServer { RtfText = @"{\rtf1\ansi " + text + " für Carla Storno}" })
+                    MITETOR.Word.K3WordEdit.Instance().saveAnmeldebestaetigung(brief, formular, centralGeneratedDocuments.documentType.ConfirmationOfEnrollment);
+            K3Daten.Data.centralTempDataStore.Instance().loadMails();
+            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
+
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = (einstellungen.eMailVersandvorlageStornoOderAbsageBestaetigung, einstellungen.VorlageStornoOderAbsage, einstellungen.nutzePDFAnhangFuerRechnungsversand);
+            (einstellungen.eMailVersandvorlageStornoOderAbsageBestaetigung, einstellungen.VorlageStornoOderAbsage, einstellungen.nutzePDFAnhangFuerRechnungsversand) = ("StornoEMail", "StornoFormular", KursOrganizer.CProperties.boolVal.Ja);
+            var fenster = Zeige(new Form());
+            try
+            {
+                var warten = new DevExpress.XtraSplashScreen.SplashScreenManager();
+                MitDialogen(() => MITETOR.classes.documentCreator.createDocumentsAndEMail(new System.Collections.Generic.List<tblTarifeTeilnehmer> { vertrag }, warten, einstellungen, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.KursstornoBestaetigung, fenster));
+            }
+            finally
+            {
+                fenster.Dispose();
+                (einstellungen.eMailVersandvorlageStornoOderAbsageBestaetigung, einstellungen.VorlageStornoOderAbsage, einstellungen.nutzePDFAnhangFuerRechnungsversand) = vorher;
+            }
+
+            var pdf = Assert.Single(new XPQuery<centralGeneratedDocuments>(start.AusDerDatenbank()).Where(c => c.isAttachment && c.RefTotblTeilnehmerGD.TNID == person.TNID));
+            Assert.Equal(vertrag.docIDStornoDoc, pdf.isAttachedToDocId);
+        }
     }
 }
