@@ -352,9 +352,8 @@ namespace MITETOR.classes
 
             centralGeneratedDocuments.documentType reDocType;
 
-            // The loop only ends once the loaded template yields non-empty text; a missing
-            // template exits through the check below, and an editor that throws on access is
-            // replaced by a new instance on the next pass.
+            // The loop only ends once the loaded template yields non-empty text; a missing,
+            // empty or unreadable template exits with the template message.
             while (true)
             {
                 if (_edit == null)
@@ -512,17 +511,18 @@ namespace MITETOR.classes
                 try
                 {
                     // Reading RtfText forces the document server to materialise the loaded
-                    // template; if it throws, the server is unusable and is discarded.
+                    // template; if it throws, the template is unusable.
                     string haltDocObjektNichtFunktioniert = _edit.RtfText;
                     if (string.IsNullOrEmpty(_edit.Text))
-                        continue; //Überspringt einen Durchgang
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                        return;
+                    }
                 }
                 catch
                 {
-                    // Setting the editor to null makes the top of the loop create a fresh
-                    // RichEditDocumentServer before loading again.
-                    _edit = null; //Wir brauchen ein neues Objekt
-                    continue;
+                    DevExpress.XtraEditors.XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                    return;
                 }
                 break;
             }
