@@ -250,14 +250,13 @@ namespace MITETOR.classes
             item.AnsprechpartnerRecordImAngebotswesen = null;
 
 
-            // This loop only repeats when a template loads empty or throws. Every other path
-            // leaves it through break or return.
+            // Every path leaves this loop through break or return; a template that loads empty
+            // or throws ends with the template message.
             while (true)
             {
 
 
-                // A null server, passed in or discarded after an error, is replaced with a new
-                // empty one.
+                // A null server passed in is replaced with a new empty one.
                 if (_edit == null)
                     _edit = new RichEditDocumentServer();
 
@@ -377,20 +376,19 @@ namespace MITETOR.classes
 
                         string rtfText = _edit.RtfText;
 
-                        // An empty document text restarts the loop and loads the template again
-                        // into the same server, so nothing gets filled, printed or saved from an
-                        // empty document.
+                        // Nothing gets filled, printed or saved from an empty document.
                         if (string.IsNullOrEmpty(_edit.Text))
-                            continue;
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show(window, K3Daten.TranslationStrings.TLS_Vorlageuberpruefen);
+                            return false;
+                        }
 
                     }
                     catch
                     {
 
-                        // If reading the loaded content throws, the server is dropped so the next
-                        // pass builds a new RichEditDocumentServer at the top of the loop.
-                        _edit = null;
-                        continue;
+                        DevExpress.XtraEditors.XtraMessageBox.Show(window, K3Daten.TranslationStrings.TLS_Vorlageuberpruefen);
+                        return false;
 
                     }
 
@@ -538,19 +536,21 @@ namespace MITETOR.classes
                     try
                     {
 
-                        // Same check as the single-language path: empty text reloads into the same
-                        // server, and an exception drops the server so a new one is created.
+                        // Same check as the single-language path.
                         string rtfText = _edit.RtfText;
 
                         if (string.IsNullOrEmpty(_edit.Text))
-                            continue;
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show(window, K3Daten.TranslationStrings.TLS_Vorlageuberpruefen);
+                            return false;
+                        }
 
                     }
                     catch
                     {
 
-                        _edit = null;
-                        continue;
+                        DevExpress.XtraEditors.XtraMessageBox.Show(window, K3Daten.TranslationStrings.TLS_Vorlageuberpruefen);
+                        return false;
 
                     }
 
@@ -878,14 +878,17 @@ namespace MITETOR.classes
                     string rtfText = _edit.RtfText;
 
                     if (string.IsNullOrEmpty(_edit.Text))
-                        continue;
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(window, K3Daten.TranslationStrings.TLS_Vorlageuberpruefen);
+                        return;
+                    }
 
                 }
                 catch
                 {
 
-                    _edit = null;
-                    continue;
+                    DevExpress.XtraEditors.XtraMessageBox.Show(window, K3Daten.TranslationStrings.TLS_Vorlageuberpruefen);
+                    return;
 
                 }
 
