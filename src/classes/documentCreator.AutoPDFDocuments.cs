@@ -199,9 +199,8 @@ namespace MITETOR.classes
             string sendInhalt = "";
             bool documentSaved = false;
 
-            // The loop repeats until a template loads with text. Text that cannot be read throws
-            // and drops the editor, so the next pass starts with a fresh RichEditDocumentServer.
-            // An empty text loops again with the same editor. The loop itself sets no retry limit.
+            // A template that loads without text, or whose text cannot be read, ends with the
+            // template message and nothing is created.
             while (true)
             {
                 if (_edit == null) _edit = new RichEditDocumentServer();
@@ -291,14 +290,14 @@ namespace MITETOR.classes
                         sendInhalt = _edit.RtfText;
                         if (String.IsNullOrEmpty(_edit.Text))
                         {
-                            continue;
+                            XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                            return;
                         }
                     }
                     catch
                     {
-                      
-                        _edit = null;
-                        continue;
+                        XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                        return;
                     }
 
                     K3WordEdit.Instance().itemChanged = K3WordEdit.ItemChanged.itemChanged;
@@ -414,14 +413,14 @@ namespace MITETOR.classes
                         string text = _edit.RtfText;
                         if (String.IsNullOrEmpty(_edit.Text))
                         {
-                            continue;
+                            XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                            return;
                         }
                     }
                     catch
                     {
-                      
-                        _edit = null;
-                        continue;
+                        XtraMessageBox.Show(window, TranslationStrings.TLS_Vorlageuberpruefen);
+                        return;
                     }
                     // In the multilingual branch the loop only loads the template. Filling and
                     // saving follow after the loop, with the customer's language active.
