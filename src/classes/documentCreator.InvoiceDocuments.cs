@@ -386,7 +386,7 @@ namespace MITETOR.classes
                             if (formularMainDoc == documentsProcessorInterchange.Rechnungsformular.Gutschrift || formularMainDoc == documentsProcessorInterchange.Rechnungsformular.Gehaltsabrechnung)
                             {
                                 //Dadurch werden alle gleichen Beteiligten (Termine kumuliert für den Besteller) im Wrapper geändert
-                                IEnumerable<cashTermineWrapper> temp = CashLoaders.Instance().cashWrapperList.Where(c1 => c1.GroupForGutschrift == cashT1.GroupForGutschrift);
+                                IEnumerable<cashTermineWrapper> temp = CashLoaders.Instance().cashWrapperList.Where(c1 => c1.GroupForGutschrift == cashT1.GroupForGutschrift && cashT1.GroupForGutschrift > 0);
 
                                 //Update the whole groups
                                 if (temp.Count() > 1)
