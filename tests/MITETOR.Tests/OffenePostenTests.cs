@@ -250,6 +250,33 @@ namespace MITETOR.Tests
             Assert.False(File.Exists(Path.Combine(streamHelper.AssemblyDirectory, "documents", pdf.DocName)));
         }
 
+        /// <summary>
+        /// An invoice to be mailed to an invoice receiver without any address is not made; the
+        /// user is told whose address is missing.
+        /// </summary>
+        [Fact]
+        public void AnInvoiceToBeMailedToAReceiverWithoutAddressIsNotMadeAndTheReceiverIsNamed()
+        {
+            CHelperClasses.setPropsTextEdit();
+            var rechnung = Rechnung(100025, 80m);
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.eMailEmpfängerBeiRechnungsversandPerEmail = KursOrganizer.CProperties.rechnungsversandEmpfaenger.rechnungsempfaenger;
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                Assert.Contains("Kunde 100025", Assert.Single(MitDialogen(() => Waehle(finanzen, "navBarItemREHauptformularPerEmail"))));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.eMailEmpfängerBeiRechnungsversandPerEmail = KursOrganizer.CProperties.rechnungsversandEmpfaenger.teilnehmer;
+            }
+
+            Assert.Equal(0, Gespeichert(rechnung).docID);
+        }
+
         [Fact]
         public void TickingThePaidBoxBooksTheWholeInvoiceAndDropsItsRemindersButNotOnceInAccounting()
         {
