@@ -551,6 +551,40 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// A marked invoice given a batch elsewhere after the list was loaded keeps that batch and
+        /// stays out of the exported one.
+        /// </summary>
+        [Fact]
+        public void AnInvoiceBatchedElsewhereAfterTheListWasLoadedKeepsItsBatchAndIsNotExported()
+        {
+            var neu = Rechnung(100082, 35m);
+            var anderswo = Rechnung(100083, 25m);
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "EXTF_Buchungsstapel*.xlsx");
+
+            var finanzen = Finanzen();
+            try
+            {
+                var dort = start.AusDerDatenbank().GetObjectByKey<tblCashTermine>(anderswo.AutoIDCashTermin);
+                (dort.inBuchhaltungUebertragen, dort.BuchhaltungsstapelNummer) = (true, 9);
+                dort.Save();
+                Markiere(finanzen, "gridOP", neu);
+                Feld<GridView>(finanzen, "gridOP").SelectRow(Feld<GridView>(finanzen, "gridOP").LocateByValue("AutoIDCashTermin", anderswo.AutoIDCashTermin));
+                MitDialogen(() => Waehle(finanzen, "navBarItemExportToExcelMarked"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            string datei = Assert.Single(Directory.GetFiles(ordner, "EXTF_Buchungsstapel*.xlsx").Except(vorher));
+            using (var mappe = new ClosedXML.Excel.XLWorkbook(datei))
+                Assert.Contains("Kunde 100082", Assert.Single(mappe.Worksheet(1).RowsUsed().Skip(1)).Cells().Select(z => z.GetString()));
+            File.Delete(datei);
+            Assert.Equal(9, Gespeichert(anderswo).BuchhaltungsstapelNummer);
+        }
+
+        /// <summary>
         /// Cancelling an unpaid invoice of a course booking without a document ("Rechnungs- und
         /// Produktstorno"): a credit note of the same amount is written against it and, as no
         /// document was made of either, both are voided; the contract ends with a note in its history and the course dates not yet
