@@ -1441,6 +1441,41 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// Choosing to make an invoice anew and delete the old document keeps the old one while
+        /// no template for the new one is set.
+        /// </summary>
+        [Fact]
+        public void AnInvoiceKeepsItsOldDocumentWhenTheNewOneCannotBeMadeForLackOfATemplate()
+        {
+            CHelperClasses.setPropsTextEdit();
+            globaleWerteTextEditor.Instance().RechnungsvorlageKursBuchung = string.Empty;
+            var alt = new centralGeneratedDocuments(XpoDefault.Session) { DocName = "Rechnung 100395 alt", topic = "Rechnung", docExt = ".rtf", RtfText = @"{\rtf1\ansi alt}", DocumentType = centralGeneratedDocuments.documentType.Rechnung };
+            alt.Save();
+            var rechnung = Rechnung(100395, 60m, t => t.docID = alt.centralStorageID);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                // The choice, then the message that no template is set.
+                Assert.Equal(2, MitDialogen(() => Waehle(finanzen, "navBarItemREHauptFormular"), f =>
+                {
+                    if (f is MITETOR.helperForms.InvoiceRePrintOrNew auswahl)
+                        KlickAuf(Alle(auswahl).OfType<DevExpress.XtraEditors.SimpleButton>().Single(k => k.Text == "Neues Dokument erstellen, altes löschen"));
+                    return f is MITETOR.helperForms.InvoiceRePrintOrNew;
+                }).Count);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                CHelperClasses.setPropsTextEdit();
+            }
+
+            Assert.Equal(alt.centralStorageID, Gespeichert(rechnung).docID);
+            Assert.NotNull(start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(alt.centralStorageID));
+        }
+
+        /// <summary>
         /// Overriding the bank statement of a paid invoice sets it unpaid again and, as the user
         /// asks, raises its first reminder with the reminder fee and the return-debit fee.
         /// </summary>
