@@ -1511,6 +1511,32 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// A paid invoice set unpaid by overriding the bank statement stays unpaid when its
+        /// reminder is refused because another list than the invoices is chosen.
+        /// </summary>
+        [Fact]
+        public void AnInvoiceSetUnpaidStaysUnpaidWhenItsReminderIsRefusedOutsideTheInvoiceList()
+        {
+            var rechnung = Rechnung(100211, 40m, t => (t.isProcessedCashTermine, t.bezahltAm, t.ProcessIDCashTermine) = (true, DateTime.Today.AddDays(-2), "manuell - Abgleich Kontoauszug"));
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                // Set unpaid? Raise a reminder? Then: choose the invoice list.
+                Assert.Equal(3, MitDialogen(() => Waehle(finanzen, "navBarItemKassenBankagbleichUeberschreiben"), DialogResult.Yes).Count);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var offen = Gespeichert(rechnung);
+            Assert.Equal((false, DateTime.MinValue, true), (offen.isProcessedCashTermine, offen.bezahltAm, offen.RuecklastschriftVerbuchen));
+        }
+
+        /// <summary>
         /// Changing the payment method of an open invoice to a direct debit stores the entered bank
         /// details on the entry and, as the user confirms, as a new account of the payer with a
         /// SEPA mandate dated today.
