@@ -1808,6 +1808,36 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// A credit note without a credit note number sent by mail gets its letter; no other entry
+        /// without one is given that letter.
+        /// </summary>
+        [Fact]
+        public void ACreditNoteWithoutNumberSentByMailGivesItsLetterToNoOtherEntry()
+        {
+            Vorlage("GutschriftsFormularNormal", "Gutschrift an [Name]", centralGeneratedDocuments.documentType.GUTSCHRIFT);
+            var gutschrift = Rechnung(100282, 18m, t => t.IsGutschrift = true);
+            var rechnung = Rechnung(100283, 50m);
+            var einstellungen = MitMailversand(gutschrift);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                Markiere(finanzen, "gridViewGutschriften", gutschrift);
+                MitDialogen(() => Waehle(finanzen, "navBarItemGutschriftenerstellenUndEMail"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.nein;
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+            }
+
+            Assert.NotEqual(0, Gespeichert(gutschrift).docID);
+            Assert.Equal((0, false), (Gespeichert(rechnung).docID, Gespeichert(rechnung).processedSpecialESR));
+        }
+
+        /// <summary>
         /// The payment editor opened on an open invoice works the amount out anew from the
         /// entered main amount and saves it on the entry; a paid invoice is not opened.
         /// </summary>
