@@ -1838,6 +1838,40 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// Credit notes of two numbers of one payer, whose address was entered after the program
+        /// started, are both made when sent by mail to the invoice receiver.
+        /// </summary>
+        [Fact]
+        public void CreditNotesOfTwoNumbersOfOnePayerAreMadeWhenSentByMailToTheInvoiceReceiver()
+        {
+            Vorlage("GutschriftsFormularNormal", "Gutschrift an [Name]", centralGeneratedDocuments.documentType.GUTSCHRIFT);
+            var erste = Rechnung(100284, 12m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 284; t.GroupForSummaryInt = -1; });
+            var zweite = Rechnung(100285, 14m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 285; t.GroupForSummaryInt = -1; t.Besteller = erste.Besteller; });
+            var einstellungen = MitMailversand(erste);
+            centralTempDataStore.Instance().mailingList.Remove(erste.Besteller);
+            einstellungen.eMailEmpfängerBeiRechnungsversandPerEmail = KursOrganizer.CProperties.rechnungsversandEmpfaenger.rechnungsempfaenger;
+
+            var finanzen = Finanzen();
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                var view = Feld<GridView>(finanzen, "gridViewGutschriften");
+                Markiere(finanzen, "gridViewGutschriften", erste);
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", zweite.AutoIDCashTermin));
+                MitDialogen(() => Waehle(finanzen, "navBarItemREHauptformularPerEmail"));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.eMailEmpfängerBeiRechnungsversandPerEmail = KursOrganizer.CProperties.rechnungsversandEmpfaenger.teilnehmer;
+                einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.nein;
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+            }
+
+            Assert.All(new[] { erste, zweite }.Select(Gespeichert), t => Assert.NotEqual(0, t.docID));
+        }
+
+        /// <summary>
         /// The payment editor opened on an open invoice works the amount out anew from the
         /// entered main amount and saves it on the entry; a paid invoice is not opened.
         /// </summary>
