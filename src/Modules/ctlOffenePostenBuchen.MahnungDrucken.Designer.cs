@@ -71,6 +71,7 @@ namespace MITETOR.Modules
             globaleWerteTextEditor globTextCash = globaleWerteTextEditor.Instance();
             cashTermineWrapper t = (cashTermineWrapper)gridViewMahnungen.GetRow(gridViewMahnungen.FocusedRowHandle);
             MITETOR.helperForms.InvoiceRePrintOrNew.printAuswahl auswahl = MITETOR.helperForms.InvoiceRePrintOrNew.printAuswahl.New;
+            int oldDocID = 0;
             tblCashTermine cash = dbLookUp.getCashTerminByID(t.AutoIDCashTermin);
 
             procHelper.reloadCashtermin(cash);
@@ -110,7 +111,7 @@ namespace MITETOR.Modules
 
                         if (irpFrm.Selection == helperForms.InvoiceRePrintOrNew.printAuswahl.NewAndDeleteOldOne)
                         {
-                            Session.DefaultSession.Delete(dbLookUp.getDocumentByID(cash.docID));
+                            oldDocID = cash.docID;
                         }
                     }
                 }
@@ -370,14 +371,18 @@ namespace MITETOR.Modules
 
                         if (String.IsNullOrEmpty(currentEditor.Text))
                         {
-                            continue;
+                            if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                            XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+                            return;
                         }
 
                         break;
                     }
                     catch
                     {
-                        currentEditor = null;
+                        if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                        XtraMessageBox.Show(this, TLS_DokumenterstellenFehlerVorlage);
+                        return;
                     }
                 }
 
@@ -405,6 +410,8 @@ namespace MITETOR.Modules
                 return;
             }
 
+            if (oldDocID > 0)
+                Session.DefaultSession.Delete(dbLookUp.getDocumentByID(oldDocID));
             MITETOR.Word.K3WordEdit.Instance().loadDocID(globText.docIDZumLaden);
             MITETOR.Word.K3WordEdit.Instance().reloadDocList(t.TNID);
             
