@@ -165,7 +165,7 @@ namespace MITETOR.Booking
             string firstGroup = string.Empty;
             try
             {
-                tblTeilnehmer BeziehungTeilnehmer = (tblTeilnehmer)view.GetRow(e.RowHandle);
+                tblTeilnehmer BeziehungTeilnehmer = (tblTeilnehmer)view.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
                 tblTeilnehmer zw = null;
 
                 // GroupIndex 0 marks participants without a relation. A Reference of 0 means this
