@@ -188,7 +188,7 @@ namespace MITETOR.ParticipantsExtensions
             string groupText = string.Empty;
             try
             {
-                tblTeilnehmer groupTN = (tblTeilnehmer)view.GetRow(e.RowHandle);
+                tblTeilnehmer groupTN = (tblTeilnehmer)view.GetRow(view.GetDataRowHandleByGroupRowHandle(e.RowHandle));
                 tblTeilnehmer groupParentTN = null;
                 // GroupIndex 0 collects entries without a parent, so no parent name is looked up.
                 if (groupTN.GroupIndex==0) groupText = "ohne Beziehung";
