@@ -44,6 +44,43 @@ namespace MITETOR.Tests
 
         static List<string> Notizen(ColumnView sicht) => Enumerable.Range(0, sicht.RowCount).Select(i => ((tblShoppingBasket)sicht.GetRow(i)).OrderNote).ToList();
 
+        /// <summary>A web-shop order of a known invoice receiver in the web database, with the given lines.</summary>
+        tblShoppingBasket Bestellung(tblTeilnehmer empfaenger, BookingFormatXML.bookingsBookinbgItem[] posten, BookingFormatXML.bookingsPaymentInformation zahlung = null)
+        {
+            var bestellung = new BookingFormatXML.bookings
+            {
+                InvoiceReceiverData = new BookingFormatXML.bookingsInvoiceReceiverData { Anrede = empfaenger.Anrede, Vorname = empfaenger.Vorname, Nachname = empfaenger.Nachname, KnownUser = true, Tnid = empfaenger.repGuid, ContactCollection = new[] { new BookingFormatXML.bookingsInvoiceReceiverDataContact { type = "eMail", content = "kundin@example.org" } } },
+                PaymentInformation = zahlung,
+                BookingItems = posten,
+            };
+            var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Bestellung " + empfaenger.Nachname, KnownUserID = empfaenger.repGuid, isProcessed = true, AGBAccepted = true, OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(bestellung) };
+            korb.Save();
+            return korb;
+        }
+
+        /// <summary>A participant of an order line who is known in the address book.</summary>
+        static BookingFormatXML.bookingsBookinbgItemParticipant Bekannt(tblTeilnehmer person, string itemID = "1") =>
+            new BookingFormatXML.bookingsBookinbgItemParticipant { ItemID = itemID, Anrede = person.Anrede, Vorname = person.Vorname, Nachname = person.Nachname, Tnid = person.repGuid, KnownUser = true };
+
+        /// <summary>Opens the order from the inbox as the user does (web interface MoodleV2) and works its basket screen.</summary>
+        void Oeffne(tblShoppingBasket korb, Action<MITETOR.Booking.BookingFormShoppingBasket> job)
+        {
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.WebDatenInterface;
+            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            try
+            {
+                var eingang = Webanmeldungen(fenster);
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "gridControl1"), Notizen(Feld<ColumnView>(eingang, "gridView1")).IndexOf(korb.OrderNote)));
+                job(Feld<MITETOR.Booking.BookingFormShoppingBasket>(eingang, "bookingFormShoppingBasket2"));
+            }
+            finally
+            {
+                eigenschaften.WebDatenInterface = vorher;
+            }
+        }
+
         [Fact]
         public void TheOrderInboxShowsSubmittedOrdersNotBookedAndAnApprovalReleasesAHeldOrder()
         {
@@ -371,6 +408,32 @@ namespace MITETOR.Tests
             {
                 eigenschaften.WebDatenInterface = vorher;
             }
+        }
+
+        [Fact]
+        public void AnOrderWithALineWithoutParticipantsIsOpenedWithAllItsLinesAndItsCourseLineBooked()
+        {
+            var kurs = BuchungTests.Kurs("Surfen", 8);
+            var kunde = BuchungTests.Person("Surfkundin");
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            // The product line comes from the shop without a participant list.
+            var korb = Bestellung(kunde, new[]
+            {
+                new BookingFormatXML.bookingsBookinbgItem { Guid = kurs.GuidKursID.ToString(), isKursItem = true, Participants = new[] { Bekannt(kunde) } },
+                new BookingFormatXML.bookingsBookinbgItem { Guid = Guid.NewGuid().ToString(), isProductItem = true },
+            });
+
+            Oeffne(korb, warenkorb =>
+            {
+                Assert.Equal(2, Feld<ColumnView>(warenkorb, "gridViewOrderItems").RowCount);
+                var teilnehmer = Feld<ColumnView>(warenkorb, "gridViewParticipantsProcessor");
+                Assert.Equal("Surfkundin", ((BookingFormatXML.bookingsBookinbgItemParticipant)teilnehmer.GetRow(Assert.Single(Enumerable.Range(0, teilnehmer.RowCount)))).Nachname);
+
+                var posten = Feld<ColumnView>(warenkorb, "gridViewOrderItems");
+                KlickeZeile(Feld<GridControl>(warenkorb, "gridControlOrderItems"), Enumerable.Range(0, posten.RowCount).Single(i => ((BookingFormatXML.bookingsBookinbgItem)posten.GetRow(i)).isKursItem));
+                MitDialogen(() => Klick(warenkorb, "btnBookBatch"), DialogResult.No);
+            });
+            Assert.Equal(kurs.GuidKursID, new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Single(v => v.RefToTeilnehmer.TNID == kunde.TNID).GuidIDFromCourse.GuidKursID);
         }
 
         [Fact]
