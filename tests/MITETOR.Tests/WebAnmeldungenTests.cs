@@ -481,6 +481,69 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ABatchBookingStoppedForAParticipantNotYetInTheAddressBookBooksAllParticipantsOnceHeIsThere()
+        {
+            var kurs = BuchungTests.Kurs("Wildwasser", 8, 15);
+            var mutter = BuchungTests.Person("Wildkundin");
+            var kind = BuchungTests.Person("Wildkind");
+            var zweitkind = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Frau", Vorname = "Berta", Nachname = "Wildzweitkind", DisplayName = "Wildzweitkind, Berta", repGuid = streamHelper.getGuid() };
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            // The second child is known to the web shop, but not yet in the address book here.
+            var korb = Bestellung(mutter, new[] { new BookingFormatXML.bookingsBookinbgItem { Guid = kurs.GuidKursID.ToString(), isKursItem = true, Participants = new[] { Bekannt(kind), Bekannt(zweitkind, "2") } } });
+
+            Oeffne(korb, warenkorb =>
+            {
+                KlickeZeile(Feld<GridControl>(warenkorb, "gridControlOrderItems"), 0);
+                Assert.Single(MitDialogen(() => Klick(warenkorb, "btnBookBatch"), DialogResult.No));
+                zweitkind.Save();
+                MitDialogen(() => Klick(warenkorb, "btnBookBatch"), DialogResult.No);
+            });
+
+            Session db = start.AusDerDatenbank();
+            foreach (var person in new[] { kind, zweitkind })
+                Assert.Equal(kurs.GuidKursID, new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID).GuidIDFromCourse.GuidKursID);
+        }
+
+        [Fact]
+        public void BatchBookingTheProductLinesOfAnOrderGivesThePersonOneContractWithAllProductsAndOneInvoice()
+        {
+            var mutter = BuchungTests.Person("Produktkundin");
+            var kind = BuchungTests.Person("Produktkind");
+            var standard = new tblMitgliedschaft(XpoDefault.Session) { Description = "Produkte aus dem Webshop", aktiv = true, repGuid = streamHelper.getGuid() };
+            standard.Save();
+            var produkte = new[] { "Neoprenanzug", "Schwimmbrille" }.Select(n => new tblProducts(XpoDefault.Session) { ID = Guid.NewGuid(), ProductName = n, Available = true, SalesPrice = 20m, VAT = 19 }).ToList();
+            produkte.ForEach(p => p.Save());
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            // Paid in the shop by a method the installation does not know.
+            var korb = Bestellung(mutter, produkte.Select(p => new BookingFormatXML.bookingsBookinbgItem { Guid = p.ID.ToString(), isProductItem = true, Participants = new[] { Bekannt(kind) } }).ToArray(),
+                new BookingFormatXML.bookingsPaymentInformation { PaymentMethod = "PayPal" });
+            var zahlverfahren = new KursOrganizer.PaymentMethodList();
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.StandardTarifRepGuidProduktBuchungen;
+            eigenschaften.StandardTarifRepGuidProduktBuchungen = standard.repGuid;
+            try
+            {
+                ModuleTests.MitZahlverfahren(zahlverfahren, () => Oeffne(korb, warenkorb =>
+                {
+                    KlickeZeile(Feld<GridControl>(warenkorb, "gridControlOrderItems"), 0);
+                    MitDialogen(() => Klick(warenkorb, "btnBookBatch"));
+                }));
+            }
+            finally
+            {
+                eigenschaften.StandardTarifRepGuidProduktBuchungen = vorher;
+            }
+
+            Session db = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == kind.TNID);
+            Assert.Equal((standard.AutoIDMitgliedschaft, "Bar"), (vertrag.RefIDToTarif.AutoIDMitgliedschaft, vertrag.paymentMethod));
+            Assert.Equal(produkte.Select(p => p.ProductName).OrderBy(n => n), vertrag.ReferenceOrderToTarif.Select(o => o.Product.ProductName).OrderBy(n => n));
+            var rechnung = new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal((mutter.TNID, 47.6m), (rechnung.Besteller.TNID, rechnung.CashBetrag));
+        }
+
+        [Fact]
         public void TheRegistrationOverviewListsTheFormsFindsTheirBookingsAndExportsThem()
         {
             var kurs = BuchungTests.Kurs("Klettern", 9);
