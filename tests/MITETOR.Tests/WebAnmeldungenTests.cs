@@ -437,6 +437,31 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AParticipantOfAnOrderEnteredAsNewTakesTheReceiversContactsOnceEach()
+        {
+            var kurs = BuchungTests.Kurs("Tauchen", 8);
+            var mutter = BuchungTests.Person("Tauchkundin");
+            new tblContactDetails(XpoDefault.Session) { methodName = "eMail", itemContent = "tauchen@example.org", RefTotblTeilnehmerCD = mutter }.Save();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            // A child without address or contacts of its own.
+            var kind = new BookingFormatXML.bookingsBookinbgItemParticipant { ItemID = "1", Anrede = "Herr", Vorname = "Tim", Nachname = "Tauchneuling", Geburtsdatum = "03.04.2012" };
+            var korb = Bestellung(mutter, new[] { new BookingFormatXML.bookingsBookinbgItem { Guid = kurs.GuidKursID.ToString(), isKursItem = true, Participants = new[] { kind } } });
+
+            Oeffne(korb, warenkorb =>
+            {
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(warenkorb, "gridParticipantsProcessor"), 0));
+                MitDialogen(() => Klick(warenkorb, "btnNewParticipant"));
+            });
+
+            Session db = start.AusDerDatenbank();
+            var neu = new XPQuery<tblTeilnehmer>(db).Single(t => t.Nachname == "Tauchneuling");
+            Assert.Equal(mutter.TNID, neu.GroupIndex);
+            var kontakte = new XPQuery<tblContactDetails>(db).Where(k => k.RefTotblTeilnehmerCD.TNID == neu.TNID).ToList();
+            Assert.Equal(kontakte.Select(k => k.methodName).Distinct().Count(), kontakte.Count);
+            Assert.Equal("tauchen@example.org", kontakte.Single(k => k.methodName == "eMail").itemContent);
+        }
+
+        [Fact]
         public void BatchBookingAnOrderLineBooksItsKnownParticipantsIntoTheCourseBilledToTheKnownReceiver()
         {
             var kurs = BuchungTests.Kurs("Kanufahren", 8, 15);
