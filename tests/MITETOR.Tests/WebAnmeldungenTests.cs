@@ -210,6 +210,42 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AWebAccountRegistrationAddedAsEmployeeOfACustomerLeavesTheCustomersWebLoginAsItWas()
+        {
+            var firma = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Firma", OrganisationName = "Obstbau Ortmann", DisplayName = "Obstbau Ortmann", ZusatzID = "K-7151", Payer = true, repGuid = streamHelper.getGuid() };
+            firma.Save();
+            new tblContactDetails(XpoDefault.Session) { methodName = "eMail", itemContent = "info@obstbau.example.org", RefTotblTeilnehmerCD = firma }.Save();
+            // The replicator's copy of the company in the web database, with the company's own login.
+            new tblTeilnehmer(start.WebVerbindung.GetNewSession()) { Anrede = "Firma", OrganisationName = "Obstbau Ortmann", DisplayName = "Obstbau Ortmann", UserName = "obstbau", Pwd = "firmenpw", repGuid = firma.repGuid }.Save();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            var registrierung = new IndependentClassLibrary.Registrierung
+            {
+                Teilnehmer = new IndependentClassLibrary.RegistrierungTeilnehmer
+                {
+                    Anrede = "Herr", Vorname = "Emil", Nachname = "Erntehelfer", Arbeitetbei = "Obstbau Ortmann", Benutzername = "eerntehelfer", Passwort = "geheim8",
+                    Address = new IndependentClassLibrary.RegistrierungAdresse { Strasse = "Apfelweg", Hausnummer = "2", PLZ = "21635", Ort = "Jork" },
+                    contact = new IndependentClassLibrary.RegistrierungKontakt { Email = "emil@example.org" },
+                },
+            };
+            new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Teilnehmerregistrierungsdaten", OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(registrierung) }.Save();
+
+            using (var maske = new MITETOR.Booking.ProcessRegistration())
+            {
+                MitDialogen(() => Zeige(maske));
+                var liste = Feld<ColumnView>(maske, "gridView1");
+                DoppelKlickAufGrid(Feld<GridControl>(maske, "gridControl1"), Enumerable.Range(0, liste.RowCount).Single(i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == "eerntehelfer"));
+                var adressbuch = Feld<MITETOR.ParticipantsExtensions.CustomerListUserControl>(maske, "customerListUserControl1").gridViewTeilnehmerListe;
+                adressbuch.FocusedRowHandle = Enumerable.Range(0, adressbuch.RowCount).Single(i => ((tblTeilnehmer)adressbuch.GetRow(i)).TNID == firma.TNID);
+                MitDialogen(() => Klick(maske, "btnProcessAsEmployeeForSelectedAdressbookData"), DialogResult.Yes);
+            }
+
+            var mitarbeiter = new XPQuery<tblTeilnehmer>(start.AusDerDatenbank()).Single(t => t.UserName == "eerntehelfer");
+            Assert.Equal((firma.TNID, "geheim8"), (mitarbeiter.GroupIndex, mitarbeiter.Pwd));
+            var firmaImWeb = new XPQuery<tblTeilnehmer>(start.WebVerbindung.GetNewSession()).Single(t => t.repGuid == firma.repGuid);
+            Assert.Equal(("obstbau", "firmenpw"), (firmaImWeb.UserName, firmaImWeb.Pwd));
+        }
+
+        [Fact]
         public void AWebAccountRegistrationTakenAsANewEntryKeepsItsEMailAddressUnderEMail()
         {
             var registrierung = new IndependentClassLibrary.Registrierung
