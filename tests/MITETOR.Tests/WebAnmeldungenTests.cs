@@ -397,6 +397,36 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ARegistrationTakenOverIntoItsDuplicateWithoutBankAccountGivesHimTheRegistrationsAccount()
+        {
+            var kurs = BuchungTests.Kurs("Kajak", 6);
+            var person = new tblTeilnehmer(XpoDefault.Session) { Anrede = "Herr", Vorname = "Kurt", Nachname = "Kontolos", DisplayName = "Kontolos, Kurt", Birthday = new DateTime(1979, 6, 7), repGuid = streamHelper.getGuid() };
+            person.Save();
+            new tblAdresse(XpoDefault.Session) { Strasse = "Flussweg", Hausnummer = "4", PLZ = "94032", Ort = "Passau", RefToTblTeilnehmerAd = person }.Save();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            var formular = new tblAnmeldeformular(start.WebVerbindung.GetNewSession())
+            {
+                Anrede = "Herr", Vorname = "Kurt", Nachname = "Kontolos", Strasse = "Flussweg", Hausnummer = "4", PLZ = "94032", Ort = "Passau", Wohnort = "Passau",
+                Email = "kurt@example.org", IBAN = "DE89370400440532013000", Konto = "532013000", Blz = "37040044", KontoInhaber = "Kurt Kontolos",
+                AGB = true, GuidKurs = kurs.GuidKursID.ToString(), Kursnummer = kurs.Kursnummer, DisplayedKursName = kurs.Kursname, Geburtsdatum = new DateTime(1979, 6, 7),
+            };
+            formular.Save();
+
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            {
+                var eingang = Feld<MITETOR.Booking.WebAnmeldungBuchenNewInterface>(Webanmeldungen(fenster), "webAnmeldungBuchenNewInterfaceNeu");
+                var liste = Feld<ColumnView>(eingang, "gridAnmeldungen");
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "dGVAnmeldungen"), Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID)));
+                var doubletten = Feld<ColumnView>(eingang, "gridViewTeilnehmerDoubletten");
+                doubletten.FocusedRowHandle = Enumerable.Range(0, doubletten.RowCount).Single(i => ((tblTeilnehmer)doubletten.GetRow(i)).TNID == person.TNID);
+                MitDialogen<MITETOR.helperForms.AnmeldungDoublettenProvider>(() => Klick(eingang, "btnCommitPersons"), d => KlickeKnopf(d, "Es ist diese Person (Daten übernehmen)"), DialogResult.Yes);
+            }
+
+            var konto = new XPQuery<tblKonto>(start.AusDerDatenbank()).Single(k => k.RefTotblTeilnehmerKTO.TNID == person.TNID);
+            Assert.Equal(("DE89370400440532013000", "Kurt Kontolos", true), (konto.IBANCode, konto.KontoInhaber, !string.IsNullOrEmpty(konto.SEPAMandatsReferenz)));
+        }
+
+        [Fact]
         public void AnOrderOfANewCustomerIsOpenedFromTheInboxAndItsInvoiceReceiverIsCreatedAsContact()
         {
             var kurs = BuchungTests.Kurs("Segeln", 8);
