@@ -26,21 +26,29 @@ namespace MITETOR.Tests
 
         /// <summary>
         /// The installation's payment methods as the settings screen stores them ("Paymentmethods",
-        /// binary); removed again when the job is done.
+        /// binary), in place of those stored before until the job is done.
         /// </summary>
         internal static void MitZahlverfahren(KursOrganizer.PaymentMethodList zahlverfahren, Action job)
         {
             var ablage = new System.IO.MemoryStream();
             new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ablage, zahlverfahren);
-            var eintrag = new XPQuery<centralStorageEngine>(XpoDefault.Session).Any(c => c.DocName == "Paymentmethods") ? null : new centralStorageEngine(XpoDefault.Session) { DocName = "Paymentmethods", doc = ablage.ToArray() };
-            eintrag?.Save();
+            var eintrag = new XPQuery<centralStorageEngine>(XpoDefault.Session).FirstOrDefault(c => c.DocName == "Paymentmethods") ?? new centralStorageEngine(XpoDefault.Session) { DocName = "Paymentmethods" };
+            var vorher = eintrag.doc;
+            eintrag.doc = ablage.ToArray();
+            eintrag.Save();
             try
             {
                 job();
             }
             finally
             {
-                eintrag?.Delete();
+                if (vorher == null)
+                    eintrag.Delete();
+                else
+                {
+                    eintrag.doc = vorher;
+                    eintrag.Save();
+                }
             }
         }
 
