@@ -560,7 +560,7 @@ namespace MITETOR
                     {
                         System.IO.MemoryStream memoryStreamLocal = new System.IO.MemoryStream(cSEeco.doc) { Position = 0 };
                         bformatter = new BinaryFormatter();
-                        bformatter.Binder = new ExcludedClientsBinder();
+                        bformatter.Binder = new ProgramTypesBinder();
 
                         myWSEClients = ((WebShopExcludedClients)bformatter.Deserialize(memoryStreamLocal));
                         memoryStreamLocal.Close();
@@ -738,7 +738,8 @@ namespace MITETOR
 
         }
 
-        private sealed class ExcludedClientsBinder : SerializationBinder
+        /// <summary>Lets stored settings bring only the program's own types and plain values and collections.</summary>
+        internal sealed class ProgramTypesBinder : SerializationBinder
         {
             public override Type BindToType(string assemblyName, string typeName)
             {

@@ -49,7 +49,7 @@ namespace MITETOR.Booking
                 {
                     ms.Position = 0;
                     bformatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                    bformatter.Binder = new RabattkartenQuickMenueBinder();
+                    bformatter.Binder = new MainFrm.ProgramTypesBinder();
                     RabattkartenQuickMenue = (KursOrganizer.CRabattkartenQuickMenue)bformatter.Deserialize(ms);
                     ms.Close();
                     ms.Dispose();
@@ -152,25 +152,6 @@ namespace MITETOR.Booking
         }
 
 
-
-        private sealed class RabattkartenQuickMenueBinder : System.Runtime.Serialization.SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                Type t = Type.GetType(typeName + ", " + assemblyName, false);
-                if (t == null || !istErlaubt(t)) throw new System.Runtime.Serialization.SerializationException("Typ nicht zulässig: " + typeName);
-                return t;
-            }
-
-            private static bool istErlaubt(Type t)
-            {
-                if (t.IsArray) return istErlaubt(t.GetElementType());
-                if (t.IsGenericType && !t.GetGenericArguments().All(istErlaubt)) return false;
-                if (t.Assembly == typeof(KursOrganizer.CRabattkartenQuickMenue).Assembly) return true;
-                if (t.Assembly != typeof(object).Assembly) return false;
-                return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid) || t == typeof(TimeSpan) || t.Namespace == "System.Collections.Generic";
-            }
-        }
 
         private void loadFromWebResource()
         {
