@@ -548,27 +548,16 @@ namespace MITETOR.Tests
             };
             var korb = new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Kanu " + kurs.Kursnummer, KnownUserID = mutter.repGuid, isProcessed = true, AGBAccepted = true, OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(bestellung) };
             korb.Save();
-            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
-            var vorher = eigenschaften.WebDatenInterface;
-            eigenschaften.WebDatenInterface = KursOrganizer.CProperties.webInterface.MoodleV2;
-            using (var fenster = new Form { Width = 1400, Height = 900 })
-            try
+            Oeffne(korb, warenkorb =>
             {
-                var eingang = Webanmeldungen(fenster);
-                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "gridControl1"), Notizen(Feld<ColumnView>(eingang, "gridView1")).IndexOf(korb.OrderNote)));
-                var warenkorb = Feld<MITETOR.Booking.BookingFormShoppingBasket>(eingang, "bookingFormShoppingBasket2");
                 KlickeZeile(Feld<GridControl>(warenkorb, "gridControlOrderItems"), 0);
                 MitDialogen(() => Klick(warenkorb, "btnBookBatch"), DialogResult.No);
+            });
 
-                Session db = start.AusDerDatenbank();
-                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == kind.TNID);
-                Assert.Equal((kurs.GuidKursID, mutter.TNID), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.Besteller.TNID));
-                Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == kind.TNID && t.Teilnehmer));
-            }
-            finally
-            {
-                eigenschaften.WebDatenInterface = vorher;
-            }
+            Session db = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == kind.TNID);
+            Assert.Equal((kurs.GuidKursID, mutter.TNID), (vertrag.GuidIDFromCourse.GuidKursID, vertrag.Besteller.TNID));
+            Assert.Equal(2, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == kind.TNID && t.Teilnehmer));
         }
 
         [Fact]
