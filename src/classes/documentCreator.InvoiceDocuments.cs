@@ -686,6 +686,7 @@ namespace MITETOR.classes
                                             }
 
                                             IFormatter formatter1 = new BinaryFormatter();
+                                            if (doc1EMailSend != null)
                                             using (MemoryStream decompressMem1 = new MemoryStream(doc1EMailSend.doc))
                                             {
 
@@ -744,6 +745,7 @@ namespace MITETOR.classes
                                             }
 
                                             IFormatter formatter1 = new BinaryFormatter();
+                                            if (doc1EMailSend != null)
                                             using (MemoryStream decompressMem1 = new MemoryStream(doc1EMailSend.doc))
                                             {
 
@@ -801,6 +803,7 @@ namespace MITETOR.classes
                                             }
 
                                             IFormatter formatter1 = new BinaryFormatter();
+                                            if (doc1EMailSend != null)
                                             using (MemoryStream decompressMem1 = new MemoryStream(doc1EMailSend.doc))
                                             {
 
@@ -858,6 +861,7 @@ namespace MITETOR.classes
                                             }
 
                                             IFormatter formatter1 = new BinaryFormatter();
+                                            if (doc1EMailSend != null)
                                             using (MemoryStream decompressMem1 = new MemoryStream(doc1EMailSend.doc))
                                             {
 
