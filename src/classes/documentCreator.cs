@@ -159,6 +159,7 @@ namespace MITETOR.classes
                         switch (formular)
                         {
                             case Rechnungsformular.zertifikat:
+                            case Rechnungsformular.reglog_bestätigung:
                                 versand.docID = tarif.CertificateDocID;
                                 break;
                         }
@@ -478,6 +479,7 @@ namespace MITETOR.classes
             if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
 
             int cnt = lstTeli.Count;
+            if (!string.IsNullOrEmpty(defAnmeldeformular))
             switch (formular)
             {
                 case Rechnungsformular.zertifikat:
