@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Security.Policy;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Data.SqlClient;
 
@@ -148,6 +149,38 @@ namespace MITETOR.Word
     public class fonthelper
     {
         public static FormatStyles styles;
+
+        private sealed class FormatBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                if (t == null || !IsAllowed(t))
+                    throw new SerializationException("Unerwarteter Typ: " + typeName);
+                return t;
+            }
+
+            private static bool IsAllowed(Type t)
+            {
+                if (t.IsArray)
+                    return IsAllowed(t.GetElementType());
+                if (t.IsGenericType)
+                {
+                    Type def = t.GetGenericTypeDefinition();
+                    if (def != typeof(List<>) && def != typeof(Nullable<>))
+                        return false;
+                    foreach (Type a in t.GetGenericArguments())
+                        if (!IsAllowed(a))
+                            return false;
+                    return true;
+                }
+                return t.IsPrimitive || t == typeof(string) || t == typeof(FormatStyles) || t == typeof(FormatPainterStyle)
+                    || t == typeof(Color) || t == typeof(System.Drawing.KnownColor)
+                    || t == typeof(DevExpress.XtraRichEdit.API.Native.StrikeoutType)
+                    || t == typeof(DevExpress.XtraRichEdit.API.Native.UnderlineType);
+            }
+        }
+
         public static List<FormatPainterStyle> getAllFormats(Session ses)
         {
             centralStorageEngine lookUp = ses.FindObject<centralStorageEngine>(new DevExpress.Data.Filtering.BinaryOperator("DocName", "fonts"));
@@ -162,6 +195,7 @@ namespace MITETOR.Word
                 ms.Position = 0;
 
                 BinaryFormatter Deserializer = new BinaryFormatter();
+                Deserializer.Binder = new FormatBinder();
                 FormatStyles formats = (FormatStyles)Deserializer.Deserialize(ms);
 
                 liste = formats.knownFormats;
