@@ -59,7 +59,7 @@ namespace dorraRex.Localizer {
                 // a pattern, with each separated by "|", so the total count of "|" must be odd.
                 // For example, "A|*.a|B|*.b" has three. If a label or a pattern is removed, the
                 // dialog raises an ArgumentException when the filter is assigned.
-                case (StringId)31: return "صورة نقطية (*.bmp) الملفات | *. bmp| تنسيق تبادل الرسومات (*.gif) | *. gif| تنسيق تبادل ملف JPEG (*.jpg) | *. jpg| تنسيق رسومات الشبكة للأجهزة المحمولة (*.png) | *.png";
+                case (StringId)31: return "صورة نقطية (*.bmp) الملفات | *.bmp| تنسيق تبادل الرسومات (*.gif) | *.gif| تنسيق تبادل ملف JPEG (*.jpg) | *.jpg| تنسيق رسومات الشبكة للأجهزة المحمولة (*.png) | *.png";
                 case (StringId)32: return "فتح";
                 case (StringId)33: return "حفظ باسم";
                 case (StringId)34: return "تنسيق صورة خاطئة";
@@ -324,7 +324,7 @@ namespace dorraRex.Localizer {
                 // item {0:yyyy}, which formats a date argument as a four-digit year. For example,
                 // a date in year 2024 gives "2024". Custom DateTime format specifiers are
                 // case-sensitive, so changing "yyyy" changes the output.
-                case (StringId)282: return "إظهار all| إظهار Empty| تصفية بواسطة محددة تاريخ: |Beyond||| Week| القادم Today| هذا week| هذا month| Earlier| {0:yyyy}، {0: ش ش ش ش}";
+                case (StringId)282: return "إظهار all| إظهار Empty| تصفية بواسطة محددة تاريخ: |Beyond||| Week| القادم Today| هذا week| هذا month| Earlier| {0:yyyy}، {0:MMMM}";
                 // Shown as a group heading in the expression editor, together with the
                 // date-and-time constant and operator headings just above it.
                 case (StringId)283: return "الوظائف";
@@ -348,7 +348,7 @@ namespace dorraRex.Localizer {
                 case (StringId)301: return "قائمة الحقول ({0})";
                 // File-dialog filter with two label/pattern pairs, so it contains three "|". The
                 // second pair uses "*.*", which matches any file name.
-                case (StringId)302: return "ملفات XML (*.xml) | *. xml| جميع files| *. *";
+                case (StringId)302: return "ملفات XML (*.xml) | *.xml| جميع files| *.*";
                 // A filter with a single label/pattern pair needs exactly one "|".
                 case (StringId)303: return "ملفات XML (*.xml) | *.xml";
                 case (StringId)304: return "استعادة التخطيط";
@@ -565,7 +565,7 @@ namespace dorraRex.Localizer {
                 case (StringId)565: return "لا يوجد حد";
                 case (StringId)566: return "الحدود الصلبة";
                 case (StringId)567: return "السياق";
-                case (StringId)568: return "اليمين إلى اليسار";
+                case (StringId)568: return "اليسار إلى اليمين";
                 case (StringId)569: return "اليمين إلى اليسار";
                 case (StringId)570: return "عرض رمز كل وفقا لهذه القواعد:";
                 case (StringId)571: return "عكس ترتيب الرموز";
