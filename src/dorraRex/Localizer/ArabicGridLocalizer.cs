@@ -83,10 +83,10 @@ namespace dorraRex.Localizer
 				// Composite format string; the grid fills {0} when it shows this prompt, so the
 				// placeholder has to stay in any replacement text.
 				case (GridStringId)28:
-					// The "{0:0. # #}" pattern is applied to the summary value by string.Format,
-					// so the spaces and the dot inside it are part of the number format, not just
+					// The "{0:0.##}" pattern is applied to the summary value by string.Format,
+					// so the dot and the "#" signs inside it are part of the number format, not just
 					// display text.
-					return "مجموع = {0:0. # #}";
+					return "مجموع = {0:0.##}";
 				case (GridStringId)29:
 					return "مين = {0}";
 				case (GridStringId)30:
@@ -96,7 +96,7 @@ namespace dorraRex.Localizer
 				case (GridStringId)31:
 					return "{0}";
 				case (GridStringId)32:
-					return "متوسط = {0:0. # #}";
+					return "متوسط = {0:0.##}";
 				case (GridStringId)33:
 					return "فرز تصاعدي";
 				case (GridStringId)34:
@@ -211,7 +211,7 @@ namespace dorraRex.Localizer
 				// determine which entry the grid reads for each slot, so adding or removing a
 				// semicolon moves every later entry.
 				case (GridStringId)88:
-					return "كبار السن؛ في الشهر الماضي؛ وفي وقت سابق من هذا الشهر؛ ثلاثة أسابيع؛ أسبوعين؛ في الأسبوع الماضي؛؛؛ أمس؛ اليوم؛ غدا؛؛؛ الأسبوع المقبل؛ بعد أسبوعين؛ ثلاثة أسابيع؛ في وقت لاحق من هذا الشهر؛ الشهر القادم؛ تتجاوز الشهر المقبل؛";
+					return "كبار السن; في الشهر الماضي; وفي وقت سابق من هذا الشهر; ثلاثة أسابيع; أسبوعين; في الأسبوع الماضي;;;;;;;; أمس; اليوم; غدا;;;;;;;; الأسبوع المقبل; بعد أسبوعين; ثلاثة أسابيع; في وقت لاحق من هذا الشهر; الشهر القادم; تتجاوز الشهر المقبل;";
 				case (GridStringId)89:
 					return "إعداد خيارات الطباعة المختلفة لطريقة العرض الحالية.";
 				case (GridStringId)90:
