@@ -415,7 +415,7 @@ namespace dorraRex.Localizer
                 case SchedulerStringId.Msg_InvalidInputFile: return "ملف الإدخال غير صالح";
 
                 case SchedulerStringId.Caption_RecurrenceTypeDaily: return "اليومية";
-                case SchedulerStringId.Caption_RecurrenceTypeWeekly: return "التنزيلات";
+                case SchedulerStringId.Caption_RecurrenceTypeWeekly: return "أسبوعياً";
                 case SchedulerStringId.Caption_RecurrenceTypeMonthly: return "الشهري";
                 case SchedulerStringId.Caption_RecurrenceTypeYearly: return "سنوياً";
                 case SchedulerStringId.Caption_RecurrenceTypeMinutely: return "دقة";
@@ -516,8 +516,8 @@ namespace dorraRex.Localizer
 
                 case SchedulerStringId.Caption_SnapToCellsAlways: return "دائماً";
                 case SchedulerStringId.Caption_SnapToCellsAuto: return "تلقائي";
-                case SchedulerStringId.Caption_SnapToCellsNever: return "ذوي";
-                case SchedulerStringId.Caption_SnapToCellsDisabled: return "ابدأ";
+                case SchedulerStringId.Caption_SnapToCellsNever: return "أبداً";
+                case SchedulerStringId.Caption_SnapToCellsDisabled: return "معطل";
 
                 case SchedulerStringId.MenuCmd_PrintPreview: return "معاينة قبل الطباعة &";
                 case SchedulerStringId.DescCmd_PrintPreview: return "معاينة وإجراء التغييرات على الصفحات قبل الطباعة.";
