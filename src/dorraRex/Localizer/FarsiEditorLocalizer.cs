@@ -55,10 +55,10 @@ namespace dorraRex.Localizer
                 case (StringId)29: return "ذخیره";
                 // Windows Forms file dialogs read this filter as alternating pairs split by '|': a
                 // display label, then a pattern list. The number of '|' separators must stay odd
-                // so that every label keeps its pattern. The spaces inside the patterns are passed
+                // so that every label keeps its pattern. The patterns are passed
                 // to the dialog as written.
-                case (StringId)30: return "فایل (*.bmp) بیت مپ | *. bmp| فرمت مبادله گرافیک (*.gif) | *. gif| فایل مبادله فرمت JPEG (*.jpg; *.jpeg) | *. jpg; *. jpeg| فایل های آیکون (*.ico) | *. ico| قابل حمل قالب کارت شبکه (*.png) | *. png| تمام فایل های تصویری | * .bmp; *.gif; *.jpg; *.jpeg; *.ico; *.png; *. tif| تمام فایل | *. *";
-                case (StringId)31: return "فایل (*.bmp) بیت مپ | *. bmp| فرمت مبادله گرافیک (*.gif) | *. gif| فایل مبادله فرمت JPEG (*.jpg) | *. jpg| فرمت گرافیکی قابل حمل شبکه (*.png) | * .png";
+                case (StringId)30: return "فایل (*.bmp) بیت مپ |*.bmp| فرمت مبادله گرافیک (*.gif) |*.gif| فایل مبادله فرمت JPEG (*.jpg; *.jpeg) |*.jpg;*.jpeg| فایل های آیکون (*.ico) |*.ico| قابل حمل قالب کارت شبکه (*.png) |*.png| تمام فایل های تصویری |*.bmp;*.gif;*.jpg;*.jpeg;*.ico;*.png;*.tif| تمام فایل |*.*";
+                case (StringId)31: return "فایل (*.bmp) بیت مپ |*.bmp| فرمت مبادله گرافیک (*.gif) |*.gif| فایل مبادله فرمت JPEG (*.jpg) |*.jpg| فرمت گرافیکی قابل حمل شبکه (*.png) |*.png";
                 case (StringId)32: return "باز";
                 case (StringId)33: return "ذخیره به عنوان";
                 case (StringId)34: return "فرمت تصویر اشتباه";
@@ -347,8 +347,8 @@ namespace dorraRex.Localizer
                 case (StringId)301: return "لیست زمینه ({0})";
                 // This is a dialog filter of two label and pattern pairs, three '|' separators in
                 // all. Dropping one would shift every label onto the wrong pattern.
-                case (StringId)302: return "فایل های XML (*.xml) | *. xml| تمام پرونده هاى مضمون| *. *";
-                case (StringId)303: return "فایل های XML (*.xml) | * .xml";
+                case (StringId)302: return "فایل های XML (*.xml) |*.xml| تمام پرونده هاى مضمون|*.*";
+                case (StringId)303: return "فایل های XML (*.xml) |*.xml";
                 case (StringId)304: return "طرح بازیابی";
                 case (StringId)305: return "ذخیره چیدمان";
                 case (StringId)306: return "زوم";
