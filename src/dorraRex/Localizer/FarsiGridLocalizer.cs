@@ -88,11 +88,11 @@ namespace dorraRex.Localizer
 					return "به طور متوسط";
 				case (GridStringId)27:
 					return "هیچ کدام";
-				// Summary footer formats use the placeholder's format section, so "{0:0. ##}" is
+				// Summary footer formats use the placeholder's format section, so "{0:0.##}" is
 				// applied as a custom numeric format to the aggregated value rather than shown as
 				// typed text.
 				case (GridStringId)28:
-					return "مجموع = {0:0. ##}";
+					return "مجموع = {0:0.##}";
 				case (GridStringId)29:
 					return "دقیقه = {0}";
 				case (GridStringId)30:
@@ -101,13 +101,13 @@ namespace dorraRex.Localizer
 				case (GridStringId)31:
 					return "{0}";
 				case (GridStringId)32:
-					return "میانگین = {0:0. ##}";
-				// Ids 33 and 34 return the same text, so both sort commands show identical wording
+					return "میانگین = {0:0.##}";
+				// Ids 33 and 34 are the ascending and descending sort commands
 				// in the column menu.
 				case (GridStringId)33:
 					return "مرتب سازی افزایشی";
 				case (GridStringId)34:
-					return "مرتب سازی افزایشی";
+					return "مرتب سازی کاهشی";
 				case (GridStringId)35:
 					return "نمایش این ستون";
 				case (GridStringId)36:
@@ -214,7 +214,7 @@ namespace dorraRex.Localizer
 				// stay to keep the later captions in their slots. Deleting or adding a separator
 				// shifts every caption after it.
 				case (GridStringId)88:
-					return "قدیمی تر; ماه گذشته; اوایل این ماه; سه هفته پیش؛ دو هفته پیش؛ هفته گذشته;; دیروز; امروز; فردا;; هفته آینده؛ دو هفته بعد؛ سه هفته بعد؛ بعد از این ماه; ماه آینده؛ پس از ماه بعد;";
+					return "قدیمی تر; ماه گذشته; اوایل این ماه; سه هفته پیش; دو هفته پیش; هفته گذشته;;;;;;;; دیروز; امروز; فردا;;;;;;;; هفته آینده; دو هفته بعد; سه هفته بعد; بعد از این ماه; ماه آینده; پس از ماه بعد;";
 				case (GridStringId)89:
 					return "تنظیم گزینه های چاپ مختلف برای نمای کنونی.";
 				case (GridStringId)90:
