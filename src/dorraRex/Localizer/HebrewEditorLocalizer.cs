@@ -410,7 +410,7 @@ namespace dorraRex.Localizer
                 case (StringId)30:
                     // A filter string like the ones above. It has seven display and pattern pairs,
                     // so it needs an even number of segments, 14.
-                    return "מפת סיביות קבצים (*.bmp) | *-bmp| Graphics Interchange Format (*.gif) | *-gif| תבנית הקובץ JPEG מחלף (*.jpg; *.jpeg) | *. jpg; *. jpeg| קבצי הסמלים (*.ico) | *-ico| רשת נייד גרפיקה בתבנית (*.png) | *-png| כל קבצי התמונות | *. bmp; *.gif; *.jpg; *.jpeg; *.ico; *.png; *. tif| כל הקבצים | * *";
+                    return "מפת סיביות קבצים (*.bmp) | *.bmp| Graphics Interchange Format (*.gif) | *.gif| תבנית הקובץ JPEG מחלף (*.jpg; *.jpeg) | *.jpg; *.jpeg| קבצי הסמלים (*.ico) | *.ico| רשת נייד גרפיקה בתבנית (*.png) | *.png| כל קבצי התמונות | *.bmp; *.gif; *.jpg; *.jpeg; *.ico; *.png; *.tif| כל הקבצים | *.*";
                 case (StringId)398:
                     return "סרגל נתונים ויולט";
                 case (StringId)204:
@@ -431,7 +431,7 @@ namespace dorraRex.Localizer
                     return "צהוב - ירוק";
                 case (StringId)31:
                     // A filter with four pairs, so eight segments separated by seven | characters.
-                    return "מפת סיביות קבצים (*.bmp) | *-bmp| Graphics Interchange Format (*.gif) | *-gif| תבנית הקובץ JPEG מחלף (*.jpg) | *-jpg| עיצוב גרפי רשת נייד (*.png) | *. png";
+                    return "מפת סיביות קבצים (*.bmp) | *.bmp| Graphics Interchange Format (*.gif) | *.gif| תבנית הקובץ JPEG מחלף (*.jpg) | *.jpg| עיצוב גרפי רשת נייד (*.png) | *.png";
                 case (StringId)399:
                     return "סרגל נתונים פטל";
                 case (StringId)111:
@@ -756,7 +756,7 @@ namespace dorraRex.Localizer
                 case (StringId)148:
                     return "*";
                 case (StringId)282:
-                    return "להראות all| להראות Empty| סנן לפי תאריך ספציפי: |Beyond||| Week| הבא Today| Week| הזה Month| הזה Earlier| {0:yyyy}, {0: ממממ}";
+                    return "להראות all| להראות Empty| סנן לפי תאריך ספציפי: |Beyond||| Week| הבא Today| Week| הזה Month| הזה Earlier| {0:yyyy}, {0:MMMM}";
                 case (StringId)69:
                     return "& אין";
                 case (StringId)475:
@@ -800,7 +800,7 @@ namespace dorraRex.Localizer
                 case (StringId)490:
                     return "עיצוב תאים הנמצאים BETWEEN";
                 case (StringId)302:
-                    return "קבצי XML (*. xml) | *-xml| כל files| * *";
+                    return "קבצי XML (*.xml) | *.xml| כל files| *.*";
                 case (StringId)551:
                     return "ערך:";
                 case (StringId)283:
@@ -826,7 +826,7 @@ namespace dorraRex.Localizer
                 case (StringId)491:
                     return "עיצוב תאים הנמצאים שווה ל";
                 case (StringId)303:
-                    return "קבצי XML (*. xml) | *. xml";
+                    return "קבצי XML (*.xml) | *.xml";
                 case (StringId)456:
                     return "3 משולשים";
                 case (StringId)151:
