@@ -89,7 +89,7 @@ namespace dorraRex.Localizer
                     // colon is a custom numeric format applied to the value. Unbalanced braces
                     // anywhere in a format string make string.Format throw FormatException when
                     // the text is displayed.
-                    return "סכום = {0:0. # #}";
+                    return "סכום = {0:0.##}";
                 case (GridStringId)29:
                     return "MIN = {0}";
                 case (GridStringId)30:
@@ -98,7 +98,7 @@ namespace dorraRex.Localizer
                     // Only the value is shown for this id, with no label around it.
                     return "{0}";
                 case (GridStringId)32:
-                    return "AVG = {0:0. # #}";
+                    return "AVG = {0:0.##}";
                 case (GridStringId)33:
                     return "מיין בסדר עולה";
                 case (GridStringId)34:
@@ -210,7 +210,7 @@ namespace dorraRex.Localizer
                     // Entries are separated by semicolons, and some entries are empty, as in ";;".
                     // Keep every separator in place when editing, so that each entry keeps its
                     // position in the list and the number of entries does not change.
-                    return "מבוגר; בחודש שעבר; מוקדם יותר החודש; 3 שבועות; שבועיים; בשבוע שעבר;; אתמול; כיום; . מחר;; בשבוע הבא; שבועיים משם; בעוד שלושה שבועות; מאוחר יותר החודש; בחודש הבא; מעבר בחודש הבא;";
+                    return "מבוגר; בחודש שעבר; מוקדם יותר החודש; 3 שבועות; שבועיים; בשבוע שעבר;;;;;;;; אתמול; כיום; . מחר;;;;;;;; בשבוע הבא; שבועיים משם; בעוד שלושה שבועות; מאוחר יותר החודש; בחודש הבא; מעבר בחודש הבא;";
                 case (GridStringId)89:
                     return "להגדיר אפשרויות הדפסה שונות עבור התצוגה הנוכחית.";
                 case (GridStringId)90:
