@@ -213,8 +213,8 @@ namespace MITETOR
             }
 
             var items = new List<K3Daten.tblKursPool>();
-            // The "as" cast gives null for rows that are not tblKursPool.
-            items.AddRange(SelectedCourses.Select(x => x as K3Daten.tblKursPool));
+            // The "as" cast gives null for rows that are not tblKursPool; those are left out.
+            items.AddRange(SelectedCourses.Select(x => x as K3Daten.tblKursPool).Where(x => x != null));
             using (var helperForm = new MITETOR.helperForms.KursStoreParticipantsNumberEdit(items))
                 helperForm.ShowDialog();
         }
@@ -229,7 +229,7 @@ namespace MITETOR
             }
 
             var items = new List<K3Daten.tblKursPool>();
-            items.AddRange(SelectedCourses.Select(x => x as K3Daten.tblKursPool));
+            items.AddRange(SelectedCourses.Select(x => x as K3Daten.tblKursPool).Where(x => x != null));
             // This variant also passes locationCollection, so the editor can work per location.
             using (var helperForm = new helperForms.KursStoreParticipantsNumberEdit(items, locationCollection))
                 helperForm.ShowDialog();
@@ -245,7 +245,7 @@ namespace MITETOR
             }
 
             var items = new List<K3Daten.tblKursPool>();
-            items.AddRange(SelectedCourses.Select(x => x as K3Daten.tblKursPool));
+            items.AddRange(SelectedCourses.Select(x => x as K3Daten.tblKursPool).Where(x => x != null));
 
             var shadowItems = new List<K3Daten.tblKursPool>();
             // The shadow items that belong to each selected course are looked up in that course's
@@ -287,6 +287,7 @@ namespace MITETOR
         {
             // A null id or the empty Guid string means no spreadsheet exists yet. In that case an
             // empty viewer opens, and its document id is stored if one was created.
+            if (selectedKursPoolItem == null) return;
             if (selectedKursPoolItem.ExcelDocID == null || selectedKursPoolItem.ExcelDocID == Guid.Empty.ToString())
             {
                 using (var excelViewer = new K3Excel.ExcelViewer(System.IO.Stream.Null, (K3Daten.centralGeneratedDocuments)null, true, true))
