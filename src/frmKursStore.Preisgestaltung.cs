@@ -582,7 +582,7 @@ namespace MITETOR {
             // 
             this.repositoryItemTextEdit3.AutoHeight = false;
             this.repositoryItemTextEdit3.Mask.EditMask = "\\d{4,6}";
-            this.repositoryItemTextEdit3.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryItemTextEdit3.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.repositoryItemTextEdit3.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryItemTextEdit3.MaxLength = 6;
             this.repositoryItemTextEdit3.Name = "repositoryItemTextEdit3";
