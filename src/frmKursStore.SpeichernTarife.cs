@@ -277,7 +277,7 @@ namespace MITETOR
                                 }
                             }
                             else
-                                selectedKursPoolItem = k.MaxBy(x => x.validFromDate);
+                                selectedKursPoolItem = k.MaxBy(x => x.validFromDate) ?? selectedKursPoolItem;
                         }
                     }
                     else
@@ -400,7 +400,7 @@ namespace MITETOR
                     try
                     {
                         tblNMKurseTarife po = new tblNMKurseTarife(uow);
-                        tblKursPool curKP = (tblKursPool)this.gridKursStore.GetRow(this.gridKursStore.FocusedRowHandle);
+                        tblKursPool curKP = this.selectedKursPoolItem;
                         tblMitgliedschaft curM = (tblMitgliedschaft)lstAbrechnung.SelectedItem;
                         po.RefIDToTarif = curM;
                         po.RefToKursPool = curKP;
