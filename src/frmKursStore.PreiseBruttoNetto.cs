@@ -269,8 +269,8 @@ namespace MITETOR
                     {
                         streamHelper.setReplikationsEintraege(K3Daten.replikationsStatus.propClass.KURSGRUNDLAGEN, K3Daten.replikationsStatus.repStatus.delete, _item.repGuid);              // (kursgrundlagen)
                     }
-                    // Any failure on commit is reported as "already in use", for example a
-                    // reference the checks above did not cover.
+                    // A failure on commit is reported as "already in use" together with the error
+                    // text, for example a reference the checks above did not cover.
                     try
                     {
                         _item.Delete();
@@ -278,9 +278,11 @@ namespace MITETOR
                         xpKursPool.Remove(_item);
                         xpKursPool.DeleteObjectOnRemove = false;
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        XtraMessageBox.Show(this, TLS_Kursgrundlageschonbenutzt);
+                        uow.DropChanges();
+                        xpKursPool.DeleteObjectOnRemove = false;
+                        XtraMessageBox.Show(this, TLS_Kursgrundlageschonbenutzt + Environment.NewLine + ex.Message);
                     }
                 }
             }
