@@ -518,8 +518,9 @@ namespace MITETOR
 
         private void einfügenDerDatenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Pasting before anything has been copied leaves locationCollectionForCopy null and
-            // throws here.
+            // Pasting before anything has been copied leaves locationCollectionForCopy null, so
+            // nothing is pasted.
+            if (locationCollectionForCopy == null) return;
             this.dGVAbweichendeTNs.DataSource = locationCollectionForCopy.ClientConfiguration;
             locationCollection = locationCollectionForCopy;
         }
