@@ -112,6 +112,7 @@ namespace MITETOR
                 // The rename is detected before KursBezeichung is overwritten further down. The
                 // old name is kept because the later replacement in scheduled courses searches for
                 // exactly this text.
+                var KursgruppeBisher = poolItem.Kursgruppe;
                 if ((newItem == false) && (poolItem.KursBezeichung != txtKursname.Text))
                 {
                     WiederholungGeaendert = true;
@@ -285,9 +286,9 @@ namespace MITETOR
                 }
 
                 if (languageChoise.useMultiLanguageSupport == false)
-                    if (cboKursGruppe.Text != poolItem.Kursgruppe)
+                    if (cboKursGruppe.Text != (KursgruppeBisher ?? "") && centralTempDataStore.Instance().courses != null)
                     {
-                        var oldString = poolItem.Kursgruppe;
+                        var oldString = KursgruppeBisher;
                         foreach (var course in centralTempDataStore.Instance().courses)
                             if (course.CourseGrouping == oldString)
                                 course.Reload();
@@ -350,8 +351,8 @@ namespace MITETOR
                     }
 
                     // When several organizer addresses are enabled and none is chosen, the user
-                    // decides. Yes saves the template without a link. No deletes the item and ends
-                    // the save.
+                    // decides. Yes saves the template without a link. No ends the save and deletes
+                    // the item only when it is new.
                     if (PropertiesClass.BWLMandantenVeranstalterAdressen ==
                         CProperties.mehrerVeranstalterAdressen.pEnabled)
                         if (leVeranstalter.EditValue == null)
@@ -363,8 +364,11 @@ namespace MITETOR
                             }
                             else
                             {
-                                poolItem.Delete();
-                                poolItem = new tblKursPool(uow);
+                                if (newItem)
+                                {
+                                    poolItem.Delete();
+                                    poolItem = new tblKursPool(uow);
+                                }
                                 return false;
                             }
                         }
