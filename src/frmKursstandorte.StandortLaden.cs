@@ -70,9 +70,9 @@ namespace MITETOR
             {
                 dt.Columns.Add("day", typeof(string));
                 DataColumn col1 = new DataColumn("start1", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col2 = new DataColumn("end1", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col3 = new DataColumn("start2", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col4 = new DataColumn("end2", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col2 = new DataColumn("end1", typeof(DateTime)); col2.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col3 = new DataColumn("start2", typeof(DateTime)); col3.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col4 = new DataColumn("end2", typeof(DateTime)); col4.DateTimeMode = DataSetDateTime.Utc;
                 dt.Columns.Add(col1);
                 dt.Columns.Add(col2);
                 dt.Columns.Add(col3);
@@ -147,9 +147,9 @@ namespace MITETOR
             {
                 dt.Columns.Add("day", typeof(string));
                 DataColumn col1 = new DataColumn("start1", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col2 = new DataColumn("end1", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col3 = new DataColumn("start2", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col4 = new DataColumn("end2", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col2 = new DataColumn("end1", typeof(DateTime)); col2.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col3 = new DataColumn("start2", typeof(DateTime)); col3.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col4 = new DataColumn("end2", typeof(DateTime)); col4.DateTimeMode = DataSetDateTime.Utc;
                 dt.Columns.Add(col1);
                 dt.Columns.Add(col2);
                 dt.Columns.Add(col3);
@@ -462,9 +462,9 @@ namespace MITETOR
             {
                 dt.Columns.Add("day", typeof(string));
                 DataColumn col1 = new DataColumn("start1", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col2 = new DataColumn("end1", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col3 = new DataColumn("start2", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
-                DataColumn col4 = new DataColumn("end2", typeof(DateTime)); col1.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col2 = new DataColumn("end1", typeof(DateTime)); col2.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col3 = new DataColumn("start2", typeof(DateTime)); col3.DateTimeMode = DataSetDateTime.Utc;
+                DataColumn col4 = new DataColumn("end2", typeof(DateTime)); col4.DateTimeMode = DataSetDateTime.Utc;
                 dt.Columns.Add(col1);
                 dt.Columns.Add(col2);
                 dt.Columns.Add(col3);
