@@ -369,7 +369,7 @@ namespace MITETOR
             // 
             this.repositoryItemTextEdit9.AutoHeight = false;
             this.repositoryItemTextEdit9.Mask.EditMask = "\\d{4,6}";
-            this.repositoryItemTextEdit9.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryItemTextEdit9.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.repositoryItemTextEdit9.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryItemTextEdit9.MaxLength = 6;
             this.repositoryItemTextEdit9.Name = "repositoryItemTextEdit9";
