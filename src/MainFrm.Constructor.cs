@@ -1107,7 +1107,7 @@ namespace MITETOR
 
                 if (fStandard.Exists)
                 {
-                    using (Stream stream = File.Open(fileAddressStandard, FileMode.Open))
+                    using (Stream stream = File.Open(fileAddressStandard, FileMode.Open, FileAccess.Read))
                     {
                         bformatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                         BuchhaltungsschnittstellenPersistentConfiguration.CommonKontenrahmen = (KursOrganizer.CKontenRahmen)bformatter.Deserialize(stream);

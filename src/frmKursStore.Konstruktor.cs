@@ -89,7 +89,7 @@ namespace MITETOR
             if (fileInfoKontenrahmen.Exists)
             {
                 // Laden des Kontenrahmen-Objektes:
-                using (Stream streamRead = System.IO.File.Open(fileKontenrahmen, FileMode.Open))
+                using (Stream streamRead = System.IO.File.Open(fileKontenrahmen, FileMode.Open, FileAccess.Read))
                 {
                     // The file must hold a serialized CKontenRahmen; any other content makes the
                     // cast or Deserialize throw, and nothing here catches it.

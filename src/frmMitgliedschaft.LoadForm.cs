@@ -74,7 +74,7 @@ namespace MITETOR
             FileInfo fiKontenrahmen = new FileInfo(fileKontenrahmen);
             if (fiKontenrahmen.Exists)
             {
-                using (Stream fs = File.Open(fileKontenrahmen, FileMode.Open))
+                using (Stream fs = File.Open(fileKontenrahmen, FileMode.Open, FileAccess.Read))
                 {
                     // The stored chart is read with binary deserialization, so the file must match
                     // the current layout of CKontenRahmen or the constructor throws.
@@ -424,6 +424,7 @@ namespace MITETOR
             // The focused row is reloaded from the database before the fields are filled, so
             // values changed elsewhere since the grid was loaded are picked up.
             tblMitgliedschaft mi = (tblMitgliedschaft)gridMitgliedschaften.GetRow(gridMitgliedschaften.FocusedRowHandle);
+            if (mi == null) return;
             mi.Reload();
 
             // internes Mitglied werden

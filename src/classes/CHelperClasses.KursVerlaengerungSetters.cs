@@ -690,7 +690,7 @@ namespace MITETOR.classes
             if (info.Exists)
             {
 
-                using (Stream stream = File.Open(file, FileMode.Open))
+                using (Stream stream = File.Open(file, FileMode.Open, FileAccess.Read))
                 {
                     var bformatter = new BinaryFormatter();
                     result = (CKontenRahmen)bformatter.Deserialize(stream);
