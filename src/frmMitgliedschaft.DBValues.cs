@@ -420,8 +420,7 @@ namespace MITETOR
 
         /// <summary>
         /// Unchecks every target group, then checks the items whose text equals an entry in the
-        /// list. The outer loop stops at Count - 1, so the last list entry is never compared, and
-        /// an empty list never enters the loop.
+        /// list. An empty list never enters the outer loop.
         /// </summary>
         private void setZielgruppenValues(List<string> _list)
         {
@@ -430,7 +429,7 @@ namespace MITETOR
                 this.chklstZielgruppen.Items[i].CheckState = System.Windows.Forms.CheckState.Unchecked;
             }
 
-            for (int i = 0; i < (_list.Count - 1); i++)
+            for (int i = 0; i < _list.Count; i++)
             {
                 for (int k = 0; k < this.chklstZielgruppen.Items.Count; k++)
                 {
