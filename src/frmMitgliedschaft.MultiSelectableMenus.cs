@@ -501,8 +501,8 @@ namespace MITETOR
 
         /// <summary>
         /// Replaces the old VAT value with the new one on every selected tariff and saves each row
-        /// on its own. An exception stops the loop silently, so rows before the failing one stay
-        /// changed.
+        /// on its own. An exception stops the loop and is shown to the user, so rows before the
+        /// failing one stay changed.
         /// </summary>
         private void vATChangerToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -522,7 +522,7 @@ namespace MITETOR
                                 mitglied.Save();
                             }
                         }
-                        catch(Exception) { }
+                        catch(Exception ex) { XtraMessageBox.Show(this, ex.Message); }
                     }
                 }
             }
