@@ -24,7 +24,7 @@ namespace MITETOR
             {
 
                 // The picker proposes today plus three days as the end date.
-                var frmEnddatum = DevExpress.XtraEditors.XtraInputBox.Show<DateTime>(new DevExpress.XtraEditors.XtraInputBoxArgs
+                var eingabeEnddatum = DevExpress.XtraEditors.XtraInputBox.Show<DateTime>(new DevExpress.XtraEditors.XtraInputBoxArgs
                 {
                     Caption = "Enddatum",
                     Prompt = "Datum eingeben",
@@ -34,7 +34,12 @@ namespace MITETOR
                         Properties = { CalendarView = DevExpress.XtraEditors.Repository.CalendarView.TouchUI, Mask = { EditMask = "MMMM d, yyyy" } }
                     },
                     DefaultResponse = DateTime.Now.Date.AddDays(3),
-                }).Value; ;
+                });
+                if (eingabeEnddatum == null)
+                {
+                    return;
+                }
+                var frmEnddatum = eingabeEnddatum.Value;
 
                 var uow = dbconnect.GetNewUnitOfWork();
                 var xpQuery = new XPQuery<tblTarifeTeilnehmer>(uow);
