@@ -342,7 +342,7 @@ namespace MITETOR {
             // 
             this.repositoryItemTextEdit6.AutoHeight = false;
             this.repositoryItemTextEdit6.Mask.EditMask = "\\d{4,6}";
-            this.repositoryItemTextEdit6.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryItemTextEdit6.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.repositoryItemTextEdit6.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryItemTextEdit6.MaxLength = 6;
             this.repositoryItemTextEdit6.Name = "repositoryItemTextEdit6";
