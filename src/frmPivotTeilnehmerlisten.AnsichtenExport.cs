@@ -144,11 +144,11 @@ namespace MITETOR {
             if (listBoxControl1.SelectedItem == null) return;
             string name = listBoxControl1.SelectedItem.ToString();
             this.Cursor = Cursors.WaitCursor;
-            // Matching uses Contains, so every stored document whose name includes the selected
-            // text is restored in turn, and the last one applied wins.
+            // Matching compares the listed name exactly, so only the stored document whose bare
+            // name equals the selected text is restored.
             foreach (centralStorageEngine ce in cent)
             {
-                if (ce.DocName.Contains(name))
+                if (ce.DocName.Replace(ce.docExt, "") == name)
                 {
                     // GetBuffer's byte array is handed back to RestoreLayoutFromStream, so saving
                     // and loading must both use the stream format, not the XML file.
@@ -251,7 +251,7 @@ namespace MITETOR {
             this.Cursor = Cursors.WaitCursor;
             foreach (centralStorageEngine ce in centRabatt)
             {
-                if (ce.DocName.Contains(name))
+                if (ce.DocName.Replace(ce.docExt, "") == name)
                 {
                     using (MemoryStream ms = new MemoryStream(ce.doc))
                     {
@@ -468,7 +468,7 @@ namespace MITETOR {
             string name = lstAuslastungAnsichten.SelectedItem.ToString();
             foreach (centralStorageEngine ce in centAuslastung)
             {
-                if (ce.DocName.Contains(name))
+                if (ce.DocName.Replace(ce.docExt, "") == name)
                 {
                     using (MemoryStream ms = new MemoryStream(ce.doc))
                     {
