@@ -92,7 +92,14 @@ namespace MITETOR
             // The unit of work is shared by the form and created by whichever of Load or setTNIDs
             // runs first.
             if (uow == null) uow = K3Daten.globaleWerte.Instance().dbConnect.GetNewUnitOfWork();
-            getBalance();
+            try
+            {
+                getBalance();
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show("Error: " + ex.Message);
+            }
         }
         /// <summary>
         /// Appends one row per participant whose TNID is in IDList. Rows are preselected. Existing
@@ -136,11 +143,11 @@ namespace MITETOR
                         // "+", is then stripped and the configured international prefix is
                         // prepended. Example: "+41 79 123 45 67" becomes "0 79 123 45 67", then "
                         // 79 123 45 67", then that prefix plus the rest.
-                        if (myNumber.StartsWith("+0041").Equals(true)) myNumber = myNumber.Replace("+0041", "0");
-                        if (myNumber.StartsWith("+041").Equals(true)) myNumber = myNumber.Replace("+041", "0");
-                        if (myNumber.StartsWith("0041").Equals(true)) myNumber = myNumber.Replace("0041", "0");
-                        if (myNumber.StartsWith("041").Equals(true)) myNumber = myNumber.Replace("041", "0");
-                        if (myNumber.StartsWith("+41").Equals(true)) myNumber = myNumber.Replace("+41", "0");
+                        if (myNumber.StartsWith("+0041").Equals(true)) myNumber = "0" + myNumber.Substring(5);
+                        if (myNumber.StartsWith("+041").Equals(true)) myNumber = "0" + myNumber.Substring(4);
+                        if (myNumber.StartsWith("0041").Equals(true)) myNumber = "0" + myNumber.Substring(4);
+                        if (myNumber.StartsWith("041").Equals(true)) myNumber = "0" + myNumber.Substring(3);
+                        if (myNumber.StartsWith("+41").Equals(true)) myNumber = "0" + myNumber.Substring(3);
                         if (myNumber.StartsWith("+").Equals(true)) myNumber = myNumber.Remove(0, 1);
                         if (myNumber.StartsWith("0").Equals(true)) myNumber = myNumber.Remove(0, 1);
                         string addInt = MainProps.SMSServerInternationaleVorwahl + myNumber;
@@ -149,7 +156,7 @@ namespace MITETOR
                         if (td.itemContent.StartsWith("+49").Equals(true)) addInt = td.itemContent;
                         if (td.itemContent.StartsWith("0049").Equals(true))
                         {
-                            string tempStr = td.itemContent.Replace("0049", "+049");
+                            string tempStr = "+049" + td.itemContent.Substring(4);
                             addInt = tempStr;
                         }
 
