@@ -503,7 +503,7 @@ namespace MITETOR
 
         /// <summary>
         /// Batch variant for one row: always prints directly and skips rows already certified
-        /// without asking. This path checks only Abgerechnet, not QuoteErreicht. The caller owns
+        /// without asking, and rows below the required days. The caller owns
         /// the wait form and closes it after the loop.
         /// </summary>
         private void createRechnungen(System.Data.DataRow dr)
@@ -513,6 +513,9 @@ namespace MITETOR
 
             int _TeilnehmerID = Convert.ToInt32(dr["RefIDtblTeilnehmer"].ToString());
             int _TarifID = Convert.ToInt32(dr["AutoIDNMTeilnehmerTarife"].ToString());
+
+            if (dr["QuoteErreicht"].Equals(false))
+                return;
 
             if (dr["Abgerechnet"].Equals(true))
                 return;
