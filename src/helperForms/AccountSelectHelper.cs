@@ -135,6 +135,7 @@ namespace MITETOR.helperForms
         {
             // EditValue holds the ValueMember of the selected row, so the cast needs it to be a
             // boxed int.
+            if (this.lookUpEditAccountselect.EditValue == null) return;
             int i = (int)this.lookUpEditAccountselect.EditValue;
             accountNumber = i;
             // Setting DialogResult closes a dialog shown with ShowDialog. The caller should read
