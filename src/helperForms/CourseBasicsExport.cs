@@ -95,9 +95,9 @@ namespace MITETOR.helperForms
 
             foreach (var item in cent1)
             {
-                // Every record whose name contains the title is restored in turn, so if several
+                // Every record whose title equals the chosen title is restored in turn, so if several
                 // match, the last one decides the layout.
-                if (item.DocName.Contains(buttonItem))
+                if (item.DocName.Replace(item.docExt, "") == buttonItem)
                 {
                     using (MemoryStream ms = new MemoryStream(item.doc))
                     {
