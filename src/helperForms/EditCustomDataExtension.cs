@@ -253,7 +253,7 @@ namespace MITETOR.helperForms
                 {
                     Data.centralTempDataStore.CustomDataObject = internalToDoList.ToDoList;
                 }
-                else
+                else if (baseExtension != null)
                     Data.centralTempDataStore.CustomDataObject = baseExtension.CustomDataExtension;
             }
             else
@@ -282,7 +282,7 @@ namespace MITETOR.helperForms
                     this.gridControl1.Refresh();
                     gridControl1.EndUpdate();
                 }
-                else
+                else if (baseExtension != null)
                 {
                     if (surveyData)
                         baseExtension.CustomDataSurvey = Data.centralTempDataStore.CustomDataObject;
@@ -322,7 +322,10 @@ namespace MITETOR.helperForms
                             // replication entry is keyed by repGuid and an empty key could not be
                             // matched on the other side.
                             if (string.IsNullOrEmpty(g.repGuid))
+                            {
                                 g.repGuid = streamHelper.getGuid();
+                                g.Save();
+                            }
                             streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKursPool,
                                 replikationsStatus.repStatus.update, g.repGuid);
                         }
@@ -342,7 +345,10 @@ namespace MITETOR.helperForms
                         if (globaleWerte.Instance().nutzeReplikation)
                         {
                             if (string.IsNullOrEmpty(g.repGuid))
+                            {
                                 g.repGuid = streamHelper.getGuid();
+                                g.Save();
+                            }
                             streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKursPool,
                                 replikationsStatus.repStatus.update, g.repGuid);
                         }
@@ -381,7 +387,10 @@ System.Windows.Forms.DialogResult.Yes)
                         if (globaleWerte.Instance().nutzeReplikation)
                         {
                             if (string.IsNullOrEmpty(g.repGuid))
+                            {
                                 g.repGuid = streamHelper.getGuid();
+                                g.Save();
+                            }
                             streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblKursTimelineMainEntry,
                                 replikationsStatus.repStatus.update, g.repGuid);
                         }
