@@ -131,6 +131,7 @@ namespace MITETOR.helperForms
 
             this.txtHeadline.Text = listEntry.Headline;
             this.txtLongText.Text = listEntry.Notiz;
+            this.dateEditWiedervorlage.EditValue = listEntry.TerminFindenZum;
             // The reason is shown as the enum name text; btnSave_Click parses that text back with
             // Enum.Parse.
             this.lookUpEditWartelistenart.Text = listEntry.notizQuelle.ToString();
