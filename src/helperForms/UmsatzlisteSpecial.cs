@@ -98,6 +98,7 @@ namespace MITETOR.helperForms
         private void lstInvoiceCollectionToChange_DragDrop(object sender, DragEventArgs e)
         {
             var selection = (cashTermineWrapper)gridOP.GetRow(gridOP.FocusedRowHandle);
+            if (selection == null) return;
             // An entry already collected, matched by its cash ID, is ignored so it cannot receive
             // the number twice.
             if (collectedData.Where(x=>x.AutoIDCashTermin == selection.AutoIDCashTermin).Count() > 0) return;
