@@ -181,17 +181,18 @@ namespace MITETOR.helperForms
                 }
 
                 kurs.Save();
-                // Any exception from the cast or the commit is discarded, and the loop moves on to
-                // the next course.
+                // A course in a plain session is already stored by Save. Any exception from the
+                // commit is shown, and the dialog stays open without handling the remaining
+                // courses.
                 try
                 {
-                    var unit = (DevExpress.Xpo.UnitOfWork)kurs.Session;
-                    unit.CommitChanges();
+                    (kurs.Session as DevExpress.Xpo.UnitOfWork)?.CommitChanges();
 
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
             }
             Close();
