@@ -104,7 +104,7 @@ namespace MITETOR.helperForms
                 return;
             }
 
-            neuerUrsprungsbetrag = alterOriginalBetrag;
+            neuerUrsprungsbetrag = gutschriftsModus ? alterOriginalBetrag : alterOriginalBetrag - frm.NeuerBetrag;
             neuerKopieBetrag = frm.NeuerBetrag;
 
             ucZahlungBearbeiten1.IsGutschrift = false;
