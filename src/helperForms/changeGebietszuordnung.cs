@@ -54,7 +54,7 @@ namespace MITETOR.helperForms
             {
                 checkedListBoxControl1.Items[i].CheckState = CheckState.Unchecked;
             }
-            for (int i = 0; i < selected.Count-1; i++)
+            for (int i = 0; i < selected.Count; i++)
             {
                 for (int j = 0; j < checkedListBoxControl1.Items.Count; j++)
                 {
