@@ -53,10 +53,10 @@ namespace MITETOR.helperForms
             dt = po.getStundenbeschreibungenFromString();
             int z = 0;
             // When fewer descriptions exist than units, placeholder rows "n.A." are appended after
-            // the existing ones. The first placeholder gets number 2.
+            // the existing ones. Each placeholder gets the number of its unit.
             if (dt.Rows.Count < po.AnzahlEinheiten)
             {
-                for (int j = 1; j < po.AnzahlEinheiten; j++)
+                for (int j = dt.Rows.Count; j < po.AnzahlEinheiten; j++)
                 {
                     DataRow rc = dt.NewRow();
                     rc[0] = (j+1);
@@ -290,7 +290,7 @@ namespace MITETOR.helperForms
             // 
             this.colNrEinheit.Caption = "Nr Einheit";
             this.colNrEinheit.ColumnEdit = this.repositoryItemSpinEdit2;
-            this.colNrEinheit.FieldName = "nummerDerKursEinheit";
+            this.colNrEinheit.FieldName = "Nr";
             this.colNrEinheit.Name = "colNrEinheit";
             this.colNrEinheit.OptionsColumn.AllowEdit = false;
             this.colNrEinheit.OptionsColumn.ReadOnly = true;
