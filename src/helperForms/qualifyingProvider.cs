@@ -155,6 +155,7 @@ public string getNewsletter()
             this.btnCancel.StyleController = this.layoutControl1;
             this.btnCancel.TabIndex = 7;
             this.btnCancel.Text = "Abbrechen";
+            this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnSave.Location = new System.Drawing.Point(0x51, 370);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(0x224, 0x16);
