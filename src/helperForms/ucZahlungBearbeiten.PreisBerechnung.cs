@@ -203,6 +203,16 @@ namespace MITETOR.helperForms {
 
             DataRow dr = gridViewExtraKosten.GetDataRow(gridViewExtraKosten.FocusedRowHandle);
 
+            if (!dtExtraKosten.Columns.Contains("anzahlMinus1")) {
+                DataColumn colDozentenhonorar = new DataColumn();
+                colDozentenhonorar.Caption = "anzahlMinus1";
+                colDozentenhonorar.ColumnName = "anzahlMinus1";
+                colDozentenhonorar.DataType = System.Type.GetType("System.Boolean");
+                colDozentenhonorar.DefaultValue = false;
+                dtExtraKosten.Columns.Add(colDozentenhonorar);
+
+            }
+
             int anzminus1 = 0;
             if (check.Checked) {
                 anzminus1 = 1;
@@ -214,16 +224,6 @@ namespace MITETOR.helperForms {
             decimal UStwert = 0;
             string stra = dr["AnzahlEinheiten"].ToString().Replace(",", ".");
             decimal anz = Convert.ToDecimal(stra, System.Globalization.CultureInfo.InvariantCulture);
-
-            if (!dtExtraKosten.Columns.Contains("anzahlMinus1")) {
-                DataColumn colDozentenhonorar = new DataColumn();
-                colDozentenhonorar.Caption = "anzahlMinus1";
-                colDozentenhonorar.ColumnName = "anzahlMinus1";
-                colDozentenhonorar.DataType = System.Type.GetType("System.Boolean");
-                colDozentenhonorar.DefaultValue = false;
-                dtExtraKosten.Columns.Add(colDozentenhonorar);
-
-            }
 
             // If Umsatzsteuer cannot be parsed, the empty catch leaves UStwert at 0 and the row is
             // calculated as if it carried no VAT.
@@ -254,9 +254,9 @@ namespace MITETOR.helperForms {
                 }
                 catch {
                 }
-                // Here the unit count goes through Convert.ToInt32, so a fractional count is
-                // rounded to a whole number. The netto line below uses the decimal count as is.
-                dr["Gesamtkosten"] = enSureKomma(Convert.ToDecimal(Convert.ToInt32(anz) - anzminus1) * Bruttowert);
+                // Here the unit count is used as the decimal count, the same as in the netto
+                // line below.
+                dr["Gesamtkosten"] = enSureKomma(Convert.ToDecimal(anz - anzminus1) * Bruttowert);
                 decimal roundedGesamtkosten = HelperClassStreamHelper.checkForRoundedValue(enSureKomma((Convert.ToDecimal(anz) - anzminus1) * BruttoNetto.getCalculatedBruttoValue(Bruttowert, UStwert, MITETOR.classes.publicProperties.Instance().PropertiesClass)));
                 dr["NettoGesamtPreis"] = enSureKomma(BruttoNetto.getCalculatedNettoValue((Convert.ToDecimal(anz) - anzminus1) * Bruttowert, UStwert, MITETOR.classes.publicProperties.Instance().PropertiesClass));
                 dr["AnzahlEinheiten"] = anz;
