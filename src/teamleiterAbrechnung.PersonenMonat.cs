@@ -284,8 +284,9 @@ namespace MITETOR
                 Teilnehmer.Anwesend = false;
                 // The percentage is turned into a factor, so a value of 80 keeps 80 of 100. The
                 // amount is scaled in place and no unreduced amount is kept here.
-                Abrechnungszeile.genutzerBetrag =
-                    Abrechnungszeile.genutzerBetrag * (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
+                if (!Abrechnungszeile.isKrankheitstag)
+                    Abrechnungszeile.genutzerBetrag =
+                        Abrechnungszeile.genutzerBetrag * (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
                 Abrechnungszeile.KrankheitsText = "Krank";
                 Abrechnungszeile.isKrankheitstag = true;
                 Teilnehmer.Save();
@@ -310,6 +311,10 @@ namespace MITETOR
                 }
 
                 Teilnehmer.AbwesenheitsGrund = "";
+                if (Abrechnungszeile.isKrankheitstag &&
+                    (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100) != 0)
+                    Abrechnungszeile.genutzerBetrag =
+                        Abrechnungszeile.genutzerBetrag / (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
                 Abrechnungszeile.KrankheitsText = "";
                 Abrechnungszeile.isKrankheitstag = false;
                 Teilnehmer.Save();
