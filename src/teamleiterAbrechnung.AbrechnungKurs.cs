@@ -56,6 +56,9 @@ namespace MITETOR
                 XtraMessageBox.Show(this, TLS_GueltigenTarifschaffen);
                 return;
             }
+            // SingleOrDefault throws when more than one membership has isPersonalabrechnung
+            // set. It is resolved here, before any row of the run is saved.
+            var meintarif = m_mitgliedschaft.SingleOrDefault();
 
             if (gridViewKursAbrechnung.RowCount == 0)
             {
@@ -77,17 +80,15 @@ namespace MITETOR
             int i = 0;
             foreach (var tn in myAbrechnungTnList)
             {
-                // Counts the attendance rows billed for this leader. Sick-day rows do not raise
-                // it, so a leader with only sick days gets no credit note, even though those rows
-                // are still flagged and numbered below.
+                // Counts the rows billed for this leader, attendance and sick days alike. A credit
+                // note is written only when at least one row was billed.
                 i = 0;
                 string description = string.Empty;
 
                 decimal provision2 = 0;
 
                 // A new credit-note number is drawn for every leader before anyone knows whether a
-                // note will be written. When i stays 0 the number is still used on the sick-day
-                // rows, but no tblCashTermine row carries it.
+                // note will be written. When i stays 0 no row carries the number.
                 abrechnungsNr = K3Daten.HelperClassStreamHelper.CashGutschriftsnummernCheck(DevExpress.Xpo.XpoDefault.Session,gutschriftsChooser.teilnehmerGutschriften);
               
                 decimal sumAbrechnungsbetrag = 0;
@@ -148,6 +149,7 @@ namespace MITETOR
                     {
                         if (m.isKrankheitstag && !m.inAbrechnungEingetragen)
                         {
+                            i++;
                             
                             m.inAbrechnungEingetragen = true;
                             m.Abrechnungsnummer = abrechnungsNr;
@@ -180,9 +182,6 @@ namespace MITETOR
                     }
                 }
 
-                // SingleOrDefault throws when more than one membership has isPersonalabrechnung
-                // set. The check at the top only guards against none.
-                var meintarif = m_mitgliedschaft.SingleOrDefault();
                 if (i > 0)
                 {
                     tblTarifeTeilnehmer tart = new tblTarifeTeilnehmer(DevExpress.Xpo.XpoDefault.Session);

@@ -30,7 +30,7 @@ namespace MITETOR
             DataTable dtUmsatzsteuer = new DataTable();
             DevExpress.Xpo.XPQuery<K3Daten.tblMitgliedschaft> collection = new DevExpress.Xpo.XPQuery<K3Daten.tblMitgliedschaft>(DevExpress.Xpo.XpoDefault.Session);
             // Exactly one membership must carry isPersonalabrechnung; SingleOrDefault further down
-            // throws if several match, after the sessions have already been saved as billed.
+            // throws if several match, before any session is saved as billed.
             IQueryable<K3Daten.tblMitgliedschaft> q = collection.Where(c => c.isPersonalabrechnung == true);
 
             // Without a staff tariff there is nothing to attach the payout entry to, so the run
@@ -73,6 +73,8 @@ namespace MITETOR
                     gridControlMonatsAbrechnung.DataSource = lstAbrechnung;
                     return;
                 }
+
+                K3Daten.tblMitgliedschaft personalTarif = q.SingleOrDefault();
 
                 // One credit number is drawn for the whole run and shared by every session settled
                 // here and by the payout entry through GroupForGutschrift.
@@ -148,7 +150,6 @@ namespace MITETOR
                     }
                 }
                 //Gutschrifft erstellen aber als!!!! Kursleitermonatsabrechnung und nicht als Gutschrift.
-                K3Daten.tblMitgliedschaft personalTarif = q.SingleOrDefault();
 
 
 
