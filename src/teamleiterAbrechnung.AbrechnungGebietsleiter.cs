@@ -113,7 +113,7 @@ namespace MITETOR
             {
                 XtraMessageBox.Show(this, TLS_GueltigenTarifschaffen);
             }
-            else if (gridViewGebietsleiter.RowCount == 0)
+            else if (gridViewGebietsleiter.RowCount == 0 || lookUpEditGebietsleiter.EditValue == null)
             {
                 XtraMessageBox.Show(this, TLS_Datenladen);
             }
@@ -125,6 +125,7 @@ namespace MITETOR
                 // selected are considered; the end bound includes the last day up to 23:59.
                 IEnumerable<abrechnungsWrapper> matches = data.AbrechnungsListGebietsleiter.Where(c => c.StartTime >= StartdtGebietsleiter && c.StartTime <= EnddtGebietsleiter);
                 tblTeilnehmer allteilnehmer = dbLookUp.getTeilnehmerByID(iTNID);
+                tblMitgliedschaft sub = Tarif_.SingleOrDefault();
                 string KursUebersichtText = string.Empty;
                 decimal dummyNetto = 0;
                 // One credit number is drawn for the whole run and written to every settled
@@ -168,7 +169,6 @@ namespace MITETOR
                         rows.Datensatz = dataRow;
                     }
                 }
-                tblMitgliedschaft sub = Tarif_.SingleOrDefault();
                 if (count == 0) XtraMessageBox.Show(this, TLS_KeineneuenAbrechnungsdaten);
 
                 tblTarifeTeilnehmer f = new tblTarifeTeilnehmer(XpoDefault.Session);
@@ -420,9 +420,10 @@ namespace MITETOR
                     // grouped apart from the monthly credit note.
                     cashTermin.GroupForGutschrift = HelperClassStreamHelper.CashGutschriftsnummernCheck(XpoDefault.Session, gutschriftsChooser.KasseGutschrift);
                     cashTermin.inBuchhaltungUebertragenKasse = false;
-                    // Here the main VAT field gets the VAT amount (gross minus net), while the
-                    // first entry stores the VAT rate in this field.
-                    cashTermin.UmsatzSteuerHauptbetrag = brutto - restBetraege;
+                    // As in the first entry, the main VAT field gets the VAT rate and the stored
+                    // VAT amount is gross minus net.
+                    cashTermin.UmsatzSteuerHauptbetrag = UmsatzsteuerwertPlus;
+                    cashTermin.UmsatzsteuerWertWaehrung = brutto - restBetraege;
                     cashTermin.Zahlart = "personal Abrechnungsmethode";
                     // Links the pending entries to this payout before saving so they are stored
                     // with it.
