@@ -139,6 +139,8 @@ namespace MITETOR {
                 DevExpress.Metro.Navigation.Navigation.GoTo<ctlOffenePostenBuchen>(this);
                 splashScreenManager1.CloseWaitForm();
             } catch (Exception ex) {
+                if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                XtraMessageBox.Show(this, ex.Message);
                 return;
             }
         }
