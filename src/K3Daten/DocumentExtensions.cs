@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.IO.Compression;
+using System.Runtime.Serialization;
 using System.Text;
 
 namespace K3Daten
@@ -16,7 +18,7 @@ namespace K3Daten
         {
             if (dokument?.doc == null || dokument.doc.Length == 0) return new MemoryStream();
             byte[] entpackt = HelperClassStreamHelper.Decompress(new MemoryStream(dokument.doc));
-            MemoryStream inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(entpackt));
+            MemoryStream inhalt = (MemoryStream)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new MemoryStreamBinder() }.Deserialize(new MemoryStream(entpackt));
             inhalt.Position = 0;
             return inhalt;
         }
@@ -120,6 +122,17 @@ namespace K3Daten
                 repGuid = streamHelper.getGuid()
             };
             kopie.Save();
+        }
+    }
+
+    /// <summary>Lets a stored document's blob rebuild only the MemoryStream it is kept as.</summary>
+    internal sealed class MemoryStreamBinder : SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            if (typeName == typeof(MemoryStream).FullName)
+                return typeof(MemoryStream);
+            throw new SerializationException(typeName);
         }
     }
 }

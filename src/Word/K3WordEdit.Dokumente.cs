@@ -283,7 +283,7 @@ namespace MITETOR.Word
         private static string DocxLesen(byte[] doc)
         {
             using (var packed = new MemoryStream(doc))
-            using (var docx = (MemoryStream)new BinaryFormatter().Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(packed))))
+            using (var docx = (MemoryStream)new BinaryFormatter { Binder = new MemoryStreamBinder() }.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(packed))))
             using (var server = new RichEditDocumentServer())
             {
                 docx.Position = 0;

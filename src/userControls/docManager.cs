@@ -348,6 +348,7 @@ namespace MITETOR.userControls
                         try
                         {
                             IFormatter formatter = new BinaryFormatter();
+                            formatter.Binder = new MemoryStreamBinder();
                             document = dbLookUp.getCentralGeneratedDocsByID(c.centralStorageID);
 
                             using (MemoryStream memStream = new MemoryStream(document.doc))
@@ -390,9 +391,12 @@ namespace MITETOR.userControls
                     case ".bmp":
                     case ".tif":
                     case ".tiff":
+                    case ".ppt":
+                    case ".pptx":
                         try
                         {
                             IFormatter formatter = new BinaryFormatter();
+                            formatter.Binder = new MemoryStreamBinder();
                             document = dbLookUp.getCentralGeneratedDocsByID(c.centralStorageID);
 
                             using (MemoryStream memStream = new MemoryStream(document.doc))
