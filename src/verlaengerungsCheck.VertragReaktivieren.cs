@@ -145,10 +145,15 @@ namespace MITETOR
 
             int[] selectedRows = gridViewBeendet.GetSelectedRows();
             string erneutAnzahlTage = XtraInputBox.Show(this, TLS_Tage, TLS_AnzahlTageeintragen, "Default");
-            // Convert.ToInt32 throws on any text that is not a whole number, including the
-            // prefilled value; the exception happens before the wait form opens, so nothing has
-            // been changed yet. A null result (dialog cancelled) becomes 0.
-            int anzahlTage = Convert.ToInt32(erneutAnzahlTage);
+            // Text that is not a whole number, including the prefilled value, or a null result
+            // (dialog cancelled) ends the command before the wait form opens, so nothing has
+            // been changed yet.
+            int anzahlTage;
+            if (!int.TryParse(erneutAnzahlTage, out anzahlTage))
+            {
+                kursreaktivierungBeiAnzahlTarifen = false;
+                return;
+            }
             if (splashScreenManager1.IsSplashFormVisible == false)
                 splashScreenManager1.ShowWaitForm();
             for (int i = 0; i < selectedRows.Length; i++)
