@@ -251,7 +251,8 @@ namespace MITETOR
                         selectedTarif.BuchungsvermerkHistorisch += selectedTarif.Buchungsvermerk;
                         // Only the cancellation text set when a course is cancelled is removed;
                         // any other note text stays.
-                        selectedTarif.Buchungsvermerk = selectedTarif.Buchungsvermerk.Replace("Storno in Kursplanung - Kurs gestrichen", "");
+                        if (selectedTarif.Buchungsvermerk != null)
+                            selectedTarif.Buchungsvermerk = selectedTarif.Buchungsvermerk.Replace("Storno in Kursplanung - Kurs gestrichen", "");
                         selectedTarif.Save();
                     }
                 }
