@@ -524,10 +524,10 @@ namespace MITETOR
 
                                     foreach (DataRow dr in dtR.Rows)
                                     {
-                                        var acc = from x in col
-                                                  select x.RefIDToTarif.Description == dr["RabattkartenText"].ToString();
+                                        string kartenText = dr["RabattkartenText"].ToString();
+                                        bool acc = col.Any(x => x.RefIDToTarif.Description == kartenText);
 
-                                        if (acc != null)
+                                        if (acc)
                                         {
                                             // Empty or non-positive card amounts are skipped. Each
                                             // positive amount is subtracted from the total and
@@ -577,9 +577,10 @@ namespace MITETOR
                 cashTermin.UmsatzSteuerSockelBetrag = originalCashTermin.UmsatzSteuerSockelBetrag;
                 cashTermin.Zahlart = tT.paymentMethod;
                 cashTermin.Waehrung = originalCashTermin.Waehrung;
-                // This sets the instalment number to the previous number plus one, whatever the
-                // instalment setting above chose.
-                cashTermin.zahlungsNummerTeilzahlung = originalCashTermin.zahlungsNummerTeilzahlung + 1;
+                // This sets the instalment number to the previous number plus one only when the
+                // instalment option is on.
+                if (MITETOR.classes.publicProperties.Instance().PropertiesClass.VertragsverlaengerungBeiEigentlichemVertragTeilzahungsoptionNutzen == KursOrganizer.CProperties.boolVal.bvTrue)
+                    cashTermin.zahlungsNummerTeilzahlung = originalCashTermin.zahlungsNummerTeilzahlung + 1;
                 cashTermin.VeranstalterAdresse = originalCashTermin.VeranstalterAdresse;
                 cashTermin.GroupForGutschrift = -1;
                 cashTermin.IsGutschrift = false;
