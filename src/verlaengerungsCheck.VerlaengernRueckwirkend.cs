@@ -43,7 +43,7 @@ namespace MITETOR
             bool openSuperKursFromBookings = false;
             // Every contract of the same orderer or the same participant is reloaded, so values
             // changed by an earlier run in this session are not overwritten with stale copies.
-            foreach (tblTarifeTeilnehmer oneT in new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Where(c => c.Besteller.TNID == tT1.Besteller.TNID || c.RefToTeilnehmer == tT1.RefToTeilnehmer))
+            foreach (tblTarifeTeilnehmer oneT in new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Where(c => (tT1.Besteller != null && c.Besteller == tT1.Besteller) || c.RefToTeilnehmer == tT1.RefToTeilnehmer))
             {
                 XpoDefault.Session.Reload(oneT);
             }
@@ -184,7 +184,7 @@ namespace MITETOR
                                 // month using the whole months of the duration.
                                 if (DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_VertragschoninVergangenheitbeendet, FirstDateOfTheMonth(DateTime.Today).AddMonths(Convert.ToInt32(countDatesToAdd) / 30).AddDays(-1).ToShortDateString()), TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
                                 {
-                                    tT.ToDate = FirstDateOfTheMonth(DateTime.Today).AddMonths(Convert.ToInt32(countDatesToAdd) / 30).AddDays(-1);
+                                    NewToDate = FirstDateOfTheMonth(DateTime.Today).AddMonths(Convert.ToInt32(countDatesToAdd) / 30).AddDays(-1);
                                 }
                             }
                         // This assignment runs whenever no cancellation is pending, including
@@ -213,9 +213,9 @@ namespace MITETOR
                         }
                         else
                         {
-                            // The most recent entry object is updated in place and then appended,
-                            // so the latest period and editor are at the end of the list.
-                            one = list.Data[list.Data.Count - 1];
+                            // A new entry is appended, so the latest period and editor are at the
+                            // end of the list.
+                            one = new Contracthistory();
                             one.vertragStart = tT.FromDate;
                             one.vertragEnde = tT.ToDate;
                             one.isKuendigung = false;
@@ -450,22 +450,22 @@ namespace MITETOR
                                     dr["RabattkartenText"] = rabattKarte.RefIDToTarif.Description;
                                     // RabattInProzent is multiplied as stored. For example,
                                     // countVAT 80 and a value of 0.25 give 20.
-                                    decimal berechneteSumme = (countVAT * rabattKarte.RefIDToTarif.RabattInProzent);
+                                    decimal berechneteSumme = Math.Min(countVAT, (countVAT * rabattKarte.RefIDToTarif.RabattInProzent));
                                     
-                                    // The net split is only recomputed while the discount stays
-                                    // below the base. Otherwise the values from an earlier card
-                                    // are reused.
-                                    if (berechneteSumme < countVAT)
+                                    // The discount is capped at the base, and the net split is
+                                    // recomputed from it for every card.
+                                    if (berechneteSumme <= countVAT)
                                     {
                                         variableSummieBrutto = BruttoNetto.getCalculatedNettoValue(berechneteSumme, tT.RefIDToTarif.UmsatzsteuerWert, MITETOR.classes.publicProperties.Instance().PropertiesClass);
                                         variableSummieNetto = BruttoNetto.getCalculatedNettoValue(countVAT, tT.RefIDToTarif.UmsatzsteuerWert, MITETOR.classes.publicProperties.Instance().PropertiesClass) - variableSummieBrutto;
                                     }
                                     baseCash = baseCash - BruttoNetto.getCalculatedNettoValue(countVAT, tT.RefIDToTarif.UmsatzsteuerWert, MITETOR.classes.publicProperties.Instance().PropertiesClass) + variableSummieNetto;
-                                    // A discount that reaches the whole base sets the base to zero
-                                    // and leaves sumcash unchanged. A smaller one lowers sumcash
+                                    // A discount that reaches the whole base removes the base from
+                                    // sumcash and sets it to zero. A smaller one lowers sumcash
                                     // by the discount, for example 100 - 80 + 60 = 80.
                                     if ((countVAT - berechneteSumme) <= 0)
                                     {
+                                        sumcash = sumcash - countVAT;
                                         countVAT = 0;
                                     }
                                     else
@@ -475,10 +475,10 @@ namespace MITETOR
                                     
                                     dr["RabattBetrag"] = berechneteSumme;
                                     dtRabattkarten.Rows.Add(dr);
-                                    // Each use costs one credit. Only at exactly zero is the card
-                                    // expired, annotated and saved. Other decrements stay unsaved
-                                    // here.
+                                    // Each use costs one credit and is saved. At exactly zero the
+                                    // card is also expired and annotated.
                                     rabattKarte.CountDatesLeft = rabattKarte.CountDatesLeft - 1;
+                                    rabattKarte.Save();
                                     if (rabattKarte.CountDatesLeft == 0)
                                     {
                                         rabattKarte.Expired = true; rabattKarte.Buchungsvermerk = rabattKarte.Buchungsvermerk + " genutzt bei Vertrag: " + tT.AutoIDNMTeilnehmerTarife.ToString() + " am: " + DateTime.Now.ToString();
@@ -522,14 +522,16 @@ namespace MITETOR
                                     dr["RabattBetrag"] = grundpreis;
                                     dtRabattkarten.Rows.Add(dr);
                                     rabattKarte.CountDatesLeft = rabattKarte.CountDatesLeft - 1;
+                                    rabattKarte.Save();
                                     if (rabattKarte.CountDatesLeft == 0)
                                     {
                                         rabattKarte.Expired = true; rabattKarte.Buchungsvermerk = rabattKarte.Buchungsvermerk + " genutzt bei Vertrag: " + tT.AutoIDNMTeilnehmerTarife.ToString() + " am: " + DateTime.Now.ToString();
                                         rabattKarte.Save();
                                     }
                                 }
-                                // The summary text and VAT rows are rebuilt from all card rows on
-                                // every card iteration. Each stored discount is added as a
+                            }
+                                // The summary text and VAT rows are built once from all card rows
+                                // after the last card. Each stored discount is added as a
                                 // negative VAT row at the contract's VAT rate.
                                 if (dtRabattkarten.Rows.Count > 0)
                                 {
@@ -554,7 +556,6 @@ namespace MITETOR
                                         }
                                     }
                                 }
-                            }
                         }
                         // If fixed discounts cover everything, the entry becomes a zero amount
                         // with a single VAT row at the main rate, and all earlier VAT rows are
@@ -977,9 +978,9 @@ namespace MITETOR
                                 itemNonExpired.Expired = false; itemNonExpired.Buchungsvermerk = itemNonExpired.Buchungsvermerk + " Reaktivierung durch Vertragsverlängerung: " + tT.AutoIDNMTeilnehmerTarife + " durch " + Datenbank.Login.frm_login.Instance().User + " am: " + DateTime.Now.ToString();
                                 itemNonExpired.Save();
                                 XPQuery<tblNMKurseTeilnehmer> theOther = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session);
-                                // The participant's latest booking in the collected courses serves
+                                // The participant's latest booking in this booking's course serves
                                 // as the template for the new session bookings.
-                                var verlaengerungA = (from c in theOther where guidList.Contains(c.GuidIDKurs) && c.RefIDtblTeilnehmer.TNID == tT.RefToTeilnehmer.TNID select c);
+                                var verlaengerungA = (from c in theOther where c.GuidIDKurs == itemNonExpired.GuidIDFromCourse.GuidKursID && c.RefIDtblTeilnehmer.TNID == tT.RefToTeilnehmer.TNID select c);
                                 if (verlaengerungA.Count() > 0)
                                 {
                                     var matchedOne = verlaengerungA.MaxBy(x => x.RefIDtblKursTimeline.StartTime);
