@@ -48,7 +48,7 @@ namespace MITETOR
             // Every contract where this member is the orderer or the participant is reloaded
             // first, so the checks below see database values and not cached session state.
             var query0 = from c in queryTeilnehmerTarifeContract
-                         where c.Besteller.TNID == tT1.Besteller.TNID || c.RefToTeilnehmer.TNID == tT1.RefToTeilnehmer.TNID
+                         where (tT1.Besteller != null && c.Besteller == tT1.Besteller) || c.RefToTeilnehmer.TNID == tT1.RefToTeilnehmer.TNID
                          select c;
 
             foreach (var getContracts in query0)
@@ -218,7 +218,7 @@ namespace MITETOR
                 ContracthistoryList Data = tt.getContractHistory(tt.ContractHistory);
                 Contracthistory litem = null;
                 // With an empty history a first entry is created and flagged as a cancellation.
-                // Otherwise the last entry is updated and flagged as not a cancellation.
+                // Otherwise a new entry is appended and flagged as not a cancellation.
                 if (Data.Data.Count == 0)
                 {
                     litem = new Contracthistory();
@@ -231,9 +231,8 @@ namespace MITETOR
                 }
                 else
                 {
-                    // The last entry is changed in place and then added again, so the list holds
-                    // the same object twice.
-                    litem = Data.Data[Data.Data.Count - 1];
+                    // A new entry for the extended term is appended to the history.
+                    litem = new Contracthistory();
                     litem.vertragStart = tt.FromDate;
                     litem.vertragEnde = tt.ToDate;
                     litem.isKuendigung = false;
@@ -325,12 +324,16 @@ namespace MITETOR
                         int position = 0;
                         // In each booking's price list, position 0 is the base price. Later
                         // positions count as extra costs, and only when they are selected. Every
-                        // position, base or extra, adds to the gross, the net and the VAT table.
+                        // position, base or extra, adds to the gross and the net. Selected extras
+                        // reach the VAT table later, together with the merged extras.
                         foreach (basePriceCourseUnit bp in c.Data)
                         {
                             BetragBrutto += bp.basePriceBrutto;
                             BetragNetto += bp.basePriceNetto;
-                            dtUmsatztsteuerListe = HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatztsteuerListe, bp.basePriceNetto, bp.basePriceVAT);
+                            if (position == 0 || !bp.selectedExtrakosten)
+                            {
+                                dtUmsatztsteuerListe = HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatztsteuerListe, bp.basePriceNetto, bp.basePriceVAT);
+                            }
                             if (position > 0)
                             {
                                 if (bp.selectedExtrakosten)
@@ -444,8 +447,8 @@ namespace MITETOR
 
                     // Active discount cards of the participant are applied against the summed base
                     // price (BetragNettoOhneRabatt, which holds gross values despite its name).
-                    // Each card used loses one remaining use, and a card that reaches 0 uses is
-                    // expired and saved. The entity is only saved in that case.
+                    // Each card used loses one remaining use and is saved, and a card that reaches
+                    // 0 uses is also expired.
                     if (PropertiesClass.nutzeVorhandeRabatteBeiVertragsverlaengerung == CProperties.boolVal.ja)
                     {
                       XPQuery<tblTarifeTeilnehmer> queryRabattkarten = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
@@ -478,11 +481,12 @@ namespace MITETOR
                           BetragNetto -= BruttoNetto.getCalculatedNettoValue(BetragNettoOhneRabatt, tT1.RefIDToTarif.UmsatzsteuerWert,
                             publicProperties.Instance().PropertiesClass) - moneyDiff;
 
-                          // When the discount reaches or exceeds the base, the base is set to 0
-                          // and the gross total is left unreduced. Only a smaller discount lowers
-                          // the gross total.
+                          // When the discount reaches or exceeds the base, the base is removed
+                          // from the gross total and set to 0. A smaller discount lowers the
+                          // gross total by the discount.
                           if ((BetragNettoOhneRabatt - currentRabatt) <= 0)
                           {
+                            BetragBrutto = BetragBrutto - BetragNettoOhneRabatt;
                             BetragNettoOhneRabatt = 0;
                           }
                           else
@@ -502,6 +506,7 @@ namespace MITETOR
                                                                 DateTime.Now.ToString();
                             tarifeRabattkarte.Save();
                           }
+                          tarifeRabattkarte.Save();
                         }
                         else
                         {
@@ -527,6 +532,7 @@ namespace MITETOR
 
                           if ((BetragNettoOhneRabatt - helpMaxCount) <= 0)
                           {
+                            BetragBrutto = BetragBrutto - BetragNettoOhneRabatt;
                             BetragNettoOhneRabatt = 0;
                           }
                           else
@@ -546,6 +552,7 @@ namespace MITETOR
                                                                 DateTime.Now.ToString();
                             tarifeRabattkarte.Save();
                           }
+                          tarifeRabattkarte.Save();
                         }
                       }
 
@@ -562,7 +569,7 @@ namespace MITETOR
                             if (!string.IsNullOrEmpty(r["RabattBetrag"].ToString()) &&
                                 Convert.ToDecimal(r["RabattBetrag"].ToString()) > 0)
                             {
-                              string cleanValue = r["RabattBetrag"].ToString();
+                              string cleanValue = Convert.ToString(r["RabattBetrag"], CultureInfo.InvariantCulture);
                               sum = Convert.ToDecimal(cleanValue, CultureInfo.InvariantCulture);
                               dtUmsatztsteuerListe = HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatztsteuerListe,
                                 BruttoNetto.getCalculatedNettoValue(sum,
@@ -802,7 +809,6 @@ namespace MITETOR
                             item.Description = paymentMethodItem.NameDesZahlverfahrens;
 
                             myAdditionalPricesPerProducts.PricesList.Add(item);
-                            dtUmsatztsteuerListe = HelperClassStreamHelper.addRowdtUmsatzsteuer(dtUmsatztsteuerListe, item.PreisNetto, item.VAT);
                             zahlartZuweisungslauf = true;
                         }
                     }
