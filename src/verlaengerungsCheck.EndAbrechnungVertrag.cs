@@ -202,8 +202,8 @@ namespace MITETOR
 
                 ContracthistoryList chList = tT.getContractHistory(tT.ContractHistory);
                 Contracthistory ch = null;
-                // The first history entry is marked as a cancellation; later runs take the last
-                // entry, overwrite its dates and mark it as no cancellation.
+                // The first history entry is marked as a cancellation; later runs append a new
+                // entry with the current dates and mark it as no cancellation.
                 if (chList.Data.Count == 0)
                 {
                     ch = new Contracthistory();
@@ -217,14 +217,13 @@ namespace MITETOR
                 }
                 else
                 {
-                    ch = chList.Data[chList.Data.Count - 1];
+                    ch = new Contracthistory();
                     ch.vertragStart = tT.FromDate;
                     ch.vertragEnde = tT.ToDate;
                     ch.isKuendigung = false;
                     ch.letzteKuendigungDurch = "Endabrechnung - Automatisch + " + DateTime.Now.ToString() + "   durch: " + Datenbank.Login.frm_login.Instance().User;
 
-                    // The same object that is already last in the list is added again, so the list
-                    // then holds it twice.
+                    // The new entry is appended after the earlier ones.
                     chList.Data.Add(ch);
                     tT.setContractHistory(chList);
                 }
@@ -418,8 +417,8 @@ namespace MITETOR
                 dtInformationRabatt.TableName = "RabattkartenTabelle";
 
                 // Active discount cards of the participant reduce only the base price. Each card
-                // takes one use; a card whose counter reaches 0 is marked expired, noted and
-                // saved. Cards not reaching 0 are not saved here.
+                // takes one use and is saved; a card whose counter reaches 0 is also marked
+                // expired and noted.
                 if (PropertiesClass.nutzeVorhandeRabatteBeiVertragsverlaengerung == KursOrganizer.CProperties.boolVal.Ja)
                 {
                     XPQuery<tblTarifeTeilnehmer> cTeilnehmerTarifsMitRabattkarte = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
@@ -439,10 +438,10 @@ namespace MITETOR
                             orignalNetto = orignalNetto - BruttoNetto.getCalculatedNettoValue(Grundpreis, tT1.RefIDToTarif.UmsatzsteuerWert, MITETOR.classes.publicProperties.Instance().PropertiesClass) + UmsatzSteuerRabattNew;
 
                             // If the discount would take the base price to 0 or below, the base
-                            // price is set to 0 but the gross total is left unchanged, while the
-                            // net total above was already reduced.
+                            // price is removed from the gross total and set to 0.
                             if (Grundpreis - RabattToCalculate <= 0)
                             {
+                                gesamtbetrag = gesamtbetrag - Grundpreis;
                                 Grundpreis = 0;
                             }
                             else
@@ -460,6 +459,7 @@ namespace MITETOR
                                 tTRabattkartenVorhanden.Buchungsvermerk = tTRabattkartenVorhanden.Buchungsvermerk + " genutzt bei Vertrag: " + tT1.AutoIDNMTeilnehmerTarife.ToString() + " am: " + DateTime.Now.ToString();
                                 tTRabattkartenVorhanden.Save();
                             }
+                            tTRabattkartenVorhanden.Save();
                         }
                         else
                         {
@@ -479,7 +479,10 @@ namespace MITETOR
                             orignalNetto = orignalNetto - BruttoNetto.getCalculatedNettoValue(Grundpreis, tT1.RefIDToTarif.UmsatzsteuerWert, MITETOR.classes.publicProperties.Instance().PropertiesClass) + UmsatzSteuerRabattNew;
 
                             if (Grundpreis - Rabatt <= 0)
+                            {
+                                gesamtbetrag = gesamtbetrag - Grundpreis;
                                 Grundpreis = 0;
+                            }
                             else
                                 gesamtbetrag = gesamtbetrag - Grundpreis + (Grundpreis - Rabatt);
 
@@ -492,27 +495,28 @@ namespace MITETOR
                                 tTRabattkartenVorhanden.Buchungsvermerk = tTRabattkartenVorhanden.Buchungsvermerk + " genutzt bei Vertrag: " + tT1.AutoIDNMTeilnehmerTarife.ToString() + " am: " + DateTime.Now.ToString();
                                 tTRabattkartenVorhanden.Save();
                             }
+                            tTRabattkartenVorhanden.Save();
                         }
 
-                        // This block sits inside the card loop, so after every card all rows
-                        // collected so far are listed again and again added to the tax table as
-                        // negative entries.
-                        if (dtInformationRabatt.Rows.Count > 0)
+                    }
+
+                    // After all cards are taken, the collected rows are listed once and added to
+                    // the tax table as negative entries.
+                    if (dtInformationRabatt.Rows.Count > 0)
+                    {
+                        anzahlRabatteKarte += "Rabattkarten:              " + Environment.NewLine;
+                        decimal rabattWert = 0;
+                        foreach (DataRow dr in dtInformationRabatt.Rows)
                         {
-                            anzahlRabatteKarte += "Rabattkarten:              " + Environment.NewLine;
-                            decimal rabattWert = 0;
-                            foreach (DataRow dr in dtInformationRabatt.Rows)
+                            // Select never returns null here, so this condition always holds.
+                            if (airteilnehmerTarifMitRabattkarteCount.Select(x => x.RefIDToTarif.Description == dr["RabattkartenText"].ToString()) != null)
                             {
-                                // Select never returns null here, so this condition always holds.
-                                if (airteilnehmerTarifMitRabattkarteCount.Select(x => x.RefIDToTarif.Description == dr["RabattkartenText"].ToString()) != null)
+                                if (!string.IsNullOrEmpty(dr["RabattBetrag"].ToString()) ? Convert.ToDecimal(dr["RabattBetrag"].ToString()) > 0 : false)
                                 {
-                                    if (!string.IsNullOrEmpty(dr["RabattBetrag"].ToString()) ? Convert.ToDecimal(dr["RabattBetrag"].ToString()) > 0 : false)
-                                    {
-                                        string value = dr["RabattBetrag"].ToString();
-                                        rabattWert = Convert.ToDecimal(value, CultureInfo.CurrentCulture);
-                                        TaxValueTable = HelperClassStreamHelper.addRowdtUmsatzsteuer(TaxValueTable, BruttoNetto.getCalculatedNettoValue(rabattWert, tT1.RefIDToTarif.UmsatzsteuerWert, MITETOR.classes.publicProperties.Instance().PropertiesClass), tT1.RefIDToTarif.UmsatzsteuerWert, false, null);
-                                        anzahlRabatteKarte += getFormattedPreisLabel(dr["RabattkartenText"].ToString(), getCurVal(rabattWert), "-") + Environment.NewLine;
-                                    }
+                                    string value = dr["RabattBetrag"].ToString();
+                                    rabattWert = Convert.ToDecimal(value, CultureInfo.CurrentCulture);
+                                    TaxValueTable = HelperClassStreamHelper.addRowdtUmsatzsteuer(TaxValueTable, BruttoNetto.getCalculatedNettoValue(rabattWert, tT1.RefIDToTarif.UmsatzsteuerWert, MITETOR.classes.publicProperties.Instance().PropertiesClass), tT1.RefIDToTarif.UmsatzsteuerWert, false, null);
+                                    anzahlRabatteKarte += getFormattedPreisLabel(dr["RabattkartenText"].ToString(), getCurVal(rabattWert), "-") + Environment.NewLine;
                                 }
                             }
                         }
@@ -662,8 +666,8 @@ namespace MITETOR
                 AdditionalPricesPerProducts APropItems = tT.GetAdditionalPricesPerProduct();
                 AdditionalPricesPerProducts APropItemsMitgliedschaft = mit.GetAdditionalPricesPerProduct();
 
-                // The merged extras and the fee are also stored as product prices and added to the
-                // tax table again, so the tax detail holds them twice.
+                // The merged extras and the fee are also stored as product prices; the tax table
+                // already holds them.
                 if (priceModifierDistinct.Count > 0)
                 {
                     foreach (basePriceCourseUnit d in priceModifierDistinct)
@@ -674,7 +678,6 @@ namespace MITETOR
                         additional.PreisNetto = d.basePriceNetto * d.baseUnits;
                         additional.Description = d.BasePriceDescription;
                         APropItems.PricesList.Add(additional);
-                        TaxValueTable = HelperClassStreamHelper.addRowdtUmsatzsteuer(TaxValueTable, additional.PreisNetto, additional.VAT, true, null);
                     }
                 }
 
@@ -688,7 +691,6 @@ namespace MITETOR
                         additional.PreisNetto = BruttoNetto.getCalculatedNettoValue(pI.BearbeitungskostenZahlungsmethode, pI.UmsatzsteuerBearbeitungskosten, MITETOR.classes.publicProperties.Instance().PropertiesClass);
                         additional.Description = pI.NameDesZahlverfahrens;
                         APropItems.PricesList.Add(additional);
-                        TaxValueTable = HelperClassStreamHelper.addRowdtUmsatzsteuer(TaxValueTable, additional.PreisNetto, additional.VAT, true, null);
                         addintionaleZahlungIncludedInMonthGecheckt = true;
                     }
                 }
