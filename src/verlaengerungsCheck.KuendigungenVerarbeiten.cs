@@ -220,7 +220,7 @@ namespace MITETOR
 
                             if (DateList.Count > 0)
                             {
-                                if (PropertiesClass.NameDesKunden.ToLower().Contains("musterkunde"))
+                                if (!String.IsNullOrEmpty(PropertiesClass.NameDesKunden) && PropertiesClass.NameDesKunden.ToLower().Contains("musterkunde"))
                                 {
 
                                     int llc = DateList.Where(c => c <= DateTime.Today).Count();
@@ -337,12 +337,12 @@ namespace MITETOR
                                             cash.Save();
 
                                             // FirstOrDefault can return null if the invoice is not
-                                            // in the loaded cache. The next line assumes it is
-                                            // present.
+                                            // in the loaded cache. The wrapper is only marked when
+                                            // it is present.
                                             cashTermineWrapper entwerteCashwrapper = CashLoaders.Instance().cashWrapperList.Where(cc => cc.AutoIDCashTermin == cash.AutoIDCashTermin).FirstOrDefault();
 
 
-                                            entwerteCashwrapper.entwertet = true;
+                                            if (entwerteCashwrapper != null) entwerteCashwrapper.entwertet = true;
                                             // Added only when the open-items list is already
                                             // filled, so that an unloaded cache stays empty.
                                             if (CashLoaders.Instance().listOffenePostenIDs.Count > 0) CashLoaders.Instance().listOffenePostenIDs.Add(newCashTerminStorno.AutoIDCashTermin);
@@ -392,7 +392,7 @@ namespace MITETOR
                                             cashTermineWrapper entwerteCashwrapper = CashLoaders.Instance().cashWrapperList.Where(cc => cc.AutoIDCashTermin == cash.AutoIDCashTermin).FirstOrDefault();
 
 
-                                            entwerteCashwrapper.entwertet = true;
+                                            if (entwerteCashwrapper != null) entwerteCashwrapper.entwertet = true;
                                             if (CashLoaders.Instance().listOffenePostenIDs.Count > 0) CashLoaders.Instance().listOffenePostenIDs.Add(newCashTerminStorno.AutoIDCashTermin);
 
                                             cashTermineWrapper stornoCashwrapper = new cashTermineWrapper();
@@ -404,10 +404,10 @@ namespace MITETOR
                                     else
                                     {
                                         // Without ESR, reversal is passed to the cancellation
-                                        // provider. It matches the wrapper's course-date ID
+                                        // provider. It matches the wrapper's invoice ID
                                         // against the invoice ID, and nothing happens when no
                                         // wrapper matches.
-                                        cashTermineWrapper zielTermin = CashLoaders.Instance().cashWrapperList.Where(c => c.AutoIDKursDates == cash.AutoIDCashTermin).FirstOrDefault();
+                                        cashTermineWrapper zielTermin = CashLoaders.Instance().cashWrapperList.Where(c => c.AutoIDCashTermin == cash.AutoIDCashTermin).FirstOrDefault();
                                         if (zielTermin != null) Stornierungsprovider.loadForm(zielTermin, StornoProviderMenu.stornoMethode.RechnungKomplettStornieren, this);
 
                                     }
@@ -519,6 +519,7 @@ namespace MITETOR
                                     iii.abgerechnetAm = DateTime.Today;
                                     iii.abgerechnetDurch = Datenbank.Login.frm_login.Instance().User;
                                     iii.isProcessedCourseLeaderPayment = true;
+                                    iii.Save();
 
                                     if (globaleWerte.Instance().nutzeReplikation)
                                     {
