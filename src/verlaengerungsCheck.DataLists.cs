@@ -238,8 +238,8 @@ namespace MITETOR
                                 tempCol.AddRange
                                     (
                                     // alle
-                                    from c3 in a1
-                                    where c3.Expired == true
+                                    from c3 in data.dataTarife
+                                    where c3.RefIDToTarif != null && c3.GuidIDFromCourse != null && c3.Expired == true && c3.QuitByCustomer == false
                                     select c3
                                     );
                                 return tempCol;
@@ -250,7 +250,7 @@ namespace MITETOR
                                     (
                                    from c4 in a1
                                        where
-                                           (!c4.Expired && c4.ToDate <= toDate) | (c4.PaymentForSingleEvents && !(c4.CountDatesLeft > atLeastCountForLongRantingV1)) | !c4.QuitByCustomer
+                                           ((!c4.Expired && c4.ToDate <= toDate) | (c4.PaymentForSingleEvents && !(c4.CountDatesLeft > atLeastCountForLongRantingV1))) & !c4.QuitByCustomer
                                        select c4
                                     );
                                 return tempCol;
@@ -294,8 +294,14 @@ namespace MITETOR
                                 tempCol.AddRange
                                     (
                                     // alle
-                                    from c3 in a2
-                                    where c3.Expired == true
+                                    from c3 in data.dataTarife
+                                    where c3.RefIDToTarif != null
+                                     && c3.GuidIDFromCourse == null
+                                     && c3.RabattCard == false
+                                     && c3.tarifKind != tblMitgliedschaft.tarifArt.allgemeineBelegung
+                                     && c3.tarifKind != tblMitgliedschaft.tarifArt.SepaCsvAustausch
+                                     && c3.Expired == true
+                                     && c3.QuitByCustomer == false
                                     select c3
                                     );
                                 return tempCol;
@@ -354,8 +360,8 @@ namespace MITETOR
                                 tempCol.AddRange
                                     (
                                     // alle
-                                    from c3 in a3
-                                    where c3.Expired == true
+                                    from c3 in data.dataTarife
+                                    where c3.RefIDToTarif != null && c3.RabattCard == true && c3.Expired == true && c3.QuitByCustomer == false
                                     select c3
                                     );
                                 return tempCol;
