@@ -364,6 +364,8 @@ namespace MITETOR.Word
                 {
                     if (MITETOR.classes.publicProperties.Instance().PropertiesClass.ZeigeNativeFehlerMeldungenEMAilVersand)
                         XtraMessageBox.Show(this, ex.Message);
+                    else
+                        XtraMessageBox.Show(this, "Die Nachricht konnte nicht gesendet werden.");
                 }
             }
             if (personen.Count > 0) reloadDocList(personen[0].TNID);

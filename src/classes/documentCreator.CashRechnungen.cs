@@ -760,6 +760,8 @@ namespace MITETOR.classes
             {
                 if (publicProperties.Instance().PropertiesClass.ZeigeNativeFehlerMeldungenEMAilVersand)
                     DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message + System.Environment.NewLine + (ex.InnerException != null ? ex.InnerException.Message : string.Empty));
+                else
+                    DevExpress.XtraEditors.XtraMessageBox.Show(window, "Die Nachricht konnte nicht gesendet werden.");
             }
         }
 
