@@ -119,6 +119,35 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// A booking confirmation whose mail does not go out (no mail server answers on this
+        /// machine) is reported also when the detailed error messages are off.
+        /// </summary>
+        [Fact]
+        public void ABookingConfirmationWhoseMailFailsIsReportedWithoutDetailedMessages()
+        {
+            var session = XpoDefault.Session;
+            var vorlage = new XPQuery<centralGeneratedDocuments>(session).FirstOrDefault(c => c.topic == "Vorlage" && c.DocName == "Anmeldebestaetigungsformular")
+                ?? new centralGeneratedDocuments(session) { DocName = "Anmeldebestaetigungsformular", topic = "Vorlage", docExt = ".rtf" };
+            vorlage.RtfText = @"{\rtf1\ansi Anmeldebestätigung für [Name]}";
+            vorlage.DocumentType = centralGeneratedDocuments.documentType.ConfirmationOfEnrollment;
+            vorlage.Save();
+            var person = new tblTeilnehmer(session) { DisplayName = "Dora Post", Vorname = "Dora", Nachname = "Post" };
+            person.Save();
+            new tblContactDetails(session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = "dora@kunde.example", Order = 1 }.Save();
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Yogakurs", tarifDefinition = tblMitgliedschaft.tarifArt.Seminar, aktiv = true } };
+            vertrag.RefIDToTarif.Save();
+            vertrag.Save();
+            K3Daten.Data.centralTempDataStore.Instance().loadMails();
+            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
+
+            using (var fenster = Zeige(new Form()))
+            {
+                var meldungen = MitDialogen(() => MITETOR.classes.documentCreator.createDocumentsAndEMail(new System.Collections.Generic.List<tblTarifeTeilnehmer> { vertrag }, new DevExpress.XtraSplashScreen.SplashScreenManager(), MITETOR.classes.publicProperties.Instance().PropertiesClass, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Kursbestätigung, fenster));
+                Assert.Single(meldungen);
+            }
+        }
+
+        /// <summary>
         /// The cancellation confirmation of a booking that keeps its booking confirmation and its
         /// cancellation letter sends the cancellation letter (here as PDF, kept as attachment of
         /// the letter it was made from).
