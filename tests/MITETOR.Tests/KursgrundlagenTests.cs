@@ -144,6 +144,20 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TickingATariffWhileTheShadowCopyIsShownLinksItToTheCopy()
+        {
+            var vorlage = Vorlage(Name("Bauchtanz"));
+            var kopie = Vorlage(vorlage.KursBezeichung, v => { v.isShadowItem = true; v.ShadowParent = vorlage; });
+            var tarif = Tarif(Name("Tanzkarte"));
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Tarifwahl(grundlagen, tarif, true);
+            }
+            Assert.Single(new XPQuery<tblNMKurseTarife>(start.AusDerDatenbank()).Where(n => n.RefToKursPool.IDKursPool == kopie.IDKursPool));
+        }
+
+        [Fact]
         public void AnUnusedTemplateIsDeletedAndOneWithCoursesIsKept()
         {
             var frei = Vorlage(Name("Aquafit"));
