@@ -158,6 +158,30 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void SavingATemplateWithoutOrganiserAndAnsweringNoKeepsIt()
+        {
+            var vorlage = MitTarif(Vorlage(Name("Boxen")));
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.BWLMandantenVeranstalterAdressen;
+            eigenschaften.BWLMandantenVeranstalterAdressen = KursOrganizer.CProperties.mehrerVeranstalterAdressen.pEnabled;
+            try
+            {
+                using (var grundlagen = Grundlagen())
+                {
+                    Waehle(grundlagen, vorlage);
+                    Feld<LookUpEdit>(grundlagen, "leVeranstalter").EditValue = null;
+                    MitDialogen(() => Klick(grundlagen, "lblSave"), DialogResult.No);
+                    MitDialogen(() => Klick(grundlagen, "lblSave"), DialogResult.Yes);
+                }
+            }
+            finally
+            {
+                eigenschaften.BWLMandantenVeranstalterAdressen = vorher;
+            }
+            Assert.NotNull(start.AusDerDatenbank().GetObjectByKey<tblKursPool>(vorlage.IDKursPool));
+        }
+
+        [Fact]
         public void AnUnusedTemplateIsDeletedAndOneWithCoursesIsKept()
         {
             var frei = Vorlage(Name("Aquafit"));
