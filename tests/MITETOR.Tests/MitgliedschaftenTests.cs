@@ -361,6 +361,32 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void CancellingTheDateOfTheReactivationLeavesTheContractsAsTheyWere()
+        {
+            var tarif = Tarif(Name("Saisonkarte"));
+            tarif.PaymentForDuration = true;
+            tarif.PaymentDuration = 365;
+            tarif.Save();
+            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Saisonkunde", Nachname = "Saisonkunde" };
+            person.Save();
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(2023, 1, 1), ToDate = new DateTime(2023, 12, 31), Expired = true };
+            vertrag.Save();
+
+            using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
+            {
+                Waehle(tarife, tarif);
+                MitDialogen(() => Menue(tarife, "verträgeReaktiviernFürAlleKundenUndDatumVereinheitlichenToolStripMenuItem"), eingabe =>
+                {
+                    if (!eingabe.Controls.OfType<DateEdit>().Any()) return false;
+                    KlickAuf(eingabe.CancelButton);
+                    return true;
+                }, DialogResult.Yes);
+            }
+            var gelesen = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal((new DateTime(2023, 12, 31), true), (gelesen.ToDate, gelesen.Expired));
+        }
+
+        [Fact]
         public void ATariffSavedWithoutPaymentMethodsOffersCash()
         {
             var tarif = Tarif(Name("Barabo"));
