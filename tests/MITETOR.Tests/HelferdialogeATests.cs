@@ -293,6 +293,24 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void EditingAWaitingListEntryKeepsItsFollowUpDate()
+        {
+            var (person, _) = TeilnehmerUndKurs("Vogel");
+            var eintrag = new tblGlobalWaitingList(XpoDefault.Session) { Headline = "anrufen", idTeilnehmer = person.TNID, TerminFindenZum = new DateTime(2027, 3, 1) };
+            eintrag.Save();
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            using (var eingabe = new GlobalWaitingListInput())
+            {
+                eingabe.loadForm(eintrag);
+                Zeige(eingabe);
+                Feld<TextEdit>(eingabe, "txtHeadline").Text = "angerufen";
+                Klick(eingabe, "btnSave");
+            }
+            var gelesen = start.AusDerDatenbank().GetObjectByKey<tblGlobalWaitingList>(eintrag.ID);
+            Assert.Equal(("angerufen", new DateTime(2027, 3, 1)), (gelesen.Headline, gelesen.TerminFindenZum));
+        }
+
+        [Fact]
         public void TheGlobalWaitingListShowsOpenEntriesByFollowUpDateMarksOneDoneAndHandsBackTheChosenOne()
         {
             var (person, _) = TeilnehmerUndKurs("Krüger");
