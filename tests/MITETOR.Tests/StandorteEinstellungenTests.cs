@@ -1098,6 +1098,47 @@ namespace MITETOR.Tests
             Assert.All(buchungen.SelectMany(b => b.Value), b => Assert.Equal(gedruckt && b.RefIDtblTeilnehmer == lena, db.GetObjectByKey<tblNMKurseTeilnehmer>(b.AutoIDNMKursTeilnehmer).mitZertifikatAbgerechnet));
         }
 
+        /// <summary>Printing the selected rows gives no certificate to a participant below the days the course type asks for.</summary>
+        [Fact]
+        public void PrintingTheSelectionLeavesOutAParticipantBelowTheRequiredDays()
+        {
+            var kursart = new tblKursPool(XpoDefault.Session) { KursBezeichung = "Pilates", BenoetigteZertifikatsTage = 2 };
+            kursart.Save();
+            var kurs = new tblKursTimelineMainEntry(XpoDefault.Session) { GuidKursID = Guid.NewGuid(), Kursname = "Pilates am Morgen", DisplayedKursName = "Pilates am Morgen", KursIDReftblKursPool = kursart };
+            kurs.Save();
+            var person = new tblTeilnehmer(XpoDefault.Session) { Vorname = "Tom", Nachname = "Selten", DisplayName = "Selten, Tom" };
+            person.Save();
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = kurs };
+            vertrag.Save();
+            foreach (int tag in new[] { -14, -7 })
+            {
+                var termin = new tblKursTimeline(XpoDefault.Session) { GuidKursID = kurs, StartTime = DateTime.Today.AddDays(tag).AddHours(8), EndTime = DateTime.Today.AddDays(tag).AddHours(9) };
+                termin.Save();
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, GuidIDKurs = kurs.GuidKursID, VerrechnungsID = vertrag, Teilnehmer = true, Anwesend = tag == -14 }.Save();
+            }
+            new centralGeneratedDocuments(XpoDefault.Session) { topic = "Vorlage", DocName = "Pilateszertifikat", docExt = ".rtf", RtfText = @"{\rtf1\ansi [Vorname] war da.}" }.Save();
+            var texte = K3Daten.globaleWerteTextEditor.Instance();
+            string vorlage = texte.TeilnahmeZertifikatsVorlage;
+            texte.TeilnahmeZertifikatsVorlage = "Pilateszertifikat";
+            try
+            {
+                MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmTeilnahmeBescheinigung>(null));
+                using (var liste = Application.OpenForms.OfType<frmTeilnahmeBescheinigung>().Last())
+                {
+                    var zeilen = Feld<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridBescheinigung");
+                    zeilen.ClearSelection();
+                    zeilen.SelectRow(Enumerable.Range(0, zeilen.RowCount).Single(i => Equals(zeilen.GetDataRow(i)["RefIDtblTeilnehmer"], person.TNID)));
+                    MitDialogen(() => Klick(liste, "lblPrintMulti"));
+                }
+            }
+            finally
+            {
+                texte.TeilnahmeZertifikatsVorlage = vorlage;
+            }
+            Assert.Empty(new XPQuery<centralGeneratedDocuments>(start.AusDerDatenbank()).Where(d => d.RefTotblTeilnehmerGD.TNID == person.TNID));
+            Assert.All(new XPQuery<tblNMKurseTeilnehmer>(start.AusDerDatenbank()).Where(b => b.RefIDtblTeilnehmer.TNID == person.TNID), b => Assert.False(b.mitZertifikatAbgerechnet));
+        }
+
         /// <summary>The internal calendar saves the dates it shows as an iCalendar file.</summary>
         [Fact]
         public void TheCalendarSavesItsDatesAsAnICalendarFile()
