@@ -18,8 +18,8 @@ namespace MITETOR.helperForms
         public BindingList<extendedWebanmeldungen> webanmeldungenList = new BindingList<extendedWebanmeldungen>();
 
         /// <summary>
-        /// Copies only the fields listed below into a new grid row. Any field not listed, such as
-        /// Datensatz or the attachment fields, keeps its default on the returned row.
+        /// Copies only the fields listed below into a new grid row. Any field not listed keeps its
+        /// default on the returned row.
         /// </summary>
         private extendedWebanmeldungen UpCastWebanmeldung(webanmeldung anmeldung)
         {
@@ -91,6 +91,13 @@ namespace MITETOR.helperForms
             ext.Zahlart = anmeldung.Zahlart;
             ext.ChoosenAmount = anmeldung.ChoosenAmount;
             ext.ChoosenAmountDescription = anmeldung.ChoosenAmountDescription;
+            ext.Datensatz = anmeldung.Datensatz;
+            ext.Datei = anmeldung.Datei;
+            ext.Dateiformat = anmeldung.Dateiformat;
+            ext.Dateiname = anmeldung.Dateiname;
+            ext.DateiZusatz = anmeldung.DateiZusatz;
+            ext.DateinameZusatz = anmeldung.DateinameZusatz;
+            ext.DateiformatZusatz = anmeldung.DateiformatZusatz;
             return ext;
         }
 
@@ -408,7 +415,7 @@ namespace MITETOR.helperForms
             // Überprüfung nach Übereinstimmungen in der Datenbank.
             XPQuery<tblTarifeTeilnehmer> abmeldungen = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
             foreach(extendedWebanmeldungen ext in webanmeldungenList) {
-                string name = ext.Nachname.Trim();
+                string name = (ext.Nachname ?? string.Empty).Trim();
                 // The last name is trimmed on the grid side only. The course key is compared as
                 // text, so GuidKurs must match the string form of the stored Guid. Tariff rows
                 // have no GuidKurs.
