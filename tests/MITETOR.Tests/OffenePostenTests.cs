@@ -912,6 +912,50 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// An invoice is split ("navBarItemRESplit"): the amount typed in goes to a new invoice and
+        /// the original invoice keeps only the rest, so the total is billed once.
+        /// </summary>
+        [Fact]
+        public void SplittingAnInvoiceMovesTheSplitAmountOffTheOriginal()
+        {
+            var rechnung = Rechnung(100151, 100m, t => t.AnzeigeString = K3Daten.BookingMethods.getFormattedPreisLabel("Grundpreis", K3Daten.BookingMethods.getCurVal(100m), "+") + Environment.NewLine);
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen(() => Waehle(finanzen, "navBarItemRESplit"), dialog =>
+                {
+                    if (dialog is MITETOR.helperForms.frmBetragseingabe betrag)
+                    {
+                        Alle(betrag).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 20m;
+                        KlickAuf(betrag.AcceptButton);
+                        return true;
+                    }
+                    if (!(dialog is MITETOR.helperForms.Rechungssplitt teilen)) return false;
+                    teilen.BeginInvoke(new Action(() =>
+                    {
+                        foreach (string seite in new[] { "ucZahlungBearbeiten1", "ucZahlungBearbeitenKopie" })
+                        {
+                            var panel = Feld<MITETOR.helperForms.ucZahlungBearbeiten>(teilen, seite);
+                            Feld<DevExpress.XtraEditors.LookUpEdit>(panel, "leAdress").EditValue = rechnung.Besteller.TNID;
+                            Klick(panel, "lblNeuCalc");
+                            Klick(panel, "lblSaveCalc");
+                        }
+                        teilen.Close();
+                    }));
+                    return true;
+                }, DialogResult.Yes);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            var neu = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Single(c => c.UrsprungsrechungsID == rechnung.AutoIDCashTermin);
+            Assert.Equal((80m, 20m), (Gespeichert(rechnung).CashBetrag, neu.CashBetrag));
+        }
+
+        /// <summary>
         /// A marked credit note transferred to accounting is released for a new transfer from the
         /// credit note list's menu, other ones stay transferred; the entry is not offered to a user without the right to undo
         /// accounting transfers.
