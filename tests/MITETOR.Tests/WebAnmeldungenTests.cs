@@ -307,6 +307,30 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ACourseOfAWebRegistrationForSeveralCoursesIsTakenIntoWork()
+        {
+            var kurse = new[] { BuchungTests.Kurs("Pilates", 5), BuchungTests.Kurs("Zirkeltraining", 6) };
+            var daten = new CWebanmeldung();
+            foreach (var k in kurse)
+                daten.Data.Add(new webanmeldung { Anrede = "Frau", Vorname = "Mia", Nachname = "Mehrkurs", AGB = true, GuidKurs = k.GuidKursID.ToString(), Kursnummer = k.Kursnummer, DisplayedKursName = k.Kursname });
+            var formular = new tblAnmeldeformular(start.WebVerbindung.GetNewSession()) { Anrede = "Frau", Vorname = "Mia", Nachname = "Mehrkurs", AGB = true, MultCourseDetails = HelperClassStreamHelper.SerializeWithoutNameSpaces(daten) };
+            formular.Save();
+
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            {
+                var eingang = Feld<MITETOR.Booking.WebAnmeldungBuchenNewInterface>(Webanmeldungen(fenster), "webAnmeldungBuchenNewInterfaceNeu");
+                var liste = Feld<ColumnView>(eingang, "gridAnmeldungen");
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "dGVAnmeldungen"), Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID)));
+                var eintraege = Feld<DevExpress.XtraEditors.ListBoxControl>(eingang, "lstWebAnmeldungsliste");
+                eintraege.SelectedIndex = 1;
+                MitDialogen(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(eintraege, new object[] { EventArgs.Empty }));
+
+                Assert.True(new XPQuery<tblAnmeldeformular>(start.WebVerbindung.GetNewSession()).Single(f => f.AutoID == formular.AutoID).anmeldungGeladen);
+                Assert.Equal(kurse[1].GuidKursID, ((tblKursTimelineMainEntry)eingang.txtKurs.Tag).GuidKursID);
+            }
+        }
+
+        [Fact]
         public void ACancellationRequestFromTheWebIsShownWithItsDateAndCancellingItEndsTheContract()
         {
             var kurs = BuchungTests.Kurs("Spinning", 3, 10);
