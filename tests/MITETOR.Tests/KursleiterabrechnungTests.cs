@@ -156,6 +156,29 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void BillingACourseGivesALeaderWhoseDatesWereAllSickDaysACreditNoteForThem()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-2);
+            var termine = Kursleiter("Krank, Kuno", "KK-" + Guid.NewGuid().ToString("N").Substring(0, 6), 30m, monat, 6, 13);
+            termine.ForEach(t => { t.Anwesend = false; t.AbwesenheitsGrund = "Krank"; t.Save(); });
+            var kurs = termine[0].RefIDtblKursTimeline.GuidKursID;
+            kurs.Status = buchungsStatus.Kurs_Beendet;
+            kurs.Save();
+
+            var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+            Feld<CZuschlaegeWochentage>(seite, "ZuschlaegeWochentage").LohnFortZahlungKrankheitsFall = CZuschlaegeWochentage.krankheitsAbschlag.mitLohnfortzahlung;
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupKursbezogen");
+            Feld<CheckEdit>(seite, "chkAuchBeendeteAnzeigen").Checked = true;
+            Feld<LookUpEdit>(seite, "lookUpEditKurse").EditValue = kurs.GuidKursID;
+            Assert.Empty(MitDialogen(() => Klick(seite, "lblAbrechnungKursErzeugen")));
+
+            Session db = programm.AusDerDatenbank();
+            var gespeichert = db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[0].AutoIDNMKursTeilnehmer);
+            var gutschrift = new XPQuery<tblCashTermine>(db).Single(c => c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == gespeichert.RefIDtblTeilnehmer.TNID);
+            Assert.Equal((true, gespeichert.AbrechnungsID), (gutschrift.Auszahlung, gutschrift.GroupForGutschrift));
+        }
+
+        [Fact]
         public void ASubstituteTakesOverADateOfTheLeaderWhoIsThenAbsent()
         {
             var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-3);
@@ -201,6 +224,32 @@ namespace MITETOR.Tests
             var krank = db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[0].AutoIDNMKursTeilnehmer);
             Assert.Equal((false, "Krank"), (krank.Anwesend, krank.AbwesenheitsGrund));
             Assert.Equal(75m, db.GetObjectByKey<tblNMKurseTeilnehmer>(termine[1].AutoIDNMKursTeilnehmer).AbrechnungsbetragKursleiter);
+        }
+
+        [Fact]
+        public void ASickDayTickedAgainAfterUntickingIsPaidAtTheSickPayRateOnce()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-4);
+            var termin = Kursleiter("Rueckfall, Rita", 40m, monat, 6).Single();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung;
+            einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung = CProperties.boolVal.ja;
+            try
+            {
+                var seite = Monatsansicht(termin.RefIDtblTeilnehmer, monat);
+                Feld<CZuschlaegeWochentage>(seite, "ZuschlaegeWochentage").LohnHoeheImKrankheitsFallInProzent = 80m;
+                var grid = Feld<DevExpress.XtraGrid.GridControl>(seite, "gridControlMonatsAbrechnung");
+                var zeile = (K3Daten.Data.abrechnungsWrapper)Monatsliste(seite).GetRow(0);
+
+                Ankreuzen(grid, 0, "isKrankheitstag");
+                MitDialogen(() => Ankreuzen(grid, 0, "isKrankheitstag"), DialogResult.No);
+                Ankreuzen(grid, 0, "isKrankheitstag");
+                Assert.Equal((true, 48m), (zeile.isKrankheitstag, zeile.genutzerBetrag));
+            }
+            finally
+            {
+                einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung = vorher;
+            }
         }
 
         [Fact]
