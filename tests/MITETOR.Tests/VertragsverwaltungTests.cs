@@ -218,6 +218,23 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void CancellingTheDaysOfAReactivationLeavesTheEndedContractEnded()
+        {
+            var vertrag = Mitgliedschaft("Abbruch, Alma", DateTime.Today.AddDays(-400), DateTime.Today.AddDays(-35));
+            vertrag.RefIDToTarif.tarifDefinition = tblMitgliedschaft.tarifArt.jahresTarif;
+            vertrag.RefIDToTarif.Save();
+            vertrag.Expired = true;
+            vertrag.Save();
+
+            var seite = Beendete();
+            Fokus(seite, "dGV_Beendet", vertrag);
+            MitDialogen(() => Menue(seite, "toolStripMenuItemVertragReaktivieren"), DialogResult.Cancel);
+
+            var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
+            Assert.Equal((true, 0), (gespeichert.Expired, gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Count));
+        }
+
+        [Fact]
         public void CleaningTheDatesOfAnEndedContractDeletesTheUnbilledCourseDatesAfterItsEnd()
         {
             Session session = XpoDefault.Session;
