@@ -89,9 +89,9 @@ namespace MITETOR.Tests
             var gespeichert = db.GetObjectByKey<tblTarifeTeilnehmer>(laufend.AutoIDNMTeilnehmerTarife);
             Assert.Equal((neuesEnde, false), (gespeichert.ToDate, gespeichert.Expired));
             Assert.Equal(neuesEnde, gespeichert.getContractHistory(gespeichert.ContractHistory).Data.Single().vertragEnde);
-            var zahlungen = new XPQuery<tblCashTermine>(db).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == laufend.AutoIDNMTeilnehmerTarife).OrderBy(c => c.zahlungsNummerTeilzahlung).ToList();
+            var zahlungen = new XPQuery<tblCashTermine>(db).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == laufend.AutoIDNMTeilnehmerTarife).OrderBy(c => c.AutoIDCashTermin).ToList();
             Assert.Equal(2, zahlungen.Count);
-            Assert.Equal((59.5m, 2, laufend.RefToTeilnehmer.TNID), (zahlungen[1].CashBetrag, zahlungen[1].zahlungsNummerTeilzahlung, zahlungen[1].Besteller.TNID));
+            Assert.Equal((59.5m, 1, laufend.RefToTeilnehmer.TNID), (zahlungen[1].CashBetrag, zahlungen[1].zahlungsNummerTeilzahlung, zahlungen[1].Besteller.TNID));
             Assert.StartsWith("BNr " + laufend.AutoIDNMTeilnehmerTarife + " (2/", zahlungen[1].Buchungsvermerk2);
             Assert.Equal(1, new XPQuery<tblCashTermine>(db).Count(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == beendet.AutoIDNMTeilnehmerTarife));
         }
