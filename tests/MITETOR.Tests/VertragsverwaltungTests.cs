@@ -327,6 +327,41 @@ namespace MITETOR.Tests
             Assert.All(termine, t => Assert.Equal(zahlung.GroupForSummaryInt.ToString(), db.GetObjectByKey<tblNMKurseTeilnehmer>(t.AutoIDNMKursTeilnehmer).AbrechnungsIDRechnung));
         }
 
+        [Fact]
+        public void TheFinalSettlementUsesUpOneCreditOfTheParticipantsDiscountCard()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Karte, Klara", DateTime.Today.AddDays(-60), DateTime.Today.AddDays(-3));
+            vertrag.RefIDToTarif.isRueckwirkendeKursAbrechnung = true;
+            vertrag.RefIDToTarif.Save();
+            vertrag.Expired = vertrag.QuitByCustomer = true;
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Yoga", Kursnummer = "Y-" + vertrag.AutoIDNMTeilnehmerTarife };
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate }.Save();
+            var preis = new CBasePriceCourseUnit();
+            preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 20m, basePriceBrutto = 23.8m, basePriceVAT = 19m });
+            var termin = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Yoga", Status = buchungsStatus.Gebucht, StartTime = DateTime.Today.AddDays(-10).AddHours(10), EndTime = DateTime.Today.AddDays(-10).AddHours(11) }, RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, Anwesend = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID };
+            termin.setPriceInformation(preis);
+            termin.Save();
+            // A card worth 5.00 a use with two uses left.
+            var karte = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Bonuskarte", Rabattkarte = true }, RabattCard = true, CountDatesLeft = 2, abweichenderRabattkartenwert = 5m, FromDate = DateTime.Today, ToDate = DateTime.Today.AddDays(90) };
+            karte.Save();
+
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            einstellungen.nutzeVorhandeRabatteBeiVertragsverlaengerung = KursOrganizer.CProperties.boolVal.ja;
+            try
+            {
+                var seite = Beendete();
+                MitDialogen(() => Waehle(seite, "navBarItemEndAbrechnung"), DialogResult.No);
+            }
+            finally
+            {
+                einstellungen.nutzeVorhandeRabatteBeiVertragsverlaengerung = KursOrganizer.CProperties.boolVal.nein;
+            }
+
+            Assert.Equal(1, programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(karte.AutoIDNMTeilnehmerTarife).CountDatesLeft);
+        }
+
         /// <summary>The contract screen with its tab of running contracts, all of them listed.</summary>
         static verlaengerungsCheck Laufende()
         {
