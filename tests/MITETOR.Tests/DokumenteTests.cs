@@ -76,10 +76,13 @@ namespace MITETOR.Tests
         /// <summary>
         /// The booking confirmation the course's participant list sends (Kursbestätigung) is made
         /// for each booking from the confirmation template and kept with the booking; the mail
-        /// server of the settings is this machine, where none answers, and the user is told.
+        /// server of the settings is this machine, where none answers, and the user is told,
+        /// with the detailed error messages on or off.
         /// </summary>
-        [Fact]
-        public void ABookingConfirmationIsMadeFromItsTemplateAndKeptWithTheBooking()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ABookingConfirmationIsMadeFromItsTemplateAndKeptWithTheBooking(bool fehlerDetails)
         {
             var session = XpoDefault.Session;
             var vorlage = new XPQuery<centralGeneratedDocuments>(session).FirstOrDefault(c => c.topic == "Vorlage" && c.DocName == "Anmeldebestaetigungsformular")
@@ -97,7 +100,7 @@ namespace MITETOR.Tests
             globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
 
             var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
-            einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = true;
+            einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = fehlerDetails;
             var fenster = Zeige(new Form());
             System.Collections.Generic.List<string> meldungen;
             try
@@ -116,35 +119,6 @@ namespace MITETOR.Tests
             var brief = start.AusDerDatenbank().GetObjectByKey<centralGeneratedDocuments>(gespeichert.docIDBooking);
             Assert.Equal(centralGeneratedDocuments.documentType.ConfirmationOfEnrollment, brief.DocumentType);
             Assert.Contains("Anmeldebestätigung für Berta Bucher", brief.RtfText);
-        }
-
-        /// <summary>
-        /// A booking confirmation whose mail does not go out (no mail server answers on this
-        /// machine) is reported also when the detailed error messages are off.
-        /// </summary>
-        [Fact]
-        public void ABookingConfirmationWhoseMailFailsIsReportedWithoutDetailedMessages()
-        {
-            var session = XpoDefault.Session;
-            var vorlage = new XPQuery<centralGeneratedDocuments>(session).FirstOrDefault(c => c.topic == "Vorlage" && c.DocName == "Anmeldebestaetigungsformular")
-                ?? new centralGeneratedDocuments(session) { DocName = "Anmeldebestaetigungsformular", topic = "Vorlage", docExt = ".rtf" };
-            vorlage.RtfText = @"{\rtf1\ansi Anmeldebestätigung für [Name]}";
-            vorlage.DocumentType = centralGeneratedDocuments.documentType.ConfirmationOfEnrollment;
-            vorlage.Save();
-            var person = new tblTeilnehmer(session) { DisplayName = "Dora Post", Vorname = "Dora", Nachname = "Post" };
-            person.Save();
-            new tblContactDetails(session) { RefTotblTeilnehmerCD = person, methodName = "eMail", itemContent = "dora@kunde.example", Order = 1 }.Save();
-            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Yogakurs", tarifDefinition = tblMitgliedschaft.tarifArt.Seminar, aktiv = true } };
-            vertrag.RefIDToTarif.Save();
-            vertrag.Save();
-            K3Daten.Data.centralTempDataStore.Instance().loadMails();
-            globaleWerte.Instance().MailAccount = new eMailAccount { UserName = "kasse@kursschule.example", DisplayName = "Kursschule", Smtp = "127.0.0.1", Port = 25 };
-
-            using (var fenster = Zeige(new Form()))
-            {
-                var meldungen = MitDialogen(() => MITETOR.classes.documentCreator.createDocumentsAndEMail(new System.Collections.Generic.List<tblTarifeTeilnehmer> { vertrag }, new DevExpress.XtraSplashScreen.SplashScreenManager(), MITETOR.classes.publicProperties.Instance().PropertiesClass, MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.Kursbestätigung, fenster));
-                Assert.Single(meldungen);
-            }
         }
 
         /// <summary>

@@ -345,6 +345,15 @@ namespace MITETOR.Tests
             using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
             {
                 Waehle(tarife, tarif);
+                // Cancelling the date leaves the contracts as they were.
+                MitDialogen(() => Menue(tarife, "verträgeReaktiviernFürAlleKundenUndDatumVereinheitlichenToolStripMenuItem"), eingabe =>
+                {
+                    if (!eingabe.Controls.OfType<DateEdit>().Any()) return false;
+                    KlickAuf(eingabe.CancelButton);
+                    return true;
+                }, DialogResult.Yes);
+                var unveraendert = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(erster.AutoIDNMTeilnehmerTarife);
+                Assert.Equal((new DateTime(2023, 12, 31), true), (unveraendert.ToDate, unveraendert.Expired));
                 MitDialogen(() => Menue(tarife, "verträgeReaktiviernFürAlleKundenUndDatumVereinheitlichenToolStripMenuItem"), eingabe =>
                 {
                     var datum = eingabe.Controls.OfType<DateEdit>().SingleOrDefault();
@@ -358,32 +367,6 @@ namespace MITETOR.Tests
             var erneuert = gelesen.GetObjectByKey<tblTarifeTeilnehmer>(erster.AutoIDNMTeilnehmerTarife);
             Assert.Equal((new DateTime(2026, 4, 1), false), (erneuert.ToDate, erneuert.Expired));
             Assert.True(gelesen.GetObjectByKey<tblTarifeTeilnehmer>(zweiter.AutoIDNMTeilnehmerTarife).Expired);
-        }
-
-        [Fact]
-        public void CancellingTheDateOfTheReactivationLeavesTheContractsAsTheyWere()
-        {
-            var tarif = Tarif(Name("Saisonkarte"));
-            tarif.PaymentForDuration = true;
-            tarif.PaymentDuration = 365;
-            tarif.Save();
-            var person = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Saisonkunde", Nachname = "Saisonkunde" };
-            person.Save();
-            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, RefIDToTarif = tarif, FromDate = new DateTime(2023, 1, 1), ToDate = new DateTime(2023, 12, 31), Expired = true };
-            vertrag.Save();
-
-            using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
-            {
-                Waehle(tarife, tarif);
-                MitDialogen(() => Menue(tarife, "verträgeReaktiviernFürAlleKundenUndDatumVereinheitlichenToolStripMenuItem"), eingabe =>
-                {
-                    if (!eingabe.Controls.OfType<DateEdit>().Any()) return false;
-                    KlickAuf(eingabe.CancelButton);
-                    return true;
-                }, DialogResult.Yes);
-            }
-            var gelesen = start.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
-            Assert.Equal((new DateTime(2023, 12, 31), true), (gelesen.ToDate, gelesen.Expired));
         }
 
         [Fact]
