@@ -62,7 +62,6 @@ namespace MITETOR.Modules
                 // This makes the check below use the stored value rather than the cached object,
                 // and the wrapper is then refreshed so the grid row shows the reloaded state.
                 DevExpress.Xpo.XpoDefault.Session.Reload(cash.Datensatz);
-                //reload LERN-3711
                 CashLoaders.updateCashTerminToWrapper(cash, cash.Datensatz);
 
                 //process only the not yet processed ones

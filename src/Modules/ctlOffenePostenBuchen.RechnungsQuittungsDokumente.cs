@@ -260,7 +260,6 @@ namespace MITETOR.Modules {
 
             string sicheremerker = string.Empty;
             string sicheremerker1 = string.Empty;
-            // ==== Task 2443
             sicheremerker = globText.QuittungFormularNormal;
 
             if (!string.IsNullOrEmpty(globText.QuittungFormularNormal) &&
@@ -283,7 +282,6 @@ namespace MITETOR.Modules {
 
                 globText.QuittungFormularNormal = sicheremerker1;
             }
-            // ==== Task 2443 END
 
 
             var tmpGroupIDs = new List<int>();
@@ -537,7 +535,6 @@ namespace MITETOR.Modules {
 
             string sicheremerker = string.Empty;
             string sicheremerker1 = string.Empty;
-            // ==== Task 2443
             sicheremerker = globText.RechnungsvorlageKursBuchung;
 
             if (!string.IsNullOrEmpty(globText.RechnungsvorlageKursBuchung) &&
@@ -559,7 +556,6 @@ namespace MITETOR.Modules {
                 }
                 globText.RechnungsvorlageKursBuchung = sicheremerker1;
             }
-            // ==== Task 2443 END
 
             var tmpCashTermine = new List<tblCashTermine>();
             for (int i2 = 0; i2 < tmpselectedRows.Length; i2++)
