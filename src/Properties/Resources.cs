@@ -5,7 +5,7 @@ using DevExpress.Utils.Svg;
 namespace MITETOR.Properties
 {
     /// <summary>
-    /// The images and icons the program reads. The art itself is not in the first commit, so each one
+    /// The images and icons the program reads. The art itself is not among the sources, so each one
     /// is a blank (transparent) placeholder of the size its callers expect, made anew on every read.
     /// </summary>
     internal class Resources
