@@ -16,7 +16,7 @@ namespace BookingFormatXML
         public static void loadFile(string source, bool isXmlContent)
         {
             var serializer = new XmlSerializer(typeof(bookings));
-            using (TextReader reader = isXmlContent ? (TextReader)new StringReader(source) : new StreamReader(source))
+            using (TextReader reader = isXmlContent ? new StringReader(source) : new StreamReader(source))
             {
                 LoadedBookingFile = (bookings)serializer.Deserialize(reader);
             }

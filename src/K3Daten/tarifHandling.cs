@@ -41,7 +41,7 @@ namespace K3Daten
                 DateTime faellig = new DateTime(imJahr, vorbild.Item2.Month, Math.Min(vorbild.Item2.Day, DateTime.DaysInMonth(imJahr, vorbild.Item2.Month)));
                 DataRow neu = termine.NewRow();
                 neu.ItemArray = vorbild.Item1.ItemArray;
-                neu[0] = termine.Columns[0].DataType == typeof(DateTime) ? (object)faellig : faellig.ToShortDateString();
+                neu[0] = termine.Columns[0].DataType == typeof(DateTime) ? faellig : faellig.ToShortDateString();
                 termine.Rows.Add(neu);
             }
             return termine;

@@ -41,7 +41,7 @@ namespace MITETOR.helperForms
                 case CustomDataExtensions.datatypes.yesNo:
                     return new CheckEdit { Text = frage.Description, Checked = frage.value is bool b ? b : string.Equals(frage.value?.ToString(), "true", StringComparison.OrdinalIgnoreCase) };
                 case CustomDataExtensions.datatypes.date:
-                    return new DateEdit { EditValue = frage.value is DateTime d ? (object)d : null };
+                    return new DateEdit { EditValue = frage.value is DateTime d ? d : null };
                 case CustomDataExtensions.datatypes.list:
                 case CustomDataExtensions.datatypes.singleStringListBox:
                 case CustomDataExtensions.datatypes.multiStringListBox:
