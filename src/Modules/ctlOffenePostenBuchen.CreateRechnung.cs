@@ -45,7 +45,7 @@ namespace MITETOR.Modules
       // Dunned items must use the dunning form; no invoice is created here.
       if (cash.Mahnstufe > 0)
       {
-        int num = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_Mahnungsformularnutzen);
+        int num = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_Mahnungsformularnutzen);
       }
       else
       {
@@ -63,7 +63,7 @@ namespace MITETOR.Modules
           {
             using (InvoiceRePrintOrNew prepareToPrint = new InvoiceRePrintOrNew())
             {
-              if (prepareToPrint.ShowDialog((IWin32Window) this) == DialogResult.Cancel)
+              if (prepareToPrint.ShowDialog(this) == DialogResult.Cancel)
                 return;
               if (prepareToPrint.Selection == InvoiceRePrintOrNew.printAuswahl.Reprint)
                 noNewPrint = true;
@@ -86,27 +86,27 @@ namespace MITETOR.Modules
             this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Dokumentwirdgeladen);
             // Resets the shared editor state so the editor loads the stored document by id instead
             // of building one from the cash record.
-            this.globText.CashRecord = (tblCashTermine) null;
+            this.globText.CashRecord = null;
             this.globText.ladeDokumentenID = true;
             this.globText.CashTermineIDListe.Clear();
             this.globText.docIDZumLaden = cash.docID;
             this.globText.formCaller = globaleWerteTextEditor.FormCaller.History;
             this.globText.guidKurs = Guid.Empty;
             this.globText.interneKommunikationAbbruch = false;
-            this.globText.MainTimelineRecord = (tblKursTimelineMainEntry) null;
+            this.globText.MainTimelineRecord = null;
             this.globText.nutzeCashRecord = false;
             this.globText.nutzeTarifRecord = true;
-            this.globText.TarifRecord = (tblTarifeTeilnehmer) null;
+            this.globText.TarifRecord = null;
             this.globText.teilnehmerIDListe.Clear();
             // The editor gets only this item's participant.
             this.globText.teilnehmerIDListe.Add(cash.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
             this.globText.TeilnehmerRecord = cash.ReferenzTeilnehmerTarif.RefToTeilnehmer;
-            this.globText.InhouseOfferData = (InhouseOffer) null;
-            this.globText.BestellerRecordImAngebotsWesen = (tblTeilnehmer) null;
-            this.globText.AnsprechpartnerRecordImAngebotswesen = (tblTeilnehmer) null;
+            this.globText.InhouseOfferData = null;
+            this.globText.BestellerRecordImAngebotsWesen = null;
+            this.globText.AnsprechpartnerRecordImAngebotswesen = null;
             K3WordEdit.Instance().loadFormForKonfigurationFromOffenePosten();
             K3WordEdit.Instance().loadDocID(cash.docID);
-            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>((Control) this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>(this);
             this.splashScreenManager1.CloseWaitForm();
             return;
           }
@@ -115,7 +115,7 @@ namespace MITETOR.Modules
         // opened, but no new one is generated.
         if (row.entwertet)
         {
-          int num = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_EintragentwertetKursannulierung);
+          int num = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_EintragentwertetKursannulierung);
           return;
         }
         if (printAuswahl != InvoiceRePrintOrNew.printAuswahl.New)
@@ -123,11 +123,11 @@ namespace MITETOR.Modules
         // Credit notes are not generated from this screen.
         if (cash.IsGutschrift)
         {
-          int num = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_Gutschriftseparaterstellen);
+          int num = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_Gutschriftseparaterstellen);
         }
         else
         {
-          tblTarifeTeilnehmer objectByKey = cash.Session.GetObjectByKey<tblTarifeTeilnehmer>((object) cash.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife);
+          tblTarifeTeilnehmer objectByKey = cash.Session.GetObjectByKey<tblTarifeTeilnehmer>(cash.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife);
           tblTeilnehmer teilnehmerByID = dbLookUp.getTeilnehmerByID(objectByKey.RefToTeilnehmer.TNID);
           tblKursTimelineMainEntry kursTimelineMainEntry = objectByKey.GuidIDFromCourse;
           // For non-seminar tariffs, another tariff of the same participant that is bound to a
@@ -136,7 +136,7 @@ namespace MITETOR.Modules
           {
             tblTarifeTeilnehmer toLook = dbLookUp.getTarifByID(objectByKey.AutoIDNMTeilnehmerTarife.ToString(), XpoDefault.Session);
             XPQuery<tblTarifeTeilnehmer> xpQuery = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
-            Expression<Func<tblTarifeTeilnehmer, bool>> predicate = (Expression<Func<tblTarifeTeilnehmer, bool>>) (c => c.RefToTeilnehmer.TNID == toLook.RefToTeilnehmer.TNID && c.GuidIDFromCourse != null && c.VerrechnungsID == toLook);
+            Expression<Func<tblTarifeTeilnehmer, bool>> predicate = c => c.RefToTeilnehmer.TNID == toLook.RefToTeilnehmer.TNID && c.GuidIDFromCourse != null && c.VerrechnungsID == toLook;
             tblTarifeTeilnehmer tblTarifeTeilnehmer = xpQuery.Where<tblTarifeTeilnehmer>(predicate).FirstOrDefault<tblTarifeTeilnehmer>();
             if (tblTarifeTeilnehmer != null && tblTarifeTeilnehmer.GuidIDFromCourse != null)
               kursTimelineMainEntry = tblTarifeTeilnehmer.GuidIDFromCourse;
@@ -174,7 +174,7 @@ namespace MITETOR.Modules
           tblKursTimelineMainEntry kursTimelineMainEntry1;
           if (kursTimelineMainEntry == null)
           {
-            kursTimelineMainEntry1 = (tblKursTimelineMainEntry) null;
+            kursTimelineMainEntry1 = null;
           }
           else
           {
@@ -185,9 +185,9 @@ namespace MITETOR.Modules
           this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Dokumentwirdgeladen);
           this.globText.CashRecord = cash;
           this.globText.ladeDokumentenID = false;
-          this.globText.InhouseOfferData = (InhouseOffer) null;
-          this.globText.BestellerRecordImAngebotsWesen = (tblTeilnehmer) null;
-          this.globText.AnsprechpartnerRecordImAngebotswesen = (tblTeilnehmer) null;
+          this.globText.InhouseOfferData = null;
+          this.globText.BestellerRecordImAngebotsWesen = null;
+          this.globText.AnsprechpartnerRecordImAngebotswesen = null;
           this.globText.formCaller = globaleWerteTextEditor.FormCaller.History;
           if (kursTimelineMainEntry != null)
             this.globText.guidKurs = kursTimelineMainEntry.GuidKursID;
@@ -196,7 +196,7 @@ namespace MITETOR.Modules
           tblKursTimelineMainEntry kursTimelineMainEntry2;
           if (kursTimelineMainEntry == null)
           {
-            kursTimelineMainEntry2 = (tblKursTimelineMainEntry) null;
+            kursTimelineMainEntry2 = null;
           }
           else
           {
@@ -256,7 +256,7 @@ namespace MITETOR.Modules
             }
             if (!flag1)
             {
-              int num2 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+              int num2 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
               return;
             }
             K3WordEdit.Instance().platzhalterErsetzen(false, false);
@@ -318,7 +318,7 @@ namespace MITETOR.Modules
               }
               if (!flag1)
               {
-                int num2 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+                int num2 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
                 return;
               }
               try
@@ -329,11 +329,11 @@ namespace MITETOR.Modules
               }
               catch
               {
-                richEditControl = (RichEditControl) null;
+                richEditControl = null;
               }
               if (retried)
               {
-                int num3 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+                int num3 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
                 if (this.splashScreenManager1.IsSplashFormVisible)
                   this.splashScreenManager1.CloseWaitForm();
                 return;
@@ -349,7 +349,7 @@ namespace MITETOR.Modules
           }
           if (!flag1)
           {
-            int num2 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+            int num2 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
             this.splashScreenManager1.CloseWaitForm();
           }
           else if (this.globText.interneKommunikationAbbruch)
@@ -361,20 +361,20 @@ namespace MITETOR.Modules
           else
           {
             if (oldDocID > 0)
-              XpoDefault.Session.Delete((object) dbLookUp.getDocumentByID(oldDocID));
+              XpoDefault.Session.Delete(dbLookUp.getDocumentByID(oldDocID));
             K3WordEdit.Instance().loadDocID(this.globText.docIDZumLaden);
             K3WordEdit.Instance().reloadDocList(row.TNID);
-            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>((Control) this);
+            DevExpress.Metro.Navigation.Navigation.GoTo<K3WordEditorWrapperFinanzen>(this);
             this.splashScreenManager1.CloseWaitForm();
-            if (XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_DirektdruckenFrage, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DirektdruckenFrage, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
               K3WordEdit.Instance().printLoadedDocumentDirect();
             // The document type is stamped and the creation time recorded only after the print
             // question.
             centralGeneratedDocuments documentByID = dbLookUp.getDocumentByID(cash.docID);
             documentByID.DocumentType = documentType;
             cash.dokErstelltAm = DateTime.Now;
-            ((XPBaseObject) cash).Save();
-            ((XPBaseObject) documentByID).Save();
+            cash.Save();
+            documentByID.Save();
             // The PDF copy is optional. An e-invoice attachment is added only when the item yields
             // a ZUGFeRD document; otherwise the PDF is stored without attachments.
             if (this.PropertiesClass.NutzePDFWandlungBeiRechnungserstellung == CProperties.boolVal.ja)
@@ -383,7 +383,7 @@ namespace MITETOR.Modules
               {
                 ZUGFeRDDocument zugferdDocument = cash.getZugferdDocument();
                 ZUGFeRDGenerator zugFeRdGenerator = new ZUGFeRDGenerator();
-                PdfAttachment[] pdfAttachmentArray = (PdfAttachment[]) null;
+                PdfAttachment[] pdfAttachmentArray = null;
                 if (zugferdDocument != null)
                   pdfAttachmentArray = new PdfAttachment[1]
                   {
@@ -395,12 +395,12 @@ namespace MITETOR.Modules
               {
                 // A PDF or e-invoice failure only shows a message; group handling and the ESR flag
                 // below still run.
-                int num2 = (int) XtraMessageBox.Show((IWin32Window) this, ctlOffenePostenBuchen.TLS_FehlerinVerarbeitungaufgetreten);
+                int num2 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_FehlerinVerarbeitungaufgetreten);
               }
             }
             // Reloaded so the group number and the values written while saving are current before
             // the group is processed.
-            XpoDefault.Session.Reload((object) cash);
+            XpoDefault.Session.Reload(cash);
             // Items sharing a summary group and the same dunning level all point to this one
             // document. The query also returns the current item, which only gets its docID
             // rewritten. Items of other participants additionally get their own copy.
@@ -409,11 +409,11 @@ namespace MITETOR.Modules
               using (UnitOfWork newUnitOfWork = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
               {
                 XPQuery<tblCashTermine> xpQuery = new XPQuery<tblCashTermine>(XpoDefault.Session);
-                Expression<Func<tblCashTermine, bool>> predicate = (Expression<Func<tblCashTermine, bool>>) (c => c.GroupForSummaryInt == cash.GroupForSummaryInt && c.Mahnstufe == cash.Mahnstufe);
+                Expression<Func<tblCashTermine, bool>> predicate = c => c.GroupForSummaryInt == cash.GroupForSummaryInt && c.Mahnstufe == cash.Mahnstufe;
                 IQueryable<tblCashTermine> source = xpQuery.Where<tblCashTermine>(predicate);
                 // The source document is read through the unit of work so its field values can be
                 // assigned to copies created in that same unit of work.
-                centralGeneratedDocuments byKey1 = newUnitOfWork.FindObject<centralGeneratedDocuments>((CriteriaOperator) new BinaryOperator("centralStorageID", (object) this.globText.docIDZumLaden));
+                centralGeneratedDocuments byKey1 = newUnitOfWork.FindObject<centralGeneratedDocuments>(new BinaryOperator("centralStorageID", this.globText.docIDZumLaden));
                 if (!this.splashScreenManager1.IsSplashFormVisible)
                   this.splashScreenManager1.ShowWaitForm();
                 this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Rechnungenschreiben);
@@ -422,11 +422,11 @@ namespace MITETOR.Modules
                   procHelper.reloadCashtermin(ct);
                   ct.docID = this.globText.docIDZumLaden;
                   if (globaleWerte.Instance().nutzeReplikation)
-                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, ct.repGuid, (UnitOfWork) null);
-                  ((XPBaseObject) ct).Save();
+                    streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, ct.repGuid, null);
+                  ct.Save();
                   if (teilnehmerByID.TNID != ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID)
                   {
-                    centralGeneratedDocuments generatedDocuments = new centralGeneratedDocuments((Session) newUnitOfWork);
+                    centralGeneratedDocuments generatedDocuments = new centralGeneratedDocuments(newUnitOfWork);
                     generatedDocuments.boundToCourse = byKey1.boundToCourse;
                     generatedDocuments.boundToSingleCourseGuid = byKey1.boundToSingleCourseGuid;
                     generatedDocuments.Creator = byKey1.Creator;
@@ -440,18 +440,18 @@ namespace MITETOR.Modules
                     generatedDocuments.DocName = generatedDocuments.DocName.Replace(".docx", "");
                     generatedDocuments.DocName = generatedDocuments.DocName + ".docx";
                     generatedDocuments.isBoundToCourse = byKey1.isBoundToCourse;
-                    tblTeilnehmer byKey2 = newUnitOfWork.GetObjectByKey<tblTeilnehmer>((object) ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
+                    tblTeilnehmer byKey2 = newUnitOfWork.GetObjectByKey<tblTeilnehmer>(ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
                     generatedDocuments.RefTotblTeilnehmerGD = byKey2;
                     generatedDocuments.topic = byKey1.topic;
                     generatedDocuments.DocumentType = byKey1.DocumentType;
-                    ((XPBaseObject) generatedDocuments).Save();
+                    generatedDocuments.Save();
                     if (globaleWerte.Instance().nutzeReplikation)
                     {
                       // The replication guid is assigned only after the first save, so the copy is
                       // saved a second time with it.
                       generatedDocuments.repGuid = streamHelper.getGuid();
-                      streamHelper.setReplikationsEintraege(replikationsStatus.propClass.centralGeneratedDocuments, replikationsStatus.repStatus.neu, generatedDocuments.repGuid, (UnitOfWork) null);
-                      ((XPBaseObject) generatedDocuments).Save();
+                      streamHelper.setReplikationsEintraege(replikationsStatus.propClass.centralGeneratedDocuments, replikationsStatus.repStatus.neu, generatedDocuments.repGuid, null);
+                      generatedDocuments.Save();
                     }
                     if (cash.GroupForSummaryInt == ct.GroupForSummaryInt)
                     {
@@ -462,15 +462,15 @@ namespace MITETOR.Modules
                       ct.ESRCodierZeileKurz = cash.ESRCodierZeileKurz;
                       ct.ESRCodierZeileLang = cash.ESRCodierZeileLang;
                       if (globaleWerte.Instance().nutzeReplikation)
-                        streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, ct.repGuid, (UnitOfWork) null);
-                      ((XPBaseObject) ct).Save();
+                        streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, ct.repGuid, null);
+                      ct.Save();
                     }
                     // Commits after each copy, so copies already written stay if a later group
                     // member fails.
                     newUnitOfWork.CommitChanges();
                     // SingleOrDefault throws if the cached wrapper list holds more than one entry
                     // with this id.
-                    cashTermineWrapper cashTermineWrapper = CashLoaders.Instance().cashWrapperList.Where<cashTermineWrapper>((Func<cashTermineWrapper, bool>) (c11 => ct.AutoIDCashTermin == c11.AutoIDCashTermin)).SingleOrDefault<cashTermineWrapper>();
+                    cashTermineWrapper cashTermineWrapper = CashLoaders.Instance().cashWrapperList.Where<cashTermineWrapper>(c11 => ct.AutoIDCashTermin == c11.AutoIDCashTermin).SingleOrDefault<cashTermineWrapper>();
                     CashLoaders.copyCashTerminToWrapper(cashTermineWrapper, ct);
                   }
                 }
@@ -481,8 +481,8 @@ namespace MITETOR.Modules
             // Marked on this item only after the group members have been updated.
             cash.processedSpecialESR = true;
             if (globaleWerte.Instance().nutzeReplikation)
-              streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, cash.repGuid, (UnitOfWork) null);
-            ((XPBaseObject) cash).Save();
+              streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, cash.repGuid, null);
+            cash.Save();
             // Pushes the saved values into the grid wrapper and repaints the row so the list shows
             // the new document.
             CashLoaders.copyCashTerminToWrapper(row, cash);
