@@ -45,7 +45,7 @@ namespace MITETOR.Modules
       // Dunned items must use the dunning form; no invoice is created here.
       if (cash.Mahnstufe > 0)
       {
-        int num = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_Mahnungsformularnutzen);
+        XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_Mahnungsformularnutzen);
       }
       else
       {
@@ -115,7 +115,7 @@ namespace MITETOR.Modules
         // opened, but no new one is generated.
         if (row.entwertet)
         {
-          int num = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_EintragentwertetKursannulierung);
+          XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_EintragentwertetKursannulierung);
           return;
         }
         if (printAuswahl != InvoiceRePrintOrNew.printAuswahl.New)
@@ -123,7 +123,7 @@ namespace MITETOR.Modules
         // Credit notes are not generated from this screen.
         if (cash.IsGutschrift)
         {
-          int num = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_Gutschriftseparaterstellen);
+          XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_Gutschriftseparaterstellen);
         }
         else
         {
@@ -256,7 +256,7 @@ namespace MITETOR.Modules
             }
             if (!flag1)
             {
-              int num2 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+              XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
               return;
             }
             K3WordEdit.Instance().platzhalterErsetzen(false, false);
@@ -318,7 +318,7 @@ namespace MITETOR.Modules
               }
               if (!flag1)
               {
-                int num2 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+                XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
                 return;
               }
               try
@@ -333,7 +333,7 @@ namespace MITETOR.Modules
               }
               if (retried)
               {
-                int num3 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+                XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
                 if (this.splashScreenManager1.IsSplashFormVisible)
                   this.splashScreenManager1.CloseWaitForm();
                 return;
@@ -349,7 +349,7 @@ namespace MITETOR.Modules
           }
           if (!flag1)
           {
-            int num2 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
+            XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
             this.splashScreenManager1.CloseWaitForm();
           }
           else if (this.globText.interneKommunikationAbbruch)
@@ -395,7 +395,7 @@ namespace MITETOR.Modules
               {
                 // A PDF or e-invoice failure only shows a message; group handling and the ESR flag
                 // below still run.
-                int num2 = (int) XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_FehlerinVerarbeitungaufgetreten);
+                XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_FehlerinVerarbeitungaufgetreten);
               }
             }
             // Reloaded so the group number and the values written while saving are current before
