@@ -456,8 +456,8 @@ namespace MITETOR.Modules
                     if (cash.GroupForSummaryInt == ct.GroupForSummaryInt)
                     {
                       // Copies the ESR coding lines to the group member. processedSpecialESR is
-                      // copied before line 411 sets it on this item, so members receive the value
-                      // from before that.
+                      // copied before it is set on this item after the loop, so members receive the
+                      // value from before that.
                       ct.processedSpecialESR = cash.processedSpecialESR;
                       ct.ESRCodierZeileKurz = cash.ESRCodierZeileKurz;
                       ct.ESRCodierZeileLang = cash.ESRCodierZeileLang;

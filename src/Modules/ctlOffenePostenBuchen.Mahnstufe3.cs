@@ -46,7 +46,7 @@ namespace MITETOR.Modules
 
             try
             {
-                // A level that cannot be converted counts as 0, so line 72 rejects it as below
+                // A level that cannot be converted counts as 0, so the check below rejects it as below
                 // level 2.
                 MahnStufe = Convert.ToInt32(c.Mahnstufe);
             }
