@@ -51,15 +51,15 @@ namespace MITETOR.Modules
       {
         if (cash.docID > 0)
         {
-          bool flag = false;
+          bool inBuchhaltung = false;
           bool noNewPrint = false;
           // An item already in accounting skips the dialog and always reopens its existing
           // document, unless the caller passed checkBuchhaltung false.
           if (cash.inBuchhaltungUebertragen)
-            flag = true;
+            inBuchhaltung = true;
           if (!checkBuchhaltung)
-            flag = false;
-          if (!flag)
+            inBuchhaltung = false;
+          if (!inBuchhaltung)
           {
             using (InvoiceRePrintOrNew prepareToPrint = new InvoiceRePrintOrNew())
             {
@@ -79,7 +79,7 @@ namespace MITETOR.Modules
           }
           // Non-short-circuit OR of two bools. Either a transferred item (when checked) or a
           // chosen reprint opens the stored document and ends here; nothing new is generated.
-          if (flag | noNewPrint)
+          if (inBuchhaltung | noNewPrint)
           {
             if (!this.splashScreenManager1.IsSplashFormVisible)
               this.splashScreenManager1.ShowWaitForm();
@@ -127,14 +127,14 @@ namespace MITETOR.Modules
         }
         else
         {
-          tblTarifeTeilnehmer objectByKey = cash.Session.GetObjectByKey<tblTarifeTeilnehmer>(cash.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife);
-          tblTeilnehmer teilnehmerByID = dbLookUp.getTeilnehmerByID(objectByKey.RefToTeilnehmer.TNID);
-          tblKursTimelineMainEntry kursTimelineMainEntry = objectByKey.GuidIDFromCourse;
+          tblTarifeTeilnehmer tarifTeilnehmer = cash.Session.GetObjectByKey<tblTarifeTeilnehmer>(cash.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife);
+          tblTeilnehmer teilnehmerByID = dbLookUp.getTeilnehmerByID(tarifTeilnehmer.RefToTeilnehmer.TNID);
+          tblKursTimelineMainEntry kursTimelineMainEntry = tarifTeilnehmer.GuidIDFromCourse;
           // For non-seminar tariffs, another tariff of the same participant that is bound to a
           // course and settles against this one supplies the course for the invoice.
-          if (objectByKey.RefIDToTarif.tarifDefinition != tblMitgliedschaft.tarifArt.Seminar)
+          if (tarifTeilnehmer.RefIDToTarif.tarifDefinition != tblMitgliedschaft.tarifArt.Seminar)
           {
-            tblTarifeTeilnehmer toLook = dbLookUp.getTarifByID(objectByKey.AutoIDNMTeilnehmerTarife.ToString(), XpoDefault.Session);
+            tblTarifeTeilnehmer toLook = dbLookUp.getTarifByID(tarifTeilnehmer.AutoIDNMTeilnehmerTarife.ToString(), XpoDefault.Session);
             XPQuery<tblTarifeTeilnehmer> xpQuery = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
             Expression<Func<tblTarifeTeilnehmer, bool>> predicate = c => c.RefToTeilnehmer.TNID == toLook.RefToTeilnehmer.TNID && c.GuidIDFromCourse != null && c.VerrechnungsID == toLook;
             tblTarifeTeilnehmer tblTarifeTeilnehmer = xpQuery.Where<tblTarifeTeilnehmer>(predicate).FirstOrDefault<tblTarifeTeilnehmer>();
@@ -153,34 +153,13 @@ namespace MITETOR.Modules
           this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Dokumentwirderzeugt);
           K3WordProcessor.Instance();
           this.globText.CashRecord = cash;
-          Guid? nullable1;
-          if (kursTimelineMainEntry == null)
-          {
-            nullable1 = new Guid?();
-          }
-          else
-          {
-            Guid guidKursId = kursTimelineMainEntry.GuidKursID;
-            nullable1 = new Guid?(guidKursId);
-          }
-          Guid guid = nullable1 ?? Guid.Empty;
-          this.globText.guidKurs = guid;
+          this.globText.guidKurs = kursTimelineMainEntry == null ? Guid.Empty : kursTimelineMainEntry.GuidKursID;
           this.globText.nutzeCashRecord = true;
-          this.globText.TarifRecord = objectByKey;
+          this.globText.TarifRecord = tarifTeilnehmer;
           // Falls back to the backing field when the property setter left TarifRecord null.
-          if (objectByKey != null && (this.globText.TarifRecord == null))
-            this.globText._TarifRecord = objectByKey;
-          globaleWerteTextEditor globText1 = this.globText;
-          tblKursTimelineMainEntry kursTimelineMainEntry1;
-          if (kursTimelineMainEntry == null)
-          {
-            kursTimelineMainEntry1 = null;
-          }
-          else
-          {
-            kursTimelineMainEntry1 = TimeLineExtensions.UpdateTimelineComplete(kursTimelineMainEntry);
-          }
-          globText1.MainTimelineRecord = kursTimelineMainEntry1;
+          if (tarifTeilnehmer != null && (this.globText.TarifRecord == null))
+            this.globText._TarifRecord = tarifTeilnehmer;
+          this.globText.MainTimelineRecord = kursTimelineMainEntry == null ? null : kursTimelineMainEntry.UpdateTimelineComplete();
           this.globText.isGutschrift = false;
           this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Dokumentwirdgeladen);
           this.globText.CashRecord = cash;
@@ -192,21 +171,11 @@ namespace MITETOR.Modules
           if (kursTimelineMainEntry != null)
             this.globText.guidKurs = kursTimelineMainEntry.GuidKursID;
           this.globText.interneKommunikationAbbruch = false;
-          globaleWerteTextEditor globText2 = this.globText;
-          tblKursTimelineMainEntry kursTimelineMainEntry2;
-          if (kursTimelineMainEntry == null)
-          {
-            kursTimelineMainEntry2 = null;
-          }
-          else
-          {
-            kursTimelineMainEntry2 = TimeLineExtensions.UpdateTimelineComplete(kursTimelineMainEntry);
-          }
-          globText2.MainTimelineRecord = kursTimelineMainEntry2;
+          this.globText.MainTimelineRecord = kursTimelineMainEntry == null ? null : kursTimelineMainEntry.UpdateTimelineComplete();
           this.globText.nutzeTarifRecord = true;
-          this.globText.TarifRecord = objectByKey;
-          if (objectByKey != null && (this.globText.TarifRecord == null))
-            this.globText._TarifRecord = objectByKey;
+          this.globText.TarifRecord = tarifTeilnehmer;
+          if (tarifTeilnehmer != null && (this.globText.TarifRecord == null))
+            this.globText._TarifRecord = tarifTeilnehmer;
           id.teilnehmerIDListe.Clear();
           id.teilnehmerIDListe.Add(cash.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
           id.TeilnehmerRecord = cash.ReferenzTeilnehmerTarif.RefToTeilnehmer;
@@ -413,7 +382,7 @@ namespace MITETOR.Modules
                 IQueryable<tblCashTermine> source = xpQuery.Where<tblCashTermine>(predicate);
                 // The source document is read through the unit of work so its field values can be
                 // assigned to copies created in that same unit of work.
-                centralGeneratedDocuments byKey1 = newUnitOfWork.FindObject<centralGeneratedDocuments>(new BinaryOperator("centralStorageID", this.globText.docIDZumLaden));
+                centralGeneratedDocuments originalDokument = newUnitOfWork.FindObject<centralGeneratedDocuments>(new BinaryOperator("centralStorageID", this.globText.docIDZumLaden));
                 if (!this.splashScreenManager1.IsSplashFormVisible)
                   this.splashScreenManager1.ShowWaitForm();
                 this.splashScreenManager1.SetWaitFormDescription(ctlOffenePostenBuchen.TLS_Rechnungenschreiben);
@@ -427,23 +396,22 @@ namespace MITETOR.Modules
                   if (teilnehmerByID.TNID != ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID)
                   {
                     centralGeneratedDocuments generatedDocuments = new centralGeneratedDocuments(newUnitOfWork);
-                    generatedDocuments.boundToCourse = byKey1.boundToCourse;
-                    generatedDocuments.boundToSingleCourseGuid = byKey1.boundToSingleCourseGuid;
-                    generatedDocuments.Creator = byKey1.Creator;
-                    generatedDocuments.doc = byKey1.doc;
-                    generatedDocuments.docDate = byKey1.docDate;
-                    generatedDocuments.docExt = byKey1.docExt;
+                    generatedDocuments.boundToCourse = originalDokument.boundToCourse;
+                    generatedDocuments.boundToSingleCourseGuid = originalDokument.boundToSingleCourseGuid;
+                    generatedDocuments.Creator = originalDokument.Creator;
+                    generatedDocuments.doc = originalDokument.doc;
+                    generatedDocuments.docDate = originalDokument.docDate;
+                    generatedDocuments.docExt = originalDokument.docExt;
                     // Naming example: "Rechnung 12.docx" becomes "Rechnung 12.docx Kopie für Anna
                     // Muster", then loses every ".docx" and gets one appended: "Rechnung 12 Kopie
                     // für Anna Muster.docx".
-                    generatedDocuments.DocName = byKey1.DocName + " Kopie für " + ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.DisplayName;
+                    generatedDocuments.DocName = originalDokument.DocName + " Kopie für " + ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.DisplayName;
                     generatedDocuments.DocName = generatedDocuments.DocName.Replace(".docx", "");
                     generatedDocuments.DocName = generatedDocuments.DocName + ".docx";
-                    generatedDocuments.isBoundToCourse = byKey1.isBoundToCourse;
-                    tblTeilnehmer byKey2 = newUnitOfWork.GetObjectByKey<tblTeilnehmer>(ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
-                    generatedDocuments.RefTotblTeilnehmerGD = byKey2;
-                    generatedDocuments.topic = byKey1.topic;
-                    generatedDocuments.DocumentType = byKey1.DocumentType;
+                    generatedDocuments.isBoundToCourse = originalDokument.isBoundToCourse;
+                    generatedDocuments.RefTotblTeilnehmerGD = newUnitOfWork.GetObjectByKey<tblTeilnehmer>(ct.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
+                    generatedDocuments.topic = originalDokument.topic;
+                    generatedDocuments.DocumentType = originalDokument.DocumentType;
                     generatedDocuments.Save();
                     if (globaleWerte.Instance().nutzeReplikation)
                     {
