@@ -180,50 +180,50 @@ namespace MITETOR.Modules
           id.teilnehmerIDListe.Add(cash.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID);
           id.TeilnehmerRecord = cash.ReferenzTeilnehmerTarif.RefToTeilnehmer;
           K3WordEdit.Instance().loadFormForKonfigurationFromOffenePosten();
-          bool flag1 = false;
+          bool vorlageGeladen = false;
           centralGeneratedDocuments.documentType documentType = centralGeneratedDocuments.documentType.Rechnung;
           // Without the multilingual interface, the template is loaded once in the default
           // language. The form type selects which configured template is used; Gutschrift maps to
-          // RechnungsFormularNormal. An empty setting leaves flag1 false and ends with a message.
+          // RechnungsFormularNormal. An empty setting leaves vorlageGeladen false and ends with a message.
           if (publicProperties.Instance().PropertiesClass.nutzeMultilingualInterface == CProperties.boolVal.nein)
           {
             if (formular == Rechnungsformular.Rechnung && !string.IsNullOrEmpty(this.globText.RechnungsvorlageKursBuchung))
             {
               K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsvorlageKursBuchung);
-              flag1 = true;
+              vorlageGeladen = true;
               documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsvorlageKursBuchung);
             }
             if (formular == Rechnungsformular.Gutschrift && !string.IsNullOrEmpty(this.globText.RechnungsFormularNormal))
             {
               K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsFormularNormal);
-              flag1 = true;
+              vorlageGeladen = true;
               documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsFormularNormal);
             }
             if (formular == Rechnungsformular.Tarif && !string.IsNullOrEmpty(this.globText.RechnungsvorlageTarifBuchung))
             {
               K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsvorlageTarifBuchung);
-              flag1 = true;
+              vorlageGeladen = true;
               documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsvorlageTarifBuchung);
             }
             if (formular == Rechnungsformular.ESR && !string.IsNullOrEmpty(this.globText.ESRRechnungsvorlage))
             {
               K3WordEdit.Instance().VorlagenLaden(this.globText.ESRRechnungsvorlage);
-              flag1 = true;
+              vorlageGeladen = true;
               documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRRechnungsvorlage);
             }
             if (formular == Rechnungsformular.TarifMitESR && !string.IsNullOrEmpty(this.globText.ESRREchnungsVorlageTarife))
             {
               K3WordEdit.Instance().VorlagenLaden(this.globText.ESRREchnungsVorlageTarife);
-              flag1 = true;
+              vorlageGeladen = true;
               documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRREchnungsVorlageTarife);
             }
             if (formular == Rechnungsformular.TarifMitESRSondervorlage && !string.IsNullOrEmpty(this.globText.ESRRechnungsvorlageTarifSondervorlage))
             {
               K3WordEdit.Instance().VorlagenLaden(this.globText.ESRRechnungsvorlageTarifSondervorlage);
-              flag1 = true;
+              vorlageGeladen = true;
               documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRRechnungsvorlageTarifSondervorlage);
             }
-            if (!flag1)
+            if (!vorlageGeladen)
             {
               XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
               return;
@@ -242,7 +242,7 @@ namespace MITETOR.Modules
             // Loads the template a second time if the editor reports no text. The editor is fetched
             // again on every pass, and an exception while reading RtfText just starts another
             // pass; a second failure ends with the template message. A missing template leaves
-            // through the !flag1 message instead.
+            // through the !vorlageGeladen message instead.
             while (true)
             {
               richEditControl = K3WordEdit.Instance().TextEditor;
@@ -252,40 +252,40 @@ namespace MITETOR.Modules
               if (formular == Rechnungsformular.Rechnung && !string.IsNullOrEmpty(this.globText.RechnungsvorlageKursBuchung))
               {
                 K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsvorlageKursBuchung, richEditControl, languages);
-                flag1 = true;
+                vorlageGeladen = true;
                 documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsvorlageKursBuchung);
               }
               if (formular == Rechnungsformular.Gutschrift && !string.IsNullOrEmpty(this.globText.RechnungsFormularNormal))
               {
                 K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsFormularNormal, richEditControl, languages);
-                flag1 = true;
+                vorlageGeladen = true;
                 documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsFormularNormal);
               }
               if (formular == Rechnungsformular.Tarif && !string.IsNullOrEmpty(this.globText.RechnungsvorlageTarifBuchung))
               {
                 K3WordEdit.Instance().VorlagenLaden(this.globText.RechnungsvorlageTarifBuchung, richEditControl, languages);
-                flag1 = true;
+                vorlageGeladen = true;
                 documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.RechnungsvorlageTarifBuchung);
               }
               if (formular == Rechnungsformular.ESR && !string.IsNullOrEmpty(this.globText.ESRRechnungsvorlage))
               {
                 K3WordEdit.Instance().VorlagenLaden(this.globText.ESRRechnungsvorlage, richEditControl, languages);
-                flag1 = true;
+                vorlageGeladen = true;
                 documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRRechnungsvorlage);
               }
               if (formular == Rechnungsformular.TarifMitESR && !string.IsNullOrEmpty(this.globText.ESRREchnungsVorlageTarife))
               {
                 K3WordEdit.Instance().VorlagenLaden(this.globText.ESRREchnungsVorlageTarife, richEditControl, languages);
-                flag1 = true;
+                vorlageGeladen = true;
                 documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRREchnungsVorlageTarife);
               }
               if (formular == Rechnungsformular.TarifMitESRSondervorlage && !string.IsNullOrEmpty(this.globText.ESRRechnungsvorlageTarifSondervorlage))
               {
                 K3WordEdit.Instance().VorlagenLaden(this.globText.ESRRechnungsvorlageTarifSondervorlage, richEditControl, languages);
-                flag1 = true;
+                vorlageGeladen = true;
                 documentType = K3WordEdit.Instance().VorlagenTypLaden(this.globText.ESRRechnungsvorlageTarifSondervorlage);
               }
-              if (!flag1)
+              if (!vorlageGeladen)
               {
                 XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
                 return;
@@ -316,7 +316,7 @@ namespace MITETOR.Modules
             K3WordEdit.Instance().saveRechnung(documentType);
             languageChoise.setAllLanguageItems(languageChoise.languages.Deutsch);
           }
-          if (!flag1)
+          if (!vorlageGeladen)
           {
             XtraMessageBox.Show(this, ctlOffenePostenBuchen.TLS_DokumenterstellenFehlerVorlage);
             this.splashScreenManager1.CloseWaitForm();
