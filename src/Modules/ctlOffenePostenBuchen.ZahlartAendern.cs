@@ -36,23 +36,23 @@ namespace MITETOR.Modules
 			tblCashTermine cashTerminByID = dbLookUp.getCashTerminByID(cashTermineWrapper.AutoIDCashTermin);
 			// A SEPA-processed item blocks the change unless either right below is granted; an
 			// item with isProcessedCashTermine set is blocked whatever the rights.
-			bool flag = false;
+			bool sepaGesperrt = false;
 			if (cashTerminByID.isSEPAProcessed)
 			{
-				flag = true;
+				sepaGesperrt = true;
 			}
 
 			if (UserPropertiesFile.SEPAZahlartNachtraeglichAendern == UserProperties.RechteInvers.erlaubt)
 			{
-				flag = false;
+				sepaGesperrt = false;
 			}
 
 			if (UserPropertiesFile.ZahlartTrotzBuchhaltungsprotokollUeberschreiben == UserProperties.RechteInvers.erlaubt)
 			{
-				flag = false;
+				sepaGesperrt = false;
 			}
 
-			if (cashTerminByID.isProcessedCashTermine || flag)
+			if (cashTerminByID.isProcessedCashTermine || sepaGesperrt)
 			{
 				XtraMessageBox.Show(this, TLS_AbgeschlosseneZahlungenveraendernFehler);
 				return;
@@ -65,10 +65,10 @@ namespace MITETOR.Modules
 			// When the item's own Besteller differs from the tariff's Besteller, the item's own
 			// one wins; bank data and address are taken from that person.
 			tblTeilnehmer tblTeilnehmer = cashTerminByID.ReferenzTeilnehmerTarif.Besteller;
-			tblTeilnehmer tblTeilnehmer2 = cashTerminByID.Besteller;
-			if (tblTeilnehmer.TNID != tblTeilnehmer2.TNID)
+			tblTeilnehmer eigenerBesteller = cashTerminByID.Besteller;
+			if (tblTeilnehmer.TNID != eigenerBesteller.TNID)
 			{
-				tblTeilnehmer = tblTeilnehmer2;
+				tblTeilnehmer = eigenerBesteller;
 			}
 
 			// ko is the person's first bank entry, or null when there is none.
@@ -110,14 +110,14 @@ namespace MITETOR.Modules
 					CashLoaders.copyCashTerminToWrapper(cashTermineWrapper, cashTerminByID);
 					// Dunning items of this invoice that point back to this item. The query is
 					// deferred, so Count() and the loop each evaluate it again.
-					IEnumerable<cashTermineWrapper> enumerable = from cm in CashLoaders.Instance().cashWrapperList
+					IEnumerable<cashTermineWrapper> mahnungen = from cm in CashLoaders.Instance().cashWrapperList
 						where cm.GroupForSummaryInt == cashTerminByID.GroupForSummaryInt && cm.Mahnstufe > 0 && cm.UrsprungsIDMahnung == cashTerminByID.AutoIDCashTermin
 						select cm;
-					if (enumerable.Count() > 0 && XtraMessageBox.Show(this, TLS_ZahlungsverfahrenaufMahnunguebertragen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+					if (mahnungen.Count() > 0 && XtraMessageBox.Show(this, TLS_ZahlungsverfahrenaufMahnunguebertragen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
 						// Wrapper and Datensatz are both set so the grid and the stored record
 						// agree; the replication entry is marked sync before the save.
-						foreach (cashTermineWrapper item in enumerable)
+						foreach (cashTermineWrapper item in mahnungen)
 						{
 							item.Zahungsmethode = cashTerminByID.Zahlart;
 							item.Konto = cashTerminByID.Konto;
@@ -144,14 +144,13 @@ namespace MITETOR.Modules
 						}
 					}
 
-					cashTermineWrapper cashTermineWrapper2 = cashREList.Where((cashTermineWrapper c1) => cashTerminByID.AutoIDCashTermin == cashTermineWrapper.AutoIDCashTermin).FirstOrDefault();
-					cashTermineWrapper = cashTermineWrapper2;
+					cashTermineWrapper = cashREList.Where((cashTermineWrapper c1) => cashTerminByID.AutoIDCashTermin == cashTermineWrapper.AutoIDCashTermin).FirstOrDefault();
 					gridOP.RefreshRow(gridOP.FocusedRowHandle);
 					// A newly entered account becomes a new tblKonto of the person only after
 					// confirmation, with a fresh SEPA mandate reference dated today.
 					if (changeZahlartOffenePosten.ktoNew && changeZahlartOffenePosten.changedKto != null && XtraMessageBox.Show(this, TLS_BankverbindungzuKontakthinterlegen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
-						tblKonto obj = new tblKonto
+						tblKonto neuesKonto = new tblKonto
 						{
 							Bank = changeZahlartOffenePosten.changedKto.Bank,
 							Blz = changeZahlartOffenePosten.changedKto.Blz,
@@ -165,11 +164,11 @@ namespace MITETOR.Modules
 						{
 							// The repGuid is assigned before the insert entry is logged, so the
 							// entry refers to the new record.
-							obj.repGuid = streamHelper.getGuid();
-							streamHelper.setReplikationsEintraege(replikationsStatus.propClass.TeilnehmerBank, replikationsStatus.repStatus.insert, obj.repGuid);
+							neuesKonto.repGuid = streamHelper.getGuid();
+							streamHelper.setReplikationsEintraege(replikationsStatus.propClass.TeilnehmerBank, replikationsStatus.repStatus.insert, neuesKonto.repGuid);
 						}
 
-						obj.Save();
+						neuesKonto.Save();
 					}
 
 					if (changeZahlartOffenePosten.KtoChanged && changeZahlartOffenePosten.changedKto != null && XtraMessageBox.Show(this, TLS_VeraenderteBankdatenuebernehmen, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -263,18 +262,18 @@ namespace MITETOR.Modules
 				item.isProcessedCashTermine = cashTermineWrapper.isProcessedCashTermine;
 				item.bezahltAm = cashTermineWrapper.bezahltAm;
 				item.Save();
-				cashTermineWrapper cashTermineWrapper2 = CashLoaders.Instance().cashWrapperList.Where((cashTermineWrapper c) => c.AutoIDCashTermin == item.AutoIDCashTermin).FirstOrDefault();
-				if (cashTermineWrapper2 != null)
+				cashTermineWrapper listenEintrag = CashLoaders.Instance().cashWrapperList.Where((cashTermineWrapper c) => c.AutoIDCashTermin == item.AutoIDCashTermin).FirstOrDefault();
+				if (listenEintrag != null)
 				{
-					CashLoaders.updateCashTerminToWrapper(cashTermineWrapper2, item);
+					CashLoaders.updateCashTerminToWrapper(listenEintrag, item);
 				}
 
 				// LocateByValue gives int.MinValue when the item has no row in this grid; such
 				// items are saved but not redrawn.
-				int num = gridOP.LocateByValue("AutoIDCashTermin", item.AutoIDCashTermin);
-				if (num != int.MinValue)
+				int rowHandle = gridOP.LocateByValue("AutoIDCashTermin", item.AutoIDCashTermin);
+				if (rowHandle != int.MinValue)
 				{
-					gridOP.RefreshRow(num);
+					gridOP.RefreshRow(rowHandle);
 				}
 			}
 		}
@@ -291,46 +290,46 @@ namespace MITETOR.Modules
 		/// </summary>
 		private void DoSepaStateCheck()
 		{
-			IEnumerable<IGrouping<int, cashTermineWrapper>> enumerable = from x in CashLoaders.Instance().cashWrapperList
+			IEnumerable<IGrouping<int, cashTermineWrapper>> rechnungen = from x in CashLoaders.Instance().cashWrapperList
 				where !x.entwertet && x.GroupForSummaryInt > 1 && !string.IsNullOrEmpty(x.Zahungsmethode) && x.Zahungsmethode.Contains("Lastschrift")
 				group x by x.GroupForSummaryInt;
-			List<int> list = new List<int>();
-			foreach (IGrouping<int, cashTermineWrapper> item in enumerable)
+			List<int> abweichendeIDs = new List<int>();
+			foreach (IGrouping<int, cashTermineWrapper> item in rechnungen)
 			{
 				string text = string.Empty;
 				// Members are read from the whole list, so items of the invoice with another
 				// payment method are compared too.
-				IEnumerable<cashTermineWrapper> enumerable2 = from x in CashLoaders.Instance().cashWrapperList
+				IEnumerable<cashTermineWrapper> rechnungsPosten = from x in CashLoaders.Instance().cashWrapperList
 					where x.GroupForSummaryInt == item.Key
 					where !x.entwertet
 					select x;
-				if (enumerable2.Count() <= 0)
+				if (rechnungsPosten.Count() <= 0)
 				{
 					continue;
 				}
 
-				foreach (cashTermineWrapper item2 in enumerable2)
+				foreach (cashTermineWrapper posten in rechnungsPosten)
 				{
 					// The first item's state is the reference, compared as text; e.g. states A, A,
 					// B add every item of the invoice.
 					if (string.IsNullOrEmpty(text))
 					{
-						text = item2.SEPAStateAbbuchungAbfolge.ToString();
+						text = posten.SEPAStateAbbuchungAbfolge.ToString();
 					}
 
-					if (text != item2.SEPAStateAbbuchungAbfolge.ToString())
+					if (text != posten.SEPAStateAbbuchungAbfolge.ToString())
 					{
 						// GroupBy on AutoIDCashTermin keeps each ID once.
-						list.AddRange(enumerable2.GroupBy((cashTermineWrapper x) => x.AutoIDCashTermin).Select((IGrouping<int, cashTermineWrapper> x) => x.Key)
+						abweichendeIDs.AddRange(rechnungsPosten.GroupBy((cashTermineWrapper x) => x.AutoIDCashTermin).Select((IGrouping<int, cashTermineWrapper> x) => x.Key)
 							.ToList());
 						break;
 					}
 				}
 			}
 
-			if (list.Count > 0)
+			if (abweichendeIDs.Count > 0)
 			{
-				gridOP.ActiveFilterCriteria = new InOperator("AutoIDCashTermin", list);
+				gridOP.ActiveFilterCriteria = new InOperator("AutoIDCashTermin", abweichendeIDs);
 			}
 		}
 
@@ -338,44 +337,44 @@ namespace MITETOR.Modules
 		/// Invoices are picked from the given list but compared against all loaded items. Returns
 		/// true when every invoice is consistent, otherwise sets the grid filter and returns false.
 		/// </summary>
-		private bool DoSepaStateCheck(List<cashTermineWrapper> list)
+		private bool DoSepaStateCheck(List<cashTermineWrapper> eintraege)
 		{
-			IEnumerable<IGrouping<int, cashTermineWrapper>> enumerable = from x in list
+			IEnumerable<IGrouping<int, cashTermineWrapper>> rechnungen = from x in eintraege
 				where !x.entwertet && x.GroupForSummaryInt > 1 && !string.IsNullOrEmpty(x.Zahungsmethode) && x.Zahungsmethode.Contains("Lastschrift")
 				group x by x.GroupForSummaryInt;
-			List<int> list2 = new List<int>();
+			List<int> abweichendeIDs = new List<int>();
 			string text;
-			foreach (IGrouping<int, cashTermineWrapper> item in enumerable)
+			foreach (IGrouping<int, cashTermineWrapper> item in rechnungen)
 			{
 				text = string.Empty;
-				IEnumerable<cashTermineWrapper> enumerable3 = from x in CashLoaders.Instance().cashWrapperList
+				IEnumerable<cashTermineWrapper> rechnungsPosten = from x in CashLoaders.Instance().cashWrapperList
 					where x.GroupForSummaryInt == item.Key
 					where !x.entwertet
 					select x;
-				if (enumerable3.Count() <= 0)
+				if (rechnungsPosten.Count() <= 0)
 				{
 					continue;
 				}
 
-				foreach (cashTermineWrapper item2 in enumerable3)
+				foreach (cashTermineWrapper posten in rechnungsPosten)
 				{
 					if (string.IsNullOrEmpty(text))
 					{
-						text = item2.SEPAStateAbbuchungAbfolge.ToString();
+						text = posten.SEPAStateAbbuchungAbfolge.ToString();
 					}
 
-					if (text != item2.SEPAStateAbbuchungAbfolge.ToString())
+					if (text != posten.SEPAStateAbbuchungAbfolge.ToString())
 					{
-						list2.AddRange(enumerable3.GroupBy((cashTermineWrapper x) => x.AutoIDCashTermin).Select((IGrouping<int, cashTermineWrapper> x) => x.Key)
+						abweichendeIDs.AddRange(rechnungsPosten.GroupBy((cashTermineWrapper x) => x.AutoIDCashTermin).Select((IGrouping<int, cashTermineWrapper> x) => x.Key)
 							.ToList());
 						break;
 					}
 				}
 			}
 
-			if (list2.Count > 0)
+			if (abweichendeIDs.Count > 0)
 			{
-				gridOP.ActiveFilterCriteria = new InOperator("AutoIDCashTermin", list2);
+				gridOP.ActiveFilterCriteria = new InOperator("AutoIDCashTermin", abweichendeIDs);
 				return false;
 			}
 
@@ -478,14 +477,14 @@ namespace MITETOR.Modules
 					continue;
 				}
 
-				bool flag = false;
+				bool spalteErgaenzt = false;
 				if (!extraKostenTabelleFromString.Columns.Contains("ErloesKonto"))
 				{
 					extraKostenTabelleFromString.Columns.Add("ErloesKonto");
-					flag = true;
+					spalteErgaenzt = true;
 				}
 
-				if (!flag)
+				if (!spalteErgaenzt)
 				{
 					continue;
 				}
