@@ -1,4 +1,3 @@
-#nullable disable
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -58,9 +57,9 @@ namespace MITETOR.Modules
             }
 
             int[] selectedRows = gridOP.GetSelectedRows();
-            List<int> list = new List<int>();
+            List<int> gruppenIDs = new List<int>();
             List<tblTeilnehmer> mailingListItems = new List<tblTeilnehmer>();
-            List<tblCashTermine> list2 = new List<tblCashTermine>();
+            List<tblCashTermine> ersteEintraege = new List<tblCashTermine>();
             List<cashTermineWrapper> cashW = new List<cashTermineWrapper>();
             for (int i = 0; i < selectedRows.Length; i++)
             {
@@ -68,10 +67,10 @@ namespace MITETOR.Modules
                 DevExpress.Xpo.XpoDefault.Session.Reload(cashTermineWrapper.Datensatz);
                 CashLoaders.updateCashTerminToWrapper(cashTermineWrapper, cashTermineWrapper.Datensatz);
                 cashW.Add(cashTermineWrapper);
-                if (!list.Contains(cashTermineWrapper.Datensatz.GroupForSummaryInt))
+                if (!gruppenIDs.Contains(cashTermineWrapper.Datensatz.GroupForSummaryInt))
                 {
-                    list2.Add(cashTermineWrapper.Datensatz);
-                    list.Add(cashTermineWrapper.Datensatz.GroupForSummaryInt);
+                    ersteEintraege.Add(cashTermineWrapper.Datensatz);
+                    gruppenIDs.Add(cashTermineWrapper.Datensatz.GroupForSummaryInt);
                     if (publicProperties.Instance().PropertiesClass.eMailEmpfängerBeiRechnungsversandPerEmail == KursOrganizer.CProperties.rechnungsversandEmpfaenger.teilnehmer)
                     {
                         try
@@ -198,17 +197,17 @@ namespace MITETOR.Modules
             globText.formCaller = globaleWerteTextEditor.FormCaller.GridcashTermine;
 
             MITETOR.Word.K3WordEdit.Instance().loadFormForKonfigurationFromOffenePosten();
-            List<tblCashTermine> list3 = new List<tblCashTermine>();
+            List<tblCashTermine> erledigteEintraege = new List<tblCashTermine>();
             List<int> generatedDocuments = new List<int>();
-            if (list2.Count > 0)
+            if (ersteEintraege.Count > 0)
             {
                 if (!splashScreenManager1.IsSplashFormVisible)
                 {
                     splashScreenManager1.ShowWaitForm();
                 }
-                foreach (tblCashTermine ct in list2)
+                foreach (tblCashTermine ct in ersteEintraege)
                 {
-                    if (!list3.Contains(ct))
+                    if (!erledigteEintraege.Contains(ct))
                     {
                       
                         if (!splashScreenManager1.IsSplashFormVisible)
@@ -230,7 +229,7 @@ namespace MITETOR.Modules
                                 foreach (cashTermineWrapper ctCopy in gleicheZeitiges)
                                 {
                                     procHelper.reloadCashtermin(ctCopy);
-                                    list3.Add(ctCopy.Datensatz);
+                                    erledigteEintraege.Add(ctCopy.Datensatz);
                                     cashW.Add(ctCopy);
                                     ctCopy.processedSpecialESR = true;
                                     ctCopy.docErstelltAm = ct.docErstelltAm;
