@@ -352,28 +352,28 @@ namespace MITETOR.Booking
 			if (queryable.Count() > 0)
 			{
 				text += "Kontaktdetails:\r\n";
-				System.Linq.IQueryable<K3Daten.tblContactDetails> queryable2 = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListenTelefon.Contains(cc.methodName));
-				if (queryable2.Count() > 0)
+				System.Linq.IQueryable<K3Daten.tblContactDetails> passendeDetails = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListenTelefon.Contains(cc.methodName));
+				if (passendeDetails.Count() > 0)
 				{
-					text = text + "Telefon: " + queryable2.FirstOrDefault().itemContent + "\r\n ";
+					text = text + "Telefon: " + passendeDetails.FirstOrDefault().itemContent + "\r\n ";
 				}
 				else
 				{
 					text += "Telefon: nicht bekannt \r\n";
 				}
-				queryable2 = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListeEmails.Contains(cc.methodName));
-				if (queryable2.Count() > 0)
+				passendeDetails = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListeEmails.Contains(cc.methodName));
+				if (passendeDetails.Count() > 0)
 				{
-					text = text + "eMail: " + queryable2.FirstOrDefault().itemContent + "\r\n ";
+					text = text + "eMail: " + passendeDetails.FirstOrDefault().itemContent + "\r\n ";
 				}
 				else
 				{
 					text += "eMail: nicht bekannt \r\n";
 				}
-				queryable2 = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListenMobilTelefon.Contains(cc.methodName));
-				if (queryable2.Count() > 0)
+				passendeDetails = queryable.Where((K3Daten.tblContactDetails cc) => K3Daten.globaleWerte.Instance().vergleichsListenMobilTelefon.Contains(cc.methodName));
+				if (passendeDetails.Count() > 0)
 				{
-					text = text + "Mobil: " + queryable2.FirstOrDefault().itemContent + "\r\n ";
+					text = text + "Mobil: " + passendeDetails.FirstOrDefault().itemContent + "\r\n ";
 				}
 				else
 				{
@@ -425,10 +425,10 @@ namespace MITETOR.Booking
 					}
 					else if (!K3Daten.languageChoise.useMultiLanguageSupport)
 					{
-						K3Daten.tblKursDetailsProc webKursByGuid2 = K3Daten.dbLookUp.getWebKursByGuid(tblAnmeldeformular.GuidKurs, WebSession);
-						WebSession.Reload(webKursByGuid2);
-						webKursByGuid2.TeilnehmerAnzahl--;
-						webKursByGuid2.Save();
+						K3Daten.tblKursDetailsProc webKursByGuid = K3Daten.dbLookUp.getWebKursByGuid(tblAnmeldeformular.GuidKurs, WebSession);
+						WebSession.Reload(webKursByGuid);
+						webKursByGuid.TeilnehmerAnzahl--;
+						webKursByGuid.Save();
 					}
 					else
 					{
@@ -453,53 +453,53 @@ namespace MITETOR.Booking
 				binaryFormatter.Binder = new MemoryStreamOnlyBinder();
 				using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(Anmeldung.Datei))
 				{
-					using (System.IO.MemoryStream memoryStream2 = (System.IO.MemoryStream)binaryFormatter.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(memoryStream))))
+					using (System.IO.MemoryStream dokumentStream = (System.IO.MemoryStream)binaryFormatter.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(memoryStream))))
 					{
-						string text = GetDocumentPath(Anmeldung.Dateiname + Anmeldung.Dateiformat);
-						if (text == null)
+						string dateiPfad = GetDocumentPath(Anmeldung.Dateiname + Anmeldung.Dateiformat);
+						if (dateiPfad == null)
 						{
 							return;
 						}
-						K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream(memoryStream2, text);
+						K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream(dokumentStream, dateiPfad);
 						System.Diagnostics.Process process = new System.Diagnostics.Process();
-						process.StartInfo.FileName = text;
+						process.StartInfo.FileName = dateiPfad;
 						process.Start();
-						if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(text.ToString()))
+						if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(dateiPfad.ToString()))
 						{
-							K3Daten.globaleWerte.Instance().tempSavedFiles.Add(text.ToString());
+							K3Daten.globaleWerte.Instance().tempSavedFiles.Add(dateiPfad.ToString());
 						}
-						memoryStream2.Close();
-						memoryStream2.Dispose();
+						dokumentStream.Close();
+						dokumentStream.Dispose();
 					}
 					memoryStream.Close();
 					memoryStream.Dispose();
 					return;
 				}
 			}
-			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-			binaryFormatter2.Binder = new MemoryStreamOnlyBinder();
-			using (System.IO.MemoryStream memoryStream3 = new System.IO.MemoryStream(Anmeldung.Datei))
+			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			formatter.Binder = new MemoryStreamOnlyBinder();
+			using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(Anmeldung.Datei))
 			{
-				using (System.IO.MemoryStream memoryStream4 = (System.IO.MemoryStream)binaryFormatter2.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(memoryStream3))))
+				using (System.IO.MemoryStream dokumentStream = (System.IO.MemoryStream)formatter.Deserialize(new System.IO.MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(memoryStream))))
 				{
-					string text2 = GetDocumentPath(Anmeldung.Dateiname + Anmeldung.Dateiformat);
-					if (text2 == null || XtraMessageBox.Show(this, string.Format("Datei \"{0}\" mit dem zugeordneten Programm öffnen?", System.IO.Path.GetFileName(text2)), K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
+					string dateiPfad = GetDocumentPath(Anmeldung.Dateiname + Anmeldung.Dateiformat);
+					if (dateiPfad == null || XtraMessageBox.Show(this, string.Format("Datei \"{0}\" mit dem zugeordneten Programm öffnen?", System.IO.Path.GetFileName(dateiPfad)), K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) != DialogResult.Yes)
 					{
 						return;
 					}
-					K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream(memoryStream4, text2);
-					System.Diagnostics.Process process2 = new System.Diagnostics.Process();
-					process2.StartInfo.FileName = text2;
-					process2.Start();
-					if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(text2.ToString()))
+					K3Daten.HelperClassStreamHelper.ConvertMemoryStreamToFileStream(dokumentStream, dateiPfad);
+					System.Diagnostics.Process process = new System.Diagnostics.Process();
+					process.StartInfo.FileName = dateiPfad;
+					process.Start();
+					if (!K3Daten.globaleWerte.Instance().tempSavedFiles.Contains(dateiPfad.ToString()))
 					{
-						K3Daten.globaleWerte.Instance().tempSavedFiles.Add(text2.ToString());
+						K3Daten.globaleWerte.Instance().tempSavedFiles.Add(dateiPfad.ToString());
 					}
-					memoryStream4.Close();
-					memoryStream4.Dispose();
+					dokumentStream.Close();
+					dokumentStream.Dispose();
 				}
-				memoryStream3.Close();
-				memoryStream3.Dispose();
+				memoryStream.Close();
+				memoryStream.Dispose();
 			}
 		}
 
