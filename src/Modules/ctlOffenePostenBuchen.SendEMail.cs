@@ -215,16 +215,16 @@ namespace MITETOR.Modules {
                             // MemoryStream, so decompression must come before Deserialize. The
                             // inner stream is loaded as OpenXml below, so its content is expected
                             // to be an OpenXml document.
-                            using (MemoryStream memoryStream2 = (MemoryStream)formatter.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(memoryStream))))
+                            using (MemoryStream dokumentStream = (MemoryStream)formatter.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(memoryStream))))
                             {
                                 string path = System.IO.Path.Combine(System.IO.Path.Combine(streamHelper.AssemblyDirectory, @"documents"), docToSave.DocName);
                                 // The temp copy is written to the documents folder under the
                                 // assembly directory and deleted right after loading.
-                                HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(memoryStream2, path);
+                                HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(dokumentStream, path);
                                 // Writing the temp file leaves the stream at its end; without the
                                 // reset LoadDocument would read nothing.
-                                memoryStream2.Position = 0;
-                                richEditDocumentServer.LoadDocument(memoryStream2, DocumentFormat.OpenXml);
+                                dokumentStream.Position = 0;
+                                richEditDocumentServer.LoadDocument(dokumentStream, DocumentFormat.OpenXml);
                                 System.IO.File.Delete(path);
                                 // The PDF name comes from replacing docExt in DocName, e.g.
                                 // "Rechnung.docx" with docExt ".docx" becomes "Rechnung.pdf".
@@ -233,7 +233,7 @@ namespace MITETOR.Modules {
                                 string fileName = System.IO.Path.Combine(System.IO.Path.Combine(streamHelper.AssemblyDirectory, @"documents"), docToSave.DocName.Replace(docToSave.docExt, ".pdf"));
 
                                 MemoryStream memorysteam3 = new MemoryStream();
-                                memoryStream2.Position = 0L;
+                                dokumentStream.Position = 0L;
                                 // Without attachments a plain PDF is written via a memory stream.
                                 // With attachments the document goes straight to the file as
                                 // PDF/A-3a, the PDF/A level that allows embedded files.
@@ -294,8 +294,8 @@ namespace MITETOR.Modules {
                                 {
                                     DocumentExtensions.SaveDocToSuperior(newdoc);
                                 }
-                                memoryStream2.Close();
-                                memoryStream2.Dispose();
+                                dokumentStream.Close();
+                                dokumentStream.Dispose();
                             }
                             memoryStream.Close();
                             memoryStream.Dispose();
