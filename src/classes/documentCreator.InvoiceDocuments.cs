@@ -491,14 +491,14 @@ namespace MITETOR.classes
                                 IFormatter formatter = new BinaryFormatter();
                                 using (MemoryStream decompressMem = new MemoryStream(gd1.doc))
                                 {
-                                    using (MemoryStream memoryStream1 = (MemoryStream)formatter.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem))))
+                                    using (MemoryStream dokumentStream = (MemoryStream)formatter.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem))))
                                     {
                                         //Diesen Code benötigen wir immer dann, wenn wir keinen MemoryStream verwenden
                                         string file1 = Path.Combine(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "documents"), gd1.DocName);
-                                        HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(memoryStream1, file1);
+                                        HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(dokumentStream, file1);
 
-                                        memoryStream1.Position = 0;
-                                        serverE.LoadDocument(memoryStream1, DocumentFormat.OpenXml);
+                                        dokumentStream.Position = 0;
+                                        serverE.LoadDocument(dokumentStream, DocumentFormat.OpenXml);
 
                                         using (PrintingSystem pS = new PrintingSystem())
                                         {
@@ -690,12 +690,12 @@ namespace MITETOR.classes
                                             using (MemoryStream decompressMem1 = new MemoryStream(doc1EMailSend.doc))
                                             {
 
-                                                using (MemoryStream memoryStream1 = (MemoryStream)formatter1.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem1))))
+                                                using (MemoryStream dokumentStream = (MemoryStream)formatter1.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem1))))
                                                 {
                                                     string file11 = Path.Combine(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "documents"), doc1EMailSend.DocName);
-                                                    HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(memoryStream1, file11);
-                                                    memoryStream1.Position = 0;
-                                                    serverE.LoadDocument(memoryStream1, DocumentFormat.OpenXml);
+                                                    HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(dokumentStream, file11);
+                                                    dokumentStream.Position = 0;
+                                                    serverE.LoadDocument(dokumentStream, DocumentFormat.OpenXml);
 
                                                     try
                                                     {
@@ -749,12 +749,12 @@ namespace MITETOR.classes
                                             using (MemoryStream decompressMem1 = new MemoryStream(doc1EMailSend.doc))
                                             {
 
-                                                using (MemoryStream memoryStream1 = (MemoryStream)formatter1.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem1))))
+                                                using (MemoryStream dokumentStream = (MemoryStream)formatter1.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem1))))
                                                 {
                                                     string file11 = Path.Combine(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "documents"), doc1EMailSend.DocName);
-                                                    HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(memoryStream1, file11);
-                                                    memoryStream1.Position = 0;
-                                                    serverE.LoadDocument(memoryStream1, DocumentFormat.OpenXml);
+                                                    HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(dokumentStream, file11);
+                                                    dokumentStream.Position = 0;
+                                                    serverE.LoadDocument(dokumentStream, DocumentFormat.OpenXml);
 
                                                     try
                                                     {
@@ -807,12 +807,12 @@ namespace MITETOR.classes
                                             using (MemoryStream decompressMem1 = new MemoryStream(doc1EMailSend.doc))
                                             {
 
-                                                using (MemoryStream memoryStream1 = (MemoryStream)formatter1.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem1))))
+                                                using (MemoryStream dokumentStream = (MemoryStream)formatter1.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem1))))
                                                 {
                                                     string file11 = Path.Combine(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "documents"), doc1EMailSend.DocName);
-                                                    HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(memoryStream1, file11);
-                                                    memoryStream1.Position = 0;
-                                                    serverE.LoadDocument(memoryStream1, DocumentFormat.OpenXml);
+                                                    HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(dokumentStream, file11);
+                                                    dokumentStream.Position = 0;
+                                                    serverE.LoadDocument(dokumentStream, DocumentFormat.OpenXml);
 
                                                     try
                                                     {
@@ -865,12 +865,12 @@ namespace MITETOR.classes
                                             using (MemoryStream decompressMem1 = new MemoryStream(doc1EMailSend.doc))
                                             {
 
-                                                using (MemoryStream memoryStream1 = (MemoryStream)formatter1.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem1))))
+                                                using (MemoryStream dokumentStream = (MemoryStream)formatter1.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(decompressMem1))))
                                                 {
                                                     string file11 = Path.Combine(Path.Combine(K3Daten.streamHelper.AssemblyDirectory, "documents"), doc1EMailSend.DocName);
-                                                    HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(memoryStream1, file11);
-                                                    memoryStream1.Position = 0;
-                                                    serverE.LoadDocument(memoryStream1, DocumentFormat.OpenXml);
+                                                    HelperClassStreamHelper.ConvertMemoryStreamToFileStream_1(dokumentStream, file11);
+                                                    dokumentStream.Position = 0;
+                                                    serverE.LoadDocument(dokumentStream, DocumentFormat.OpenXml);
 
                                                     try
                                                     {
