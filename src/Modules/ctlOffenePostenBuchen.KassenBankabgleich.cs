@@ -99,15 +99,15 @@ namespace MITETOR.Modules
                 // Zahlungsweise 4, not a credit note, no cancellation or repeat flags, and the
                 // same bill as the focused item. The query is deferred, so Count() and the loop
                 // below each evaluate it anew over cashWrapperList.
-                IEnumerable<cashTermineWrapper> enumerable = from crx in CashLoaders.Instance().cashWrapperList
+                IEnumerable<cashTermineWrapper> offeneEintraege = from crx in CashLoaders.Instance().cashWrapperList
                                                              where crx.isProcessedCashTermine == false && crx.paymentManuallyDocumented == false && crx.Mahnstufe == 0 && crx.Zahlungsweise == 4 && crx.IsGutschrift == false
                                                              where crx.repeatCancellation == false && crx.producedCancellation == false
                                                              where crx.repeatAttempt == false
                                                              where crx.billList.Contains(cash.ReferenzTeilnehmerTarif.refToBill)
                                                              select crx;
-                if (enumerable.Count() > 0 && XtraMessageBox.Show(this, TLS_WeitereEintraege, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (offeneEintraege.Count() > 0 && XtraMessageBox.Show(this, TLS_WeitereEintraege, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    foreach (cashTermineWrapper weitererEintrag in enumerable)
+                    foreach (cashTermineWrapper weitererEintrag in offeneEintraege)
                     {
                         procHelper.reloadCashtermin(weitererEintrag);
                         // Both the wrapper and its record get the new values, so the grid shows
@@ -134,19 +134,19 @@ namespace MITETOR.Modules
 
                 // Same filter, but for level 1: open dunning notices on the same bill. The user
                 // may remove them once the item is paid.
-                enumerable = from cry in CashLoaders.Instance().cashWrapperList
+                offeneEintraege = from cry in CashLoaders.Instance().cashWrapperList
                              where cry.isProcessedCashTermine == false && cry.paymentManuallyDocumented == false && cry.Mahnstufe == 1 && cry.Zahlungsweise == 4 && cry.IsGutschrift == false
                              where cry.repeatCancellation == false && cry.producedCancellation == false
                              where cry.repeatAttempt == false
                              where cry.billList.Contains(cash.ReferenzTeilnehmerTarif.refToBill)
                              select cry;
-                if (enumerable.Count() > 0 && XtraMessageBox.Show(this, TLS_Mahnungenloeschen2, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (offeneEintraege.Count() > 0 && XtraMessageBox.Show(this, TLS_Mahnungenloeschen2, TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // The records are collected and deleted in one call after the loop. The
                     // wrappers are taken out of cashMahnungen only; cashWrapperList still holds
                     // them.
                     List<tblCashTermine> zuLoeschen = new List<tblCashTermine>();
-                    using (IEnumerator<cashTermineWrapper> mahnungEnumerator = enumerable.GetEnumerator())
+                    using (IEnumerator<cashTermineWrapper> mahnungEnumerator = offeneEintraege.GetEnumerator())
                     {
                         while (mahnungEnumerator.MoveNext())
                         {
