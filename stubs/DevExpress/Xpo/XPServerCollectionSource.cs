@@ -27,7 +27,7 @@ namespace DevExpress.Xpo
         bool IListSource.ContainsListCollection => false;
 
         IList IListSource.GetList() =>
-            ObjectType == null ? new ArrayList() : (IList)new XPCollection(Session ?? XpoDefault.Session, ObjectType) { CriteriaString = FixedFilterString };
+            ObjectType == null ? new ArrayList() : new XPCollection(Session ?? XpoDefault.Session, ObjectType) { CriteriaString = FixedFilterString };
 
         void ISupportInitialize.BeginInit()
         {

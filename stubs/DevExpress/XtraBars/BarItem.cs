@@ -136,7 +136,7 @@ namespace DevExpress.XtraBars
         /// <summary>The WinForms item shown for one link; inMenu is true inside a drop-down.</summary>
         internal virtual ToolStripItem CreateStripItem(BarItemLink link, bool inMenu)
         {
-            ToolStripItem strip = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
+            ToolStripItem strip = inMenu ? new ToolStripMenuItem() : new ToolStripButton();
             strip.Click += (s, e) => OnClick(link);
             return strip;
         }
@@ -356,7 +356,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateStripItem(BarItemLink link, bool inMenu)
         {
-            ToolStripDropDownItem strip = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            ToolStripDropDownItem strip = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             strip.DropDown = dropDown;
             strip.Click += (s, e) => OnClick(link);
             return strip;

@@ -90,7 +90,7 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get => EditValue is DateTime ? Picker.Text : "";
-            set => EditValue = DateTime.TryParse(value, out DateTime d) ? (object)d : null;
+            set => EditValue = DateTime.TryParse(value, out DateTime d) ? d : null;
         }
     }
 

@@ -241,7 +241,7 @@ namespace DevExpress.XtraEditors
         {
             Combo.DropDownStyle = ComboBoxStyle.DropDownList;
             Combo.DropDownHeight = 1;
-            Combo.DropDown += (s, e) => BeginInvoke((Action)(() => { Combo.DroppedDown = false; ShowDropDown(); }));
+            Combo.DropDown += (s, e) => BeginInvoke(() => { Combo.DroppedDown = false; ShowDropDown(); });
             dropDown.Items.Add(new ToolStripControlHost(list) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false });
             list.ItemCheck += (s, e) =>
             {

@@ -30,7 +30,7 @@ namespace DevExpress.XtraEditors
         public Image Image
         {
             get => Box.Image;
-            set => EditValue = Properties.PictureStoreMode == PictureStoreMode.ByteArray && value != null ? (object)ToBytes(value) : value;
+            set => EditValue = Properties.PictureStoreMode == PictureStoreMode.ByteArray && value != null ? ToBytes(value) : value;
         }
 
         protected override RepositoryItem CreateRepositoryItem()
@@ -87,7 +87,7 @@ namespace DevExpress.XtraEditors
                 if (dialog.ShowDialog(FindForm()) != DialogResult.OK)
                     return;
                 var image = Image.FromStream(new MemoryStream(File.ReadAllBytes(dialog.FileName)));
-                InnerValueChanged(Properties.PictureStoreMode == PictureStoreMode.ByteArray ? (object)ToBytes(image) : image);
+                InnerValueChanged(Properties.PictureStoreMode == PictureStoreMode.ByteArray ? ToBytes(image) : image);
                 ShowValue();
             }
         }

@@ -43,7 +43,7 @@ namespace DevExpress.XtraGrid
                 case SummaryItemType.Sum:
                     return present.Sum(v => ToDecimal(v));
                 case SummaryItemType.Average:
-                    return present.Count == 0 ? (object)null : present.Average(v => ToDecimal(v));
+                    return present.Count == 0 ? null : present.Average(v => ToDecimal(v));
                 case SummaryItemType.Min:
                     return present.Count == 0 ? null : present.Min();
                 case SummaryItemType.Max:

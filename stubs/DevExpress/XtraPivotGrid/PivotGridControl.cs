@@ -182,7 +182,7 @@ namespace DevExpress.XtraPivotGrid
                     foreach (PivotGridField field in dataFields)
                     {
                         object summary = cellRows.Count == 0 ? null : Summary(field, cellRows);
-                        line.Add(field.FieldEdit is RepositoryItemCheckEdit ? (summary == null ? null : (object)Convert.ToBoolean(summary, CultureInfo.CurrentCulture))
+                        line.Add(field.FieldEdit is RepositoryItemCheckEdit ? (summary == null ? null : Convert.ToBoolean(summary, CultureInfo.CurrentCulture))
                             : cellRows.Count == 0 ? field.EmptyCellText : field.CellFormat.GetDisplayText(summary));
                         cellRecords.Add(cellRows);
                         cellFields.Add(field);
@@ -208,7 +208,7 @@ namespace DevExpress.XtraPivotGrid
             }
             bool value = !true.Equals(grid[e.ColumnIndex, e.RowIndex].Value);
             grid[e.ColumnIndex, e.RowIndex].Value = value;
-            BeginInvoke((Action)(() =>
+            BeginInvoke(() =>
             {
                 using (DevExpress.XtraEditors.CheckEdit editor = new DevExpress.XtraEditors.CheckEdit())
                 {
@@ -216,7 +216,7 @@ namespace DevExpress.XtraPivotGrid
                     check.RaiseEditValueChanged(editor, EventArgs.Empty);
                     check.RaiseCheckedChanged(editor, EventArgs.Empty);
                 }
-            }));
+            });
         }
 
         private object Summary(PivotGridField field, List<object> cellRows)
@@ -235,7 +235,7 @@ namespace DevExpress.XtraPivotGrid
                     value = values.Count == 0 ? null : values.Min();
                     break;
                 case PivotSummaryType.Average:
-                    value = values.Count == 0 ? (object)null : values.Average(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
+                    value = values.Count == 0 ? null : values.Average(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
                     break;
                 default:
                     value = values.Sum(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));

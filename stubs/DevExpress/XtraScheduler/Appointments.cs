@@ -724,7 +724,7 @@ namespace DevExpress.XtraScheduler
                     continue;
                 IEnumerable<Appointment> candidates = other.RecurrenceInfo != null
                     ? OccurrenceCalculator.CreateInstance(other.RecurrenceInfo).CalcOccurrences(interval, other)
-                    : (IEnumerable<Appointment>)new[] { other };
+                    : new[] { other };
                 foreach (Appointment a in candidates)
                 {
                     bool sameResource = a.ResourceIds.Count == 0 || appointment.ResourceIds.Count == 0

@@ -102,7 +102,7 @@ namespace DevExpress.Data.Filtering.Helpers
                 bool not = Take("Not");
                 Expect("Null");
                 var isNull = new UnaryOperator(UnaryOperatorType.IsNull, left);
-                return not ? new UnaryOperator(UnaryOperatorType.Not, isNull) : (CriteriaOperator)isNull;
+                return not ? new UnaryOperator(UnaryOperatorType.Not, isNull) : isNull;
             }
             int save = pos;
             bool negate = Take("Not");

@@ -53,7 +53,7 @@ namespace DevExpress.Data.Filtering.Helpers
                         case UnaryOperatorType.Not: return !(x is bool nb && nb);
                         case UnaryOperatorType.Minus: return x == null ? null : Arithmetic(BinaryOperatorType.Minus, 0, x);
                         case UnaryOperatorType.Plus: return x;
-                        default: return x == null ? null : (object)~Convert.ToInt64(x);
+                        default: return x == null ? null : ~Convert.ToInt64(x);
                     }
                 case BinaryOperator b:
                     return Binary(b.OperatorType, Evaluate(b.LeftOperand, obj), Evaluate(b.RightOperand, obj));
@@ -251,8 +251,8 @@ namespace DevExpress.Data.Filtering.Helpers
                 case FunctionOperatorType.GetYear: return (a[0] as DateTime?)?.Year;
                 case FunctionOperatorType.GetMonth: return (a[0] as DateTime?)?.Month;
                 case FunctionOperatorType.GetDay: return (a[0] as DateTime?)?.Day;
-                case FunctionOperatorType.Abs: return a[0] == null ? null : (object)Math.Abs(Convert.ToDecimal(a[0]));
-                case FunctionOperatorType.Round: return a[0] == null ? null : (object)Math.Round(Convert.ToDecimal(a[0]), a.Length > 1 ? Convert.ToInt32(a[1]) : 0);
+                case FunctionOperatorType.Abs: return a[0] == null ? null : Math.Abs(Convert.ToDecimal(a[0]));
+                case FunctionOperatorType.Round: return a[0] == null ? null : Math.Round(Convert.ToDecimal(a[0]), a.Length > 1 ? Convert.ToInt32(a[1]) : 0);
                 default:
                     throw new NotSupportedException("The criteria function " + ((f.Operands.FirstOrDefault() as OperandValue)?.Value ?? f.OperatorType) + " is not evaluated");
             }

@@ -1010,7 +1010,7 @@ namespace DevExpress.XtraGrid.Views.Base
             // A yes/no value shows as a check box unless its column has an editor of another kind
             // (a combo box of "true"/"false" shows as text).
             DataGridViewColumn result = (type == typeof(bool) || type == typeof(bool?)) && (column.ColumnEdit == null || column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)
-                ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { ThreeState = type == typeof(bool?) }
+                ? new DataGridViewCheckBoxColumn { ThreeState = type == typeof(bool?) }
                 : new DataGridViewTextBoxColumn();
             result.Tag = column;
             result.Name = column.Name ?? column.FieldName;
@@ -1196,7 +1196,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     return;
                 }
                 // Mono's grid binds its rows anew while its window is made: the view keeps its focused row.
-                GridControl.Grid.BeginInvoke((Action)ShowRows);
+                GridControl.Grid.BeginInvoke(ShowRows);
                 return;
             }
             DataGridViewCell cell = GridControl.Grid.CurrentCell;
