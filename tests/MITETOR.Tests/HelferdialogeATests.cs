@@ -282,8 +282,8 @@ namespace MITETOR.Tests
                 eingabe.loadForm(person);
                 Zeige(eingabe);
                 Feld<LookUpEdit>(eingabe, "leSpeziellerKurs").EditValue = kurs.GuidKursID;
-                Assert.Equal((object)kurs.KursIDReftblKursPool.IDKursPool, Feld<LookUpEdit>(eingabe, "leKursart").EditValue);
-                Assert.Equal((object)kurs.KursRaumID.tblKursstandorte.KursStandortID, Feld<LookUpEdit>(eingabe, "leLocation").EditValue);
+                Assert.Equal(kurs.KursIDReftblKursPool.IDKursPool, Feld<LookUpEdit>(eingabe, "leKursart").EditValue);
+                Assert.Equal(kurs.KursRaumID.tblKursstandorte.KursStandortID, Feld<LookUpEdit>(eingabe, "leLocation").EditValue);
                 // Clearing the course keeps its type and location for the wish.
                 Klick(eingabe, "lblClearSpeziellenKurs");
                 Klick(eingabe, "btnSave");
@@ -488,7 +488,7 @@ namespace MITETOR.Tests
                 Klick(editor, "btnSave");
                 Assert.Equal(DialogResult.OK, editor.DialogResult);
             }
-            Assert.Equal(new[] { (string)null, "S;M;L" }, zusatz.CustomDataExtension.Select(c => c.listItems));
+            Assert.Equal(new[] { null, "S;M;L" }, zusatz.CustomDataExtension.Select(c => c.listItems));
         }
     }
 }
