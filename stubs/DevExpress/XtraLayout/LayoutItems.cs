@@ -12,7 +12,6 @@ using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraLayout.Utils;
 using Padding = DevExpress.XtraLayout.Utils.Padding;
-using DevExpress.Data;
 
 namespace DevExpress.XtraLayout
 {
