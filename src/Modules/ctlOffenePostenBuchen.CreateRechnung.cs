@@ -18,7 +18,6 @@ using K3Daten.PriceClasses;
 using KursOrganizer;
 using System;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Windows.Forms;
 
 namespace MITETOR.Modules
@@ -136,8 +135,7 @@ namespace MITETOR.Modules
           {
             tblTarifeTeilnehmer toLook = dbLookUp.getTarifByID(tarifTeilnehmer.AutoIDNMTeilnehmerTarife.ToString(), XpoDefault.Session);
             XPQuery<tblTarifeTeilnehmer> xpQuery = new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session);
-            Expression<Func<tblTarifeTeilnehmer, bool>> predicate = c => c.RefToTeilnehmer.TNID == toLook.RefToTeilnehmer.TNID && c.GuidIDFromCourse != null && c.VerrechnungsID == toLook;
-            tblTarifeTeilnehmer tblTarifeTeilnehmer = xpQuery.Where<tblTarifeTeilnehmer>(predicate).FirstOrDefault<tblTarifeTeilnehmer>();
+            tblTarifeTeilnehmer tblTarifeTeilnehmer = xpQuery.Where(c => c.RefToTeilnehmer.TNID == toLook.RefToTeilnehmer.TNID && c.GuidIDFromCourse != null && c.VerrechnungsID == toLook).FirstOrDefault();
             if (tblTarifeTeilnehmer != null && tblTarifeTeilnehmer.GuidIDFromCourse != null)
               kursTimelineMainEntry = tblTarifeTeilnehmer.GuidIDFromCourse;
           }
@@ -378,8 +376,7 @@ namespace MITETOR.Modules
               using (UnitOfWork newUnitOfWork = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
               {
                 XPQuery<tblCashTermine> xpQuery = new XPQuery<tblCashTermine>(XpoDefault.Session);
-                Expression<Func<tblCashTermine, bool>> predicate = c => c.GroupForSummaryInt == cash.GroupForSummaryInt && c.Mahnstufe == cash.Mahnstufe;
-                IQueryable<tblCashTermine> source = xpQuery.Where<tblCashTermine>(predicate);
+                IQueryable<tblCashTermine> source = xpQuery.Where(c => c.GroupForSummaryInt == cash.GroupForSummaryInt && c.Mahnstufe == cash.Mahnstufe);
                 // The source document is read through the unit of work so its field values can be
                 // assigned to copies created in that same unit of work.
                 centralGeneratedDocuments originalDokument = newUnitOfWork.FindObject<centralGeneratedDocuments>(new BinaryOperator("centralStorageID", this.globText.docIDZumLaden));
@@ -438,7 +435,7 @@ namespace MITETOR.Modules
                     newUnitOfWork.CommitChanges();
                     // SingleOrDefault throws if the cached wrapper list holds more than one entry
                     // with this id.
-                    cashTermineWrapper cashTermineWrapper = CashLoaders.Instance().cashWrapperList.Where<cashTermineWrapper>(c11 => ct.AutoIDCashTermin == c11.AutoIDCashTermin).SingleOrDefault<cashTermineWrapper>();
+                    cashTermineWrapper cashTermineWrapper = CashLoaders.Instance().cashWrapperList.Where(c11 => ct.AutoIDCashTermin == c11.AutoIDCashTermin).SingleOrDefault();
                     CashLoaders.copyCashTerminToWrapper(cashTermineWrapper, ct);
                   }
                 }
