@@ -36,6 +36,7 @@ namespace MITETOR
 
                     MemoryStream stream = new MemoryStream(EWVSettingObject.doc) { Position = 0 };
                     bformatter = new BinaryFormatter();
+                    bformatter.Binder = new ProgramTypesBinder();
                     EWVClients = (KursOrganizer.EWVClientBindiglist)bformatter.Deserialize(stream);
                     MainProps.EWVclientConfigurator = EWVClients.ClientConfiguration;
 

@@ -119,6 +119,38 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// The start reads the entrance control settings stored for all workstations; a stored
+        /// record that holds another kind of object is refused before it is built, and said so.
+        /// </summary>
+        [Fact]
+        public void TheStartReadsTheStoredEntranceSettingsAndRefusesARecordHoldingAnotherKindOfObject()
+        {
+            Func<object, byte[]> binaer = o => { var ms = new MemoryStream(); new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ms, o); return ms.ToArray(); };
+            var gespeichert = new EWVClientBindiglist();
+            gespeichert.ClientConfiguration.Add(new EWVClientSettings { MACID = "00-11-22-33-44-55", Standort = "Nord", cashDeskNo = 2 });
+            var satz = new centralStorageEngine(start.AusDerDatenbank()) { DocName = "EWVSettings", doc = binaer(gespeichert) };
+            satz.Save();
+            try
+            {
+                using (MainFrm haupt = Abgewiesen(out _))
+                {
+                    haupt.MainProps = new CProperties();
+                    Assert.Empty(MitDialogen(() => Rufe(haupt, "setEWVSettings")));
+                    Assert.Equal(("00-11-22-33-44-55", "Nord", 2), haupt.MainProps.EWVclientConfigurator.Select(c => (c.MACID, c.Standort, c.cashDeskNo)).Single());
+
+                    satz.doc = binaer(new System.Data.DataSet("Fremd"));
+                    satz.Save();
+                    XpoDefault.Session.GetObjectByKey<centralStorageEngine>(satz.Oid).Reload();
+                    Assert.StartsWith("Type not allowed: System.Data.DataSet", Assert.Single(MitDialogen(() => Rufe(haupt, "setEWVSettings"))));
+                }
+            }
+            finally
+            {
+                satz.Delete();
+            }
+        }
+
+        /// <summary>
         /// Runs a job on a main form stopped at the check, after setdbConnect has put the default
         /// session on a login profile of its own (a new, empty database, dropped afterwards), as the start does
         /// behind the check; afterwards the tests' connection is back.
