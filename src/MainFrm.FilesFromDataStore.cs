@@ -755,6 +755,7 @@ namespace MITETOR
                 if (type.IsGenericType && !type.GetGenericArguments().All(IsAllowed)) return false;
                 if (type.Assembly == typeof(WebShopExcludedClients).Assembly) return true;
                 if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(System.ComponentModel.BindingList<>)) return true;
+                if (type == typeof(System.Drawing.Color)) return true;
                 if (type.Assembly != typeof(object).Assembly) return false;
                 return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal)
                     || type == typeof(DateTime) || type == typeof(TimeSpan) || type == typeof(Guid)

@@ -842,6 +842,38 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>
+        /// A settings file of another installation is read with its regions' colours; a file that
+        /// holds another kind of object is refused before it is built.
+        /// </summary>
+        [Fact]
+        public void SettingsFileIsReadWithItsColoursAndAFileHoldingAnotherKindOfObjectIsRefused()
+        {
+            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pop");
+            var eigenschaften = new CProperties();
+            eigenschaften.LocationsGebietsErweiterung.Add(new gebietsLocations { Code = "N", colorCode = System.Drawing.Color.FromArgb(255, 200, 100, 50) });
+            try
+            {
+                Einstellungen(ko =>
+                {
+                    Reiter(ko, "btnGetExternProperties");
+                    using (var fs = File.Create(datei))
+                        new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, eigenschaften);
+                    MitDialogen(() => Klick(ko, "btnGetExternProperties"), datei: datei);
+                    var gelesen = (CProperties)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridControlEinstellungen").SelectedObject;
+                    Assert.Equal(System.Drawing.Color.FromArgb(255, 200, 100, 50), gelesen.LocationsGebietsErweiterung.Single().colorCode);
+
+                    using (var fs = File.Create(datei))
+                        new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, new System.Data.DataSet("Fremd"));
+                    Assert.Throws<System.Runtime.Serialization.SerializationException>(() => MitDialogen(() => Klick(ko, "btnGetExternProperties"), datei: datei));
+                });
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+        }
+
         static frmPivotTeilnehmerlisten Statistik()
         {
             MitDialogen(() => DevExpress.Metro.Navigation.Navigation.GoTo<frmPivotTeilnehmerlisten>(null));
