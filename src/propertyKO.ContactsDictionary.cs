@@ -426,6 +426,7 @@ namespace MITETOR
                 using (System.IO.Stream fs = System.IO.File.Open(openFileDialog.FileName, System.IO.FileMode.Open))
                 {
                     bformatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                    bformatter.Binder = new MainFrm.ProgramTypesBinder();
                     PropertiesClass = (KursOrganizer.CProperties)bformatter.Deserialize(fs);
                     fs.Close();
                 }
