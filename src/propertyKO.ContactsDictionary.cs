@@ -521,6 +521,7 @@ namespace MITETOR
                         using (System.IO.Stream fs = System.IO.File.Open(openFileDialog.FileName, System.IO.FileMode.Open))
                         {
                             bformatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                            bformatter.Binder = new MainFrm.ProgramTypesBinder();
                             contactsMapper = (KursOrganizer.classes.ContactDetailsMapper)bformatter.Deserialize(fs);
                             fs.Close();
                         }
