@@ -593,6 +593,7 @@ namespace MITETOR
                     {
                         memoryStream.Position = 0;
                         bformatter = new BinaryFormatter();
+                        bformatter.Binder = new ProgramTypesBinder();
                         UserPropertiesFile = (UserProperties)bformatter.Deserialize(memoryStream);
                         memoryStream.Close();
                         memoryStream.Dispose();
