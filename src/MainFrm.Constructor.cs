@@ -634,6 +634,7 @@ namespace MITETOR
                                 {
                                     ms.Position = 0;
                                     bformatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                                    bformatter.Binder = new ProgramTypesBinder();
                                     classes.PersistentClassStorage.Datenbankprofil1 = (classes.CBenutzerkonto)bformatter.Deserialize(ms);
                                     ms.Close();
                                     ms.Dispose();
