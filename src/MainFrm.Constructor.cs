@@ -1350,6 +1350,7 @@ namespace MITETOR
                             {
                                 ms5.Position = 0;
                                 bformatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                                bformatter.Binder = new ProgramTypesBinder();
                                 benutzerKonto = (CBenutzerkonto)bformatter.Deserialize(ms5);
                                 ms5.Close();
 
