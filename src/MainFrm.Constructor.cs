@@ -878,6 +878,7 @@ namespace MITETOR
                     {
                         ms.Position = 0;
                         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter Formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                        Formatter.Binder = new ProgramTypesBinder();
                         K3Daten.multiPurposeItems.multiSelectableItemsList = (KursOrganizer.classes.multiSelectableItems)Formatter.Deserialize(ms);
                         ms.Close();
                     }
@@ -917,6 +918,7 @@ namespace MITETOR
                         {
                             ms.Position = 0;
                             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter Formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                            Formatter.Binder = new ProgramTypesBinder();
                             languageChoise.languageDictionary = (KursOrganizer.classes.multiLingualDictionary)Formatter.Deserialize(ms);
 
                             ms.Close();
