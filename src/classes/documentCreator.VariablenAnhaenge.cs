@@ -109,7 +109,7 @@ namespace MITETOR.classes
                 using (MemoryStream ms = new MemoryStream(cg.doc))
                 {
 
-                    IFormatter Deserializer = new BinaryFormatter();
+                    IFormatter Deserializer = new BinaryFormatter { Binder = new MemoryStreamOnlyBinder() };
 
                     using (MemoryStream decompressed = (MemoryStream)Deserializer.Deserialize(new MemoryStream(K3Daten.HelperClassStreamHelper.Decompress(ms))))
                     {
