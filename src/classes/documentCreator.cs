@@ -211,7 +211,7 @@ namespace MITETOR.classes
                             if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
                             splashScreenManager1.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_SendenBestaetigung + doc.RefTotblTeilnehmerGD.DisplayName);
                             
-                            IFormatter formater = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                            IFormatter formater = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new MemoryStreamOnlyBinder() };
                             using (MemoryStream stream = new MemoryStream(doc.doc))
                             {
                                 using (MemoryStream ms = (MemoryStream)formater.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(stream))))
@@ -301,7 +301,7 @@ namespace MITETOR.classes
                                     {
                                         createDocument(Rechnungsformular.reglog_bestätigung, dataE.tarifObject, false, false, rchAttachment, window, documentType.gdGenerateAnmeldebestaetigungT10MailAttachment);
                                         centralGeneratedDocuments cgd = XpoDefault.Session.GetObjectByKey<centralGeneratedDocuments>(globText.docIDZumLaden);
-                                        IFormatter formatterCGD = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                                        IFormatter formatterCGD = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new MemoryStreamOnlyBinder() };
                                         using (MemoryStream stream = new MemoryStream(cgd.doc))
                                         {
                                             using (MemoryStream ms = (MemoryStream)formatterCGD.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(stream))))
@@ -390,7 +390,7 @@ namespace MITETOR.classes
                                     if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
                                     splashScreenManager1.SetWaitFormDescription(K3Daten.TranslationStrings.TLS_SendenBestaetigung + cgd.RefTotblTeilnehmerGD.DisplayName);
                     
-                                    IFormatter formater2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                                    IFormatter formater2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new MemoryStreamOnlyBinder() };
                                     using (MemoryStream stream = new MemoryStream(cgd.doc))
                                     {
                                         using (MemoryStream ms = (MemoryStream)formater2.Deserialize(new MemoryStream(HelperClassStreamHelper.Decompress(stream))))
