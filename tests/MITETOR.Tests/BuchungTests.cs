@@ -952,6 +952,40 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AMultiBookingCancelledByAFullCourseLeavesNoExternalPayerForLaterBookings()
+        {
+            var kurs1 = Kurs("Pilates", 4);
+            var voll = Kurs("Zumba", 5);
+            voll.KursIDReftblKursPool.TeilnehmerLimit = 0;
+            voll.KursIDReftblKursPool.OnCourseFilled = 1;
+            voll.KursIDReftblKursPool.Save();
+            var person = Person("Vollkurs");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.kursBuchungMehrfachBuchungsOptionen;
+            eigenschaften.kursBuchungMehrfachBuchungsOptionen = KursOrganizer.CProperties.kursbuchungsOptionen.all;
+            using (var maske = new Maske())
+            try
+            {
+                var reiter = Feld<DevExpress.XtraLayout.TabbedControlGroup>(maske.Buchung, "tabbedControlGroup1");
+                reiter.SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(maske.Buchung, "layoutControlGroupMehrereKurse");
+                Application.DoEvents();
+                maske.Waehle(kurs1, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                maske.Waehle(voll, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                MitBestaetigung(() => Klick(maske.Buchung, "btnBookMultiKurseOhneEinzelEingabe"), f => false);
+
+                Assert.False(BookingMethods.boolNutzeExterneBestellerID);
+                Assert.Empty(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Where(v => v.RefToTeilnehmer.TNID == person.TNID));
+            }
+            finally
+            {
+                eigenschaften.kursBuchungMehrfachBuchungsOptionen = vorher;
+                MITETOR.classes.CHelperClasses.configureBookingForSingleBooking();
+            }
+        }
+
+        [Fact]
         public void TheLotteryBooksAsManyApplicantsFromTheWaitingListAsPlacesAreFreeAndTakesTheWinnersOffIt()
         {
             var kurs = Kurs("Tanzkurs", 4, 11);
