@@ -986,6 +986,21 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TicketInfoForARegistrationWithoutContractShowsNothing()
+        {
+            var kurs = Kurs("Feldenkrais", 3);
+            var person = Person("Ticketlos");
+            foreach (var termin in kurs.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true }.Save();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(kurs, person);
+                maske.WaehleAnmeldung(person);
+                Assert.Empty(MitBestaetigung(() => Menue(maske.Buchung, "ticketInfoToolStripMenuItem"), f => false));
+            }
+        }
+
+        [Fact]
         public void TheLotteryBooksAsManyApplicantsFromTheWaitingListAsPlacesAreFreeAndTakesTheWinnersOffIt()
         {
             var kurs = Kurs("Tanzkurs", 4, 11);
