@@ -477,10 +477,10 @@ namespace MITETOR.Booking
             {
                 // FirstOrDefault yields null when the recipient has no address.
                 var tnAdress = InvoiceReceiver.TeilnehmerAdresse.FirstOrDefault();
+                if (tnAdress == null) return;
                 frmadr.initForm(tnAdress, globaleWerte.Instance().dsLegacy.Tables["Adressart"], false, (int)PropertiesClass.Landeskennzeichen);
                 if (frmadr.ShowDialog(this) == DialogResult.OK)
                 {
-                    if (tnAdress == null) return;
                     // The values are copied into the persistent address object. No Save call
                     // follows in this branch.
                     tnAdress.Strasse = frmadr.tbladresse.Strasse;

@@ -527,6 +527,22 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheAddressButtonOfAnOrdersKnownReceiverWithoutStoredAddressOpensNoAddressDialog()
+        {
+            var kurs = BuchungTests.Kurs("Rudern", 8);
+            var kunde = BuchungTests.Person("Adresslose");
+            centralTempDataStore.Instance().xpTeilnehmerLoad();
+            var korb = Bestellung(kunde, new[] { new BookingFormatXML.bookingsBookinbgItem { Guid = kurs.GuidKursID.ToString(), isKursItem = true, Participants = new[] { Bekannt(kunde) } } });
+
+            Oeffne(korb, warenkorb =>
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(warenkorb, "tabbedControlGroup1").SelectedTabPageIndex = 0;
+                var kopf = (Panel)typeof(DevExpress.XtraLayout.BaseLayoutItem).GetProperty("Header", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Feld<DevExpress.XtraLayout.LayoutControlGroup>(warenkorb, "layoutControlGroup1"));
+                Assert.Empty(MitDialogen(() => KlickAuf(kopf.Controls.OfType<Button>().Single(b => b.Text == "Adresse überarbeiten"))));
+            });
+        }
+
+        [Fact]
         public void AParticipantOfAnOrderEnteredAsNewTakesTheReceiversContactsOnceEach()
         {
             var kurs = BuchungTests.Kurs("Tauchen", 8);
