@@ -307,6 +307,24 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AWebRegistrationForATariffWithAChosenPriceIsTakenIntoWorkWithItsTariff()
+        {
+            var tarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Webtarif", repGuid = streamHelper.getGuid() };
+            tarif.Save();
+            var formular = new tblAnmeldeformular(start.WebVerbindung.GetNewSession()) { Anrede = "Herr", Vorname = "Tom", Nachname = "Tarifmann", AGB = true, isTarifBuchung = true, tarifGuidID = tarif.repGuid, ChoosenAmount = 30, ChoosenAmountDescription = "Normalpreis" };
+            formular.Save();
+
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            {
+                var eingang = Feld<MITETOR.Booking.WebAnmeldungBuchenNewInterface>(Webanmeldungen(fenster), "webAnmeldungBuchenNewInterfaceNeu");
+                var liste = Feld<ColumnView>(eingang, "gridAnmeldungen");
+                MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "dGVAnmeldungen"), Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID)));
+
+                Assert.Equal(tarif.repGuid, ((tblMitgliedschaft)eingang.txtKurs.Tag).repGuid);
+            }
+        }
+
+        [Fact]
         public void ACourseOfAWebRegistrationForSeveralCoursesIsTakenIntoWork()
         {
             var kurse = new[] { BuchungTests.Kurs("Pilates", 5), BuchungTests.Kurs("Zirkeltraining", 6) };
