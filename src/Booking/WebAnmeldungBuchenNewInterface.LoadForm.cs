@@ -220,6 +220,7 @@ namespace MITETOR.Booking
 
             this.SelectedWebanmeldung = _Anmeldung;
 
+            BookingMethods.overWritePriceDetails = null;
             // A preselected price needs both a positive amount and a description. The price model
             // is filled from the course first, because the lookup by description reads from that
             // model. Both branches do the same lookup by GuidKurs.

@@ -325,6 +325,27 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ThePriceChosenInOneWebRegistrationIsNotKeptForTheNextRegistrationWithoutAChosenPrice()
+        {
+            var kurs = BuchungTests.Kurs("Yoga am Abend", 4);
+            var mitPreis = new tblAnmeldeformular(start.WebVerbindung.GetNewSession()) { Anrede = "Frau", Vorname = "Pia", Nachname = "Preiswahl", AGB = true, GuidKurs = kurs.GuidKursID.ToString(), ChoosenAmount = 30, ChoosenAmountDescription = "Normalpreis" };
+            mitPreis.Save();
+            var ohnePreis = new tblAnmeldeformular(start.WebVerbindung.GetNewSession()) { Anrede = "Frau", Vorname = "Ola", Nachname = "Ohnepreis", AGB = true, GuidKurs = kurs.GuidKursID.ToString() };
+            ohnePreis.Save();
+
+            using (var fenster = new Form { Width = 1400, Height = 900 })
+            {
+                var eingang = Feld<MITETOR.Booking.WebAnmeldungBuchenNewInterface>(Webanmeldungen(fenster), "webAnmeldungBuchenNewInterfaceNeu");
+                var liste = Feld<ColumnView>(eingang, "gridAnmeldungen");
+                foreach (var formular in new[] { mitPreis, ohnePreis })
+                    MitDialogen(() => DoppelKlick(Feld<GridControl>(eingang, "dGVAnmeldungen"), Enumerable.Range(0, liste.RowCount).Single(i => ((tblAnmeldeformular)liste.GetRow(i)).AutoID == formular.AutoID)));
+
+                Assert.Equal(ohnePreis.Nachname, eingang.SelectedWebanmeldung.Nachname);
+                Assert.Null(BookingMethods.overWritePriceDetails);
+            }
+        }
+
+        [Fact]
         public void ACourseOfAWebRegistrationForSeveralCoursesIsTakenIntoWork()
         {
             var kurse = new[] { BuchungTests.Kurs("Pilates", 5), BuchungTests.Kurs("Zirkeltraining", 6) };
