@@ -297,6 +297,7 @@ namespace MITETOR.Booking
             // previous product's filter.
             this.xpRabattKarte.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse(filterString);
             this.xpRabattKarte.Load();
+            discountData.Clear();
 
             // The price model is cleared before it is refilled so that no value from the previous
             // product survives.
@@ -514,6 +515,7 @@ namespace MITETOR.Booking
 
             this.xpRabattKarte.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse(filterString);
             this.xpRabattKarte.Load();
+            discountData.Clear();
 
             fillPriceModell(null);
             handleRabattkarten(true);

@@ -25,9 +25,8 @@ namespace MITETOR.Booking
 
     private void handleRabattkarten(bool NutzeKursPoolDaten)
     {
-      // The list is cleared on entry, so the expired-entry loop and the already-added checks below
-      // always run against an empty list here.
-      discountData.Clear();
+      // The list is emptied where the cards are loaded, so a rebuild for a price model change
+      // keeps the listed entries and their selection.
       if (!dtRabattkartenChangeSpeicher.Columns.Contains("RabattkartenText"))
       {
         dtRabattkartenChangeSpeicher.Columns.Add("RabattkartenText", typeof(System.String));
@@ -420,6 +419,7 @@ namespace MITETOR.Booking
 
     private void chkLstRabattkarten_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
     {
+      if (chkLstRabattkarten.GetItemValue(e.Index) is rabattItems karte) karte.Selected = e.State == CheckState.Checked;
       calculatePreis();  
     }
 

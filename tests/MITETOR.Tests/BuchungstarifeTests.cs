@@ -461,6 +461,25 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ADiscountCardUncheckedStaysUncheckedWhenThePriceModelChanges()
+        {
+            var tarif = Abo(Name("Kursabo"), 100m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
+            tarif.tarifDefinition = tblMitgliedschaft.tarifArt.KursTarif;
+            tarif.BasePriceReduziert = 80m;
+            tarif.Save();
+            var person = Person("Lang");
+            new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = tarif, RabattCard = true, GutscheinCode = Name("G"), abweichenderRabattkartenwert = 10m, Description = "Gutschein" }.Save();
+            using (var specs = Buchungsdialog(tarif, person))
+            {
+                var karten = Feld<DevExpress.XtraEditors.CheckedListBoxControl>(specs, "chkLstRabattkarten");
+                Alle(karten).OfType<CheckedListBox>().Single().SetItemChecked(0, false);
+                Application.DoEvents();
+                Feld<DevExpress.XtraEditors.BaseEdit>(specs, "cboPriceModell").EditValue = "reduzierter Preis";
+                Assert.Equal(CheckState.Unchecked, Assert.Single(karten.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>()).CheckState);
+            }
+        }
+
+        [Fact]
         public void ANegativeFixedDiscountIsTakenAsDiscountAndLowersTheGrossPayment()
         {
             var tarif = Abo(Name("Halbjahresabo"), 100m, new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Bar", anzahlZahlungen = 1 });
