@@ -923,32 +923,14 @@ namespace MITETOR.Tests
             var kurs1 = Kurs("Aquafit", 4);
             var kurs2 = Kurs("Rueckenschule", 5, 12);
             var person = Person("Mehrfach");
-            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
-            var vorher = eigenschaften.kursBuchungMehrfachBuchungsOptionen;
-            eigenschaften.kursBuchungMehrfachBuchungsOptionen = KursOrganizer.CProperties.kursbuchungsOptionen.all;
-            using (var maske = new Maske())
-            try
+            Mehrfachbuchung(person, maske =>
             {
-                var reiter = Feld<DevExpress.XtraLayout.TabbedControlGroup>(maske.Buchung, "tabbedControlGroup1");
-                reiter.SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(maske.Buchung, "layoutControlGroupMehrereKurse");
-                Application.DoEvents();
-                maske.Waehle(kurs1, person);
-                Klick(maske.Buchung, "btnAddKursToMultiList");
-                maske.Waehle(kurs2, person);
-                Klick(maske.Buchung, "btnAddKursToMultiList");
-                Assert.Equal(2, Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items.Count);
-                MitBestaetigung(() => Klick(maske.Buchung, "btnBookMultiKurseOhneEinzelEingabe"), f => false);
-
                 Session db = start.AusDerDatenbank();
                 var vertraege = new XPQuery<tblTarifeTeilnehmer>(db).Where(v => v.RefToTeilnehmer.TNID == person.TNID).ToList();
                 Assert.Equal(new[] { kurs1.GuidKursID, kurs2.GuidKursID }.OrderBy(g => g), vertraege.Select(v => v.GuidIDFromCourse.GuidKursID).OrderBy(g => g));
                 Assert.Equal(3, new XPQuery<tblNMKurseTeilnehmer>(db).Count(t => t.RefIDtblTeilnehmer.TNID == person.TNID && t.Teilnehmer));
                 Assert.Empty(Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items);
-            }
-            finally
-            {
-                eigenschaften.kursBuchungMehrfachBuchungsOptionen = vorher;
-            }
+            }, kurs1, kurs2);
         }
 
         [Fact]
@@ -960,6 +942,23 @@ namespace MITETOR.Tests
             voll.KursIDReftblKursPool.OnCourseFilled = 1;
             voll.KursIDReftblKursPool.Save();
             var person = Person("Vollkurs");
+            try
+            {
+                Mehrfachbuchung(person, maske =>
+                {
+                    Assert.False(BookingMethods.boolNutzeExterneBestellerID);
+                    Assert.Empty(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Where(v => v.RefToTeilnehmer.TNID == person.TNID));
+                }, kurs1, voll);
+            }
+            finally
+            {
+                MITETOR.classes.CHelperClasses.configureBookingForSingleBooking();
+            }
+        }
+
+        /// <summary>Lists the courses for the person on the multi-booking tab and books them all at once.</summary>
+        static void Mehrfachbuchung(tblTeilnehmer person, Action<Maske> pruefen, params tblKursTimelineMainEntry[] kurse)
+        {
             var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
             var vorher = eigenschaften.kursBuchungMehrfachBuchungsOptionen;
             eigenschaften.kursBuchungMehrfachBuchungsOptionen = KursOrganizer.CProperties.kursbuchungsOptionen.all;
@@ -969,19 +968,18 @@ namespace MITETOR.Tests
                 var reiter = Feld<DevExpress.XtraLayout.TabbedControlGroup>(maske.Buchung, "tabbedControlGroup1");
                 reiter.SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(maske.Buchung, "layoutControlGroupMehrereKurse");
                 Application.DoEvents();
-                maske.Waehle(kurs1, person);
-                Klick(maske.Buchung, "btnAddKursToMultiList");
-                maske.Waehle(voll, person);
-                Klick(maske.Buchung, "btnAddKursToMultiList");
+                foreach (var kurs in kurse)
+                {
+                    maske.Waehle(kurs, person);
+                    Klick(maske.Buchung, "btnAddKursToMultiList");
+                }
+                Assert.Equal(kurse.Length, Feld<DevExpress.XtraEditors.ListBoxControl>(maske.Buchung, "lstMultiKurse").Items.Count);
                 MitBestaetigung(() => Klick(maske.Buchung, "btnBookMultiKurseOhneEinzelEingabe"), f => false);
-
-                Assert.False(BookingMethods.boolNutzeExterneBestellerID);
-                Assert.Empty(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Where(v => v.RefToTeilnehmer.TNID == person.TNID));
+                pruefen(maske);
             }
             finally
             {
                 eigenschaften.kursBuchungMehrfachBuchungsOptionen = vorher;
-                MITETOR.classes.CHelperClasses.configureBookingForSingleBooking();
             }
         }
 
