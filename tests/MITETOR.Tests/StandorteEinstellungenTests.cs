@@ -818,13 +818,19 @@ namespace MITETOR.Tests
             Assert.Equal(20000, ((KursOrganizer.CKontenRahmen)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(inhalt)).DebitorenKontenUntergrenze);
         }
 
-        /// <summary>Settings of another installation are read from its file into the page for review; those in force stay until saved.</summary>
+        /// <summary>
+        /// Settings of another installation are read from its file, region colours included, into
+        /// the page for review; those in force stay until saved. A file that holds another kind of
+        /// object is refused before it is built.
+        /// </summary>
         [Fact]
         public void SettingsOfAnotherInstallationAreReadIntoThePageButNotPutInForce()
         {
             string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pop");
+            var eigenschaften = new CProperties { NameDesKunden = "Musterschule Nord" };
+            eigenschaften.LocationsGebietsErweiterung.Add(new gebietsLocations { Code = "N", colorCode = System.Drawing.Color.FromArgb(255, 200, 100, 50) });
             using (var fs = File.Create(datei))
-                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, new CProperties { NameDesKunden = "Musterschule Nord" });
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, eigenschaften);
             string inKraft = publicProperties.Instance().PropertiesClass.NameDesKunden;
             try
             {
@@ -832,36 +838,9 @@ namespace MITETOR.Tests
                 {
                     Reiter(ko, "btnGetExternProperties");
                     MitDialogen(() => Klick(ko, "btnGetExternProperties"), datei: datei);
-                    Assert.Equal("Musterschule Nord", ((CProperties)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridControlEinstellungen").SelectedObject).NameDesKunden);
-                    Assert.Equal(inKraft, publicProperties.Instance().PropertiesClass.NameDesKunden);
-                });
-            }
-            finally
-            {
-                File.Delete(datei);
-            }
-        }
-
-        /// <summary>
-        /// A settings file of another installation is read with its regions' colours; a file that
-        /// holds another kind of object is refused before it is built.
-        /// </summary>
-        [Fact]
-        public void SettingsFileIsReadWithItsColoursAndAFileHoldingAnotherKindOfObjectIsRefused()
-        {
-            string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pop");
-            var eigenschaften = new CProperties();
-            eigenschaften.LocationsGebietsErweiterung.Add(new gebietsLocations { Code = "N", colorCode = System.Drawing.Color.FromArgb(255, 200, 100, 50) });
-            try
-            {
-                Einstellungen(ko =>
-                {
-                    Reiter(ko, "btnGetExternProperties");
-                    using (var fs = File.Create(datei))
-                        new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, eigenschaften);
-                    MitDialogen(() => Klick(ko, "btnGetExternProperties"), datei: datei);
                     var gelesen = (CProperties)Feld<DevExpress.XtraVerticalGrid.PropertyGridControl>(ko, "propertyGridControlEinstellungen").SelectedObject;
-                    Assert.Equal(System.Drawing.Color.FromArgb(255, 200, 100, 50), gelesen.LocationsGebietsErweiterung.Single().colorCode);
+                    Assert.Equal(("Musterschule Nord", System.Drawing.Color.FromArgb(255, 200, 100, 50)), (gelesen.NameDesKunden, gelesen.LocationsGebietsErweiterung.Single().colorCode));
+                    Assert.Equal(inKraft, publicProperties.Instance().PropertiesClass.NameDesKunden);
 
                     using (var fs = File.Create(datei))
                         new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, new System.Data.DataSet("Fremd"));
