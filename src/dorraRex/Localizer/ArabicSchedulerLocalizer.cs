@@ -96,94 +96,94 @@ namespace dorraRex.Localizer
                 // keyboard access key and is not displayed. Each menu caption can hold at most one
                 // meaningful & to give an accelerator, and && is needed to show a literal
                 // ampersand.
-                case SchedulerStringId.MenuCmd_OpenAppointment: return "آند فتح";
+                case SchedulerStringId.MenuCmd_OpenAppointment: return "&فتح";
                 case SchedulerStringId.DescCmd_OpenAppointment: return "افتح الموعد المحدد.";
-                case SchedulerStringId.MenuCmd_PrintAppointment: return "آند طباعة";
-                case SchedulerStringId.MenuCmd_DeleteAppointment: return "آند حذف";
+                case SchedulerStringId.MenuCmd_PrintAppointment: return "&طباعة";
+                case SchedulerStringId.MenuCmd_DeleteAppointment: return "&حذف";
                 case SchedulerStringId.DescCmd_DeleteAppointment: return "حذف الموعد المحدد.";
-                case SchedulerStringId.MenuCmd_EditSeries: return "آند تحرير سلسلة";
-                case SchedulerStringId.MenuCmd_RestoreOccurrence: return "آند استعادة الحالة الافتراضية";
-                case SchedulerStringId.MenuCmd_NewAppointment: return "جديد التطبيق آند مرهم";
+                case SchedulerStringId.MenuCmd_EditSeries: return "&تحرير سلسلة";
+                case SchedulerStringId.MenuCmd_RestoreOccurrence: return "&استعادة الحالة الافتراضية";
+                case SchedulerStringId.MenuCmd_NewAppointment: return "جديد التطبيق &مرهم";
                 case SchedulerStringId.DescCmd_NewAppointment: return "إنشاء موعد جديد.";
-                case SchedulerStringId.MenuCmd_NewAllDayEvent: return "جديدة كل يوم آند الحدث";
+                case SchedulerStringId.MenuCmd_NewAllDayEvent: return "جديدة كل يوم &الحدث";
                 case SchedulerStringId.MenuCmd_NewRecurringAppointment: return "جديد متكرر & التعيين";
                 case SchedulerStringId.DescCmd_NewRecurringAppointment: return "إنشاء موعد متكرر جديد.";
                 // The & sits inside the text here, so the character that follows it becomes the
                 // access key and the ampersand itself is not shown.
                 case SchedulerStringId.MenuCmd_NewRecurringEvent: return "جديد متكرر ه & تنفيس";
-                case SchedulerStringId.MenuCmd_EditAppointmentDependency: return "آند تحرير";
+                case SchedulerStringId.MenuCmd_EditAppointmentDependency: return "&تحرير";
                 case SchedulerStringId.DescCmd_EditAppointmentDependency: return "تحرير تعيين تبعية.";
-                case SchedulerStringId.MenuCmd_DeleteAppointmentDependency: return "آند حذف";
+                case SchedulerStringId.MenuCmd_DeleteAppointmentDependency: return "&حذف";
                 case SchedulerStringId.DescCmd_DeleteAppointmentDependency: return "حذف تعيين تبعية.";
-                case SchedulerStringId.MenuCmd_GotoThisDay: return "الذهاب إلى هذا آند اليوم";
-                case SchedulerStringId.MenuCmd_GotoToday: return "اذهب إلى آند اليوم";
+                case SchedulerStringId.MenuCmd_GotoThisDay: return "الذهاب إلى هذا &اليوم";
+                case SchedulerStringId.MenuCmd_GotoToday: return "اذهب إلى &اليوم";
                 case SchedulerStringId.DescCmd_GotoToday: return "قم بتغيير تاريخ عرضه في طريقة العرض الحالية إلى التاريخ الحالي.";
-                case SchedulerStringId.MenuCmd_GotoDate: return "آند الانتقال إلى تاريخ...";
+                case SchedulerStringId.MenuCmd_GotoDate: return "&الانتقال إلى تاريخ...";
                 // Menu entries that open a dialog end in an ellipsis, matching the other "..."
                 // captions in this list.
                 case SchedulerStringId.MenuCmd_OtherSettings: return "ضبط & تحديد أخرى...";
-                case SchedulerStringId.MenuCmd_CustomizeCurrentView: return "آند تخصيص طريقة العرض الحالية...";
+                case SchedulerStringId.MenuCmd_CustomizeCurrentView: return "&تخصيص طريقة العرض الحالية...";
                 case SchedulerStringId.MenuCmd_CustomizeTimeRuler: return "تخصيص الوقت المسطرة...";
 
-                case SchedulerStringId.MenuCmd_5Minutes: return "آند 5 دقائق";
-                case SchedulerStringId.MenuCmd_6Minutes: return "آند 6 دقائق";
-                case SchedulerStringId.MenuCmd_10Minutes: return "10 آند دقيقة";
-                case SchedulerStringId.MenuCmd_15Minutes: return "آند 15 دقيقة";
-                case SchedulerStringId.MenuCmd_20Minutes: return "آند 20 دقيقة";
-                case SchedulerStringId.MenuCmd_30Minutes: return "آند 30 دقيقة";
+                case SchedulerStringId.MenuCmd_5Minutes: return "&5 دقائق";
+                case SchedulerStringId.MenuCmd_6Minutes: return "&6 دقائق";
+                case SchedulerStringId.MenuCmd_10Minutes: return "10 &دقيقة";
+                case SchedulerStringId.MenuCmd_15Minutes: return "&15 دقيقة";
+                case SchedulerStringId.MenuCmd_20Minutes: return "&20 دقيقة";
+                case SchedulerStringId.MenuCmd_30Minutes: return "&30 دقيقة";
                 // The position of & decides which character is underlined and used as the
                 // shortcut. Moving it changes the key without changing the visible words.
-                case SchedulerStringId.MenuCmd_60Minutes: return "6 آند 0 دقيقة";
+                case SchedulerStringId.MenuCmd_60Minutes: return "6&0 دقيقة";
 
                 case SchedulerStringId.MenuCmd_SwitchViewMenu: return "تغيير طريقة العرض إلى";
-                case SchedulerStringId.MenuCmd_SwitchToDayView: return "آند طريقة العرض يوم";
+                case SchedulerStringId.MenuCmd_SwitchToDayView: return "&طريقة العرض يوم";
                 case SchedulerStringId.MenuCmd_SwitchToWorkWeekView: return "عمل عرض الأسبوع";
-                case SchedulerStringId.MenuCmd_SwitchToWeekView: return "آند طريقة عرض الأسبوع";
-                case SchedulerStringId.MenuCmd_SwitchToMonthView: return "آند طريقة عرض الشهر";
-                case SchedulerStringId.MenuCmd_SwitchToTimelineView: return "آند طريقة عرض الخط الزمني";
-                case SchedulerStringId.MenuCmd_SwitchToFullWeekView: return "آند عرض أسبوع كامل";
-                case SchedulerStringId.MenuCmd_SwitchToAgendaView: return "آند عرض جدول الأعمال";
-                case SchedulerStringId.MenuCmd_SwitchToGroupByNone: return "آند مجموعة من لا شيء";
-                case SchedulerStringId.MenuCmd_SwitchToGroupByResource: return "آند مجموعة من الموارد";
-                case SchedulerStringId.MenuCmd_SwitchToGroupByDate: return "آند مجموعة حسب التاريخ";
-                case SchedulerStringId.MenuCmd_SwitchToGanttView: return "آند طريقة عرض جانت";
+                case SchedulerStringId.MenuCmd_SwitchToWeekView: return "&طريقة عرض الأسبوع";
+                case SchedulerStringId.MenuCmd_SwitchToMonthView: return "&طريقة عرض الشهر";
+                case SchedulerStringId.MenuCmd_SwitchToTimelineView: return "&طريقة عرض الخط الزمني";
+                case SchedulerStringId.MenuCmd_SwitchToFullWeekView: return "&عرض أسبوع كامل";
+                case SchedulerStringId.MenuCmd_SwitchToAgendaView: return "&عرض جدول الأعمال";
+                case SchedulerStringId.MenuCmd_SwitchToGroupByNone: return "&مجموعة من لا شيء";
+                case SchedulerStringId.MenuCmd_SwitchToGroupByResource: return "&مجموعة من الموارد";
+                case SchedulerStringId.MenuCmd_SwitchToGroupByDate: return "&مجموعة حسب التاريخ";
+                case SchedulerStringId.MenuCmd_SwitchToGanttView: return "&طريقة عرض جانت";
 
-                case SchedulerStringId.MenuCmd_TimeScalesMenu: return "آند المقاييس الزمنية";
+                case SchedulerStringId.MenuCmd_TimeScalesMenu: return "&المقاييس الزمنية";
                 case SchedulerStringId.MenuCmd_TimeScaleCaptionsMenu: return "مقياس الوقت & التسميات التوضيحية";
-                case SchedulerStringId.MenuCmd_TimeScaleHour: return "آند ساعة";
-                case SchedulerStringId.MenuCmd_TimeScaleDay: return "آند اليوم";
-                case SchedulerStringId.MenuCmd_TimeScaleWeek: return "آند الأسبوع";
-                case SchedulerStringId.MenuCmd_TimeScaleMonth: return "آند الشهر";
-                case SchedulerStringId.MenuCmd_TimeScaleQuarter: return "آند الربع";
-                case SchedulerStringId.MenuCmd_TimeScaleYear: return "آند العام";
+                case SchedulerStringId.MenuCmd_TimeScaleHour: return "&ساعة";
+                case SchedulerStringId.MenuCmd_TimeScaleDay: return "&اليوم";
+                case SchedulerStringId.MenuCmd_TimeScaleWeek: return "&الأسبوع";
+                case SchedulerStringId.MenuCmd_TimeScaleMonth: return "&الشهر";
+                case SchedulerStringId.MenuCmd_TimeScaleQuarter: return "&الربع";
+                case SchedulerStringId.MenuCmd_TimeScaleYear: return "&العام";
 
-                case SchedulerStringId.MenuCmd_ShowTimeAs: return "آند إظهار الوقت ك";
+                case SchedulerStringId.MenuCmd_ShowTimeAs: return "&إظهار الوقت ك";
                 case SchedulerStringId.DescCmd_ShowTimeAs: return "لتغيير حالة الموعد المحدد.";
-                case SchedulerStringId.MenuCmd_Free: return "آند الحرة";
-                case SchedulerStringId.MenuCmd_Busy: return "آند مشغول";
-                case SchedulerStringId.MenuCmd_Tentative: return "آند مؤقت";
-                case SchedulerStringId.MenuCmd_OutOfOffice: return "آند خارج المكتب";
-                case SchedulerStringId.MenuCmd_WorkingElsewhere: return "آند العمل في مكان آخر";
+                case SchedulerStringId.MenuCmd_Free: return "&الحرة";
+                case SchedulerStringId.MenuCmd_Busy: return "&مشغول";
+                case SchedulerStringId.MenuCmd_Tentative: return "&مؤقت";
+                case SchedulerStringId.MenuCmd_OutOfOffice: return "&خارج المكتب";
+                case SchedulerStringId.MenuCmd_WorkingElsewhere: return "&العمل في مكان آخر";
 
-                case SchedulerStringId.MenuCmd_LabelAs: return "آند التسمية";
+                case SchedulerStringId.MenuCmd_LabelAs: return "&التسمية";
                 case SchedulerStringId.DescCmd_LabelAs: return "تغيير تسمية الموعد المحدد.";
-                case SchedulerStringId.MenuCmd_LabelNone: return "آند بلا";
-                case SchedulerStringId.MenuCmd_LabelImportant: return "آند هامة";
-                case SchedulerStringId.MenuCmd_LabelBusiness: return "آند الأعمال";
-                case SchedulerStringId.MenuCmd_LabelPersonal: return "آند الشخصية";
-                case SchedulerStringId.MenuCmd_LabelVacation: return "آند عطلة";
-                case SchedulerStringId.MenuCmd_LabelMustAttend: return "يجب أن آند حضور";
-                case SchedulerStringId.MenuCmd_LabelTravelRequired: return "آند السفر المطلوبة";
-                case SchedulerStringId.MenuCmd_LabelNeedsPreparation: return "آند يحتاج إلى إعداد";
-                case SchedulerStringId.MenuCmd_LabelBirthday: return "آند أعياد ميلاد";
-                case SchedulerStringId.MenuCmd_LabelAnniversary: return "آند الذكرى";
+                case SchedulerStringId.MenuCmd_LabelNone: return "&بلا";
+                case SchedulerStringId.MenuCmd_LabelImportant: return "&هامة";
+                case SchedulerStringId.MenuCmd_LabelBusiness: return "&الأعمال";
+                case SchedulerStringId.MenuCmd_LabelPersonal: return "&الشخصية";
+                case SchedulerStringId.MenuCmd_LabelVacation: return "&عطلة";
+                case SchedulerStringId.MenuCmd_LabelMustAttend: return "يجب أن &حضور";
+                case SchedulerStringId.MenuCmd_LabelTravelRequired: return "&السفر المطلوبة";
+                case SchedulerStringId.MenuCmd_LabelNeedsPreparation: return "&يحتاج إلى إعداد";
+                case SchedulerStringId.MenuCmd_LabelBirthday: return "&أعياد ميلاد";
+                case SchedulerStringId.MenuCmd_LabelAnniversary: return "&الذكرى";
                 // A trailing & has no character after it, so no access key comes from it.
                 case SchedulerStringId.MenuCmd_LabelPhoneCall: return "مكالمة هاتفية &";
 
                 // The & here splits the visible word, and the letter right after it becomes the
                 // access key for this command.
-                case SchedulerStringId.MenuCmd_AppointmentMove: return "مو آند ve";
-                case SchedulerStringId.MenuCmd_AppointmentCopy: return "آند نسخة";
+                case SchedulerStringId.MenuCmd_AppointmentMove: return "مو&ve";
+                case SchedulerStringId.MenuCmd_AppointmentCopy: return "&نسخة";
                 // Only the character directly after & is affected. The spaces around it are shown
                 // as they are.
                 case SchedulerStringId.MenuCmd_AppointmentCancel: return "ج & انسيل";
