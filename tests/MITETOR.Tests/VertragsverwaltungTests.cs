@@ -97,6 +97,25 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void RenewingByANewContractKeepsTheMandateReferenceOfTheOldOneInItsPreviousReferences()
+        {
+            var alt = Mitgliedschaft("Mandat, Mia", DateTime.Today.AddDays(-25), DateTime.Today.AddDays(5));
+            alt.SEPAAlteMandatsReferences = "MANDAT-0";
+            alt.SEPAMandatsReference = "MANDAT-1";
+            alt.Save();
+
+            var seite = Oeffne("tileItemMitgliedschaften");
+            Feld<DevExpress.XtraEditors.SpinEdit>(seite, "spinEditTageBisEnde").EditValue = 14m;
+            Feld<DevExpress.XtraEditors.RadioGroup>(seite, "radioFilterData").EditValue = (short)2;
+            var grid = Feld<GridControl>(seite, "dGVVerlaengerung");
+            Ankreuzen(grid, Enumerable.Range(0, ((GridView)grid.MainView).RowCount).Single(i => ((GridView)grid.MainView).GetRow(i) == alt), "Selected");
+            Assert.Empty(MitDialogen(() => Verweis(seite, "navBarItemVerlaengernMitNeuanlegen")));
+
+            var neu = new XPQuery<tblTarifeTeilnehmer>(programm.AusDerDatenbank()).Single(t => t.RefToTeilnehmer.TNID == alt.RefToTeilnehmer.TNID && t.AutoIDNMTeilnehmerTarife != alt.AutoIDNMTeilnehmerTarife);
+            Assert.Equal(("MANDAT-0;MANDAT-1", ""), (neu.SEPAAlteMandatsReferences, neu.SEPAMandatsReference ?? ""));
+        }
+
+        [Fact]
         public void TheBasicDataOfAnEndedContractAreRevisedFromItsMenu()
         {
             var vertrag = Mitgliedschaft("Ende, Emil", DateTime.Today.AddDays(-90), DateTime.Today.AddDays(-30));
