@@ -284,6 +284,31 @@ namespace MITETOR.Tests
             Assert.Equal(gespeichert.PriceInformation, gelesen.GetObjectByKey<tblNMKurseTeilnehmer>(teilnehmer.AutoIDNMKursTeilnehmer).PriceInformation);
             Assert.Null(gelesen.GetObjectByKey<tblNMKurseTeilnehmer>(leiter.AutoIDNMKursTeilnehmer).PriceInformation);
         }
+
+        [Fact]
+        public void ChangingTheCourseTypeOfATenDateSeriesSharesTheCoursePriceOverItsTenDates()
+        {
+            Session session = XpoDefault.Session;
+            var standort = new tblKursstandorte(session) { Standortname = "Zentrum" };
+            standort.Save();
+            var raum = new tblKursortDetails(session) { Aktiv = true, DisplayName = "Saal " + Guid.NewGuid().ToString("N"), Raum = "Saal", refTotblKurstandorte = standort };
+            raum.Save();
+            var kursart = new tblKursPool(session) { KursBezeichung = "Aquafit", GesamtPreis = 100m };
+            kursart.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Aquafit", KursIDReftblKursPool = kursart, KursRaumID = raum };
+            kurs.Save();
+            var serie = new DevExpress.XtraScheduler.SchedulerStorage().CreateAppointment(DevExpress.XtraScheduler.AppointmentType.Pattern);
+            (serie.Start, serie.End, serie.ResourceId) = (DateTime.Today.AddDays(7).AddHours(10), DateTime.Today.AddDays(7).AddHours(11), raum.IDtblStandortDetails);
+            serie.CustomFields[7] = kurs.GuidKursID.ToString();
+            (serie.RecurrenceInfo.Start, serie.RecurrenceInfo.Type, serie.RecurrenceInfo.Range, serie.RecurrenceInfo.OccurrenceCount) = (serie.Start, DevExpress.XtraScheduler.RecurrenceType.Weekly, DevExpress.XtraScheduler.RecurrenceRange.OccurrenceCount, 10);
+
+            using (var plan = new DevExpress.XtraScheduler.SchedulerControl())
+                Assert.True(MITETOR.classes.CHelperClasses.processKursartVeraenderung(serie, kurs, plan, null));
+
+            var termine = new XPQuery<tblKursTimeline>(start.AusDerDatenbank()).Where(t => t.GuidKursID.GuidKursID == kurs.GuidKursID).ToList();
+            Assert.Equal(10, termine.Count);
+            Assert.All(termine, t => Assert.Equal(10m, t.getPriceInformation(t.PriceInformation).Data[0].basePriceNetto));
+        }
     
 
         [Fact]
