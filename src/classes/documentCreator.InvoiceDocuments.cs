@@ -675,7 +675,7 @@ namespace MITETOR.classes
                                         // Das ist die Vorlage!
                                         if (!string.IsNullOrEmpty(PropertiesClass1.eMailVersandVorlageRechnungen))
                                         {
-                                            createDocument(documentsProcessorInterchange.Rechnungsformular.eMail, dataE.cashT, false, false, serverE, PropertiesClass1, window, centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
+                                            createDocument(documentsProcessorInterchange.Rechnungsformular.RechnungsInvoiceEMailFormEmpty, dataE.cashT, false, false, serverE, PropertiesClass1, window, centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
                                             //Overwrite documenttype
                                             //20-7: Erste Mahnung 
                                             centralGeneratedDocuments doc1EMailSend = XpoDefault.Session.GetObjectByKey<centralGeneratedDocuments>(globText.docIDZumLaden);
@@ -734,7 +734,7 @@ namespace MITETOR.classes
                                         // Das ist die Vorlage!
                                         if (!string.IsNullOrEmpty(PropertiesClass1.eMailVersandvorlageMahnung))
                                         {
-                                            createDocument(documentsProcessorInterchange.Rechnungsformular.eMailMahnung, dataE.cashT, false, false, serverE, PropertiesClass1, window, centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
+                                            createDocument(documentsProcessorInterchange.Rechnungsformular.reminder, dataE.cashT, false, false, serverE, PropertiesClass1, window, centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
                                             //Overwrite documenttype
                                             //20-7: Erste Mahnung 
                                             centralGeneratedDocuments doc1EMailSend = XpoDefault.Session.GetObjectByKey<centralGeneratedDocuments>(globText.docIDZumLaden);
@@ -790,9 +790,9 @@ namespace MITETOR.classes
                                         break;
                                     case documentsProcessorInterchange.Rechnungsformular.Gutschrift:
                                         // Das ist die Vorlage!
-                                        if (!string.IsNullOrEmpty(PropertiesClass1.eMailVersandvorlageGutschrift))
+                                        if (!string.IsNullOrEmpty(PropertiesClass1.eMailVersandVorlageGutschriften))
                                         {
-                                            createDocument(documentsProcessorInterchange.Rechnungsformular.eMailGutschrift, dataE.cashT, false, false, serverE, PropertiesClass1, window, centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
+                                            createDocument(documentsProcessorInterchange.Rechnungsformular.GutschriftsInvoiceEMailFormEmpty, dataE.cashT, false, false, serverE, PropertiesClass1, window, centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
                                             //Overwrite documenttype
                                             //20-7: Erste Mahnung 
                                             centralGeneratedDocuments doc1EMailSend = XpoDefault.Session.GetObjectByKey<centralGeneratedDocuments>(globText.docIDZumLaden);
@@ -850,7 +850,7 @@ namespace MITETOR.classes
 
                                         if (!string.IsNullOrEmpty(PropertiesClass1.eMailVersandVorlagePersonalAbrechnung))
                                         {
-                                            createDocument(documentsProcessorInterchange.Rechnungsformular.eMailPersonalAbrechnung, dataE.cashT, false, false, serverE, PropertiesClass1, window, centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
+                                            createDocument(documentsProcessorInterchange.Rechnungsformular.personalAbrechnungInvoiceEMailFormEmpty, dataE.cashT, false, false, serverE, PropertiesClass1, window, centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
                                             //Overwrite documenttype
                                             //20-7: Erste Mahnung 
                                             centralGeneratedDocuments doc1EMailSend = XpoDefault.Session.GetObjectByKey<centralGeneratedDocuments>(globText.docIDZumLaden);

@@ -1813,6 +1813,51 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// With the mail templates for reminders and credit notes set, a reminder or credit note
+        /// sent by mail gets its mail text made from its template and kept on its own; the letter
+        /// stays a reminder or credit note.
+        /// </summary>
+        [Fact]
+        public void AReminderOrCreditNoteMailTakesItsTextFromItsMailTemplate()
+        {
+            Vorlage("Mahnung1", "Mahnung [Rechnungsnummer] an [Name]", centralGeneratedDocuments.documentType.MAHNUNG);
+            Vorlage("GutschriftsFormularNormal", "Gutschrift an [Name]", centralGeneratedDocuments.documentType.GUTSCHRIFT);
+            Vorlage("MailVorlage", "Guten Tag [Name]", centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND);
+            var rechnung = Rechnung(100275, 60m, t => t.Ausfuehrungstermin = DateTime.Today.AddDays(-30));
+            var mahnung = Rechnung(100275, 65m, t => { t.Besteller = rechnung.Besteller; t.ReferenzTeilnehmerTarif = rechnung.ReferenzTeilnehmerTarif; t.Mahnstufe = 1; t.UrsprungsIDMahnung = rechnung.AutoIDCashTermin.ToString(); });
+            var gutschrift = Rechnung(100276, 22m, t => { t.IsGutschrift = true; t.GroupForGutschrift = 276; t.GroupForSummaryInt = -1; });
+            MitMailversand(gutschrift);
+            var einstellungen = MitMailversand(mahnung);
+            (einstellungen.eMailVersandvorlageMahnung, einstellungen.eMailVersandVorlageGutschriften) = ("MailVorlage", "MailVorlage");
+
+            var finanzen = Finanzen();
+            List<string> meldungen = new List<string>();
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                Markiere(finanzen, "gridViewMahnungen", mahnung);
+                meldungen.AddRange(MitDialogen(() => Waehle(finanzen, "navBarItemMahnungenMassenBearbeitung")));
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 1;
+                Markiere(finanzen, "gridViewGutschriften", gutschrift);
+                meldungen.AddRange(MitDialogen(() => Waehle(finanzen, "navBarItemGutschriftenerstellenUndEMail")));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.nutzePDFAnhangFuerRechnungsversand = KursOrganizer.CProperties.boolVal.nein;
+                einstellungen.ZeigeNativeFehlerMeldungenEMAilVersand = false;
+                (einstellungen.eMailVersandvorlageMahnung, einstellungen.eMailVersandVorlageGutschriften) = ("", "");
+            }
+
+            Assert.Equal(2, meldungen.Count);
+            var session = start.AusDerDatenbank();
+            Assert.Equal(centralGeneratedDocuments.documentType.MAHNUNG, session.GetObjectByKey<centralGeneratedDocuments>(Gespeichert(mahnung).docID).DocumentType);
+            Assert.Equal(centralGeneratedDocuments.documentType.GUTSCHRIFT, session.GetObjectByKey<centralGeneratedDocuments>(Gespeichert(gutschrift).docID).DocumentType);
+            foreach (var kunde in new[] { mahnung.Besteller, gutschrift.Besteller })
+                Assert.Contains("Guten Tag " + kunde.DisplayName, Assert.Single(new XPQuery<centralGeneratedDocuments>(session).Where(c => c.DocumentType == centralGeneratedDocuments.documentType.E_RECHNUNGSVERSAND && c.RefTotblTeilnehmerGD.TNID == kunde.TNID)).RtfText);
+        }
+
+        /// <summary>
         /// A marked credit note is sent by mail from the credit note list with its letter from the
         /// credit note template; a selection mixing staff billings and other credit notes is refused.
         /// </summary>
