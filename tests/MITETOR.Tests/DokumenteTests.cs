@@ -122,6 +122,44 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// A letter for the PDF attachment whose template holds no text is not made: the user is
+        /// told to check the template and nothing is stored for the contract's person.
+        /// </summary>
+        [Fact]
+        public void ALetterFromATemplateWithoutTextIsNotMadeAndTheUserIsTold()
+        {
+            var session = XpoDefault.Session;
+            var vorlage = new XPQuery<centralGeneratedDocuments>(session).FirstOrDefault(c => c.topic == "Vorlage" && c.DocName == "LeeresAnschreiben")
+                ?? new centralGeneratedDocuments(session) { DocName = "LeeresAnschreiben", topic = "Vorlage", docExt = ".rtf" };
+            vorlage.RtfText = @"{\rtf1\ansi }";
+            vorlage.Save();
+            var person = new tblTeilnehmer(session) { DisplayName = "Lea Leer", Vorname = "Lea", Nachname = "Leer" };
+            person.Save();
+            var vertrag = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = person, Besteller = person, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Yogakurs", tarifDefinition = tblMitgliedschaft.tarifArt.Seminar, aktiv = true } };
+            vertrag.RefIDToTarif.Save();
+            vertrag.Save();
+
+            var texte = globaleWerteTextEditor.Instance();
+            var vorher = texte.AutoAnschreibenPDFAnhang;
+            texte.AutoAnschreibenPDFAnhang = "LeeresAnschreiben";
+            var fenster = Zeige(new Form());
+            System.Collections.Generic.List<string> meldungen;
+            try
+            {
+                using (var brief = new DevExpress.XtraRichEdit.RichEditDocumentServer())
+                    meldungen = MitDialogen(() => MITETOR.classes.documentCreator.createAutoPDFDocuments(MITETOR.Word.documentsProcessorInterchange.Rechnungsformular.MailBuilderPDFAnhang, vertrag, false, brief, fenster));
+            }
+            finally
+            {
+                fenster.Dispose();
+                texte.AutoAnschreibenPDFAnhang = vorher;
+            }
+
+            Assert.Single(meldungen);
+            Assert.Empty(new XPQuery<centralGeneratedDocuments>(start.AusDerDatenbank()).Where(c => c.RefTotblTeilnehmerGD.TNID == person.TNID));
+        }
+
+        /// <summary>
         /// The cancellation confirmation of a booking that keeps its booking confirmation and its
         /// cancellation letter sends the cancellation letter (here as PDF, kept as attachment of
         /// the letter it was made from).
