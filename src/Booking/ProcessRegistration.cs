@@ -431,9 +431,9 @@ namespace MITETOR.Booking
                     if (zahl < 10000)
                     {
                         if (newPart.internerMitarbeiter)
-                            zahl = Kontenrahmen.DebitorenKontenUntergrenzeUnternehmensIntern;
+                            zahl = objRegData.Anrede.Contains("Firma") ? Kontenrahmen.DebitorenKontenUntergrenzeUnternehmensIntern : Kontenrahmen.DebitorenKontenUntergrenzePrivatIntern;
                         else
-                            zahl = Kontenrahmen.DebitorenKontenUntergrenze;
+                            zahl = objRegData.Anrede.Contains("Firma") ? Kontenrahmen.DebitorenKontenUntergrenze : Kontenrahmen.DebitorenKontenUntergrenzePrivatExtern;
                     }
                     dkman.Debitorennummer1 = zahl.ToString();
                     dkman.RefTotblTeilnehmerDeKr = newPart;

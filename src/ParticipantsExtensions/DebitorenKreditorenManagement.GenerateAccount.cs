@@ -42,12 +42,12 @@ namespace MITETOR.ParticipantsExtensions {
 
 				int zahl = CashHelpers.DebitorenNummernCheck(obergrenze, untergrenze);
 
-				// A result below 10000 is replaced by a range's lower bound, chosen by the
-				// internal flag alone.
+				// A result below 10000 is replaced by the lower bound of the entry's own range,
+				// chosen by the internal and the company flag.
 				if (zahl < 10000) //Debitorenbereich nicht beginnt bei 10
 				{
-					if (internalTeilnehmer.internerMitarbeiter) zahl = Kontenrahmen.DebitorenKontenUntergrenzeUnternehmensIntern;
-					else zahl = Kontenrahmen.DebitorenKontenUntergrenze;
+					if (internalTeilnehmer.internerMitarbeiter) zahl = internalTeilnehmer.isFirmenEintrag ? Kontenrahmen.DebitorenKontenUntergrenzeUnternehmensIntern : Kontenrahmen.DebitorenKontenUntergrenzePrivatIntern;
+					else zahl = internalTeilnehmer.isFirmenEintrag ? Kontenrahmen.DebitorenKontenUntergrenze : Kontenrahmen.DebitorenKontenUntergrenzePrivatExtern;
 				}
 				// The number is stored on the entry first, so the text box shows the stored
 				// string.

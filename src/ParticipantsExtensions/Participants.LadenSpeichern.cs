@@ -1023,13 +1023,12 @@ namespace MITETOR.ParticipantsExtensions
                         KindoFRelation = tblDebitorenKreditorenManagement.typeOfAccountingRelation.Customer
                     };
                     int tmpGetDesDebitor = CashHelpers.DebitorenNummernCheck(intObergrenze, intUntergrenze);
-                    // A result below 10000 is replaced by the lower bound of the internal company
-                    // range for coworkers, and by the lower bound of the business range for
-                    // everyone else.
+                    // A result below 10000 is replaced by the lower bound of the contact's own
+                    // range, chosen by coworker and business as above.
                     if (tmpGetDesDebitor < 10000)
                     {
-                        if (newPart.internerMitarbeiter) tmpGetDesDebitor = Kontenrahmen.DebitorenKontenUntergrenzeUnternehmensIntern;
-                        else tmpGetDesDebitor = Kontenrahmen.DebitorenKontenUntergrenze;
+                        if (newPart.internerMitarbeiter) tmpGetDesDebitor = chkPrivatOrBusiness.Checked ? Kontenrahmen.DebitorenKontenUntergrenzeUnternehmensIntern : Kontenrahmen.DebitorenKontenUntergrenzePrivatIntern;
+                        else tmpGetDesDebitor = chkPrivatOrBusiness.Checked ? Kontenrahmen.DebitorenKontenUntergrenze : Kontenrahmen.DebitorenKontenUntergrenzePrivatExtern;
                     }
                     tmpDeKr.Debitorennummer1 = tmpGetDesDebitor.ToString();
                     tmpDeKr.RefTotblTeilnehmerDeKr = newPart;

@@ -738,15 +738,14 @@ namespace MITETOR.classes
 
             int num = CashHelpers.DebitorenNummernCheck(upper, lower);
 
-            // A result below 10000 is replaced by the lower limit of the internal company range or
-            // of the external business range, chosen only by the internal flag, not by private or
-            // business.
+            // A result below 10000 is replaced by the lower limit of the participant's own range,
+            // chosen by the internal flag and by private or business.
             if (num < 10000)
             {
                 if (teil.internerMitarbeiter)
-                    num = result.DebitorenKontenUntergrenzeUnternehmensIntern;        // Soll gar nicht mehr vorkommen
+                    num = PrivateOrBusiness ? result.DebitorenKontenUntergrenzeUnternehmensIntern : result.DebitorenKontenUntergrenzePrivatIntern;        // Soll gar nicht mehr vorkommen
 
-                else num = result.DebitorenKontenUntergrenze;
+                else num = PrivateOrBusiness ? result.DebitorenKontenUntergrenze : result.DebitorenKontenUntergrenzePrivatExtern;
             }
 
 

@@ -67,6 +67,27 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void APrivateDebtorWhoseRangeStartsBelow10000GetsTheLowerBoundOfItsOwnRange()
+        {
+            var rahmen = MITETOR.classes.BuchhaltungsschnittstellenPersistentConfiguration.CommonKontenrahmen;
+            rahmen.nutzeAutomatischesDebitorenSetzen = true;
+            try
+            {
+                rahmen.DebitorenKontenUntergrenzePrivatExtern = 9000;
+                rahmen.DebitorenKontenObergrenzePrivatExtern = 9999;
+                using (var dialog = Zeige(new DebitorenKreditorenManagement(Person())))
+                {
+                    Klick(dialog, "btnGenerateDebitorenAccount");
+                    Assert.Equal("9000", Feld<Control>(dialog, "txtDebitorenAccount1").Text);
+                }
+            }
+            finally
+            {
+                MITETOR.classes.BuchhaltungsschnittstellenPersistentConfiguration.CommonKontenrahmen = null;
+            }
+        }
+
+        [Fact]
         public void ACreditorNumberAnotherEntryHasIsSavedOnlyWhenTheUserConfirmsIt()
         {
             Konten(Person(), "", "70123");

@@ -73,6 +73,29 @@ namespace MITETOR.Tests
             Assert.Equal(("68991", tblDebitorenKreditorenManagement.typeOfAccountingRelation.Debitor, false), (konto.Debitorennummer1, konto.KindoFRelation, konto.Vorsteuerabzug));
         }
 
+        [Fact]
+        public void APrivateDebtorWhoseRangeStartsBelow10000GetsTheLowerBoundOfItsOwnRange()
+        {
+            string datei = Path.Combine(streamHelper.AssemblyDirectory, "xml", "Kontenrahmen.Standard");
+            byte[] vorher = File.Exists(datei) ? File.ReadAllBytes(datei) : null;
+            using (var strom = File.Create(datei))
+                new BinaryFormatter().Serialize(strom, new KursOrganizer.CKontenRahmen { DebitorenKontenUntergrenzePrivatExtern = 9000, DebitorenKontenObergrenzePrivatExtern = 9999 });
+            try
+            {
+                var kunde = new tblTeilnehmer(XpoDefault.Session) { DisplayName = "Privat Kunde", Nachname = "Privat" };
+                kunde.Save();
+
+                Assert.True(MITETOR.classes.CHelperClasses.setDebitorenNummer(kunde, false, null));
+
+                Assert.Equal("9000", new XPQuery<tblDebitorenKreditorenManagement>(start.AusDerDatenbank()).Single(d => d.RefTotblTeilnehmerDeKr.TNID == kunde.TNID).Debitorennummer1);
+            }
+            finally
+            {
+                if (vorher == null) File.Delete(datei);
+                else File.WriteAllBytes(datei, vorher);
+            }
+        }
+
         /// <summary>
         /// The booking confirmation the course's participant list sends (Kursbestätigung) is made
         /// for each booking from the confirmation template and kept with the booking; the mail

@@ -157,6 +157,32 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ANewPrivateContactWhoseRangeStartsBelow10000GetsTheLowerBoundOfItsOwnRange()
+        {
+            string datei = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml", "Kontenrahmen.Standard");
+            byte[] vorher = System.IO.File.Exists(datei) ? System.IO.File.ReadAllBytes(datei) : null;
+            using (var strom = System.IO.File.Create(datei))
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(strom, new KursOrganizer.CKontenRahmen { nutzeAutomatischesDebitorenSetzen = true, DebitorenKontenUntergrenzePrivatExtern = 9000, DebitorenKontenObergrenzePrivatExtern = 9999 });
+            try
+            {
+                var adressbuch = Adressbuch();
+                Klick(adressbuch, "lblNeuerEintrag");
+                Feld<ComboBoxEdit>(adressbuch, "cboAnrede").EditValue = "Frau";
+                Feld<Control>(adressbuch, "txtForename").Text = "Greta";
+                string nachname = Name();
+                Feld<Control>(adressbuch, "txtSurename").Text = nachname;
+                Rolle(adressbuch, "Participant");
+                MitDialogen(() => Klick(adressbuch, "lblSave"), AdressDialog("Hauptstraße"));
+                Assert.Equal("9000", new XPQuery<tblTeilnehmer>(start.AusDerDatenbank()).Single(t => t.Nachname == nachname).DebitorenKreditoren.Single().Debitorennummer1);
+            }
+            finally
+            {
+                if (vorher == null) System.IO.File.Delete(datei);
+                else System.IO.File.WriteAllBytes(datei, vorher);
+            }
+        }
+
+        [Fact]
         public void AContactSavedOrEditedGetsTheDisplayNamesOfItsName()
         {
             var adressbuch = Adressbuch();

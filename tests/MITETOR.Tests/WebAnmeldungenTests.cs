@@ -272,6 +272,43 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AWebAccountRegistrationOfAPrivatePersonTakenAsANewEntryGetsTheLowerBoundOfThePrivateRangeBelow10000()
+        {
+            string nachname = "Privat" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var registrierung = new IndependentClassLibrary.Registrierung
+            {
+                Teilnehmer = new IndependentClassLibrary.RegistrierungTeilnehmer
+                {
+                    Anrede = "Frau", Vorname = "Paula", Nachname = nachname, Benutzername = nachname, Passwort = "geheim",
+                    Address = new IndependentClassLibrary.RegistrierungAdresse { Strasse = "Ulmenweg", Hausnummer = "7", PLZ = "79098", Ort = "Freiburg" },
+                    contact = new IndependentClassLibrary.RegistrierungKontakt { Email = "paula@example.org" },
+                },
+            };
+            new tblShoppingBasket(start.WebVerbindung.GetNewSession()) { OrderNote = "Teilnehmerregistrierungsdaten", OrderDate = DateTime.Now, OrderXML = HelperClassStreamHelper.SerializeWithoutNameSpaces(registrierung) }.Save();
+            string datei = System.IO.Path.Combine(streamHelper.AssemblyDirectory, "xml", "Kontenrahmen.Standard");
+            byte[] vorher = System.IO.File.Exists(datei) ? System.IO.File.ReadAllBytes(datei) : null;
+            using (var strom = System.IO.File.Create(datei))
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(strom, new KursOrganizer.CKontenRahmen { nutzeAutomatischesDebitorenSetzen = true, DebitorenKontenUntergrenzePrivatExtern = 9000, DebitorenKontenObergrenzePrivatExtern = 9999 });
+            try
+            {
+                using (var maske = new MITETOR.Booking.ProcessRegistration())
+                {
+                    MitDialogen(() => Zeige(maske));
+                    var liste = Feld<ColumnView>(maske, "gridView1");
+                    DoppelKlickAufGrid(Feld<GridControl>(maske, "gridControl1"), Enumerable.Range(0, liste.RowCount).Single(i => ((MITETOR.Booking.RegistrationWrapper)liste.GetRow(i)).UserName == nachname));
+                    MitDialogen(() => Klick(maske, "btnNewCustomer"), DialogResult.No);
+                }
+            }
+            finally
+            {
+                if (vorher == null) System.IO.File.Delete(datei);
+                else System.IO.File.WriteAllBytes(datei, vorher);
+            }
+
+            Assert.Equal("9000", new XPQuery<tblTeilnehmer>(start.AusDerDatenbank()).Single(t => t.Nachname == nachname).DebitorenKreditoren.Single().Debitorennummer1);
+        }
+
+        [Fact]
         public void AWebRegistrationFormIsTakenIntoWorkWithItsCourseAndARefusalMarksItProcessed()
         {
             var kurs = BuchungTests.Kurs("Aquafit", 4, 11);
