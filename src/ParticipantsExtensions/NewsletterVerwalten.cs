@@ -124,10 +124,6 @@ namespace MITETOR.ParticipantsExtensions
 
         private void barButtonItemBlacklist_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // DataSet.Clear removes rows but keeps the tables, so their names are listed again
-            // below when the dialog is cancelled.
-            this.dsExcel.Clear();
-
             using (OpenFileDialog openExcelFileDialog = new OpenFileDialog())
             {
                 openExcelFileDialog.Filter = "Excel Dateien (2003) (*.xls)|*.xls";
@@ -136,6 +132,9 @@ namespace MITETOR.ParticipantsExtensions
                 this.cboSpalteDerBlacklistAdressen.Properties.Items.Clear();
                 if (openExcelFileDialog.ShowDialog(this) == DialogResult.OK)
                 {
+                    // The loaded sheets are dropped only for a new file; when the dialog is
+                    // cancelled they are listed again below with their rows.
+                    this.dsExcel.Clear();
                     this.dsExcel = K3Daten.HelperClassStreamHelper.GetExcelDataSet(openExcelFileDialog.FileName, true);                    
                 }
                 else

@@ -1040,6 +1040,53 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheNewsletterManagerKeepsALoadedBlacklistWhenTheFileDialogIsOpenedAgainAndCancelled()
+        {
+            var gesperrt = Person(Name(), p => p.NewsletterEintraege = "Monatlich;");
+            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = gesperrt, methodName = "eMail", itemContent = gesperrt.Nachname + "@kursschule.example" }.Save();
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xls");
+            using (var mappe = new ClosedXML.Excel.XLWorkbook())
+            {
+                var blatt = mappe.AddWorksheet("Sperrliste");
+                blatt.Cell(1, 1).Value = "Adresse";
+                blatt.Cell(2, 1).Value = gesperrt.Nachname + "@kursschule.example";
+                using (var strom = System.IO.File.Create(datei))
+                    mappe.SaveAs(strom);
+            }
+            var tabelle = globaleWerte.Instance().dsLegacy.Tables["Newsletter"];
+            if (!tabelle.Rows.Cast<System.Data.DataRow>().Any(r => Equals(r[0], "Monatlich"))) tabelle.Rows.Add("Monatlich");
+            var adressbuch = Adressbuch();
+            Exception fehler = null;
+
+            MitDialogen(() => Leiste(adressbuch, "barButtonItemNewsletterVerwalten"), f =>
+            {
+                if (f.GetType().Name == "DialogForm") return true;
+                if (!(f is NewsletterVerwalten verteiler)) return false;
+                verteiler.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        MitDialogen(() => Leiste(verteiler, "barButtonItemBlacklist"), datei: datei);
+                        // The user opens the file dialog once more and cancels it.
+                        MitDialogen(() => Leiste(verteiler, "barButtonItemBlacklist"), DialogResult.Cancel);
+                        Feld<ComboBoxEdit>(verteiler, "cboSpalteDerBlacklistAdressen").EditValue = "Adresse";
+                        Leiste(verteiler, "barButtonItemAuswahlentfernen");
+                    }
+                    catch (Exception e)
+                    {
+                        fehler = e;
+                    }
+                    verteiler.DialogResult = DialogResult.OK;
+                }));
+                return true;
+            });
+            System.IO.File.Delete(datei);
+            if (fehler != null) throw fehler;
+
+            Assert.Equal("", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(gesperrt.TNID).NewsletterEintraege);
+        }
+
+        [Fact]
         public void AnIncompleteAddressIsSavedWithPlaceholdersOnlyWhenTheUserAgrees()
         {
             var person = Person(Name());
