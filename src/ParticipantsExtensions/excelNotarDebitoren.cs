@@ -50,14 +50,13 @@ namespace MITETOR.ParticipantsExtensions {
             set { vorname = value; }
         }
         /// <summary>
-        /// Yields the first seven characters of Notarstelle, or an empty string when Notarstelle is
-        /// null or empty. A non-empty Notarstelle must hold at least seven characters, or Substring
-        /// throws ArgumentOutOfRangeException. Example: "NS12345-Wien" gives "NS12345".
+        /// Yields the first seven characters of Notarstelle (all of a shorter one), or an empty
+        /// string when Notarstelle is null or empty. Example: "NS12345-Wien" gives "NS12345".
         /// </summary>
         public string NotarShort {
             get {
                 if (string.IsNullOrEmpty(Notarstelle)) return string.Empty;
-                else return Notarstelle.Substring(0, 7);
+                else return Notarstelle.Substring(0, System.Math.Min(7, Notarstelle.Length));
             }
         }
 
