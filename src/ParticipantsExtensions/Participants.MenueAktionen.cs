@@ -101,7 +101,7 @@ namespace MITETOR.ParticipantsExtensions
 
             if (e.Column.FieldName == "itemContent")
             {
-                tblContactDetails tcd = (tblContactDetails)gridContactDetails.GetRow(e.ListSourceRowIndex);
+                tblContactDetails tcd = (tblContactDetails)gridContactDetails.GetRow(gridContactDetails.GetRowHandle(e.ListSourceRowIndex));
                 if (tcd == null) return;
 
                 string nameOfMethod = tcd.methodName;

@@ -361,6 +361,30 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ADateContactDetailIsShownInItsOwnRowWhenTheContactDetailsAreSorted()
+        {
+            var geburtstag = new KursOrganizer.classes.detailsToFunction { methodName = "Geburtstag", function = KursOrganizer.classes.detailsToFunction.functionsEnum.Date };
+            MITETOR.classes.publicProperties.Instance().contactMapper.data.Add(geburtstag);
+            try
+            {
+                var person = Person(Name());
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "Telefon", itemContent = "0711 1" }.Save();
+                new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = person, methodName = "Geburtstag", itemContent = "1980-02-01" }.Save();
+                var adressbuch = Adressbuch();
+                Lade(adressbuch, person);
+                var zeilen = (DevExpress.XtraGrid.Views.Base.ColumnView)Feld<DevExpress.XtraGrid.GridControl>(adressbuch, "dGVContactDetails").MainView;
+                zeilen.Columns.ColumnByFieldName("methodName").SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+
+                int telefon = Enumerable.Range(0, zeilen.RowCount).Single(i => ((tblContactDetails)zeilen.GetRow(i)).methodName == "Telefon");
+                Assert.Equal("0711 1", zeilen.GetRowCellDisplayText(telefon, "itemContent"));
+            }
+            finally
+            {
+                MITETOR.classes.publicProperties.Instance().contactMapper.data.Remove(geburtstag);
+            }
+        }
+
+        [Fact]
         public void AContactDetailIsDeletedFromItsMenu()
         {
             var person = Person(Name());
