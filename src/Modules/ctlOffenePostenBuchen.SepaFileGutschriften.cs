@@ -79,8 +79,8 @@ namespace MITETOR.Modules
                                 // wait form is closed first so it is not left on screen.
                                 if (paymCA != null && paymCA.isSEPABased)
                                 {
-                                    if (!invoiceNos.Contains(ca.Datensatz))
-                                        invoiceNos.Add(ca.Datensatz);
+                                    if (!invoiceNos2.Contains(ca.Datensatz))
+                                        invoiceNos2.Add(ca.Datensatz);
                                 }
                                 else
                                 {
@@ -99,7 +99,7 @@ namespace MITETOR.Modules
 
                 foreach (K3Daten.tblCashTermine cash in invoiceNos2)
                 {
-                    if (!cash.entwertet && !cash.forDeletion && cash.GroupForSummaryInt > 1)
+                    if (!cash.entwertet && !cash.forDeletion && cash.GroupForGutschrift > 0)
                     {
                         if (!cash.isSEPAProcessed)
                         {
@@ -116,14 +116,14 @@ namespace MITETOR.Modules
 
                                     if (!Subsembly.Sepa.SepaIBAN.IsValid(IBAN))
                                     {
-                                        DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_GutschriftsnummerIBANTauglichkeit, cash.GroupForSummaryInt.ToString()));
+                                        DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_GutschriftsnummerIBANTauglichkeit, cash.GroupForGutschrift.ToString()));
                                         if (splashScreenManager1.IsSplashFormVisible)
                                             splashScreenManager1.CloseWaitForm();
                                         return;
                                     }
                                     if (!Subsembly.Sepa.SepaBIC.IsValid(BIC) && !MITETOR.classes.publicProperties.Instance().PropertiesClass.NutzeSepaErstellungOhneKundenBIC)
                                     {
-                                        DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_GutschritsnummerBICTauglichkeit, cash.GroupForSummaryInt.ToString()));
+                                        DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_GutschritsnummerBICTauglichkeit, cash.GroupForGutschrift.ToString()));
                                         if (splashScreenManager1.IsSplashFormVisible)
                                             splashScreenManager1.CloseWaitForm();
                                         return;
@@ -131,14 +131,14 @@ namespace MITETOR.Modules
                                 }
                                 if (string.IsNullOrEmpty(cash.IBANKunde))
                                 {
-                                    DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_GutschriftsnummerKeinevalideIBAN, cash.GroupForSummaryInt.ToString()));
+                                    DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_GutschriftsnummerKeinevalideIBAN, cash.GroupForGutschrift.ToString()));
                                     if (splashScreenManager1.IsSplashFormVisible)
                                         splashScreenManager1.CloseWaitForm();
                                     return;
                                 }
                                 if (string.IsNullOrEmpty(cash.BICKunde) && !MITETOR.classes.publicProperties.Instance().PropertiesClass.NutzeSepaErstellungOhneKundenBIC)
                                 {
-                                    DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_GutschriftsnummerKeinevalideBIC, cash.GroupForSummaryInt.ToString()));
+                                    DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_GutschriftsnummerKeinevalideBIC, cash.GroupForGutschrift.ToString()));
                                     if (splashScreenManager1.IsSplashFormVisible)
                                         splashScreenManager1.CloseWaitForm();
                                     return;
@@ -149,7 +149,7 @@ namespace MITETOR.Modules
                                     DevExpress.Xpo.XpoDefault.Session.Reload(cash.ReferenzTeilnehmerTarif);
                                     if (cash.ReferenzTeilnehmerTarif.contractAndSepaConfirmedDate == DateTime.MinValue)
                                     {
-                                        DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_RechnungsnummerpruefenMandatsdatumfehlt, cash.GroupForSummaryInt.ToString(), cash.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife.ToString()));
+                                        DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_RechnungsnummerpruefenMandatsdatumfehlt, cash.GroupForGutschrift.ToString(), cash.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife.ToString()));
 
                                         if (splashScreenManager1.IsSplashFormVisible)
                                             splashScreenManager1.CloseWaitForm();
@@ -159,7 +159,7 @@ namespace MITETOR.Modules
 
                                 if (cash.Ausfuehrungstermin > System.DateTime.Today.AddDays(40))
                                 {
-                                    DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_RechnungsnummerpruefenAbbuchungsterminweitinZukunft, cash.GroupForSummaryInt.ToString()));
+                                    DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format(TLS_RechnungsnummerpruefenAbbuchungsterminweitinZukunft, cash.GroupForGutschrift.ToString()));
 
                                     if (splashScreenManager1.IsSplashFormVisible)
                                         splashScreenManager1.CloseWaitForm();

@@ -1250,6 +1250,56 @@ namespace MITETOR.Tests
             Assert.Contains("5407324931", text);
         }
 
+        /// <summary>
+        /// "SEPA Gutschriften erzeugen" checks the bank data of the shown credit notes first: one
+        /// with a wrong IBAN stops the run with its credit note number and writes no file; with
+        /// the IBAN put right it goes into the transfer file.
+        /// </summary>
+        [Fact]
+        public void SepaCreditNoteFilesTakeOnlyCreditNotesWithValidBankData()
+        {
+            var zahlverfahren = new KursOrganizer.PaymentMethodList();
+            zahlverfahren.ClientConfiguration.Add(new KursOrganizer.paymentItem { NameDesZahlverfahrens = "Lastschrift", isSEPABased = true, anzahlZahlungen = 1 });
+            var gutschrift = Rechnung(100476, 30m, t =>
+            {
+                t.IsGutschrift = true; t.GroupForGutschrift = 476; t.GroupForSummaryInt = -1; t.Zahlart = "Lastschrift";
+                t.IBANKunde = "DE89370400440532013001"; t.BICKunde = "COBADEFFXXX"; t.ReferenzTeilnehmerTarif.contractAndSepaConfirmedDate = new DateTime(2024, 3, 1);
+            });
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.NameDesKunden = "Kursschule";
+            einstellungen.SEPAGlaeubigerID = "DE98ZZZ09999999999";
+            einstellungen.SEPAIbanFirmenkonto = "DE02120300000000202051";
+            einstellungen.SEPABicFirmenkonto = "BYLADEM1001";
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "SEPAGutschriftOutput*.xml");
+            List<string> meldungen = null;
+            List<string> dateien = null;
+            ModuleTests.MitZahlverfahren(zahlverfahren, () =>
+            {
+                var finanzen = Finanzen();
+                try
+                {
+                    Feld<GridView>(finanzen, "gridViewGutschriften").ActiveFilterString = "[GroupForGutschrift] = 476";
+                    meldungen = MitDialogen(() => Waehle(finanzen, "navBarItemSEPAGutschriftenErzeugen"));
+                    dateien = Directory.GetFiles(ordner, "SEPAGutschriftOutput*.xml").Except(vorher).ToList();
+                    gutschrift.IBANKunde = "DE89370400440532013000";
+                    gutschrift.Save();
+                    MitDialogen(() => Waehle(finanzen, "navBarItemSEPAGutschriftenErzeugen"));
+                }
+                finally
+                {
+                    Schliessen(finanzen);
+                }
+            });
+            var neu = Directory.GetFiles(ordner, "SEPAGutschriftOutput*.xml").Except(vorher).ToList();
+            string inhalt = string.Concat(neu.Select(File.ReadAllText));
+            neu.ForEach(File.Delete);
+            Assert.Contains(meldungen, m => m.Contains("476") && m.Contains("IBAN"));
+            Assert.Empty(dateien);
+            Assert.Single(neu);
+            Assert.Contains("DE89370400440532013000", inhalt);
+        }
+
         [Fact]
         public void TheSepaCheckBackMarksTheEntriesInTheFileAndRecordsThemAsCollected()
         {
