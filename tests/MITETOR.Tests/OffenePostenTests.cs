@@ -203,6 +203,39 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// "Einzelrechnung ohne Buchhaltung" is refused for marked entries of two invoices; the
+        /// form picked from several is not kept as the invoice form setting.
+        /// </summary>
+        [Fact]
+        public void ASingleInvoiceRefusedForTwoInvoicesKeepsAllInvoiceForms()
+        {
+            var erste = Rechnung(100478, 30m);
+            var zweite = Rechnung(100479, 20m);
+            var globText = globaleWerteTextEditor.Instance();
+            var vorher = globText.RechnungsFormularNormal;
+            var finanzen = Finanzen();
+            try
+            {
+                globText.RechnungsFormularNormal = "Formular A;Formular B";
+                Markiere(finanzen, "gridOP", erste);
+                var view = Feld<GridView>(finanzen, "gridOP");
+                view.SelectRow(view.LocateByValue("AutoIDCashTermin", zweite.AutoIDCashTermin));
+                var meldungen = MitDialogen<MITETOR.helperForms.DropDownDecision>(() => Waehle(finanzen, "navBarItemEinzelRechnungIOhneBuchhaltung"), formular =>
+                {
+                    formular.selectedIndex = 0;
+                    KlickAuf(formular.AcceptButton);
+                });
+                Assert.Single(meldungen);
+                Assert.Equal("Formular A;Formular B", globText.RechnungsFormularNormal);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                globText.RechnungsFormularNormal = vorher;
+            }
+        }
+
+        /// <summary>
         /// The mail server named in the settings is this machine, where none answers: the invoice
         /// and its PDF are made and kept, and the user is told that the mail did not go out, also
         /// when the detailed error messages are off.
