@@ -618,6 +618,45 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// Exporting a booking batch again writes only that batch's entries, also when other
+        /// entries were marked before.
+        /// </summary>
+        [Fact]
+        public void ABatchExportedAgainHoldsOnlyItsOwnEntries()
+        {
+            var imStapel = Rechnung(100486, 35m, t => { t.inBuchhaltungUebertragen = true; t.BuchhaltungsstapelNummer = 486; });
+            var markiert = Rechnung(100487, 25m);
+            string ordner = Path.Combine(streamHelper.AssemblyDirectory, "documents");
+            var vorher = Directory.GetFiles(ordner, "EXTF_Buchungsstapel*.xlsx");
+
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", markiert);
+                MitDialogen<MITETOR.helperForms.DropDownDecision>(() => Waehle(finanzen, "navBarItemExcelReExport"), stapel =>
+                {
+                    Feld<DevExpress.XtraEditors.ComboBoxEdit>(stapel, "combo").SelectedItem = "486";
+                    KlickAuf(stapel.AcceptButton);
+                });
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            string datei = Assert.Single(Directory.GetFiles(ordner, "EXTF_Buchungsstapel*.xlsx").Except(vorher));
+            try
+            {
+                using (var mappe = new ClosedXML.Excel.XLWorkbook(datei))
+                    Assert.Contains("Kunde 100486", Assert.Single(mappe.Worksheet(1).RowsUsed().Skip(1)).Cells().Select(z => z.GetString()));
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+        }
+
+        /// <summary>
         /// Cancelling an unpaid invoice of a course booking without a document ("Rechnungs- und
         /// Produktstorno"): a credit note of the same amount is written against it and, as no
         /// document was made of either, both are voided; the contract ends with a note in its history and the course dates not yet
