@@ -1212,6 +1212,30 @@ namespace MITETOR.Tests
             Assert.Equal((true, DateTime.Today, "manuell - Kasse", "DE89370400440532013000"), (bezahlt.isProcessedCashTermine, bezahlt.bezahltAm, bezahlt.ProcessIDCashTermine, bezahlt.KontonummerBankabgleich));
         }
 
+        /// <summary>
+        /// "Eigene Kontonummer anpassen" on a marked entry: cancelling the account choice keeps the
+        /// entry's stored account.
+        /// </summary>
+        [Fact]
+        public void CancellingTheAccountChoiceKeepsTheEntrysAccount()
+        {
+            var rechnung = Rechnung(100477, 20m, t => t.KontonummerBankabgleich = "DE02120300000000202051");
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            einstellungen.KontoNummernFuerOposListe = "DE02120300000000202051;DE89370400440532013000";
+            var finanzen = Finanzen();
+            try
+            {
+                Markiere(finanzen, "gridOP", rechnung);
+                MitDialogen(() => Waehle(finanzen, "eigeneKontonummerAnpassenToolStripMenuItem"), DialogResult.Cancel);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.KontoNummernFuerOposListe = "";
+            }
+            Assert.Equal("DE02120300000000202051", Gespeichert(rechnung).KontonummerBankabgleich);
+        }
+
         [Fact]
         public void TheCustomerAccountOfAnEntrySumsThePayersInvoicesCreditNotesAndPayments()
         {
