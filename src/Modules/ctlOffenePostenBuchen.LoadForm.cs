@@ -528,14 +528,14 @@ namespace MITETOR.Modules
                                 if (globaleWerte.Instance().nutzeReplikation) streamHelper.setReplikationsEintraege(replikationsStatus.propClass.tblCashTermine, replikationsStatus.repStatus.update, testCash.repGuid, null);
                                 testCash.Save();
 
-                                // Single throws unless the shared wrapper list holds this entry
-                                // exactly once.
-                                cashTermineWrapper cw = CashLoaders.Instance().cashWrapperList.Where(c1 => c1.AutoIDCashTermin == testCash.AutoIDCashTermin).Single();
-                                CashLoaders.copyCashTerminToWrapper(cw, testCash);
+                                // The shared wrapper list holds the entry only when its year
+                                // is loaded; then its row shows the payment at once.
+                                cashTermineWrapper cw = CashLoaders.Instance().cashWrapperList.Where(c1 => c1.AutoIDCashTermin == testCash.AutoIDCashTermin).SingleOrDefault();
+                                if (cw != null) CashLoaders.copyCashTerminToWrapper(cw, testCash);
 
-                                // Single likewise requires exactly one matching entry in
-                                // cashREList.
-                                cashTermineWrapper wp = cashREList.Where(c11 => c11.AutoIDCashTermin == cw.AutoIDCashTermin).Single();
+                                // cashREList holds invoices only, so a reminder paid through
+                                // its slip has no entry there.
+                                cashTermineWrapper wp = cashREList.Where(c11 => c11.AutoIDCashTermin == testCash.AutoIDCashTermin).SingleOrDefault();
                                 wp = cw;
 
                                 // The search stops at the first matching line, so each entry is

@@ -2259,6 +2259,33 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// Reading an ESR file books the invoice and the reminder whose coding lines the file
+        /// carries as paid, and no entry that has no coding line.
+        /// </summary>
+        [Fact]
+        public void AnEsrFileBooksTheEntriesOfItsCodingLinesButNoEntryWithoutOne()
+        {
+            var bezahlt = Rechnung(100425, 40m, t => t.ESRCodierZeileKurz = "91 00425 77");
+            var mahnung = Rechnung(100427, 45m, t => (t.Mahnstufe, t.ESRCodierZeileKurz) = (1, "91 00427 77"));
+            var ohne = Rechnung(100426, 20m);
+            string datei = Path.Combine(Path.GetTempPath(), "zahlungen100425.V11");
+            File.WriteAllText(datei, "0020100000012345609100425770000004000\r\n0020100000012345609100427770000004500\r\n");
+
+            var finanzen = Finanzen();
+            try
+            {
+                MitDialogen(() => Waehle(finanzen, "navBarItemESREinlesen"), datei: datei);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.All(new[] { bezahlt, mahnung }.Select(Gespeichert), t => Assert.Equal((true, "ESR Datei eingelesen"), (t.isProcessedCashTermine, t.ProcessIDCashTermine)));
+            Assert.False(Gespeichert(ohne).isProcessedCashTermine);
+        }
+
+        /// <summary>
         /// The ESR slip of an invoice is made from the ESR template with its amount and its coding
         /// line, computed from the invoice's number and amount before the slip is filled.
         /// </summary>
