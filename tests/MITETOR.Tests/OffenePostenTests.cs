@@ -378,6 +378,30 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// Ticking the paid box of a reminder and answering No to the question leaves it unpaid.
+        /// </summary>
+        [Fact]
+        public void AReminderStaysUnpaidWhenTheUserAnswersNoToItsPaidBox()
+        {
+            var mahnung = Rechnung(100032, 45m, t => t.Mahnstufe = 1);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                var view = Feld<GridView>(finanzen, "gridViewMahnungen");
+                Assert.Single(MitDialogen(() => Ankreuzen(Feld<GridControl>(finanzen, "gridControlMahnungen"), view.LocateByValue("AutoIDCashTermin", mahnung.AutoIDCashTermin), "isProcessedCashTermine"), DialogResult.No));
+                Assert.False(Zeilen(finanzen, "gridViewMahnungen").Single(z => z.AutoIDCashTermin == mahnung.AutoIDCashTermin).isProcessedCashTermine);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.False(Gespeichert(mahnung).isProcessedCashTermine);
+        }
+
+        /// <summary>
         /// The first reminder of a due invoice is made from the invoice list, the second from the
         /// reminder list (where the first one is shown focused): each is a new entry at its stage,
         /// due today, pointing to the invoice and carrying the fees so far; a second first
