@@ -452,6 +452,37 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// Raising all open entries of a payer to the third reminder gives the focused second
+        /// reminder its third one with the fee, and each other open entry a third-level copy.
+        /// </summary>
+        [Fact]
+        public void TheThirdReminderOfAllOpenEntriesOfAPayerIncludesTheFocusedReminder()
+        {
+            var mahnung = Rechnung(100045, 45m, t => t.Mahnstufe = 2);
+            var kunde = mahnung.ReferenzTeilnehmerTarif.RefToTeilnehmer;
+            Rechnung(100046, 40m, t => t.ReferenzTeilnehmerTarif.RefToTeilnehmer = kunde);
+            Rechnung(100047, 20m, t => t.ReferenzTeilnehmerTarif.RefToTeilnehmer = kunde);
+            var einstellungen = publicProperties.Instance().PropertiesClass;
+            (einstellungen.MahngebührStufe3, einstellungen.MahngebuehrUST) = (10m, 0m);
+
+            var finanzen = Finanzen();
+            try
+            {
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(finanzen, "tabbedControlGroupAlleListen").SelectedTabPageIndex = 2;
+                Markiere(finanzen, "gridViewMahnungen", mahnung);
+                Assert.Single(MitDialogen(() => Waehle(finanzen, "navBarItemMahnstufe3"), DialogResult.Yes));
+            }
+            finally
+            {
+                Schliessen(finanzen);
+                einstellungen.MahngebührStufe3 = 0m;
+            }
+
+            var dritte = new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Where(c => c.Mahnstufe == 3 && c.ReferenzTeilnehmerTarif.RefToTeilnehmer.TNID == kunde.TNID).Select(c => c.CashBetrag).ToList();
+            Assert.Equal(new[] { 20m, 40m, 55m }, dritte.OrderBy(b => b));
+        }
+
+        /// <summary>
         /// The accounting interface data of an invoice entry are revised from the invoice list's
         /// menu: the transfer flag is taken back and the document date moved, on the entry and
         /// on its document.
