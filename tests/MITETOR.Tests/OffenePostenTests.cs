@@ -1782,6 +1782,39 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// Overriding the bank statement of the first of two paid entries of one bill and raising
+        /// reminders for all entries of the bill leaves the focused row showing its own entry.
+        /// </summary>
+        [Fact]
+        public void RemindersForAllEntriesOfABillLeaveTheFocusedRowWithItsOwnEntry()
+        {
+            var erste = Rechnung(100212, 40m, t => (t.isProcessedCashTermine, t.bezahltAm, t.ProcessIDCashTermine) = (true, DateTime.Today.AddDays(-2), "manuell - Abgleich Kontoauszug"));
+            Rechnung(100212, 20m, t =>
+            {
+                (t.isProcessedCashTermine, t.bezahltAm, t.ProcessIDCashTermine) = (true, DateTime.Today.AddDays(-2), "manuell - Abgleich Kontoauszug");
+                t.ReferenzTeilnehmerTarif = erste.ReferenzTeilnehmerTarif;
+            });
+            new tblRechnungsbetrag(XpoDefault.Session) { ReferenzTeilnehmerTarif = erste.ReferenzTeilnehmerTarif }.Save();
+
+            var finanzen = Finanzen();
+            cashTermineWrapper zeile;
+            try
+            {
+                Markiere(finanzen, "gridOP", erste);
+                zeile = (cashTermineWrapper)Feld<GridView>(finanzen, "gridOP").GetFocusedRow();
+                // Set unpaid? Raise a reminder? For all entries of the bill? With the return-debit fee?
+                Assert.Equal(4, MitDialogen(() => Waehle(finanzen, "navBarItemKassenBankagbleichUeberschreiben"), DialogResult.Yes).Count);
+            }
+            finally
+            {
+                Schliessen(finanzen);
+            }
+
+            Assert.Equal((erste.AutoIDCashTermin, 40m, false), (zeile.AutoIDCashTermin, zeile.CashBetrag, zeile.isProcessedCashTermine));
+            Assert.Equal(2, new XPQuery<tblCashTermine>(start.AusDerDatenbank()).Count(c => c.Mahnstufe == 1 && c.GroupForSummaryInt == 100212));
+        }
+
+        /// <summary>
         /// Changing the payment method of an open invoice to a direct debit stores the entered bank
         /// details on the entry and, as the user confirms, as a new account of the payer with a
         /// SEPA mandate dated today.
