@@ -1045,6 +1045,8 @@ namespace MITETOR.Tests
                     {
                         Assert.True(ZeigtErsteZeile(Feld<DataGridView>(Feld<DevExpress.XtraGrid.GridControl>(verteiler, "gridControl1"), "Grid")));
                         MitDialogen(() => Leiste(verteiler, "barButtonItemBlacklist"), datei: datei);
+                        // Opening the file dialog once more and cancelling it keeps the loaded blacklist.
+                        MitDialogen(() => Leiste(verteiler, "barButtonItemBlacklist"), DialogResult.Cancel);
                         Feld<ComboBoxEdit>(verteiler, "cboSpalteDerBlacklistAdressen").EditValue = "Adresse";
                         Leiste(verteiler, "barButtonItemAuswahlentfernen");
                     }
@@ -1061,53 +1063,6 @@ namespace MITETOR.Tests
 
             Session db = start.AusDerDatenbank();
             Assert.Equal(("", "Monatlich;"), (db.GetObjectByKey<tblTeilnehmer>(gesperrt.TNID).NewsletterEintraege, db.GetObjectByKey<tblTeilnehmer>(bleibt.TNID).NewsletterEintraege));
-        }
-
-        [Fact]
-        public void TheNewsletterManagerKeepsALoadedBlacklistWhenTheFileDialogIsOpenedAgainAndCancelled()
-        {
-            var gesperrt = Person(Name(), p => p.NewsletterEintraege = "Monatlich;");
-            new tblContactDetails(XpoDefault.Session) { RefTotblTeilnehmerCD = gesperrt, methodName = "eMail", itemContent = gesperrt.Nachname + "@kursschule.example" }.Save();
-            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xls");
-            using (var mappe = new ClosedXML.Excel.XLWorkbook())
-            {
-                var blatt = mappe.AddWorksheet("Sperrliste");
-                blatt.Cell(1, 1).Value = "Adresse";
-                blatt.Cell(2, 1).Value = gesperrt.Nachname + "@kursschule.example";
-                using (var strom = System.IO.File.Create(datei))
-                    mappe.SaveAs(strom);
-            }
-            var tabelle = globaleWerte.Instance().dsLegacy.Tables["Newsletter"];
-            if (!tabelle.Rows.Cast<System.Data.DataRow>().Any(r => Equals(r[0], "Monatlich"))) tabelle.Rows.Add("Monatlich");
-            var adressbuch = Adressbuch();
-            Exception fehler = null;
-
-            MitDialogen(() => Leiste(adressbuch, "barButtonItemNewsletterVerwalten"), f =>
-            {
-                if (f.GetType().Name == "DialogForm") return true;
-                if (!(f is NewsletterVerwalten verteiler)) return false;
-                verteiler.BeginInvoke(new Action(() =>
-                {
-                    try
-                    {
-                        MitDialogen(() => Leiste(verteiler, "barButtonItemBlacklist"), datei: datei);
-                        // The user opens the file dialog once more and cancels it.
-                        MitDialogen(() => Leiste(verteiler, "barButtonItemBlacklist"), DialogResult.Cancel);
-                        Feld<ComboBoxEdit>(verteiler, "cboSpalteDerBlacklistAdressen").EditValue = "Adresse";
-                        Leiste(verteiler, "barButtonItemAuswahlentfernen");
-                    }
-                    catch (Exception e)
-                    {
-                        fehler = e;
-                    }
-                    verteiler.DialogResult = DialogResult.OK;
-                }));
-                return true;
-            });
-            System.IO.File.Delete(datei);
-            if (fehler != null) throw fehler;
-
-            Assert.Equal("", start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(gesperrt.TNID).NewsletterEintraege);
         }
 
         [Fact]
