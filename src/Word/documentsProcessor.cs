@@ -74,13 +74,10 @@ namespace MITETOR.Word
                 case Rechnungsformular.RechnungsInvoiceEMailFormEmpty:
                     return einstellungen.eMailVersandVorlageRechnungen;
                 case Rechnungsformular.eMailVersand:
-                case Rechnungsformular.eMailGutschrift:
                 case Rechnungsformular.GutschriftsInvoiceEMailFormEmpty:
                     return einstellungen.eMailVersandVorlageGutschriften;
-                case Rechnungsformular.eMailMahnung:
                 case Rechnungsformular.reminder:
                     return einstellungen.eMailVersandvorlageMahnung;
-                case Rechnungsformular.eMailPersonalAbrechnung:
                 case Rechnungsformular.personalAbrechnungInvoiceEMailFormEmpty:
                     return einstellungen.eMailVersandVorlagePersonalAbrechnung;
                 default:
