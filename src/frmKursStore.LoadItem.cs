@@ -581,14 +581,14 @@ namespace MITETOR
 
             var automaticBookings = HelperClassStreamHelper.convertToList(poolItem.AutomaticProductBookings).Where(id => id != string.Empty).ToList();
             automaticProductBookingsList.Clear();
-            // The empty entry after the last ';' is left out. Unlike the other lists, a missing
-            // product is not skipped: Guid.Parse throws on a malformed ID, and reading a product
-            // that was not found throws as well.
+            // The empty entry after the last ';' is left out. Like in the other lists, a product
+            // that was not found is skipped; Guid.Parse still throws on a malformed ID.
             if (automaticBookings.Count > 0)
             {
                 foreach (string productId in automaticBookings)
                 {
                     tblProducts product = dbLookUp.getProductByID(Guid.Parse(productId), uow);
+                    if (product == null) continue;
                     productBookings booking = new productBookings();
                     booking.ProductID = product.ID.ToString();
                     booking.ProduktKurzel = product.InternalShortCode;

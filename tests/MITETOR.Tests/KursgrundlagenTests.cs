@@ -270,6 +270,21 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ATemplateWhoseAutomaticProductWasDeletedLoadsWholeWithItsOtherProduct()
+        {
+            var produkt = new tblProducts(XpoDefault.Session) { ID = Guid.NewGuid(), Available = true, ProductName = Name("Trinkflasche") };
+            produkt.Save();
+            var vorlage = Vorlage(Name("Zumba"), v => { v.AutomaticProductBookings = Guid.NewGuid() + ";" + produkt.ID + ";"; v.HiddenField1 = "Sportschuhe"; });
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Assert.Equal("Sportschuhe", Feld<MemoEdit>(grundlagen, "memoEditHiddenFieldText").Text);
+                var gewaehlt = Feld<GridView>(grundlagen, "gridViewautomaticproductsselected");
+                Assert.Equal((1, produkt.ProductName), (gewaehlt.DataRowCount, ((productBookings)gewaehlt.GetRow(0)).ProduktName));
+            }
+        }
+
+        [Fact]
         public void TheVatChangerReplacesTheRateOfTheSelectedTemplatesOnly()
         {
             var gewaehlt = Vorlage(Name("Stretching"));
