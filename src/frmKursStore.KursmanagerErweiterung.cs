@@ -43,10 +43,9 @@ namespace MITETOR
                     foreach (var ket in ste.TeilnehmerDesKurses)
                     {
                         deleteEntryKurseTeilnehmer.Add(ket);
-                        // VerrechnungsID may be null, so this list can hold nulls. The null check
-                        // below covers the booking lookup, but the list is still passed to Delete
-                        // whole.
-                        entryKurseTeilnehmerTariff.Add(ket.VerrechnungsID);
+                        // VerrechnungsID may be null; such a participant adds no tariff, so the
+                        // list passed to Delete holds no nulls.
+                        if (ket.VerrechnungsID != null) entryKurseTeilnehmerTariff.Add(ket.VerrechnungsID);
                     }
                     // The participant links are deleted before their tariffs, and the tariff list
                     // has already been copied out so it stays usable.
