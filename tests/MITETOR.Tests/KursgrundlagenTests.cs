@@ -526,6 +526,18 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void PastingBeforeAnythingWasCopiedLeavesTheTemplateAsItIs()
+        {
+            var vorlage = MitTarif(Vorlage(Name("Faszientraining")));
+            using (var grundlagen = Grundlagen())
+            {
+                Waehle(grundlagen, vorlage);
+                Menue(grundlagen, "einfügenDerDatenToolStripMenuItem");
+                Assert.Empty(MitDialogen(() => Klick(grundlagen, "lblSave")));
+            }
+        }
+
+        [Fact]
         public void TheParticipantNumbersPerRoomCopiedFromOneTemplateArePastedIntoAnother()
         {
             var standort = new tblKursstandorte(XpoDefault.Session) { Standortname = "Studio Nord", Standort = "Studio Nord" };
