@@ -99,6 +99,22 @@ namespace MITETOR.Tests
             }
         }
 
+        /// <summary>The default office hours a new room is saved with hold all four times of each day in UTC, not only the first.</summary>
+        [Fact]
+        public void TheDefaultOfficeHoursOfANewRoomAreStoredAllInUtc()
+        {
+            var standort = Standort("Studio Ost");
+            using (var orte = Standorte())
+            {
+                Waehle(orte, standort);
+                Klick(orte, "lblNewRoom");
+                Tippe(orte, "txtStandortDetailName", "Saal Ost");
+                Assert.Empty(MitDialogen(() => Klick(orte, "lblSaveRaum")));
+            }
+            var raum = new XPQuery<tblKursortDetails>(start.AusDerDatenbank()).Single(r => r.Raum == "Saal Ost" && r.refTotblKurstandorte.KursStandortID == standort.KursStandortID);
+            Assert.All(raum.getTimeSheetFromString().Rows.Cast<System.Data.DataRow>(), tag => Assert.All(new[] { 1, 2, 3, 4 }, i => Assert.EndsWith("Z", tag[i].ToString())));
+        }
+
         /// <summary>A location as the screen saves it, with rooms.</summary>
         static tblKursstandorte Standort(string name, params string[] raeume)
         {
