@@ -83,6 +83,17 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AClickOnTheListWithNoRowFocusedKeepsTheScreenEmpty()
+        {
+            using (var tarife = ZeigeSeite(new frmMitgliedschaft()))
+            {
+                Feld<GridView>(tarife, "gridMitgliedschaften").FocusedRowHandle = GridControl.InvalidRowHandle;
+                KlickAuf(Feld<GridControl>(tarife, "dGVMitgliedschaften"));
+                Assert.Equal("", Feld<TextEdit>(tarife, "txtDescription").Text);
+            }
+        }
+
+        [Fact]
         public void ADeletedTariffIsGoneAfterTheQuestionIsAnsweredYes()
         {
             var tarif = Tarif(Name("Probeabo"));
