@@ -214,19 +214,19 @@ namespace MITETOR.helperForms
                 TeilnehmerAnDemTag = numPart;
                 plaetzeVorhanden = !isFull;
 
-                // Remaining sessions and fees are counted from today, not from the picked date.
-                // Every course date on or after today counts, whichever row is selected.
-                var src = main.KursTimeLine.Where(c => c.StartTime >= DateTime.Today);
+                // Remaining sessions and fees are counted from the picked date: every course date
+                // on or after the day of the selected row counts.
+                var src = main.KursTimeLine.Where(c => c.StartTime >= selDate);
                 List<int> IDsToProcess = new List<int>();
                 foreach (tblKursTimeline hand in src)
                 {
-                    if (hand.StartTime >= DateTime.Today)
+                    if (hand.StartTime >= selDate)
                     {
                         IDsToProcess.Add(hand.AutoIDKursDates);
                     }
                 }
-                // For example, 6 dates from today give RestTage = 6, even if a later date was
-                // picked.
+                // For example, 6 dates from today of which the picked one is the third give
+                // RestTage = 4.
                 RestTage = IDsToProcess.Count;
                 // Both totals are reset before summing, so a second pick never adds to the first.
                 Restgeld = 0;
@@ -299,11 +299,11 @@ namespace MITETOR.helperForms
                 TeilnehmerAnDemTag = numPart;
                 plaetzeVorhanden = !isFull;
 
-                var src = main.KursTimeLine.Where(c => c.StartTime >= DateTime.Today);
+                var src = main.KursTimeLine.Where(c => c.StartTime >= selDate);
                 List<int> IDsToProcess = new List<int>();
                 foreach (tblKursTimeline hand in src)
                 {
-                    if (hand.StartTime >= DateTime.Today)
+                    if (hand.StartTime >= selDate)
                     {
                         IDsToProcess.Add(hand.AutoIDKursDates);
                     }

@@ -58,6 +58,19 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void DoubleClickingALaterCourseDateCountsTheRemainingDatesAndFeesFromThatDate()
+        {
+            var kurs = Kurs(false);
+            using (var helfer = new TerminBuchungshelfer(true))
+            {
+                helfer.loadForm(kurs, ueberBuchung.teilnehmerAustrittOderStorno);
+                Zeige(helfer);
+                DoppelKlick(Feld<DevExpress.XtraGrid.GridControl>(helfer, "gridControl1"), 0);
+                Assert.Equal((DialogResult.OK, DateTime.Today.AddDays(5), 1, 40m, 45m), (helfer.DialogResult, helfer.selDate, helfer.RestTage, helfer.Restgeld, helfer.RestgeldMitExtrakosten));
+            }
+        }
+
+        [Fact]
         public void AnExitCanShowThePastDatesAndTakeTheWholeCourseFromItsStart()
         {
             var kurs = Kurs(false);
