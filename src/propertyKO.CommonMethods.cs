@@ -55,14 +55,14 @@ namespace MITETOR
             if (XtraMessageBox.Show(this, TLS_Bankenverzeichnis, K3Daten.TranslationStrings.TLS_MessageBoxTitleQ, MessageBoxButtons.YesNo) == DialogResult.No)
                 return;
             XPCollection<K3Daten.tblbank> bankCollection = new XPCollection<K3Daten.tblbank>();
-            // Every existing tblbank record is deleted before the Excel source is read. If Fill or
-            // a row conversion then throws, the table is left empty until the import is run again.
-            DevExpress.Xpo.XpoDefault.Session.Delete(bankCollection.ToList());
-
 
             Dictionary<string, string> IDhistory = new Dictionary<string, string>();
 
             excelDataSource1.Fill();
+            // Every existing tblbank record is deleted once the Excel source has been read, so a
+            // failing Fill keeps them. If a row conversion then throws, the table holds only the
+            // rows saved so far until the import is run again.
+            DevExpress.Xpo.XpoDefault.Session.Delete(bankCollection.ToList());
 
             DevExpress.DataAccess.Native.Excel.DataView view = ((IListSource)excelDataSource1).GetList() as DevExpress.DataAccess.Native.Excel.DataView;
             for (int i = 0; i < view.Count; i++)

@@ -605,6 +605,17 @@ namespace MITETOR.Tests
         }
 
         /// <summary>
+        /// A bank directory that cannot be read (no workbook, no driver) leaves the banks as they were.
+        /// </summary>
+        [Fact]
+        public void TheBankDirectoryKeepsTheBanksWhenItsWorkbookCannotBeRead()
+        {
+            new tblbank(XpoDefault.Session) { BLZ = "88888888", Bank = "Bleibebank", bicCode = "BLEIDEXXXXX" }.Save();
+            Einstellungen(ko => Assert.ThrowsAny<Exception>(() => MitDialogen(() => Menue(ko, "barButtonItemBankVerzeichnis"), DialogResult.Yes)));
+            Assert.Contains(new XPQuery<tblbank>(start.AusDerDatenbank()).ToList(), b => b.BLZ == "88888888");
+        }
+
+        /// <summary>
         /// The language files of the basic texts are generated from the dictionary: each German
         /// text it knows is put in English, French and Italian, the others stay German.
         /// </summary>
