@@ -807,6 +807,7 @@ namespace MITETOR.helperForms
             // 
             this.gridColumnRechnungsdatumCashTermine.Caption = "RE-Datum CashTermin";
             this.gridColumnRechnungsdatumCashTermine.ColumnEdit = this.repositoryItemDateEdit6;
+            this.gridColumnRechnungsdatumCashTermine.FieldName = "dateCreateCashTermine";
             this.gridColumnRechnungsdatumCashTermine.Name = "gridColumnRechnungsdatumCashTermine";
             this.gridColumnRechnungsdatumCashTermine.OptionsColumn.AllowEdit = false;
             this.gridColumnRechnungsdatumCashTermine.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;

@@ -375,6 +375,21 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheInstalmentListShowsTheDateOfEachInstalmentInItsInvoiceDateColumn()
+        {
+            Session session = XpoDefault.Session;
+            var kunde = new tblTeilnehmer(session) { DisplayName = "Kern, Lea", Vorname = "Lea", Nachname = "Kern" };
+            kunde.Save();
+            var tag = new DateTime(2031, 6, 3);
+            var buchung = new tblTarifeTeilnehmer(session) { RefToTeilnehmer = kunde, Besteller = kunde, RefIDToTarif = new tblMitgliedschaft(session) { Description = "Ratenvertrag" } };
+            buchung.Save();
+            new tblCashTermine(session) { GroupForSummaryInt = 81003, CashBetrag = 25m, Besteller = kunde, ReferenzTeilnehmerTarif = buchung, Ausfuehrungstermin = tag, calculatedPaymentDay = tag, dateCreateCashTermine = new DateTime(2031, 4, 15) }.Save();
+            CashLoaders.Instance().loadCashTermine(tag, tag, false);
+            using (var liste = Zeige(new Form1()))
+                Assert.Equal(new DateTime(2031, 4, 15), Feld<GridView>(liste, "gridOP").GetRowCellValue(0, Feld<DevExpress.XtraGrid.Columns.GridColumn>(liste, "gridColumnRechnungsdatumCashTermine")));
+        }
+
+        [Fact]
         public void AViewOfTheWaitingListIsStoredInTheDatabaseUnderItsFileNameAndRestoredFromTheMenu()
         {
             string name = "Warteliste" + Guid.NewGuid().ToString("N").Substring(0, 6);
