@@ -105,7 +105,7 @@ namespace MITETOR
 
                 XPQuery<tblNMKurseTeilnehmer> NMKundenKurseTeilnehmer = new XPQuery<tblNMKurseTeilnehmer>(XpoDefault.Session);
 
-                var TrainerBookedOnTimeLine = from c in NMKundenKurseTeilnehmer where c.RefIDtblTeilnehmer == v.FirstOrDefault() && c.RefIDtblKursTimeline.StartTime >= tt.StartTime && c.RefIDtblKursTimeline.EndTime <= tt.Datensatz.RefIDtblKursTimeline.StartTime select c;
+                var TrainerBookedOnTimeLine = from c in NMKundenKurseTeilnehmer where c.RefIDtblTeilnehmer == v.FirstOrDefault() && c.RefIDtblKursTimeline.StartTime < tt.EndTime && c.RefIDtblKursTimeline.EndTime > tt.StartTime select c;
 
                 // Any matching booking for the chosen trainer stops the substitution, and no new
                 // record is created.

@@ -203,6 +203,26 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ASubstituteWhoLeadsAnotherCourseAtThatTimeIsRefused()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-14);
+            var termin = Kursleiter("Fehlt, Fritz", 40m, monat, 8).Single();
+            var belegt = Kursleiter("Belegt, Berta " + Guid.NewGuid().ToString("N").Substring(0, 4), 40m, monat, 8).Single().RefIDtblTeilnehmer;
+            K3Daten.Data.centralTempDataStore.Instance().xpTeilnehmerLoad();
+
+            var seite = Monatsansicht(termin.RefIDtblTeilnehmer, monat);
+            Monatsliste(seite).FocusedRowHandle = 0;
+            var dialoge = MitDialogen<MITETOR.helperForms.DropDownDecision>(() => Menue(seite, "anderenTrainerNachtragenToolStripMenuItem"), dd =>
+            {
+                Feld<ComboBoxEdit>(dd, "combo").SelectedItem = belegt.DisplayName;
+                KlickAuf(dd.AcceptButton);
+            });
+
+            Assert.Contains("schon gebucht", Assert.Single(dialoge));
+            Assert.Equal(1, new XPQuery<tblNMKurseTeilnehmer>(programm.AusDerDatenbank()).Count(n => n.RefIDtblTeilnehmer.TNID == belegt.TNID));
+        }
+
+        [Fact]
         public void ASickDayIsRecordedAndAnOwnAmountIsStoredForADate()
         {
             var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-4);
