@@ -217,6 +217,8 @@ namespace MITETOR
                     tt.Anwesend = false;
                 }
                 kurseTeilnehmer.AbwesenheitsGrund = string.Empty;
+                if ((ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100) != 0)
+                    tt.genutzerBetrag = tt.genutzerBetrag / (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
                 tt.KrankheitsText = string.Empty;
                 tt.isKrankheitstag = false;
                 kurseTeilnehmer.Save();
@@ -265,6 +267,8 @@ namespace MITETOR
                 tt.Anwesend = true;
                 tt.Datensatz.Anwesend = true;
                 tt.Datensatz.AbwesenheitsGrund = string.Empty;
+                if (tt.isKrankheitstag && (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100) != 0)
+                    tt.genutzerBetrag = tt.genutzerBetrag / (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
                 tt.KrankheitsText = string.Empty;
                 tt.isKrankheitstag = false;
                 tt.Datensatz.Save();
@@ -414,6 +418,8 @@ namespace MITETOR
                     tt.Anwesend = false;
                 }
                 kurseTeilnehmer.AbwesenheitsGrund = string.Empty;
+                if ((ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100) != 0)
+                    tt.genutzerBetrag = tt.genutzerBetrag / (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
                 tt.KrankheitsText = string.Empty;
                 tt.isKrankheitstag = false;
                 kurseTeilnehmer.Save();

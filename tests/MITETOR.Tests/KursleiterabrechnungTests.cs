@@ -273,6 +273,34 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ASickDayMarkedAgainFromTheMenuIsPaidAtTheSickPayRateOnceAndInFullOnceAttended()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-13);
+            var termin = Kursleiter("Rueckfall, Rolf", 40m, monat, 13).Single();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung;
+            einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung = CProperties.boolVal.ja;
+            try
+            {
+                var seite = Monatsansicht(termin.RefIDtblTeilnehmer, monat);
+                Feld<CZuschlaegeWochentage>(seite, "ZuschlaegeWochentage").LohnHoeheImKrankheitsFallInProzent = 80m;
+                Monatsliste(seite).FocusedRowHandle = 0;
+                var zeile = (K3Daten.Data.abrechnungsWrapper)Monatsliste(seite).GetRow(0);
+
+                Menue(seite, "krankheitstagNachtragenToolStripMenuItem");
+                MitDialogen(() => Menue(seite, "krankheitstagNachtragenToolStripMenuItem"), DialogResult.No);
+                Menue(seite, "krankheitstagNachtragenToolStripMenuItem");
+                Assert.Equal((true, 48m), (zeile.isKrankheitstag, zeile.genutzerBetrag));
+                Menue(seite, "alsAnwesendMarkierenToolStripMenuItem");
+                Assert.Equal((false, 60m), (zeile.isKrankheitstag, zeile.genutzerBetrag));
+            }
+            finally
+            {
+                einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung = vorher;
+            }
+        }
+
+        [Fact]
         public void TheReducedFeeSwitchBillsTheCourseTypesReducedHourlyFeeForALeaderWhoseRecordAllowsIt()
         {
             var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-11);
