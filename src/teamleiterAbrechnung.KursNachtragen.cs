@@ -135,6 +135,8 @@ namespace MITETOR
                 currentRow.Anwesend = true;
                 currentRow.Datensatz.Anwesend = true;
                 currentRow.Datensatz.AbwesenheitsGrund = string.Empty;
+                if (currentRow.isKrankheitstag && (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100) != 0)
+                    currentRow.genutzerBetrag = currentRow.genutzerBetrag / (ZuschlaegeWochentage.LohnHoeheImKrankheitsFallInProzent / 100);
                 currentRow.KrankheitsText = string.Empty;
                 currentRow.isKrankheitstag = false;
                 currentRow.Datensatz.Save();

@@ -301,6 +301,41 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void ASickDateMarkedAttendedInTheCourseGridIsPaidInFull()
+        {
+            var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-13);
+            var termin = Kursleiter("Genesen, Gerd", "KG-" + Guid.NewGuid().ToString("N").Substring(0, 6), 40m, monat, 20).Single();
+            termin.Anwesend = false;
+            termin.AbwesenheitsGrund = "Krank";
+            termin.Save();
+            var kurs = termin.RefIDtblKursTimeline.GuidKursID;
+            kurs.Status = buchungsStatus.Kurs_Beendet;
+            kurs.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung;
+            einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung = CProperties.boolVal.ja;
+            try
+            {
+                var seite = (teamleiterAbrechnung)Verwaltung("tileItemKursleiterABrechnung");
+                Feld<CZuschlaegeWochentage>(seite, "ZuschlaegeWochentage").LohnHoeheImKrankheitsFallInProzent = 80m;
+                Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupKursbezogen");
+                Feld<CheckEdit>(seite, "chkAuchBeendeteAnzeigen").Checked = true;
+                Feld<LookUpEdit>(seite, "lookUpEditKurse").EditValue = kurs.GuidKursID;
+                var liste = (DevExpress.XtraGrid.Views.Grid.GridView)Feld<DevExpress.XtraGrid.GridControl>(seite, "gridControlKursAbrechnung").MainView;
+                liste.FocusedRowHandle = 0;
+                var zeile = (K3Daten.Data.abrechnungsWrapper)liste.GetRow(0);
+                Assert.Equal((true, 48m), (zeile.isKrankheitstag, zeile.genutzerBetrag));
+
+                Assert.Empty(MitDialogen(() => Menue(seite, "anwesenheitVerändernToolStripMenuItem")));
+                Assert.Equal((true, false, 60m), (zeile.Anwesend, zeile.isKrankheitstag, zeile.genutzerBetrag));
+            }
+            finally
+            {
+                einstellungen.nutzeStundenumrechnungInKursleiterAbrechnung = vorher;
+            }
+        }
+
+        [Fact]
         public void TheReducedFeeSwitchBillsTheCourseTypesReducedHourlyFeeForALeaderWhoseRecordAllowsIt()
         {
             var monat = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-11);
