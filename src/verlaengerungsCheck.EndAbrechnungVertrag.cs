@@ -704,11 +704,12 @@ namespace MITETOR
                 cashTermin.UmsatzsteuerWertWaehrung = cashTermin.CashBetrag - orignalNetto;
                 cashTermin.CreatorCashTermin = Datenbank.Login.frm_login.Instance().User;
                 cashTermin.dateCreateCashTermine = DateTime.Now;
+                // The entry keeps the extra costs built above (merged extras and the fee).
+                cashTermin.ExtraKostenTabelle = HelperClassStreamHelper.getStringFromTabelle(extraKostenTabelle);
                 if (EckDatenCashTermin != null)
                 {
-                    // Extra costs and discount are copied from the latest earlier entry; the card
-                    // storage copied here is overwritten two lines below.
-                    cashTermin.ExtraKostenTabelle = EckDatenCashTermin.ExtraKostenTabelle;
+                    // The discount is copied from the latest earlier entry; the card storage
+                    // copied here is overwritten two lines below.
                     cashTermin.Rabatt = EckDatenCashTermin.Rabatt;
                     cashTermin.RabattkartenSpeicher = EckDatenCashTermin.RabattkartenSpeicher;
                 }

@@ -818,11 +818,11 @@ namespace MITETOR
                     CashNew.CreatorCashTermin = frm_login.Instance().User;
                     CashNew.dateCreateCashTermine = DateTime.Now;
 
+                    // The entry keeps the extra costs built above (merged extras and the fee).
+                    CashNew.ExtraKostenTabelle = HelperClassStreamHelper.getStringFromTabelle(dtExtraKosten);
                     //Wenn ein Termin im System bereits vorhanden ist, wird zusätzlich auf relevante Zusatzeigenschaften zugegriffen (Status neu anlegen überschreiben)
                     if (termin != null)
                     {
-                        //Extrakosten...
-                        CashNew.ExtraKostenTabelle = termin.ExtraKostenTabelle;
                         CashNew.Rabatt = termin.Rabatt;
                         CashNew.RabattkartenSpeicher = termin.RabattkartenSpeicher;
                     }

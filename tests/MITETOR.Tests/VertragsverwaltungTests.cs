@@ -347,6 +347,36 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheFinalSettlementKeepsTheSelectedExtraCostsOfItsCourseDatesOnThePayment()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Extra, Emil", DateTime.Today.AddDays(-60), DateTime.Today.AddDays(-3));
+            vertrag.RefIDToTarif.isRueckwirkendeKursAbrechnung = true;
+            vertrag.RefIDToTarif.Save();
+            vertrag.Expired = vertrag.QuitByCustomer = true;
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Sauna", Kursnummer = "S-" + vertrag.AutoIDNMTeilnehmerTarife };
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate }.Save();
+            // Two dates, each with the towel chosen as an extra.
+            foreach (int tag in new[] { -20, -13 })
+            {
+                var preis = new CBasePriceCourseUnit();
+                preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 20m, basePriceBrutto = 23.8m, basePriceVAT = 19m });
+                preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Handtuch", basePriceNetto = 2m, basePriceBrutto = 2.38m, basePriceVAT = 19m, selectedExtrakosten = true });
+                var t = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Sauna", Status = buchungsStatus.Gebucht, StartTime = DateTime.Today.AddDays(tag).AddHours(10), EndTime = DateTime.Today.AddDays(tag).AddHours(11) }, RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, Anwesend = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID };
+                t.setPriceInformation(preis);
+                t.Save();
+            }
+
+            var seite = Beendete();
+            MitDialogen(() => Waehle(seite, "navBarItemEndAbrechnung"), DialogResult.No);
+
+            var zahlung = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).OrderByDescending(c => c.AutoIDCashTermin).First();
+            var extra = Assert.Single(HelperClassStreamHelper.getExtraKostenTabelleFromString(zahlung.ExtraKostenTabelle).Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(("Handtuch", 2m, 4.76m), ((string)extra["Beschreibung"], Convert.ToDecimal(extra["AnzahlEinheiten"]), Convert.ToDecimal(extra["Gesamtkosten"])));
+        }
+
+        [Fact]
         public void TheFinalSettlementUsesUpOneCreditOfTheParticipantsDiscountCard()
         {
             Session session = XpoDefault.Session;
@@ -418,6 +448,37 @@ namespace MITETOR.Tests
 
             var gespeichert = programm.AusDerDatenbank().GetObjectByKey<tblTarifeTeilnehmer>(vertrag.AutoIDNMTeilnehmerTarife);
             Assert.Equal(("Umzug", true, DateTime.Today), (gespeichert.ContractQuitReason, gespeichert.Expired, gespeichert.ToDate));
+        }
+
+        [Fact]
+        public void BillingAContractReleasedForCancellationKeepsTheSelectedExtraCostsOnThePayment()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Freigabe, Frida", DateTime.Today.AddDays(-25), DateTime.Today.AddDays(5));
+            vertrag.RefIDToTarif.isRueckwirkendeKursAbrechnung = true;
+            vertrag.RefIDToTarif.Save();
+            // Released for cancellation and ticked in its list.
+            vertrag.QuitByCustomer = vertrag.Selected = true;
+            vertrag.VerrechnungsID = vertrag;
+            vertrag.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Spinning", Kursnummer = "F-" + vertrag.AutoIDNMTeilnehmerTarife };
+            // A confirmed date with the towel chosen as an extra.
+            var preis = new CBasePriceCourseUnit();
+            preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 20m, basePriceBrutto = 23.8m, basePriceVAT = 19m });
+            preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Handtuch", basePriceNetto = 2m, basePriceBrutto = 2.38m, basePriceVAT = 19m, selectedExtrakosten = true });
+            var termin = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Spinning", Status = buchungsStatus.bestaetigt, StartTime = DateTime.Today.AddDays(-15).AddHours(10), EndTime = DateTime.Today.AddDays(-15).AddHours(11) }, RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID };
+            termin.setPriceInformation(preis);
+            termin.Save();
+
+            var seite = Oeffne("tileItemMitgliedschaften");
+            Feld<DevExpress.XtraLayout.TabbedControlGroup>(seite, "tabbedControlGroup1").SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(seite, "layoutControlGroupKuendigung");
+            Application.DoEvents();
+            Assert.Empty(MitDialogen(() => Waehle(seite, "navBarItemAbrechnungZurKündigungFreigegeben")));
+
+            var zahlung = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).OrderByDescending(c => c.AutoIDCashTermin).First();
+            Assert.Equal(26.18m, zahlung.CashBetrag);
+            var extra = Assert.Single(HelperClassStreamHelper.getExtraKostenTabelleFromString(zahlung.ExtraKostenTabelle).Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(("Handtuch", 2.38m), ((string)extra["Beschreibung"], Convert.ToDecimal(extra["Gesamtkosten"])));
         }
 
         [Fact]
