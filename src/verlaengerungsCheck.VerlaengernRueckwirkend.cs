@@ -810,11 +810,11 @@ namespace MITETOR
                         tblcashAppend.UmsatzsteuerWertWaehrung = sumcash - baseCash;
                         tblcashAppend.CreatorCashTermin = Datenbank.Login.frm_login.Instance().User;
                         tblcashAppend.dateCreateCashTermine = DateTime.Now;
+                        // The entry keeps the extra costs built above (merged extras and the fee).
+                        tblcashAppend.ExtraKostenTabelle = HelperClassStreamHelper.getStringFromTabelle(extraKosten);
                         if (oldCashTeilzahlung != null)
                         {
-                            // Extra-cost table and discount are copied from the previous entry,
-                            // not from the extras computed here.
-                            tblcashAppend.ExtraKostenTabelle = oldCashTeilzahlung.ExtraKostenTabelle;
+                            // The discount is copied from the previous entry.
                             tblcashAppend.Rabatt = oldCashTeilzahlung.Rabatt;
                         }
                         tblcashAppend.SerializeAdditionalPricesPerProduct(extraPreisFromTarifTeilnehmer);

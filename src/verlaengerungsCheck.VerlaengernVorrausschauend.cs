@@ -892,9 +892,10 @@ namespace MITETOR
 				zahlung.CreatorCashTermin = frm_login.Instance().User;
 				zahlung.dateCreateCashTermine = DateTime.Now;
 
+				// The payment keeps the extra costs built above (chosen extras and the fee).
+				zahlung.ExtraKostenTabelle = HelperClassStreamHelper.getStringFromTabelle(tempdtTabelle);
 				if (lastCashTermin != null)
 				{
-					zahlung.ExtraKostenTabelle = lastCashTermin.ExtraKostenTabelle;
 					zahlung.Rabatt = lastCashTermin.Rabatt;
 				}
 

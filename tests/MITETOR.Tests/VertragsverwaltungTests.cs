@@ -559,6 +559,35 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void RenewingARetroactivelyBilledContractKeepsTheSelectedExtraCostsOnThePayment()
+        {
+            Session session = XpoDefault.Session;
+            var vertrag = Mitgliedschaft("Rueck, Rosa", DateTime.Today.AddDays(-25), DateTime.Today.AddDays(5));
+            vertrag.RefIDToTarif.isRueckwirkendeKursAbrechnung = true;
+            vertrag.RefIDToTarif.Save();
+            var kurs = new tblKursTimelineMainEntry(session) { GuidKursID = Guid.NewGuid(), Kursname = "Aqua", Kursnummer = "A-" + vertrag.AutoIDNMTeilnehmerTarife };
+            new tblTarifeTeilnehmer(session) { RefToTeilnehmer = vertrag.RefToTeilnehmer, RefIDToTarif = vertrag.RefIDToTarif, GuidIDFromCourse = kurs, VerrechnungsID = vertrag, FromDate = vertrag.FromDate, ToDate = vertrag.ToDate }.Save();
+            // A booked date with the towel chosen as an extra.
+            var preis = new CBasePriceCourseUnit();
+            preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Kursgebühr", basePriceNetto = 20m, basePriceBrutto = 23.8m, basePriceVAT = 19m });
+            preis.Data.Add(new basePriceCourseUnit { BasePriceDescription = "Handtuch", basePriceNetto = 2m, basePriceBrutto = 2.38m, basePriceVAT = 19m, selectedExtrakosten = true });
+            var termin = new tblNMKurseTeilnehmer(session) { RefIDtblKursTimeline = new tblKursTimeline(session) { GuidKursID = kurs, Kursname = "Aqua", Status = buchungsStatus.BUCHUNG, StartTime = DateTime.Today.AddDays(-7).AddHours(10), EndTime = DateTime.Today.AddDays(-7).AddHours(11) }, RefIDtblTeilnehmer = vertrag.RefToTeilnehmer, Teilnehmer = true, VerrechnungsID = vertrag, GuidIDKurs = kurs.GuidKursID };
+            termin.setPriceInformation(preis);
+            termin.Save();
+
+            var seite = Laufende();
+            Feld<DevExpress.XtraEditors.SpinEdit>(seite, "spinEditTageBisEnde").EditValue = 14m;
+            var grid = Feld<GridControl>(seite, "dGVVerlaengerung");
+            Ankreuzen(grid, Enumerable.Range(0, ((GridView)grid.MainView).RowCount).Single(i => ((GridView)grid.MainView).GetRow(i) == vertrag), "Selected");
+            Assert.Empty(MitDialogen(() => Verweis(seite, "navBarItemVerlängernMitKursTerminErneuerung")));
+
+            var zahlung = new XPQuery<tblCashTermine>(programm.AusDerDatenbank()).Where(c => c.ReferenzTeilnehmerTarif.AutoIDNMTeilnehmerTarife == vertrag.AutoIDNMTeilnehmerTarife).OrderByDescending(c => c.AutoIDCashTermin).First();
+            Assert.Equal(26.18m, zahlung.CashBetrag);
+            var extra = Assert.Single(HelperClassStreamHelper.getExtraKostenTabelleFromString(zahlung.ExtraKostenTabelle).Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(("Handtuch", 2.38m), ((string)extra["Beschreibung"], Convert.ToDecimal(extra["Gesamtkosten"])));
+        }
+
+        [Fact]
         public void EachTileOfTheContractMenuListsItsKindOfContractsOrOpensItsScreen()
         {
             Session session = XpoDefault.Session;
