@@ -583,6 +583,7 @@ namespace MITETOR
 								tarf.Buchungsvermerk = tarf.Buchungsvermerk + " genutzt bei Vertrag: " + tT.AutoIDNMTeilnehmerTarife + " am: " + DateTime.Now.ToString();
 								tarf.Save();
 							}
+							tarf.Save();
 						}
 						else
 						{
@@ -622,6 +623,7 @@ namespace MITETOR
 								tarf.Buchungsvermerk = tarf.Buchungsvermerk + " genutzt bei Vertrag: " + tT.AutoIDNMTeilnehmerTarife + " am: " + DateTime.Now.ToString();
 								tarf.Save();
 							}
+							tarf.Save();
 						}
 						if (dtRabatt.Rows.Count > 0)
 						{
