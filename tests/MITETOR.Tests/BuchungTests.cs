@@ -428,6 +428,36 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void TheTooltipOfABookingOfTheHistoryShowsTheInternalNoteOfTheHoveredBooking()
+        {
+            var tango = Kurs("Tango", 5);
+            var salsa = Kurs("Salsa", 6);
+            var person = Person("Tooltip");
+            using (var maske = new Maske())
+            {
+                maske.Waehle(tango, person);
+                maske.Buche();
+                maske.Waehle(salsa, person);
+                maske.Buche();
+                foreach (var vertrag in new XPQuery<tblTarifeTeilnehmer>(XpoDefault.Session).Where(v => v.RefToTeilnehmer.TNID == person.TNID).ToList())
+                {
+                    vertrag.InternalNote = "Vermerk " + vertrag.AutoIDNMTeilnehmerTarife;
+                    vertrag.Save();
+                }
+                maske.Waehle(salsa, person);
+                // The mouse rests on the second booking of the history, below the single registration of the course.
+                string gezeigt = null;
+                Feld<DevExpress.Utils.ToolTipController>(maske.Buchung, "toolTipControllerBuchungshistorie").GetActiveObjectInfo += (s, e) => gezeigt = e.Info?.SuperTip?.ToString();
+                var tabelle = Feld<DataGridView>(Feld<GridControl>(maske.Buchung, "dGVBookedMembership"), "Grid");
+                var zelle = tabelle.GetCellDisplayRectangle(tabelle.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, 1, false);
+                typeof(Control).GetMethod("OnMouseMove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(tabelle, new object[] { new MouseEventArgs(MouseButtons.None, 0, zelle.X + 2, zelle.Y + 2, 0) });
+
+                Assert.Contains(((BookingHistory)maske.Sicht("gridBookedMembership").GetRow(1)).InternalNote, gezeigt);
+            }
+        }
+
+        [Fact]
         public void MarkingTheCertificatesOfACourseDoneMarksTheContractsOfItsParticipantsUntilReleased()
         {
             var kurs = Kurs("Erste Hilfe am Kind", 2);

@@ -30,6 +30,7 @@ namespace DevExpress.XtraGrid
         private IBindingList watched;
         private DevExpress.Xpo.XPBaseCollection watchedCollection;
         private int initCount;
+        private DevExpress.Utils.ToolTipController toolTipController;
 
         public GridControl()
         {
@@ -146,7 +147,16 @@ namespace DevExpress.XtraGrid
 
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
 
-        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        /// <summary>The tooltip controller asked, on each mouse move over the rows, for the tooltip of the hovered place.</summary>
+        public DevExpress.Utils.ToolTipController ToolTipController
+        {
+            get { return toolTipController; }
+            set
+            {
+                toolTipController = value;
+                value?.Attach(Grid);
+            }
+        }
 
         public bool ShowOnlyPredefinedDetails { get; set; }
 
