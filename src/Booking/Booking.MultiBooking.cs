@@ -46,6 +46,11 @@ namespace MITETOR.Booking
                 // The person compared against existing bookings is the focused row of the
                 // address-book grid, not the text in txtSelectedPersonMultiKurse.
                 tblTeilnehmer teil_ = (tblTeilnehmer)gridViewTeilnehmerListe.GetRow(gridViewTeilnehmerListe.FocusedRowHandle);
+                if (teil_ == null)
+                {
+                    XtraMessageBox.Show(this, TLS_Personwaehlen2);
+                    return;
+                }
 
                 // Collects the TNIDs of everyone already booked in any of the listed courses, so
                 // one pass can tell whether the chosen person is in any of them.

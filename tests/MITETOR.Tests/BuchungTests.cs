@@ -986,6 +986,37 @@ namespace MITETOR.Tests
             }
         }
 
+        [Fact]
+        public void AMultiBookingWithNoPersonLeftInTheAddressBookAsksForAPersonAndBooksNobody()
+        {
+            var kurs = Kurs("Aquajogging", 4);
+            var person = Person("Ohnefokus");
+            var eigenschaften = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = eigenschaften.kursBuchungMehrfachBuchungsOptionen;
+            eigenschaften.kursBuchungMehrfachBuchungsOptionen = KursOrganizer.CProperties.kursbuchungsOptionen.all;
+            using (var maske = new Maske())
+            try
+            {
+                var reiter = Feld<DevExpress.XtraLayout.TabbedControlGroup>(maske.Buchung, "tabbedControlGroup1");
+                reiter.SelectedTabPage = Feld<DevExpress.XtraLayout.LayoutControlGroup>(maske.Buchung, "layoutControlGroupMehrereKurse");
+                Application.DoEvents();
+                maske.Waehle(kurs, person);
+                Klick(maske.Buchung, "btnAddKursToMultiList");
+                // A search in the address book that finds nobody leaves no row focused.
+                maske.Sicht("gridViewTeilnehmerListe").ApplyFindFilter("Niemand" + Guid.NewGuid().ToString("N"));
+                Application.DoEvents();
+
+                var texte = MitBestaetigung(() => Klick(maske.Buchung, "btnBookMultiKurseOhneEinzelEingabe"), f => false);
+
+                Assert.Equal("XtraMessageBox: Bitte wählen Sie erst eine Person.", texte.Last());
+                Assert.Empty(new XPQuery<tblTarifeTeilnehmer>(start.AusDerDatenbank()).Where(v => v.RefToTeilnehmer.TNID == person.TNID));
+            }
+            finally
+            {
+                eigenschaften.kursBuchungMehrfachBuchungsOptionen = vorher;
+            }
+        }
+
         /// <summary>Lists the courses for the person on the multi-booking tab and books them all at once.</summary>
         static void Mehrfachbuchung(tblTeilnehmer person, Action<Maske> pruefen, params tblKursTimelineMainEntry[] kurse)
         {
