@@ -262,6 +262,44 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void RemovingAPersonWithoutContractAfterACancellationGivesTheCancelledPersonNoCourseUnitsAgain()
+        {
+            var kurs = Kurs("Qigong", 3, 10);
+            var person = Person("Einheitenstorno");
+            var ohneVertrag = Person("Ohneeinheiten");
+            foreach (var termin in kurs.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = ohneVertrag, Teilnehmer = true }.Save();
+            var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
+            var vorher = (einstellungen.nutzeCourseUnitCounterOnBookingForm, einstellungen.nutzeGutschriftsgewährungAufVerrechnungsstunden);
+            einstellungen.nutzeCourseUnitCounterOnBookingForm = einstellungen.nutzeGutschriftsgewährungAufVerrechnungsstunden = true;
+            try
+            {
+                using (var maske = new Maske())
+                {
+                    maske.Waehle(kurs, person);
+                    maske.Buche();
+                    maske.WaehleAnmeldung(person);
+                    MitBestaetigung(() => Klick(maske.Buchung, "lblAuswahlStornieren"), f =>
+                    {
+                        if (f is MITETOR.helperForms.StornoProviderMenu)
+                            KlickeKnopf(f, "Ohne Rechnungsstorno abmelden");
+                        return f is MITETOR.helperForms.StornoProviderMenu;
+                    });
+                    maske.WaehleAnmeldung(ohneVertrag);
+                    MitBestaetigung(() => Klick(maske.Buchung, "lblAuswahlStornieren"), f => false);
+                }
+            }
+            finally
+            {
+                (einstellungen.nutzeCourseUnitCounterOnBookingForm, einstellungen.nutzeGutschriftsgewährungAufVerrechnungsstunden) = vorher;
+            }
+
+            var konto = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).getCourseUnitCounters().data;
+            Assert.Contains(konto, e => e.courseUnits < 0);
+            Assert.Equal(0m, konto.Sum(e => e.courseUnits));
+        }
+
+        [Fact]
         public void AMoveTakesTheContractIntoTheRunningCourseFromTheChosenDateAndFreesTheOldDates()
         {
             var alt = Kurs("Zumba", 3, 10);
