@@ -340,6 +340,45 @@ namespace MITETOR.Tests
         }
 
         [Fact]
+        public void AMoveOfARegistrationBilledByAMembershipLetsTheUserChooseAmongTheCoursesContracts()
+        {
+            var alt = Kurs("Tanz", 3, 10);
+            var neu = Kurs("Ballett", 4, 11);
+            neu.Status = buchungsStatus.ausgebuchtMitWarteliste;
+            neu.Save();
+            var person = Person("Mehrvertrag");
+            var mitgliedschaft = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, RefIDToTarif = new tblMitgliedschaft(XpoDefault.Session) { Description = "Mitgliedschaft" }, FromDate = DateTime.Today };
+            mitgliedschaft.Save();
+            var frueher = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = alt, FromDate = DateTime.Today, Expired = true };
+            frueher.Save();
+            var vertrag = new tblTarifeTeilnehmer(XpoDefault.Session) { RefToTeilnehmer = person, GuidIDFromCourse = alt, FromDate = DateTime.Today };
+            vertrag.Save();
+            foreach (var termin in alt.KursTimeLine)
+                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = alt.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = person, Teilnehmer = true, VerrechnungsID = mitgliedschaft, mitTarifVerrechnet = true }.Save();
+            using (var maske = new Maske())
+            {
+                maske.Waehle(alt, person);
+                maske.WaehleAnmeldung(person);
+                var dialoge = MitBestaetigung(() => Klick(maske.Buchung, "lblUmbuchenSpezial"), f =>
+                {
+                    if (f is MITETOR.helperForms.changeCourseK3HelperForms)
+                    {
+                        var liste = Feld<DataGridView>(f, "grid");
+                        liste.CurrentCell = liste.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Kursnummer"].Value == neu.Kursnummer).Cells[0];
+                    }
+                    if (f is MITETOR.helperForms.DropDownDecision wahl)
+                        wahl.selectedIndex = wahl.comboList.IndexOf(vertrag.AutoIDNMTeilnehmerTarife.ToString());
+                    return false;
+                });
+
+                Assert.Contains(dialoge, d => d.StartsWith("XtraMessageBox: Das umbuchen hat funktioniert"));
+                var termine = new XPQuery<tblNMKurseTeilnehmer>(start.AusDerDatenbank()).Where(t => t.RefIDtblTeilnehmer.TNID == person.TNID).ToList();
+                Assert.Equal(2, termine.Count);
+                Assert.All(termine, t => Assert.Equal(neu.GuidKursID, t.GuidIDKurs));
+            }
+        }
+
+        [Fact]
         public void AnExtraCourseBookingForTheMarkedRegistrationsSkipsOnlyThePersonAlreadyInTheChosenCourse()
         {
             var kurs = Kurs("Pilates", 3, 10);
