@@ -233,40 +233,11 @@ namespace MITETOR.Tests
         }
 
         [Fact]
-        public void RemovingAPersonWithoutContractAfterACancellationLeavesTheCancelledContractAsItIs()
+        public void RemovingAPersonWithoutContractAfterACancellationLeavesTheCancelledContractAndItsCourseUnitsAsTheyAre()
         {
             var kurs = Kurs("Qigong", 3, 10);
             var person = Person("Erststorno");
             var ohneVertrag = Person("Ohnevertrag");
-            foreach (var termin in kurs.KursTimeLine)
-                new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = ohneVertrag, Teilnehmer = true }.Save();
-            using (var maske = new Maske())
-            {
-                maske.Waehle(kurs, person);
-                maske.Buche();
-                maske.WaehleAnmeldung(person);
-                MitBestaetigung(() => Klick(maske.Buchung, "lblAuswahlStornieren"), f =>
-                {
-                    if (f is MITETOR.helperForms.StornoProviderMenu)
-                        KlickeKnopf(f, "Ohne Rechnungsstorno abmelden");
-                    return f is MITETOR.helperForms.StornoProviderMenu;
-                });
-                maske.WaehleAnmeldung(ohneVertrag);
-                MitBestaetigung(() => Klick(maske.Buchung, "lblAuswahlStornieren"), f => false);
-
-                Session db = start.AusDerDatenbank();
-                var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
-                Assert.Single(vertrag.getContractHistory(vertrag.ContractHistory).Data.Where(h => h.isKuendigung));
-                Assert.Empty(new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == ohneVertrag.TNID));
-            }
-        }
-
-        [Fact]
-        public void RemovingAPersonWithoutContractAfterACancellationGivesTheCancelledPersonNoCourseUnitsAgain()
-        {
-            var kurs = Kurs("Qigong", 3, 10);
-            var person = Person("Einheitenstorno");
-            var ohneVertrag = Person("Ohneeinheiten");
             foreach (var termin in kurs.KursTimeLine)
                 new tblNMKurseTeilnehmer(XpoDefault.Session) { GuidIDKurs = kurs.GuidKursID, RefIDtblKursTimeline = termin, RefIDtblTeilnehmer = ohneVertrag, Teilnehmer = true }.Save();
             var einstellungen = MITETOR.classes.publicProperties.Instance().PropertiesClass;
@@ -294,7 +265,11 @@ namespace MITETOR.Tests
                 (einstellungen.nutzeCourseUnitCounterOnBookingForm, einstellungen.nutzeGutschriftsgewährungAufVerrechnungsstunden) = vorher;
             }
 
-            var konto = start.AusDerDatenbank().GetObjectByKey<tblTeilnehmer>(person.TNID).getCourseUnitCounters().data;
+            Session db = start.AusDerDatenbank();
+            var vertrag = new XPQuery<tblTarifeTeilnehmer>(db).Single(v => v.RefToTeilnehmer.TNID == person.TNID);
+            Assert.Single(vertrag.getContractHistory(vertrag.ContractHistory).Data.Where(h => h.isKuendigung));
+            Assert.Empty(new XPQuery<tblNMKurseTeilnehmer>(db).Where(t => t.RefIDtblTeilnehmer.TNID == ohneVertrag.TNID));
+            var konto = db.GetObjectByKey<tblTeilnehmer>(person.TNID).getCourseUnitCounters().data;
             Assert.Contains(konto, e => e.courseUnits < 0);
             Assert.Equal(0m, konto.Sum(e => e.courseUnits));
         }
