@@ -275,6 +275,7 @@ namespace MITETOR.Booking
                             // In replicated setups, the new record gets a fresh repGuid and is
                             // logged as "erstellt" so other sites create it too.
                             T.repGuid = streamHelper.getGuid();
+                            T.Save();
                             streamHelper.setReplikationsEintraege(replikationsStatus.propClass.xpTeilnehmerIntern,
                                                                     replikationsStatus.repStatus.erstellt, T.repGuid);
                         }
